@@ -1,0 +1,40 @@
+using System;
+using System.Collections;
+using EldeRen.Application;
+using EldeRen.Utils;
+namespace EldeRen.Programs
+{
+	/// <summary>
+	/// Team work modes; keys end in "Model" while labels read "Mode".
+	/// </summary>
+	public class gxdomaincollaborationmodel
+	{		
+
+		private static Hashtable domain = new Hashtable();
+		static gxdomaincollaborationmodel ()
+		{
+				domain["MergeModel"] = "Merge Mode";
+				domain["LockModel"] = "Lock Mode";
+		}
+
+		public static string getDescription(EldeRen.Application.IGxContext context,string key)
+		{
+			string key1;
+			// Only the trimmed key is matched; labels are not accepted as input.
+			key1 = StringUtil.Trim( key);
+			return context.GetMessage( ((string)domain[key1]), "");
+		}
+
+		public static GxSimpleCollection getValues()
+		{
+			GxSimpleCollection data = new GxSimpleCollection();
+			System.Collections.ArrayList dKeys = new System.Collections.ArrayList(domain.Keys);
+			dKeys.Sort();
+			foreach (string sKey in dKeys)
+			{
+				data.Add(sKey);
+			}
+			return data;
+		}
+	}
+} // end of namespace EldeRen.Programs

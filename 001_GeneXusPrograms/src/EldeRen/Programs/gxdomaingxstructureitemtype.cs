@@ -1,0 +1,40 @@
+using System;
+using System.Collections;
+using EldeRen.Application;
+using EldeRen.Utils;
+namespace EldeRen.Programs
+{
+	/// <summary>
+	/// Structure item kinds keyed by short.
+	/// </summary>
+	public class gxdomaingxstructureitemtype
+	{		
+
+		private static Hashtable domain = new Hashtable();
+		static gxdomaingxstructureitemtype ()
+		{
+				domain[((short)0)] = "Level";
+				domain[((short)1)] = "Attribute";
+				// Assigning key 1 again replaces "Attribute", so the table holds only two entries:
+				// 0 Level and 1 SDTMember.
+				domain[((short)1)] = "SDTMember";
+		}
+
+		public static string getDescription(EldeRen.Application.IGxContext context,short key)
+		{
+			return context.GetMessage( ((string)domain[key]), "");
+		}
+
+		public static GxSimpleCollection getValues()
+		{
+			GxSimpleCollection data = new GxSimpleCollection();
+			System.Collections.ArrayList dKeys = new System.Collections.ArrayList(domain.Keys);
+			dKeys.Sort();
+			foreach (short sKey in dKeys)
+			{
+				data.Add(sKey);
+			}
+			return data;
+		}
+	}
+} // end of namespace EldeRen.Programs

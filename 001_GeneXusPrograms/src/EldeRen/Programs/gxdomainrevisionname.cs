@@ -1,0 +1,42 @@
+using System;
+using System.Collections;
+using EldeRen.Application;
+using EldeRen.Utils;
+namespace EldeRen.Programs
+{
+	/// <summary>
+	/// Revision action codes; most labels equal the code, except StealLock gets a space.
+	/// </summary>
+	public class gxdomainrevisionname
+	{		
+
+		private static Hashtable domain = new Hashtable();
+		static gxdomainrevisionname ()
+		{
+				domain["Commit"] = "Commit";
+				domain["StealLock"] = "Steal Lock";
+				domain["Lock"] = "Lock";
+				domain["Unlock"] = "Unlock";
+		}
+
+		public static string getDescription(EldeRen.Application.IGxContext context,string key)
+		{
+			string key1;
+			// Lookup is case-sensitive on the trimmed key, so "commit" finds nothing.
+			key1 = StringUtil.Trim( key);
+			return context.GetMessage( ((string)domain[key1]), "");
+		}
+
+		public static GxSimpleCollection getValues()
+		{
+			GxSimpleCollection data = new GxSimpleCollection();
+			System.Collections.ArrayList dKeys = new System.Collections.ArrayList(domain.Keys);
+			dKeys.Sort();
+			foreach (string sKey in dKeys)
+			{
+				data.Add(sKey);
+			}
+			return data;
+		}
+	}
+} // end of namespace EldeRen.Programs

@@ -1,0 +1,40 @@
+using System;
+using System.Collections;
+using EldeRen.Application;
+using EldeRen.Utils;
+namespace EldeRen.Programs
+{
+	/// <summary>
+	/// Holds a single event code; its label text is kept exactly as stored, since it is also the
+	/// translation lookup text.
+	/// </summary>
+	public class gxdomainuievents
+	{		
+
+		private static Hashtable domain = new Hashtable();
+		static gxdomainuievents ()
+		{
+				domain["KBChangedEvent"] = "Current KBCHanged";
+		}
+
+		public static string getDescription(EldeRen.Application.IGxContext context,string key)
+		{
+			string key1;
+			// Trimming lets padded input match; unmatched keys look up null.
+			key1 = StringUtil.Trim( key);
+			return context.GetMessage( ((string)domain[key1]), "");
+		}
+
+		public static GxSimpleCollection getValues()
+		{
+			GxSimpleCollection data = new GxSimpleCollection();
+			System.Collections.ArrayList dKeys = new System.Collections.ArrayList(domain.Keys);
+			dKeys.Sort();
+			foreach (string sKey in dKeys)
+			{
+				data.Add(sKey);
+			}
+			return data;
+		}
+	}
+} // end of namespace EldeRen.Programs

@@ -1,0 +1,3 @@
+using GeneXus;
+using System.Runtime.CompilerServices;
+[assembly: GXAssembly]

@@ -1,0 +1,29 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Cryptography;
+using GeneXus.Data;
+using GeneXus.Http;
+using GeneXus.Http.Client;
+using GeneXus.Http.Server;
+using GeneXus.Messaging;
+using GeneXus.Metadata;
+using GeneXus.Procedure;
+using GeneXus.Resources;
+using GeneXus.Services;
+using GeneXus.Storage;
+using GeneXus.Utils;
+using System.ServiceModel;
+namespace GeneXus.Programs {
+	#region Service Interface
+   [XmlSerializerFormat]
+   [ServiceContract]
+   public interface ISdtAltaInstalacion {
+
+      [OperationContract( Action = "KBInstalacionesaction/AALTAINSTALACION.Execute")]
+      SdtAltaInstalacion_AltaInstalacion_Execute_OutputMsg AltaInstalacion_Execute(SdtAltaInstalacion_AltaInstalacion_Execute_InputMsg request);
+
+   }
+	#endregion
+}

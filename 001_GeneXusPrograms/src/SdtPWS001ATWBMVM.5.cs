@@ -1,0 +1,25 @@
+using System;
+using System.Web.Services;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Http.Client;
+namespace GeneXus.Programs
+{
+	[XmlRoot(ElementName="TWBMVM")]
+	[XmlType(TypeName="TWBMVM" , Namespace="SILWEB" )]
+	[Serializable]
+	[System.ServiceModel.XmlSerializerFormat]
+	public partial class SdtPWS001ATWBMVM : GxUserType
+	{
+		/// <summary>
+		/// The parameterless overload always delegates to ToJSON(true), so callers without
+		/// arguments get the default full output.
+		/// </summary>
+		public override void ToJSON()
+		{
+			ToJSON(true) ;
+			return  ;
+		}
+	}
+}

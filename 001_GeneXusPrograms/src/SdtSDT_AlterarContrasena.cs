@@ -1,0 +1,235 @@
+using System;
+using System.Collections;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs
+{
+   /// <summary>
+   /// Password change request: an identifier plus a password and its confirmation, both stored as
+   /// given.
+   /// </summary>
+   [System.Serializable]
+   [System.Xml.Serialization.XmlRoot(ElementName="SDT_AlterarContrasena")]
+   [System.Xml.Serialization.XmlType(TypeName="SDT_AlterarContrasena" , Namespace="" )]
+   [System.ServiceModel.XmlSerializerFormat]
+   public class SdtSDT_AlterarContrasena : GxUserType
+   {
+      /// <summary>
+      /// Both password fields start empty; the Guid field keeps its default of all zeros.
+      /// </summary>
+      public SdtSDT_AlterarContrasena( )
+      {
+         gxTv_SdtSDT_AlterarContrasena_Usrsenha = "";
+         gxTv_SdtSDT_AlterarContrasena_Usrsenhaconf = "";
+      }
+
+      /// <summary>
+      /// Keeps the context and then sets the empty-string defaults through initialize.
+      /// </summary>
+      public SdtSDT_AlterarContrasena( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      /// <summary>
+      /// The map is created empty and never filled here, so lookups return null.
+      /// </summary>
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new System.Collections.Hashtable();
+         }
+         return (string)mapper[value];
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON(true) ;
+         return  ;
+      }
+
+      /// <summary>
+      /// Both password fields are written to JSON as they are held; the flag is not used.
+      /// </summary>
+      public override void ToJSON(bool includeState)
+      {
+         AddObjectProperty("GUID", gxTpr_Guid, false);
+         AddObjectProperty("UsrSenha", gxTpr_Usrsenha, false);
+         AddObjectProperty("UsrSenhaConf", gxTpr_Usrsenhaconf, false);
+         return  ;
+      }
+
+      /// <summary>
+      /// A Guid property serializes as its standard text form in XML.
+      /// </summary>
+      [SoapElement(ElementName="GUID")]
+      [XmlElement(ElementName="GUID")]
+      public Guid gxTpr_Guid
+      {
+         get {
+            return gxTv_SdtSDT_AlterarContrasena_Guid ;
+         }
+
+         set {
+            gxTv_SdtSDT_AlterarContrasena_Guid = value;
+            SetDirty("Guid");
+         }
+
+      }
+
+      [SoapElement(ElementName="UsrSenha")]
+      [XmlElement(ElementName="UsrSenha")]
+      public string gxTpr_Usrsenha
+      {
+         get {
+            return gxTv_SdtSDT_AlterarContrasena_Usrsenha ;
+         }
+
+         set {
+            gxTv_SdtSDT_AlterarContrasena_Usrsenha = value;
+            SetDirty("Usrsenha");
+         }
+
+      }
+
+      [SoapElement(ElementName="UsrSenhaConf")]
+      [XmlElement(ElementName="UsrSenhaConf")]
+      public string gxTpr_Usrsenhaconf
+      {
+         get {
+            return gxTv_SdtSDT_AlterarContrasena_Usrsenhaconf ;
+         }
+
+         set {
+            gxTv_SdtSDT_AlterarContrasena_Usrsenhaconf = value;
+            SetDirty("Usrsenhaconf");
+         }
+
+      }
+
+      public override bool ShouldSerializeSdtJson()
+      {
+         return true;
+      }
+
+      protected override GeneXus.Utils.GXTypeInfo TypeInfo
+      {
+         get {
+            return _typeProps ;
+         }
+
+         set {
+            _typeProps = value ;
+         }
+
+      }
+
+      /// <summary>
+      /// Resets only the two strings; the Guid is left unchanged.
+      /// </summary>
+      public void initialize( )
+      {
+         gxTv_SdtSDT_AlterarContrasena_Usrsenha = "";
+         gxTv_SdtSDT_AlterarContrasena_Usrsenhaconf = "";
+         return  ;
+      }
+
+      protected Guid gxTv_SdtSDT_AlterarContrasena_Guid ;
+      protected string gxTv_SdtSDT_AlterarContrasena_Usrsenha ;
+      protected string gxTv_SdtSDT_AlterarContrasena_Usrsenhaconf ;
+      private static System.Collections.Hashtable mapper;
+      [SoapIgnore]
+      [XmlIgnore]
+      private static GeneXus.Utils.GXTypeInfo _typeProps ;
+   }
+
+   /// <summary>
+   /// REST wrapper for the password change request with "default" JSON serialization.
+   /// </summary>
+   [GeneXus.Utils.GxJsonSerialization("default"), System.Runtime.Serialization.DataContractAttribute(Name="SDT_AlterarContrasena", Namespace="")]
+   public class SdtSDT_AlterarContrasena_RESTInterface : GxGenericCollectionItem<SdtSDT_AlterarContrasena>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDT_AlterarContrasena_RESTInterface(  ) : base()
+      {
+      }
+
+      public SdtSDT_AlterarContrasena_RESTInterface( SdtSDT_AlterarContrasena psdt ) : base(psdt)
+      {
+      }
+
+      [System.Runtime.Serialization.DataMemberAttribute(Name="GUID", Order=0)]
+      public  Guid gxTpr_Guid
+      {
+         get {
+            return sdt.gxTpr_Guid ;
+         }
+
+         set {
+            sdt.gxTpr_Guid = value;
+         }
+
+      }
+
+      [System.Runtime.Serialization.DataMemberAttribute(Name="UsrSenha", Order=1)]
+      public  string gxTpr_Usrsenha
+      {
+         get {
+            // Trailing blanks are trimmed on output only, so a password ending in spaces is
+            // returned shorter than it is stored.
+            return StringUtil.RTrim( sdt.gxTpr_Usrsenha);
+         }
+
+         set {
+            // Stored exactly as received, including trailing blanks, with no trimming on input.
+            sdt.gxTpr_Usrsenha = (string)(value);
+         }
+
+      }
+
+      [System.Runtime.Serialization.DataMemberAttribute(Name="UsrSenhaConf", Order=2)]
+      public  string gxTpr_Usrsenhaconf
+      {
+         get {
+            // Same trimming as the password; comparing the two outputs ignores differences in
+            // trailing blanks only.
+            return StringUtil.RTrim( sdt.gxTpr_Usrsenhaconf);
+         }
+
+         set {
+            sdt.gxTpr_Usrsenhaconf = (string)(value);
+         }
+
+      }
+
+      public GeneXus.Programs.SdtSDT_AlterarContrasena sdt
+      {
+         get {
+            return (GeneXus.Programs.SdtSDT_AlterarContrasena)Sdt;
+         }
+
+         set {
+            Sdt = value;
+         }
+
+      }
+
+      /// <summary>
+      /// Ensures the wrapped request exists before deserialization fills the members through the
+      /// setters.
+      /// </summary>
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new GeneXus.Programs.SdtSDT_AlterarContrasena() ;
+         }
+      }
+   }
+}

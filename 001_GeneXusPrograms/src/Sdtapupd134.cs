@@ -1,0 +1,159 @@
+using System;
+using GeneXus.Application;
+using System.Xml.Serialization;
+using GeneXus.Utils;
+using GeneXus.Metadata;
+using GeneXus.Procedure;
+using GeneXus.Resources;
+
+namespace GeneXus.Programs{
+   /// <summary>
+   /// Lets generated programs drive the apupd134 procedure through one lazily created instance;
+   /// every method except main creates it on first use.
+   /// </summary>
+   [System.Serializable]
+   public class Sdtapupd134 : GxUserType, IGxExternalObject
+   {
+      static System.Collections.Hashtable mapper;
+      /// <summary>
+      /// The map starts empty and nothing adds to it, so lookups return null.
+      /// </summary>
+      public override string JsonMap(string value)
+      {
+         if (mapper == null)
+         {
+            mapper = new System.Collections.Hashtable();
+         }
+         return (string)mapper[value]; ;
+      }
+      /// <summary>
+      /// Static entry point; it uses no wrapped instance. The argument must be a string array or
+      /// the cast throws.
+      /// </summary>
+      public int main( Object gxTp_args )
+      {
+         int returnValue ;
+         returnValue = apupd134.Main( (string[]) (gxTp_args));
+         return returnValue ;
+      }
+      /// <summary>
+      /// Unlike the wrappers whose executecmdline returns void, this one passes back the
+      /// procedure's int result.
+      /// </summary>
+      public int executecmdline( Object gxTp_args )
+      {
+         if (apupd134_externalReference == null )
+         {
+            apupd134_externalReference = new apupd134();
+         }
+         int returnValue;
+         returnValue = apupd134_externalReference.executeCmdLine( ((string[])gxTp_args) );
+         return returnValue;
+      }
+      /// <summary>
+      /// Calling this first creates an instance only to release it.
+      /// </summary>
+      public void release( )
+      {
+         if (apupd134_externalReference == null )
+         {
+            apupd134_externalReference = new apupd134();
+         }
+         apupd134_externalReference.release();
+      }
+      public void execute( out short gxTp_aP0_ErrorCode ,
+                           out string gxTp_aP1_ErrorDsc )
+      {
+         // Out parameters must be assigned before the call; the procedure's own values replace
+         // these defaults.
+         gxTp_aP0_ErrorCode = 0;
+         gxTp_aP1_ErrorDsc = "";
+         if (apupd134_externalReference == null )
+         {
+            apupd134_externalReference = new apupd134();
+         }
+         apupd134_externalReference.execute( out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc );
+      }
+      public string executeudp( out short gxTp_aP0_ErrorCode )
+      {
+         // Assigned first to satisfy the out rule; executeUdp sets the final value.
+         gxTp_aP0_ErrorCode = 0;
+         if (apupd134_externalReference == null )
+         {
+            apupd134_externalReference = new apupd134();
+         }
+         string returnValue;
+         returnValue = apupd134_externalReference.executeUdp( out gxTp_aP0_ErrorCode );
+         return returnValue;
+      }
+      public void executesubmit( out short gxTp_aP0_ErrorCode ,
+                                 out string gxTp_aP1_ErrorDsc )
+      {
+         gxTp_aP0_ErrorCode = 0;
+         gxTp_aP1_ErrorDsc = "";
+         if (apupd134_externalReference == null )
+         {
+            apupd134_externalReference = new apupd134();
+         }
+         apupd134_externalReference.executeSubmit( out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc );
+      }
+      public void cleanup( )
+      {
+         if (apupd134_externalReference == null )
+         {
+            apupd134_externalReference = new apupd134();
+         }
+         // Calling this before any other method creates a new instance just to clean it up.
+         apupd134_externalReference.cleanup();
+      }
+      public void initialize2( )
+      {
+         if (apupd134_externalReference == null )
+         {
+            apupd134_externalReference = new apupd134();
+         }
+         // Named initialize2 because initialize below is the wrapper's own empty hook called by
+         // the context constructor.
+         apupd134_externalReference.initialize();
+      }
+      public Object ExternalInstance
+      {
+         get {
+            if (apupd134_externalReference == null )
+            {
+               apupd134_externalReference = new apupd134();
+            }
+            return apupd134_externalReference;
+         }
+         // Null resets the wrapper; a non-apupd134 value throws InvalidCastException.
+         set {
+            apupd134_externalReference = (apupd134)value;
+         }
+      }
+      [SoapIgnore]
+      [XmlIgnore]
+      static GXTypeInfo _typeProps;
+      protected override GXTypeInfo TypeInfo
+      {
+         get {
+            // Static, so shared by every instance of this wrapper.
+            return _typeProps ;
+         }
+         set {
+            _typeProps = value;
+         }
+      }
+      public Sdtapupd134( )
+      {
+      }
+      public Sdtapupd134( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+      protected apupd134 apupd134_externalReference=null ;
+      public void initialize( )
+      {
+      }
+   }
+}

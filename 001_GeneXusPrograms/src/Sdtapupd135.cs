@@ -1,0 +1,158 @@
+using System;
+using GeneXus.Application;
+using System.Xml.Serialization;
+using GeneXus.Utils;
+using GeneXus.Metadata;
+using GeneXus.Procedure;
+using GeneXus.Resources;
+
+namespace GeneXus.Programs{
+   /// <summary>
+   /// Lets generated programs drive the apupd135 procedure through one lazily created instance;
+   /// every method except main creates it on first use.
+   /// </summary>
+   [System.Serializable]
+   public class Sdtapupd135 : GxUserType, IGxExternalObject
+   {
+      static System.Collections.Hashtable mapper;
+      /// <summary>
+      /// The map starts empty and nothing adds to it, so lookups return null.
+      /// </summary>
+      public override string JsonMap(string value)
+      {
+         if (mapper == null)
+         {
+            mapper = new System.Collections.Hashtable();
+         }
+         return (string)mapper[value]; ;
+      }
+      /// <summary>
+      /// Static entry point; it uses no wrapped instance. The argument must be a string array or
+      /// the cast throws.
+      /// </summary>
+      public int main( Object gxTp_args )
+      {
+         int returnValue ;
+         returnValue = apupd135.Main( (string[]) (gxTp_args));
+         return returnValue ;
+      }
+      /// <summary>
+      /// Passes back the procedure's int result, like apupd134 and unlike the void variants.
+      /// </summary>
+      public int executecmdline( Object gxTp_args )
+      {
+         if (apupd135_externalReference == null )
+         {
+            apupd135_externalReference = new apupd135();
+         }
+         int returnValue;
+         returnValue = apupd135_externalReference.executeCmdLine( ((string[])gxTp_args) );
+         return returnValue;
+      }
+      /// <summary>
+      /// Calling this first creates an instance only to release it.
+      /// </summary>
+      public void release( )
+      {
+         if (apupd135_externalReference == null )
+         {
+            apupd135_externalReference = new apupd135();
+         }
+         apupd135_externalReference.release();
+      }
+      public void execute( out short gxTp_aP0_ErrorCode ,
+                           out string gxTp_aP1_ErrorDsc )
+      {
+         // Out parameters must be assigned before the call; the procedure's own values replace
+         // these defaults.
+         gxTp_aP0_ErrorCode = 0;
+         gxTp_aP1_ErrorDsc = "";
+         if (apupd135_externalReference == null )
+         {
+            apupd135_externalReference = new apupd135();
+         }
+         apupd135_externalReference.execute( out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc );
+      }
+      public string executeudp( out short gxTp_aP0_ErrorCode )
+      {
+         // Assigned first to satisfy the out rule; executeUdp sets the final value.
+         gxTp_aP0_ErrorCode = 0;
+         if (apupd135_externalReference == null )
+         {
+            apupd135_externalReference = new apupd135();
+         }
+         string returnValue;
+         returnValue = apupd135_externalReference.executeUdp( out gxTp_aP0_ErrorCode );
+         return returnValue;
+      }
+      public void executesubmit( out short gxTp_aP0_ErrorCode ,
+                                 out string gxTp_aP1_ErrorDsc )
+      {
+         gxTp_aP0_ErrorCode = 0;
+         gxTp_aP1_ErrorDsc = "";
+         if (apupd135_externalReference == null )
+         {
+            apupd135_externalReference = new apupd135();
+         }
+         apupd135_externalReference.executeSubmit( out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc );
+      }
+      public void cleanup( )
+      {
+         if (apupd135_externalReference == null )
+         {
+            apupd135_externalReference = new apupd135();
+         }
+         // Calling this before any other method creates a new instance just to clean it up.
+         apupd135_externalReference.cleanup();
+      }
+      public void initialize2( )
+      {
+         if (apupd135_externalReference == null )
+         {
+            apupd135_externalReference = new apupd135();
+         }
+         // Named initialize2 because initialize below is the wrapper's own empty hook called by
+         // the context constructor.
+         apupd135_externalReference.initialize();
+      }
+      public Object ExternalInstance
+      {
+         get {
+            if (apupd135_externalReference == null )
+            {
+               apupd135_externalReference = new apupd135();
+            }
+            return apupd135_externalReference;
+         }
+         // Null resets the wrapper; a non-apupd135 value throws InvalidCastException.
+         set {
+            apupd135_externalReference = (apupd135)value;
+         }
+      }
+      [SoapIgnore]
+      [XmlIgnore]
+      static GXTypeInfo _typeProps;
+      protected override GXTypeInfo TypeInfo
+      {
+         get {
+            // Static, so shared by every instance of this wrapper.
+            return _typeProps ;
+         }
+         set {
+            _typeProps = value;
+         }
+      }
+      public Sdtapupd135( )
+      {
+      }
+      public Sdtapupd135( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+      protected apupd135 apupd135_externalReference=null ;
+      public void initialize( )
+      {
+      }
+   }
+}

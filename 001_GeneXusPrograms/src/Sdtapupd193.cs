@@ -1,0 +1,187 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Procedure;
+using GeneXus.XML;
+using GeneXus.Search;
+using GeneXus.Utils;
+using System.Web.Services;
+using System.Xml.Serialization;
+
+
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Wraps one apupd193 instance, created on first use, so the runtime can call it as an external
+   /// object. Each call below forwards to that one instance.
+   /// </summary>
+   [Serializable]
+   public class Sdtapupd193 : GeneXus.Utils.GxUserType, IGxExternalObject
+   {
+      /// <summary>
+      /// Static and created empty. Nothing here adds entries, so JsonMap returns null for every
+      /// key.
+      /// </summary>
+      private static System.Collections.Hashtable mapper;
+      public override string JsonMap(string value)
+      {
+         if (mapper == null)
+         {
+            mapper = new System.Collections.Hashtable();
+         }
+         // The Hashtable indexer returns null for a missing key rather than throwing.
+         return (string)mapper[value]; ;
+      }
+
+      public Sdtapupd193( )
+      {
+      }
+
+      public Sdtapupd193( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      /// <summary>
+      /// Static entry point. It never creates or touches the wrapped instance. The cast throws
+      /// InvalidCastException unless the argument is a string array.
+      /// </summary>
+      public int main( Object gxTp_args )
+      {
+         int returnmain = 0;
+         returnmain = apupd193.Main( (string[]) gxTp_args) ;
+         return returnmain ;
+      }
+
+      public int executecmdline( Object gxTp_args )
+      {
+         // Every forwarding method creates the instance on demand. Even release or cleanup on a
+         // fresh wrapper builds an instance first.
+         if ( apupd193_externalReference == null )
+         {
+            apupd193_externalReference = new apupd193();
+         }
+         int returnexecutecmdline = 0;
+         returnexecutecmdline = apupd193_externalReference.executeCmdLine( (string[])gxTp_args) ;
+         return returnexecutecmdline ;
+      }
+
+      public void release( )
+      {
+         if ( apupd193_externalReference == null )
+         {
+            apupd193_externalReference = new apupd193();
+         }
+         apupd193_externalReference.release();
+      }
+
+      public void execute( short gxTp_aP0_TipoDorraVia ,
+                           out short gxTp_aP1_ErrorCode ,
+                           out string gxTp_aP2_ErrorDsc )
+      {
+         // Out parameters must be assigned on every path. The callee also writes them through out,
+         // so these zero and empty defaults are overwritten.
+         gxTp_aP1_ErrorCode = (short)(0) ;
+         gxTp_aP2_ErrorDsc = "" ;
+         if ( apupd193_externalReference == null )
+         {
+            apupd193_externalReference = new apupd193();
+         }
+         apupd193_externalReference.execute(gxTp_aP0_TipoDorraVia,out gxTp_aP1_ErrorCode,out gxTp_aP2_ErrorDsc );
+      }
+
+      public string executeudp( short gxTp_aP0_TipoDorraVia ,
+                                out short gxTp_aP1_ErrorCode )
+      {
+         gxTp_aP1_ErrorCode = (short)(0) ;
+         if ( apupd193_externalReference == null )
+         {
+            apupd193_externalReference = new apupd193();
+         }
+         string returnexecuteUdp = "" ;
+         returnexecuteUdp = apupd193_externalReference.executeUdp(gxTp_aP0_TipoDorraVia,out gxTp_aP1_ErrorCode );
+         return returnexecuteUdp ;
+      }
+
+      public void executesubmit( short gxTp_aP0_TipoDorraVia ,
+                                 out short gxTp_aP1_ErrorCode ,
+                                 out string gxTp_aP2_ErrorDsc )
+      {
+         gxTp_aP1_ErrorCode = (short)(0) ;
+         gxTp_aP2_ErrorDsc = "" ;
+         if ( apupd193_externalReference == null )
+         {
+            apupd193_externalReference = new apupd193();
+         }
+         apupd193_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia,out gxTp_aP1_ErrorCode,out gxTp_aP2_ErrorDsc );
+      }
+
+      public void cleanup( )
+      {
+         if ( apupd193_externalReference == null )
+         {
+            apupd193_externalReference = new apupd193();
+         }
+         apupd193_externalReference.cleanup();
+      }
+
+      public void initialize2( )
+      {
+         if ( apupd193_externalReference == null )
+         {
+            apupd193_externalReference = new apupd193();
+         }
+         apupd193_externalReference.initialize();
+      }
+
+      public Object ExternalInstance
+      {
+         get {
+            if ( apupd193_externalReference == null )
+            {
+               apupd193_externalReference = new apupd193();
+            }
+            return apupd193_externalReference ;
+         }
+
+         set {
+            // Convert.ChangeType returns the value itself when it is already an apupd193. Null
+            // clears the reference, and the next getter call builds a fresh instance.
+            apupd193_externalReference = (apupd193)Convert.ChangeType(value, typeof(apupd193));
+         }
+
+      }
+
+      protected override GXTypeInfo TypeInfo
+      {
+         get {
+            return _typeProps ;
+         }
+
+         set {
+            _typeProps = value;
+         }
+
+      }
+
+      /// <summary>
+      /// Holds the one instance that every forwarding call shares.
+      /// </summary>
+      protected apupd193 apupd193_externalReference=null ;
+      [XmlIgnore]
+      [SoapIgnore]
+      private static GXTypeInfo _typeProps;
+
+      #region Initialization
+
+      /// <summary>
+      /// Does nothing. initialize2 is the method that reaches the wrapped instance's initialize.
+      /// </summary>
+      public void initialize( )
+      {
+         return  ;
+      }
+
+      #endregion
+   }
+}

@@ -1,0 +1,180 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Procedure;
+using GeneXus.XML;
+using GeneXus.Search;
+using GeneXus.Utils;
+using System.Web.Services;
+using System.Xml.Serialization;
+
+
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Wraps one apupd195 instance, created on first use. This wrapper has no release method, so
+   /// cleanup is the only teardown it forwards.
+   /// </summary>
+   [Serializable]
+   public class Sdtapupd195 : GeneXus.Utils.GxUserType, IGxExternalObject
+   {
+      /// <summary>
+      /// Static and created empty. Nothing here adds entries, so JsonMap returns null for every
+      /// key.
+      /// </summary>
+      private static System.Collections.Hashtable mapper;
+      public override string JsonMap(string value)
+      {
+         if (mapper == null)
+         {
+            mapper = new System.Collections.Hashtable();
+         }
+         // The Hashtable indexer returns null for a missing key rather than throwing.
+         return (string)mapper[value]; ;
+      }
+
+      public Sdtapupd195( )
+      {
+      }
+
+      public Sdtapupd195( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      /// <summary>
+      /// Static entry point. It never creates or touches the wrapped instance. The cast throws
+      /// InvalidCastException unless the argument is a string array.
+      /// </summary>
+      public int main( Object gxTp_args )
+      {
+         int returnmain = 0;
+         returnmain = apupd195.Main( (string[]) gxTp_args) ;
+         return returnmain ;
+      }
+
+      public int executecmdline( Object gxTp_args )
+      {
+         // Every forwarding method creates the instance on demand, including cleanup on a fresh
+         // wrapper.
+         if ( apupd195_externalReference == null )
+         {
+            apupd195_externalReference = new apupd195();
+         }
+         int returnexecutecmdline = 0;
+         returnexecutecmdline = apupd195_externalReference.executeCmdLine( (string[])gxTp_args) ;
+         return returnexecutecmdline ;
+      }
+
+      public void execute( short gxTp_aP0_TipoDorraVia ,
+                           out short gxTp_aP1_ErrorCode ,
+                           out string gxTp_aP2_ErrorDsc )
+      {
+         // The callee takes these by ref, which needs them definitely assigned first. If the
+         // callee leaves them alone, the caller gets 0 and an empty string.
+         gxTp_aP1_ErrorCode = (short)(0) ;
+         gxTp_aP2_ErrorDsc = "" ;
+         if ( apupd195_externalReference == null )
+         {
+            apupd195_externalReference = new apupd195();
+         }
+         apupd195_externalReference.execute(gxTp_aP0_TipoDorraVia, ref  gxTp_aP1_ErrorCode, ref  gxTp_aP2_ErrorDsc );
+      }
+
+      public string executeudp( short gxTp_aP0_TipoDorraVia ,
+                                out short gxTp_aP1_ErrorCode )
+      {
+         // Must be assigned before it is passed by ref below, and stays 0 if the callee never
+         // writes it.
+         gxTp_aP1_ErrorCode = (short)(0) ;
+         if ( apupd195_externalReference == null )
+         {
+            apupd195_externalReference = new apupd195();
+         }
+         string returnexecuteUdp = "" ;
+         returnexecuteUdp = apupd195_externalReference.executeUdp(gxTp_aP0_TipoDorraVia, ref  gxTp_aP1_ErrorCode );
+         return returnexecuteUdp ;
+      }
+
+      public void executesubmit( short gxTp_aP0_TipoDorraVia ,
+                                 out short gxTp_aP1_ErrorCode ,
+                                 out string gxTp_aP2_ErrorDsc )
+      {
+         gxTp_aP1_ErrorCode = (short)(0) ;
+         gxTp_aP2_ErrorDsc = "" ;
+         if ( apupd195_externalReference == null )
+         {
+            apupd195_externalReference = new apupd195();
+         }
+         apupd195_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, ref  gxTp_aP1_ErrorCode, ref  gxTp_aP2_ErrorDsc );
+      }
+
+      public void cleanup( )
+      {
+         if ( apupd195_externalReference == null )
+         {
+            apupd195_externalReference = new apupd195();
+         }
+         apupd195_externalReference.cleanup();
+      }
+
+      public void initialize2( )
+      {
+         if ( apupd195_externalReference == null )
+         {
+            apupd195_externalReference = new apupd195();
+         }
+         apupd195_externalReference.initialize();
+      }
+
+      public Object ExternalInstance
+      {
+         get {
+            if ( apupd195_externalReference == null )
+            {
+               apupd195_externalReference = new apupd195();
+            }
+            return apupd195_externalReference ;
+         }
+
+         set {
+            // Convert.ChangeType returns the value itself when it is already an apupd195. Null
+            // clears the reference, and the next getter call builds a fresh instance.
+            apupd195_externalReference = (apupd195)Convert.ChangeType(value, typeof(apupd195));
+         }
+
+      }
+
+      protected override GXTypeInfo TypeInfo
+      {
+         get {
+            return _typeProps ;
+         }
+
+         set {
+            _typeProps = value;
+         }
+
+      }
+
+      /// <summary>
+      /// Holds the one instance that every forwarding call shares.
+      /// </summary>
+      protected apupd195 apupd195_externalReference=null ;
+      [XmlIgnore]
+      [SoapIgnore]
+      private static GXTypeInfo _typeProps;
+
+      #region Initialization
+
+      /// <summary>
+      /// Does nothing. initialize2 is the method that reaches the wrapped instance's initialize.
+      /// </summary>
+      public void initialize( )
+      {
+         return  ;
+      }
+
+      #endregion
+   }
+}

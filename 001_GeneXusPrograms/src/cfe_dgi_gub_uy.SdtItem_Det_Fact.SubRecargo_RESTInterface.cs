@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.Web.SessionState;
+using GeneXus.Utils;
+using GeneXus.Resources;
+using GeneXus.Application;
+using GeneXus.Metadata;
+using GeneXus.Programs;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Wraps one sub-surcharge of an invoice line: a short type and a money value.
+	/// </summary>
+	[DataContract(Name = @"cfe_dgi_gub_uyItem_Det_Fact.SubRecargo", Namespace = "http://cfe.dgi.gub.uy")]
+	public class Sdtcfe_dgi_gub_uyItem_Det_Fact_SubRecargo_RESTInterface : GxGenericCollectionItem<Sdtcfe_dgi_gub_uyItem_Det_Fact_SubRecargo>, System.Web.SessionState.IRequiresSessionState
+	{
+		public Sdtcfe_dgi_gub_uyItem_Det_Fact_SubRecargo_RESTInterface()
+		{ 
+		}
+
+		public Sdtcfe_dgi_gub_uyItem_Det_Fact_SubRecargo_RESTInterface( Sdtcfe_dgi_gub_uyItem_Det_Fact_SubRecargo psdt ) : base(psdt)
+		{ 
+		}
+
+		#pragma warning disable CS0169
+
+		#pragma warning restore CS0414
+
+
+		[DataMember( Name = "RecargoTipo" , Order = 0 )]
+		public Nullable<short> gxTpr_Recargotipo
+		{
+			get { 
+				return sdt.gxTpr_Recargotipo;
+
+			}
+			set { 
+				// A null type arrives as 0, so a missing type is indistinguishable from type 0.
+				sdt.gxTpr_Recargotipo = (short)(value.GetValueOrDefault(0));
+			}
+		}
+
+		[DataMember( Name = "RecargoVal" , Order = 1 )]
+		public String gxTpr_Recargoval
+		{
+			get { 
+				// Sent with 2 decimals and left-trimmed, e.g. 7.1 becomes "7.10"; read back with
+				// "." as the separator.
+				return StringUtil.LTrim( StringUtil.Str( sdt.gxTpr_Recargoval, 18, 2));
+
+			}
+			set { 
+				sdt.gxTpr_Recargoval = NumberUtil.Val( value, ".");
+			}
+		}
+
+
+		#region Trn
+
+		public Sdtcfe_dgi_gub_uyItem_Det_Fact_SubRecargo sdt
+		{
+			get { 
+				return (Sdtcfe_dgi_gub_uyItem_Det_Fact_SubRecargo)Sdt;
+			}
+			set { 
+				Sdt = value;
+			}
+		}
+
+		/// <summary>
+		/// Ensures the inner object exists before deserialized members are written into it.
+		/// </summary>
+		[OnDeserializing]
+		void checkSdt( StreamingContext ctx )
+		{
+			if ( sdt == null )
+			{
+				sdt = new Sdtcfe_dgi_gub_uyItem_Det_Fact_SubRecargo() ;
+			}
+		}
+		#endregion
+	}
+}

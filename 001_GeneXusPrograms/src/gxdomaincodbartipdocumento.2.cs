@@ -1,0 +1,41 @@
+using GeneXus.Application;
+using GeneXus.Utils;
+using System;
+using System.Collections;
+
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Maps barcode document types to labels. Keys are boxed shorts, so an int of the same value
+   /// finds nothing.
+   /// </summary>
+   public class gxdomaincodbartipdocumento
+   {
+      private static Hashtable domain = new Hashtable();
+      static gxdomaincodbartipdocumento ()
+      {
+         domain[(short)1] = "e-Factura";
+         domain[(short)2] = "Nota de Crédito";
+      }
+
+      public static string getDescription( IGxContext context ,
+                                           short key )
+      {
+         // Returns null for any code other than 1 or 2.
+         return (string)domain[key] ;
+      }
+
+      public static GxSimpleCollection getValues( )
+      {
+         GxSimpleCollection value = new GxSimpleCollection();
+         ArrayList keys = new ArrayList(domain.Keys) ;
+         // Sorting gives the fixed order 1, 2.
+         keys.Sort();
+         foreach (short key in keys)
+         {
+            value.Add(key);
+         }
+         return value ;
+      }
+   }
+
+}

@@ -1,0 +1,66 @@
+using System;
+using System.Collections;
+using GeneXus.Application;
+using GeneXus.Cache;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Resources;
+using GeneXus.Utils;
+using GeneXus.Web;
+using GeneXus.Web.Security;
+using GeneXus.XML;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Maps record states "A" and "E" to their labels and back.
+	/// </summary>
+	public class gxdomainestado_reg
+	{
+		private static Hashtable domain = new Hashtable();
+		static gxdomainestado_reg ()
+		{
+			domain["A"] = "Activo";
+			domain["E"] = "Eliminado";
+		}
+
+		public static string getDescription(IGxContext context,string key)
+		{
+			// Null becomes the empty key, and blanks are trimmed first. An unknown code returns
+			// "".
+			string key1 = (key==null)?"":StringUtil.Trim(key);
+			string value = (string)(domain[key1]==null?"":domain[key1]);
+			return value;
+		}
+
+		public static GxSimpleCollection<string> getValues()
+		{
+			GxSimpleCollection<string> value = new GxSimpleCollection<string>();
+			// The codes sort as A, then E.
+			ArrayList source = new ArrayList(domain.Keys);
+			source.Sort();
+			foreach (string key in source)
+			{
+				value.Add(key);
+			}
+			return value;
+		}
+
+		private static Hashtable domainMap;
+		/// <summary>
+		/// The name is matched exactly against "Activo" or "Eliminado". Any other name returns
+		/// null.
+		/// </summary>
+		public static string getValue(string key)
+		{
+			if (domainMap == null)
+			{
+				domainMap = new Hashtable();
+				domainMap["Activo"] = "A";
+				domainMap["Eliminado"] = "E";
+			}
+			return (string)(domainMap[key]);
+		}
+
+	}
+
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Collections;
+using GeneXus.Application;
+using GeneXus.Procedure;
+using GeneXus.XML;
+using System.Xml.Serialization;
+using GeneXus.Utils;
+using GeneXus.Web;
+using GeneXus.Encryption;
+namespace GeneXus.Programs
+{
+	/// <summary>
+	/// Maps payment kind codes to labels: 1 is cash and 2 is credit.
+	/// </summary>
+	public class gxdomainformapagamento
+	{
+		private static Hashtable domain = new Hashtable();
+		static gxdomainformapagamento ()
+		{
+			// Boxed short keys match only short lookups. The same key boxed as an int would not be
+			// found.
+			domain[(short)1] = "Contado";
+			domain[(short)2] = "Crédito";
+		}
+
+		/// <summary>
+		/// Returns null for any code other than 1 or 2.
+		/// </summary>
+		public static string getDescription(IGxContext context,short key)
+		{
+			string value;
+			value = (string) domain[key];
+			return value;
+		}
+
+		public static GxSimpleCollection getValues()
+		{
+			GxSimpleCollection gxcolvalue = new GxSimpleCollection();
+			ArrayList keylist = new ArrayList(domain.Keys);
+			short gxtv_Item;
+			keylist.Sort();
+			foreach ( short gx_Item in keylist )
+			{
+				gxtv_Item = gx_Item;
+				gxcolvalue.Add(gxtv_Item);
+			}
+			return gxcolvalue ;
+		}
+
+	}
+
+}

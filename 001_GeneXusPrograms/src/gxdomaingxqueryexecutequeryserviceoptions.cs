@@ -1,0 +1,74 @@
+using GeneXus.Application;
+using GeneXus.Cryptography;
+using GeneXus.Data.ADO;
+using GeneXus.Data;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Messaging;
+using GeneXus.Metadata;
+using GeneXus.Procedure;
+using GeneXus.Reorg;
+using GeneXus.Resources;
+using GeneXus.Search;
+using GeneXus.Security;
+using GeneXus.Services;
+using GeneXus.Storage;
+using GeneXus.Utils;
+using GeneXus.Web.Security;
+using GeneXus.Web;
+using GeneXus.Webpanels;
+using GeneXus.WebServices.wwpbaseobjects;
+using GeneXus.WebServices;
+using GeneXus.WebSockets;
+using GeneXus.WebSockets.WSCommunication;
+using GeneXus.WebSockets.WSCommunication.Model;
+using GeneXus.WebSockets.WSCommunication.Servant;
+using GeneXus.XML;
+using System;
+using System.Collections;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using System.Web.SessionState;
+using System.Web;
+using System.Xml.Serialization;
+using System.Web.Services.Protocols;
+using System.Xml.XPath;
+using System.Data.OracleClient;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Font option names numbered "1" to "3" in the order FontFamily, FontSize, FontColor.
+	/// </summary>
+	[Serializable]
+	public class gxdomaingxqueryexecutequeryserviceoptions
+	{
+		static private Hashtable domain = new Hashtable();
+		static gxdomaingxqueryexecutequeryserviceoptions ()
+		{
+			domain["FontFamily"] = "1";
+			domain["FontSize"] = "2";
+			domain["FontColor"] = "3";
+		}
+
+		public static string getDescription(IGxContext context,string key)
+		{
+			// The name is trimmed, then matched exactly including case. A miss gives GetMessage a
+			// null string.
+			key = StringUtil.Trim( key);
+			return context.GetMessage( ((string)domain[key]) , "");
+		}
+
+		public static GxSimpleCollection getValues()
+		{
+			GxSimpleCollection value = new GxSimpleCollection();
+			ArrayList temp =  new ArrayList(domain.Keys);
+			// The sorted output is FontColor, FontFamily, FontSize, so FontColor ("3") comes first
+			// and the list order is not the numbering.
+			temp.Sort();
+			foreach (string key in temp)
+				value.Add(key);
+			return value;
+		}
+	}
+
+}

@@ -1,0 +1,81 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Web;
+using System.Web.Services;
+using System.Web.SessionState;
+using System.Xml.Serialization;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+using GeneXus.Data;
+using GeneXus.Data.Types;
+using GeneXus.Data.NTier;
+using GeneXus.Application;
+using GeneXus.Utils;
+using Model;
+using GeneXus.Http;
+using GeneXus.Search;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Lookup table from server base address or host to its display text. Codes are strings, and the
+   /// symbolic names live in getValue.
+   /// </summary>
+   public class gxdomainservidor
+   {
+      private static Hashtable domain = new Hashtable();
+      /// <summary>
+      /// Setting the same key again replaces the earlier text, so each distinct key keeps only its
+      /// last description.
+      /// </summary>
+      static gxdomainservidor ()
+      {
+         domain["/"] = "Base url Homologação";
+         domain["/"] = "Base Url Produção";
+         domain["203.0.113.10"] = "host Hmg";
+         domain["203.0.113.10"] = "Host de Produção";
+      }
+
+      public static string getDescription(GeneXus.Application.IGxContext context,string key)
+      {
+         // A null key is treated as empty, and blanks are trimmed before the lookup.
+         String gxTv_gxdomainservidor_Gxkey = (key==null) ? "" : StringUtil.Trim( key);
+         // An unknown address gives "" rather than null.
+         string gxTv_gxdomainservidor_Description = (string) (domain[gxTv_gxdomainservidor_Gxkey]==null ? "" : domain[gxTv_gxdomainservidor_Gxkey]);
+         return gxTv_gxdomainservidor_Description  ;
+      }
+
+      public static GxSimpleCollection<String> getValues()
+      {
+         GxSimpleCollection<String> gxTv_gxdomainservidor_Values = new GxSimpleCollection<String>();
+         ArrayList keys = new ArrayList(domain.Keys);
+         // Hashtable holds each key once, so the sorted list has no repeats.
+         keys.Sort();
+         foreach(string key in keys)
+         {
+            gxTv_gxdomainservidor_Values.Add(key);
+         }
+         return gxTv_gxdomainservidor_Values;
+      }
+
+      private static Hashtable domainMap;
+      /// <summary>
+      /// The map is built lazily under a type-wide lock.
+      /// </summary>
+      [MethodImpl(MethodImplOptions.Synchronized)]
+      public static string getValue(string key)
+      {
+         if (domainMap == null)
+         {
+            domainMap = new Hashtable();
+            domainMap["baseurlhmg"] = "/";
+            domainMap["baseurlprd"] = "/";
+            domainMap["hostHmg"] = "203.0.113.10";
+            domainMap["hostprd"] = "203.0.113.10";
+         }
+         // Different names may return the same code. An unknown name returns null.
+         return (string) domainMap[key];
+      }
+
+   }
+
+}

@@ -1,0 +1,66 @@
+using System;
+using GeneXus;
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs
+{
+	/// <summary>
+	/// Two report-return codes, "AR" and "BR".
+	/// </summary>
+	public class gxdomainstatusretreporte
+	{
+		private static System.Collections.Hashtable domain ;
+		private static System.Collections.Hashtable domainMap ;
+		static gxdomainstatusretreporte ()
+		{
+			domain = new System.Collections.Hashtable ();
+			domain[(object)"AR"] = (object)("Reporte Recebido") ;
+			domain[(object)"BR"] = (object)("Reporte Rechazado") ;
+		}
+
+		public static String getDescription( IGxContext context ,
+                                          String key )
+		{
+			// Null becomes "" and blanks are trimmed, so "AR " reads "Reporte Recebido".
+			System.String value = (object)key == null ? "" : StringUtil.Trim( key) ;
+			System.String description ;
+			description = (string)(  domain[(object)value] == null ? "" : domain[(object)value])   ;
+			return description  ;
+		}
+
+		public static GxSimpleCollection<System.String> getValues( )
+		{
+			GxSimpleCollection<System.String> gxSimpleCollection = new GxSimpleCollection<System.String>() ;
+			System.Collections.ArrayList aKeys;
+			aKeys = new System.Collections.ArrayList (domain.Keys);
+			aKeys.Sort();
+			System.Collections.IEnumerator ienum = aKeys.GetEnumerator();
+			while (ienum.MoveNext()) {
+				System.String key;
+				key = (System.String)ienum.Current;
+				gxSimpleCollection.Add(key);
+			}
+			return gxSimpleCollection  ;
+		}
+
+		/// <summary>
+		/// Synchronized on the type, so no caller sees domainMap before both entries exist.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		public static String getValue( System.String key )
+		{
+			if ( domainMap == null)
+			{
+				domainMap = new System.Collections.Hashtable ();
+				// Codes map to themselves: getValue("AR") is "AR". getValue("ar") or a description
+				// returns null.
+				domainMap["AR"] = (object)("AR") ;
+				domainMap["BR"] = (object)("BR") ;
+			}
+			return (String)(domainMap[(object)key])  ;
+		}
+
+	}
+
+}

@@ -1,0 +1,167 @@
+using GeneXus.Application;
+using GeneXus.Utils;
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+namespace GeneXus.Programs {
+/// <summary>
+/// Exposes apupd117 through the generic external-object interface. Instance methods share one
+/// lazily created apupd117.
+/// </summary>
+[Serializable]
+public class Sdtapupd117 : GxUserType, IGxExternalObject
+{
+	protected apupd117 apupd117_externalReference = null;
+	public Sdtapupd117( )
+	{
+
+	}
+	public Sdtapupd117( IGxContext context )
+	{
+		this.context = context;
+		initialize();
+	}
+	public override string JsonMap( string value )
+	{
+		if ( mapper == null )
+		{
+			mapper = new Hashtable();
+		}
+		return (string)(mapper[value]) ;
+	}
+
+	/// <summary>
+	/// Main is static and never touches the kept instance. gxTp_args must be a string[] or the cast
+	/// throws InvalidCastException.
+	/// </summary>
+	public int main( Object gxTp_args )
+	{
+		int returnmain = 0;
+		returnmain = apupd117.Main((string[])gxTp_args);
+		return returnmain ;
+	}
+
+	public void executecmdline( Object gxTp_args )
+	{
+		if ( apupd117_externalReference == null )
+		{
+			apupd117_externalReference = new apupd117();
+		}
+		apupd117_externalReference.executeCmdLine((string[])gxTp_args);
+	}
+
+	/// <summary>
+	/// If no instance exists yet, one is created only to be released.
+	/// </summary>
+	public void release( )
+	{
+		if ( apupd117_externalReference == null )
+		{
+			apupd117_externalReference = new apupd117();
+		}
+		apupd117_externalReference.release();
+	}
+
+	/// <summary>
+	/// The compiler requires out values on every path. The preset 0 and "" are what remain if the
+	/// inner call throws before writing them.
+	/// </summary>
+	public void execute( out short gxTp_aP0_ErrorCode ,
+						 out String gxTp_aP1_ErrorDsc )
+	{
+		gxTp_aP0_ErrorCode = 0;
+		gxTp_aP1_ErrorDsc = "";
+		if ( apupd117_externalReference == null )
+		{
+			apupd117_externalReference = new apupd117();
+		}
+		apupd117_externalReference.execute(out gxTp_aP0_ErrorCode,out gxTp_aP1_ErrorDsc );
+	}
+
+	public String executeudp( out short gxTp_aP0_ErrorCode )
+	{
+		gxTp_aP0_ErrorCode = 0;
+		if ( apupd117_externalReference == null )
+		{
+			apupd117_externalReference = new apupd117();
+		}
+		string returnexecuteUdp = "";
+		returnexecuteUdp = apupd117_externalReference.executeUdp(out gxTp_aP0_ErrorCode);
+		return returnexecuteUdp ;
+	}
+
+	public void executesubmit( out short gxTp_aP0_ErrorCode ,
+							   out String gxTp_aP1_ErrorDsc )
+	{
+		gxTp_aP0_ErrorCode = 0;
+		gxTp_aP1_ErrorDsc = "";
+		if ( apupd117_externalReference == null )
+		{
+			apupd117_externalReference = new apupd117();
+		}
+		apupd117_externalReference.executeSubmit(out gxTp_aP0_ErrorCode,out gxTp_aP1_ErrorDsc );
+	}
+
+	public void cleanup( )
+	{
+		if ( apupd117_externalReference == null )
+		{
+			apupd117_externalReference = new apupd117();
+		}
+		apupd117_externalReference.cleanup();
+	}
+
+	/// <summary>
+	/// This calls apupd117's own initialize. It is not the same as this wrapper's empty
+	/// initialize().
+	/// </summary>
+	public void initialize2( )
+	{
+		if ( apupd117_externalReference == null )
+		{
+			apupd117_externalReference = new apupd117();
+		}
+		apupd117_externalReference.initialize();
+	}
+
+	public Object ExternalInstance
+	{
+		get {
+			if ( apupd117_externalReference == null )
+			{
+				apupd117_externalReference = new apupd117();
+			}
+			return apupd117_externalReference ;
+		}
+
+		// Replacing the instance affects later instance calls but never main, which is static.
+		set {
+			apupd117_externalReference = (apupd117)(value);
+		}
+
+	}
+
+	protected override GeneXus.Utils.GXTypeInfo TypeInfo
+	{
+		get {
+			return _typeProps ;
+		}
+
+		set {
+			 _typeProps = value ;
+		}
+
+	}
+
+	#pragma warning disable 169
+	public void initialize( )
+	{
+	}
+
+	#pragma warning restore 169
+	[XmlIgnore]
+	[SoapIgnore]
+	private static GeneXus.Utils.GXTypeInfo _typeProps ;
+	private static Hashtable mapper ;
+}
+}

@@ -1,0 +1,325 @@
+using GeneXus.Utils;
+using System;
+using System.Reflection;
+using System.Xml;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using GeneXus.Application;
+using GeneXus.XML;
+namespace GeneXus.Programs
+{
+   /// <summary>
+   /// Holds one collection of SdtSDT_Rpt_RD entries written as repeated RDU_Item elements; the _N
+   /// field marks whether the collection was ever set.
+   /// </summary>
+   [XmlType(TypeName = "SDT_Rep_Rsmn_DataRem.RsmnData.RngDocsUtil", Namespace = "http://cfe.dgi.gub.uy")]
+   [XmlRoot(ElementName = "SDT_Rep_Rsmn_DataRem.RsmnData.RngDocsUtil")]
+   [XmlInclude(typeof(SdtSDT_Rpt_RD))]
+[XmlSerializerFormatAttribute]
+   [Serializable]
+   public class SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil : GxUserType
+   {
+      public SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil( )
+      {
+         /* Constructor for serialization */
+         constructorCallingAssembly = Assembly.GetCallingAssembly();
+         initialize();
+      }
+
+      public SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil(IGxContext context)
+      {
+         this.context = context;
+         constructorCallingAssembly = Assembly.GetCallingAssembly();
+         initialize();
+      }
+
+      public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
+      {
+         string sXMLString;
+         // The XmlSerializer path uses the attributes on this class, not writexml, so element
+         // names come from XmlElement on the collection property.
+         XmlSerializer xmlserializer = new XmlSerializer(GetType(), sNameSpace);
+         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+         System.IO.MemoryStream xmlWriterStream = memoryStream;
+         XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+         xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
+         XmlWriter xmlWriter = XmlWriter.Create(xmlWriterStream, xmlWriterSettings);
+         XmlSerializerNamespaces xmlserializerNamespaces = new XmlSerializerNamespaces();
+         xmlserializerNamespaces.Add(string.Empty, sNameSpace);
+         xmlserializer.Serialize(xmlWriter, this, xmlserializerNamespaces);
+         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader reader = new System.IO.StreamReader(memoryStream);
+         sXMLString = reader.ReadToEnd();
+         memoryStream.Close();
+         return sXMLString;
+      }
+
+      public override void FromXml(string s, string name)
+      {
+         // Blank input leaves the current items untouched instead of clearing them.
+         if ( s.Trim().Length == 0 )
+            return;
+         {
+            SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil sdt;
+            XmlSerializer ser = new XmlSerializer(this.GetType(), "http://cfe.dgi.gub.uy");
+            System.IO.StringReader reader = new System.IO.StringReader(s);            
+            sdt = (SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil) ser.Deserialize(reader);
+            var gxobj = this;
+            // Only the collection is copied from the deserialized instance; this object keeps its
+            // own context.
+            gxobj.gxTpr_Rngdocsutil = sdt.gxTpr_Rngdocsutil;
+            reader.Close();
+         }
+      }
+
+      public override Int16 readxml(GXXMLReader oReader, string sName)
+      {
+         Int16 returnInt = 1;
+         sTagName = oReader.Name;
+         if ( oReader.IsSimple == 0 )
+         {
+            // Clearing before reading makes repeated readxml calls replace the items rather than
+            // append to them.
+            if (gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil != null)
+               gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil.ClearCollection();
+            returnInt = oReader.Read();
+            nOutParmCount = 0;
+            // Loop runs until the closing tag of this element; an opening tag with the same name
+            // (NodeType 1) does not end it, so nested elements of that name are still read.
+            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( returnInt > 0 ) )
+            {
+               readOk = 0;
+               if ( StringUtil.StrCmp(oReader.LocalName, "RDU_Item") == 0 )
+               {
+                  if (gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil == null)
+                     gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil = new GxObjectCollection(context, "SDT_Rpt_RD", "", "SdtSDT_Rpt_RD", "GeneXus.Programs");
+                  returnInt = gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil.readxmlcollection(oReader, "", "RDU_Item");
+                  gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil_N = 0;
+                  if ( returnInt > 0 )
+                  {
+                     readOk = 1;
+                  }
+               }
+               nOutParmCount = (short)(nOutParmCount + 1);
+               if ( readOk == 0 )
+               {
+                  // Errors are appended to the context message, so several failed reads accumulate
+                  // in one text.
+                  context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + GeneXus.Utils.StringUtil.NewLine( );
+                  // A failure returns the negated count of elements read so far, so the caller can
+                  // tell which element broke; for example, failing on the third element returns
+                  // -3.
+                  returnInt = (short)(nOutParmCount*-1);
+               }
+            }
+         }
+         return returnInt ;
+      }
+
+      public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)
+      {
+         writexml(oWriter, sName, sNameSpace, true);
+      }
+
+      public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
+      {
+         string nNsDescription;
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
+         {
+            sName = "SDT_Rep_Rsmn_DataRem.RsmnData.RngDocsUtil";
+         }
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( sNameSpace)) )
+         {
+            sNameSpace = "http://cfe.dgi.gub.uy";
+         }
+         oWriter.WriteStartElement(sName);
+         // A namespace prefixed with "[*:nosend]" means the parent already declared it, so no
+         // xmlns attribute is written and the ten-character prefix is stripped.
+         if ( StringUtil.StrCmp(StringUtil.Left( sNameSpace, 10), "[*:nosend]") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", sNameSpace);
+         }
+         else
+         {
+            sNameSpace = StringUtil.Right( sNameSpace, StringUtil.Len( sNameSpace) - 10);
+         }
+         if (gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil != null)
+         {
+            // When the items share this element's namespace, the prefix tells the collection
+            // writer not to repeat the xmlns attribute on each RDU_Item.
+            if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
+            {
+               nNsDescription = "[*:nosend]http://cfe.dgi.gub.uy";
+            }
+            else
+            {
+               nNsDescription = "http://cfe.dgi.gub.uy";
+            }
+            gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil.writexmlcollection(oWriter, "", nNsDescription, "RDU_Item", nNsDescription);
+         }
+         oWriter.WriteEndElement();
+      }
+
+      public override void ToJSON()
+      {
+         ToJSON(true) ;
+         return  ;
+      }
+
+      public override void ToJSON(bool includeState)
+      {
+         // A null collection is left out of the JSON entirely; an empty but created one is
+         // written.
+         if (gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil != null)
+         {
+            AddObjectProperty("RngDocsUtil", gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil, false);
+         }
+      }
+
+      [SoapElement(ElementName = "RDU_Item" )]
+      [XmlElement(ElementName = "RDU_Item", Namespace = "http://cfe.dgi.gub.uy", Type= typeof( SdtSDT_Rpt_RD ))]
+      public GxObjectCollection gxTpr_Rngdocsutil_GxObjectCollection
+      {
+         // The getter creates an empty collection on demand, so XmlSerializer can add deserialized
+         // items to it.
+         get {
+            if ( gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil == null )
+            {
+               gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil = new GxObjectCollection(context, "SDT_Rpt_RD", "", "SdtSDT_Rpt_RD", "GeneXus.Programs");
+            }
+            return (GxObjectCollection)gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil;
+         }
+         set {
+            if ( gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil == null )
+            {
+               gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil = new GxObjectCollection(context, "SDT_Rpt_RD", "", "SdtSDT_Rpt_RD", "GeneXus.Programs");
+            }
+            gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil_N = 0;
+            gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil = value;
+         }
+      }
+
+      [XmlIgnore]
+      [SoapIgnore]
+      public IGxCollection gxTpr_Rngdocsutil
+      {
+         // Reading this property also clears the null flag, so merely accessing it makes the value
+         // count as set.
+         get {
+            if ( gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil == null )
+            {
+               gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil = new GxObjectCollection(context, "SDT_Rpt_RD", "", "SdtSDT_Rpt_RD", "GeneXus.Programs");
+            }
+            gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil_N = 0;
+            return gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil ;
+         }
+         set {
+            gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil_N = 0;
+            gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil = value;
+         }
+      }
+
+      public void gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil_SetNull( )
+      {
+         gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil_N = 1;
+         gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil = null;
+         return  ;
+      }
+
+      public bool gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil_IsNull( )
+      {
+         if (gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil == null)
+         {
+            return true ;
+         }
+         return false ;
+      }
+
+      /// <summary>
+      /// XmlSerializer calls this by naming convention; an empty collection writes no RDU_Item
+      /// elements.
+      /// </summary>
+      public bool ShouldSerializegxTpr_Rngdocsutil_GxObjectCollection()
+      {
+         return ((gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil != null) && (gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil.Count > 0)) ;
+      }
+
+      public void initialize( )
+      {
+         // A new instance starts flagged as null until the collection is set or read.
+         gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil_N = 1;
+         sTagName = "";
+         return  ;
+      }
+
+
+
+      public class gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil_SdtSDT_Rpt_RD_80compatibility : SdtSDT_Rpt_RD
+      {
+         public gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil_SdtSDT_Rpt_RD_80compatibility( )
+         {
+         }
+      }
+
+      protected short gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil_N;
+      protected short readOk;
+      protected short nOutParmCount;
+      protected string sTagName;
+      [ObjectCollectionAttribute( ItemType=typeof( SdtSDT_Rpt_RD ) )]
+      protected IGxCollection gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil=null ;
+      protected System.Reflection.Assembly constructorCallingAssembly;
+   }
+
+   [DataContract(Name = @"SDT_Rep_Rsmn_DataRem.RsmnData.RngDocsUtil", Namespace = "http://cfe.dgi.gub.uy")]
+   public class SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_RESTInterface : GxGenericCollectionItem<SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil>, System.Web.SessionState.IRequiresSessionState
+   {
+      public SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_RESTInterface( SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil psdt ) : base(psdt)
+      {
+      }
+
+      #region Rest Interface
+      [DataMember( Name = "RngDocsUtil" , Order = 0 )]
+      public GxGenericCollection<SdtSDT_Rpt_RD_RESTInterface> gxTpr_Rngdocsutil
+      {
+         get {
+            // Each get wraps the current collection in a new object, so changes must go through
+            // the setter.
+            return new GxGenericCollection<SdtSDT_Rpt_RD_RESTInterface>(sdt.gxTpr_Rngdocsutil);
+         }
+         set {
+            // The incoming items are loaded into the existing collection instead of replacing the
+            // reference.
+            value.LoadCollection(sdt.gxTpr_Rngdocsutil);
+         }
+      }
+      #endregion
+
+      public SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil sdt
+      {
+         get {
+            return (SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil)Sdt;
+         }
+         set {
+            Sdt = value;
+         }
+      }
+
+      /// <summary>
+      /// DataContract deserialization skips constructors, so the wrapped object is created here
+      /// before members are set.
+      /// </summary>
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil() ;
+         }
+      }
+   }
+}

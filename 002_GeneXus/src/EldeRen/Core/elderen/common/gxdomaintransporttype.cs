@@ -1,0 +1,70 @@
+using EldeRen.Resources;
+using System.Collections;
+using EldeRen.Application;
+using EldeRen.Utils;
+namespace EldeRen.Core.elderen.common
+{
+	/// <summary>
+	/// Two-way lookup between transport-type keys and their descriptions.
+	/// </summary>
+	public class gxdomaintransporttype
+	{
+		static Hashtable domain = new Hashtable();
+
+		static gxdomaintransporttype()
+		{
+			domain[(object)"GXM_Any"] = "Any" ;
+			domain[(object)"GXM_Driving"] = "Driving" ;
+			domain[(object)"GXM_Walking"] = "Walking" ;
+			domain[(object)"GXM_Transit"] = "Transit" ;
+			domain[(object)"GXM_Bicycling"] = "Bicycling" ;
+		}
+
+		/// <summary>
+		/// Trims the key before lookup, so " GXM_Walking " matches; a null or unknown key gives "".
+		/// </summary>
+		public static string getDescription(IGxContext context,string key)
+		{
+			string value="";
+			value = (key == null?"":StringUtil.Trim((string) key));
+			return (string) (domain[(object)value]==null?"":domain[(object)value]);
+		}
+
+		/// <summary>
+		/// Keys come back sorted, not in insertion order.
+		/// </summary>
+		public static GxSimpleCollection<string> getValues()
+		{
+			GxSimpleCollection<string> value = new GxSimpleCollection<string>();
+			ArrayList keys = new ArrayList(domain.Keys);
+			keys.Sort();
+			foreach (string item in keys)
+			{
+				value.Add(item);
+			}
+			return value;
+		}
+
+		/// <summary>
+		/// Maps a description back to its key; unknown descriptions return null. Lazy creation here
+		/// is not synchronized.
+		/// </summary>
+		public static string getValue(string key)
+		{
+			if (domainMap == null)
+			{
+				domainMap = new Hashtable();
+				domainMap["Any"] = "GXM_Any";
+				domainMap["Driving"] = "GXM_Driving";
+				domainMap["Walking"] = "GXM_Walking";
+				domainMap["Transit"] = "GXM_Transit";
+				domainMap["Bicycling"] = "GXM_Bicycling";
+			}
+			return (string) domainMap[key];
+		}
+
+		static Hashtable domainMap;    
+
+	}
+
+} // end of namespace EldeRen.Core.elderen.common
