@@ -1,10 +1,10 @@
 using System;
 using System.Collections;
-using EldeRen.Application;
-using EldeRen.Utils;
+using GeneXus.Application;
+using GeneXus.Utils;
 using System.Xml.Serialization;
 
-namespace EldeRen.Core.elderen.common
+namespace GeneXus.Core.genexus.common
 {
 	[Serializable]
 	public class SdtGeolocation : GxUserType, IGxExternalObject

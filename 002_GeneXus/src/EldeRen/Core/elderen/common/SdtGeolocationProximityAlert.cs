@@ -2,9 +2,9 @@ using System;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using EldeRen.Application;
-using EldeRen.Utils;
-namespace EldeRen.Core.elderen.common
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Core.genexus.common
 {
 	/// <summary>
 	/// Data record for one proximity alert; the same fields are exposed to XML/SOAP by the

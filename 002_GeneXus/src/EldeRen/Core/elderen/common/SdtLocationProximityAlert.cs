@@ -1,14 +1,14 @@
 using System;
 using System.Collections;
 using System.Runtime.Serialization;
-using EldeRen.Application;
-using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.XML;
-using EldeRen.Search;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Resources;
+using GeneXus.Procedure;
+using GeneXus.XML;
+using GeneXus.Search;
 using System.Xml.Serialization;
-namespace EldeRen.Core.elderen.common
+namespace GeneXus.Core.genexus.common
 {
 	/// <summary>
 	/// Serializable proximity alert; an expiration time of DateTime.MinValue means no expiration.
@@ -25,7 +25,7 @@ namespace EldeRen.Core.elderen.common
 		protected string gxTv_SdtLocationProximityAlert_Name ;
 
 		protected string gxTv_SdtLocationProximityAlert_Description ;
-		protected EldeRen.Utils.Geospatial gxTv_SdtLocationProximityAlert_Geolocation ;
+		protected GeneXus.Utils.Geospatial gxTv_SdtLocationProximityAlert_Geolocation ;
 
 		protected short gxTv_SdtLocationProximityAlert_Radius ;
 		protected DateTime gxTv_SdtLocationProximityAlert_Expirationtime ;
@@ -35,7 +35,7 @@ namespace EldeRen.Core.elderen.common
 		{
 			gxTv_SdtLocationProximityAlert_Name = "";
 			gxTv_SdtLocationProximityAlert_Description = "";
-			gxTv_SdtLocationProximityAlert_Geolocation=new EldeRen.Utils.Geospatial("");
+			gxTv_SdtLocationProximityAlert_Geolocation=new GeneXus.Utils.Geospatial("");
 			gxTv_SdtLocationProximityAlert_Expirationtime = ((System.DateTime) DateTime.MinValue );
 			gxTv_SdtLocationProximityAlert_Actionname = "";
 		}
@@ -132,7 +132,7 @@ namespace EldeRen.Core.elderen.common
 
 		[SoapElement(ElementName="GeoLocation")]
 		[XmlElement(ElementName="GeoLocation")]
-		public EldeRen.Utils.Geospatial gxTpr_Geolocation
+		public GeneXus.Utils.Geospatial gxTpr_Geolocation
 		{
 			get {
 				return gxTv_SdtLocationProximityAlert_Geolocation; 
@@ -217,7 +217,7 @@ namespace EldeRen.Core.elderen.common
 		{
 			gxTv_SdtLocationProximityAlert_Name = "";
 			gxTv_SdtLocationProximityAlert_Description = "";
-			gxTv_SdtLocationProximityAlert_Geolocation=new EldeRen.Utils.Geospatial("");
+			gxTv_SdtLocationProximityAlert_Geolocation=new GeneXus.Utils.Geospatial("");
 			gxTv_SdtLocationProximityAlert_Expirationtime = (DateTime)(DateTime.MinValue);
 			gxTv_SdtLocationProximityAlert_Actionname = "";
 			datetime_STZ = (DateTime)(DateTime.MinValue);
@@ -275,7 +275,7 @@ namespace EldeRen.Core.elderen.common
 				}
 			// The location text is parsed into a new Geospatial on every set.
 			set { 
-					sdt.gxTpr_Geolocation =new EldeRen.Utils.Geospatial(value);
+					sdt.gxTpr_Geolocation =new GeneXus.Utils.Geospatial(value);
 				}
 		}
 

@@ -1,15 +1,15 @@
 using System;
 using System.Collections;
-using EldeRen.Application;
-using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.XML;
-using EldeRen.Search;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Resources;
+using GeneXus.Procedure;
+using GeneXus.XML;
+using GeneXus.Search;
 using System.Xml.Serialization;
 
-using EldeRen.Diagnostics;
-namespace EldeRen.Core.elderen.common
+using GeneXus.Diagnostics;
+namespace GeneXus.Core.genexus.common
 {
 	/// <summary>
 	/// Forwards logging calls to static Log members; overloads without a topic pass an empty topic.
@@ -145,4 +145,4 @@ namespace EldeRen.Core.elderen.common
 
 
 	}
-} // end of namespace EldeRen.Core.elderen.common
+} // end of namespace GeneXus.Core.genexus.common

@@ -1,15 +1,15 @@
 using System;
 using System.Collections;
-using EldeRen.Application;
-using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.XML;
-using EldeRen.Search;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Resources;
+using GeneXus.Procedure;
+using GeneXus.XML;
+using GeneXus.Search;
 using System.Xml.Serialization;
 
-using EldeRen.MapServices;
-namespace EldeRen.Core.elderen.common
+using GeneXus.MapServices;
+namespace GeneXus.Core.genexus.common
 {
 	/// <summary>
 	/// Exposes the map services to generated code as a user type; the directions, location,
@@ -48,8 +48,8 @@ namespace EldeRen.Core.elderen.common
 		#endregion
 
 
-		public SdtDirections calculatedirections( EldeRen.Utils.Geospatial gxTp_sourceLocation ,
-		                                          EldeRen.Utils.Geospatial gxTp_destinationLocation )
+		public SdtDirections calculatedirections( GeneXus.Utils.Geospatial gxTp_sourceLocation ,
+		                                          GeneXus.Utils.Geospatial gxTp_destinationLocation )
 		{
 			// This instance is discarded; the returned object comes from the cast on the next
 			// line, so a non-SdtDirections result throws InvalidCastException.
@@ -59,8 +59,8 @@ namespace EldeRen.Core.elderen.common
 			return (SdtDirections)(Maps.CalculateDirections( gxTp_sourceLocation,gxTp_destinationLocation, "", false));
 		}
 
-		public SdtDirections calculatedirections( EldeRen.Utils.Geospatial gxTp_sourceLocation ,
-		                                          EldeRen.Utils.Geospatial gxTp_destinationLocation ,
+		public SdtDirections calculatedirections( GeneXus.Utils.Geospatial gxTp_sourceLocation ,
+		                                          GeneXus.Utils.Geospatial gxTp_destinationLocation ,
 		                                          string gxTp_transportType ,
 		                                          bool gxTp_requestAlternateRoutes )
 		{
@@ -147,12 +147,12 @@ namespace EldeRen.Core.elderen.common
 			return  ;
 		}
 
-		public decimal getlatitude( EldeRen.Utils.Geospatial gxTp_location )
+		public decimal getlatitude( GeneXus.Utils.Geospatial gxTp_location )
 		{
 			return Convert.ToDecimal( Maps.GetLatitude(gxTp_location));
 		}
 
-		public decimal getlongitude( EldeRen.Utils.Geospatial gxTp_location )
+		public decimal getlongitude( GeneXus.Utils.Geospatial gxTp_location )
 		{
 			return Convert.ToDecimal( Maps.GetLongitude(gxTp_location));
 		}
@@ -161,7 +161,7 @@ namespace EldeRen.Core.elderen.common
 		/// The external list is converted and wrapped in a new collection instead of being returned
 		/// directly.
 		/// </summary>
-		public GxSimpleCollection<string> reversegeocode( EldeRen.Utils.Geospatial gxTp_location )
+		public GxSimpleCollection<string> reversegeocode( GeneXus.Utils.Geospatial gxTp_location )
 		{
 			GxSimpleCollection<string> sdt;
 			GxSimpleCollection<string> retVal;
@@ -171,13 +171,13 @@ namespace EldeRen.Core.elderen.common
 			return sdt;
 		}
 
-		public GxSimpleCollection<EldeRen.Utils.Geospatial> geocodeaddress( string gxTp_address )
+		public GxSimpleCollection<GeneXus.Utils.Geospatial> geocodeaddress( string gxTp_address )
 		{
-			GxSimpleCollection<EldeRen.Utils.Geospatial> sdt;
-			GxSimpleCollection<EldeRen.Utils.Geospatial> retVal;
-			sdt = new GxSimpleCollection<EldeRen.Utils.Geospatial>();
-			retVal = (GxSimpleCollection<EldeRen.Utils.Geospatial>)(Maps.GeocodeAddress( gxTp_address));
-			sdt.ExternalInstance = (IList)(CollectionUtils.ConvertToInternal(typeof(GxSimpleCollection<EldeRen.Utils.Geospatial>), (object) (retVal)));
+			GxSimpleCollection<GeneXus.Utils.Geospatial> sdt;
+			GxSimpleCollection<GeneXus.Utils.Geospatial> retVal;
+			sdt = new GxSimpleCollection<GeneXus.Utils.Geospatial>();
+			retVal = (GxSimpleCollection<GeneXus.Utils.Geospatial>)(Maps.GeocodeAddress( gxTp_address));
+			sdt.ExternalInstance = (IList)(CollectionUtils.ConvertToInternal(typeof(GxSimpleCollection<GeneXus.Utils.Geospatial>), (object) (retVal)));
 			return sdt;
 		}
 
@@ -204,16 +204,16 @@ namespace EldeRen.Core.elderen.common
 			return  ;
 		}
 
-		public EldeRen.Utils.Geospatial picklocation( SdtLocationPickerParameters gxTp_geoLocationPickerParameters )
+		public GeneXus.Utils.Geospatial picklocation( SdtLocationPickerParameters gxTp_geoLocationPickerParameters )
 		{
-			return new EldeRen.Utils.Geospatial();
+			return new GeneXus.Utils.Geospatial();
 		}
 
 		/// <summary>
 		/// The value is converted to decimal whatever numeric type Maps returns.
 		/// </summary>
-		public decimal getdistance( EldeRen.Utils.Geospatial gxTp_fromLocation ,
-		                            EldeRen.Utils.Geospatial gxTp_toLocation )
+		public decimal getdistance( GeneXus.Utils.Geospatial gxTp_fromLocation ,
+		                            GeneXus.Utils.Geospatial gxTp_toLocation )
 		{
 			return Convert.ToDecimal( Maps.GetDistance(gxTp_fromLocation,gxTp_toLocation));
 		}

@@ -1,15 +1,15 @@
 using System;
 using System.Collections;
-using EldeRen.Application;
-using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.XML;
-using EldeRen.Search;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Resources;
+using GeneXus.Procedure;
+using GeneXus.XML;
+using GeneXus.Search;
 using System.Xml.Serialization;
 using GX;
 
-namespace EldeRen.Core.elderen.common
+namespace GeneXus.Core.genexus.common
 {
 	/// <summary>
 	/// Exposes runtime environment variables, the environment value and the process exit code.
@@ -113,4 +113,4 @@ namespace EldeRen.Core.elderen.common
 
 
 	}
-} // end of namespace EldeRen.Core.elderen.common
+} // end of namespace GeneXus.Core.genexus.common

@@ -1,16 +1,16 @@
 using System;
 using System.Collections;
-using EldeRen.Application;
-using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.XML;
-using EldeRen.Search;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Resources;
+using GeneXus.Procedure;
+using GeneXus.XML;
+using GeneXus.Search;
 using System.Xml.Serialization;
 using GX;
 
-using EldeRen.Metadata;
-namespace EldeRen.Core.elderen.common
+using GeneXus.Metadata;
+namespace GeneXus.Core.genexus.common
 {
 	/// <summary>
 	/// Gives generated code access to server cache invalidation.

@@ -1,8 +1,8 @@
-using EldeRen.Resources;
+using GeneXus.Resources;
 using System.Collections;
-using EldeRen.Application;
-using EldeRen.Utils;
-namespace EldeRen.Core.elderen.common
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Core.genexus.common
 {
 	/// <summary>
 	/// Lookup between the accuracy authorization codes 0 to 2 and their names.
@@ -58,4 +58,4 @@ namespace EldeRen.Core.elderen.common
 
 	}
 
-} // end of namespace EldeRen.Core.elderen.common
+} // end of namespace GeneXus.Core.genexus.common

@@ -1,13 +1,13 @@
 using System;
 
-namespace EldeRen.Core.elderen.common
+namespace GeneXus.Core.genexus.common
 {
-	using EldeRen.Application;
-	using EldeRen.Utils;
-	using EldeRen.Resources;
+	using GeneXus.Application;
+	using GeneXus.Utils;
+	using GeneXus.Resources;
 	using System.Xml.Serialization;
 	using Newtonsoft.Json;
-	using EldeRen.Procedure;
+	using GeneXus.Procedure;
 	/// <summary>
 	/// Log level domain: maps each numeric level to its name and back. The two tables must stay in
 	/// sync.
@@ -26,7 +26,7 @@ namespace EldeRen.Core.elderen.common
 			domain[(short)20] = "ERROR";
 			domain[(short)30] = "FATAL";
 		}
-		public static string getDescription(EldeRen.Application.IGxContext context,short key)
+		public static string getDescription(GeneXus.Application.IGxContext context,short key)
 		{
 			// Unknown levels give "". Keys must be boxed as short: an int key of the same value
 			// does not match.

@@ -1,8 +1,8 @@
-using EldeRen.Resources;
+using GeneXus.Resources;
 using System.Collections;
-using EldeRen.Application;
-using EldeRen.Utils;
-namespace EldeRen.Core.elderen.common
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Core.genexus.common
 {
 	/// <summary>
 	/// Two-way lookup between transport-type keys and their descriptions.
@@ -67,4 +67,4 @@ namespace EldeRen.Core.elderen.common
 
 	}
 
-} // end of namespace EldeRen.Core.elderen.common
+} // end of namespace GeneXus.Core.genexus.common

@@ -1,12 +1,12 @@
 using System;
 using System.Xml.Serialization;
-using EldeRen.Application;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.Utils;
-namespace EldeRen.Core.elderen.common {
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Resources;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Core.genexus.common {
    /// <summary>
    /// Maps a transport mode name to the lowercase mode string a mapping service expects. The result
    /// is the only output.

@@ -1,10 +1,10 @@
 using System;
 using System.Data.SqlTypes;
-using EldeRen.Application;
-using EldeRen.Data.NTier;
-using EldeRen.Procedure;
-using EldeRen.Utils;
-namespace EldeRen.Core.elderen.common
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Core.genexus.common
 {
 	/// <summary>
 	/// Turns a directions service JSON reply into SdtDirections. On status "OK" it builds one
@@ -258,7 +258,7 @@ namespace EldeRen.Core.elderen.common
 						// final step only.
 						AV17routeTravelMode = AV19step.gxTpr_Travel_mode;
 						GXt_objcol_geopoint1 = AV20stepGeoPoints;
-						new EldeRen.Core.elderen.common.decodepolyline(context ).execute(  AV19step.gxTpr_Polyline.gxTpr_Points, out  GXt_objcol_geopoint1) ;
+						new GeneXus.Core.genexus.common.decodepolyline(context ).execute(  AV19step.gxTpr_Polyline.gxTpr_Points, out  GXt_objcol_geopoint1) ;
 						AV20stepGeoPoints = GXt_objcol_geopoint1;
 						AV27GXV4 = 1;
 						while ( AV27GXV4 <= AV20stepGeoPoints.Count )
@@ -282,14 +282,14 @@ namespace EldeRen.Core.elderen.common
 			AV10GXRoute.gxTpr_Name = AV13route.gxTpr_Summary;
 			AV10GXRoute.gxTpr_Advisorynotices = AV13route.gxTpr_Warnings;
 			GXt_char2 = "";
-			new EldeRen.Core.elderen.common.googletransporttypetogxtransporttype(context).execute( AV17routeTravelMode, out  GXt_char2) ;
+			new GeneXus.Core.genexus.common.googletransporttypetogxtransporttype(context).execute( AV17routeTravelMode, out  GXt_char2) ;
 			AV10GXRoute.gxTpr_Transporttype = GXt_char2;
 			AV10GXRoute.gxTpr_Distance = AV14routeDistance;
 			// Duration is summed as a long and then stored as a decimal.
 			AV10GXRoute.gxTpr_Expectedtraveltime = (decimal)(AV15routeDuration);
-			GXt_geoline3 = new EldeRen.Utils.Geospatial();
+			GXt_geoline3 = new GeneXus.Utils.Geospatial();
 			GXt_geoline4 = GXt_geoline3;
-			new EldeRen.Core.elderen.common.geopointcollectiontogeoline(context ).execute(  AV16routeGeoPoints, out  GXt_geoline4) ;
+			new GeneXus.Core.genexus.common.geopointcollectiontogeoline(context ).execute(  AV16routeGeoPoints, out  GXt_geoline4) ;
 			GXt_geoline3 = GXt_geoline4;
 			AV10GXRoute.gxTpr_Geoline = GXt_geoline3;
 			AV8Directions.gxTpr_Routes.Add(AV10GXRoute, 0);
@@ -299,7 +299,7 @@ namespace EldeRen.Core.elderen.common
 		{
 			/* 'ERROR' Routine */
 			returnInSub = false;
-			AV21error = new EldeRen.Utils.SdtMessages_Message(context);
+			AV21error = new GeneXus.Utils.SdtMessages_Message(context);
 			AV21error.gxTpr_Id = AV18ServiceResponse.gxTpr_Status;
 			// Type 1 is set on both error and unknown messages.
 			AV21error.gxTpr_Type = 1;
@@ -311,7 +311,7 @@ namespace EldeRen.Core.elderen.common
 		{
 			/* 'UNKNOWN' Routine */
 			returnInSub = false;
-			AV21error = new EldeRen.Utils.SdtMessages_Message(context);
+			AV21error = new GeneXus.Utils.SdtMessages_Message(context);
 			AV21error.gxTpr_Id = "";
 			AV21error.gxTpr_Type = 1;
 			AV21error.gxTpr_Description = "";
@@ -339,18 +339,18 @@ namespace EldeRen.Core.elderen.common
 			AV8Directions = new SdtDirections(context);
 			AV18ServiceResponse = new SdtGoogleDirectionsServiceResponse(context);
 			AV17routeTravelMode = "";
-			AV16routeGeoPoints = new GxSimpleCollection<EldeRen.Utils.Geospatial>();
+			AV16routeGeoPoints = new GxSimpleCollection<GeneXus.Utils.Geospatial>();
 			AV13route = new SdtGoogleDirectionsServiceResponse_route(context);
 			AV12leg = new SdtGoogleDirectionsServiceResponse_route_leg(context);
 			AV19step = new SdtGoogleDirectionsServiceResponse_route_leg_step(context);
-			AV20stepGeoPoints = new GxSimpleCollection<EldeRen.Utils.Geospatial>();
-			GXt_objcol_geopoint1 = new GxSimpleCollection<EldeRen.Utils.Geospatial>();
-			AV9geopoint = new EldeRen.Utils.Geospatial();
+			AV20stepGeoPoints = new GxSimpleCollection<GeneXus.Utils.Geospatial>();
+			GXt_objcol_geopoint1 = new GxSimpleCollection<GeneXus.Utils.Geospatial>();
+			AV9geopoint = new GeneXus.Utils.Geospatial();
 			AV10GXRoute = new SdtRoute(context);
 			GXt_char2 = "";
-			GXt_geoline3 = new EldeRen.Utils.Geospatial();
-			GXt_geoline4 = new EldeRen.Utils.Geospatial();
-			AV21error = new EldeRen.Utils.SdtMessages_Message(context);
+			GXt_geoline3 = new GeneXus.Utils.Geospatial();
+			GXt_geoline4 = new GeneXus.Utils.Geospatial();
+			AV21error = new GeneXus.Utils.SdtMessages_Message(context);
 			context.Gx_err = 0;
 		}
 
@@ -364,16 +364,16 @@ namespace EldeRen.Core.elderen.common
 		private bool returnInSub ;
 		private string AV11HTTPResponse ;
 		private string AV17routeTravelMode ;
-		private EldeRen.Utils.Geospatial AV9geopoint ;
-		private EldeRen.Utils.Geospatial GXt_geoline3 ;
-		private EldeRen.Utils.Geospatial GXt_geoline4 ;
-		private GxSimpleCollection<EldeRen.Utils.Geospatial> AV16routeGeoPoints ;
-		private GxSimpleCollection<EldeRen.Utils.Geospatial> AV20stepGeoPoints ;
-		private GxSimpleCollection<EldeRen.Utils.Geospatial> GXt_objcol_geopoint1 ;
+		private GeneXus.Utils.Geospatial AV9geopoint ;
+		private GeneXus.Utils.Geospatial GXt_geoline3 ;
+		private GeneXus.Utils.Geospatial GXt_geoline4 ;
+		private GxSimpleCollection<GeneXus.Utils.Geospatial> AV16routeGeoPoints ;
+		private GxSimpleCollection<GeneXus.Utils.Geospatial> AV20stepGeoPoints ;
+		private GxSimpleCollection<GeneXus.Utils.Geospatial> GXt_objcol_geopoint1 ;
 		private SdtDirections aP1_Directions ;
 		private SdtDirections AV8Directions ;
 		private SdtRoute AV10GXRoute ;
-		private EldeRen.Utils.SdtMessages_Message AV21error ;
+		private GeneXus.Utils.SdtMessages_Message AV21error ;
 		private SdtGoogleDirectionsServiceResponse AV18ServiceResponse ;
 		private SdtGoogleDirectionsServiceResponse_route AV13route ;
 		private SdtGoogleDirectionsServiceResponse_route_leg AV12leg ;

@@ -2,17 +2,17 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using System.Data;
-using EldeRen.Application;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.Utils;
-using EldeRen.Configuration;
-namespace EldeRen.Core.elderen.common.configuration
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Resources;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.Configuration;
+namespace GeneXus.Core.genexus.common.configuration
 {
    /// <summary>
-   /// Wrapper over the static EldeRen.Configuration.ConfigurationManager. getvalue and hasvalue
+   /// Wrapper over the static GeneXus.Configuration.ConfigurationManager. getvalue and hasvalue
    /// call the static methods and never touch the instance held in ExternalInstance.
    /// </summary>
    [Serializable]
@@ -43,27 +43,27 @@ namespace EldeRen.Core.elderen.common.configuration
       /// </summary>
       public string getvalue( string gxTp_propName )
       {
-         return EldeRen.Configuration.ConfigurationManager.GetValue( gxTp_propName, "") ;
+         return GeneXus.Configuration.ConfigurationManager.GetValue( gxTp_propName, "") ;
 
       }
 
       public string getvalue( string gxTp_propName ,
                               string gxTp_fileName )
       {
-         return EldeRen.Configuration.ConfigurationManager.GetValue( gxTp_propName, gxTp_fileName) ;
+         return GeneXus.Configuration.ConfigurationManager.GetValue( gxTp_propName, gxTp_fileName) ;
 
       }
 
       public bool hasvalue( string gxTp_propName )
       {
-         return EldeRen.Configuration.ConfigurationManager.HasValue( gxTp_propName, "") ;
+         return GeneXus.Configuration.ConfigurationManager.HasValue( gxTp_propName, "") ;
 
       }
 
       public bool hasvalue( string gxTp_propName ,
                             string gxTp_fileName )
       {
-         return EldeRen.Configuration.ConfigurationManager.HasValue( gxTp_propName, gxTp_fileName) ;
+         return GeneXus.Configuration.ConfigurationManager.HasValue( gxTp_propName, gxTp_fileName) ;
 
       }
 
@@ -76,12 +76,12 @@ namespace EldeRen.Core.elderen.common.configuration
          get{
             if ( EldeRen_Common_Configuration_ConfigurationManager_externalReference == null )
             {
-               EldeRen_Common_Configuration_ConfigurationManager_externalReference = new EldeRen.Configuration.ConfigurationManager();
+               EldeRen_Common_Configuration_ConfigurationManager_externalReference = new GeneXus.Configuration.ConfigurationManager();
             }
             return EldeRen_Common_Configuration_ConfigurationManager_externalReference ;
          }
          set{
-            EldeRen_Common_Configuration_ConfigurationManager_externalReference = (EldeRen.Configuration.ConfigurationManager)(value);
+            EldeRen_Common_Configuration_ConfigurationManager_externalReference = (GeneXus.Configuration.ConfigurationManager)(value);
          }
 
       }
@@ -90,7 +90,7 @@ namespace EldeRen.Core.elderen.common.configuration
       {
       }
 
-      protected EldeRen.Configuration.ConfigurationManager EldeRen_Common_Configuration_ConfigurationManager_externalReference=null ;
+      protected GeneXus.Configuration.ConfigurationManager EldeRen_Common_Configuration_ConfigurationManager_externalReference=null ;
 
       private static Hashtable mapper;
    }

@@ -1,16 +1,16 @@
 using System;
 using System.Collections;
 using System.Xml.Serialization;
-using EldeRen.Application;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.Utils;
-namespace EldeRen.Core.elderen.common.configuration
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Resources;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Core.genexus.common.configuration
 {
    /// <summary>
-   /// Forwards storage create and connect calls to a EldeRen.Configuration.ExternalStorage
+   /// Forwards storage create and connect calls to a GeneXus.Configuration.ExternalStorage
    /// instance created on first use.
    /// </summary>
    [Serializable]
@@ -46,16 +46,16 @@ namespace EldeRen.Core.elderen.common.configuration
       public bool create( string gxTp_StorageType ,
                           GXProperties gxTp_Properties ,
                           ref GxStorageProvider gxTp_OutStorageProvider ,
-                          ref GXBaseCollection<EldeRen.Utils.SdtMessages_Message> gxTp_OutMessages )
+                          ref GXBaseCollection<GeneXus.Utils.SdtMessages_Message> gxTp_OutMessages )
       {
          if ( EldeRen_Common_Configuration_ExternalStorage_externalReference == null )
          {
-            EldeRen_Common_Configuration_ExternalStorage_externalReference = new EldeRen.Configuration.ExternalStorage();
+            EldeRen_Common_Configuration_ExternalStorage_externalReference = new GeneXus.Configuration.ExternalStorage();
          }
-         GXBaseCollection<EldeRen.Utils.SdtMessages_Message> externalParmOutMessages = (GXBaseCollection<EldeRen.Utils.SdtMessages_Message>) CollectionUtils.ConvertToExternal( typeof(GXBaseCollection<EldeRen.Utils.SdtMessages_Message>), gxTp_OutMessages.ExternalInstance);
+         GXBaseCollection<GeneXus.Utils.SdtMessages_Message> externalParmOutMessages = (GXBaseCollection<GeneXus.Utils.SdtMessages_Message>) CollectionUtils.ConvertToExternal( typeof(GXBaseCollection<GeneXus.Utils.SdtMessages_Message>), gxTp_OutMessages.ExternalInstance);
          // The provider is passed straight through by ref, and the boolean is returned unchanged.
          bool returnCreate = EldeRen_Common_Configuration_ExternalStorage_externalReference.Create( gxTp_StorageType, gxTp_Properties, ref gxTp_OutStorageProvider, ref externalParmOutMessages);
-         gxTp_OutMessages.ExternalInstance = (IList) CollectionUtils.ConvertToInternal( typeof(GXBaseCollection<EldeRen.Utils.SdtMessages_Message>), externalParmOutMessages);
+         gxTp_OutMessages.ExternalInstance = (IList) CollectionUtils.ConvertToInternal( typeof(GXBaseCollection<GeneXus.Utils.SdtMessages_Message>), externalParmOutMessages);
          return returnCreate ;
       }
 
@@ -66,15 +66,15 @@ namespace EldeRen.Core.elderen.common.configuration
       public bool connect( string gxTp_ProfileName ,
                            GXProperties gxTp_Properties ,
                            ref GxStorageProvider gxTp_OutStorageProvider ,
-                           ref GXBaseCollection<EldeRen.Utils.SdtMessages_Message> gxTp_OutMessages )
+                           ref GXBaseCollection<GeneXus.Utils.SdtMessages_Message> gxTp_OutMessages )
       {
          if ( EldeRen_Common_Configuration_ExternalStorage_externalReference == null )
          {
-            EldeRen_Common_Configuration_ExternalStorage_externalReference = new EldeRen.Configuration.ExternalStorage();
+            EldeRen_Common_Configuration_ExternalStorage_externalReference = new GeneXus.Configuration.ExternalStorage();
          }
-         GXBaseCollection<EldeRen.Utils.SdtMessages_Message> externalParmOutMessages = (GXBaseCollection<EldeRen.Utils.SdtMessages_Message>) CollectionUtils.ConvertToExternal( typeof(GXBaseCollection<EldeRen.Utils.SdtMessages_Message>), gxTp_OutMessages.ExternalInstance);
+         GXBaseCollection<GeneXus.Utils.SdtMessages_Message> externalParmOutMessages = (GXBaseCollection<GeneXus.Utils.SdtMessages_Message>) CollectionUtils.ConvertToExternal( typeof(GXBaseCollection<GeneXus.Utils.SdtMessages_Message>), gxTp_OutMessages.ExternalInstance);
          bool returnConnect = EldeRen_Common_Configuration_ExternalStorage_externalReference.Connect( gxTp_ProfileName, gxTp_Properties, ref gxTp_OutStorageProvider, ref externalParmOutMessages);
-         gxTp_OutMessages.ExternalInstance = (IList) CollectionUtils.ConvertToInternal( typeof(GXBaseCollection<EldeRen.Utils.SdtMessages_Message>), externalParmOutMessages);
+         gxTp_OutMessages.ExternalInstance = (IList) CollectionUtils.ConvertToInternal( typeof(GXBaseCollection<GeneXus.Utils.SdtMessages_Message>), externalParmOutMessages);
          return returnConnect ;
       }
 
@@ -87,12 +87,12 @@ namespace EldeRen.Core.elderen.common.configuration
          get{
             if ( EldeRen_Common_Configuration_ExternalStorage_externalReference == null )
             {
-               EldeRen_Common_Configuration_ExternalStorage_externalReference = new EldeRen.Configuration.ExternalStorage();
+               EldeRen_Common_Configuration_ExternalStorage_externalReference = new GeneXus.Configuration.ExternalStorage();
             }
             return EldeRen_Common_Configuration_ExternalStorage_externalReference ;
          }
          set{
-            EldeRen_Common_Configuration_ExternalStorage_externalReference = (EldeRen.Configuration.ExternalStorage)(value);
+            EldeRen_Common_Configuration_ExternalStorage_externalReference = (GeneXus.Configuration.ExternalStorage)(value);
          }
 
       }
@@ -101,7 +101,7 @@ namespace EldeRen.Core.elderen.common.configuration
       {
       }
 
-      protected EldeRen.Configuration.ExternalStorage EldeRen_Common_Configuration_ExternalStorage_externalReference=null ;
+      protected GeneXus.Configuration.ExternalStorage EldeRen_Common_Configuration_ExternalStorage_externalReference=null ;
 
       private static Hashtable mapper;
    }

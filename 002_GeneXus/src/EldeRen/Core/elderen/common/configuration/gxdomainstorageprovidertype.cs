@@ -1,8 +1,8 @@
 using System;
 using System.Collections;
-using EldeRen.Utils;
-using EldeRen.Application;
-namespace EldeRen.Core.elderen.common.configuration
+using GeneXus.Utils;
+using GeneXus.Application;
+namespace GeneXus.Core.genexus.common.configuration
 {
    /// <summary>
    /// Storage provider codes with their display descriptions, plus a map from enumeration names to

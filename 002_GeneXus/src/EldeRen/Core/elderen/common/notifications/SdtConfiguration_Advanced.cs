@@ -2,13 +2,13 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using EldeRen.Application;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.Utils;
-namespace EldeRen.Core.elderen.common.notifications
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Resources;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Core.genexus.common.notifications
 {
    /// <summary>
    /// The element names "Configuration.Advanced" and "BackCompatibility" are shared by the XML,

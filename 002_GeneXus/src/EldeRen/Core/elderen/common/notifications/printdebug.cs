@@ -1,13 +1,13 @@
 using System;
 using System.Diagnostics;
 using System.Xml.Serialization;
-using EldeRen.Application;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Resources;
-using EldeRen.Procedure;
-using EldeRen.Utils;
-namespace EldeRen.Core.elderen.common.notifications {
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Resources;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Core.genexus.common.notifications {
    /// <summary>
    /// Writes a push-notification debug line to the context status output when the push
    /// configuration turns debug on.

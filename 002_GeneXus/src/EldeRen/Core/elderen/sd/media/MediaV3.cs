@@ -2,11 +2,11 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using EldeRen.Core.elderen.sd.media;
-using EldeRen.Utils;
-using EldeRen.Application;
-using EldeRen.Servers;
-namespace EldeRen.Core.elderen.sd.media
+using GeneXus.Core.genexus.sd.media;
+using GeneXus.Utils;
+using GeneXus.Application;
+using GeneXus.Servers;
+namespace GeneXus.Core.genexus.sd.media
 {
 	[DataContract(Name = @"AudioPlayerCustomAction", Namespace = "EldeRen")]
 	[GxUnWrappedJson()]
@@ -89,7 +89,7 @@ namespace EldeRen.Core.elderen.sd.media
 	}
 
 }
-namespace EldeRen.Core.elderen.sd.media
+namespace GeneXus.Core.genexus.sd.media
 {
 	[Serializable]
 	[XmlRootAttribute(ElementName="MediaQueue")]
@@ -333,7 +333,7 @@ namespace EldeRen.Core.elderen.sd.media
 	}
 	#endregion
 }
-namespace EldeRen.Core.elderen.sd.media
+namespace GeneXus.Core.genexus.sd.media
 {
 	using System;
 	using System.Collections;
@@ -667,7 +667,7 @@ namespace EldeRen.Core.elderen.sd.media
 	}
 	#endregion
 }
-namespace EldeRen.Core.elderen.sd.media
+namespace GeneXus.Core.genexus.sd.media
 {
 	using System;
 	using System.Collections;

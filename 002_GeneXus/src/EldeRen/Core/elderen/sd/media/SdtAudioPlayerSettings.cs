@@ -1,17 +1,17 @@
-using EldeRen.Application;
-using EldeRen.Core.elderen.sd.media;
+using GeneXus.Application;
+using GeneXus.Core.genexus.sd.media;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections;
-using EldeRen.Utils;
-using EldeRen.Encryption;
-using EldeRen.Http.Client;
-using EldeRen.Http;
-using EldeRen.XML;
-namespace EldeRen.Core.elderen.sd.media
+using GeneXus.Utils;
+using GeneXus.Encryption;
+using GeneXus.Http.Client;
+using GeneXus.Http;
+using GeneXus.XML;
+namespace GeneXus.Core.genexus.sd.media
 {
 	/// <summary>
 	/// Audio player settings: three capability flags plus an optional list of custom actions.

@@ -1,17 +1,17 @@
-using EldeRen.Application;
-using EldeRen.Core.elderen.sd.notifications;
+using GeneXus.Application;
+using GeneXus.Core.genexus.sd.notifications;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections;
-using EldeRen.Utils;
-using EldeRen.Encryption;
-using EldeRen.Http.Client;
-using EldeRen.Http;
-using EldeRen.XML;
-namespace EldeRen.Core.elderen.sd.notifications
+using GeneXus.Utils;
+using GeneXus.Encryption;
+using GeneXus.Http.Client;
+using GeneXus.Http;
+using GeneXus.XML;
+namespace GeneXus.Core.genexus.sd.notifications
 {
 	/// <summary>
 	/// Push notification payload for one device, serialized to XML under the RemoteNotification

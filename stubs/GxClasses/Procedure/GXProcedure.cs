@@ -1,0 +1,55 @@
+// Replacement for the runtime's base class of procedures (GeneXus.Procedure.GXProcedure),
+// written from the callers in this repository: a procedure holds its context, knows whether it
+// created it (IsMain), and runs submitted work on the thread pool.
+using System;
+using System.Threading;
+using GeneXus.Application;
+
+namespace GeneXus.Procedure
+{
+	public abstract class GXProcedure
+	{
+		protected IGxContext context;
+		protected bool IsMain;
+		protected bool disconnectUserAtCleanup;
+
+		public IGxContext GetContext()
+		{
+			return context;
+		}
+
+		public virtual void initialize()
+		{
+		}
+
+		public virtual void cleanup()
+		{
+		}
+
+		/// <summary>A call from the start leaves through here; nothing is left to release.</summary>
+		protected void ExitApp()
+		{
+		}
+
+		/// <summary>Runs the work on a pool thread; errors are reported, not lost silently.</summary>
+		protected void Submit(Action<object> executeMethod, object state)
+		{
+			ThreadPool.QueueUserWorkItem(s =>
+			{
+				try
+				{
+					executeMethod(s);
+				}
+				catch (Exception e)
+				{
+					Console.Error.WriteLine(e);
+				}
+			}, state);
+		}
+
+		protected void Submit(WaitCallback executeMethod, object state)
+		{
+			Submit(new Action<object>(executeMethod), state);
+		}
+	}
+}
