@@ -47,9 +47,31 @@ namespace GeneXus.Procedure
 			}, state);
 		}
 
-		protected void Submit(WaitCallback executeMethod, object state)
+		/// <summary>The link to a web object: its name, then the parameter values after "?" separated by ",".</summary>
+		protected string formatLink(string link)
 		{
-			Submit(new Action<object>(executeMethod), state);
+			return link ?? "";
+		}
+
+		protected string formatLink(string link, object[] parms)
+		{
+			return formatLink(link, parms, null);
+		}
+
+		protected string formatLink(string link, object[] parms, string[] parmNames)
+		{
+			if (parms == null || parms.Length == 0)
+			{
+				return formatLink(link);
+			}
+			string[] values = new string[parms.Length];
+			for (int i = 0; i < parms.Length; i++)
+			{
+				string value = parms[i] == null ? "" : Convert.ToString(parms[i], System.Globalization.CultureInfo.InvariantCulture);
+				values[i] = parmNames != null && i < parmNames.Length && !string.IsNullOrEmpty(parmNames[i]) ? parmNames[i] + "=" + value : value;
+			}
+			bool named = parmNames != null && parmNames.Length > 0;
+			return (link ?? "") + "?" + string.Join(named ? "&" : ",", values);
 		}
 	}
 }

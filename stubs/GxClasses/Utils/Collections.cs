@@ -6,6 +6,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
 using GeneXus.Application;
@@ -106,11 +107,81 @@ namespace GeneXus.Utils
 			items.Clear();
 		}
 
+		/// <summary>
+		/// Sorts simple values by their own order; with a property name (SDT items), sorts by that
+		/// gxTpr_ property (stable; text compares as a plain Sort of strings does).
+		/// </summary>
 		public void Sort(string order)
 		{
+			string name = (order ?? "").Trim();
+			if (name.Length > 0 && typeof(GxUserType).IsAssignableFrom(ItemType))
+			{
+				PropertyInfo prop = ItemType.GetProperty("gxTpr_" + name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+				if (prop != null)
+				{
+					List<T> sorted = new List<T>(items);
+					sorted = sorted.OrderBy(item => item == null ? null : prop.GetValue(item, null), SortKeyComparer.Instance).ToList();
+					items.Clear();
+					items.AddRange(sorted);
+				}
+				return;
+			}
 			if (typeof(IComparable).IsAssignableFrom(typeof(T)))
 			{
 				items.Sort();
+			}
+		}
+
+		/// <summary>The items themselves, as the List the generated code casts a collection to.</summary>
+		public static explicit operator List<T>(GxCollectionBase<T> collection)
+		{
+			return collection == null ? null : collection.items;
+		}
+
+		/// <summary>The items as text: numbers with the given decimals (no padding), other values in their text form.</summary>
+		public GxSimpleCollection<string> ToStringCollection(int digits, int decimals)
+		{
+			GxSimpleCollection<string> result = new GxSimpleCollection<string>();
+			foreach (T item in items)
+			{
+				if (item == null)
+				{
+					result.Add("");
+				}
+				else if (item is decimal || item is double || item is float || item is int || item is long || item is short || item is byte)
+				{
+					result.Add(StringUtil.Trim(StringUtil.Str(Convert.ToDecimal(item, CultureInfo.InvariantCulture), digits, decimals)));
+				}
+				else
+				{
+					result.Add(Convert.ToString(item, CultureInfo.InvariantCulture));
+				}
+			}
+			return result;
+		}
+
+		/// <summary>Text of the item at the 1-based position.</summary>
+		public string GetString(int index)
+		{
+			object item = items[index - 1];
+			return item == null ? "" : Convert.ToString(item, CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>The items as a list, for outside classes; setting it replaces the items.</summary>
+		public IList ExternalInstance
+		{
+			get { return items; }
+			set
+			{
+				List<T> copy = new List<T>();
+				if (value != null)
+				{
+					foreach (object item in value)
+					{
+						copy.Add(ConvertItem(item));
+					}
+				}
+				items = copy;
 			}
 		}
 
@@ -415,6 +486,25 @@ namespace GeneXus.Utils
 			return items.GetEnumerator();
 		}
 		#endregion
+	}
+
+	/// <summary>Orders sort keys of one property: nulls first, text as string sorting does, others by their own order.</summary>
+	sealed class SortKeyComparer : IComparer<object>
+	{
+		internal static readonly SortKeyComparer Instance = new SortKeyComparer();
+
+		public int Compare(object x, object y)
+		{
+			if (x == null || y == null)
+			{
+				return x == null ? (y == null ? 0 : -1) : 1;
+			}
+			if (x is string && y is string)
+			{
+				return string.Compare((string)x, (string)y, StringComparison.CurrentCulture);
+			}
+			return x is IComparable ? ((IComparable)x).CompareTo(y) : 0;
+		}
 	}
 
 	/// <summary>A collection of simple values (or of SDTs where the generated code says so).</summary>

@@ -62,6 +62,49 @@ namespace GeneXus.Utils
 			items.Clear();
 		}
 
+		// Cursor of GetFirst/GetNext/Eof, which walk the pairs in their order.
+		[NonSerialized]
+		int cursor;
+
+		public GxKeyValuePair GetFirst()
+		{
+			cursor = 0;
+			return Current();
+		}
+
+		public GxKeyValuePair GetNext()
+		{
+			cursor++;
+			return Current();
+		}
+
+		public bool Eof()
+		{
+			return cursor >= items.Count;
+		}
+
+		GxKeyValuePair Current()
+		{
+			return cursor < items.Count ? new GxKeyValuePair(items[cursor].Key, items[cursor].Value) : new GxKeyValuePair();
+		}
+
+		public bool FromJSonString(string s, GXBaseCollection<SdtMessages_Message> messages)
+		{
+			if (FromJSonString(s))
+			{
+				return true;
+			}
+			if (messages != null)
+			{
+				SdtMessages_Message msg = new SdtMessages_Message();
+				msg.gxTpr_Id = "FromJsonError";
+				msg.gxTpr_Type = 1;
+				msg.gxTpr_Description = "JSON object expected";
+				messages.Add(msg, 0);
+			}
+			return false;
+		}
+
 		public string ToJSonString()
 		{
 			JObject obj = new JObject();

@@ -58,13 +58,21 @@ namespace GeneXus.Utils
 			return null;
 		}
 
+		/// <summary>An SDT overrides one form or both; the base of each form calls the other's override.</summary>
 		public virtual void ToJSON()
 		{
-			ToJSON(true);
+			if (Overrides("ToJSON", 1))
+			{
+				ToJSON(true);
+			}
 		}
 
 		public virtual void ToJSON(bool includeState)
 		{
+			if (Overrides("ToJSON", 0))
+			{
+				ToJSON();
+			}
 		}
 
 		public virtual bool ShouldSerializeSdtJson()
@@ -532,9 +540,15 @@ namespace GeneXus.Utils
 
 		bool Overrides(string method)
 		{
+			return Overrides(method, -1);
+		}
+
+		/// <summary>Whether the SDT overrides the method (of that many parameters, or of any with -1).</summary>
+		bool Overrides(string method, int parameterCount)
+		{
 			foreach (MethodInfo m in GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance))
 			{
-				if (m.Name == method && m.DeclaringType != typeof(GxUserType))
+				if (m.Name == method && m.DeclaringType != typeof(GxUserType) && (parameterCount < 0 || m.GetParameters().Length == parameterCount))
 				{
 					return true;
 				}
@@ -554,6 +568,11 @@ namespace GeneXus.Utils
 
 		public virtual void writexml(GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
+			if (Overrides("writexml", 3))
+			{
+				writexml(oWriter, sName, sNameSpace);
+				return;
+			}
 			oWriter.WriteRawText(SerializerToXml(false, sNameSpace));
 		}
 		#endregion

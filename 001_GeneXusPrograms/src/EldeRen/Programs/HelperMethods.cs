@@ -1,11 +1,11 @@
 using System;
 using System.Runtime.Serialization;
 using System.Web.SessionState;
-using EldeRen.Procedure;
-using EldeRen.Utils;
-using EldeRen.XML;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.XML;
 
-namespace EldeRen.Programs
+namespace GeneXus.Programs
 {
 	/// <summary>
 	/// REST wrapper over SdtMessageResponseEventInfo; every property reads and writes straight

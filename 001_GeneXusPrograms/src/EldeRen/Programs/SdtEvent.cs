@@ -2,10 +2,10 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using EldeRen.Application;
-using EldeRen.Utils;
-using EldeRen.Resources;
-namespace EldeRen.Programs
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Resources;
+namespace GeneXus.Programs
 {
 	[XmlRoot(ElementName="Event")]
 	[XmlType(TypeName="Event" , Namespace="GXquery")]
@@ -90,7 +90,7 @@ namespace EldeRen.Programs
 
 		}
 
-		public override short readxml( EldeRen.XML.GXXMLReader oReader, string sName)
+		public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName)
 		{
 			short ErrCode ;
 			ErrCode = 1;
@@ -249,12 +249,12 @@ namespace EldeRen.Programs
 			return ErrCode ;
 		}
 
-		public override void writexml(EldeRen.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
+		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
 		{
 			writexml(oWriter, sName, sNameSpace, true);
 		}
 
-		public override void writexml(EldeRen.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
+		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
 			// A blank element name or namespace falls back to "Event" and "GXquery", matching the
 			// XmlRoot and XmlType attributes.

@@ -1,10 +1,10 @@
 using System;
 using System.Collections;
 using System.Xml.Serialization;
-using EldeRen.Application;
-using EldeRen.Utils;
-using EldeRen.Resources;
-namespace EldeRen.Programs
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Resources;
+namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Wraps an ExcelCell; instance members need ExternalInstance set, while the static helpers

@@ -5,11 +5,11 @@ using System.IO;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
-using EldeRen.Application;
-using EldeRen.Utils;
-using EldeRen.XML;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.XML;
 using System.Web.SessionState;
-namespace EldeRen.Programs {
+namespace GeneXus.Programs {
    [XmlSerializerFormat]
    [XmlRoot(ElementName = "ExpandEastPanelEventInfo")]
    [XmlType(TypeName = "ExpandEastPanelEventInfo" , Namespace = "GXquery")]

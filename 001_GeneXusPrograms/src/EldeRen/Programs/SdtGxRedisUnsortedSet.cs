@@ -2,18 +2,18 @@ using System;
 using System.Collections;
 using System.Security;
 using System.Xml.Serialization;
-using EldeRen.Metadata;
-using EldeRen.Application;
-using EldeRen.Programs;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Storage;
+using GeneXus.Metadata;
+using GeneXus.Application;
+using GeneXus.Programs;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Storage;
 using System.Collections.Generic;
-using EldeRen.Utils;
+using GeneXus.Utils;
 using Migrate.Redis;
 using StackExchange.Redis;
 
-namespace EldeRen.Programs {
+namespace GeneXus.Programs {
 	/// <summary>
 	/// Wraps one external set object and forwards every call to it. Members are plain text values,
 	/// and the wrapped object is the only state, apart from the context.
@@ -211,7 +211,7 @@ namespace EldeRen.Programs {
 		/// gxTp_keys must not be null, because its ExternalInstance is read with no check. The
 		/// element order is kept as given by the conversion.
 		/// </summary>
-		public IGxCollection differencemultiple( EldeRen.Utils.IGxCollection gxTp_keys )
+		public IGxCollection differencemultiple( GeneXus.Utils.IGxCollection gxTp_keys )
 		{
 			if ( GxRedisUnsortedSet_externalReference == null )
 			{
@@ -250,7 +250,7 @@ namespace EldeRen.Programs {
 		/// written by the wrapped call, and the count it returns is passed back.
 		/// </summary>
 		public long differencemultiplestore( string gxTp_destinationKey ,
-		                                     EldeRen.Utils.IGxCollection gxTp_sourceKeys )
+		                                     GeneXus.Utils.IGxCollection gxTp_sourceKeys )
 		{
 			if ( GxRedisUnsortedSet_externalReference == null )
 			{
@@ -279,7 +279,7 @@ namespace EldeRen.Programs {
 			return returnintersect ;
 		}
 
-		public IGxCollection intersectmultiple( EldeRen.Utils.IGxCollection gxTp_keys )
+		public IGxCollection intersectmultiple( GeneXus.Utils.IGxCollection gxTp_keys )
 		{
 			if ( GxRedisUnsortedSet_externalReference == null )
 			{
@@ -310,7 +310,7 @@ namespace EldeRen.Programs {
 		}
 
 		public long intersectmultiplestore( string gxTp_destinationKey ,
-		                                    EldeRen.Utils.IGxCollection gxTp_sourceKeys )
+		                                    GeneXus.Utils.IGxCollection gxTp_sourceKeys )
 		{
 			if ( GxRedisUnsortedSet_externalReference == null )
 			{
@@ -334,7 +334,7 @@ namespace EldeRen.Programs {
 			return returnbool ;
 		}
 
-		public EldeRen.Utils.IGxCollection members ()
+		public GeneXus.Utils.IGxCollection members ()
 		{
 			if ( GxRedisUnsortedSet_externalReference == null )
 			{
@@ -403,7 +403,7 @@ namespace EldeRen.Programs {
 		/// gxTp_value is a collection despite its singular name. It must not be null, and the
 		/// returned long comes from RemoveMultiple.
 		/// </summary>
-		public long removemultiple( EldeRen.Utils.IGxCollection gxTp_value )
+		public long removemultiple( GeneXus.Utils.IGxCollection gxTp_value )
 		{
 			if ( GxRedisUnsortedSet_externalReference == null )
 			{
@@ -428,7 +428,7 @@ namespace EldeRen.Programs {
 			return returnunion ;
 		}
 
-		public IGxCollection unionmultiple( EldeRen.Utils.IGxCollection gxTp_keys )
+		public IGxCollection unionmultiple( GeneXus.Utils.IGxCollection gxTp_keys )
 		{
 			if ( GxRedisUnsortedSet_externalReference == null )
 			{
@@ -456,7 +456,7 @@ namespace EldeRen.Programs {
 		}
 
 		public long unionmultiplestore( string gxTp_destinationKey ,
-		                                EldeRen.Utils.IGxCollection gxTp_sourceKeys )
+		                                GeneXus.Utils.IGxCollection gxTp_sourceKeys )
 		{
 			if ( GxRedisUnsortedSet_externalReference == null )
 			{

@@ -4,11 +4,11 @@ using System.Reflection;
 using System.ServiceModel;
 using System.Xml;
 using System.Xml.Serialization;
-using EldeRen.Application;
-using EldeRen.Utils;
-using EldeRen.XML;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.XML;
 
-namespace EldeRen.Programs
+namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Message response carrying an Id, the chosen Response and one text parameter; XML element and

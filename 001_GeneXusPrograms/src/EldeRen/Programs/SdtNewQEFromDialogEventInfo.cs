@@ -1,4 +1,4 @@
-using EldeRen.Utils;
+using GeneXus.Utils;
 using System;
 using System.IO;
 using System.Reflection;
@@ -6,13 +6,13 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml;
 using System.Xml.Serialization;
-using EldeRen.XML;
-using EldeRen.Application;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Attributes;
+using GeneXus.XML;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Attributes;
 using System.Web.Services;
-namespace EldeRen.Programs
+namespace GeneXus.Programs
 {
    /// <summary>
    /// REST wrapper around SdtNewQEFromDialogEventInfo. Getters right-trim strings but setters store
@@ -209,7 +209,7 @@ namespace EldeRen.Programs
 		/// and each match advances the reader, so one pass can consume several elements written in
 		/// writexml order. The loop stops at the closing tag named sTagName, or when a read fails.
 		/// </summary>
-		public override short readxml(EldeRen.XML.GXXMLReader oReader, String sName)
+		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
 
 			short Combined_Token = 1;
@@ -293,7 +293,7 @@ namespace EldeRen.Programs
 			}
 			return Combined_Token ;
 		}
-		public override void writexml(EldeRen.XML.GXXMLWriter oWriter, String sName, String sNameSpace)
+		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)
 		{
 			writexml( oWriter, sName, sNameSpace, true) ;
 		}
@@ -302,7 +302,7 @@ namespace EldeRen.Programs
 		/// characters are stripped. "[*:nosend]GXquery" becomes "GXquery", so no child gets an
 		/// xmlns either.
 		/// </summary>
-		public  override void writexml(EldeRen.XML.GXXMLWriter oWriter, String sName, String sNameSpace, bool sIncludeState )
+		public  override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace, bool sIncludeState )
 		{
 			if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{

@@ -1,14 +1,14 @@
-using EldeRen.Utils;
-using EldeRen.Resources;
-using EldeRen.Application;
+using GeneXus.Utils;
+using GeneXus.Resources;
+using GeneXus.Application;
 using System;
-using EldeRen.Data;
+using GeneXus.Data;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using EldeRen.Encryption;
-using EldeRen.Http;
-namespace EldeRen.Programs {
+using GeneXus.Encryption;
+using GeneXus.Http;
+namespace GeneXus.Programs {
 	/// <summary>
 	/// The contract Name and Namespace, together with each member's Name, are what REST clients see
 	/// on the wire. Renaming them breaks existing callers even though the C# names stay the same.

@@ -1,4 +1,4 @@
-using EldeRen.Utils;
+using GeneXus.Utils;
 using System;
 using System.IO;
 using System.Reflection;
@@ -6,13 +6,13 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml;
 using System.Xml.Serialization;
-using EldeRen.XML;
-using EldeRen.Application;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Attributes;
+using GeneXus.XML;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Attributes;
 using System.Web.Services;
-namespace EldeRen.Programs
+namespace GeneXus.Programs
 {
    [DataContractAttribute(Name="ParametersChangedEventInfo" , Namespace="GXquery" )]
 	public class SdtParametersChangedEventInfo_RESTInterface : GxGenericCollectionItem<SdtParametersChangedEventInfo> ,System.Web.SessionState.IRequiresSessionState
@@ -140,7 +140,7 @@ namespace EldeRen.Programs
 		}
 		#endregion
 		#region JSON
-		public override short readxml(EldeRen.XML.GXXMLReader oReader, String sName)
+		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
 
 			short Combined_Token = 1;
@@ -167,7 +167,7 @@ namespace EldeRen.Programs
 					{
 						if ( gxTv_SdtParametersChangedEventInfo_Parameters == null )
 						{
-							gxTv_SdtParametersChangedEventInfo_Parameters = new GxObjectCollection( context, "GXqueryParameter", "GXquery", "SdtGXqueryParameter", "EldeRen.Programs") ;
+							gxTv_SdtParametersChangedEventInfo_Parameters = new GxObjectCollection( context, "GXqueryParameter", "GXquery", "SdtGXqueryParameter", "GeneXus.Programs") ;
 						}
 						if ( oReader.IsSimple == 0 )
 						{
@@ -189,11 +189,11 @@ namespace EldeRen.Programs
 			}
 			return Combined_Token ;
 		}
-		public override void writexml(EldeRen.XML.GXXMLWriter oWriter, String sName, String sNameSpace)
+		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)
 		{
 			writexml( oWriter, sName, sNameSpace, true) ;
 		}
-		public  override void writexml(EldeRen.XML.GXXMLWriter oWriter, String sName, String sNameSpace, bool sIncludeState )
+		public  override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace, bool sIncludeState )
 		{
 			if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
@@ -287,7 +287,7 @@ namespace EldeRen.Programs
 			get {
 				if ( gxTv_SdtParametersChangedEventInfo_Parameters == null )
 				{
-					gxTv_SdtParametersChangedEventInfo_Parameters = new GxObjectCollection( context, "GXqueryParameter", "GXquery", "SdtGXqueryParameter", "EldeRen.Programs") ;
+					gxTv_SdtParametersChangedEventInfo_Parameters = new GxObjectCollection( context, "GXqueryParameter", "GXquery", "SdtGXqueryParameter", "GeneXus.Programs") ;
 				}
 				return (GxObjectCollection)gxTv_SdtParametersChangedEventInfo_Parameters ;
 			}
@@ -295,7 +295,7 @@ namespace EldeRen.Programs
 			set {
 				if ( gxTv_SdtParametersChangedEventInfo_Parameters == null )
 				{
-					gxTv_SdtParametersChangedEventInfo_Parameters = new GxObjectCollection( context, "GXqueryParameter", "GXquery", "SdtGXqueryParameter", "EldeRen.Programs") ;
+					gxTv_SdtParametersChangedEventInfo_Parameters = new GxObjectCollection( context, "GXqueryParameter", "GXquery", "SdtGXqueryParameter", "GeneXus.Programs") ;
 				}
 				gxTv_SdtParametersChangedEventInfo_Parameters = value;
 			}
@@ -314,7 +314,7 @@ namespace EldeRen.Programs
 			get {
 				if ( gxTv_SdtParametersChangedEventInfo_Parameters == null )
 				{
-					gxTv_SdtParametersChangedEventInfo_Parameters = new GxObjectCollection( context, "GXqueryParameter", "GXquery", "SdtGXqueryParameter", "EldeRen.Programs") ;
+					gxTv_SdtParametersChangedEventInfo_Parameters = new GxObjectCollection( context, "GXqueryParameter", "GXquery", "SdtGXqueryParameter", "GeneXus.Programs") ;
 				}
 				return gxTv_SdtParametersChangedEventInfo_Parameters ;
 			}

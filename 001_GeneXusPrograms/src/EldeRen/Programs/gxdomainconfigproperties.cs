@@ -1,8 +1,8 @@
 using System;
 using System.Collections;
-using EldeRen.Application;
-using EldeRen.Utils;
-namespace EldeRen.Programs
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Setting names shown in the front end, each with a spaced-out label.
@@ -23,7 +23,7 @@ namespace EldeRen.Programs
 				domain["LoadSecurity"] = "Load Security";
 		}
 
-		public static string getDescription(EldeRen.Application.IGxContext context,string key)
+		public static string getDescription(GeneXus.Application.IGxContext context,string key)
 		{
 			string key1;
 			// Lookup is case-sensitive: "ChangeKBfromHome" must keep its lowercase "from".
@@ -44,4 +44,4 @@ namespace EldeRen.Programs
 			return data;
 		}
 	}
-} // end of namespace EldeRen.Programs
+} // end of namespace GeneXus.Programs

@@ -1,8 +1,8 @@
 using System;
 using System.Collections;
-using EldeRen.Application;
-using EldeRen.Utils;
-namespace EldeRen.Programs
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Environment kinds keyed by lowercase GUID text.
@@ -18,7 +18,7 @@ namespace EldeRen.Programs
 				domain["ecececec-dfe0-4a57-ae8f-c6e31b0dcbc0"] = "Generator";
 		}
 
-		public static string getDescription(EldeRen.Application.IGxContext context,string key)
+		public static string getDescription(GeneXus.Application.IGxContext context,string key)
 		{
 			string key1;
 			// Trimmed but otherwise exact match; uppercase GUID text will not be found.
@@ -40,4 +40,4 @@ namespace EldeRen.Programs
 			return data;
 		}
 	}
-} // end of namespace EldeRen.Programs
+} // end of namespace GeneXus.Programs

@@ -1,8 +1,8 @@
 using System;
 using System.Collections;
-using EldeRen.Application;
-using EldeRen.Utils;
-namespace EldeRen.Programs
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Structure item kinds keyed by short.
@@ -20,7 +20,7 @@ namespace EldeRen.Programs
 				domain[((short)1)] = "SDTMember";
 		}
 
-		public static string getDescription(EldeRen.Application.IGxContext context,short key)
+		public static string getDescription(GeneXus.Application.IGxContext context,short key)
 		{
 			return context.GetMessage( ((string)domain[key]), "");
 		}
@@ -37,4 +37,4 @@ namespace EldeRen.Programs
 			return data;
 		}
 	}
-} // end of namespace EldeRen.Programs
+} // end of namespace GeneXus.Programs

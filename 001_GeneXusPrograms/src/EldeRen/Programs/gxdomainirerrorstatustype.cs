@@ -1,10 +1,10 @@
-namespace EldeRen.Programs
+namespace GeneXus.Programs
 {
    using System;
    using System.Collections;
    using System.Runtime.CompilerServices;
-   using EldeRen.Application;	
-   using EldeRen.Utils;
+   using GeneXus.Application;	
+   using GeneXus.Utils;
 
    /// <summary>
    /// Status-code domain: maps stored codes to descriptions and descriptions back to codes.

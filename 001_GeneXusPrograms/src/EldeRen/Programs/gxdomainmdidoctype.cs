@@ -1,8 +1,8 @@
 using System;
 using System.Collections;
-using EldeRen.Application;
-using EldeRen.Utils;
-namespace EldeRen.Programs
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Document kinds keyed by short values 0 to 4, not strings.
@@ -20,7 +20,7 @@ namespace EldeRen.Programs
 				domain[((short)4)] = "Documentation";
 		}
 
-		public static string getDescription(EldeRen.Application.IGxContext context,short key)
+		public static string getDescription(GeneXus.Application.IGxContext context,short key)
 		{
 			// The key is boxed as a short; a Hashtable lookup with an int of the same value would
 			// not match, since boxed short and int are not equal.
@@ -40,4 +40,4 @@ namespace EldeRen.Programs
 			return data;
 		}
 	}
-} // end of namespace EldeRen.Programs
+} // end of namespace GeneXus.Programs

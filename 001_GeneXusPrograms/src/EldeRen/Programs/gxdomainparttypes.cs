@@ -1,8 +1,8 @@
 using System;
 using System.Collections;
-using EldeRen.Application;
-using EldeRen.Utils;
-namespace EldeRen.Programs
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Part kinds keyed by GUID text. Lookups are exact and case-sensitive, so GUIDs must be given
@@ -61,7 +61,7 @@ namespace EldeRen.Programs
 				domain["I07135890_56fc_489b_b408_063722fa9f7d"] = "Work With Plus";
 		}
 
-		public static string getDescription(EldeRen.Application.IGxContext context,string key)
+		public static string getDescription(GeneXus.Application.IGxContext context,string key)
 		{
 			string key1;
 			key1 = StringUtil.Trim( key);
@@ -84,4 +84,4 @@ namespace EldeRen.Programs
 			return data;
 		}
 	}
-} // end of namespace EldeRen.Programs
+} // end of namespace GeneXus.Programs

@@ -1,8 +1,8 @@
 using System;
 using System.Collections;
-using EldeRen.Application;
-using EldeRen.Utils;
-namespace EldeRen.Programs
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Selection kinds are keyed by numeric strings "1" to "9", stored as text rather than numbers.
@@ -24,7 +24,7 @@ namespace EldeRen.Programs
 				domain["9"] = "Pattern Element";
 		}
 
-		public static string getDescription(EldeRen.Application.IGxContext context,string key)
+		public static string getDescription(GeneXus.Application.IGxContext context,string key)
 		{
 			string key1;
 			key1 = StringUtil.Trim( key);
@@ -45,4 +45,4 @@ namespace EldeRen.Programs
 			return data;
 		}
 	}
-} // end of namespace EldeRen.Programs
+} // end of namespace GeneXus.Programs

@@ -1,8 +1,8 @@
 using System;
 using System.Collections;
-using EldeRen.Application;
-using EldeRen.Utils;
-namespace EldeRen.Programs
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Holds a single event code; its label text is kept exactly as stored, since it is also the
@@ -17,7 +17,7 @@ namespace EldeRen.Programs
 				domain["KBChangedEvent"] = "Current KBCHanged";
 		}
 
-		public static string getDescription(EldeRen.Application.IGxContext context,string key)
+		public static string getDescription(GeneXus.Application.IGxContext context,string key)
 		{
 			string key1;
 			// Trimming lets padded input match; unmatched keys look up null.
@@ -37,4 +37,4 @@ namespace EldeRen.Programs
 			return data;
 		}
 	}
-} // end of namespace EldeRen.Programs
+} // end of namespace GeneXus.Programs

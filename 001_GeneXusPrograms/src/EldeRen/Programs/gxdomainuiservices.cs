@@ -1,8 +1,8 @@
 using System;
 using System.Collections;
-using EldeRen.Application;
-using EldeRen.Utils;
-namespace EldeRen.Programs
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Maps each UI service code to its English label; labels are passed through the context's
@@ -23,7 +23,7 @@ namespace EldeRen.Programs
 				domain["PermalinkChangedData"] = "Permalink Changed";
 		}
 
-		public static string getDescription(EldeRen.Application.IGxContext context,string key)
+		public static string getDescription(GeneXus.Application.IGxContext context,string key)
 		{
 			string key1;
 			// Keys are matched after trimming, so " LayoutServiceData " finds the same entry; an
@@ -46,4 +46,4 @@ namespace EldeRen.Programs
 			return data;
 		}
 	}
-} // end of namespace EldeRen.Programs
+} // end of namespace GeneXus.Programs

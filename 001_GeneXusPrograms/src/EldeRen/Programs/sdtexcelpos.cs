@@ -1,17 +1,17 @@
-namespace EldeRen.Programs
+namespace GeneXus.Programs
 {
 	using System;
 	using System.Collections;
 		using System.Xml.Serialization;
 		using System.Web;
-	using EldeRen.Application;
+	using GeneXus.Application;
 
 	/// <summary>
 	/// Wraps an OfficeOpenXml.ExcelPos, which finds worksheets in a package by position or by name,
 	/// and returns each result wrapped in a new SdtExcelWorksheet bound to this context.
 	/// </summary>
 	[Serializable]
-   public class SdtExcelPos : EldeRen.Utils.GxUserType, EldeRen.Utils.IGxExternalObject
+   public class SdtExcelPos : GeneXus.Utils.GxUserType, GeneXus.Utils.IGxExternalObject
    {
 	   protected OfficeOpenXml.ExcelPos ExcelPos_externalReference = null;
 

@@ -1,10 +1,10 @@
-namespace EldeRen.Programs
+namespace GeneXus.Programs
 {
 	using System;
 	using System.Collections;
 		using System.Xml.Serialization;
 		using System.Web;
-	using EldeRen.Application;
+	using GeneXus.Application;
 
 	/// <summary>
 	/// Wraps an OfficeOpenXml.ExcelRow so generated code can read and set row visibility, height
@@ -12,7 +12,7 @@ namespace EldeRen.Programs
 	/// ExternalInstance first.
 	/// </summary>
 	[Serializable]
-   public class SdtExcelRow : EldeRen.Utils.GxUserType, EldeRen.Utils.IGxExternalObject
+   public class SdtExcelRow : GeneXus.Utils.GxUserType, GeneXus.Utils.IGxExternalObject
    {
 	   protected OfficeOpenXml.ExcelRow ExcelRow_externalReference = null;
 

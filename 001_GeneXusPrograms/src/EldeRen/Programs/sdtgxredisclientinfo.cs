@@ -1,10 +1,10 @@
 using System;
 using System.Collections;
-using EldeRen.Application;
-using EldeRen.Utils;
+using GeneXus.Application;
+using GeneXus.Utils;
 using System.Security.Cryptography;
 using Migrate.Redis;
-namespace EldeRen.Programs
+namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Holds the details of one client connected to a Redis server, as reported for that client,
@@ -13,7 +13,7 @@ namespace EldeRen.Programs
 	/// changing anything on the server.
 	/// </summary>
 	[Serializable]
-	public class SdtGxRedisClientInfo : GxUserType, EldeRen.Utils.IGxExternalObject
+	public class SdtGxRedisClientInfo : GxUserType, GeneXus.Utils.IGxExternalObject
 	{
 		/// <summary>
 		/// Never filled, so JsonMap maps no names and returns null.

@@ -1,18 +1,18 @@
 using System;
 using System.Collections;
 using System.Text;
-using EldeRen.Application;
-using EldeRen.Utils;
+using GeneXus.Application;
+using GeneXus.Utils;
 using System.Security.Cryptography;
 using Migrate.Util.Mail;
-namespace EldeRen.Programs
+namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Wraps one MigrateMailAttachment built from a file path or from text content, with an
 	/// optional MIME type.
 	/// </summary>
 	[Serializable]
-	public class SdtMigrateMailAttachment : GxUserType, EldeRen.Utils.IGxExternalObject
+	public class SdtMigrateMailAttachment : GxUserType, GeneXus.Utils.IGxExternalObject
 	{
 		private static Hashtable mapper;
 		protected MigrateMailAttachment MigrateMailAttachment_externalReference=null;

@@ -1,11 +1,11 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using EldeRen.Application;
-using EldeRen.Utils;
+using GeneXus.Application;
+using GeneXus.Utils;
 using System.Security.Cryptography;
 using Migrate.Util.Mail;
-namespace EldeRen.Programs
+namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Wraps one MigrateSMTP instance so generated programs can configure a connection, connect,
@@ -13,7 +13,7 @@ namespace EldeRen.Programs
 	/// touched first, so every member works on a fresh object without prior setup.
 	/// </summary>
 	[Serializable]
-	public class SdtMigrateSMTP : GxUserType, EldeRen.Utils.IGxExternalObject
+	public class SdtMigrateSMTP : GxUserType, GeneXus.Utils.IGxExternalObject
 	{
 		/// <summary>
 		/// Shared by all instances and never filled, so JsonMap returns null for every name.
@@ -88,7 +88,7 @@ namespace EldeRen.Programs
 			return returntrue ;
 		}
 
-		public bool send(EldeRen.Programs.SdtMigrateMail gxTp_email)
+		public bool send(GeneXus.Programs.SdtMigrateMail gxTp_email)
 		{
 			if( MigrateSMTP_externalReference == null )
 			{
@@ -101,7 +101,7 @@ namespace EldeRen.Programs
 			return returntrue ;
 		}
 
-		public bool sendmultiple(EldeRen.Utils.IGxCollection gxTp_emails)
+		public bool sendmultiple(GeneXus.Utils.IGxCollection gxTp_emails)
 		{
 			if( MigrateSMTP_externalReference == null )
 			{
@@ -109,7 +109,7 @@ namespace EldeRen.Programs
 			}
 			bool returntrue;
 			List<MigrateMail> gxTp_emails_aux;
-			gxTp_emails_aux = (List<MigrateMail>)(EldeRen.Utils.CollectionUtils.ConvertToExternal(typeof(List<MigrateMail>), gxTp_emails.ExternalInstance)) ;
+			gxTp_emails_aux = (List<MigrateMail>)(GeneXus.Utils.CollectionUtils.ConvertToExternal(typeof(List<MigrateMail>), gxTp_emails.ExternalInstance)) ;
 			returntrue = MigrateSMTP_externalReference.SendMultiple(gxTp_emails_aux);
 			return returntrue ;
 		}

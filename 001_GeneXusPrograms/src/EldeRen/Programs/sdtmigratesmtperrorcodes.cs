@@ -1,17 +1,17 @@
 using System;
 using System.Collections;
-using EldeRen.Application;
-using EldeRen.Utils;
+using GeneXus.Application;
+using GeneXus.Utils;
 using System.Security.Cryptography;
 using Migrate.Util.Mail;
-namespace EldeRen.Programs
+namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Exposes the library's SMTP error code values to generated programs so they can be compared
 	/// with SmtpErrorcode.
 	/// </summary>
 	[Serializable]
-	public class SdtMigrateSMTPErrorCodes : GxUserType, EldeRen.Utils.IGxExternalObject
+	public class SdtMigrateSMTPErrorCodes : GxUserType, GeneXus.Utils.IGxExternalObject
 	{
 		private static Hashtable mapper;
 		protected MigrateSMTPErrorCodes MigrateSMTPErrorCodes_externalReference=null;

@@ -108,9 +108,9 @@ namespace GeneXus.Core.genexus.common.notifications {
                      if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV16Parameter.gxTpr_Name)) )
                      {
                         GXt_char1 = AV17ParmData;
-                        new GeneXus.Core.genexus.common.pushjsonencode(context ).execute(  AV16Parameter.gxTpr_Name, out  GXt_char1) ;
+                        new GeneXus.Core.genexus.common.notifications.pushjsonencode(context ).execute(  AV16Parameter.gxTpr_Name, out  GXt_char1) ;
                         GXt_char2 = AV17ParmData;
-                        new GeneXus.Core.genexus.common.pushjsonencode(context ).execute(  AV16Parameter.gxTpr_Value, out  GXt_char2) ;
+                        new GeneXus.Core.genexus.common.notifications.pushjsonencode(context ).execute(  AV16Parameter.gxTpr_Value, out  GXt_char2) ;
                         // Each parameter becomes "name":"value", with a trailing comma. Both parts
                         // go through pushjsonencode, so quotes in them do not break the JSON.
                         AV17ParmData += StringUtil.Format( "\"%1\":\"%2\",", GXt_char1, GXt_char2, "", "", "", "", "", "", "");
@@ -204,7 +204,7 @@ namespace GeneXus.Core.genexus.common.notifications {
          GXt_char2 = AV11JSONData;
          // With no default action, no custom actions and no silent event, the custom data stays
          // empty and only that empty collection is serialized.
-         new GeneXus.Core.genexus.common.serializejson(context ).execute(  AV15CustomData, out  GXt_char2) ;
+         new GeneXus.Core.genexus.common.notifications.serializejson(context ).execute(  AV15CustomData, out  GXt_char2) ;
          AV11JSONData = GXt_char2;
          cleanup();
       }
@@ -236,9 +236,9 @@ namespace GeneXus.Core.genexus.common.notifications {
             if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV16Parameter.gxTpr_Name)) )
             {
                GXt_char2 = AV17ParmData;
-               new GeneXus.Core.genexus.common.pushjsonencode(context ).execute(  AV16Parameter.gxTpr_Name, out  GXt_char2) ;
+               new GeneXus.Core.genexus.common.notifications.pushjsonencode(context ).execute(  AV16Parameter.gxTpr_Name, out  GXt_char2) ;
                GXt_char1 = AV17ParmData;
-               new GeneXus.Core.genexus.common.pushjsonencode(context ).execute(  AV16Parameter.gxTpr_Value, out  GXt_char1) ;
+               new GeneXus.Core.genexus.common.notifications.pushjsonencode(context ).execute(  AV16Parameter.gxTpr_Value, out  GXt_char1) ;
                AV17ParmData += StringUtil.Format( "\"%1\":\"%2\",", GXt_char2, GXt_char1, "", "", "", "", "", "", "");
             }
             AV31GXV4 = (int)(AV31GXV4+1);

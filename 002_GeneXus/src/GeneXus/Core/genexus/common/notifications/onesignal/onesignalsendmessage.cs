@@ -139,7 +139,7 @@ namespace GeneXus.Core.genexus.common.notifications.onesignal {
             {
                // An empty group list stops the run before any request. Success stays false and the
                // messages hold only this error.
-               new GeneXus.Core.genexus.common.addmessage(context).execute(  AV43Messages,  5,  1,  "Must specify at least 1 group name");
+               new GeneXus.Core.genexus.common.notifications.addmessage(context).execute(  AV43Messages,  5,  1,  "Must specify at least 1 group name");
                cleanup();
                return  ;
             }
@@ -155,7 +155,7 @@ namespace GeneXus.Core.genexus.common.notifications.onesignal {
                   GXt_char1 = AV27DeviceId;
                   // The stored token is resolved to the id the push service expects. The provider
                   // type it returns is not used here.
-                  new GeneXus.Core.genexus.common.notifications.settings.getnotificationuserid(context ).execute(  StringUtil.Trim( AV26Device.gxTpr_Devicetoken), out  AV52ProviderType, out  GXt_char1) ;
+                  new GeneXus.Core.genexus.common.notifications.getnotificationuserid(context ).execute(  StringUtil.Trim( AV26Device.gxTpr_Devicetoken), out  AV52ProviderType, out  GXt_char1) ;
                   AV27DeviceId = GXt_char1;
                   AV28Devices.Add(AV27DeviceId, 0);
                }
@@ -248,7 +248,7 @@ namespace GeneXus.Core.genexus.common.notifications.onesignal {
             }
             else
             {
-               new GeneXus.Core.genexus.common.addmessage(context).execute(  AV43Messages,  5,  1,  "Must specify at least 1 group name");
+               new GeneXus.Core.genexus.common.notifications.addmessage(context).execute(  AV43Messages,  5,  1,  "Must specify at least 1 group name");
                cleanup();
                return  ;
             }
@@ -522,10 +522,10 @@ namespace GeneXus.Core.genexus.common.notifications.onesignal {
          if ( ! AV58Success )
          {
             // On failure the service error is recorded and the success message is skipped.
-            new GeneXus.Core.genexus.common.addmessage(context).execute(  AV43Messages,  AV34GXPushOperationResult.gxTpr_Errcode,  1,  AV34GXPushOperationResult.gxTpr_Errdescription);
+            new GeneXus.Core.genexus.common.notifications.addmessage(context).execute(  AV43Messages,  AV34GXPushOperationResult.gxTpr_Errcode,  1,  AV34GXPushOperationResult.gxTpr_Errdescription);
             return  ;
          }
-         new GeneXus.Core.genexus.common.addmessage(context).execute(  AV43Messages,  AV34GXPushOperationResult.gxTpr_Errcode,  2,  AV34GXPushOperationResult.gxTpr_Errdescription);
+         new GeneXus.Core.genexus.common.notifications.addmessage(context).execute(  AV43Messages,  AV34GXPushOperationResult.gxTpr_Errcode,  2,  AV34GXPushOperationResult.gxTpr_Errdescription);
       }
 
       protected void S121( )
@@ -549,7 +549,7 @@ namespace GeneXus.Core.genexus.common.notifications.onesignal {
             {
                // An entry with an empty language name adds a warning and is skipped, because the
                // language code stays empty.
-               new GeneXus.Core.genexus.common.addmessage(context).execute(  AV43Messages,  11,  0,  StringUtil.Format( "Message Text Language Name cannot be empty", AV40LanguageName, "", "", "", "", "", "", "", ""));
+               new GeneXus.Core.genexus.common.notifications.addmessage(context).execute(  AV43Messages,  11,  0,  StringUtil.Format( "Message Text Language Name cannot be empty", AV40LanguageName, "", "", "", "", "", "", "", ""));
             }
             else if ( StringUtil.StrCmp(AV40LanguageName, "spanish") == 0 )
             {

@@ -1,0 +1,63 @@
+using GeneXus.Host;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace GeneXus.Tests
+{
+	/// <summary>The core module's jobs that need no outside server, called as the start calls them.</summary>
+	public class CoreJobsTests
+	{
+		const string Polyline = "_p~iF~ps|U_ulLnnqC_mqNvxq`@";
+
+		static JObject Call(string name, string json)
+		{
+			return JObject.Parse(Program.Run(name, json));
+		}
+
+		[Fact]
+		public void DecodePolylineGivesThePoints()
+		{
+			JObject result = Call("decodepolyline", "{\"EncodedPolyline\":\"" + Polyline + "\"}");
+			Assert.Equal(new[] { "POINT (-120.2 38.5)", "POINT (-120.95 40.7)", "POINT (-126.453 43.252)" }, result["GeoPointsCollection"].ToObject<string[]>());
+		}
+
+		[Fact]
+		public void EncodePointsGivesThePolyline()
+		{
+			JObject result = Call("encodegeopointcollection", "{\"geoPoints\":[\"POINT (-120.2 38.5)\",\"POINT (-120.95 40.7)\",\"POINT (-126.453 43.252)\"]}");
+			Assert.Equal(Polyline, (string)result["encodedPolyline"]);
+		}
+
+		[Fact]
+		public void PointsMakeAGeoline()
+		{
+			JObject result = Call("geopointcollectiontogeoline", "{\"GeoPointCollection\":[\"POINT (-56.1645 -34.9011)\",\"POINT (-56.2 -34.85)\"]}");
+			Assert.Equal("LINESTRING (-56.1645 -34.9011,-56.2 -34.85)", (string)result["GeoLine"]);
+		}
+
+		[Fact]
+		public void TransportTypesMapBothWays()
+		{
+			Assert.Equal("walking", (string)Call("gxtransporttypetogoogletransporttype", "{\"GXTransportType\":\"GXM_Walking\"}")["GoogleTransportType"]);
+			Assert.Equal("", (string)Call("gxtransporttypetogoogletransporttype", "{\"GXTransportType\":\"GXM_Any\"}")["GoogleTransportType"]);
+			Assert.Equal("GXM_Transit", (string)Call("googletransporttypetogxtransporttype", "{\"GoogleTransportType\":\"transit\"}")["GXTransportType"]);
+		}
+
+		[Fact]
+		public void UserIdComesFromTheDeviceToken()
+		{
+			JObject json = Call("getnotificationuserid", "{\"DeviceTokenS\":\"{\\\"NotificationPlatform\\\":\\\"OneSignal\\\",\\\"NotificationPlatformId\\\":\\\"abc-123\\\"}\"}");
+			Assert.Equal("abc-123", (string)json["UserId"]);
+			Assert.Equal(2, (int)json["ProviderType"]);
+			JObject raw = Call("getnotificationuserid", "{\"DeviceTokenS\":\" rawtoken \"}");
+			Assert.Equal("rawtoken", (string)raw["UserId"]);
+			Assert.Equal(0, (int)raw["ProviderType"]);
+		}
+
+		[Fact]
+		public void PushJsonEncodeEscapesText()
+		{
+			Assert.Equal("say \\\"hi\\\"\\n", (string)Call("pushjsonencode", "{\"Text\":\"say \\\"hi\\\"\\n\"}")["JsonEncoded"]);
+		}
+	}
+}
