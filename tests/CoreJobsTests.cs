@@ -59,5 +59,30 @@ namespace GeneXus.Tests
 		{
 			Assert.Equal("say \\\"hi\\\"\\n", (string)Call("pushjsonencode", "{\"Text\":\"say \\\"hi\\\"\\n\"}")["JsonEncoded"]);
 		}
+
+		[Fact]
+		public void NotificationConfigTakesTheCallersKeys()
+		{
+			JObject result = Call("loadconfig", "{\"Configuration\":{\"ApplicationId\":\"app\",\"Properties\":[{\"PropertyName\":\"REST_API_KEY\",\"PropertyValue\":\"k1\"},{\"PropertyName\":\"APP_ID\",\"PropertyValue\":\"a1\"}]}}");
+			Assert.True((bool)result["Success"]);
+			Assert.Equal(2, (int)result["ProviderType"]);
+			Assert.Equal("k1", (string)result["PushConfig"]["REST_API_KEY"]);
+			Assert.Equal("2", (string)result["PushConfig"]["RetryCount"]);
+			JObject missing = Call("loadconfig", "{\"Configuration\":{\"ApplicationId\":\"app\"}}");
+			Assert.False((bool)missing["Success"]);
+			Assert.Equal("REST API Key was not found.", (string)missing["Messages"][0]["Description"]);
+		}
+
+		[Fact]
+		public void CustomDataJsonCarriesTheDefaultAction()
+		{
+			JObject result = Call("getcustomdatajson", "{\"PushConfig\":{\"BackCompatibility\":\"true\"},\"NotificationMessage\":{\"Actions\":{\"DefaultAction\":{\"Event\":{\"Name\":\"OpenItem\",\"Parameters\":[{\"Name\":\"id\",\"Value\":\"42\"}]}}}}}");
+			JObject data = JObject.Parse("{" + (string)result["JSONData"] + "}");
+			Assert.Equal("OpenItem", (string)data["a"]);
+			Assert.Equal("42", (string)data["p"]["id"]);
+			Assert.Equal("OpenItem", (string)data["da"]["e"]);
+			JObject silent = Call("getcustomdatajson", "{\"Event\":{\"Name\":\"Refresh\",\"Parameters\":[{\"Name\":\"k\",\"Value\":\"v\\\"q\"}]},\"SilentNotification\":true}");
+			Assert.Equal("v\"q", (string)JObject.Parse("{" + (string)silent["JSONData"] + "}")["da"]["p"]["k"]);
+		}
 	}
 }

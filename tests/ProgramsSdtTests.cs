@@ -1,3 +1,6 @@
+using System.IO;
+using System.Runtime.Serialization.Json;
+using System.Text;
 using GeneXus.Application;
 using GeneXus.Host;
 using GeneXus.Programs;
@@ -28,6 +31,29 @@ namespace GeneXus.Tests
 			back.FromXml(xml, "");
 			Assert.Equal("A & B", back.gxTpr_Caption);
 			Assert.Equal("https://example.org/?a=1", back.gxTpr_Url);
+		}
+
+		[Fact]
+		public void RestWrapperToAndFromItsSdt()
+		{
+			SdtACKRepDiario_Caratula sdt = new SdtACKRepDiario_Caratula(new GxContext());
+			sdt.gxTpr_Rucreceptor = 210000000012;
+			sdt.gxTpr_Nomarch = "rep.xml";
+			DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(SdtACKRepDiario_Caratula_RESTInterface));
+			MemoryStream stream = new MemoryStream();
+			serializer.WriteObject(stream, new SdtACKRepDiario_Caratula_RESTInterface(sdt));
+			string json = Encoding.UTF8.GetString(stream.ToArray());
+			Assert.Contains("\"RUCReceptor\":\"210000000012\"", json);
+			SdtACKRepDiario_Caratula_RESTInterface back = (SdtACKRepDiario_Caratula_RESTInterface)serializer.ReadObject(new MemoryStream(Encoding.UTF8.GetBytes(json.Replace("rep.xml", "other.xml"))));
+			Assert.Equal(210000000012, back.sdt.gxTpr_Rucreceptor);
+			Assert.Equal("other.xml", back.sdt.gxTpr_Nomarch);
+		}
+
+		[Fact]
+		public void DomainGivesDescriptionsAndValues()
+		{
+			Assert.Equal("Open Doc In Kb", gxdomainactiontype.getDescription(new GxContext(), 2));
+			Assert.Equal(new object[] { (short)1, (short)2, (short)3 }, gxdomainactiontype.getValues().ToList().ToArray());
 		}
 	}
 }

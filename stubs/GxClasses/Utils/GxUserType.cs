@@ -151,6 +151,10 @@ namespace GeneXus.Utils
 			{
 				return new JValue(prop.ToString());
 			}
+			if (prop is GXProperties)
+			{
+				return JObject.Parse(((GXProperties)prop).ToJSonString());
+			}
 			if (prop is Geospatial)
 			{
 				return new JValue(prop.ToString());
@@ -378,6 +382,12 @@ namespace GeneXus.Utils
 			if (t == typeof(Geospatial))
 			{
 				return new Geospatial((string)value);
+			}
+			if (t == typeof(GXProperties))
+			{
+				GXProperties props = new GXProperties();
+				props.FromJSonString(value.ToString(Newtonsoft.Json.Formatting.None));
+				return props;
 			}
 			if (t.IsEnum)
 			{
