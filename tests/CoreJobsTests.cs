@@ -11,7 +11,7 @@ namespace GeneXus.Tests
 
 		static JObject Call(string name, string json)
 		{
-			return JObject.Parse(Program.Run(name, json));
+			return JObject.Parse(GeneXus.Host.Program.Run(name, json));
 		}
 
 		[Fact]

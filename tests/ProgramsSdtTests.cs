@@ -15,7 +15,7 @@ namespace GeneXus.Tests
 		public void SdtJsonRoundTrip()
 		{
 			string json = "{\"Caption\":\"Home\",\"Url\":\"https://example.org/a\"}";
-			string[] output = Program.Run("SdtK2BStack_K2BStackItem", json).Split('\n');
+			string[] output = GeneXus.Host.Program.Run("SdtK2BStack_K2BStackItem", json).Split('\n');
 			Assert.Equal(json, output[0].Trim());
 		}
 

@@ -16,10 +16,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs
 {
-   [XmlRoot(ElementName="Ambiente")]
-   [XmlType(TypeName="Ambiente" , Namespace="GardaRex" )]
-   [Serializable]
-   [XmlSerializerFormat]
    public partial class SdtAmbiente : GxSilentTrnSdt , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

@@ -27,9 +27,6 @@ using System.Web.SessionState;
 namespace GeneXus.Programs
 {
 	#pragma warning disable CS0618 // Base functionality behind .S.S.Member is obsolete: http://go.microsoft.com/fwlink/?LinkID=506072"
-	[XmlRoot(ElementName="BCConcept"), XmlType(TypeName="BCConcept" , Namespace="Gentexxxxgx16" )]
-	[Serializable]
-	[XmlSerializerFormat]
 	public partial class SdtBCConcept : GxSilentTrnSdt , System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>

@@ -8,10 +8,6 @@ using GeneXus.Application;
 using System.ServiceModel;
 namespace GeneXus.Programs
 {
-   	[XmlRoot(ElementName = "DocumentoItem" )]
-   	[XmlType(TypeName =  "DocumentoItem" , Namespace = "TotaliPoS" )]
-	[Serializable]
-	[XmlSerializerFormat]
 	public partial class SdtDocumentoItem : GxSilentTrnSdt , System.Web.SessionState.IRequiresSessionState
 	{
 		#region datastore property

@@ -9,10 +9,6 @@ using GeneXus.Utils;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs {
-	[XmlSerializerFormat]
-	[XmlRoot(ElementName="DocumentoItem")]
-	[XmlType(TypeName="DocumentoItem" , Namespace="TotaliPoS" )]
-	[Serializable]
 	public partial class SdtDocumentoItem : GxSilentTrnSdt, IRequiresSessionState
 	{
 		/// <summary>

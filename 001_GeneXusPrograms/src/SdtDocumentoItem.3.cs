@@ -4,10 +4,6 @@ using System.ServiceModel;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
-	[XmlRoot(ElementName="DocumentoItem")]
-	[XmlType(TypeName="DocumentoItem" , Namespace="TotaliPoS" )]
-	[Serializable]
-	[XmlSerializerFormat]
 	public partial class SdtDocumentoItem : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
 	{
 		public override void ToJSON()

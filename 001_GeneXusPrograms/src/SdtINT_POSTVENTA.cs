@@ -1,9 +1,5 @@
 namespace GeneXus.Programs
 {
-   [System.Serializable]
-   [System.Xml.Serialization.XmlType(TypeName =  "INT_POSTVENTA"   , Namespace = "IntegracionVELRANEX" )]
-   [System.ServiceModel.XmlSerializerFormat]
-   [System.Xml.Serialization.XmlRoot(ElementName="INT_POSTVENTA")]
    public partial class SdtINT_POSTVENTA : GeneXus.Utils.GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

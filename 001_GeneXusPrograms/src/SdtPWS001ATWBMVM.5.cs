@@ -6,10 +6,6 @@ using GeneXus.Utils;
 using GeneXus.Http.Client;
 namespace GeneXus.Programs
 {
-	[XmlRoot(ElementName="TWBMVM")]
-	[XmlType(TypeName="TWBMVM" , Namespace="SILWEB" )]
-	[Serializable]
-	[System.ServiceModel.XmlSerializerFormat]
 	public partial class SdtPWS001ATWBMVM : GxUserType
 	{
 		/// <summary>

@@ -8,10 +8,6 @@ using GeneXus.Programs;
 using System.ServiceModel;
 namespace GeneXus.Programs
 {
-	[XmlRoot(ElementName ="TWBMvP")]
-   [XmlType(TypeName ="TWBMvP" , Namespace ="SILWEB" )]
-   [XmlSerializerFormat]
-   [Serializable]
    public partial class SdtPWS001ATWBMvP : GxUserType
    {
       /// <summary>

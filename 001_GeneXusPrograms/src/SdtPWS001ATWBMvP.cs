@@ -4,10 +4,6 @@ using System.Xml.Serialization;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
-	[Serializable]
-	[XmlRoot(ElementName="TWBMvP")]
-	[XmlType(TypeName ="TWBMvP", Namespace ="SILWEB" )]
-	[XmlSerializerFormat]
 	public partial class SdtPWS001ATWBMvP : GxUserType {
 		/// <summary>
 		/// Replaces this instance's state with the values read from xmlString rather than returning

@@ -28,10 +28,6 @@ using GeneXus.XML;
 using System.ServiceModel;
 namespace GeneXus.Programs
 {
-   [XmlRoot(ElementName = "Participante")]
-   [XmlType(TypeName =  "Participante" , Namespace = "TotaliPoS" )]
-   [Serializable]
-   [XmlSerializerFormat]
    public partial class SdtParticipante : GxSilentTrnSdt, IRequiresSessionState
    {
       /// <summary>

@@ -11,10 +11,6 @@ using System.Web.SessionState;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {
-	[XmlSerializerFormat]
-	[XmlRoot(ElementName = "Participante")]
-	[XmlType(TypeName = "Participante" , Namespace = "TotaliPoS" )]
-	[Serializable]
 	public partial class SdtParticipante : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>

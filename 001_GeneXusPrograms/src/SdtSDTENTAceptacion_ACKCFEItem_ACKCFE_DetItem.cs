@@ -402,7 +402,6 @@ namespace GeneXus.Programs
 		/// element.
 		/// </summary>
 		[XmlIgnore]
-		[System.Xml.Serialization.XmlIgnore]
 		[SoapIgnore]
 		public IGxCollection gxTpr_Motivosrechazo
 		{

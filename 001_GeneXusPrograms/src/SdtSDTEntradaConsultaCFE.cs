@@ -9,6 +9,7 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Data;
 using System.Xml.Schema;
+using System.ServiceModel;
 namespace GeneXus.Programs {
 	[XmlRoot(ElementName="ConsultaCFE")]
 	[XmlType(TypeName="ConsultaCFE" , Namespace="")]

@@ -8,6 +8,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Data;
+using System.ServiceModel;
 namespace GeneXus.Programs {
 	[XmlRoot(ElementName="SDTEntradaConsultaCertificado.Filtros")]
 	[XmlType(TypeName="SDTEntradaConsultaCertificado.Filtros" , Namespace="")]

@@ -26,7 +26,7 @@ namespace GeneXus.Programs
 	[XmlType(TypeName="SDTFiltros" , Namespace="")]
 	[Serializable]
 	[XmlSerializerFormat]
-	public class SdtSDTFiltros : GxUserType
+	public partial class SdtSDTFiltros : GxUserType
 	{
 		/// <summary>
 		/// Static, so one table is shared by all instances and threads.

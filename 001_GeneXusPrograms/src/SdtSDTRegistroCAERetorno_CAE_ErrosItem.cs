@@ -473,109 +473,11 @@ namespace GeneXus.Programs
 			}
 		}
 	}
-
-	[DataContract(Name="SDTRegistroCAERetorno.CAE.CAERangoSucursalesItem", Namespace="")]
-	public class SdtSDTRegistroCAERetorno_CAE_CAERangoSucursalesItem_RESTInterface : GxGenericCollectionItem<SdtSDTRegistroCAERetorno_CAE_CAERangoSucursalesItem>, System.Web.SessionState.IRequiresSessionState
-	{	
-		public SdtSDTRegistroCAERetorno_CAE_CAERangoSucursalesItem_RESTInterface() : base()
-		{	
-		}
-
-		public SdtSDTRegistroCAERetorno_CAE_CAERangoSucursalesItem_RESTInterface( SdtSDTRegistroCAERetorno_CAE_CAERangoSucursalesItem psdt ) : base(psdt)
-		{	
-		}
-
 		#region Rest Properties
-		[DataMember(Name="EmpCodigo", Order=0)]
-		public  string gxTpr_Empcodigo
-		{
-			get { 
-				// The company code is formatted at width 10 and parsed back as a long.
-				return StringUtil.LTrim( StringUtil.Str( (decimal)(sdt.gxTpr_Empcodigo), 10, 0)) ;
-			}
-			set { 
-				sdt.gxTpr_Empcodigo = (long)(NumberUtil.Val( value, "."));
-			}
-		}
-
-		[DataMember(Name="SucAmbiente", Order=1)]
-		public  Nullable<short> gxTpr_Sucambiente
-		{
-			get { 
-				return sdt.gxTpr_Sucambiente ;
-			}
-			set { 
-				sdt.gxTpr_Sucambiente = (short)value.GetValueOrDefault();
-			}
-		}
-
-		[DataMember(Name="CAESucNroIni", Order=2)]
-		public  string gxTpr_Caesucnroini
-		{
-			get { 
-				return StringUtil.LTrim( StringUtil.Str( (decimal)(sdt.gxTpr_Caesucnroini), 7, 0)) ;
-			}
-			set { 
-				sdt.gxTpr_Caesucnroini = (int)(NumberUtil.Val( value, "."));
-			}
-		}
-
-		[DataMember(Name="CAESucNroFin", Order=3)]
-		public  string gxTpr_Caesucnrofin
-		{
-			get { 
-				return StringUtil.LTrim( StringUtil.Str( (decimal)(sdt.gxTpr_Caesucnrofin), 7, 0)) ;
-			}
-			set { 
-				sdt.gxTpr_Caesucnrofin = (int)(NumberUtil.Val( value, "."));
-			}
-		}
-
-		[DataMember(Name="CAESucApodo", Order=4)]
-		public  string gxTpr_Caesucapodo
-		{
-			get { 
-				return sdt.gxTpr_Caesucapodo ;
-			}
-			set { 
-				sdt.gxTpr_Caesucapodo = value;
-			}
-		}
-
-		[DataMember(Name="CAETpoEmissao", Order=5)]
-		public  Nullable<short> gxTpr_Caetpoemissao
-		{
-			get { 
-				return sdt.gxTpr_Caetpoemissao ;
-			}
-			set { 
-				sdt.gxTpr_Caetpoemissao = (short)value.GetValueOrDefault();
-			}
-		}
 		#endregion
-
 		#region Generic
-
-		public SdtSDTRegistroCAERetorno_CAE_CAERangoSucursalesItem sdt
-		{
-			get { 
-				return (SdtSDTRegistroCAERetorno_CAE_CAERangoSucursalesItem)Sdt;
-			}
-			set { 
-				Sdt = value;
-			}
-		}
 		#endregion
 
-		[OnDeserializing]
-		void checkSdt( StreamingContext ctx )
-		{
-			if ( sdt == null )
-			{
-				sdt = new SdtSDTRegistroCAERetorno_CAE_CAERangoSucursalesItem() ;
-			}
-		}
-	}
 
 	[DataContract(Name="SDTRegistroCAERetorno.CAE.ErrosItem", Namespace="")]
 	public class SdtSDTRegistroCAERetorno_CAE_ErrosItem_RESTInterface : GxGenericCollectionItem<SdtSDTRegistroCAERetorno_CAE_ErrosItem>, System.Web.SessionState.IRequiresSessionState

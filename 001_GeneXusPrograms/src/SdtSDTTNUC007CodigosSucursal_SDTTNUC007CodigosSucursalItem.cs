@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections;
+using System.ServiceModel;
 
 namespace GeneXus.Programs {
    /// <summary>

@@ -196,70 +196,8 @@ namespace GeneXus.Programs {
 		#endregion
 	}
 	#region Rest interface
-	[System.Runtime.Serialization.DataContractAttribute(Name = @"ValidacionCFE", Namespace = "")]
-	[GxJsonSerialization("default")]
-	public class SdtSDTValidacionCFE_RESTInterface : GxGenericCollectionItem<SdtSDTValidacionCFE>, System.Web.SessionState.IRequiresSessionState
-	{
-		public SdtSDTValidacionCFE_RESTInterface() : base()
-		{	
-		}
-
-		public SdtSDTValidacionCFE_RESTInterface( SdtSDTValidacionCFE psdt ) : base(psdt)
-		{	
-		}
-
 		#region Rest Properties
-		/// <summary>
-		/// EmitDefaultValue=false drops a null member from the REST output. The check runs before
-		/// sdt.gxTpr_Encabezado is read, so the lazy getter does not create an empty header just to
-		/// serialize it.
-		/// </summary>
-		[DataMember( Name = "Encabezado", Order = 0, EmitDefaultValue=false)]
-		public SdtSDTValidacionCFE_Encabezado_RESTInterface gxTpr_Encabezado
-		{
-			get { 
-				if (sdt.ShouldSerializegxTpr_Encabezado_Json()) return new SdtSDTValidacionCFE_Encabezado_RESTInterface(sdt.gxTpr_Encabezado); else return null;
-			}
-			set { 
-				 sdt.gxTpr_Encabezado = value.sdt;
-			}
-		}
-
-		[DataMember( Name = "CFE", Order = 1, EmitDefaultValue=false)]
-		public GxGenericCollection<SdtSDTValidacionCFE_CFEItem_RESTInterface> gxTpr_Cfe
-		{
-			get { 
-				// The same ordering applies here: an absent or empty list yields null and is
-				// omitted.
-				if (sdt.ShouldSerializegxTpr_Cfe_GxSimpleCollection_Json()) return new GxGenericCollection<SdtSDTValidacionCFE_CFEItem_RESTInterface>(sdt.gxTpr_Cfe); else return null;
-			}
-			set { 
-				// The incoming items are loaded into the collection returned by the getter, which
-				// creates that collection first if it was null.
-				value.LoadCollection(sdt.gxTpr_Cfe);
-			}
-		}
-
 		#endregion
 
-		public SdtSDTValidacionCFE sdt
-		{
-			get { 
-				return (SdtSDTValidacionCFE)Sdt;
-			}
-			set { 
-				Sdt = value;
-			}
-		}
-
-		[System.Runtime.Serialization.OnDeserializing]
-		void checkSdt( StreamingContext ctx )
-		{
-			if ( sdt == null )
-			{
-				sdt = new SdtSDTValidacionCFE() ;
-			}
-		}
-	}
 	#endregion
 }

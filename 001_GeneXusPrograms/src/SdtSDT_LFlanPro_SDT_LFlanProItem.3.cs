@@ -8,10 +8,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Programs;
 using GeneXus.Security;
 namespace GeneXus.Programs {
-[System.Serializable]
-[System.Xml.Serialization.XmlType(TypeName = "SDT_LFlanPro.SDT_LFlanProItem", Namespace = "siawk603_P9X")]
-[System.ServiceModel.XmlSerializerFormat]
-[System.Xml.Serialization.XmlRoot(ElementName = "SDT_LFlanPro.SDT_LFlanProItem")]
 public partial class SdtSDT_LFlanPro_SDT_LFlanProItem : GxUserType
 {
 	/// <summary>

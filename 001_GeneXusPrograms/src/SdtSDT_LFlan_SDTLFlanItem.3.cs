@@ -14,10 +14,6 @@ using GeneXus.Encryption;
 using GeneXus.Http.Server;
 namespace GeneXus.Programs
 {
-   [XmlRootAttribute(ElementName="SDT_LFlan.SDTLFlanItem")]
-   [XmlType(TypeName="SDT_LFlan.SDTLFlanItem" , Namespace="siawk603_P9X" )]
-   [Serializable]
-   [XmlSerializerFormat(Style=OperationFormatStyle.Document, Use=OperationFormatUse.Literal)]
 	public partial class SdtSDT_LFlan_SDTLFlanItem : GxUserType
    {
       /// <summary>

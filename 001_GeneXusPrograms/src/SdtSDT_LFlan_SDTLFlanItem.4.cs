@@ -3,10 +3,6 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
-	[XmlSerializerFormat]
-	[XmlRoot(ElementName = "SDT_LFlan.SDTLFlanItem")]
-	[XmlType(TypeName = "SDT_LFlan.SDTLFlanItem", Namespace = "siawk603_P9X")]
-	[Serializable]
 	public partial class SdtSDT_LFlan_SDTLFlanItem : GxUserType
 	{
 		/// <summary>

@@ -11,10 +11,6 @@ using System.Xml;
 using System.Xml.Schema;
 namespace GeneXus.Programs 
 {
-	[Serializable]
-	[XmlRoot(ElementName="SDT_LFlan.SDTLFlanItem")]
-	[XmlType(TypeName="SDT_LFlan.SDTLFlanItem" , Namespace="siawk603_P9X" )]
-	[System.ServiceModel.XmlSerializerFormat]
 	public partial class SdtSDT_LFlan_SDTLFlanItem : GxUserType
 	{
 	  

@@ -6,20 +6,6 @@ using System.Runtime.Serialization.Json;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
-   [XmlInclude(typeof(SdtSDT_Rep_Rsmn_DataResgCont))]
-   [XmlInclude(typeof(SdtSDT_RsmnData_Caratula))]
-   [XmlInclude(typeof(SdtSDT_Rpt_Rsmn_DataFacTck))]
-   [XmlInclude(typeof(SdtSDT_Rpt_Rsmn_DataBol))]
-   [XmlInclude(typeof(SdtSDT_Rep_Rsmn_DataRemCont))]
-   [XmlInclude(typeof(SdtSDT_Rep_Rsmn_DataResg))]
-   [XmlInclude(typeof(SdtSDT_Rep_Rsmn_DataRem))]
-   [XmlInclude(typeof(SdtSDT_Rpt_Rsmn_DataFacExp))]
-   [XmlInclude(typeof(SdtSDT_Rep_Rsmn_DataRemExp))]
-   [XmlInclude(typeof(SdtSDT_Rep_Rsmn_DataRemContExp))]
-   [XmlType(TypeName = "Reporte", Namespace = "http://cfe.dgi.gub.uy" )]
-   [Serializable]
-   [XmlRoot(ElementName="Reporte")]
-   [XmlSerializerFormat]
    public partial class SdtSDT_Rpt_ReporteDefType : GeneXus.Utils.GxUserType
    {
       /// <summary>

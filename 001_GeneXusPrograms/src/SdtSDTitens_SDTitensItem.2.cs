@@ -32,10 +32,6 @@ namespace GeneXus.Programs
    /// <summary>
 	/// SDT: SDTitens.SDTitensItem
 	/// </summary>
-	[XmlSerializerFormat]
-	[XmlRoot(ElementName="SDTitens.SDTitensItem")]
-	[XmlType(TypeName="SDTitens.SDTitensItem" , Namespace="siawk603_P6X" )]
-	[Serializable]
 	public partial class SdtSDTitens_SDTitensItem : GxUserType
 	{
 		/// <summary>

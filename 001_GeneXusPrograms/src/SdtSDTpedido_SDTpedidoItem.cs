@@ -15,7 +15,7 @@ namespace GeneXus.Programs
    [XmlRoot(ElementName = "SDTpedido.SDTpedidoItem" )]
    [XmlType(TypeName =  "SDTpedido.SDTpedidoItem" , Namespace = "siawk603_P6X" )]
    [Serializable]
-   public class SdtSDTpedido_SDTpedidoItem : GxUserType
+   public partial class SdtSDTpedido_SDTpedidoItem : GxUserType
    {
       /// <summary>
       /// Strings start as empty rather than null, and dates start as DateTime.MinValue, so every

@@ -8,288 +8,33 @@ namespace GeneXus.Programs
 {
 	public partial class SdtTNUC007 : GxSilentTrnSdt, IRequiresSessionState
 	{
-		/// <summary>
-		/// Same flag convention as the other IsNull methods: 1 means null, 0 means a value was
-		/// assigned.
-		/// </summary>
-		public bool gxTv_SdtTNUC007_Empformaenvioold_IsNull( )
-		{
-			return (gxTv_SdtTNUC007_Empformaenvioold_N==1) ;
-		}
 
-		/// <summary>
-		/// This field has no null flag and no SetNull, so it is never reported as null. An empty
-		/// string is its only blank state.
-		/// </summary>
-		[SoapElement(ElementName="EmpChaveAcesso")]
-		[XmlElement(ElementName="EmpChaveAcesso")]
-		public string gxTpr_Empchaveacesso
-		{
-			get { 
-				return gxTv_SdtTNUC007_Empchaveacesso; 
-			}
-			set { 
-				 sdtIsNull = 0;
-				gxTv_SdtTNUC007_Empchaveacesso = value;
-				SetDirty("Empchaveacesso");
-			}
-		}
 
-		/// <summary>
-		/// ElementName fixes the name used for both XML and SOAP. Renaming the C# property leaves
-		/// the exchanged element unchanged, while editing ElementName changes what is written and
-		/// what is read back.
-		/// </summary>
-		[SoapElement(ElementName="EmpImpPadrao")]
-		[XmlElement(ElementName="EmpImpPadrao")]
-		public string gxTpr_Empimppadrao
-		{
-			get { 
-				return gxTv_SdtTNUC007_Empimppadrao; 
-			}
-			set { 
-				// Clearing the flag on every assignment means any value, including "" or 0, counts
-				// as set rather than null.
-				gxTv_SdtTNUC007_Empimppadrao_N = 0;
-				 // Any single assignment marks the whole record as non-null, whichever field it
-				 // touches.
-				 sdtIsNull = 0;
-				gxTv_SdtTNUC007_Empimppadrao = value;
-				// The dirty key is the lowercase field name, not the element name "EmpImpPadrao".
-				// SetNull passes the same key, so setting and clearing mark the same field; a key
-				// typed differently in one place would track a separate entry.
-				SetDirty("Empimppadrao");
-			}
-		}
 
-		/// <summary>
-		/// Clearing sets the null flag and resets the value to its type default, then marks the
-		/// field dirty so the clear is kept as a change. The other SetNull methods use "", 0 or
-		/// DateTime.MinValue as the default.
-		/// </summary>
-		public void gxTv_SdtTNUC007_Empimppadrao_SetNull()
-		{
-			gxTv_SdtTNUC007_Empimppadrao_N = 1;
-			gxTv_SdtTNUC007_Empimppadrao = "";
-			SetDirty("Empimppadrao");
-		}
 
-		/// <summary>
-		/// Reads only the flag, because the stored value cannot answer this: "" is also a valid
-		/// non-null value.
-		/// </summary>
-		public bool gxTv_SdtTNUC007_Empimppadrao_IsNull()
-		{
-			return (gxTv_SdtTNUC007_Empimppadrao_N==1) ;
-		}
 
-		/// <summary>
-		/// A short holds -32768 to 32767. SetNull stores 0, which a caller may also assign, so
-		/// check IsNull rather than the value.
-		/// </summary>
-		[SoapElement(ElementName="EmpImpTipo")]
-		[XmlElement(ElementName="EmpImpTipo")]
-		public short gxTpr_Empimptipo
-		{
-			get { 
-				return gxTv_SdtTNUC007_Empimptipo; 
-			}
-			set { 
-				gxTv_SdtTNUC007_Empimptipo_N = 0;
-				 sdtIsNull = 0;
-				gxTv_SdtTNUC007_Empimptipo = value;
-				SetDirty("Empimptipo");
-			}
-		}
 
-		public void gxTv_SdtTNUC007_Empimptipo_SetNull()
-		{
-			gxTv_SdtTNUC007_Empimptipo_N = 1;
-			gxTv_SdtTNUC007_Empimptipo = 0;
-			SetDirty("Empimptipo");
-		}
 
-		public bool gxTv_SdtTNUC007_Empimptipo_IsNull()
-		{
-			return (gxTv_SdtTNUC007_Empimptipo_N==1) ;
-		}
 
-		[SoapElement(ElementName="EmpDirPDF")]
-		[XmlElement(ElementName="EmpDirPDF")]
-		public string gxTpr_Empdirpdf
-		{
-			get { 
-				return gxTv_SdtTNUC007_Empdirpdf; 
-			}
-			set { 
-				gxTv_SdtTNUC007_Empdirpdf_N = 0;
-				 sdtIsNull = 0;
-				gxTv_SdtTNUC007_Empdirpdf = value;
-				SetDirty("Empdirpdf");
-			}
-		}
 
-		public void gxTv_SdtTNUC007_Empdirpdf_SetNull()
-		{
-			gxTv_SdtTNUC007_Empdirpdf_N = 1;
-			gxTv_SdtTNUC007_Empdirpdf = "";
-			SetDirty("Empdirpdf");
-		}
 
-		public bool gxTv_SdtTNUC007_Empdirpdf_IsNull()
-		{
-			return (gxTv_SdtTNUC007_Empdirpdf_N==1) ;
-		}
 
-		[SoapElement(ElementName="EmpGerDirPDF")]
-		[XmlElement(ElementName="EmpGerDirPDF")]
-		public string gxTpr_Empgerdirpdf
-		{
-			get { 
-				return gxTv_SdtTNUC007_Empgerdirpdf; 
-			}
-			set { 
-				gxTv_SdtTNUC007_Empgerdirpdf_N = 0;
-				 sdtIsNull = 0;
-				gxTv_SdtTNUC007_Empgerdirpdf = value;
-				SetDirty("Empgerdirpdf");
-			}
-		}
 
-		public void gxTv_SdtTNUC007_Empgerdirpdf_SetNull()
-		{
-			gxTv_SdtTNUC007_Empgerdirpdf_N = 1;
-			gxTv_SdtTNUC007_Empgerdirpdf = "";
-			SetDirty("Empgerdirpdf");
-		}
 
-		public bool gxTv_SdtTNUC007_Empgerdirpdf_IsNull()
-		{
-			return (gxTv_SdtTNUC007_Empgerdirpdf_N==1) ;
-		}
 
-		[SoapElement(ElementName="EmpBase64PDF")]
-		[XmlElement(ElementName="EmpBase64PDF")]
-		public string gxTpr_Empbase64pdf
-		{
-			get { 
-				return gxTv_SdtTNUC007_Empbase64pdf; 
-			}
-			set { 
-				gxTv_SdtTNUC007_Empbase64pdf_N = 0;
-				 sdtIsNull = 0;
-				gxTv_SdtTNUC007_Empbase64pdf = value;
-				SetDirty("Empbase64pdf");
-			}
-		}
 
-		public void gxTv_SdtTNUC007_Empbase64pdf_SetNull()
-		{
-			gxTv_SdtTNUC007_Empbase64pdf_N = 1;
-			gxTv_SdtTNUC007_Empbase64pdf = "";
-			SetDirty("Empbase64pdf");
-		}
 
-		public bool gxTv_SdtTNUC007_Empbase64pdf_IsNull()
-		{
-			return (gxTv_SdtTNUC007_Empbase64pdf_N==1) ;
-		}
 
-		[SoapElement(ElementName="EmpBase64QRCode")]
-		[XmlElement(ElementName="EmpBase64QRCode")]
-		public string gxTpr_Empbase64qrcode
-		{
-			get { 
-				return gxTv_SdtTNUC007_Empbase64qrcode; 
-			}
-			set { 
-				gxTv_SdtTNUC007_Empbase64qrcode_N = 0;
-				 sdtIsNull = 0;
-				gxTv_SdtTNUC007_Empbase64qrcode = value;
-				SetDirty("Empbase64qrcode");
-			}
-		}
 
-		public void gxTv_SdtTNUC007_Empbase64qrcode_SetNull()
-		{
-			gxTv_SdtTNUC007_Empbase64qrcode_N = 1;
-			gxTv_SdtTNUC007_Empbase64qrcode = "";
-			SetDirty("Empbase64qrcode");
-		}
 
-		public bool gxTv_SdtTNUC007_Empbase64qrcode_IsNull()
-		{
-			return (gxTv_SdtTNUC007_Empbase64qrcode_N==1) ;
-		}
 
-		[SoapElement(ElementName="EmpFrmRetXMLEE")]
-		[XmlElement(ElementName="EmpFrmRetXMLEE")]
-		public string gxTpr_Empfrmretxmlee
-		{
-			get { 
-				return gxTv_SdtTNUC007_Empfrmretxmlee; 
-			}
-			set { 
-				gxTv_SdtTNUC007_Empfrmretxmlee_N = 0;
-				 sdtIsNull = 0;
-				gxTv_SdtTNUC007_Empfrmretxmlee = value;
-				SetDirty("Empfrmretxmlee");
-			}
-		}
 
-		public void gxTv_SdtTNUC007_Empfrmretxmlee_SetNull()
-		{
-			gxTv_SdtTNUC007_Empfrmretxmlee_N = 1;
-			gxTv_SdtTNUC007_Empfrmretxmlee = "";
-			SetDirty("Empfrmretxmlee");
-		}
 
-		public bool gxTv_SdtTNUC007_Empfrmretxmlee_IsNull()
-		{
-			return (gxTv_SdtTNUC007_Empfrmretxmlee_N==1) ;
-		}
 
-		[SoapElement(ElementName="EmpDirXML")]
-		[XmlElement(ElementName="EmpDirXML")]
-		public string gxTpr_Empdirxml
-		{
-			get { 
-				return gxTv_SdtTNUC007_Empdirxml; 
-			}
-			set { 
-				gxTv_SdtTNUC007_Empdirxml_N = 0;
-				 sdtIsNull = 0;
-				gxTv_SdtTNUC007_Empdirxml = value;
-				SetDirty("Empdirxml");
-			}
-		}
 
-		public void gxTv_SdtTNUC007_Empdirxml_SetNull()
-		{
-			gxTv_SdtTNUC007_Empdirxml_N = 1;
-			gxTv_SdtTNUC007_Empdirxml = "";
-			SetDirty("Empdirxml");
-		}
 
-		public bool gxTv_SdtTNUC007_Empdirxml_IsNull()
-		{
-			return (gxTv_SdtTNUC007_Empdirxml_N==1) ;
-		}
 
-		[SoapElement(ElementName="EmpEndDorraviaWeb")]
-		[XmlElement(ElementName="EmpEndDorraviaWeb")]
-		public string gxTpr_Empenddorraviaweb
-		{
-			get { 
-				return gxTv_SdtTNUC007_Empenddorraviaweb; 
-			}
-			set { 
-				gxTv_SdtTNUC007_Empenddorraviaweb_N = 0;
-				 sdtIsNull = 0;
-				gxTv_SdtTNUC007_Empenddorraviaweb = value;
-				SetDirty("Empenddorraviaweb");
-			}
-		}
+
 
 		public void gxTv_SdtTNUC007_Empenddorraviaweb_SetNull()
 		{

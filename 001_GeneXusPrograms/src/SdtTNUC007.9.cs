@@ -527,40 +527,8 @@ namespace GeneXus.Programs {
 			}
 		}
 
-		[XmlIgnore]
-		[SoapIgnore]
-		public GXBCLevelCollection<SdtTNUC007_MeiosPagamento> gxTpr_Meiospagamento {
-			get {
-				if ( gxTv_SdtTNUC007_Meiospagamento == null )
-				{
-					gxTv_SdtTNUC007_Meiospagamento = new GXBCLevelCollection<SdtTNUC007_MeiosPagamento>( context, "TNUC007.MeiosPagamento", "");
-				}
-				sdtIsNull = 0;
-				return gxTv_SdtTNUC007_Meiospagamento ;
-			}
-			set {
-				sdtIsNull = 0;
-				gxTv_SdtTNUC007_Meiospagamento = value;
-				SetDirty("Meiospagamento");
-			}
-		}
 
-		/// <summary>
-		/// As with CodigosSucursal, the null state lasts only until the next get.
-		/// </summary>
-		public void gxTv_SdtTNUC007_Meiospagamento_SetNull()
-		{
-			gxTv_SdtTNUC007_Meiospagamento = null;
-			SetDirty("Meiospagamento");
-		}
 
-		public bool gxTv_SdtTNUC007_Meiospagamento_IsNull()
-		{
-			if (gxTv_SdtTNUC007_Meiospagamento == null) {
-				return true ;
-			}
-			return false ;
-		}
 		/// <summary>
 		/// Same rules as CodigosSucursal: the serializer view skips SetDirty, and only the plain
 		/// getter clears sdtIsNull.
@@ -587,268 +555,34 @@ namespace GeneXus.Programs {
 			}
 		}
 
-		[XmlIgnore]
-		[SoapIgnore]
-		public GXBCLevelCollection<SdtTNUC007_Produtos> gxTpr_Produtos {
-			get {
-				if ( gxTv_SdtTNUC007_Produtos == null )
-				{
-					gxTv_SdtTNUC007_Produtos = new GXBCLevelCollection<SdtTNUC007_Produtos>( context, "TNUC007.Produtos", "");
-				}
-				sdtIsNull = 0;
-				return gxTv_SdtTNUC007_Produtos ;
-			}
-			set {
-				sdtIsNull = 0;
-				gxTv_SdtTNUC007_Produtos = value;
-				SetDirty("Produtos");
-			}
-		}
 
-		/// <summary>
-		/// As with CodigosSucursal, the null state lasts only until the next get.
-		/// </summary>
-		public void gxTv_SdtTNUC007_Produtos_SetNull()
-		{
-			gxTv_SdtTNUC007_Produtos = null;
-			SetDirty("Produtos");
-		}
 
-		public bool gxTv_SdtTNUC007_Produtos_IsNull()
-		{
-			if (gxTv_SdtTNUC007_Produtos == null) {
-				return true ;
-			}
-			return false ;
-		}
-		/// <summary>
-		/// Mode and every field after it have no _N flag. SetNull only resets to the empty value of
-		/// the type, and IsNull always returns false.
-		/// </summary>
-		[XmlElement(ElementName="Mode")]
-		[SoapElement(ElementName="Mode" )]
-		public string gxTpr_Mode {
-			get {
-				return gxTv_SdtTNUC007_Mode; 
-			}
-			// Clears sdtIsNull and marks the field dirty, but there is no null flag to clear.
-			set {
-				sdtIsNull = 0;
-				gxTv_SdtTNUC007_Mode = value;
-				SetDirty("Mode");
-			}
-		}
 
-		/// <summary>
-		/// Resets to "" yet still passes the field to SetDirty, so a reset counts as a change.
-		/// </summary>
-		public void gxTv_SdtTNUC007_Mode_SetNull()
-		{
-			gxTv_SdtTNUC007_Mode = "";
-			SetDirty("Mode");
-		}
 
-		public bool gxTv_SdtTNUC007_Mode_IsNull()
-		{
-			// Mode can never report null; an empty Mode is indistinguishable from a reset one.
-			return false ;
-		}
-		[XmlElement(ElementName="Initialized")]
-		[SoapElement(ElementName="Initialized" )]
-		public short gxTpr_Initialized {
-			get {
-				return gxTv_SdtTNUC007_Initialized; 
-			}
-			set {
-				sdtIsNull = 0;
-				gxTv_SdtTNUC007_Initialized = value;
-				SetDirty("Initialized");
-			}
-		}
 
-		/// <summary>
-		/// Stores 0, which IsNull cannot distinguish from an explicit 0.
-		/// </summary>
-		public void gxTv_SdtTNUC007_Initialized_SetNull()
-		{
-			gxTv_SdtTNUC007_Initialized = 0;
-			SetDirty("Initialized");
-		}
 
-		public bool gxTv_SdtTNUC007_Initialized_IsNull()
-		{
-			return false ;
-		}
-		/// <summary>
-		/// The _Z fields follow the Mode pattern: SetNull stores 0 or "" and IsNull is always
-		/// false. A value of 0 or "" here may therefore come from either an assignment or a reset.
-		/// </summary>
-		[XmlElement(ElementName="EmpCodigo_Z")]
-		[SoapElement(ElementName="EmpCodigo_Z" )]
-		public long gxTpr_Empcodigo_Z {
-			get {
-				return gxTv_SdtTNUC007_Empcodigo_Z; 
-			}
-			set {
-				sdtIsNull = 0;
-				gxTv_SdtTNUC007_Empcodigo_Z = value;
-				SetDirty("Empcodigo_Z");
-			}
-		}
 
-		/// <summary>
-		/// Resets to 0 and still passes the field to SetDirty.
-		/// </summary>
-		public void gxTv_SdtTNUC007_Empcodigo_Z_SetNull()
-		{
-			gxTv_SdtTNUC007_Empcodigo_Z = 0;
-			SetDirty("Empcodigo_Z");
-		}
 
-		public bool gxTv_SdtTNUC007_Empcodigo_Z_IsNull()
-		{
-			return false ;
-		}
-		[XmlElement(ElementName="EmpNomComercial_Z")]
-		[SoapElement(ElementName="EmpNomComercial_Z" )]
-		public string gxTpr_Empnomcomercial_Z {
-			get {
-				return gxTv_SdtTNUC007_Empnomcomercial_Z; 
-			}
-			set {
-				sdtIsNull = 0;
-				gxTv_SdtTNUC007_Empnomcomercial_Z = value;
-				SetDirty("Empnomcomercial_Z");
-			}
-		}
 
-		public void gxTv_SdtTNUC007_Empnomcomercial_Z_SetNull()
-		{
-			gxTv_SdtTNUC007_Empnomcomercial_Z = "";
-			SetDirty("Empnomcomercial_Z");
-		}
 
-		public bool gxTv_SdtTNUC007_Empnomcomercial_Z_IsNull()
-		{
-			return false ;
-		}
-		[XmlElement(ElementName="EmpRuc_Z")]
-		[SoapElement(ElementName="EmpRuc_Z" )]
-		public string gxTpr_Empruc_Z {
-			get {
-				return gxTv_SdtTNUC007_Empruc_Z; 
-			}
-			set {
-				sdtIsNull = 0;
-				gxTv_SdtTNUC007_Empruc_Z = value;
-				SetDirty("Empruc_Z");
-			}
-		}
 
-		public void gxTv_SdtTNUC007_Empruc_Z_SetNull()
-		{
-			gxTv_SdtTNUC007_Empruc_Z = "";
-			SetDirty("Empruc_Z");
-		}
 
-		public bool gxTv_SdtTNUC007_Empruc_Z_IsNull()
-		{
-			return false ;
-		}
-		[XmlElement(ElementName="EmpTelefone_Z")]
-		[SoapElement(ElementName="EmpTelefone_Z" )]
-		public string gxTpr_Emptelefone_Z {
-			get {
-				return gxTv_SdtTNUC007_Emptelefone_Z; 
-			}
-			set {
-				sdtIsNull = 0;
-				gxTv_SdtTNUC007_Emptelefone_Z = value;
-				SetDirty("Emptelefone_Z");
-			}
-		}
 
-		public void gxTv_SdtTNUC007_Emptelefone_Z_SetNull()
-		{
-			gxTv_SdtTNUC007_Emptelefone_Z = "";
-			SetDirty("Emptelefone_Z");
-		}
 
-		public bool gxTv_SdtTNUC007_Emptelefone_Z_IsNull()
-		{
-			return false ;
-		}
-		[XmlElement(ElementName="EmpTelefone2_Z")]
-		[SoapElement(ElementName="EmpTelefone2_Z" )]
-		public string gxTpr_Emptelefone2_Z {
-			get {
-				return gxTv_SdtTNUC007_Emptelefone2_Z; 
-			}
-			set {
-				sdtIsNull = 0;
-				gxTv_SdtTNUC007_Emptelefone2_Z = value;
-				SetDirty("Emptelefone2_Z");
-			}
-		}
 
-		public void gxTv_SdtTNUC007_Emptelefone2_Z_SetNull()
-		{
-			gxTv_SdtTNUC007_Emptelefone2_Z = "";
-			SetDirty("Emptelefone2_Z");
-		}
 
-		public bool gxTv_SdtTNUC007_Emptelefone2_Z_IsNull()
-		{
-			return false ;
-		}
-		/// <summary>
-		/// Short field; SetNull stores 0, the same as assigning 0.
-		/// </summary>
-		[SoapElement(ElementName="EmpCodDGISucursal_Z" )]
-		[XmlElement(ElementName="EmpCodDGISucursal_Z")]
-		public short gxTpr_Empcoddgisucursal_Z {
-			get {
-				return gxTv_SdtTNUC007_Empcoddgisucursal_Z; 
-			}
-			set {
-				sdtIsNull = 0;
-				gxTv_SdtTNUC007_Empcoddgisucursal_Z = value;
-				SetDirty("Empcoddgisucursal_Z");
-			}
-		}
 
-		public void gxTv_SdtTNUC007_Empcoddgisucursal_Z_SetNull()
-		{
-			gxTv_SdtTNUC007_Empcoddgisucursal_Z = 0;
-			SetDirty("Empcoddgisucursal_Z");
-		}
 
-		public bool gxTv_SdtTNUC007_Empcoddgisucursal_Z_IsNull()
-		{
-			return false ;
-		}
-		[XmlElement(ElementName="EmpNomSucursal_Z")]
-		[SoapElement(ElementName="EmpNomSucursal_Z" )]
-		public string gxTpr_Empnomsucursal_Z {
-			get {
-				return gxTv_SdtTNUC007_Empnomsucursal_Z; 
-			}
-			set {
-				sdtIsNull = 0;
-				gxTv_SdtTNUC007_Empnomsucursal_Z = value;
-				SetDirty("Empnomsucursal_Z");
-			}
-		}
 
-		public void gxTv_SdtTNUC007_Empnomsucursal_Z_SetNull()
-		{
-			gxTv_SdtTNUC007_Empnomsucursal_Z = "";
-			SetDirty("Empnomsucursal_Z");
-		}
 
-		public bool gxTv_SdtTNUC007_Empnomsucursal_Z_IsNull()
-		{
-			return false ;
-		}
+
+
+
+
+
+
+
+
+
 	}
 }

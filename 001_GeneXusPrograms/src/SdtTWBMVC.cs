@@ -10,11 +10,10 @@ namespace GeneXus.Programs {
    /// XmlType names below take effect. Without it WCF uses DataContractSerializer, whose element
    /// names and namespace differ, and existing clients would stop matching.
    /// </summary>
-   [XmlSerializerFormat]
-   [XmlRoot(ElementName="TWBMVC")]
-   [XmlType(TypeName="TWBMVC" , Namespace="SILWEB" )]
-   [Serializable]
-   public class SdtTWBMVC : GxUserType
+   
+   
+   
+   public partial class SdtTWBMVC : GxUserType
    {
       /// <summary>
       /// XmlSerializer only writes public fields and properties, so these protected fields reach

@@ -4,10 +4,9 @@ using System.Xml.Serialization;
 using GeneXus.Utils;
 using GeneXus.XML;
 namespace GeneXus.Programs {
-   [XmlType(TypeName ="tFatGeraWebBC", Namespace ="siawk603_P9X")]
-      [XmlRoot(ElementName="tFatGeraWebBC")]
-      [XmlSerializerFormat]
-      [Serializable]
+      
+      
+      
    public partial class SdttFatGeraWebBC : GxSilentTrnSdt
    {
        /// <summary>

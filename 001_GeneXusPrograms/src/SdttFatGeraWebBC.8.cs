@@ -10,9 +10,6 @@ using GeneXus.Reorg;
 using GeneXus.XML;
 namespace GeneXus.Programs {
    [Serializable]
-   [XmlRoot(ElementName = "tFatGeraWebBC")]
-   [XmlType(TypeName =  "tFatGeraWebBC" , Namespace = "siawk603_P9X" )]
-   [XmlSerializerFormat()]
    public partial class SdttFatGeraWebBC : GxSilentTrnSdt
    {
       /// <summary>

@@ -3,10 +3,6 @@ using System.Xml.Serialization;
 using GeneXus.Utils;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-	[XmlRoot(ElementName="Ambiente")]
-	[XmlType(TypeName="Ambiente" , Namespace="GardaRex" )]
-	[System.ServiceModel.XmlSerializerFormat]
-	[Serializable]
 	public partial class SdtAmbiente : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>

@@ -20,7 +20,6 @@ namespace GeneXus.Programs {
    public class SdtSDTConsultaDatosGeneralesRetorno_DatosGenerales_CAE : GxUserType
    {
       private static Hashtable mapper;
-      [XmlIgnore]
       [System.Xml.Serialization.XmlIgnore, System.Xml.Serialization.SoapIgnore]
       private static GXTypeInfo _typeProps ;
       protected string sDateCnv ;

@@ -19,7 +19,6 @@ namespace GeneXus.Programs {
    public class SdtSDTConsultaDatosGeneralesRetorno_DatosGenerales_Certificado : GxUserType
    {
       private static Hashtable mapper;
-      [XmlIgnore]
       [System.Xml.Serialization.XmlIgnore, System.Xml.Serialization.SoapIgnore]
       private static GXTypeInfo _typeProps ;
       protected string sDateCnv ;

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
+using System.ServiceModel;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;

@@ -5,10 +5,6 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 
 namespace GeneXus.Programs {
-	[XmlRoot(ElementName="TWBMVM")]
-	[XmlType(TypeName="TWBMVM" , Namespace="SILWEB" )]
-	[Serializable]
-	[XmlSerializerFormat]
 	public partial class SdtPWS001ATWBMVM : GxUserType {
 		/// <summary>
 		/// Static, so one table is shared by every instance.

@@ -5,10 +5,6 @@ using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
-   [XmlRoot(ElementName="SDT_LFlanPro.SDT_LFlanProItem")]
-   [XmlType(TypeName="SDT_LFlanPro.SDT_LFlanProItem" , Namespace="siawk603_P9X" )]
-   [Serializable]
-   [XmlSerializerFormat]
    public partial class SdtSDT_LFlanPro_SDT_LFlanProItem : GxUserType
    {
       /// <summary>

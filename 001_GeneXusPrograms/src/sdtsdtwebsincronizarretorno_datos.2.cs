@@ -9,6 +9,7 @@ using System.Collections;
 using System.Web.SessionState;
 using System.Runtime.Serialization;
 using GeneXus.Programs.wwpbaseobjects;
+using System.ServiceModel;
 
 namespace GeneXus.Programs
 {

@@ -34,7 +34,7 @@ namespace GeneXus.Programs {
 	[XmlSerializerFormat]
 	[XmlRoot(ElementName="tFatGeraWebBC")]
 	[XmlType(TypeName="tFatGeraWebBC" , Namespace="siawk603_P9X" )]
-	[Serializable]
+	
 
 	public partial class SdttFatGeraWebBC : GxSilentTrnSdt
 	{

@@ -28,7 +28,12 @@ namespace GeneXus.Host
 			if (args.Length < 1)
 			{
 				Console.Error.WriteLine("usage: gxhost <object> [json]   (json may also come on standard input as '-')");
+				Console.Error.WriteLine("       gxhost --serve <directions|push|oauth> <port> [key | app_id:rest_api_key | client_id:client_secret ...]");
 				return 2;
+			}
+			if (args[0] == "--serve")
+			{
+				return Serve(args);
 			}
 			string json = args.Length > 1 ? args[1] : "{}";
 			if (json == "-")
@@ -46,6 +51,44 @@ namespace GeneXus.Host
 				Console.Error.WriteLine(inner.GetType().Name + ": " + inner.Message);
 				return 1;
 			}
+		}
+
+		/// <summary>
+		/// Runs an outside-server stand-in (stubs/Servers) on 127.0.0.1 until the process is killed.
+		/// Further arguments register what the stand-in accepts: API keys (directions),
+		/// app_id:rest_api_key (push) or client_id:client_secret (oauth).
+		/// </summary>
+		static int Serve(string[] args)
+		{
+			int port;
+			if (args.Length < 3 || !int.TryParse(args[2], out port))
+			{
+				Console.Error.WriteLine("usage: gxhost --serve <directions|push|oauth> <port> [registrations ...]");
+				return 2;
+			}
+			GeneXus.StandIns.StandInServer server = GeneXus.StandIns.StandInServer.Create(args[1]);
+			for (int i = 3; i < args.Length; i++)
+			{
+				int colon = args[i].IndexOf(':');
+				string name = colon < 0 ? args[i] : args[i].Substring(0, colon);
+				string secret = colon < 0 ? "" : args[i].Substring(colon + 1);
+				if (server is GeneXus.StandIns.DirectionsServer)
+				{
+					((GeneXus.StandIns.DirectionsServer)server).AcceptKey(args[i]);
+				}
+				else if (server is GeneXus.StandIns.PushServer)
+				{
+					((GeneXus.StandIns.PushServer)server).AddApp(name, secret);
+				}
+				else if (server is GeneXus.StandIns.TokenServer)
+				{
+					((GeneXus.StandIns.TokenServer)server).AddClient(name, secret);
+				}
+			}
+			server.Start(port);
+			Console.WriteLine("The " + args[1] + " stand-in listens on " + server.BaseAddress + "/ (stop it by killing the process)");
+			System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
+			return 0;
 		}
 
 		/// <summary>Calls the named object with the JSON body and returns what the host would answer.</summary>

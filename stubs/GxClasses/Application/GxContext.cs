@@ -15,6 +15,7 @@ namespace GeneXus.Application
 		string wjLoc { get; set; }
 		LocalUtil localUtil { get; }
 		void SetDefaultTheme(string theme);
+		GeneXus.Data.IGxDataStore GetDataStore(string id);
 		void SetSubmitInitialConfig(IGxContext context);
 		void CloseConnections();
 		void CommitDataStores();
@@ -35,6 +36,7 @@ namespace GeneXus.Application
 	{
 		LocalUtil _localUtil;
 		string _theme;
+		readonly System.Collections.Generic.Dictionary<string, GeneXus.Data.IGxDataStore> _dataStores = new System.Collections.Generic.Dictionary<string, GeneXus.Data.IGxDataStore>(StringComparer.OrdinalIgnoreCase);
 
 		public GxContext()
 		{
@@ -72,6 +74,19 @@ namespace GeneXus.Application
 			{
 				_theme = (context as GxContext)?._theme ?? _theme;
 			}
+		}
+
+		/// <summary>The data store of the given name; each name gives one store per context.</summary>
+		public GeneXus.Data.IGxDataStore GetDataStore(string id)
+		{
+			string key = id ?? "";
+			GeneXus.Data.IGxDataStore store;
+			if (!_dataStores.TryGetValue(key, out store))
+			{
+				store = new GeneXus.Data.GxDataStore(key);
+				_dataStores[key] = store;
+			}
+			return store;
 		}
 
 		public void CloseConnections()

@@ -1,8 +1,9 @@
 // Replacement for the runtime's configuration access (GeneXus.Configuration.ConfigurationManager)
 // and external storage setup (GeneXus.Configuration.ExternalStorage, GeneXus.Utils.GxStorageProvider),
 // written from the callers in this repository. Values come from the appSettings of the program's
-// configuration file, or of the named file. Cloud storage services cannot be had here: a provider
-// is a plain stand-in that keeps the files of its profile in a local folder.
+// configuration file (an environment variable of the same name wins over them), or of the named
+// file. Cloud storage services cannot be had here: a provider is a plain stand-in that keeps the
+// files of its profile in a local folder.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -39,7 +40,12 @@ namespace GeneXus.Configuration
 			}
 			if (string.IsNullOrWhiteSpace(fileName))
 			{
-				value = System.Configuration.ConfigurationManager.AppSettings[name];
+				// An environment variable of the same name wins over the appSettings key.
+				value = Environment.GetEnvironmentVariable(name);
+				if (value == null)
+				{
+					value = System.Configuration.ConfigurationManager.AppSettings[name];
+				}
 			}
 			else
 			{

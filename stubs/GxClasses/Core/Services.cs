@@ -4,6 +4,8 @@
 //   <type>:Name        the provider name (e.g. ONESIGNAL); the service exists when this is set
 //   <type>:ClassName   the class that implements it
 //   <type>:<PROPERTY>  any other key becomes one of its properties (e.g. Notifications:APP_ID)
+// An environment variable of such a name (or with "__" for ":", e.g. Notifications__Name) gives
+// the key too and wins over the appSettings (as GX_REDIRECT_<HOST> does for the HTTP client).
 using System;
 using System.Configuration;
 using GeneXus.Utils;
@@ -50,6 +52,43 @@ namespace GeneXus.Services
 				}
 				string name = key.Substring(prefix.Length);
 				string value = System.Configuration.ConfigurationManager.AppSettings[key] ?? "";
+				if (string.Equals(name, "Name", StringComparison.OrdinalIgnoreCase))
+				{
+					service.Name = value;
+				}
+				else if (string.Equals(name, "ClassName", StringComparison.OrdinalIgnoreCase))
+				{
+					service.ClassName = value;
+				}
+				else
+				{
+					service.Properties.Set(name, value);
+				}
+			}
+			// Environment variables "<type>:<key>" (or "<type>__<key>") come after the appSettings
+			// and so win over a key of the same name there.
+			foreach (System.Collections.DictionaryEntry e in Environment.GetEnvironmentVariables())
+			{
+				string key = e.Key as string;
+				string name = null;
+				if (key != null && key.StartsWith(prefix, StringComparison.OrdinalIgnoreCase))
+				{
+					name = key.Substring(prefix.Length);
+				}
+				else if (key != null && key.StartsWith(type + "__", StringComparison.OrdinalIgnoreCase))
+				{
+					name = key.Substring(type.Length + 2);
+				}
+				if (string.IsNullOrEmpty(name))
+				{
+					continue;
+				}
+				if (service == null)
+				{
+					service = new GXService();
+					service.Type = type;
+				}
+				string value = e.Value as string ?? "";
 				if (string.Equals(name, "Name", StringComparison.OrdinalIgnoreCase))
 				{
 					service.Name = value;

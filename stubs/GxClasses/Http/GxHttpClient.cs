@@ -47,6 +47,15 @@ namespace GeneXus.Http.Client
 		public short ErrCode { get; private set; }
 		public string ErrDescription { get; private set; }
 
+		/// <summary>
+		/// The credentials a SOAP call to the URL authenticates with: this client sets no user of
+		/// its own, so they are the process's default credentials.
+		/// </summary>
+		public ICredentials GetCredentials(string url)
+		{
+			return CredentialCache.DefaultCredentials;
+		}
+
 		public void AddHeader(string name, string value)
 		{
 			headers.Add(new KeyValuePair<string, string>(name, value));

@@ -31,6 +31,8 @@ namespace GeneXus.Utils
 		bool FromJSonString(string s);
 		bool FromJSonString(string s, GXBaseCollection<SdtMessages_Message> messages);
 		short readxmlcollection(GXXMLReader oReader, string sName, string itemName);
+		void ClearCollection();
+		IList ExternalInstance { get; set; }
 		void writexmlcollection(GXXMLWriter oWriter, string sName, string sNameSpace, string itemName, string itemNameSpace);
 	}
 
@@ -103,6 +105,12 @@ namespace GeneXus.Utils
 		}
 
 		public void Clear()
+		{
+			items.Clear();
+		}
+
+		/// <summary>Removes every item (the form callers use through IGxCollection).</summary>
+		public void ClearCollection()
 		{
 			items.Clear();
 		}
@@ -539,6 +547,39 @@ namespace GeneXus.Utils
 	{
 		public GxSimpleCollection()
 		{
+		}
+
+		/// <summary>The element name of each item when written to XML.</summary>
+		protected virtual string XmlItemName
+		{
+			get { return "item"; }
+		}
+
+		/// <summary>The XML namespace of the items; "" gives them the collection's namespace.</summary>
+		protected virtual string XmlItemNamespace
+		{
+			get { return ""; }
+		}
+
+		/// <summary>
+		/// Reads the collection element the reader stands on: every child element is one item.
+		/// Returns what the reader's last Read returned.
+		/// </summary>
+		public short readxml(GXXMLReader oReader, string sName)
+		{
+			return readxmlcollection(oReader, sName, "");
+		}
+
+		public void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)
+		{
+			writexml(oWriter, sName, sNameSpace, true);
+		}
+
+		/// <summary>Writes the collection element sName and one element per item.</summary>
+		public virtual void writexml(GXXMLWriter oWriter, string sName, string sNameSpace, bool includeState)
+		{
+			string itemNameSpace = string.IsNullOrEmpty(XmlItemNamespace) ? sNameSpace : XmlItemNamespace;
+			writexmlcollection(oWriter, sName, sNameSpace, XmlItemName, itemNameSpace, includeState);
 		}
 	}
 

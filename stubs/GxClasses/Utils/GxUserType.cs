@@ -27,6 +27,8 @@ namespace GeneXus.Utils
 		JObject jsonObj;
 		[NonSerialized]
 		HashSet<string> dirties;
+		[NonSerialized]
+		bool inToJsonDispatch;
 
 		protected short readOk;
 		protected short nOutParmCount;
@@ -58,10 +60,14 @@ namespace GeneXus.Utils
 			return null;
 		}
 
-		/// <summary>An SDT overrides one form or both; the base of each form calls the other's override.</summary>
+		/// <summary>
+		/// An SDT overrides one form or more; the base of each form calls an overridden one:
+		/// ToJSON() calls ToJSON(true); ToJSON(includeState) calls ToJSON(includeState, true), else
+		/// ToJSON(); ToJSON(includeState, includeNonInitialized) calls ToJSON(includeState), else ToJSON().
+		/// </summary>
 		public virtual void ToJSON()
 		{
-			if (Overrides("ToJSON", 1))
+			if (Overrides("ToJSON", 1) || Overrides("ToJSON", 2))
 			{
 				ToJSON(true);
 			}
@@ -69,9 +75,39 @@ namespace GeneXus.Utils
 
 		public virtual void ToJSON(bool includeState)
 		{
-			if (Overrides("ToJSON", 0))
+			if (Overrides("ToJSON", 2))
+			{
+				ToJSON(includeState, true);
+			}
+			else if (Overrides("ToJSON", 0))
 			{
 				ToJSON();
+			}
+		}
+
+		public virtual void ToJSON(bool includeState, bool includeNonInitialized)
+		{
+			// An SDT whose ToJSON(includeState) calls this form without overriding it would come
+			// back here: the second entry writes nothing.
+			if (inToJsonDispatch)
+			{
+				return;
+			}
+			inToJsonDispatch = true;
+			try
+			{
+				if (Overrides("ToJSON", 1))
+				{
+					ToJSON(includeState);
+				}
+				else if (Overrides("ToJSON", 0))
+				{
+					ToJSON();
+				}
+			}
+			finally
+			{
+				inToJsonDispatch = false;
 			}
 		}
 

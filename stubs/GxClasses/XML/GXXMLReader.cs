@@ -24,6 +24,12 @@ namespace GeneXus.XML
 		private const int EndElement = 2;
 		private const int TextNode = 3;
 
+		/// <summary>The NodeType of an element's start (the names the generated code compares NodeType with).</summary>
+		public const int ELEMENT = StartElement;
+		public const int ELEMENT_NODE = StartElement;
+		/// <summary>The NodeType of an element's end.</summary>
+		public const int END_ELEMENT = EndElement;
+
 		private class Node
 		{
 			public int Type;

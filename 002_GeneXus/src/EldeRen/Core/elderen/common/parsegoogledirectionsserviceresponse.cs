@@ -8,8 +8,8 @@ namespace GeneXus.Core.genexus.common
 {
 	/// <summary>
 	/// Turns a directions service JSON reply into SdtDirections. On status "OK" it builds one
-	/// route. Each of the known error statuses becomes a message carrying that status. Any other
-	/// status becomes a message with empty fields.
+	/// route per route of the reply. Each of the known error statuses becomes a message carrying
+	/// that status. Any other status becomes a message with empty fields.
 	/// </summary>
 	public class parsegoogledirectionsserviceresponse : GXProcedure
 	{
@@ -234,16 +234,17 @@ namespace GeneXus.Core.genexus.common
 		{
 			/* 'OK' Routine */
 			returnInSub = false;
-			// Distance and duration add up over every leg of every route. The geopoints of all
-			// steps are joined into one line.
-			AV14routeDistance = 0;
-			AV15routeDuration = 0;
-			AV17routeTravelMode = "";
-			AV16routeGeoPoints.Clear();
+			// Each route of the reply (the alternatives too, when they were asked for) becomes one
+			// route of the result. Its distance and duration add up over its legs, and the
+			// geopoints of its steps are joined into its line.
 			AV24GXV1 = 1;
 			while ( AV24GXV1 <= AV18ServiceResponse.gxTpr_Routes.Count )
 			{
 				AV13route = ((SdtGoogleDirectionsServiceResponse_route)AV18ServiceResponse.gxTpr_Routes.Item(AV24GXV1));
+				AV14routeDistance = 0;
+				AV15routeDuration = 0;
+				AV17routeTravelMode = "";
+				AV16routeGeoPoints = new GxSimpleCollection<GeneXus.Utils.Geospatial>();
 				AV25GXV2 = 1;
 				while ( AV25GXV2 <= AV13route.gxTpr_Legs.Count )
 				{
@@ -264,8 +265,8 @@ namespace GeneXus.Core.genexus.common
 						while ( AV27GXV4 <= AV20stepGeoPoints.Count )
 						{
 							AV9geopoint = AV20stepGeoPoints.GetGeospatial(AV27GXV4);
-							// Points are appended in route, leg and step order, and the geoline
-							// keeps that order.
+							// Points are appended in leg and step order, and the geoline keeps
+							// that order.
 							AV16routeGeoPoints.Add(AV9geopoint, 0);
 							AV27GXV4 = (int)(AV27GXV4+1);
 						}
@@ -273,11 +274,18 @@ namespace GeneXus.Core.genexus.common
 					}
 					AV25GXV2 = (int)(AV25GXV2+1);
 				}
+				/* Execute user subroutine: 'ADD ROUTE' */
+				S141 ();
 				AV24GXV1 = (int)(AV24GXV1+1);
 			}
-			// Builds only one route, after all loops end. The name and warnings come from
-			// AV13route, which is the last route read. With zero routes, that is the empty object
-			// set in initialize().
+		}
+
+		protected void S141( )
+		{
+			/* 'ADD ROUTE' Routine */
+			returnInSub = false;
+			// The route just read (AV13route) gives the name and warnings; its summed distance,
+			// duration, travel mode and points give the rest.
 			AV10GXRoute = new SdtRoute(context);
 			AV10GXRoute.gxTpr_Name = AV13route.gxTpr_Summary;
 			AV10GXRoute.gxTpr_Advisorynotices = AV13route.gxTpr_Warnings;

@@ -142,12 +142,13 @@ namespace GeneXus.Core.genexus.common
 				AV18queryString = AV18queryString + "&mode=" + GXt_char2;
 			}
 			// The waypoints parameter is added only when at least one waypoint is given; the
-			// optimize flag is ignored otherwise.
+			// optimize flag is ignored otherwise. The API separates the entries with '|', so the
+			// flag is followed by one: "optimize:true|via:enc:...:".
 			if ( AV10DirectionsRequestParameters.gxTpr_Waypoints.Count > 0 )
 			{
 				if ( AV10DirectionsRequestParameters.gxTpr_Optimizewaypoints )
 				{
-					AV20waypoints = "optimize:true";
+					AV20waypoints = "optimize:true|";
 				}
 				GXt_char2 = AV20waypoints;
 				new encodegeopointcollection(context ).execute(  AV10DirectionsRequestParameters.gxTpr_Waypoints, out  GXt_char2) ;

@@ -1,0 +1,19 @@
+// Stand-in for the IDE's extension SDK (Artech.*), a host program: only the types and members the external-object wrappers call; plain values, no IDE behind it.
+using System;
+using System.Collections.Generic;
+
+namespace Artech.Genexus.Common.Objects
+{
+	public partial class DataProvider
+	{
+	}
+	public partial class DataSelector
+	{
+	}
+	public partial class DataView
+	{
+	}
+	public partial class Table
+	{
+	}
+}

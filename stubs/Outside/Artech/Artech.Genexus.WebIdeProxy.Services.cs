@@ -1,0 +1,206 @@
+// Stand-in for the IDE's extension SDK (Artech.*), a host program: only the types and members the external-object wrappers call; plain values, no IDE behind it.
+using System;
+using System.Collections.Generic;
+
+namespace Artech.Genexus.WebIdeProxy.Services
+{
+	public partial class ActiveUserOperations
+	{
+		public int Checkouts { get; set; }
+		public int Commits { get; set; }
+		public int Total { get; set; }
+		public int Updates { get; set; }
+		public string UserName { get; set; }
+		public ActiveUserOperations()
+		{
+		}
+	}
+	public partial class ArchitectureServices
+	{
+		public static global::Artech.Genexus.WebIdeProxy.Services.ExtensionService Extensions { get; set; }
+		public static global::Artech.Genexus.WebIdeProxy.Services.ModuleService Modules { get; set; }
+		public static global::Artech.Genexus.WebIdeProxy.Services.PatternManagerService PatternService { get; set; }
+		public static global::Artech.Genexus.WebIdeProxy.Services.StatisticsService Statistics { get; set; }
+		public static global::Artech.Genexus.WebIdeProxy.Services.UserControlService UserControls { get; set; }
+		public ArchitectureServices()
+		{
+		}
+	}
+	public partial class BuildService
+	{
+		public void Build(global::Artech.Genexus.WebIdeProxy.GxKBModel p0)
+		{
+		}
+		public BuildService()
+		{
+		}
+	}
+	public partial class CountByDateData
+	{
+		public int Ever { get; set; }
+		public int ThisMonth { get; set; }
+		public int ThisWeek { get; set; }
+		public int ThisYear { get; set; }
+		public CountByDateData()
+		{
+		}
+	}
+	public partial class ExtensionDefinition
+	{
+		public string Manufacturer { get; set; }
+		public string Name { get; set; }
+		public string Version { get; set; }
+		public ExtensionDefinition()
+		{
+		}
+	}
+	public partial class ExtensionService
+	{
+		public List<global::Artech.Genexus.WebIdeProxy.Services.ExtensionDefinition> InstalledExtensions { get; set; } = new List<global::Artech.Genexus.WebIdeProxy.Services.ExtensionDefinition>();
+		public ExtensionService()
+		{
+		}
+	}
+	public partial class ModuleService
+	{
+	}
+	public partial class OperationByUser
+	{
+		public string CommitName { get; set; }
+		public string Data { get; set; }
+		public DateTime Date { get; set; }
+		public bool IsCommit { get; set; }
+		public bool IsLockOperation { get; set; }
+		public global::Artech.Genexus.WebIdeProxy.GxEntityKey Key { get; set; }
+		public string UserName { get; set; }
+		public OperationByUser()
+		{
+		}
+	}
+	public partial class PatternManagerService
+	{
+	}
+	public partial class SerieItem
+	{
+		public DateTime Date { get; set; }
+		public int Value { get; set; }
+		public SerieItem()
+		{
+		}
+	}
+	public partial class SessionService
+	{
+		public string BuildProccessSession { get; set; }
+		public global::Artech.Genexus.WebIdeProxy.GxContext GetContext()
+		{
+			return default(global::Artech.Genexus.WebIdeProxy.GxContext);
+		}
+		public global::Artech.Genexus.WebIdeProxy.GxContext GetContext(string p0)
+		{
+			return default(global::Artech.Genexus.WebIdeProxy.GxContext);
+		}
+		public void RegisterSession(string p0)
+		{
+		}
+		public static global::Artech.Genexus.WebIdeProxy.Services.SessionService GetInstance()
+		{
+			return default(global::Artech.Genexus.WebIdeProxy.Services.SessionService);
+		}
+		public SessionService()
+		{
+		}
+	}
+	public partial class StatisticsService
+	{
+		public global::Artech.Genexus.WebIdeProxy.Services.CountByDateData CommitsCount(global::Artech.Genexus.WebIdeProxy.GxKBModel p0)
+		{
+			return default(global::Artech.Genexus.WebIdeProxy.Services.CountByDateData);
+		}
+		public object GetCheckouts(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, int p1)
+		{
+			return default(object);
+		}
+		public object GetCheckoutsByDate(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, DateTime p1, DateTime p2)
+		{
+			return default(object);
+		}
+		public object GetCommits(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, int p1)
+		{
+			return default(object);
+		}
+		public object GetCommitsByDate(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, DateTime p1, DateTime p2)
+		{
+			return default(object);
+		}
+		public global::Artech.Genexus.WebIdeProxy.Services.OperationByUser GetFormmatedCommentOperation(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, DateTime p1, string p2)
+		{
+			return default(global::Artech.Genexus.WebIdeProxy.Services.OperationByUser);
+		}
+		public object GetOperations(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, string p1, int p2)
+		{
+			return default(object);
+		}
+		public object GetServerStats(string p0, DateTime p1, DateTime p2)
+		{
+			return default(object);
+		}
+		public object GetUpdates(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, int p1)
+		{
+			return default(object);
+		}
+		public object GetUpdatesByDate(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, DateTime p1, DateTime p2)
+		{
+			return default(object);
+		}
+		public object GetUsersActivity(global::Artech.Genexus.WebIdeProxy.GxKBModel p0)
+		{
+			return default(object);
+		}
+		public static string GetOperationUser(global::Artech.Udm.Framework.Entity p0)
+		{
+			return "";
+		}
+		public StatisticsService()
+		{
+		}
+	}
+	public partial class TeamworkServices
+	{
+		public System.Collections.Generic.List<String> GetTotalPartnerKBs()
+		{
+			return new System.Collections.Generic.List<String>();
+		}
+		public System.Collections.Generic.List<String> GetTotalUsers()
+		{
+			return new System.Collections.Generic.List<String>();
+		}
+		public bool InsertUser(global::Artech.Common.GAMInterop.GAMUser p0)
+		{
+			return default(bool);
+		}
+		public TeamworkServices()
+		{
+		}
+	}
+	public partial class UserControlDefinition
+	{
+		public string Author { get; set; }
+		public List<string> Categories { get; set; } = new List<string>();
+		public string Icon { get; set; }
+		public string Name { get; set; }
+		public string Version { get; set; }
+		public UserControlDefinition()
+		{
+		}
+	}
+	public partial class UserControlService
+	{
+		public List<global::Artech.Genexus.WebIdeProxy.Services.UserControlDefinition> Definitions { get; set; } = new List<global::Artech.Genexus.WebIdeProxy.Services.UserControlDefinition>();
+		public void ReloadDefinitions()
+		{
+		}
+		public UserControlService()
+		{
+		}
+	}
+}

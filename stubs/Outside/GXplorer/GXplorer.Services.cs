@@ -1,0 +1,213 @@
+// Stand-in for the query tool's service library (GXplorer.Services): its data classes and services, only the members the external-object wrappers call.
+using System;
+using System.Collections.Generic;
+
+namespace GXplorer.Services
+{
+	public partial class GxObjectCollection
+	{
+	}
+	public partial class Sdtgxpl_AppSetting
+	{
+		public string gxTpr_Key { get; set; }
+		public string gxTpr_Value { get; set; }
+		public Sdtgxpl_AppSetting()
+		{
+		}
+	}
+	public partial class Sdtgxpl_ChartFormat
+	{
+		public object gxTpr_Colors { get; set; }
+		public Sdtgxpl_ChartFormat()
+		{
+		}
+	}
+	public partial class Sdtgxpl_ChartFormat_ValueColorPair
+	{
+		public string gxTpr_Color { get; set; }
+		public string gxTpr_Value { get; set; }
+		public Sdtgxpl_ChartFormat_ValueColorPair()
+		{
+		}
+	}
+	public partial class Sdtgxpl_ConditionalStyle
+	{
+		public string gxTpr_Operator { get; set; }
+		public string gxTpr_Style { get; set; }
+		public string gxTpr_Value1 { get; set; }
+		public string gxTpr_Value2 { get; set; }
+		public Sdtgxpl_ConditionalStyle()
+		{
+		}
+	}
+	public partial class Sdtgxpl_ConnectionInfo
+	{
+		public string gxTpr_Connectiondata { get; set; }
+		public string gxTpr_Datastore { get; set; }
+		public string gxTpr_Username { get; set; }
+		public string gxTpr_Userpassword { get; set; }
+		public Sdtgxpl_ConnectionInfo()
+		{
+		}
+	}
+	public partial class Sdtgxpl_Field
+	{
+		public global::GXplorer.Services.Sdtgxpl_Field_Axis gxTpr_Axis { get; set; }
+		public string gxTpr_Candragtopages { get; set; }
+		public string gxTpr_Caption { get; set; }
+		public string gxTpr_Clientsideformula { get; set; }
+		public string gxTpr_Color { get; set; }
+		public object gxTpr_Conditionalstyles { get; set; }
+		public string gxTpr_Datafield { get; set; }
+		public global::GXplorer.Services.Sdtgxpl_Field_ExpandCollapse gxTpr_Expandcollapse { get; set; }
+		public global::GXplorer.Services.Sdtgxpl_Field_Filter gxTpr_Filter { get; set; }
+		public global::GXplorer.Services.Sdtgxpl_Field_Grouping gxTpr_Grouping { get; set; }
+		public string gxTpr_Gxtype { get; set; }
+		public bool gxTpr_Isclientsideformula { get; set; }
+		public bool gxTpr_Isgroupingfield { get; set; }
+		public bool gxTpr_Ispercentage { get; set; }
+		public string gxTpr_Name { get; set; }
+		public global::GXplorer.Services.Sdtgxpl_Field_Order gxTpr_Order { get; set; }
+		public string gxTpr_Picture { get; set; }
+		public string gxTpr_Style { get; set; }
+		public string gxTpr_Subtotals { get; set; }
+		public object gxTpr_Valuesstyles { get; set; }
+		public Sdtgxpl_Field()
+		{
+		}
+	}
+	public partial class Sdtgxpl_Field_Axis
+	{
+		public int gxTpr_Position { get; set; }
+		public string gxTpr_Type { get; set; }
+		public Sdtgxpl_Field_Axis()
+		{
+		}
+	}
+	public partial class Sdtgxpl_Field_ExpandCollapse
+	{
+		public string gxTpr_Type { get; set; }
+		public object gxTpr_Values { get; set; }
+		public Sdtgxpl_Field_ExpandCollapse()
+		{
+		}
+	}
+	public partial class Sdtgxpl_Field_Filter
+	{
+		public string gxTpr_Type { get; set; }
+		public object gxTpr_Values { get; set; }
+		public Sdtgxpl_Field_Filter()
+		{
+		}
+	}
+	public partial class Sdtgxpl_Field_Grouping
+	{
+		public string gxTpr_Dayofweektitle { get; set; }
+		public bool gxTpr_Groupbydayofweek { get; set; }
+		public bool gxTpr_Groupbymonth { get; set; }
+		public bool gxTpr_Groupbyquarter { get; set; }
+		public bool gxTpr_Groupbysemester { get; set; }
+		public bool gxTpr_Groupbyyear { get; set; }
+		public bool gxTpr_Hidevalue { get; set; }
+		public string gxTpr_Monthtitle { get; set; }
+		public string gxTpr_Quartertitle { get; set; }
+		public string gxTpr_Semestertitle { get; set; }
+		public string gxTpr_Yeartitle { get; set; }
+		public Sdtgxpl_Field_Grouping()
+		{
+		}
+	}
+	public partial class Sdtgxpl_Field_Order
+	{
+		public string gxTpr_Type { get; set; }
+		public object gxTpr_Values { get; set; }
+		public Sdtgxpl_Field_Order()
+		{
+		}
+	}
+	public partial class Sdtgxpl_Parameter
+	{
+		public string gxTpr_Description { get; set; }
+		public bool gxTpr_Iscollection { get; set; }
+		public string gxTpr_Name { get; set; }
+		public string gxTpr_Type { get; set; }
+		public string gxTpr_Value { get; set; }
+		public Sdtgxpl_Parameter()
+		{
+		}
+	}
+	public partial class Sdtgxpl_QueryInfo
+	{
+		public global::GXplorer.Services.Sdtgxpl_ConnectionInfo gxTpr_Connectioninfo { get; set; }
+		public string gxTpr_Datastore { get; set; }
+		public string gxTpr_Errdsc { get; set; }
+		public object gxTpr_Fields { get; set; }
+		public string gxTpr_Name { get; set; }
+		public object gxTpr_Parameters { get; set; }
+		public string gxTpr_Sqlsentence { get; set; }
+		public Sdtgxpl_QueryInfo()
+		{
+		}
+	}
+	public partial class Sdtgxpl_Recordset
+	{
+		public string gxTpr_Errdsc { get; set; }
+		public object gxTpr_Fieldnames { get; set; }
+		public object gxTpr_Rows { get; set; }
+		public Sdtgxpl_Recordset()
+		{
+		}
+	}
+	public partial class Sdtgxpl_Row
+	{
+		public object gxTpr_Columns { get; set; }
+		public Sdtgxpl_Row()
+		{
+		}
+	}
+	public partial class Sdtgxpl_ValueStyle
+	{
+		public bool gxTpr_Propagate { get; set; }
+		public string gxTpr_Style { get; set; }
+		public string gxTpr_Value { get; set; }
+		public Sdtgxpl_ValueStyle()
+		{
+		}
+	}
+	public partial class agxpl_getdataforchart_logicinterface
+	{
+		public void execute(string p0, global::GXplorer.Services.Sdtgxpl_QueryInfo p1, object p2, bool p3, global::GXplorer.Services.Sdtgxpl_ChartFormat p4, string p5, string p6, string p7, string p8, string p9, string p10, string p11, string p12, string p13, bool p14, string p15, bool p16, ref string p17, out string p18, out int p19, out string p20)
+		{
+			p18 = "";
+			p19 = default(int);
+			p20 = "";
+		}
+		public agxpl_getdataforchart_logicinterface()
+		{
+		}
+	}
+	public partial class agxpl_getdataforpivottable_logicinterface
+	{
+		public void execute(string p0, global::GXplorer.Services.Sdtgxpl_QueryInfo p1, object p2, string p3, bool p4, string p5, bool p6, ref string p7, out string p8, out int p9, out string p10)
+		{
+			p8 = "";
+			p9 = default(int);
+			p10 = "";
+		}
+		public agxpl_getdataforpivottable_logicinterface()
+		{
+		}
+	}
+	public partial class agxpl_getmetadataforpivottable_logicinterface
+	{
+		public void execute(string p0, global::GXplorer.Services.Sdtgxpl_QueryInfo p1, string p2, bool p3, bool p4, string p5, bool p6, string p7, ref string p8, out string p9, out int p10, out string p11)
+		{
+			p9 = "";
+			p10 = default(int);
+			p11 = "";
+		}
+		public agxpl_getmetadataforpivottable_logicinterface()
+		{
+		}
+	}
+}
