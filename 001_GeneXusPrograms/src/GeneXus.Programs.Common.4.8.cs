@@ -20,7 +20,7 @@ using GeneXus.HttpHandler;
 using GeneXus.WebControls;
 using GeneXus.Diagnostics;
 using GeneXus.Search;
-using wwpbaseobjects;
+using GeneXus.Programs.wwpbaseobjects;
 
 namespace GeneXus.Programs {
 	/// <summary>

@@ -143,7 +143,7 @@ SoapParm.AssignLocationProperties(context, "AltaComprobantes", svcClient);
 
 		private GeneXus.Application.IGxContext context;
 
-		public SdtAltaComprobantesClient()
+		public SdtAltaComprobantesClient() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
        {
          Url = "http://localhost/KBInstalaciones.NetEnvironment/aaltacomprobantes.aspx";
        }
@@ -152,7 +152,7 @@ SoapParm.AssignLocationProperties(context, "AltaComprobantes", svcClient);
 		/// Credentials are looked up for the built-in address after the location settings are
 		/// applied. They are not looked up again for the Url that execute assigns later.
 		/// </summary>
-		public SdtAltaComprobantesClient( GeneXus.Application.IGxContext ctx)
+		public SdtAltaComprobantesClient( GeneXus.Application.IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
        {
 			context = ctx;
          Url = "http://localhost/KBInstalaciones.NetEnvironment/aaltacomprobantes.aspx";
@@ -165,7 +165,7 @@ SoapParm.AssignLocationProperties(context, "AltaComprobantes", svcClient);
       {
           // Calls through the WCF channel. The endpoint and binding come from ClientBase's own
           // configuration, not from the Url field.
-          return base.Channel.AltaComprobantes_Execute(request);
+          return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).AltaComprobantes_Execute(request);
       }
     }
     /// <summary>
@@ -321,7 +321,7 @@ SoapParm.AssignLocationProperties(context, "AltaReportes", svcClient);
 
 		private GeneXus.Application.IGxContext context;
 
-		public SdtAltaReportesClient()
+		public SdtAltaReportesClient() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
        {
          Url = "http://localhost/KBInstalaciones.NetEnvironment/aaltareportes.aspx";
        }
@@ -329,7 +329,7 @@ SoapParm.AssignLocationProperties(context, "AltaReportes", svcClient);
 		/// <summary>
 		/// Credentials are resolved once here, for the built-in address only.
 		/// </summary>
-		public SdtAltaReportesClient( GeneXus.Application.IGxContext ctx)
+		public SdtAltaReportesClient( GeneXus.Application.IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
        {
 			context = ctx;
          Url = "http://localhost/KBInstalaciones.NetEnvironment/aaltareportes.aspx";
@@ -340,7 +340,7 @@ SoapParm.AssignLocationProperties(context, "AltaReportes", svcClient);
 
       public SdtAltaReportes_AltaReportes_Execute_OutputMsg AltaReportes_Execute(SdtAltaReportes_AltaReportes_Execute_InputMsg request)
       {
-          return base.Channel.AltaReportes_Execute(request);
+          return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).AltaReportes_Execute(request);
       }
     }
     [System.ServiceModel.MessageContract(WrapperName = "AltaReportes.Execute", WrapperNamespace = "KBInstalaciones", IsWrapped = true)]
@@ -498,12 +498,12 @@ SoapParm.AssignLocationProperties(context, "WSAltaReportes", svcClient);
 
 		private GeneXus.Application.IGxContext context;
 
-		public SdtWSAltaReportesClient()
+		public SdtWSAltaReportesClient() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
        {
          Url = "http://appserver.example/appinstalaciones/awsaltareportes.aspx";
        }
 
-		public SdtWSAltaReportesClient( GeneXus.Application.IGxContext ctx)
+		public SdtWSAltaReportesClient( GeneXus.Application.IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
        {
 			context = ctx;
          Url = "http://appserver.example/appinstalaciones/awsaltareportes.aspx";
@@ -514,7 +514,7 @@ SoapParm.AssignLocationProperties(context, "WSAltaReportes", svcClient);
 
       public SdtWSAltaReportes_WSAltaReportes_Execute_OutputMsg WSAltaReportes_Execute(SdtWSAltaReportes_WSAltaReportes_Execute_InputMsg request)
       {
-          return base.Channel.WSAltaReportes_Execute(request);
+          return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSAltaReportes_Execute(request);
       }
     }
     [System.ServiceModel.MessageContract(WrapperName = "WSAltaReportes.Execute", WrapperNamespace = "KBInstalaciones", IsWrapped = true)]
@@ -675,7 +675,7 @@ SoapParm.AssignLocationProperties(context, "WSAltaComprobantes", svcClient);
 
 		private GeneXus.Application.IGxContext context;
 
-		public SdtWSAltaComprobantesClient()
+		public SdtWSAltaComprobantesClient() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
        {
          Url = "http://appserver.example/appinstalaciones/awsaltacomprobantes.aspx";
        }
@@ -684,7 +684,7 @@ SoapParm.AssignLocationProperties(context, "WSAltaComprobantes", svcClient);
 		/// Credentials are resolved once here, for the built-in address. They are not refreshed
 		/// when execute later changes Url.
 		/// </summary>
-		public SdtWSAltaComprobantesClient( GeneXus.Application.IGxContext ctx)
+		public SdtWSAltaComprobantesClient( GeneXus.Application.IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
        {
 			context = ctx;
          Url = "http://appserver.example/appinstalaciones/awsaltacomprobantes.aspx";
@@ -695,7 +695,7 @@ SoapParm.AssignLocationProperties(context, "WSAltaComprobantes", svcClient);
 
       public SdtWSAltaComprobantes_WSAltaComprobantes_Execute_OutputMsg WSAltaComprobantes_Execute(SdtWSAltaComprobantes_WSAltaComprobantes_Execute_InputMsg request)
       {
-          return base.Channel.WSAltaComprobantes_Execute(request);
+          return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSAltaComprobantes_Execute(request);
       }
     }
     /// <summary>

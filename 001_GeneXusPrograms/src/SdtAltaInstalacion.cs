@@ -131,12 +131,12 @@ namespace GeneXus.Programs{
 		public System.Web.Services.Protocols.SoapProtocolVersion SoapVersion ;
 		IGxContext context ;
 
-		public SdtAltaInstalacionClient()
+		public SdtAltaInstalacionClient() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			Url = "http://localhost/KBInstalaciones.NetEnvironment/aaltainstalacion.aspx";
 		}
 
-		public SdtAltaInstalacionClient(IGxContext ctx)
+		public SdtAltaInstalacionClient(IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			context = ctx;
 			Url = "http://localhost/KBInstalaciones.NetEnvironment/aaltainstalacion.aspx";
@@ -148,7 +148,7 @@ namespace GeneXus.Programs{
 
 		public SdtAltaInstalacion_AltaInstalacion_Execute_OutputMsg AltaInstalacion_Execute(SdtAltaInstalacion_AltaInstalacion_Execute_InputMsg request)
 		{
-			return (SdtAltaInstalacion_AltaInstalacion_Execute_OutputMsg)(Channel.AltaInstalacion_Execute(request));
+			return (SdtAltaInstalacion_AltaInstalacion_Execute_OutputMsg)(GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).AltaInstalacion_Execute(request));
 		}
 	}
 

@@ -129,7 +129,7 @@ namespace GeneXus.Programs
 		public System.Web.Services.Protocols.SoapProtocolVersion SoapVersion ;
 		private GeneXus.Application.IGxContext context;
 
-		public SdtBCUClient()
+		public SdtBCUClient() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			Url = "https://cotizaciones.bcu.gub.uy/wscotizaciones/servlet/awsbcucotizaciones";
 		}
@@ -138,7 +138,7 @@ namespace GeneXus.Programs
 		/// Credentials are resolved once from the location settings for the fixed URL, not for the
 		/// per-call URL set in execute.
 		/// </summary>
-		public SdtBCUClient( GeneXus.Application.IGxContext ctx )
+		public SdtBCUClient( GeneXus.Application.IGxContext ctx ) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			this.context = ctx;
 			Url = "https://cotizaciones.bcu.gub.uy/wscotizaciones/servlet/awsbcucotizaciones";
@@ -149,7 +149,7 @@ namespace GeneXus.Programs
 
 		public SdtBCU_wsbcucotizaciones_Execute_OutputMsg wsbcucotizaciones_Execute(SdtBCU_wsbcucotizaciones_Execute_InputMsg request)
 		{
-			   return Channel.wsbcucotizaciones_Execute( request);
+			   return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).wsbcucotizaciones_Execute( request);
 		}
 	}
 

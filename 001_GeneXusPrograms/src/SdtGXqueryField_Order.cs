@@ -10,7 +10,7 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Programs;
-using GeneXus.Programs.WwpBaseObjects;
+using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Search;

@@ -225,7 +225,7 @@ namespace GeneXus.Programs
 		public System.Web.Services.Protocols.SoapProtocolVersion SoapVersion;
 		GeneXus.Application.IGxContext context;
 
-		public SdtO_WSConsultarDatosComprobanteExternos13Client()
+		public SdtO_WSConsultarDatosComprobanteExternos13Client() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			Url = "http://cfe-service.example:88/awsconsultardatoscomprobanteexternos.aspx";
 		}
@@ -233,7 +233,7 @@ namespace GeneXus.Programs
 		/// Credentials are resolved for the fixed default URL, after the named location's
 		/// properties have been applied.
 		/// </summary>
-		public SdtO_WSConsultarDatosComprobanteExternos13Client(IGxContext ctx)
+		public SdtO_WSConsultarDatosComprobanteExternos13Client(IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			context = (IGxContext)ctx;
 			Url = "http://cfe-service.example:88/awsconsultardatoscomprobanteexternos.aspx";
@@ -244,7 +244,7 @@ namespace GeneXus.Programs
 
 		public SdtO_WSConsultarDatosComprobanteExternos13_WSConsultarDatosComprobanteExternos_Execute_OutputMsg WSConsultarDatosComprobanteExternos_Execute(SdtO_WSConsultarDatosComprobanteExternos13_WSConsultarDatosComprobanteExternos_Execute_InputMsg request)
 		{
-			return Channel.WSConsultarDatosComprobanteExternos_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSConsultarDatosComprobanteExternos_Execute(request);
 		}
 	}
 
@@ -434,11 +434,11 @@ namespace GeneXus.Programs
 		public System.Web.Services.Protocols.SoapProtocolVersion SoapVersion;
 		GeneXus.Application.IGxContext context;
 
-		public SdtO_WSConsultarDatosComprobanteExternos14Client()
+		public SdtO_WSConsultarDatosComprobanteExternos14Client() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			Url = "http://cfe-service.example:88/awsconsultardatoscomprobanteexternos.aspx";
 		}
-		public SdtO_WSConsultarDatosComprobanteExternos14Client(IGxContext ctx)
+		public SdtO_WSConsultarDatosComprobanteExternos14Client(IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			context = (IGxContext)ctx;
 			Url = "http://cfe-service.example:88/awsconsultardatoscomprobanteexternos.aspx";
@@ -449,7 +449,7 @@ namespace GeneXus.Programs
 
 		public SdtO_WSConsultarDatosComprobanteExternos14_WSConsultarDatosComprobanteExternos_Execute_OutputMsg WSConsultarDatosComprobanteExternos_Execute(SdtO_WSConsultarDatosComprobanteExternos14_WSConsultarDatosComprobanteExternos_Execute_InputMsg request)
 		{
-			return Channel.WSConsultarDatosComprobanteExternos_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSConsultarDatosComprobanteExternos_Execute(request);
 		}
 	}
 
@@ -635,11 +635,11 @@ namespace GeneXus.Programs
 		public System.Web.Services.Protocols.SoapProtocolVersion SoapVersion;
 		GeneXus.Application.IGxContext context;
 
-		public SdtO_WSConsultarDatosComprobanteExternos15Client()
+		public SdtO_WSConsultarDatosComprobanteExternos15Client() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			Url = "http://cfe-service.example:88/awsconsultardatoscomprobanteexternos.aspx";
 		}
-		public SdtO_WSConsultarDatosComprobanteExternos15Client(IGxContext ctx)
+		public SdtO_WSConsultarDatosComprobanteExternos15Client(IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			context = (IGxContext)ctx;
 			Url = "http://cfe-service.example:88/awsconsultardatoscomprobanteexternos.aspx";
@@ -650,7 +650,7 @@ namespace GeneXus.Programs
 
 		public SdtO_WSConsultarDatosComprobanteExternos15_WSConsultarDatosComprobanteExternos_Execute_OutputMsg WSConsultarDatosComprobanteExternos_Execute(SdtO_WSConsultarDatosComprobanteExternos15_WSConsultarDatosComprobanteExternos_Execute_InputMsg request)
 		{
-			return Channel.WSConsultarDatosComprobanteExternos_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSConsultarDatosComprobanteExternos_Execute(request);
 		}
 	}
 }

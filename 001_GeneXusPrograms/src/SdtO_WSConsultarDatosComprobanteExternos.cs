@@ -147,12 +147,12 @@ namespace GeneXus.Programs
 
 			private IGxContext context;
 
-			public SdtO_WSConsultarDatosComprobanteExternosClient()
+			public SdtO_WSConsultarDatosComprobanteExternosClient() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 			{
 				Url = "http://cfe-host.example:88/awsconsultardatoscomprobanteexternos.aspx";
 			}
 
-		public SdtO_WSConsultarDatosComprobanteExternosClient(Application.IGxContext ctx)
+		public SdtO_WSConsultarDatosComprobanteExternosClient(Application.IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 			{
 				context =ctx;
 				Url = "http://cfe-host.example:88/awsconsultardatoscomprobanteexternos.aspx";
@@ -163,7 +163,7 @@ namespace GeneXus.Programs
 				Credentials = client.GetCredentials("http://cfe-host.example:88/awsconsultardatoscomprobanteexternos.aspx");
 		}
 
-			public SdtO_WSConsultarDatosComprobanteExternos_WSConsultarDatosComprobanteExternos_Execute_OutputMsg WSConsultarDatosComprobanteExternos_Execute(SdtO_WSConsultarDatosComprobanteExternos_WSConsultarDatosComprobanteExternos_Execute_InputMsg request){ return Channel.WSConsultarDatosComprobanteExternos_Execute(request); }
+			public SdtO_WSConsultarDatosComprobanteExternos_WSConsultarDatosComprobanteExternos_Execute_OutputMsg WSConsultarDatosComprobanteExternos_Execute(SdtO_WSConsultarDatosComprobanteExternos_WSConsultarDatosComprobanteExternos_Execute_InputMsg request){ return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSConsultarDatosComprobanteExternos_Execute(request); }
 		}
 	[MessageContract(WrapperName="WSConsultarDatosComprobanteExternos.Execute", WrapperNamespace="cfe.facturacionElectronica.com.uy", IsWrapped=true)]
 		public class SdtO_WSConsultarDatosComprobanteExternos_WSConsultarDatosComprobanteExternos_Execute_InputMsg

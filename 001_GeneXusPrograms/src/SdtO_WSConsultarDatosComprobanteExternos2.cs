@@ -158,7 +158,7 @@ namespace GeneXus.Programs {
 		public System.Web.Services.Protocols.SoapProtocolVersion  SoapVersion;
 		private IGxContext  context;
 
-		public SdtO_WSConsultarDatosComprobanteExternos2Client()
+		public SdtO_WSConsultarDatosComprobanteExternos2Client() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			Url = "http://erp-server.example:88/awsconsultardatoscomprobanteexternos.aspx";
 		}
@@ -167,7 +167,7 @@ namespace GeneXus.Programs {
 		/// Credentials are taken from the location settings for the fixed default URL, not for the
 		/// URL later built in execute.
 		/// </summary>
-		public SdtO_WSConsultarDatosComprobanteExternos2Client( IGxContext ctx)
+		public SdtO_WSConsultarDatosComprobanteExternos2Client( IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			context = ctx;
 			Url = "http://erp-server.example:88/awsconsultardatoscomprobanteexternos.aspx";
@@ -177,7 +177,7 @@ namespace GeneXus.Programs {
 		}
 		public SdtO_WSConsultarDatosComprobanteExternos2_WSConsultarDatosComprobanteExternos_Execute_OutputMsg WSConsultarDatosComprobanteExternos_Execute(SdtO_WSConsultarDatosComprobanteExternos2_WSConsultarDatosComprobanteExternos_Execute_InputMsg request)
 		{
-			return base.Channel.WSConsultarDatosComprobanteExternos_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSConsultarDatosComprobanteExternos_Execute(request);
 		}
 	}
 

@@ -189,7 +189,7 @@ namespace GeneXus.Programs
 
 		private GeneXus.Application.IGxContext context;
 
-		public SdtO_WSConsultarDatosComprobanteExternos6Client() {
+		public SdtO_WSConsultarDatosComprobanteExternos6Client() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address()) {
 			this.Url = "http://invoice-server.example:88/awsconsultardatoscomprobanteexternos.aspx";
 		}
 
@@ -197,7 +197,7 @@ namespace GeneXus.Programs
 		/// Credentials are taken from the same location configuration that execute uses, looked up
 		/// under the same location name.
 		/// </summary>
-		public SdtO_WSConsultarDatosComprobanteExternos6Client(GeneXus.Application.IGxContext ctx) {
+		public SdtO_WSConsultarDatosComprobanteExternos6Client(GeneXus.Application.IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address()) {
 			context = ctx;
 			this.Url = "http://invoice-server.example:88/awsconsultardatoscomprobanteexternos.aspx";
 	 		GeneXus.Http.Client.GxHttpClient GXSoapHTTPClient;
@@ -207,7 +207,7 @@ namespace GeneXus.Programs
 		}
 
 		public SdtO_WSConsultarDatosComprobanteExternos6_WSConsultarDatosComprobanteExternos_Execute_OutputMsg WSConsultarDatosComprobanteExternos_Execute(SdtO_WSConsultarDatosComprobanteExternos6_WSConsultarDatosComprobanteExternos_Execute_InputMsg request) {
-			return base.Channel.WSConsultarDatosComprobanteExternos_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSConsultarDatosComprobanteExternos_Execute(request);
 		}
 
 	}

@@ -184,7 +184,7 @@ namespace GeneXus.Programs
 
 		private GeneXus.Application.IGxContext context;
 
-		public SdtO_WSConsultarDatosComprobanteExternos8Client() {
+		public SdtO_WSConsultarDatosComprobanteExternos8Client() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address()) {
 			this.Url = "http://invoice-server.example:88/awsconsultardatoscomprobanteexternos.aspx";
 		}
 
@@ -192,7 +192,7 @@ namespace GeneXus.Programs
 		/// Credentials are taken from the same location configuration that execute uses, looked up
 		/// under the same location name.
 		/// </summary>
-		public SdtO_WSConsultarDatosComprobanteExternos8Client(GeneXus.Application.IGxContext ctx) {
+		public SdtO_WSConsultarDatosComprobanteExternos8Client(GeneXus.Application.IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address()) {
 			context = ctx;
 			this.Url = "http://invoice-server.example:88/awsconsultardatoscomprobanteexternos.aspx";
 			GeneXus.Http.Client.GxHttpClient GXSoapHTTPClient;
@@ -202,7 +202,7 @@ namespace GeneXus.Programs
 		}
 
 		public SdtO_WSConsultarDatosComprobanteExternos8_WSConsultarDatosComprobanteExternos_Execute_OutputMsg WSConsultarDatosComprobanteExternos_Execute(SdtO_WSConsultarDatosComprobanteExternos8_WSConsultarDatosComprobanteExternos_Execute_InputMsg request) {
-			return base.Channel.WSConsultarDatosComprobanteExternos_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSConsultarDatosComprobanteExternos_Execute(request);
 		}
 
 	}

@@ -288,7 +288,7 @@ namespace GeneXus.Programs
 		public string Url;
 		public System.Net.ICredentials Credentials;
 
-		public SdtO_WSConsultarDatosComprobanteExternos10Client()
+		public SdtO_WSConsultarDatosComprobanteExternos10Client() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			Url = "http://cfe-server.example:88/awsconsultardatoscomprobanteexternos.aspx";
 		}
@@ -297,7 +297,7 @@ namespace GeneXus.Programs
 		/// Credentials are looked up for the default Url here, before execute replaces Url with the
 		/// configured location.
 		/// </summary>
-		public SdtO_WSConsultarDatosComprobanteExternos10Client(IGxContext ctx)
+		public SdtO_WSConsultarDatosComprobanteExternos10Client(IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			context = ctx;
 			Url = "http://cfe-server.example:88/awsconsultardatoscomprobanteexternos.aspx";
@@ -316,7 +316,7 @@ namespace GeneXus.Programs
 		{
 			// Each call goes through the channel of ClientBase; a transport or fault error
 			// propagates to execute's catch blocks.
-			return base.Channel.WSConsultarDatosComprobanteExternos_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSConsultarDatosComprobanteExternos_Execute(request);
 		}
 	}
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "WSConsultarDatosComprobanteExternos.Execute", IsWrapped = true, WrapperNamespace = "cfe.facturacionElectronica.com.uy")]
@@ -512,7 +512,7 @@ namespace GeneXus.Programs
 		public string Url;
 		public System.Net.ICredentials Credentials;
 
-		public SdtO_WSConsultarDatosComprobanteExternos11Client()
+		public SdtO_WSConsultarDatosComprobanteExternos11Client() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			Url = "http://cfe-server.example:88/awsconsultardatoscomprobanteexternos.aspx";
 		}
@@ -520,7 +520,7 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// Credentials are resolved for the default Url, before execute sets the configured one.
 		/// </summary>
-		public SdtO_WSConsultarDatosComprobanteExternos11Client(IGxContext ctx)
+		public SdtO_WSConsultarDatosComprobanteExternos11Client(IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			context = ctx;
 			Url = "http://cfe-server.example:88/awsconsultardatoscomprobanteexternos.aspx";
@@ -535,7 +535,7 @@ namespace GeneXus.Programs
 
 		public GeneXus.Programs.SdtO_WSConsultarDatosComprobanteExternos11_WSConsultarDatosComprobanteExternos_Execute_OutputMsg WSConsultarDatosComprobanteExternos_Execute(GeneXus.Programs.SdtO_WSConsultarDatosComprobanteExternos11_WSConsultarDatosComprobanteExternos_Execute_InputMsg request)
 		{
-			return base.Channel.WSConsultarDatosComprobanteExternos_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSConsultarDatosComprobanteExternos_Execute(request);
 		}
 	}
 	[System.ServiceModel.MessageContractAttribute(WrapperName = "WSConsultarDatosComprobanteExternos.Execute", IsWrapped = true, WrapperNamespace = "cfe.facturacionElectronica.com.uy")]
@@ -729,7 +729,7 @@ namespace GeneXus.Programs
 		public string Url;
 		public System.Net.ICredentials Credentials;
 
-		public SdtO_WSConsultarDatosComprobanteExternos12Client()
+		public SdtO_WSConsultarDatosComprobanteExternos12Client() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			Url = "http://cfe-server.example:88/awsconsultardatoscomprobanteexternos.aspx";
 		}
@@ -738,7 +738,7 @@ namespace GeneXus.Programs
 		/// Credentials are looked up for the default Url, before execute replaces it with the
 		/// configured endpoint.
 		/// </summary>
-		public SdtO_WSConsultarDatosComprobanteExternos12Client(IGxContext ctx)
+		public SdtO_WSConsultarDatosComprobanteExternos12Client(IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			context = ctx;
 			Url = "http://cfe-server.example:88/awsconsultardatoscomprobanteexternos.aspx";
@@ -753,7 +753,7 @@ namespace GeneXus.Programs
 
 		public GeneXus.Programs.SdtO_WSConsultarDatosComprobanteExternos12_WSConsultarDatosComprobanteExternos_Execute_OutputMsg WSConsultarDatosComprobanteExternos_Execute(GeneXus.Programs.SdtO_WSConsultarDatosComprobanteExternos12_WSConsultarDatosComprobanteExternos_Execute_InputMsg request)
 		{
-			return base.Channel.WSConsultarDatosComprobanteExternos_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSConsultarDatosComprobanteExternos_Execute(request);
 		}
 	}
 }

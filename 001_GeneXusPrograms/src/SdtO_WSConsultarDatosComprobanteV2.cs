@@ -138,12 +138,12 @@ namespace GeneXus.Programs{
 		public System.Web.Services.Protocols.SoapProtocolVersion SoapVersion ;
 		IGxContext context ;
 
-		public SdtO_WSConsultarDatosComprobanteV2Client()
+		public SdtO_WSConsultarDatosComprobanteV2Client() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			Url = "http://localhost/FacturacionElectronicaZenlebexEnvironment1/awsconsultardatoscomprobantev2.aspx";
 		}
 
-		public SdtO_WSConsultarDatosComprobanteV2Client(IGxContext ctx)
+		public SdtO_WSConsultarDatosComprobanteV2Client(IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			context = ctx;
 			Url = "http://localhost/FacturacionElectronicaZenlebexEnvironment1/awsconsultardatoscomprobantev2.aspx";
@@ -156,7 +156,7 @@ namespace GeneXus.Programs{
 
 		public SdtO_WSConsultarDatosComprobanteV2_WSConsultarDatosComprobanteV2_Execute_OutputMsg WSConsultarDatosComprobanteV2_Execute(SdtO_WSConsultarDatosComprobanteV2_WSConsultarDatosComprobanteV2_Execute_InputMsg request)
 		{
-			return (SdtO_WSConsultarDatosComprobanteV2_WSConsultarDatosComprobanteV2_Execute_OutputMsg)(Channel.WSConsultarDatosComprobanteV2_Execute(request));
+			return (SdtO_WSConsultarDatosComprobanteV2_WSConsultarDatosComprobanteV2_Execute_OutputMsg)(GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSConsultarDatosComprobanteV2_Execute(request));
 		}
 	}
 

@@ -149,12 +149,12 @@ namespace GeneXus.Programs
 
 			private IGxContext context;
 
-			public SdtO_WSSubirDocumentoExternoClient()
+			public SdtO_WSSubirDocumentoExternoClient() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 			{
 				Url = "http://localhos/FacturacionElectronicaSample.NetEnvironment/awssubirdocumentoExterno.aspx";
 			}
 
-		public SdtO_WSSubirDocumentoExternoClient(Application.IGxContext ctx)
+		public SdtO_WSSubirDocumentoExternoClient(Application.IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 			{
 				context =ctx;
 				Url = "http://localhos/FacturacionElectronicaSample.NetEnvironment/awssubirdocumentoExterno.aspx";
@@ -165,7 +165,7 @@ namespace GeneXus.Programs
 				Credentials = client.GetCredentials("http://localhos/FacturacionElectronicaSample.NetEnvironment/awssubirdocumentoExterno.aspx");
 		}
 
-			public SdtO_WSSubirDocumentoExterno_WSSubirDocumentoExterno_Execute_OutputMsg WSSubirDocumentoExterno_Execute(SdtO_WSSubirDocumentoExterno_WSSubirDocumentoExterno_Execute_InputMsg request){ return Channel.WSSubirDocumentoExterno_Execute(request); }
+			public SdtO_WSSubirDocumentoExterno_WSSubirDocumentoExterno_Execute_OutputMsg WSSubirDocumentoExterno_Execute(SdtO_WSSubirDocumentoExterno_WSSubirDocumentoExterno_Execute_InputMsg request){ return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSSubirDocumentoExterno_Execute(request); }
 		}
 	/// <summary>
 	/// The wrapper name is shared with SdtO_WSSubirDocumentoExterno2, so both send the same request

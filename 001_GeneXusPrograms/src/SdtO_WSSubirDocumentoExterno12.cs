@@ -133,12 +133,12 @@ namespace GeneXus.Programs
 	[System.Web.Services.WebServiceBinding(Namespace="http://tempuri.org/")]
 	public class SdtO_WSSubirDocumentoExterno12Client : System.ServiceModel.ClientBase<ISdtO_WSSubirDocumentoExterno12>
 	{
-		public SdtO_WSSubirDocumentoExterno12Client() 
+		public SdtO_WSSubirDocumentoExterno12Client() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address()) 
 		{
 			Url = "http://localhos/FacturacionElectronicaZenlebex.NetEnvironment/awssubirdocumentoExterno.aspx";
 		}
 
-		public SdtO_WSSubirDocumentoExterno12Client(IGxContext ctx) 
+		public SdtO_WSSubirDocumentoExterno12Client(IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address()) 
 		{
 			context = ctx;
 			Url = "http://localhos/FacturacionElectronicaZenlebex.NetEnvironment/awssubirdocumentoExterno.aspx";
@@ -155,7 +155,7 @@ namespace GeneXus.Programs
 		private GeneXus.Application.IGxContext context ;
 		public SdtO_WSSubirDocumentoExterno12_WSSubirDocumentoExterno_Execute_OutputMsg WSSubirDocumentoExterno_Execute(SdtO_WSSubirDocumentoExterno12_WSSubirDocumentoExterno_Execute_InputMsg request)
 		{
-			return Channel.WSSubirDocumentoExterno_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSSubirDocumentoExterno_Execute(request);
 		}
 	}
 

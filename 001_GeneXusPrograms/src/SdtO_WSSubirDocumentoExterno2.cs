@@ -141,12 +141,12 @@ namespace GeneXus.Programs
 
 			private IGxContext context;
 
-			public SdtO_WSSubirDocumentoExterno2Client()
+			public SdtO_WSSubirDocumentoExterno2Client() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 			{
 				Url = "http://localhos/FacturacionElectronicaSample.NetEnvironment/awssubirdocumentoExterno.aspx";
 			}
 
-		public SdtO_WSSubirDocumentoExterno2Client(Application.IGxContext ctx)
+		public SdtO_WSSubirDocumentoExterno2Client(Application.IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 			{
 				context =ctx;
 				Url = "http://localhos/FacturacionElectronicaSample.NetEnvironment/awssubirdocumentoExterno.aspx";
@@ -157,7 +157,7 @@ namespace GeneXus.Programs
 				Credentials = client.GetCredentials("http://localhos/FacturacionElectronicaSample.NetEnvironment/awssubirdocumentoExterno.aspx");
 		}
 
-			public SdtO_WSSubirDocumentoExterno2_WSSubirDocumentoExterno_Execute_OutputMsg WSSubirDocumentoExterno_Execute(SdtO_WSSubirDocumentoExterno2_WSSubirDocumentoExterno_Execute_InputMsg request){ return Channel.WSSubirDocumentoExterno_Execute(request); }
+			public SdtO_WSSubirDocumentoExterno2_WSSubirDocumentoExterno_Execute_OutputMsg WSSubirDocumentoExterno_Execute(SdtO_WSSubirDocumentoExterno2_WSSubirDocumentoExterno_Execute_InputMsg request){ return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSSubirDocumentoExterno_Execute(request); }
 		}
 	/// <summary>
 	/// The same wrapper name as the first upload proxy keeps the request element the service

@@ -140,12 +140,12 @@ namespace GeneXus.Programs {
 		public System.Web.Services.Protocols.SoapProtocolVersion  SoapVersion;
 		private IGxContext  context;
 
-		public SdtO_WSSubirDocumentoExterno4Client()
+		public SdtO_WSSubirDocumentoExterno4Client() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			Url = "http://localhos/FacturacionElectronicaZenlebex.NetEnvironment/awssubirdocumentoExterno.aspx";
 		}
 
-		public SdtO_WSSubirDocumentoExterno4Client( IGxContext ctx)
+		public SdtO_WSSubirDocumentoExterno4Client( IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			context = ctx;
 			Url = "http://localhos/FacturacionElectronicaZenlebex.NetEnvironment/awssubirdocumentoExterno.aspx";
@@ -155,7 +155,7 @@ namespace GeneXus.Programs {
 		}
 		public SdtO_WSSubirDocumentoExterno4_WSSubirDocumentoExterno_Execute_OutputMsg WSSubirDocumentoExterno_Execute(SdtO_WSSubirDocumentoExterno4_WSSubirDocumentoExterno_Execute_InputMsg request)
 		{
-			return base.Channel.WSSubirDocumentoExterno_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSSubirDocumentoExterno_Execute(request);
 		}
 	}
 

@@ -17,8 +17,7 @@ namespace GeneXus.Programs
 		/// Parameterless form sets only the default address; no configured location or credentials
 		/// are applied.
 		/// </summary>
-		public SdtO_WSSubirDocumentoExterno5Client() :
-				base()
+		public SdtO_WSSubirDocumentoExterno5Client() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			// Default endpoint built from fixed parts; any caller using this constructor talks to
 			// this address unless Url is reassigned.
@@ -29,8 +28,7 @@ namespace GeneXus.Programs
 		/// Context form reads the location named O_WSSubirDocumentoExterno5 from configuration and
 		/// derives credentials from it.
 		/// </summary>
-		public SdtO_WSSubirDocumentoExterno5Client(GeneXus.Application.IGxContext ctx) :
-				base()
+		public SdtO_WSSubirDocumentoExterno5Client(GeneXus.Application.IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			context = ctx;
 			Url = "http://localhos/FacturacionElectronicaZenlebex.NetEnvironment" + "/" + "awssubirdocumentoExterno.aspx";
@@ -52,7 +50,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		public SdtO_WSSubirDocumentoExterno5_WSSubirDocumentoExterno_Execute_OutputMsg WSSubirDocumentoExterno_Execute(SdtO_WSSubirDocumentoExterno5_WSSubirDocumentoExterno_Execute_InputMsg request)
 		{
-			return Channel.WSSubirDocumentoExterno_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSSubirDocumentoExterno_Execute(request);
 		}
 
 	}

@@ -17,8 +17,7 @@ namespace GeneXus.Programs
 		/// Parameterless form sets only the default address; no configured location or credentials
 		/// are applied.
 		/// </summary>
-		public SdtO_WSSubirDocumentoExterno6Client() :
-				base()
+		public SdtO_WSSubirDocumentoExterno6Client() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			Url = "http://localhos/FacturacionElectronicaZenlebex.NetEnvironment" + "/" + "awssubirdocumentoExterno.aspx";
 		}
@@ -27,8 +26,7 @@ namespace GeneXus.Programs
 		/// Context form reads the location named O_WSSubirDocumentoExterno6 and derives credentials
 		/// from it.
 		/// </summary>
-		public SdtO_WSSubirDocumentoExterno6Client(GeneXus.Application.IGxContext ctx) :
-				base()
+		public SdtO_WSSubirDocumentoExterno6Client(GeneXus.Application.IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			context = ctx;
 			Url = "http://localhos/FacturacionElectronicaZenlebex.NetEnvironment" + "/" + "awssubirdocumentoExterno.aspx";
@@ -50,7 +48,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		public SdtO_WSSubirDocumentoExterno6_WSSubirDocumentoExterno_Execute_OutputMsg WSSubirDocumentoExterno_Execute(SdtO_WSSubirDocumentoExterno6_WSSubirDocumentoExterno_Execute_InputMsg request)
 		{
-			return Channel.WSSubirDocumentoExterno_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSSubirDocumentoExterno_Execute(request);
 		}
 
 	}

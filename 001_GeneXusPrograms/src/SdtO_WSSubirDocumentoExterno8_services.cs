@@ -15,8 +15,7 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// Parameterless form applies no configured location or credentials.
 		/// </summary>
-		public SdtO_WSSubirDocumentoExterno8Client() :
-				base()
+		public SdtO_WSSubirDocumentoExterno8Client() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			Url = "http://localhos/FacturacionElectronicaZenlebex.NetEnvironment" + "/" + "awssubirdocumentoExterno.aspx";
 		}
@@ -25,8 +24,7 @@ namespace GeneXus.Programs
 		/// Context form reads the location O_WSSubirDocumentoExterno8 and derives credentials from
 		/// it.
 		/// </summary>
-		public SdtO_WSSubirDocumentoExterno8Client(GeneXus.Application.IGxContext ctx) :
-				base()
+		public SdtO_WSSubirDocumentoExterno8Client(GeneXus.Application.IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			context = ctx;
 			Url = "http://localhos/FacturacionElectronicaZenlebex.NetEnvironment" + "/" + "awssubirdocumentoExterno.aspx";
@@ -45,7 +43,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		public SdtO_WSSubirDocumentoExterno8_WSSubirDocumentoExterno_Execute_OutputMsg WSSubirDocumentoExterno_Execute(SdtO_WSSubirDocumentoExterno8_WSSubirDocumentoExterno_Execute_InputMsg request)
 		{
-			return Channel.WSSubirDocumentoExterno_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSSubirDocumentoExterno_Execute(request);
 		}
 
 	}

@@ -144,12 +144,12 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// This constructor takes no context, so no location settings or credentials are applied.
 		/// </summary>
-		public SdtO_WSSubirDocumentoExterno9Client() 
+		public SdtO_WSSubirDocumentoExterno9Client() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address()) 
 		{
 			Url = "http://localhos/FacturacionElectronicaZenlebex.NetEnvironment/awssubirdocumentoExterno.aspx";
 		}
 
-		public SdtO_WSSubirDocumentoExterno9Client(IGxContext ctx) 
+		public SdtO_WSSubirDocumentoExterno9Client(IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address()) 
 		{
 			context = ctx;
 			Url = "http://localhos/FacturacionElectronicaZenlebex.NetEnvironment/awssubirdocumentoExterno.aspx";
@@ -166,7 +166,7 @@ namespace GeneXus.Programs
 		private GeneXus.Application.IGxContext context ;
 		public SdtO_WSSubirDocumentoExterno9_WSSubirDocumentoExterno_Execute_OutputMsg WSSubirDocumentoExterno_Execute(SdtO_WSSubirDocumentoExterno9_WSSubirDocumentoExterno_Execute_InputMsg request)
 		{
-			return Channel.WSSubirDocumentoExterno_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSSubirDocumentoExterno_Execute(request);
 		}
 	}
 

@@ -977,18 +977,18 @@ namespace GeneXus.Programs
 						}
 						nRet = oReader.Read();
 					}
-					if ( StringUtil.StrCmp2( oReader.LocalName, "CFETotIVAOtra") )
+					if ( StringUtil.StrCmp2( oReader.LocalName, "CFETotIVAOutra") )
 					{
-						gxTv_SdtSDTDIG017Saida_Campos_Cfetotivaotra = NumberUtil.Val( oReader.Value, ".");
+						gxTv_SdtSDTDIG017Saida_Campos_Cfetotivaoutra = NumberUtil.Val( oReader.Value, ".");
 						if ( nRet > 0 )
 						{
 							readOk = 1;
 						}
 						nRet = oReader.Read();
 					}
-					if ( StringUtil.StrCmp2( oReader.LocalName, "CFETotIVAOtraValidaMsg") )
+					if ( StringUtil.StrCmp2( oReader.LocalName, "CFETotIVAOutraValidaMsg") )
 					{
-						gxTv_SdtSDTDIG017Saida_Campos_Cfetotivaotravalidamsg = oReader.Value;
+						gxTv_SdtSDTDIG017Saida_Campos_Cfetotivaoutravalidamsg = oReader.Value;
 						if ( nRet > 0 )
 						{
 							readOk = 1;

@@ -6,7 +6,7 @@ using System.Xml;
 using System.ServiceModel;
 using GeneXus.Application;
 using GeneXus.DataAccess;
-using GeneXus.Programs.WWPBaseObjects;
+using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Web;

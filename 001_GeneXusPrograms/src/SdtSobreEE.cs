@@ -10,11 +10,6 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Storage;
 namespace GeneXus.Programs {
-[Serializable]
-	[XmlRoot(ElementName="SobreEE")]
-	[XmlType(TypeName="SobreEE" , Namespace="cfe.facturacionElectronica.com.uy" )]
-	[XmlInclude( typeof(SdtSobreEE_Rechazo))]
-	[System.ServiceModel.XmlSerializerFormat]
 	public partial class SdtSobreEE : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>

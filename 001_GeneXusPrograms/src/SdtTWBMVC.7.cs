@@ -6,10 +6,6 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 namespace  GeneXus.Programs
 {
-   [XmlRoot(ElementName="TWBMVC")]
-   [XmlType(TypeName ="TWBMVC", Namespace ="SILWEB" )]
-   [Serializable]
-   [XmlSerializerFormat]
    public partial class SdtTWBMVC : GxUserType
    {
       /// <summary>

@@ -6,10 +6,6 @@ using GeneXus.Application;
 
 namespace GeneXus.Programs
 {
-	[Serializable]
-	[XmlType(TypeName = "SDT_Tages", Namespace = "EvvorioReport")]
-	[XmlSerializerFormat]
-	[XmlRoot(ElementName = "SDT_Tages")]
 	public partial class SdtTagSDT_Tages : GeneXus.Utils.GxUserType
 	{
 		/// <summary>

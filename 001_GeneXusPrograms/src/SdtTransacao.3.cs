@@ -5,10 +5,6 @@ using GeneXus.Resources;
 
 namespace GeneXus.Programs
 {
-	[XmlRoot(ElementName="Transacao")]
-	[XmlType(TypeName =  "Transacao" , Namespace = "GardaRex" )]
-	[Serializable]
-	[System.ServiceModel.XmlSerializerFormat]
 	public partial class SdtTransacao : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
 	{
 		public override void Copy(GxUserType source)

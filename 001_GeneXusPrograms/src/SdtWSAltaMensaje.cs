@@ -133,7 +133,7 @@ namespace GeneXus.Programs
 		public System.Web.Services.Protocols.SoapProtocolVersion SoapVersion ;
 		private GeneXus.Application.IGxContext context;
 
-		public SdtWSAltaMensajeClient()
+		public SdtWSAltaMensajeClient() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			Url = "http://203.0.113.10/MantenimientoEFactura/awsaltamensaje.aspx";
 		}
@@ -142,7 +142,7 @@ namespace GeneXus.Programs
 		/// Credentials are looked up for the fixed default URL, even when execute later points the
 		/// client elsewhere.
 		/// </summary>
-		public SdtWSAltaMensajeClient( GeneXus.Application.IGxContext ctx )
+		public SdtWSAltaMensajeClient( GeneXus.Application.IGxContext ctx ) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			this.context = ctx;
 			Url = "http://203.0.113.10/MantenimientoEFactura/awsaltamensaje.aspx";
@@ -153,7 +153,7 @@ namespace GeneXus.Programs
 
 		public SdtWSAltaMensaje_WSAltaMensaje_Execute_OutputMsg WSAltaMensaje_Execute(SdtWSAltaMensaje_WSAltaMensaje_Execute_InputMsg request)
 		{
-			   return Channel.WSAltaMensaje_Execute( request);
+			   return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSAltaMensaje_Execute( request);
 		}
 	}
 

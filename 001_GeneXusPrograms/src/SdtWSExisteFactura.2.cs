@@ -24,11 +24,11 @@ namespace GeneXus.Programs
 		/// credentials are applied in that case.
 		/// </summary>
 		private GeneXus.Application.IGxContext context;
-		public SdtWSExisteFacturaClient()
+		public SdtWSExisteFacturaClient() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			this.Url = "http://localhost/FacturacionElectronicaZenlebex.NetEnvironment/aexistefactura.aspx";
 		}
-		public SdtWSExisteFacturaClient(GeneXus.Application.IGxContext ctx)
+		public SdtWSExisteFacturaClient(GeneXus.Application.IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			this.context = ctx;
 			this.Url = "http://localhost/FacturacionElectronicaZenlebex.NetEnvironment/aexistefactura.aspx";
@@ -44,7 +44,7 @@ namespace GeneXus.Programs
 		{
 			// Any fault or transport exception from the channel reaches the caller unchanged; this
 			// client does no error mapping.
-			return base.Channel.ExisteFactura_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).ExisteFactura_Execute(request);
 		}
 	}
 	/// <summary>

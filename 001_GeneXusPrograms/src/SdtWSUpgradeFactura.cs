@@ -141,11 +141,11 @@ namespace GeneXus.Programs
 		public ICredentials Credentials;
 		public SoapProtocolVersion SoapVersion;
 		private GeneXus.Application.IGxContext context;
-		public SdtWSUpgradeFacturaClient()
+		public SdtWSUpgradeFacturaClient() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			this.Url = "http://localhost/FacturacionElectronicaZenlebex.NetEnvironment/aupgradefactura_bc.aspx";
 		}
-		public SdtWSUpgradeFacturaClient(GeneXus.Application.IGxContext ctx)
+		public SdtWSUpgradeFacturaClient(GeneXus.Application.IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			this.context = ctx;
 			this.Url = "http://localhost/FacturacionElectronicaZenlebex.NetEnvironment/aupgradefactura_bc.aspx";
@@ -155,7 +155,7 @@ namespace GeneXus.Programs
 		}
 		public SdtWSUpgradeFactura_UpgradeFactura_BC_Execute_OutputMsg UpgradeFactura_BC_Execute(SdtWSUpgradeFactura_UpgradeFactura_BC_Execute_InputMsg request)
 		{
-			return base.Channel.UpgradeFactura_BC_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).UpgradeFactura_BC_Execute(request);
 		}
 	}
 	/// <summary>

@@ -23,14 +23,14 @@ namespace GeneXus.Programs
 
 		private IGxContext context;
 
-		public SdtWS_SolicitarCAEInstalacionClient()
+		public SdtWS_SolicitarCAEInstalacionClient() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			// Without a context no location settings are applied, so this default address is the
 			// only one the instance holds.
 			Url = "http://localhost/FacturacionElectronicaSampleEnvironment1/awssolicitarcaeinstalacion.aspx";
 		}
 
-		public SdtWS_SolicitarCAEInstalacionClient(Application.IGxContext ctx)
+		public SdtWS_SolicitarCAEInstalacionClient(Application.IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			context =ctx;
 			Url = "http://localhost/FacturacionElectronicaSampleEnvironment1/awssolicitarcaeinstalacion.aspx";
@@ -47,7 +47,7 @@ namespace GeneXus.Programs
 		/// Blocking call; the request is sent as the wrapped element
 		/// "WSSolicitarCAEInstalacion.Execute".
 		/// </summary>
-		public SdtWS_SolicitarCAEInstalacion_WSSolicitarCAEInstalacion_Execute_OutputMsg WSSolicitarCAEInstalacion_Execute(SdtWS_SolicitarCAEInstalacion_WSSolicitarCAEInstalacion_Execute_InputMsg request) { return Channel.WSSolicitarCAEInstalacion_Execute(request); }
+		public SdtWS_SolicitarCAEInstalacion_WSSolicitarCAEInstalacion_Execute_OutputMsg WSSolicitarCAEInstalacion_Execute(SdtWS_SolicitarCAEInstalacion_WSSolicitarCAEInstalacion_Execute_InputMsg request) { return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSSolicitarCAEInstalacion_Execute(request); }
 	}
 
 		/// <summary>

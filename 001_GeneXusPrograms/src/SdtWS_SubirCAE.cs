@@ -134,7 +134,7 @@ namespace GeneXus.Programs{
 		public System.Web.Services.Protocols.SoapProtocolVersion SoapVersion ;
 		IGxContext context ;
 
-		public SdtWS_SubirCAEClient()
+		public SdtWS_SubirCAEClient() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			Url = "http://localhost/FacturacionElectronicaZenlebex.NetEnvironment/awssubircae.aspx";
 		}
@@ -143,7 +143,7 @@ namespace GeneXus.Programs{
 		/// Credentials are looked up for the fixed localhost URL, not for the URL that execute
 		/// later assigns from the location settings.
 		/// </summary>
-		public SdtWS_SubirCAEClient(IGxContext ctx)
+		public SdtWS_SubirCAEClient(IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			context = ctx;
 			Url = "http://localhost/FacturacionElectronicaZenlebex.NetEnvironment/awssubircae.aspx";
@@ -154,7 +154,7 @@ namespace GeneXus.Programs{
 
 		public SdtWS_SubirCAE_WSSubirCAE_Execute_OutputMsg WSSubirCAE_Execute(SdtWS_SubirCAE_WSSubirCAE_Execute_InputMsg request)
 		{
-			return (SdtWS_SubirCAE_WSSubirCAE_Execute_OutputMsg)(Channel.WSSubirCAE_Execute(request));
+			return (SdtWS_SubirCAE_WSSubirCAE_Execute_OutputMsg)(GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSSubirCAE_Execute(request));
 		}
 	}
 

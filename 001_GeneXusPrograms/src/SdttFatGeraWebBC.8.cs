@@ -9,7 +9,6 @@ using GeneXus.Metadata;
 using GeneXus.Reorg;
 using GeneXus.XML;
 namespace GeneXus.Programs {
-   [Serializable]
    public partial class SdttFatGeraWebBC : GxSilentTrnSdt
    {
       /// <summary>

@@ -128,12 +128,12 @@ namespace GeneXus.Programs
 		public System.Web.Services.Protocols.SoapProtocolVersion SoapVersion ;
 		private GeneXus.Application.IGxContext context;
 
-		public SdtwsConstularCotizacionClient()
+		public SdtwsConstularCotizacionClient() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			Url = "http://URLCOTIZACION/serviciocotizaciones/awsconstularcotizacion.aspx";
 		}
 
-		public SdtwsConstularCotizacionClient( GeneXus.Application.IGxContext ctx )
+		public SdtwsConstularCotizacionClient( GeneXus.Application.IGxContext ctx ) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			this.context = ctx;
 			Url = "http://URLCOTIZACION/serviciocotizaciones/awsconstularcotizacion.aspx";
@@ -144,7 +144,7 @@ namespace GeneXus.Programs
 
 		public SdtwsConstularCotizacion_wsConstularCotizacion_Execute_OutputMsg wsConstularCotizacion_Execute(SdtwsConstularCotizacion_wsConstularCotizacion_Execute_InputMsg request)
 		{
-			   return Channel.wsConstularCotizacion_Execute( request);
+			   return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).wsConstularCotizacion_Execute( request);
 		}
 	}
 

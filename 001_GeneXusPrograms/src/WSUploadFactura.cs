@@ -129,12 +129,12 @@ namespace GeneXus.Programs {
 		public ICredentials Credentials;
 		public SoapProtocolVersion SoapVersion;
 		private IGxContext context;
-		public SdtWSUploadFacturaClient()
+		public SdtWSUploadFacturaClient() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			Url = "http://localhost/FacturacionElectronicaZenlebex.NetEnvironment/auploadfactura_bc.aspx";
 		}
 
-		public SdtWSUploadFacturaClient(IGxContext ctx)
+		public SdtWSUploadFacturaClient(IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			context = ctx;
 			Url = "http://localhost/FacturacionElectronicaZenlebex.NetEnvironment/auploadfactura_bc.aspx";
@@ -146,7 +146,7 @@ namespace GeneXus.Programs {
 		}
 		public SdtWSUploadFactura_UploadFactura_BC_Execute_OutputMsg UploadFactura_BC_Execute(SdtWSUploadFactura_UploadFactura_BC_Execute_InputMsg request)
 		{
-			return Channel.UploadFactura_BC_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).UploadFactura_BC_Execute(request);
 		}
 	}
 	/// <summary>

@@ -257,12 +257,12 @@ namespace GeneXus.Programs {
 		public ICredentials Credentials;
 		public SoapProtocolVersion SoapVersion;
 		private IGxContext context;
-		public SdtWS_eFacturaClient()
+		public SdtWS_eFacturaClient() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			Url = "https://efactura.dgi.gub.uy:6443/ePrueba/ws_eprueba";
 		}
 
-		public SdtWS_eFacturaClient(IGxContext ctx)
+		public SdtWS_eFacturaClient(IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			context = ctx;
 			Url = "https://efactura.dgi.gub.uy:6443/ePrueba/ws_eprueba";
@@ -274,15 +274,15 @@ namespace GeneXus.Programs {
 		}
 		public SdtWS_eFactura_WS_eFactura_EFACCONSULTARESTADOENVIO_OutputMsg WS_eFactura_EFACCONSULTARESTADOENVIO(SdtWS_eFactura_WS_eFactura_EFACCONSULTARESTADOENVIO_InputMsg request)
 		{
-			return Channel.WS_eFactura_EFACCONSULTARESTADOENVIO(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WS_eFactura_EFACCONSULTARESTADOENVIO(request);
 		}
 		public SdtWS_eFactura_WS_eFactura_EFACRECEPCIONREPORTE_OutputMsg WS_eFactura_EFACRECEPCIONREPORTE(SdtWS_eFactura_WS_eFactura_EFACRECEPCIONREPORTE_InputMsg request)
 		{
-			return Channel.WS_eFactura_EFACRECEPCIONREPORTE(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WS_eFactura_EFACRECEPCIONREPORTE(request);
 		}
 		public SdtWS_eFactura_WS_eFactura_EFACRECEPCIONSOBRE_OutputMsg WS_eFactura_EFACRECEPCIONSOBRE(SdtWS_eFactura_WS_eFactura_EFACRECEPCIONSOBRE_InputMsg request)
 		{
-			return Channel.WS_eFactura_EFACRECEPCIONSOBRE(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WS_eFactura_EFACRECEPCIONSOBRE(request);
 		}
 	}
 	/// <summary>

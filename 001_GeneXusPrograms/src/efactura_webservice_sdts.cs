@@ -579,7 +579,7 @@ namespace GeneXus.Programs
 		public ICredentials Credentials;
 		public SoapProtocolVersion SoapVersion = SoapProtocolVersion.Default;
 		IGxContext context;
-		public SdtWS_eFactura_ConsultasClient()
+		public SdtWS_eFactura_ConsultasClient() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			this.Url = "https://efactura.dgi.gub.uy:6460/ePrueba/ws_consultasPrueba";
 		}
@@ -587,7 +587,7 @@ namespace GeneXus.Programs
 		/// Credentials are computed once here from the location settings against the default
 		/// endpoint URL, so a later change to Url in the query methods does not recompute them.
 		/// </summary>
-		public SdtWS_eFactura_ConsultasClient( IGxContext ctx)
+		public SdtWS_eFactura_ConsultasClient( IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			context = ctx;
 			this.Url = "https://efactura.dgi.gub.uy:6460/ePrueba/ws_consultasPrueba";
@@ -599,37 +599,37 @@ namespace GeneXus.Programs
 		}
 		public SdtWS_eFactura_Consultas_WS_eFactura_Consultas_EFACCONSULTARCFERECIBIDOS_OutputMsg WS_eFactura_Consultas_EFACCONSULTARCFERECIBIDOS(SdtWS_eFactura_Consultas_WS_eFactura_Consultas_EFACCONSULTARCFERECIBIDOS_InputMsg request)
 		{
-			return Channel.WS_eFactura_Consultas_EFACCONSULTARCFERECIBIDOS(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WS_eFactura_Consultas_EFACCONSULTARCFERECIBIDOS(request);
 		}
 
 		public SdtWS_eFactura_Consultas_WS_eFactura_Consultas_EFACCONSULTARENVIOSCFE_OutputMsg WS_eFactura_Consultas_EFACCONSULTARENVIOSCFE(SdtWS_eFactura_Consultas_WS_eFactura_Consultas_EFACCONSULTARENVIOSCFE_InputMsg request)
 		{
-			return Channel.WS_eFactura_Consultas_EFACCONSULTARENVIOSCFE(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WS_eFactura_Consultas_EFACCONSULTARENVIOSCFE(request);
 		}
 
 		public SdtWS_eFactura_Consultas_WS_eFactura_Consultas_EFACCONSULTARENVIOSREPORTE_OutputMsg WS_eFactura_Consultas_EFACCONSULTARENVIOSREPORTE(SdtWS_eFactura_Consultas_WS_eFactura_Consultas_EFACCONSULTARENVIOSREPORTE_InputMsg request)
 		{
-			return Channel.WS_eFactura_Consultas_EFACCONSULTARENVIOSREPORTE(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WS_eFactura_Consultas_EFACCONSULTARENVIOSREPORTE(request);
 		}
 
 		public SdtWS_eFactura_Consultas_WS_eFactura_Consultas_EFACCONSULTARENVIOSSOBRE_OutputMsg WS_eFactura_Consultas_EFACCONSULTARENVIOSSOBRE(SdtWS_eFactura_Consultas_WS_eFactura_Consultas_EFACCONSULTARENVIOSSOBRE_InputMsg request)
 		{
-			return Channel.WS_eFactura_Consultas_EFACCONSULTARENVIOSSOBRE(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WS_eFactura_Consultas_EFACCONSULTARENVIOSSOBRE(request);
 		}
 
 		public SdtWS_eFactura_Consultas_WS_eFactura_Consultas_EFACCONSULTARESTADOCFE_OutputMsg WS_eFactura_Consultas_EFACCONSULTARESTADOCFE(SdtWS_eFactura_Consultas_WS_eFactura_Consultas_EFACCONSULTARESTADOCFE_InputMsg request)
 		{
-			return Channel.WS_eFactura_Consultas_EFACCONSULTARESTADOCFE(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WS_eFactura_Consultas_EFACCONSULTARESTADOCFE(request);
 		}
 
 		public SdtWS_eFactura_Consultas_WS_eFactura_Consultas_EFACCONSULTARRESPUESTAREPORTE_OutputMsg WS_eFactura_Consultas_EFACCONSULTARRESPUESTAREPORTE(SdtWS_eFactura_Consultas_WS_eFactura_Consultas_EFACCONSULTARRESPUESTAREPORTE_InputMsg request)
 		{
-			return Channel.WS_eFactura_Consultas_EFACCONSULTARRESPUESTAREPORTE(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WS_eFactura_Consultas_EFACCONSULTARRESPUESTAREPORTE(request);
 		}
 
 		public SdtWS_eFactura_Consultas_WS_eFactura_Consultas_EFACCONSULTARRUCEMISORES_OutputMsg WS_eFactura_Consultas_EFACCONSULTARRUCEMISORES(SdtWS_eFactura_Consultas_WS_eFactura_Consultas_EFACCONSULTARRUCEMISORES_InputMsg request)
 		{
-			return Channel.WS_eFactura_Consultas_EFACCONSULTARRUCEMISORES(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WS_eFactura_Consultas_EFACCONSULTARRUCEMISORES(request);
 		}
 	}
 

@@ -21,7 +21,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// No location lookup runs here, so Credentials stays null.
       /// </summary>
-      public SdtO_WSConsultarDatosComprobanteExternos3Client ()
+      public SdtO_WSConsultarDatosComprobanteExternos3Client () : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
       {
          Url = "http://soap-server.example:88/awsconsultardatoscomprobanteexternos.aspx";
       }
@@ -30,7 +30,7 @@ namespace GeneXus.Programs {
       /// Applies the location O_WSConsultarDatosComprobanteExternos3 and resolves Credentials for
       /// the built-in literal address.
       /// </summary>
-      public SdtO_WSConsultarDatosComprobanteExternos3Client (GeneXus.Application.IGxContext ctx)
+      public SdtO_WSConsultarDatosComprobanteExternos3Client (GeneXus.Application.IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
       {
          context = ctx;
          Url = "http://soap-server.example:88/awsconsultardatoscomprobanteexternos.aspx";
@@ -43,7 +43,7 @@ namespace GeneXus.Programs {
       /// </summary>
       public GeneXus.Programs.SdtO_WSConsultarDatosComprobanteExternos3_WSConsultarDatosComprobanteExternos_Execute_OutputMsg WSConsultarDatosComprobanteExternos_Execute(GeneXus.Programs.SdtO_WSConsultarDatosComprobanteExternos3_WSConsultarDatosComprobanteExternos_Execute_InputMsg request)
       {
-         return Channel.WSConsultarDatosComprobanteExternos_Execute(request);
+         return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSConsultarDatosComprobanteExternos_Execute(request);
       }
    }
 
@@ -218,7 +218,7 @@ svcClass.Url = locationClient.GetRequestURL("awsconsultardatoscomprobanteexterno
       public System.Web.Services.Protocols.SoapProtocolVersion SoapVersion;
       private GeneXus.Application.IGxContext context;
 
-      public SdtO_WSConsultarDatosComprobanteExternos4Client ()
+      public SdtO_WSConsultarDatosComprobanteExternos4Client () : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
       {
          Url = "http://soap-server.example:88/awsconsultardatoscomprobanteexternos.aspx";
       }
@@ -226,7 +226,7 @@ svcClass.Url = locationClient.GetRequestURL("awsconsultardatoscomprobanteexterno
       /// <summary>
       /// Credentials are resolved for the built-in literal address.
       /// </summary>
-      public SdtO_WSConsultarDatosComprobanteExternos4Client (GeneXus.Application.IGxContext ctx)
+      public SdtO_WSConsultarDatosComprobanteExternos4Client (GeneXus.Application.IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
       {
          context = ctx;
          Url = "http://soap-server.example:88/awsconsultardatoscomprobanteexternos.aspx";
@@ -236,7 +236,7 @@ svcClass.Url = locationClient.GetRequestURL("awsconsultardatoscomprobanteexterno
       }
       public GeneXus.Programs.SdtO_WSConsultarDatosComprobanteExternos4_WSConsultarDatosComprobanteExternos_Execute_OutputMsg WSConsultarDatosComprobanteExternos_Execute(GeneXus.Programs.SdtO_WSConsultarDatosComprobanteExternos4_WSConsultarDatosComprobanteExternos_Execute_InputMsg request)
       {
-         return Channel.WSConsultarDatosComprobanteExternos_Execute(request);
+         return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSConsultarDatosComprobanteExternos_Execute(request);
       }
    }
 
@@ -411,7 +411,7 @@ svcClass.Url = locationClient.GetRequestURL("awsconsultardatoscomprobanteexterno
       public System.Web.Services.Protocols.SoapProtocolVersion SoapVersion;
       private GeneXus.Application.IGxContext context;
 
-      public SdtO_WSConsultarDatosComprobanteExternos5Client ()
+      public SdtO_WSConsultarDatosComprobanteExternos5Client () : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
       {
          Url = "http://soap-server.example:88/awsconsultardatoscomprobanteexternos.aspx";
       }
@@ -419,7 +419,7 @@ svcClass.Url = locationClient.GetRequestURL("awsconsultardatoscomprobanteexterno
       /// <summary>
       /// Credentials are resolved for the built-in literal address, not for any overridden one.
       /// </summary>
-      public SdtO_WSConsultarDatosComprobanteExternos5Client (GeneXus.Application.IGxContext ctx)
+      public SdtO_WSConsultarDatosComprobanteExternos5Client (GeneXus.Application.IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
       {
          context = ctx;
          Url = "http://soap-server.example:88/awsconsultardatoscomprobanteexternos.aspx";
@@ -429,7 +429,7 @@ svcClass.Url = locationClient.GetRequestURL("awsconsultardatoscomprobanteexterno
       }
       public GeneXus.Programs.SdtO_WSConsultarDatosComprobanteExternos5_WSConsultarDatosComprobanteExternos_Execute_OutputMsg WSConsultarDatosComprobanteExternos_Execute(GeneXus.Programs.SdtO_WSConsultarDatosComprobanteExternos5_WSConsultarDatosComprobanteExternos_Execute_InputMsg request)
       {
-         return Channel.WSConsultarDatosComprobanteExternos_Execute(request);
+         return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSConsultarDatosComprobanteExternos_Execute(request);
       }
    }
 
@@ -643,7 +643,7 @@ svcClass.Url = locationClient.GetRequestURL("awsconsultardatoscomprobanteexterno
       /// This constructor runs no location lookup, so Credentials stays null and context stays
       /// unset.
       /// </summary>
-      public SdtO_WSConsultarDatosComprobanteExternos6Client ()
+      public SdtO_WSConsultarDatosComprobanteExternos6Client () : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
       {
          Url = "http://soap-server.example:88/awsconsultardatoscomprobanteexternos.aspx";
       }
@@ -652,7 +652,7 @@ svcClass.Url = locationClient.GetRequestURL("awsconsultardatoscomprobanteexterno
       /// Url starts at the built-in address. Credentials are looked up for that same literal
       /// address after the named location's properties are applied to a throwaway GxHttpClient.
       /// </summary>
-      public SdtO_WSConsultarDatosComprobanteExternos6Client (GeneXus.Application.IGxContext ctx)
+      public SdtO_WSConsultarDatosComprobanteExternos6Client (GeneXus.Application.IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
       {
          context = ctx;
          Url = "http://soap-server.example:88/awsconsultardatoscomprobanteexternos.aspx";
@@ -666,7 +666,7 @@ svcClass.Url = locationClient.GetRequestURL("awsconsultardatoscomprobanteexterno
       /// </summary>
       public GeneXus.Programs.SdtO_WSConsultarDatosComprobanteExternos6_WSConsultarDatosComprobanteExternos_Execute_OutputMsg WSConsultarDatosComprobanteExternos_Execute(GeneXus.Programs.SdtO_WSConsultarDatosComprobanteExternos6_WSConsultarDatosComprobanteExternos_Execute_InputMsg request)
       {
-         return Channel.WSConsultarDatosComprobanteExternos_Execute(request);
+         return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSConsultarDatosComprobanteExternos_Execute(request);
       }
    }
 

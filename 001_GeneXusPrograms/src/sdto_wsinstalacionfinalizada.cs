@@ -242,7 +242,7 @@ namespace GeneXus.Programs
 
 		private IGxContext context;
 
-		public SdtO_WSInstalacionFinalizadaClient():base()
+		public SdtO_WSInstalacionFinalizadaClient() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			Url = "http://localhost/MilaVioEnvironment1/awsinstalacionfinalizada.aspx";
 		}
@@ -251,7 +251,7 @@ namespace GeneXus.Programs
 		/// Credentials are looked up from the configured location under the same name used when
 		/// execute sets the URL.
 		/// </summary>
-		public SdtO_WSInstalacionFinalizadaClient(IGxContext ctx):base()
+		public SdtO_WSInstalacionFinalizadaClient(IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			context = ctx;
 			Url = "http://localhost/MilaVioEnvironment1/awsinstalacionfinalizada.aspx";
@@ -262,7 +262,7 @@ namespace GeneXus.Programs
 
 		public SdtO_WSInstalacionFinalizada_WSInstalacionFinalizada_Execute_OutputMsg WSInstalacionFinalizada_Execute(SdtO_WSInstalacionFinalizada_WSInstalacionFinalizada_Execute_InputMsg request)
 		{
-			return base.Channel.WSInstalacionFinalizada_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSInstalacionFinalizada_Execute(request);
 		}
 	}
 }

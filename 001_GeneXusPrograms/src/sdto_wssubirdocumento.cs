@@ -199,12 +199,12 @@ namespace GeneXus.Programs
 
 		private IGxContext context;
 
-		public SdtO_WSSubirDocumentoClient():base()
+		public SdtO_WSSubirDocumentoClient() : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			Url = "http://localhost/MilaVio.NetEnvironment/awssubirdocumento.aspx";
 		}
 
-		public SdtO_WSSubirDocumentoClient(IGxContext ctx):base()
+		public SdtO_WSSubirDocumentoClient(IGxContext ctx) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			context = ctx;
 			Url = "http://localhost/MilaVio.NetEnvironment/awssubirdocumento.aspx";
@@ -217,7 +217,7 @@ namespace GeneXus.Programs
 
 		public SdtO_WSSubirDocumento_WSSubirDocumento_Execute_OutputMsg WSSubirDocumento_Execute(SdtO_WSSubirDocumento_WSSubirDocumento_Execute_InputMsg request)
 		{
-			return base.Channel.WSSubirDocumento_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSSubirDocumento_Execute(request);
 		}
 	}
 }

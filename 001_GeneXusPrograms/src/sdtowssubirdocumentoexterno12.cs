@@ -182,9 +182,9 @@ namespace GeneXus.Programs
 		public SoapProtocolVersion SoapVersion;
 		IGxContext context;
 
-		public SdtO_WSSubirDocumentoExterno13Client( ) {Url = "http://localhos/FacturacionElectronicaDemo.NetEnvironment/awssubirdocumentoExterno.aspx";}
+		public SdtO_WSSubirDocumentoExterno13Client( ) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address()) {Url = "http://localhos/FacturacionElectronicaDemo.NetEnvironment/awssubirdocumentoExterno.aspx";}
 
-		public SdtO_WSSubirDocumentoExterno13Client( IGxContext ctx )
+		public SdtO_WSSubirDocumentoExterno13Client( IGxContext ctx ) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			this.context = ctx;
 			// The URL set here is replaced by execute before each call.
@@ -199,7 +199,7 @@ namespace GeneXus.Programs
 		
 		public SdtO_WSSubirDocumentoExterno13_WSSubirDocumentoExterno_Execute_OutputMsg WSSubirDocumentoExterno_Execute(SdtO_WSSubirDocumentoExterno13_WSSubirDocumentoExterno_Execute_InputMsg request)
 		{
-			return base.Channel.WSSubirDocumentoExterno_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSSubirDocumentoExterno_Execute(request);
 		}
 
 	}

@@ -141,13 +141,13 @@ namespace GeneXus.Programs
 		public SoapProtocolVersion SoapVersion;
 		IGxContext context;
 
-		public SdtO_WSSubirDocumentoExterno14Client( ) {Url = "http://localhos/FacturacionElectronicaDemo.NetEnvironment/awssubirdocumentoExterno.aspx";}
+		public SdtO_WSSubirDocumentoExterno14Client( ) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address()) {Url = "http://localhos/FacturacionElectronicaDemo.NetEnvironment/awssubirdocumentoExterno.aspx";}
 
 		/// <summary>
 		/// The credentials are looked up for the default URL, while execute later sends to the URL
 		/// built from the location.
 		/// </summary>
-		public SdtO_WSSubirDocumentoExterno14Client( IGxContext ctx )
+		public SdtO_WSSubirDocumentoExterno14Client( IGxContext ctx ) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			this.context = ctx;
 			Url = "http://localhos/FacturacionElectronicaDemo.NetEnvironment/awssubirdocumentoExterno.aspx";
@@ -159,7 +159,7 @@ namespace GeneXus.Programs
 		
 		public SdtO_WSSubirDocumentoExterno14_WSSubirDocumentoExterno_Execute_OutputMsg WSSubirDocumentoExterno_Execute(SdtO_WSSubirDocumentoExterno14_WSSubirDocumentoExterno_Execute_InputMsg request)
 		{
-			return base.Channel.WSSubirDocumentoExterno_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSSubirDocumentoExterno_Execute(request);
 		}
 
 	}

@@ -137,9 +137,9 @@ namespace GeneXus.Programs
 		public SoapProtocolVersion SoapVersion;
 		IGxContext context;
 
-		public SdtO_WSSubirDocumentoExterno15Client( ) {Url = "http://localhos/FacturacionElectronicaDemo.NetEnvironment/awssubirdocumentoExterno.aspx";}
+		public SdtO_WSSubirDocumentoExterno15Client( ) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address()) {Url = "http://localhos/FacturacionElectronicaDemo.NetEnvironment/awssubirdocumentoExterno.aspx";}
 
-		public SdtO_WSSubirDocumentoExterno15Client( IGxContext ctx )
+		public SdtO_WSSubirDocumentoExterno15Client( IGxContext ctx ) : base(GeneXus.Utils.GxSoapEndpoint.Binding(), GeneXus.Utils.GxSoapEndpoint.Address())
 		{
 			this.context = ctx;
 			Url = "http://localhos/FacturacionElectronicaDemo.NetEnvironment/awssubirdocumentoExterno.aspx";
@@ -152,7 +152,7 @@ namespace GeneXus.Programs
 		
 		public SdtO_WSSubirDocumentoExterno15_WSSubirDocumentoExterno_Execute_OutputMsg WSSubirDocumentoExterno_Execute(SdtO_WSSubirDocumentoExterno15_WSSubirDocumentoExterno_Execute_InputMsg request)
 		{
-			return base.Channel.WSSubirDocumentoExterno_Execute(request);
+			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSSubirDocumentoExterno_Execute(request);
 		}
 
 	}

@@ -31,9 +31,6 @@ using System.Web.Services;
 using Newtonsoft.Json;
 using System.Security.Cryptography.X509Certificates;
 namespace GeneXus.Programs {
-	[XmlSerializerFormat]
-	[XmlRoot(ElementName="tFatGeraWebBC")]
-	[XmlType(TypeName="tFatGeraWebBC" , Namespace="siawk603_P9X" )]
 	
 
 	public partial class SdttFatGeraWebBC : GxSilentTrnSdt

@@ -557,59 +557,6 @@ namespace GeneXus.Programs {
 		protected long gxTv_SdtSDTTotCFE_AnosItem_MesesItem_EmpresasItem_SucursalesItem_TipoItem_Cantidad;
 		protected string sTagName;
 	}
-	[DataContract(Name="SDTTotCFE" , Namespace="KB_DorraViaUY")]
-	public class SdtSDTTotCFE_RESTInterface : GxGenericCollectionItem<SdtSDTTotCFE>, System.Web.SessionState.IRequiresSessionState
-	{
-		public SdtSDTTotCFE_RESTInterface( ) : base()
-		{
-		}
-
-		public SdtSDTTotCFE_RESTInterface( SdtSDTTotCFE psdt ) : base(psdt)
-		{
-		}
-
-		#region Json
-
-		[DataMember(Name="Anos", Order=0)]
-		public GxGenericCollection<SdtSDTTotCFE_AnosItem_RESTInterface> gxTpr_Anos
-		{
-			get { 
-				// Each read wraps the current inner items in a new REST collection. Changes made
-				// to the returned collection object itself are not written back.
-				return new GxGenericCollection<SdtSDTTotCFE_AnosItem_RESTInterface>(sdt.gxTpr_Anos); 
-			}
-			set { 
-				// On a write, the incoming items are loaded into the existing inner collection.
-				value.LoadCollection(sdt.gxTpr_Anos);
-			}
-		}
-
-
-		#endregion
-
-		public SdtSDTTotCFE sdt
-		{
-			get { 
-				return (SdtSDTTotCFE)Sdt;
-			}
-			set { 
-				Sdt = value;
-			}
-		}
-
-		/// <summary>
-		/// DataContract deserialization does not run constructors, so an inner object is created
-		/// here before any member setter touches sdt.
-		/// </summary>
-		[OnDeserializing]
-		void checkSdt( StreamingContext ctx )
-		{
-			if ( sdt == null )
-			{
-				sdt = new SdtSDTTotCFE() ;
-			}
-		}
-	}
 	[DataContract(Name="SDTTotCFE.AnosItem" , Namespace="KB_DorraViaUY")]
 	public class SdtSDTTotCFE_AnosItem_RESTInterface : GxGenericCollectionItem<SdtSDTTotCFE_AnosItem>, System.Web.SessionState.IRequiresSessionState
 	{

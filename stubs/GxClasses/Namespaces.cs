@@ -519,3 +519,4 @@ namespace GeneXus.ws { internal static class NamespaceMarker { } }
 namespace GeneXus.ws.client { internal static class NamespaceMarker { } }
 namespace GeneXus.ws.client.configuration { internal static class NamespaceMarker { } }
 namespace GxClasses.Modules.Configuration { internal static class NamespaceMarker { } }
+namespace GeneXus.Domain { internal static class NamespaceMarker { } }

@@ -73,8 +73,18 @@ namespace GeneXus.StandIns
 			Body = body;
 		}
 
+		/// <summary>An answer that is not JSON: a text body (a SOAP envelope) of the given content type.</summary>
+		public StandInReply(int status, string text, string contentType)
+		{
+			Status = status;
+			Text = text;
+			ContentType = contentType;
+		}
+
 		public int Status { get; private set; }
 		public JToken Body { get; private set; }
+		public string Text { get; private set; }
+		public string ContentType { get; private set; }
 	}
 
 	public abstract class StandInServer : IDisposable
@@ -188,9 +198,9 @@ namespace GeneXus.StandIns
 			}
 			try
 			{
-				byte[] bytes = Encoding.UTF8.GetBytes(reply.Body == null ? "" : reply.Body.ToString(Formatting.None));
+				byte[] bytes = Encoding.UTF8.GetBytes(reply.Text ?? (reply.Body == null ? "" : reply.Body.ToString(Formatting.None)));
 				ctx.Response.StatusCode = reply.Status;
-				ctx.Response.ContentType = "application/json; charset=utf-8";
+				ctx.Response.ContentType = reply.Text != null ? reply.ContentType : "application/json; charset=utf-8";
 				ctx.Response.ContentLength64 = bytes.Length;
 				ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
 				ctx.Response.OutputStream.Close();
@@ -209,7 +219,7 @@ namespace GeneXus.StandIns
 			return new StandInReply(status, body);
 		}
 
-		/// <summary>Creates the stand-in of the given kind: directions, push or oauth.</summary>
+		/// <summary>Creates the stand-in of the given kind: directions, push, oauth or one of the SOAP services (efactura-mensajes, cotizaciones, cfe-documentos).</summary>
 		public static StandInServer Create(string kind)
 		{
 			switch ((kind ?? "").Trim().ToLowerInvariant())
@@ -220,8 +230,14 @@ namespace GeneXus.StandIns
 					return new PushServer();
 				case "oauth":
 					return new TokenServer();
+				case "efactura-mensajes":
+					return new EFacturaMessagesServer();
+				case "cotizaciones":
+					return new QuotesServer();
+				case "cfe-documentos":
+					return new CfeDocumentsServer();
 				default:
-					throw new ArgumentException("Unknown stand-in: " + kind + " (directions, push or oauth)");
+					throw new ArgumentException("Unknown stand-in: " + kind + " (directions, push, oauth, efactura-mensajes, cotizaciones or cfe-documentos)");
 			}
 		}
 	}

@@ -10,7 +10,7 @@ namespace GeneXus.Application
 	public interface IGxContext
 	{
 		string sSOAPErrMsg { get; set; }
-		short nSOAPErr { get; set; }
+		int nSOAPErr { get; set; }
 		short Gx_err { get; set; }
 		string wjLoc { get; set; }
 		LocalUtil localUtil { get; }
@@ -45,7 +45,7 @@ namespace GeneXus.Application
 		}
 
 		public string sSOAPErrMsg { get; set; }
-		public short nSOAPErr { get; set; }
+		public int nSOAPErr { get; set; }
 		public short Gx_err { get; set; }
 		public string wjLoc { get; set; }
 

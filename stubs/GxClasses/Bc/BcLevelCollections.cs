@@ -25,6 +25,44 @@ namespace GeneXus.Utils
 		public GXBCLevelCollection(IGxContext context, string name, string nameSpace) : base(context, name, nameSpace)
 		{
 		}
+
+		/// <summary>
+		/// The line whose key attributes (GetBCKey, in key order) have the given values; text is
+		/// compared without trailing blanks. When no line has that key, a new empty line (mode "")
+		/// is returned, not added: the callers read its mode at once and add the incoming line
+		/// when it is not "UPD".
+		/// </summary>
+		public T GetByKey(params object[] key)
+		{
+			object[] values = key ?? new object[0];
+			foreach (T item in items)
+			{
+				if (item != null && HasKey(item, values))
+				{
+					return item;
+				}
+			}
+			return (T)GxUserType.CreateInstance(typeof(T), context);
+		}
+
+		static bool HasKey(T item, object[] values)
+		{
+			object[][] keyDef = item.GetBCKey();
+			if (keyDef == null || keyDef.Length != values.Length)
+			{
+				return false;
+			}
+			for (int i = 0; i < keyDef.Length; i++)
+			{
+				string own = item.GetValue((string)keyDef[i][0]).TrimEnd();
+				string given = GxSilentTrnSdt.FormatValue(values[i]).TrimEnd();
+				if (!string.Equals(own, given, StringComparison.Ordinal))
+				{
+					return false;
+				}
+			}
+			return true;
+		}
 	}
 
 	/// <summary>

@@ -44,11 +44,11 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>The list to hold in a generated collection: the outside list, or an empty list for none.</summary>
-		public static object ConvertToInternal(Type type, object value)
+		public static IList ConvertToInternal(Type type, object value)
 		{
 			if (value is IList)
 			{
-				return value;
+				return (IList)value;
 			}
 			ArrayList copy = new ArrayList();
 			if (value is IEnumerable)

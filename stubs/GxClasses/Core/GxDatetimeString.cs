@@ -24,6 +24,19 @@ namespace GeneXus.Utils
 			}
 		}
 
+		/// <summary>
+		/// The date-time with its offset from UTC (minutes) written after it when withOffset is true,
+		/// e.g. "2024-05-01T10:30:00-03:00"; the empty date-time stays NullValue.
+		/// </summary>
+		public GxDatetimeString(DateTime dt, int offsetMinutes, bool withOffset) : this(dt)
+		{
+			if (withOffset && dt != DateTime.MinValue)
+			{
+				int minutes = Math.Abs(offsetMinutes);
+				value += (offsetMinutes < 0 ? "-" : "+") + (minutes / 60).ToString("00", CultureInfo.InvariantCulture) + ":" + (minutes % 60).ToString("00", CultureInfo.InvariantCulture);
+			}
+		}
+
 		public string value;
 	}
 

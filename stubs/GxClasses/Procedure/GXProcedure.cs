@@ -1,29 +1,21 @@
 // Replacement for the runtime's base class of procedures (GeneXus.Procedure.GXProcedure),
 // written from the callers in this repository: a procedure holds its context, knows whether it
-// created it (IsMain), and runs submitted work on the thread pool.
+// created it (IsMain), and runs submitted work on the thread pool. Its context, initialize and
+// cleanup come from GXBaseObject.
 using System;
 using System.Threading;
 using GeneXus.Application;
 
 namespace GeneXus.Procedure
 {
-	public abstract class GXProcedure
+	public abstract class GXProcedure : GXBaseObject
 	{
-		protected IGxContext context;
 		protected bool IsMain;
 		protected bool disconnectUserAtCleanup;
 
 		public IGxContext GetContext()
 		{
 			return context;
-		}
-
-		public virtual void initialize()
-		{
-		}
-
-		public virtual void cleanup()
-		{
 		}
 
 		/// <summary>A call from the start leaves through here; nothing is left to release.</summary>

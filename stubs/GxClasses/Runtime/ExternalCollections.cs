@@ -1,5 +1,6 @@
 // Replacement for the runtime's collections that the generated code uses around outside classes
-// and SOAP messages (GeneXus.Utils.GXExternalCollection, GxUnknownObjectCollection) and for its
+// and SOAP messages (GeneXus.Utils.GXExternalCollection, GxExternalCollection,
+// GxUnknownObjectCollection) and for its
 // CDATA text wrapper (GeneXus.Utils.GXCData), written from the callers in this repository.
 using System;
 using System.Collections;
@@ -69,6 +70,80 @@ namespace GeneXus.Utils
 	}
 
 	/// <summary>
+	/// The untyped form of GXExternalCollection: the item class is given by name (an SDT class
+	/// name and its namespace, or "object"), or not at all. An outside object given to it (one by
+	/// one or through ExternalInstance) is wrapped in a new item SDT when the item class is an
+	/// external-object SDT; other values (text, numbers, SDTs) are kept as they are.
+	/// ExternalInstance gives the outside objects back (the values themselves where nothing wraps them).
+	/// </summary>
+	[Serializable]
+	public class GxExternalCollection : GxSimpleCollection, IGxCollection
+	{
+		readonly string itemTypeName;
+		readonly string itemNamespace;
+		[NonSerialized]
+		Type itemType;
+
+		public GxExternalCollection()
+		{
+		}
+
+		/// <param name="typeName">the item SDT's class name, e.g. "SdtGAMUser", or "object"</param>
+		/// <param name="nameSpace">the namespace of that class</param>
+		public GxExternalCollection(IGxContext context, string typeName, string nameSpace)
+		{
+			this.context = context;
+			itemTypeName = typeName;
+			itemNamespace = nameSpace;
+		}
+
+		public override Type ItemType
+		{
+			get
+			{
+				if (itemType == null && !string.IsNullOrEmpty(itemTypeName) && !string.Equals(itemTypeName, "object", StringComparison.OrdinalIgnoreCase))
+				{
+					itemType = GxObjectCollection.FindType(string.IsNullOrEmpty(itemNamespace) ? itemTypeName : itemNamespace + "." + itemTypeName);
+				}
+				return itemType ?? typeof(object);
+			}
+		}
+
+		/// <summary>The outside objects that the items wrap (an item that wraps nothing gives itself).</summary>
+		public new IList ExternalInstance
+		{
+			get
+			{
+				ArrayList list = new ArrayList();
+				foreach (object item in items)
+				{
+					IGxExternalObject ext = item as IGxExternalObject;
+					list.Add(ext != null ? ext.ExternalInstance : item);
+				}
+				return list;
+			}
+			set
+			{
+				// The base wraps each object through ConvertItem.
+				base.ExternalInstance = value;
+			}
+		}
+
+		/// <summary>An outside object wrapped in a new item SDT when the item class wraps such objects; anything else as it is.</summary>
+		protected override object ConvertItem(object item)
+		{
+			Type t = ItemType;
+			if (item == null || t == typeof(object) || t.IsInstanceOfType(item) || item is GxUserType || !typeof(IGxExternalObject).IsAssignableFrom(t) || !typeof(GxUserType).IsAssignableFrom(t))
+			{
+				return item;
+			}
+			GxUserType sdt = (GxUserType)GxUserType.CreateInstance(t, context);
+			((IGxExternalObject)sdt).ExternalInstance = item;
+			return sdt;
+		}
+	}
+
+	/// <summary>
 	/// A collection of objects of no fixed type: the SOAP headers of a service client. Each item
 	/// is an SDT, written as its own element, or XML text, written as it is.
 	/// </summary>
@@ -77,6 +152,20 @@ namespace GeneXus.Utils
 	{
 		public GxUnknownObjectCollection()
 		{
+		}
+
+		/// <summary>The items as a list (the SOAP clients cast the headers to ArrayList to count them).</summary>
+		public static explicit operator System.Collections.ArrayList(GxUnknownObjectCollection collection)
+		{
+			System.Collections.ArrayList list = new System.Collections.ArrayList();
+			if (collection != null)
+			{
+				foreach (object item in collection.items)
+				{
+					list.Add(item);
+				}
+			}
+			return list;
 		}
 
 		/// <summary>Writes the element sName (when given) holding every item.</summary>

@@ -1,6 +1,6 @@
 // Replacement for the runtime's marker attributes on SDTs and their REST wrappers
 // (GeneXus.Utils.GxSeudo, GxJsonSerialization, GxUnWrappedJson, GxUpload, GxJsonName,
-// ObjectCollection), written from the callers in this repository. They carry the values the
+// ObjectCollection, XmlTransient), written from the callers in this repository. They carry the values the
 // generated code gives them; nothing here acts on them.
 using System;
 
@@ -14,12 +14,31 @@ namespace GeneXus.Utils
 	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Property)]
 	public class GxJsonSerializationAttribute : Attribute
 	{
-		public GxJsonSerializationAttribute(string jsonType)
+		/// <summary>The form is given by name (serializationMode = "wrapped").</summary>
+		public GxJsonSerializationAttribute()
 		{
-			JsonType = jsonType;
 		}
 
-		public string JsonType { get; }
+		/// <summary>The JSON form of the wrapper, e.g. "wrapped" or "wrapped_as_sdt".</summary>
+		public GxJsonSerializationAttribute(string jsonformat)
+		{
+			JsonType = jsonformat;
+		}
+
+		public string JsonType { get; private set; }
+
+		/// <summary>The same form as the constructor's argument, given as a named property.</summary>
+		public string serializationMode
+		{
+			get { return JsonType; }
+			set { JsonType = value; }
+		}
+	}
+
+	/// <summary>Marks a member that is not part of the SDT's data (its type information); a marker only.</summary>
+	[AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+	public class XmlTransientAttribute : Attribute
+	{
 	}
 
 	[AttributeUsage(AttributeTargets.All)]

@@ -34,6 +34,8 @@ namespace GeneXus.Utils
 		void ClearCollection();
 		IList ExternalInstance { get; set; }
 		void writexmlcollection(GXXMLWriter oWriter, string sName, string sNameSpace, string itemName, string itemNameSpace);
+		short readxml(GXXMLReader oReader, string sName);
+		void writexml(GXXMLWriter oWriter, string sName, string sNameSpace);
 	}
 
 	/// <summary>The list behind every collection: items of one type, 1-based for the generated code.</summary>
@@ -166,6 +168,24 @@ namespace GeneXus.Utils
 				}
 			}
 			return result;
+		}
+
+		/// <summary>
+		/// Replaces the items with the given texts converted to the item type (the inverse of
+		/// ToStringCollection): numbers are read with "." as decimal point, blank text is 0.
+		/// A null list leaves the collection empty.
+		/// </summary>
+		public void FromStringCollection(GxSimpleCollection<string> values)
+		{
+			items.Clear();
+			if (values == null)
+			{
+				return;
+			}
+			foreach (string text in values.items)
+			{
+				items.Add(FromXmlText(text ?? ""));
+			}
 		}
 
 		/// <summary>Text of the item at the 1-based position.</summary>
@@ -369,6 +389,36 @@ namespace GeneXus.Utils
 			return readxmlcollection(oReader, sName, itemName);
 		}
 
+		/// <summary>
+		/// Through IGxCollection: reads the collection element the reader stands on, every child
+		/// element being one item (as the simple collection's readxml does).
+		/// </summary>
+		short IGxCollection.readxml(GXXMLReader oReader, string sName)
+		{
+			return readxmlcollection(oReader, sName, "");
+		}
+
+		/// <summary>
+		/// Through IGxCollection: writes the collection element sName and one element per item; a
+		/// simple collection writes itself as its own writexml does.
+		/// </summary>
+		void IGxCollection.writexml(GXXMLWriter oWriter, string sName, string sNameSpace)
+		{
+			GxSimpleCollection simple = this as GxSimpleCollection;
+			if (simple != null)
+			{
+				simple.writexml(oWriter, sName, sNameSpace);
+				return;
+			}
+			writexmlcollection(oWriter, sName, sNameSpace, DefaultXmlItemName, sNameSpace);
+		}
+
+		/// <summary>The element name of each item when nothing else names it.</summary>
+		internal virtual string DefaultXmlItemName
+		{
+			get { return "item"; }
+		}
+
 		T FromXmlText(string text)
 		{
 			Type t = ItemType;
@@ -496,6 +546,26 @@ namespace GeneXus.Utils
 		#endregion
 	}
 
+	/// <summary>Sorting of plain lists (a domain sorts the keys of its table as an IList).</summary>
+	public static class ListSortExtensions
+	{
+		/// <summary>Sorts the list in place by the items' own order (text ordinally).</summary>
+		public static void Sort(this IList list)
+		{
+			if (list == null || list.Count < 2)
+			{
+				return;
+			}
+			object[] copy = new object[list.Count];
+			list.CopyTo(copy, 0);
+			Array.Sort(copy, (x, y) => x is string && y is string ? string.CompareOrdinal((string)x, (string)y) : Comparer.Default.Compare(x, y));
+			for (int i = 0; i < copy.Length; i++)
+			{
+				list[i] = copy[i];
+			}
+		}
+	}
+
 	/// <summary>Orders sort keys of one property: nulls first, text as string sorting does, others by their own order.</summary>
 	sealed class SortKeyComparer : IComparer<object>
 	{
@@ -601,6 +671,20 @@ namespace GeneXus.Utils
 			this.nameSpace = nameSpace;
 		}
 
+		/// <summary>The item element name: the last part of the collection's item name ("Data.Item" gives "Item").</summary>
+		internal override string DefaultXmlItemName
+		{
+			get
+			{
+				if (string.IsNullOrEmpty(collectionName))
+				{
+					return base.DefaultXmlItemName;
+				}
+				int dot = collectionName.LastIndexOf('.');
+				return dot >= 0 ? collectionName.Substring(dot + 1) : collectionName;
+			}
+		}
+
 		public GXBaseCollection<T> Clone()
 		{
 			GXBaseCollection<T> copy = new GXBaseCollection<T>(context, collectionName, nameSpace);
@@ -660,6 +744,22 @@ namespace GeneXus.Utils
 		}
 	}
 
+	/// <summary>
+	/// The typed form of GxObjectCollection: a collection of SDTs of class T, made with the same
+	/// arguments (collection name, namespace, item class name and its namespace).
+	/// </summary>
+	[Serializable]
+	public class GxObjectCollection<T> : GXBaseCollection<T> where T : GxUserType
+	{
+		public GxObjectCollection()
+		{
+		}
+
+		public GxObjectCollection(IGxContext context, string name, string nameSpace, string typeName, string assemblyNamespace) : base(context, name, nameSpace)
+		{
+		}
+	}
+
 	/// <summary>The REST form of a collection: the items wrapped in their _RESTInterface class.</summary>
 	[Serializable]
 	[CollectionDataContract]
@@ -715,10 +815,69 @@ namespace GeneXus.Utils
 			sdt = psdt;
 		}
 
+		/// <param name="psdt">the SDT shown</param>
+		/// <param name="jsonFormat">the wrapper's JSON form, as its GxJsonSerialization attribute names it (e.g. "default")</param>
+		public GxGenericCollectionItem(T psdt, string jsonFormat)
+		{
+			sdt = psdt;
+			JsonFormat = jsonFormat;
+		}
+
+		/// <summary>The JSON form given to the constructor, or null.</summary>
+		public string JsonFormat { get; private set; }
+
+		/// <summary>
+		/// The hash that REST clients get as gx_md5_hash: the MD5 of the SDT's JSON form (without
+		/// state), as lowercase hex. The same content gives the same hash; "" when no SDT is held.
+		/// </summary>
+		public string getHash()
+		{
+			if (sdt == null)
+			{
+				return "";
+			}
+			byte[] bytes = System.Text.Encoding.UTF8.GetBytes(sdt.ToJSonString(false));
+			using (System.Security.Cryptography.MD5 md5 = System.Security.Cryptography.MD5.Create())
+			{
+				byte[] hash = md5.ComputeHash(bytes);
+				System.Text.StringBuilder sb = new System.Text.StringBuilder(hash.Length * 2);
+				foreach (byte b in hash)
+				{
+					sb.Append(b.ToString("x2", CultureInfo.InvariantCulture));
+				}
+				return sb.ToString();
+			}
+		}
+
 		public GxUserType Sdt
 		{
 			get { return sdt; }
 			set { sdt = value; }
+		}
+
+		[NonSerialized]
+		IGxContext ownContext;
+
+		/// <summary>
+		/// The context the wrapper converts dates and numbers with: the one set here, else the
+		/// SDT's, else a new one.
+		/// </summary>
+		protected IGxContext context
+		{
+			get
+			{
+				if (ownContext != null)
+				{
+					return ownContext;
+				}
+				if (sdt != null && sdt.Context != null)
+				{
+					return sdt.Context;
+				}
+				ownContext = new GxContext();
+				return ownContext;
+			}
+			set { ownContext = value; }
 		}
 
 		public bool ShouldSerializeSdtJson()

@@ -1,4 +1,5 @@
-// Replacement for the runtime's general helpers (GeneXus.Utils.GXUtil), written from the callers in this repository.
+// Replacement for the runtime's general helpers (GeneXus.Utils.GXUtil, and GXutil, the same text helpers
+// under another name), written from the callers in this repository.
 using System;
 using System.Threading;
 
@@ -45,6 +46,28 @@ namespace GeneXus.Utils
 				Thread.Sleep(TimeSpan.FromSeconds(seconds));
 			}
 			return 0;
+		}
+	}
+
+	/// <summary>
+	/// The same text helpers under the name some generated readers use (GXutil.StrCmp,
+	/// GXutil.StrCmp2, GXutil.NewLine): each is StringUtil's.
+	/// </summary>
+	public static class GXutil
+	{
+		public static int StrCmp(string a, string b)
+		{
+			return StringUtil.StrCmp(a, b);
+		}
+
+		public static bool StrCmp2(string a, string b)
+		{
+			return StringUtil.StrCmp2(a, b);
+		}
+
+		public static string NewLine()
+		{
+			return StringUtil.NewLine();
 		}
 	}
 }

@@ -37,6 +37,17 @@ namespace GeneXus.Utils
 		protected string sNumToPad;
 		protected DateTime datetime_STZ;
 		protected DateTime datetimemil_STZ;
+		/// <summary>
+		/// 1 while no property of the SDT has been set, 0 after the first one: the setters clear
+		/// it, initialize sets it back to 1 and the SDT's isNull reports it.
+		/// </summary>
+		protected short sdtIsNull = 1;
+		/// <summary>
+		/// The assembly that created the SDT, which a business-component SDT gives the class
+		/// loader to find its transaction class in.
+		/// </summary>
+		[NonSerialized]
+		protected System.Reflection.Assembly constructorCallingAssembly;
 
 		protected GxUserType()
 		{
@@ -54,6 +65,14 @@ namespace GeneXus.Utils
 		[XmlIgnore]
 		[SoapIgnore]
 		protected virtual GXTypeInfo TypeInfo { get; set; }
+
+		/// <summary>
+		/// The object of an outside class that an external-object SDT wraps; such an SDT overrides
+		/// it to create its object on first use. Others keep here what is set.
+		/// </summary>
+		[XmlIgnore]
+		[SoapIgnore]
+		public virtual object ExternalInstance { get; set; }
 
 		public virtual string JsonMap(string value)
 		{
@@ -670,11 +689,93 @@ namespace GeneXus.Utils
 		object ExternalInstance { get; set; }
 	}
 
-	/// <summary>Per-type information of an SDT that the generated TypeInfo properties hold.</summary>
+	/// <summary>
+	/// Per-type information of an SDT that the generated TypeInfo properties hold: the SDT's name,
+	/// its class and namespace where the SDT gives them, and the types of its members (def).
+	/// </summary>
 	public class GXTypeInfo
 	{
 		public GXTypeInfo()
 		{
 		}
+
+		public GXTypeInfo(string name)
+		{
+			this.name = name;
+		}
+
+		/// <param name="name">the SDT's name, e.g. "SDTWizardMigracion"</param>
+		/// <param name="properties">further values of the type (kept as given)</param>
+		public GXTypeInfo(string name, object[] properties)
+		{
+			this.name = name;
+			Properties = properties;
+		}
+
+		/// <param name="name">the SDT's name, e.g. "SDTSolicitacionLicencia.Datos"</param>
+		/// <param name="fullClassName">the class that holds it, with its namespace</param>
+		public GXTypeInfo(string name, string fullClassName)
+		{
+			this.name = name;
+			FullClassName = fullClassName;
+		}
+
+		/// <param name="name">the SDT's name</param>
+		/// <param name="fullClassName">the class that holds it, with its namespace</param>
+		/// <param name="xmlNamespace">the namespace of its XML form</param>
+		/// <param name="className">the class name without namespace and "Sdt"</param>
+		/// <param name="nameSpace">the namespace of the class</param>
+		public GXTypeInfo(string name, string fullClassName, string xmlNamespace, string className, string nameSpace)
+		{
+			this.name = name;
+			FullClassName = fullClassName;
+			XmlNamespace = xmlNamespace;
+			ClassName = className;
+			NameSpace = nameSpace;
+		}
+
+		/// <param name="name">the SDT's name in lower case</param>
+		/// <param name="nameSpace">the namespace of the class</param>
+		/// <param name="className">the class name</param>
+		/// <param name="displayName">the SDT's name as written</param>
+		/// <param name="flags">further flags (kept as given)</param>
+		public GXTypeInfo(string name, string nameSpace, string className, string displayName, short flags)
+		{
+			this.name = name;
+			NameSpace = nameSpace;
+			ClassName = className;
+			FullClassName = string.IsNullOrEmpty(nameSpace) ? className : nameSpace + "." + className;
+			DisplayName = displayName;
+			Flags = flags;
+		}
+
+		/// <summary>The SDT's name.</summary>
+		public string name;
+		/// <summary>The types of the SDT's members by member name.</summary>
+		public Dictionary<string, ItemTypeDef> def;
+
+		public string FullClassName { get; private set; }
+		public string ClassName { get; private set; }
+		public string NameSpace { get; private set; }
+		public string XmlNamespace { get; private set; }
+		public string DisplayName { get; private set; }
+		public short Flags { get; private set; }
+		public object[] Properties { get; private set; }
+	}
+
+	/// <summary>The type of one SDT member in a GXTypeInfo: its kind and, for text, its length.</summary>
+	public class ItemTypeDef
+	{
+		public ItemType type;
+		public int len;
+	}
+
+	/// <summary>The kinds of SDT members that GXTypeInfo.def names.</summary>
+	public enum ItemType
+	{
+		GX_String,
+		GX_Int16,
+		GX_Int32,
+		GX_Date
 	}
 }

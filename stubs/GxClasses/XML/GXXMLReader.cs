@@ -27,8 +27,12 @@ namespace GeneXus.XML
 		/// <summary>The NodeType of an element's start (the names the generated code compares NodeType with).</summary>
 		public const int ELEMENT = StartElement;
 		public const int ELEMENT_NODE = StartElement;
+		public const int NODE_TYPE_ELEMENT = StartElement;
+		public const int READER_NODE_TYPE_ELEMENT = StartElement;
+		public const int nodeType_ELEMENT = StartElement;
 		/// <summary>The NodeType of an element's end.</summary>
 		public const int END_ELEMENT = EndElement;
+		public const int READER_NODE_TYPE_ENDELEMENT = EndElement;
 
 		private class Node
 		{
@@ -212,7 +216,11 @@ namespace GeneXus.XML
 			}
 		}
 
-		public int NodeType
+		/// <summary>
+		/// The kind of the current node (see the class comment). It compares with the numbers and
+		/// with System.Xml.XmlNodeType alike, and converts to int.
+		/// </summary>
+		public GXXMLNodeType NodeType
 		{
 			get {
 				Node node = Current;
@@ -367,5 +375,79 @@ namespace GeneXus.XML
 			end.Next = nodes.Count;
 			start.Next = nodes.Count;
 		}
+	}
+
+	/// <summary>
+	/// The kind of node GXXMLReader stands on: 0 none, 1 element start, 2 element end, 3 text.
+	/// Callers compare it with these numbers and some with System.Xml.XmlNodeType; both convert to
+	/// it. XmlNodeType.EndElement means 2 (the reader's end node); the other XmlNodeType values
+	/// keep their number (Element 1, Text 3; Attribute, 2, is what callers wrote for the number 2).
+	/// </summary>
+	[Serializable]
+	public struct GXXMLNodeType : IEquatable<GXXMLNodeType>
+	{
+		readonly int value;
+
+		public GXXMLNodeType(int value)
+		{
+			this.value = value;
+		}
+
+		public static implicit operator int(GXXMLNodeType t)
+		{
+			return t.value;
+		}
+
+		public static implicit operator GXXMLNodeType(int value)
+		{
+			return new GXXMLNodeType(value);
+		}
+
+		public static implicit operator GXXMLNodeType(XmlNodeType type)
+		{
+			return new GXXMLNodeType(type == XmlNodeType.EndElement ? 2 : (int)type);
+		}
+
+		public static bool operator ==(GXXMLNodeType a, GXXMLNodeType b)
+		{
+			return a.value == b.value;
+		}
+
+		public static bool operator !=(GXXMLNodeType a, GXXMLNodeType b)
+		{
+			return a.value != b.value;
+		}
+
+		public bool Equals(GXXMLNodeType other)
+		{
+			return value == other.value;
+		}
+
+		public override bool Equals(object obj)
+		{
+			return obj is GXXMLNodeType && ((GXXMLNodeType)obj).value == value || obj is int && (int)obj == value;
+		}
+
+		public override int GetHashCode()
+		{
+			return value;
+		}
+
+		public override string ToString()
+		{
+			return value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+		}
+	}
+
+	/// <summary>The node kinds under the names some readers use (XMLReader.XML_ELEMENT).</summary>
+	public static class XMLReader
+	{
+		public const int XML_ELEMENT = 1;
+	}
+
+	/// <summary>The node kinds under the names some readers use (XMLReaderType.FULL_TAG: an element start).</summary>
+	public static class XMLReaderType
+	{
+		public const int FULL_TAG = 1;
 	}
 }

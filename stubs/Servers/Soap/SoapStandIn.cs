@@ -1,0 +1,156 @@
+// Base of the SOAP service stand-ins: reads a SOAP 1.1 request (the operation element in the Body
+// and its child values) and writes the operation's response element or a SOAP Fault, computed by
+// the stand-in from the request.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Security;
+using System.Text;
+using System.Xml;
+
+namespace GeneXus.StandIns
+{
+	/// <summary>One operation call: its element name and namespace and its parameter values by name.</summary>
+	public class SoapCall
+	{
+		public string Operation { get; set; }
+		public string Namespace { get; set; }
+		public string Action { get; set; }
+		public Dictionary<string, string> Values { get; } = new Dictionary<string, string>(StringComparer.Ordinal);
+
+		public string Value(string name)
+		{
+			string v;
+			return Values.TryGetValue(name, out v) ? v : "";
+		}
+
+		public long Long(string name)
+		{
+			long n;
+			return long.TryParse(Value(name).Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out n) ? n : 0;
+		}
+
+		public DateTime Date(string name)
+		{
+			DateTime d;
+			return DateTime.TryParse(Value(name).Trim(), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out d) ? d : DateTime.MinValue;
+		}
+	}
+
+	/// <summary>A SOAP fault to answer with: faultcode Client (a bad request) or Server.</summary>
+	public class SoapFaultException : Exception
+	{
+		public SoapFaultException(bool client, string message) : base(message)
+		{
+			Client = client;
+		}
+
+		public bool Client { get; private set; }
+	}
+
+	public abstract class SoapStandIn : StandInServer
+	{
+		const string EnvelopeNs = "http://schemas.xmlsoap.org/soap/envelope/";
+
+		protected override StandInReply Answer(StandInRequest request)
+		{
+			if (request.Method != "POST")
+			{
+				return Fault(false, "Only POST is served.");
+			}
+			SoapCall call;
+			try
+			{
+				call = Parse(request.Body);
+			}
+			catch (XmlException e)
+			{
+				return Fault(true, "Malformed SOAP message: " + e.Message);
+			}
+			call.Action = (request.Header("SOAPAction") ?? "").Trim('"');
+			try
+			{
+				List<KeyValuePair<string, string>> outputs = Execute(call);
+				if (outputs == null)
+				{
+					return Fault(true, "Unknown operation " + call.Namespace + ":" + call.Operation);
+				}
+				StringBuilder sb = new StringBuilder();
+				sb.Append("<?xml version=\"1.0\" encoding=\"utf-8\"?><s:Envelope xmlns:s=\"").Append(EnvelopeNs).Append("\"><s:Body>");
+				sb.Append("<").Append(call.Operation).Append("Response xmlns=\"").Append(SecurityElement.Escape(call.Namespace)).Append("\">");
+				foreach (KeyValuePair<string, string> o in outputs)
+				{
+					sb.Append("<").Append(o.Key).Append(">").Append(SecurityElement.Escape(o.Value ?? "")).Append("</").Append(o.Key).Append(">");
+				}
+				sb.Append("</").Append(call.Operation).Append("Response></s:Body></s:Envelope>");
+				return new StandInReply(200, sb.ToString(), "text/xml; charset=utf-8");
+			}
+			catch (SoapFaultException e)
+			{
+				return Fault(e.Client, e.Message);
+			}
+		}
+
+		/// <summary>The outputs of the call (element name and text, in order), or null for an operation it does not serve.</summary>
+		protected abstract List<KeyValuePair<string, string>> Execute(SoapCall call);
+
+		static SoapCall Parse(string body)
+		{
+			XmlDocument doc = new XmlDocument();
+			doc.LoadXml(body ?? "");
+			XmlNamespaceManager ns = new XmlNamespaceManager(doc.NameTable);
+			ns.AddNamespace("s", EnvelopeNs);
+			XmlNode bodyNode = doc.SelectSingleNode("/s:Envelope/s:Body", ns);
+			if (bodyNode == null)
+			{
+				throw new XmlException("no SOAP 1.1 Envelope/Body");
+			}
+			XmlElement op = null;
+			foreach (XmlNode n in bodyNode.ChildNodes)
+			{
+				if (n is XmlElement)
+				{
+					op = (XmlElement)n;
+					break;
+				}
+			}
+			if (op == null)
+			{
+				throw new XmlException("empty Body");
+			}
+			SoapCall call = new SoapCall();
+			call.Operation = op.LocalName;
+			call.Namespace = op.NamespaceURI;
+			foreach (XmlNode n in op.ChildNodes)
+			{
+				if (n is XmlElement)
+				{
+					call.Values[n.LocalName] = ((XmlElement)n).HasChildNodes && n.FirstChild is XmlElement ? n.InnerXml : n.InnerText;
+				}
+			}
+			return call;
+		}
+
+		static StandInReply Fault(bool client, string message)
+		{
+			string text = "<?xml version=\"1.0\" encoding=\"utf-8\"?><s:Envelope xmlns:s=\"" + EnvelopeNs + "\"><s:Body><s:Fault><faultcode>s:" + (client ? "Client" : "Server")
+				+ "</faultcode><faultstring>" + SecurityElement.Escape(message) + "</faultstring></s:Fault></s:Body></s:Envelope>";
+			return new StandInReply(500, text, "text/xml; charset=utf-8");
+		}
+
+		protected static List<KeyValuePair<string, string>> Outputs(params string[] nameValues)
+		{
+			List<KeyValuePair<string, string>> list = new List<KeyValuePair<string, string>>();
+			for (int i = 0; i + 1 < nameValues.Length; i += 2)
+			{
+				list.Add(new KeyValuePair<string, string>(nameValues[i], nameValues[i + 1]));
+			}
+			return list;
+		}
+
+		protected static string XmlDate(DateTime d)
+		{
+			return d.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
+		}
+	}
+}
