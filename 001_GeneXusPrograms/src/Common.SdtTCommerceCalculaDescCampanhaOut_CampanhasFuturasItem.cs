@@ -26,6 +26,7 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.XML;
 using GeneXus.XMLSerializer;
+using System.ServiceModel;
 namespace GeneXus.Programs
 {
 	/// <summary>

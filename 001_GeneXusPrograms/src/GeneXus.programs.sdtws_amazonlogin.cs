@@ -11,6 +11,7 @@ using System.Data.SqlTypes;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
+using System.ServiceModel;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -5,6 +5,7 @@ using GeneXus.Resources;
 using GeneXus.Application;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
+using System.ServiceModel;
 namespace GeneXus.Programs
 {
    /// <summary>

@@ -4,6 +4,7 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Application;
 using System.Xml.Serialization;
+using System.ServiceModel;
 namespace GeneXus.Programs
 {
    /// <summary>

@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using GeneXus.Utils;
+using GeneXus.Application;
 namespace GeneXus.Programs
 {
    [XmlRoot(ElementName="AfterRestrictionPropertiesChangedEventInfo")]

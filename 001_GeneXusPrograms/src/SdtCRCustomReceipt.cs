@@ -18,6 +18,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.XML;
 using System.Xml.Serialization;
+using System.ServiceModel;
 namespace GeneXus.Programs {
    /// <summary>
    /// Here the type itself sits in the logistik namespace, unlike the CRFenvatro types.

@@ -19,6 +19,7 @@ using GeneXus.Application;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
+using System.ServiceModel;
 namespace GeneXus.Programs {
    /// <summary>
    /// The type is named in the "CarlosReport" namespace, but each member element carries its own

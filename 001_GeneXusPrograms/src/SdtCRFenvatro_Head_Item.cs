@@ -19,6 +19,7 @@ using GeneXus.Application;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
+using System.ServiceModel;
 namespace GeneXus.Programs {
    /// <summary>
    /// Each item is one vehicle row. The two dates are held as DateTime, and DateTime.MinValue

@@ -10,6 +10,7 @@ using System.Reflection;
 using System.Xml;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
+using System.ServiceModel;
 namespace GeneXus.Programs
 {
 	/// <summary>

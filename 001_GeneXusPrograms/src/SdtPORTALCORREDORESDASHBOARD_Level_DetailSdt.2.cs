@@ -16,6 +16,7 @@ namespace GeneXus.Programs {
    using GeneXus.WebControls;
    using GeneXus.Http.Client;
    using GeneXus.Services;
+using System.ServiceModel;
    /// <summary>
    /// REST form of the dashboard detail. Numeric fields cross the wire as text and are parsed back
    /// on the way in. Collections are exposed through their own REST item wrappers.

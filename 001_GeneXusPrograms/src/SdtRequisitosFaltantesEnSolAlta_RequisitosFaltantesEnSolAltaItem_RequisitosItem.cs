@@ -13,6 +13,7 @@ using GeneXus.XML;
 using GeneXus.Http.Client;
 using GeneXus.Serialization;
 using GeneXus.Http;
+using System.ServiceModel;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// XML record for one missing requirement: its numeric code and its name.

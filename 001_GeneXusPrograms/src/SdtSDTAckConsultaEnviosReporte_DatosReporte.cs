@@ -18,6 +18,7 @@ using GeneXus.Web.Notifications;
 using GeneXus.Web.Security;
 using GeneXus.Procedure;
 using GeneXus.WebControls;
+using System.ServiceModel;
 
 namespace GeneXus.Programs {
 	/// <summary>

@@ -4,6 +4,7 @@ using GeneXus.Application;
 using GeneXus.Programs;
 using System.Xml.Serialization;
 using GeneXus.Utils;
+using System.ServiceModel;
 namespace GeneXus.Programs
 {
    [XmlSerializerFormat]

@@ -13,6 +13,7 @@ using GeneXus.Xml;
 using GeneXus.Utils;
 using GeneXus.Programs.invoicig.dian.ver1;
 using GeneXus.Programs;
+using GeneXus.Application;
 namespace GeneXus.Programs
 {
 	[XmlRoot(ElementName="SDTDIG026Entrada")]

@@ -9,6 +9,7 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Web.Script.Serialization;
 using System.Runtime.CompilerServices;
+using GeneXus.Application;
 namespace GeneXus.Programs
 {
 	/// <summary>

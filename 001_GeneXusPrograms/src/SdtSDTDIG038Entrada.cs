@@ -15,6 +15,7 @@ using System.Web.Services;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Web.SessionState;
+using System.ServiceModel;
 
 
 namespace GeneXus.Programs

@@ -17,6 +17,7 @@ using GeneXus.Search;
 using GxEncryptionLibrary;
 using GxClasses.Web;
 using GeneXus.Programs;
+using System.ServiceModel;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Annotation-code import item: a code and its description. No REST wrapper class is defined

@@ -14,6 +14,7 @@ using GeneXus.XML;
 using GeneXus.Http.Client;
 using System.Reflection;
 using GeneXus.Services;
+using System.ServiceModel;
 namespace GeneXus.Programs
 {
    /// <summary>

@@ -5,6 +5,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using System.ServiceModel;
 using System.Runtime.Serialization;
+using GeneXus.Application;
 namespace GeneXus.Programs {
    [XmlRoot(ElementName="SDTMigracionDatosEmitidos")]
    [XmlType(TypeName="SDTMigracionDatosEmitidos" , Namespace="" )]

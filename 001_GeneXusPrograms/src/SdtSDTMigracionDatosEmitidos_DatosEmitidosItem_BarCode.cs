@@ -21,6 +21,7 @@ using GeneXus.Http.Filters;
 using GxClasses.Web;
 using GeneXus.Metadata;
 using Model;
+using System.ServiceModel;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Holds the barcode fields of an issued item for transfer between systems. Each field has an

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using GeneXus.Utils;
+using GeneXus.Application;
 namespace GeneXus.Programs
 {
    /// <summary>

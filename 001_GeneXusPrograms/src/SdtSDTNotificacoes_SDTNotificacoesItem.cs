@@ -5,6 +5,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
+using System.ServiceModel;
 namespace GeneXus.Programs
 {
    [XmlRoot(ElementName="SDTNotificacoesItem")]

@@ -12,6 +12,7 @@ namespace GeneXus.Programs
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Schema;
+using System.ServiceModel;
 
    /// <summary>
    /// Wizard settings root: one optional child object per wizard step, each with a null flag (_N)

@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Utils;
+using System.ServiceModel;
 
 namespace GeneXus.Programs {
    /// <summary>

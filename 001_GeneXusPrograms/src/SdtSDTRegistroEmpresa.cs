@@ -7,6 +7,7 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.ServiceModel;
 using System.Runtime.Serialization.Json;
+using GeneXus.Application;
 namespace GeneXus.Programs
 {
 

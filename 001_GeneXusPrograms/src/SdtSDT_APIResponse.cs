@@ -8,6 +8,7 @@ using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.XML;
+using System.ServiceModel;
 namespace GeneXus.Programs
 {
    /// <summary>

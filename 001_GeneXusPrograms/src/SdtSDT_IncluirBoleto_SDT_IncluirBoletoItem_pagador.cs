@@ -7,6 +7,7 @@ namespace GeneXus.Programs {
    using System.ServiceModel;
    using System.Runtime.Serialization;
    using GeneXus.Utils;
+using GeneXus.Application;
    /// <summary>
    /// Payer of a payment slip request. The XML element and type name and the namespace
    /// "SIL3000EV3092018" must stay equal to the values used in ToXml, FromXml and writexml, or

@@ -5,6 +5,8 @@ using System.Collections;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using GeneXus.Programs;
+using System.ServiceModel;
+using GeneXus.Application;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// The JSON contract name is DescargaCFERecibidosRetorno, not the class name. Clients see that

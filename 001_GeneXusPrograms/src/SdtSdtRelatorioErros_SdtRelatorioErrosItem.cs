@@ -7,6 +7,7 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Utils;
 using GeneXus.Programs;
+using GeneXus.Application;
 namespace GeneXus.Programs
 {
 	/// <summary>

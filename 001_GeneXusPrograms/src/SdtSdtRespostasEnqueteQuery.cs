@@ -8,6 +8,7 @@ using GeneXus.Metadata;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ServiceModel;
+using GeneXus.Application;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -7,6 +7,7 @@ using GeneXus.Data;
 using GeneXus.SoapHttpClient;
 using GeneXus.Metadata;
 using System.Runtime.Serialization;
+using GeneXus.Application;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -11,6 +11,7 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Programs;
 using System.Runtime.Serialization;
+using System.ServiceModel;
 namespace GeneXus.Programs
 {
    /// <summary>

@@ -7,6 +7,7 @@ using GeneXus.Programs;
 using System.Xml;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
+using System.ServiceModel;
 namespace GeneXus.Programs {
 	[XmlSerializerFormat]
 	[XmlRoot(ElementName="pConfig")]

@@ -12,6 +12,7 @@ using System.Web.Services;
 using System.Xml.Serialization;
 using System.Reflection;
 using System.Runtime.Serialization;
+using System.ServiceModel;
 
 namespace GeneXus.Programs {
 	[XmlSerializerFormat]

@@ -24,6 +24,7 @@ using GeneXus.WebControls;
 using GeneXus.WebServices;
 using GeneXus.XML;
 using GeneXus.Programs;
+using System.ServiceModel;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -18,6 +18,7 @@ using GeneXus.Search;
 using GxEncryptionLibrary;
 using GxClasses.Web;
 using GeneXus.Programs;
+using System.ServiceModel;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Cost-centre import item: a centre id and its description, serialized under the same element

@@ -18,6 +18,7 @@ using GeneXus.Search;
 using GxEncryptionLibrary;
 using GxClasses.Web;
 using GeneXus.Programs;
+using System.ServiceModel;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Employee import item: id, name, licence number, category and expiry, civic credential, ID

@@ -9,6 +9,7 @@ using GeneXus.Http.Server;
 using System.Runtime.Serialization;
 using GeneXus.Http.Client;
 using GeneXus.Mime;
+using System.ServiceModel;
 
 namespace GeneXus.Programs
 {

@@ -6,6 +6,8 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.Xml.Schema;
 using GeneXus.Programs;
+using System.ServiceModel;
+using GeneXus.Application;
 namespace GeneXus.Programs
 {
 	/// <summary>

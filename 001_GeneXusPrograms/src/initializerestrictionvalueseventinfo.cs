@@ -8,6 +8,7 @@ using System.ServiceModel;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.XML;
+using GeneXus.Application;
 namespace GeneXus.Programs
 {
 	[XmlRoot(ElementName="InitializeRestrictionValuesEventInfo")]

@@ -13,6 +13,7 @@ using GeneXus.Data.SmartDevice;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.WebControls;
+using System.ServiceModel;
 namespace GeneXus.Programs
 {
    #pragma warning disable 162

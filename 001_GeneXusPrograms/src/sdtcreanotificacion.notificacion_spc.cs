@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
+using System.ServiceModel;
 namespace GeneXus.Programs {
    /// <summary>
    /// Notification record for an issued electronic tax document. The attributes here drive XML and

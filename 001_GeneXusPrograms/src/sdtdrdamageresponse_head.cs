@@ -10,6 +10,7 @@ using GeneXus.Programs;
 using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.Xml;
+using System.ServiceModel;
 namespace GeneXus.Programs {
    /// <summary>
    /// Header record of a damage report response; the same shape is written as XML or SOAP through

@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Resources;
+using System.ServiceModel;
 
 namespace GeneXus.Programs {
    /// <summary>

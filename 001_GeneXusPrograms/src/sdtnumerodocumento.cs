@@ -16,6 +16,8 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.XML;
 using GeneXus.Programs;
+using System.ServiceModel;
+using GeneXus.Application;
 namespace GeneXus.Programs {
    /// <summary>
    /// Single-field record holding a document number. Its XML and SOAP form is an element named

@@ -16,6 +16,8 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.XML;
 using GeneXus.Programs;
+using System.ServiceModel;
+using GeneXus.Application;
 namespace GeneXus.Programs {
    /// <summary>
    /// A reader's penalty record. XML and SOAP show dates as nullable strings and the amount as an

@@ -16,6 +16,8 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.XML;
 using GeneXus.Programs;
+using System.ServiceModel;
+using GeneXus.Application;
 namespace GeneXus.Programs {
    /// <summary>
    /// One survey answer: the question number, the answer number, the question type and the answer

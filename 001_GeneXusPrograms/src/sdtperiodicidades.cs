@@ -16,6 +16,8 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.XML;
 using GeneXus.Programs;
+using System.ServiceModel;
+using GeneXus.Application;
 namespace GeneXus.Programs {
    /// <summary>
    /// A periodicity code together with its description.

@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using GeneXus.Utils;
 using GeneXus.Application;
+using System.ServiceModel;
 namespace GeneXus.Programs
 {
    /// <summary>

@@ -14,6 +14,7 @@ using GeneXus.Utils;
 using System.Xml.Serialization;
 using GeneXus.Reorg;
 using System.Web.SessionState;
+using System.ServiceModel;
 
 namespace GeneXus.Programs {
    /// <summary>

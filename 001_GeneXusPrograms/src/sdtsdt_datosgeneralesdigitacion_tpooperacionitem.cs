@@ -15,6 +15,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using GeneXus.Reorg;
 using System.Web.SessionState;
+using System.ServiceModel;
 
 namespace GeneXus.Programs {
    /// <summary>

@@ -4,6 +4,7 @@ using System.ServiceModel;
 using System.Web.Services.Protocols;
 using GeneXus.Utils;
 using GeneXus.Programs;
+using GeneXus.Application;
 namespace GeneXus.Programs
 {
    /// <summary>

@@ -20,6 +20,7 @@ using GeneXus.Resources;
 using GeneXus.Xml;
 using GeneXus.Security ;
 using System.Runtime.Serialization;
+using System.ServiceModel;
 namespace GeneXus.Programs {
    /// <summary>
    /// Exposes the record over REST with every long, int, decimal and date value carried as text.

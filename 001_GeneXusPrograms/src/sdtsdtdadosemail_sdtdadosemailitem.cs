@@ -2,6 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GeneXus.Utils;
+using GeneXus.Application;
 
 namespace GeneXus.Programs
 {

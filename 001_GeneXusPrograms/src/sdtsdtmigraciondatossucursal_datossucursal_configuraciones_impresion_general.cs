@@ -8,6 +8,7 @@ using GeneXus.Utils;
 using GeneXus.Reorg;
 using GeneXus.XML;
 using GeneXus.Encryption;
+using System.ServiceModel;
 using System.Runtime.Serialization ;
 using System.Xml.Serialization ;
 namespace GeneXus.Programs

@@ -8,6 +8,7 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Encryption;
 using System.Reflection;
+using System.ServiceModel;
 namespace GeneXus.Programs
 {
    /// <summary>

@@ -8,6 +8,7 @@ using GeneXus.Http.Client;
 using System.Xml;
 using System.Web.Services.Protocols;
 using System.Web.SessionState;
+using System.ServiceModel;
 namespace GeneXus.Programs
 {
 	/// <summary>

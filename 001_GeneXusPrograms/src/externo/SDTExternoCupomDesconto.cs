@@ -13,6 +13,7 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Storage;
 using System.Runtime.Serialization;
+using System.ServiceModel;
 namespace GeneXus.Programs.externo
 {
    /// <summary>

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using GeneXus.Utils;
 using GeneXus.Xml;
+using GeneXus.Application;
 namespace GeneXus.Programs.externo
 {
    /// <summary>

@@ -3,6 +3,7 @@ using System.Collections;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using GeneXus.Utils;
+using GeneXus.Application;
 namespace GeneXus.Programs.frentecaixa
 {
    /// <summary>

@@ -4,6 +4,7 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using GeneXus.Utils;
+using GeneXus.Application;
 namespace GeneXus.Programs.frentecaixa
 {
    /// <summary>

@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Properties;
+using GeneXus.Application;
 namespace GeneXus.Programs.integracionbcu
 {
 	/// <summary>

@@ -16,6 +16,7 @@ using GeneXus.Xml;
 using GeneXus.Programs;
 using GeneXus.Data;
 using GeneXus.Procedure;
+using System.ServiceModel;
 namespace GeneXus.Programs.landador {
    /// <summary>
    /// XmlSerializerFormat makes WCF serialize this type with XmlSerializer, so the Xml* attributes

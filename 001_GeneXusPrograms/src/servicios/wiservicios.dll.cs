@@ -30,6 +30,7 @@ using GeneXus.XML;
 using GxClasses.Web;
 using GxClasses.Web.Middleware;
 using GeneXus.Programs;
+using System.ServiceModel;
 
 namespace GeneXus.Programs.servicios
 {

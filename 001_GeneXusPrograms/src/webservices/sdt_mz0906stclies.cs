@@ -9,6 +9,7 @@ using System.Runtime.Serialization;
 using GeneXus.XML;
 using GeneXus.Search;
 using System.Xml;
+using System.ServiceModel;
 namespace GeneXus.Programs.webservices
 {
 	/// <summary>

@@ -12,6 +12,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
 using GeneXus.Programs.wwpbaseobjects;
+using System.ServiceModel;
 namespace GeneXus.Programs.wwpbaseobjects
 {
 	/// <summary>

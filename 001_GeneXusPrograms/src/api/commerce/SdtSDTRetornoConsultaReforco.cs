@@ -12,6 +12,7 @@ using GeneXus.Http.Client;
 using System.Runtime.Serialization;
 using System.Net.Security;
 using System.Runtime.Caching;
+using GeneXus.Application;
 namespace GeneXus.Programs.api.commerce {
    /// <summary>
    /// Reply to a cash top-up query: the Livre list of amounts with dates, an Ok flag and the Erros

@@ -12,6 +12,7 @@ using GeneXus.Http.Client;
 using System.Runtime.Serialization;
 using System.Net.Security;
 using System.Runtime.Caching;
+using GeneXus.Application;
 namespace GeneXus.Programs.api.commerce {
    /// <summary>
    /// Reply to a merchandise-return lookup: the Devolucao list, an Ok flag and Erros messages, in
