@@ -225,7 +225,7 @@ namespace GeneXus.Utils
 		{
 			if (d == DateTime.MinValue)
 			{
-				return d.TimeOfDay.Ticks == 0 ? "0000-00-00" : "0000-00-00T00:00:00";
+				return "0000-00-00";
 			}
 			if (d.TimeOfDay.Ticks == 0)
 			{
@@ -611,15 +611,21 @@ namespace GeneXus.Utils
 		/// <summary>Whether the SDT overrides the method (of that many parameters, or of any with -1).</summary>
 		bool Overrides(string method, int parameterCount)
 		{
-			foreach (MethodInfo m in GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance))
+			// Asked on every ToJSON/ToXml call of every SDT and item: the answer is kept per class.
+			return overrides.GetOrAdd(Tuple.Create(GetType(), method, parameterCount), key =>
 			{
-				if (m.Name == method && m.DeclaringType != typeof(GxUserType) && (parameterCount < 0 || m.GetParameters().Length == parameterCount))
+				foreach (MethodInfo m in key.Item1.GetMethods(BindingFlags.Public | BindingFlags.Instance))
 				{
-					return true;
+					if (m.Name == key.Item2 && m.DeclaringType != typeof(GxUserType) && (key.Item3 < 0 || m.GetParameters().Length == key.Item3))
+					{
+						return true;
+					}
 				}
-			}
-			return false;
+				return false;
+			});
 		}
+
+		static readonly System.Collections.Concurrent.ConcurrentDictionary<Tuple<Type, string, int>, bool> overrides = new System.Collections.Concurrent.ConcurrentDictionary<Tuple<Type, string, int>, bool>();
 
 		public virtual short readxml(GXXMLReader oReader, string sName)
 		{

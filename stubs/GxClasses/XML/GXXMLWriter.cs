@@ -1,9 +1,9 @@
 // Replacement for the runtime's XML writer (GeneXus.XML.GXXMLWriter), written from the callers in this repository.
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Text;
 using System.Xml;
+using GeneXus.Http.Client;
 
 namespace GeneXus.XML
 {
@@ -29,7 +29,7 @@ namespace GeneXus.XML
 		private StringBuilder buffer = new StringBuilder();
 		private Stack<string> openElements = new Stack<string>();
 		private PendingTag pending;
-		private object requestClient;
+		private GxHttpClient requestClient;
 		private bool closed;
 		private int errCode;
 		private string errDescription = "";
@@ -53,7 +53,7 @@ namespace GeneXus.XML
 		/// Starts a new document that becomes the body of the given HTTP client's request. The
 		/// text is handed over on Close through the client's AddString(string) method.
 		/// </summary>
-		public short OpenRequest(object httpClient)
+		public short OpenRequest(GxHttpClient httpClient)
 		{
 			Reset();
 			requestClient = httpClient;
@@ -203,23 +203,7 @@ namespace GeneXus.XML
 			if (requestClient != null && !closed)
 			{
 				closed = true;
-				try
-				{
-					MethodInfo addString = requestClient.GetType().GetMethod("AddString", new Type[] { typeof(string) });
-					if (addString == null)
-					{
-						errCode = 1;
-						errDescription = "The HTTP client has no AddString(string) method.";
-						return -1;
-					}
-					addString.Invoke(requestClient, new object[] { buffer.ToString() });
-				}
-				catch (Exception ex)
-				{
-					errCode = 1;
-					errDescription = (ex is TargetInvocationException && ex.InnerException != null) ? ex.InnerException.Message : ex.Message;
-					return -1;
-				}
+				requestClient.AddString(buffer.ToString());
 			}
 			closed = true;
 			return 0;
