@@ -68,6 +68,232 @@ namespace GeneXus.Tests
 		}
 
 		[Fact]
+		public void BcuQuotesEachWorkingDayAndCurrency()
+		{
+			using (BcuQuotesServer server = new BcuQuotesServer())
+			{
+				server.Start(0);
+				// The client's fixed address is https on the bank's host: the location points it here.
+				Environment.SetEnvironmentVariable("Location:BCU:Host", "127.0.0.1");
+				Environment.SetEnvironmentVariable("Location:BCU:Port", server.Port.ToString());
+				Environment.SetEnvironmentVariable("Location:BCU:Secure", "0");
+				GxContext context = new GxContext();
+				SdtBCUwsbcucotizacionesin entrada = new SdtBCUwsbcucotizacionesin(context);
+				// The bank's codes: 2225 dollars, 1111 euros.
+				entrada.gxTpr_Moneda.Add((short)2225);
+				entrada.gxTpr_Moneda.Add((short)1111);
+				// Friday 2024-06-07 to Monday 2024-06-10: two working days.
+				entrada.gxTpr_Fechadesde = new DateTime(2024, 6, 7);
+				entrada.gxTpr_Fechahasta = new DateTime(2024, 6, 10);
+				entrada.gxTpr_Grupo = 0;
+				SdtBCUwsbcucotizacionesout salida = new SdtBCU(context).execute(entrada);
+				Assert.Equal(0, context.nSOAPErr);
+				Assert.Equal(1, salida.gxTpr_Respuestastatus.gxTpr_Status);
+				Assert.Equal(4, salida.gxTpr_Datoscotizaciones.Count);
+				SdtBCUdatoscotizaciones_dato last = (SdtBCUdatoscotizaciones_dato)salida.gxTpr_Datoscotizaciones.Item(4);
+				Assert.Equal(new DateTime(2024, 6, 10), last.gxTpr_Fecha);
+				Assert.Equal("EUR", last.gxTpr_Codigoiso);
+				// 2024-06-10 is 1622 days after 2020-01-01.
+				Assert.Equal(Math.Round(43.5m * (1m + 0.0001m * 1622), 4), last.gxTpr_Tcv);
+				entrada.gxTpr_Moneda.Add((short)7);
+				salida = new SdtBCU(context).execute(entrada);
+				Assert.Equal(0, salida.gxTpr_Respuestastatus.gxTpr_Status);
+				Assert.Equal("Unknown currency: 7", salida.gxTpr_Respuestastatus.gxTpr_Mensaje);
+			}
+		}
+
+		[Fact]
+		public void CaeRangesInvoicesAndQueriesOfTheCfeService()
+		{
+			using (CfeDocumentsServer server = new CfeDocumentsServer())
+			{
+				server.Start(0);
+				Environment.SetEnvironmentVariable("GX_REDIRECT_LOCALHOS", server.BaseAddress);
+				foreach (string location in new[] { "WS_SubirCAE", "WS_SolicitarCAEInstalacion", "WSUploadFactura", "WSUpgradeFactura", "O_WSConsultarDatosComprobanteExternos7", "O_WSConsultarDatosComprobanteV2" })
+				{
+					Environment.SetEnvironmentVariable("Location:" + location + ":Host", "127.0.0.1");
+					Environment.SetEnvironmentVariable("Location:" + location + ":Port", server.Port.ToString());
+				}
+				GxContext context = new GxContext();
+				SdtSDT_CAES cae = new SdtSDT_CAES(context);
+				cae.gxTpr_Caeruce = 211234560018;
+				cae.gxTpr_Caetcfe = 111;
+				cae.gxTpr_Caeserie = "A";
+				cae.gxTpr_Caednro = 1;
+				cae.gxTpr_Caehnro = 500;
+				string errormsg;
+				bool error;
+				new SdtWS_SubirCAE(context).execute(211234560018, cae, out errormsg, out error);
+				Assert.False(error, errormsg);
+				cae.gxTpr_Caednro = 400;
+				cae.gxTpr_Caehnro = 900;
+				new SdtWS_SubirCAE(context).execute(211234560018, cae, out errormsg, out error);
+				Assert.True(error);
+				Assert.Equal("The range overlaps 111 A 1-500", errormsg);
+				Assert.Equal(new[] { "111 A 1-500" }, server.Caes(211234560018).ToArray());
+				// An installation gets the next numbers of the range uploaded.
+				new SdtWS_SolicitarCAEInstalacion(context).execute(211234560018, "POS-1", 111, 0, 100, 30);
+				SdtSDT_CAES granted = new SdtWS_SolicitarCAEInstalacion(context).execute(211234560018, "POS-2", 111, 0, 50, 30);
+				Assert.Equal(101, granted.gxTpr_Caednro);
+				Assert.Equal(150, granted.gxTpr_Caehnro);
+				Assert.Equal("A", granted.gxTpr_Caeserie);
+
+				string sincerror;
+				bool sincok;
+				new SdtWSUploadFactura(context).execute("<Factura><EmpresaId>211234560018</EmpresaId><FEFacturaIdUnico>A-12</FEFacturaIdUnico></Factura>", false, out sincerror, out sincok);
+				Assert.True(sincok, sincerror);
+				SdtWSUpgradeFacturaExtraData extra = new SdtWSUpgradeFacturaExtraData(context);
+				extra.gxTpr_Feiddocserie = "A";
+				extra.gxTpr_Feiddocnro = 12;
+				new SdtWSUpgradeFactura(context).execute(211234560018, new DateTime(2024, 5, 3), "A-12", extra, out sincerror, out sincok);
+				Assert.True(sincok, sincerror);
+				Assert.Equal("12", server.Upgraded(211234560018, "A-12")["FEIDDocNro"]);
+				new SdtWSUpgradeFactura(context).execute(211234560018, new DateTime(2024, 5, 3), "B-1", extra, out sincerror, out sincok);
+				Assert.False(sincok);
+
+				long ruc = 211234560018;
+				string id = "A-12";
+				string kept = "";
+				short queryError;
+				new SdtO_WSConsultarDatosComprobanteExternos7(context).execute(ref ruc, ref id, ref kept, out queryError, out errormsg);
+				Assert.Equal(0, queryError);
+				Assert.Equal("<Factura><EmpresaId>211234560018</EmpresaId><FEFacturaIdUnico>A-12</FEFacturaIdUnico></Factura>", kept);
+				kept = "";
+				new SdtO_WSConsultarDatosComprobanteV2(context).execute(ref ruc, ref id, ref kept, out queryError, out errormsg);
+				Assert.StartsWith("<Factura>", kept);
+			}
+		}
+
+		[Fact]
+		public void InstallationsRegisterVouchersAndReports()
+		{
+			using (InstallationsServer server = new InstallationsServer())
+			{
+				server.Start(0);
+				foreach (string location in new[] { "AltaInstalacion", "WSAltaComprobantes", "WSAltaReportes" })
+				{
+					Environment.SetEnvironmentVariable("Location:" + location + ":Host", "127.0.0.1");
+					Environment.SetEnvironmentVariable("Location:" + location + ":Port", server.Port.ToString());
+				}
+				GxContext context = new GxContext();
+				Assert.Equal("OK 1", new SdtAltaInstalacion(context).execute(210000000017, "Acme", "Calle 1", "POS-1", 1));
+				Assert.StartsWith("ERROR", new SdtAltaInstalacion(context).execute(210000000017, "Acme", "Calle 1", "POS-1", 1));
+				short error;
+				string message;
+				new SdtWSAltaComprobantes(context).execute(210000000017, "POS-1", "C-1", "<CFE/>", "A", out error, out message);
+				Assert.Equal(0, error);
+				Assert.Equal("OK 1", message);
+				new SdtWSAltaComprobantes(context).execute(210000000017, "POS-9", "C-2", "<CFE/>", "A", out error, out message);
+				Assert.Equal(1, error);
+				new SdtWSAltaReportes(context).execute(210000000017, new DateTime(2024, 5, 3), 1, "<Reporte/>", "A", out error, out message);
+				Assert.Equal(0, error);
+				new SdtWSAltaReportes(context).execute(210000000017, new DateTime(2024, 5, 3), 1, "<Reporte/>", "A", out error, out message);
+				Assert.Equal("ERROR sequence 1 is not above 1", message);
+				Assert.Equal(new[] { "POS-1" }, server.Installations(210000000017).ToArray());
+			}
+		}
+
+		[Fact]
+		public void BillingNumbersDocumentsAndClosesInstallations()
+		{
+			using (BillingServer server = new BillingServer())
+			{
+				server.Start(0);
+				foreach (string location in new[] { "O_WSSubirDocumento", "O_WSInstalacionFinalizada" })
+				{
+					Environment.SetEnvironmentVariable("Location:" + location + ":Host", "127.0.0.1");
+					Environment.SetEnvironmentVariable("Location:" + location + ":Port", server.Port.ToString());
+				}
+				GxContext context = new GxContext();
+				string outxml;
+				string errormsg;
+				bool error;
+				new SdtO_WSSubirDocumento(context).execute(211234560018, "<CFE><Id>1</Id></CFE>", out outxml, out errormsg, out error);
+				new SdtO_WSSubirDocumento(context).execute(211234560018, "<Recibo/>", out outxml, out errormsg, out error);
+				Assert.False(error, errormsg);
+				Assert.Equal("<Respuesta><Empresaruc>211234560018</Empresaruc><Numero>2</Numero><Raiz>Recibo</Raiz><Elementos>1</Elementos></Respuesta>", outxml);
+				short mon = 0, tue = 0, wed = 0, thu = 0, fri = 0, sat = 0, sun = 0;
+				decimal errcode;
+				DateTime closing = new DateTime(2024, 5, 3, 22, 15, 0);
+				new SdtO_WSInstalacionFinalizada(context).execute(211234560018, "POS-1", ref mon, ref tue, ref wed, ref thu, ref fri, ref sat, ref sun, closing.Date, closing, out errormsg, out errcode);
+				Assert.Equal(0m, errcode);
+				// No working day given: Monday to Friday.
+				Assert.Equal(new short[] { 1, 1, 1, 1, 1, 0, 0 }, new[] { mon, tue, wed, thu, fri, sat, sun });
+				Assert.Equal(closing, server.LastClosing(211234560018, "POS-1"));
+				new SdtO_WSInstalacionFinalizada(context).execute(211234560018, "POS-1", ref mon, ref tue, ref wed, ref thu, ref fri, ref sat, ref sun, closing.AddDays(1), closing, out errormsg, out errcode);
+				Assert.Equal(1m, errcode);
+			}
+		}
+
+		[Fact]
+		public void CreaNotificacionWritesAndReadsItsOwnSoap()
+		{
+			using (NotificationsServer server = new NotificationsServer())
+			{
+				server.Start(0);
+				Environment.SetEnvironmentVariable("Location:aWS_CreaNotificacion:Host", "127.0.0.1");
+				Environment.SetEnvironmentVariable("Location:aWS_CreaNotificacion:Port", server.Port.ToString());
+				GxContext context = new GxContext();
+				SdtSDTCreaNotificacion sdt = new SdtSDTCreaNotificacion(context);
+				sdt.gxTpr_Empruc = "210000000017";
+				SdtSDTCreaNotificacion_Notificacion item = new SdtSDTCreaNotificacion_Notificacion(context);
+				item.gxTpr_Notdescripcion = "Certificado por vencer";
+				sdt.gxTpr_Notificaciones.Add(item);
+				Assert.Equal("OK 1 1", new SdtaWS_CreaNotificacion(context).execute(sdt));
+				Assert.Equal(0, context.nSOAPErr);
+				Assert.Equal(new[] { "Certificado por vencer" }, server.Notifications("210000000017").ToArray());
+			}
+		}
+
+		[Fact]
+		public void PredialDataIsReadFromTheCadastre()
+		{
+			using (CadastreServer server = new CadastreServer())
+			{
+				server.Start(0);
+				// The client's fixed host is an IP address: the location setting points it here.
+				Environment.SetEnvironmentVariable("Location:WSObtenerDatosPredial:Host", "127.0.0.1");
+				Environment.SetEnvironmentVariable("Location:WSObtenerDatosPredial:Port", server.Port.ToString());
+				int lastPaid = DateTime.Today.Year - 2;
+				server.AddProperty("01-002-0003", "Ana Pérez", lastPaid, 1520.75m);
+				string owner, period, folio, status;
+				decimal due;
+				short error;
+				new SdtWSObtenerDatosPredial(new GxContext()).execute("MUN1", "01-002-0003", out owner, out period, out folio, out due, out status, out error);
+				Assert.Equal(0, error);
+				Assert.Equal("Ana Pérez", owner);
+				Assert.Equal(lastPaid.ToString(), period);
+				Assert.Equal("MUN1-01-002-0003", folio);
+				Assert.Equal(3041.50m, due);
+				Assert.Equal("ADEUDO", status);
+				new SdtWSObtenerDatosPredial(new GxContext()).execute("MUN1", "99", out owner, out period, out folio, out due, out status, out error);
+				Assert.Equal(1, error);
+			}
+		}
+
+		[Fact]
+		public void ActaIsFinalizedOnce()
+		{
+			using (DeliveryRecordsServer server = new DeliveryRecordsServer())
+			{
+				server.Start(0);
+				Environment.SetEnvironmentVariable("Location:wsacta:Host", "127.0.0.1");
+				Environment.SetEnvironmentVariable("Location:wsacta:Port", server.Port.ToString());
+				Environment.SetEnvironmentVariable("Location:wsacta:CancelOnError", "2");
+				GxContext context = new GxContext();
+				long folio = 0;
+				string target = "VIN-9BWZZZ377VT004251";
+				new Sdtwsacta(context).execute(ref folio, ref target);
+				Assert.Equal(1, folio);
+				Assert.Equal("VIN-9BWZZZ377VT004251", server.Finalized(1));
+				// Finalizing it again is refused; with CancelOnError 2 the fault stays in the context.
+				new Sdtwsacta(context).execute(ref folio, ref target);
+				Assert.NotEqual(0, context.nSOAPErr);
+				Assert.Contains("already finalized", context.sSOAPErrMsg);
+			}
+		}
+
+		[Fact]
 		public void FaultsAndAddressesWhereNothingListensAreHandled()
 		{
 			using (EFacturaMessagesServer server = new EFacturaMessagesServer())

@@ -22,7 +22,7 @@ namespace GeneXus.Programs {
 			sTagName = oReader.Name;
 			// Only an element with content is parsed. An empty element returns 1 and leaves the
 			// initialized defaults.
-			if ( ! ( oReader.IsSimple == 0 ) )
+			if ( ( oReader.IsSimple == 0 ) )
 			{
 				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
@@ -306,7 +306,7 @@ namespace GeneXus.Programs {
 		{
 			short GXSoapError = 1;
 			sTagName = oReader.Name;
-			if ( ! ( oReader.IsSimple == 0 ) )
+			if ( ( oReader.IsSimple == 0 ) )
 			{
 				GXSoapError = oReader.Read();
 				nOutParmCount = 0;

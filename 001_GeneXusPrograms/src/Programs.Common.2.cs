@@ -256,7 +256,7 @@ namespace GeneXus.Programs
 			sTagName = oReader.Name;
 			// When the element is empty, nothing is read and the method returns 1, so every field
 			// keeps its previous value.
-			if  ( ! ( oReader.IsSimple == 0 ) )
+			if  ( ( oReader.IsSimple == 0 ) )
 			{
 				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
@@ -635,7 +635,7 @@ namespace GeneXus.Programs
 		{
 			short GXSoapError = 1;
 			sTagName = oReader.Name;
-			if  ( ! ( oReader.IsSimple == 0 ) )
+			if  ( ( oReader.IsSimple == 0 ) )
 			{
 				GXSoapError = oReader.Read();
 				nOutParmCount = 0;

@@ -446,6 +446,11 @@ namespace GeneXus.Programs
 			}
 			return false ;
 		}
+		public bool ShouldSerializegxTpr_Erros_GxSimpleCollection_Json()
+		{
+			return (gxTv_SdtSDTEmissionPDE_Datos_OfflineItem_Erros != null) && (gxTv_SdtSDTEmissionPDE_Datos_OfflineItem_Erros.Count > 0) ;
+		}
+
 		public void initialize( )
 		{
 			gxTv_SdtSDTEmissionPDE_Datos_OfflineItem_Cfexml = "";

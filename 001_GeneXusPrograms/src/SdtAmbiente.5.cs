@@ -10,10 +10,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
-   [XmlRoot(ElementName="Ambiente")]
-   [XmlType(TypeName="Ambiente", Namespace="MivinoPoS")]
-   [XmlSerializerFormat]
-   [Serializable]
    public partial class SdtAmbiente : GxSilentTrnSdt, IRequiresSessionState
    {
       /// <summary>

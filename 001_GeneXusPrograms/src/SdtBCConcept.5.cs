@@ -10,10 +10,6 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs
 {
-	[Serializable]
-	[XmlRoot(ElementName = "BCConcept")]
-	[XmlType(TypeName =  "BCConcept" , Namespace = "Gentexxxxgx16" )]
-	[System.ServiceModel.XmlSerializerFormat]
 	public partial class SdtBCConcept : GxSilentTrnSdt , System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>

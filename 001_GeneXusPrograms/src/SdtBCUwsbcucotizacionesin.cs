@@ -40,7 +40,8 @@ namespace GeneXus.Programs
 					short readOk = 0;
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Moneda") )
 					{
-						gxTv_SdtBCUwsbcucotizacionesin_Moneda = oReader.Value;
+						gxTv_SdtBCUwsbcucotizacionesin_Moneda = new GxSimpleCollection();
+						GXSoapError = gxTv_SdtBCUwsbcucotizacionesin_Moneda.readxmlcollection(oReader, "Moneda", "item");
 						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
@@ -110,7 +111,7 @@ namespace GeneXus.Programs
 			{
 				oWriter.WriteAttribute("xmlns", sNameSpace);
 			}
-			oWriter.WriteElement("Moneda", StringUtil.RTrim( gxTv_SdtBCUwsbcucotizacionesin_Moneda));
+			gxTv_SdtBCUwsbcucotizacionesin_Moneda.writexmlcollection(oWriter, "Moneda", sNameSpace, "item", sNameSpace);
 			oWriter.WriteElement("Fechadesde", DateTimeUtil.TToC2( gxTv_SdtBCUwsbcucotizacionesin_Fechadesde));
 			oWriter.WriteElement("Fechahasta", DateTimeUtil.TToC2( gxTv_SdtBCUwsbcucotizacionesin_Fechahasta));
 			oWriter.WriteElement("Grupo", Convert.ToString( gxTv_SdtBCUwsbcucotizacionesin_Grupo, System.Globalization.CultureInfo.InvariantCulture));
@@ -135,8 +136,9 @@ namespace GeneXus.Programs
 		#region Properties
 
 		[SoapElement(ElementName="Moneda")]
-		[XmlElement(ElementName="Moneda")]
-		public string gxTpr_Moneda
+		[XmlArray(ElementName="Moneda")]
+		[XmlArrayItem(Type=typeof( short ), ElementName="item", IsNullable=false)]
+		public GxSimpleCollection gxTpr_Moneda
 		{
 			get {
 				return gxTv_SdtBCUwsbcucotizacionesin_Moneda ;
@@ -190,13 +192,13 @@ namespace GeneXus.Programs
 
 		public void initialize( )
 		{
-			gxTv_SdtBCUwsbcucotizacionesin_Moneda = "";
+			gxTv_SdtBCUwsbcucotizacionesin_Moneda = new GxSimpleCollection();
 			gxTv_SdtBCUwsbcucotizacionesin_Fechadesde = DateTime.MinValue;
 			gxTv_SdtBCUwsbcucotizacionesin_Fechahasta = DateTime.MinValue;
 			return  ;
 		}
 
-		protected string gxTv_SdtBCUwsbcucotizacionesin_Moneda ;
+		protected GxSimpleCollection gxTv_SdtBCUwsbcucotizacionesin_Moneda ;
 		protected DateTime gxTv_SdtBCUwsbcucotizacionesin_Fechadesde ;
 		protected DateTime gxTv_SdtBCUwsbcucotizacionesin_Fechahasta ;
 		protected short gxTv_SdtBCUwsbcucotizacionesin_Grupo ;

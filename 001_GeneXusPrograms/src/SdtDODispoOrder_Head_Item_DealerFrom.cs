@@ -12,7 +12,6 @@ using System.ServiceModel;
 using System.Web.Services.Protocols;
 using GeneXus.Programs.genexussecurity;
 using GeneXus.Programs.genexussecurity.webservices;
-using Pairs.webservices;
 using GeneXus.Programs.supporting.webservices;
 namespace GeneXus.Programs {
    /// <summary>

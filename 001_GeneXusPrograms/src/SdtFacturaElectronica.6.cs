@@ -5,7 +5,6 @@ using GeneXus.Xml;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using System.Web.Services.Protocols;
-using xmlschema;
 using System.ServiceModel;
 using System.Web.SessionState;
 

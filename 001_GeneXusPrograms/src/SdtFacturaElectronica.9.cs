@@ -6,19 +6,6 @@ using GeneXus.Data;
 using System.ServiceModel;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-	[XmlRoot(ElementName="FacturaElectronica")]
-	[XmlType(TypeName="FacturaElectronica" , Namespace="cfe.facturacionElectronica.com.uy" )]
-	[Serializable]
-	[XmlInclude(typeof(SdtFacturaElectronica_EmiTelefonos))]
-	[XmlInclude(typeof(SdtFacturaElectronica_Detalle))]
-	[XmlInclude(typeof(SdtFacturaElectronica_SubTotalInfo))]
-	[XmlInclude(typeof(SdtFacturaElectronica_DscRcgGlobal))]
-	[XmlInclude(typeof(SdtFacturaElectronica_MediosPago))]
-	[XmlInclude(typeof(SdtFacturaElectronica_Referencia))]
-	[XmlInclude(typeof(SdtFacturaElectronica_MotivoDeRechazoEE))]
-	[XmlInclude(typeof(SdtFacturaElectronica_TOTRetencPerceps))]
-	[XmlInclude(typeof(SdtFacturaElectronica_MotivoDeRechazo))]
-	[XmlSerializerFormat]
 	public partial class SdtFacturaElectronica : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>

@@ -36,7 +36,7 @@ namespace GeneXus.Programs {
       {
          short GXSoapError = 1;
          sTagName = oReader.Name;
-         if ( ! ( oReader.IsSimple == 0 ) )
+         if ( ( oReader.IsSimple == 0 ) )
          {
             GXSoapError = (short)(oReader.Read());
             nOutParmCount = 0;

@@ -152,6 +152,11 @@ namespace GeneXus.Programs
 			}
 		}
 
+		public bool ShouldSerializegxTpr_Attributes_GxSimpleCollection_Json()
+		{
+			return (gxTv_SdtK2BTransactionContext_Attributes != null) && (gxTv_SdtK2BTransactionContext_Attributes.Count > 0) ;
+		}
+
 		#endregion
 
 		public void initialize( )

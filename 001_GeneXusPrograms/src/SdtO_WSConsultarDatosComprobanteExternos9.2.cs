@@ -538,54 +538,6 @@ namespace GeneXus.Programs
 			return GeneXus.Utils.GxSoapEndpoint.Channel(this, Url).WSConsultarDatosComprobanteExternos_Execute(request);
 		}
 	}
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "WSConsultarDatosComprobanteExternos.Execute", IsWrapped = true, WrapperNamespace = "cfe.facturacionElectronica.com.uy")]
-	public class SdtO_WSConsultarDatosComprobanteExternos12_WSConsultarDatosComprobanteExternos_Execute_InputMsg
-	{
-		[System.ServiceModel.MessageBodyMemberAttribute(Name = "Empresaruc", Namespace = "cfe.facturacionElectronica.com.uy")]
-		[System.Xml.Serialization.XmlElementAttribute(ElementName = "Empresaruc", Namespace="cfe.facturacionElectronica.com.uy")]
-		[System.Xml.Serialization.SoapElement(ElementName="Empresaruc")]
-		public 	long			gxTp_Empresaruc;
-		[System.ServiceModel.MessageBodyMemberAttribute(Name = "Colfefacturaidunicoxml", Namespace = "cfe.facturacionElectronica.com.uy")]
-		[System.Xml.Serialization.XmlElementAttribute(ElementName = "Colfefacturaidunicoxml", Namespace="cfe.facturacionElectronica.com.uy")]
-		[System.Xml.Serialization.SoapElement(ElementName="Colfefacturaidunicoxml")]
-		public 	string			gxTp_Colfefacturaidunicoxml;
-		[System.ServiceModel.MessageBodyMemberAttribute(Name = "Outxml", Namespace = "cfe.facturacionElectronica.com.uy")]
-		[System.Xml.Serialization.XmlElementAttribute(ElementName = "Outxml", Namespace="cfe.facturacionElectronica.com.uy")]
-		[System.Xml.Serialization.SoapElement(ElementName="Outxml")]
-		public 	string			gxTp_Outxml;
-		public SdtO_WSConsultarDatosComprobanteExternos12_WSConsultarDatosComprobanteExternos_Execute_InputMsg()
-		{
-		}
-
-	}
-	[System.ServiceModel.MessageContractAttribute(WrapperName = "WSConsultarDatosComprobanteExternos.ExecuteResponse", IsWrapped = true, WrapperNamespace = "cfe.facturacionElectronica.com.uy")]
-	public class SdtO_WSConsultarDatosComprobanteExternos12_WSConsultarDatosComprobanteExternos_Execute_OutputMsg
-	{
-		[System.ServiceModel.MessageBodyMemberAttribute(Name = "Empresaruc", Namespace = "cfe.facturacionElectronica.com.uy")]
-		[System.Xml.Serialization.XmlElementAttribute(ElementName = "Empresaruc", Namespace="cfe.facturacionElectronica.com.uy")]
-		[System.Xml.Serialization.SoapElement(ElementName="Empresaruc")]
-		public 	long			gxTp_Empresaruc;
-		[System.ServiceModel.MessageBodyMemberAttribute(Name = "Colfefacturaidunicoxml", Namespace = "cfe.facturacionElectronica.com.uy")]
-		[System.Xml.Serialization.XmlElementAttribute(ElementName = "Colfefacturaidunicoxml", Namespace="cfe.facturacionElectronica.com.uy")]
-		[System.Xml.Serialization.SoapElement(ElementName="Colfefacturaidunicoxml")]
-		public 	string			gxTp_Colfefacturaidunicoxml;
-		[System.ServiceModel.MessageBodyMemberAttribute(Name = "Outxml", Namespace = "cfe.facturacionElectronica.com.uy")]
-		[System.Xml.Serialization.XmlElementAttribute(ElementName = "Outxml", Namespace="cfe.facturacionElectronica.com.uy")]
-		[System.Xml.Serialization.SoapElement(ElementName="Outxml")]
-		public 	string			gxTp_Outxml;
-		[System.ServiceModel.MessageBodyMemberAttribute(Name = "Error", Namespace = "cfe.facturacionElectronica.com.uy")]
-		[System.Xml.Serialization.XmlElementAttribute(ElementName = "Error", Namespace="cfe.facturacionElectronica.com.uy")]
-		[System.Xml.Serialization.SoapElement(ElementName="Error")]
-		public 	short			gxTp_Error;
-		[System.ServiceModel.MessageBodyMemberAttribute(Name = "Errormsg", Namespace = "cfe.facturacionElectronica.com.uy")]
-		[System.Xml.Serialization.XmlElementAttribute(ElementName = "Errormsg", Namespace="cfe.facturacionElectronica.com.uy")]
-		[System.Xml.Serialization.SoapElement(ElementName="Errormsg")]
-		public 	string			gxTp_Errormsg;
-		public SdtO_WSConsultarDatosComprobanteExternos12_WSConsultarDatosComprobanteExternos_Execute_OutputMsg()
-		{
-		}
-
-	}
 	[Serializable]
 	[System.Xml.Serialization.XmlRootAttribute(ElementName = "O_WSConsultarDatosComprobanteExternos12")]
 	[System.Xml.Serialization.XmlTypeAttribute(TypeName = "O_WSConsultarDatosComprobanteExternos12", Namespace="http://tempuri.org/")]

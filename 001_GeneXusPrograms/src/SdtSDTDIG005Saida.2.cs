@@ -77,7 +77,7 @@ namespace GeneXus.Programs
 		{
 			short R028 = 1;
 			sTagName = oReader.Name;
-			if ( ! ( oReader.IsSimple == 0 ) )
+			if ( ( oReader.IsSimple == 0 ) )
 			{
 				R028 = oReader.Read();
 				nOutParmCount = 0;

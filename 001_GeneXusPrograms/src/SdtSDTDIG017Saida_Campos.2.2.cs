@@ -10,16 +10,6 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs
 {
-	[XmlRoot(ElementName = "SDTDIG017Saida.Campos")]
-	[XmlType(TypeName="SDTDIG017Saida.Campos" , Namespace="KB_DorraViaUY" )]
-	[Serializable]
-	[XmlInclude(typeof(SdtSDTDIG017Saida_Campos_RetPercItem))]
-    [XmlInclude(typeof(SdtSDTDIG017Saida_Campos_ItensItem))]
-    [XmlInclude(typeof(SdtSDTDIG017Saida_Campos_ReferItem))]
-    [XmlInclude(typeof(SdtSDTDIG017Saida_Campos_SubTotItem))]
-    [XmlInclude(typeof(SdtSDTDIG017Saida_Campos_DescAdiItem))]
-    [XmlInclude(typeof(SdtSDTDIG017Saida_Campos_MeioPagItem))]
-	[XmlSerializerFormat(Use = OperationFormatUse.Literal)]
     public partial class SdtSDTDIG017Saida_Campos : GeneXus.Utils.GxUserType
     {
 		/// <summary>

@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Xml;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using System.Windows.Forms;
 using GeneXus.Data;
 using GeneXus.Utils;
 namespace GeneXus.Programs

@@ -127,7 +127,7 @@ namespace GeneXus.Programs
 			sTagName = oReader.Name;
 			// An empty element (IsSimple != 0) is not read into at all; the method returns 1 and
 			// every field keeps its current value.
-			if ( ! ( oReader.IsSimple == 0 ) )
+			if ( ( oReader.IsSimple == 0 ) )
 			{
 				refObj = (short)(oReader.Read());
 				nOutParmCount = (short)(0);

@@ -115,7 +115,7 @@ namespace GeneXus.Programs {
 			sTagName = oReader.Name;
 			// Only an element with child content is parsed; for a simple or empty element this
 			// returns 1 and leaves every field as it was, so fields keep their "not set" flags.
-			if (! (oReader.IsSimple == 0))
+			if (( oReader.IsSimple == 0 ))
 			{
 				ret = oReader.Read();
 				nOutParmCount = 0;

@@ -7,7 +7,6 @@ using GeneXus.Metadata;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Schema;
-using GeneXus.Programs.SDTEntradaPreviaCFE_Packages;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
 using System.Security.Cryptography;

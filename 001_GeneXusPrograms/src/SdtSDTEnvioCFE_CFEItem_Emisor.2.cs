@@ -151,7 +151,7 @@ namespace GeneXus.Programs {
           sTagName = (String)oReader.Name;
           // A self-closing or empty element has no children, so the fields keep their values and 1
           // is returned.
-          if ( ! ( oReader.IsSimple == 0 ) )
+          if ( ( oReader.IsSimple == 0 ) )
           {
              GXSoapError = oReader.Read();
              nOutParmCount = (short)(0);

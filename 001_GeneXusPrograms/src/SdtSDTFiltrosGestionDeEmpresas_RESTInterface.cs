@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Web;
 using System.Xml.Serialization;
-using GeneXus.Core.genexus.xfl;
 using GeneXus.Encryption;
 using GeneXus.Utils;
 namespace GeneXus.Programs {

@@ -357,6 +357,16 @@ namespace GeneXus.Programs {
          return (gxTv_SdtSDTImpresionDelSocioRetorno_Datosrepimpresa!=null) && (gxTv_SdtSDTImpresionDelSocioRetorno_Datosrepimpresa.Count>0)  ;
       }
 
+      public bool ShouldSerializegxTpr_Encabezado_Json()
+      {
+         return (gxTv_SdtSDTImpresionDelSocioRetorno_Encabezado != null) && (gxTv_SdtSDTImpresionDelSocioRetorno_Encabezado.ShouldSerializeSdtJson()) ;
+      }
+
+      public bool ShouldSerializegxTpr_Datosrepimpresa_GxSimpleCollection_Json()
+      {
+         return (gxTv_SdtSDTImpresionDelSocioRetorno_Datosrepimpresa != null) && (gxTv_SdtSDTImpresionDelSocioRetorno_Datosrepimpresa.Count > 0) ;
+      }
+
       /// <summary>
       /// Marks both members as null until they are assigned or read.
       /// </summary>

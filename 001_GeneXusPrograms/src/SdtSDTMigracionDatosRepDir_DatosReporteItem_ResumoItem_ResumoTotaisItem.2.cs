@@ -576,7 +576,7 @@ namespace GeneXus.Programs
       /// The backing type info is static, so a value set through any instance applies to all of
       /// them.
       /// </summary>
-      protected override GxUserType.GXTypeInfo TypeInfo
+      protected override GXTypeInfo TypeInfo
       {
          get {
             return _typeProps ;

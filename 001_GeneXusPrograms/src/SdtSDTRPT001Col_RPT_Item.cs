@@ -4,6 +4,7 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Cryptography;
 using System;
+using System.Web.SessionState;
 using System.Collections;
 using System.ServiceModel;
 using System.Xml.Serialization;

@@ -545,6 +545,21 @@ namespace GeneXus.Programs {
 		}
 		#endregion
 
+		public bool ShouldSerializegxTpr_Alertas_GXBaseCollection_Json()
+		{
+			return (gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusRedis_Alertas != null) && (gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusRedis_Alertas.Count > 0) ;
+		}
+
+		public bool ShouldSerializegxTpr_Tamanhochaves_GxSimpleCollection_Json()
+		{
+			return (gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusRedis_Tamanhochaves != null) && (gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusRedis_Tamanhochaves.Count > 0) ;
+		}
+
+		public bool ShouldSerializegxTpr_Numeroitenslistas_GxSimpleCollection_Json()
+		{
+			return (gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusRedis_Numeroitenslistas != null) && (gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusRedis_Numeroitenslistas.Count > 0) ;
+		}
+
 		public void initialize()
 		{
 			gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusRedis_Ip = "";

@@ -712,6 +712,11 @@ namespace GeneXus.Programs
 			}
 		}
 
+		public bool ShouldSerializegxTpr_Metadata_Json()
+		{
+			return (gxTv_SdtSDTStorageObjectProperties_Metadata != null) && (gxTv_SdtSDTStorageObjectProperties_Metadata.ShouldSerializeSdtJson()) ;
+		}
+
 		[SoapElement(ElementName="CRC32C")]
 		[XmlElement(ElementName="CRC32C")]
 		public string gxTpr_Crc32c

@@ -1071,6 +1071,21 @@ namespace GeneXus.Programs
 			return ((gxTv_SdtSDTValidacionCFERetorno_CFE_Errosdgi != null) && (gxTv_SdtSDTValidacionCFERetorno_CFE_Errosdgi.Count > 0)) ;
 		}
 
+		public bool ShouldSerializegxTpr_Cfedatosavanzados_Json()
+		{
+			return (gxTv_SdtSDTValidacionCFERetorno_CFE_Cfedatosavanzados != null) && (gxTv_SdtSDTValidacionCFERetorno_CFE_Cfedatosavanzados.ShouldSerializeSdtJson()) ;
+		}
+
+		public bool ShouldSerializegxTpr_Erros_GxSimpleCollection_Json()
+		{
+			return (gxTv_SdtSDTValidacionCFERetorno_CFE_Erros != null) && (gxTv_SdtSDTValidacionCFERetorno_CFE_Erros.Count > 0) ;
+		}
+
+		public bool ShouldSerializegxTpr_Errosdgi_GxSimpleCollection_Json()
+		{
+			return (gxTv_SdtSDTValidacionCFERetorno_CFE_Errosdgi != null) && (gxTv_SdtSDTValidacionCFERetorno_CFE_Errosdgi.Count > 0) ;
+		}
+
 		public void initialize( )
 		{
 			gxTv_SdtSDTValidacionCFERetorno_CFE_Cfeserie = "";

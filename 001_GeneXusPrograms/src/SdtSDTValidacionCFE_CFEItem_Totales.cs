@@ -1132,6 +1132,11 @@ namespace GeneXus.Programs
 
       #endregion
 
+      public bool ShouldSerializegxTpr_Retencperceptot_GxSimpleCollection_Json()
+      {
+         return (gxTv_SdtSDTValidacionCFE_CFEItem_Totales_Retencperceptot != null) && (gxTv_SdtSDTValidacionCFE_CFEItem_Totales_Retencperceptot.Count > 0) ;
+      }
+
       /// <summary>
       /// This resets the same fields as the parameterless constructor and also marks the collection
       /// as unset, but it does not null out a collection that already exists.

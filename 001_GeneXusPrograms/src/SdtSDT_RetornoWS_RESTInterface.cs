@@ -2,7 +2,6 @@ using System;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using Jayrock.Json;
-using System.Runtime.Caching;
 using System.Runtime.Serialization;
 using GeneXus.Utils;
 using GeneXus.Soap;

@@ -113,36 +113,239 @@ namespace GeneXus.Programs
       return false;
     }
 
+    [SoapElement(ElementName = "EmpImpSubTotTopoRollo110_Z")]
+    [XmlElement(ElementName = "EmpImpSubTotTopoRollo110_Z")]
+    public string gxTpr_Empimpsubtottoporollo110_Z
+    {
+      get => gxTv_SdtTNUC007_Empimpsubtottoporollo110_Z;
+      set => gxTv_SdtTNUC007_Empimpsubtottoporollo110_Z = value;
+    }
 
+    public void gxTv_SdtTNUC007_Empimpsubtottoporollo110_Z_SetNull()
+    {
+      gxTv_SdtTNUC007_Empimpsubtottoporollo110_Z = "";
+    }
 
+    public bool gxTv_SdtTNUC007_Empimpsubtottoporollo110_Z_IsNull()
+    {
+      return false;
+    }
 
+    [SoapElement(ElementName = "EmpImpDescRecAcimaNetoRollo110_Z")]
+    [XmlElement(ElementName = "EmpImpDescRecAcimaNetoRollo110_Z")]
+    public string gxTpr_Empimpdescrecacimanetorollo110_Z
+    {
+      get => gxTv_SdtTNUC007_Empimpdescrecacimanetorollo110_Z;
+      set => gxTv_SdtTNUC007_Empimpdescrecacimanetorollo110_Z = value;
+    }
 
+    public void gxTv_SdtTNUC007_Empimpdescrecacimanetorollo110_Z_SetNull()
+    {
+      gxTv_SdtTNUC007_Empimpdescrecacimanetorollo110_Z = "";
+    }
 
+    public bool gxTv_SdtTNUC007_Empimpdescrecacimanetorollo110_Z_IsNull()
+    {
+      return false;
+    }
 
+    /// <summary>
+    /// String option exposed under the element name given here; the setter stores whatever text it
+    /// receives, including null.
+    /// </summary>
+    [XmlElement(ElementName = "EmpImpDestacarAdenda_Z")]
+    [SoapElement(ElementName = "EmpImpDestacarAdenda_Z")]
+    public string gxTpr_Empimpdestacaradenda_Z
+    {
+      get => gxTv_SdtTNUC007_Empimpdestacaradenda_Z;
+      set => gxTv_SdtTNUC007_Empimpdestacaradenda_Z = value;
+    }
 
+    public void gxTv_SdtTNUC007_Empimpdestacaradenda_Z_SetNull()
+    {
+      gxTv_SdtTNUC007_Empimpdestacaradenda_Z = "";
+    }
 
+    public bool gxTv_SdtTNUC007_Empimpdestacaradenda_Z_IsNull()
+    {
+      return false;
+    }
 
+    [XmlElement(ElementName = "EmpImpAdendaAbajoTot_Z")]
+    [SoapElement(ElementName = "EmpImpAdendaAbajoTot_Z")]
+    public string gxTpr_Empimpadendaabajotot_Z
+    {
+      get => gxTv_SdtTNUC007_Empimpadendaabajotot_Z;
+      set => gxTv_SdtTNUC007_Empimpadendaabajotot_Z = value;
+    }
 
+    public void gxTv_SdtTNUC007_Empimpadendaabajotot_Z_SetNull()
+    {
+      gxTv_SdtTNUC007_Empimpadendaabajotot_Z = "";
+    }
 
+    public bool gxTv_SdtTNUC007_Empimpadendaabajotot_Z_IsNull()
+    {
+      return false;
+    }
 
+    [SoapElement(ElementName = "EmpImpMontoTotalA5_Z")]
+    [XmlElement(ElementName = "EmpImpMontoTotalA5_Z")]
+    public string gxTpr_Empimpmontototala5_Z
+    {
+      get => gxTv_SdtTNUC007_Empimpmontototala5_Z;
+      set => gxTv_SdtTNUC007_Empimpmontototala5_Z = value;
+    }
 
+    public void gxTv_SdtTNUC007_Empimpmontototala5_Z_SetNull()
+    {
+      gxTv_SdtTNUC007_Empimpmontototala5_Z = "";
+    }
 
+    public bool gxTv_SdtTNUC007_Empimpmontototala5_Z_IsNull()
+    {
+      return false;
+    }
 
+    [SoapElement(ElementName = "EmpImpSubTotTopoA5_Z")]
+    [XmlElement(ElementName = "EmpImpSubTotTopoA5_Z")]
+    public string gxTpr_Empimpsubtottopoa5_Z
+    {
+      get => gxTv_SdtTNUC007_Empimpsubtottopoa5_Z;
+      set => gxTv_SdtTNUC007_Empimpsubtottopoa5_Z = value;
+    }
 
+    public void gxTv_SdtTNUC007_Empimpsubtottopoa5_Z_SetNull()
+    {
+      gxTv_SdtTNUC007_Empimpsubtottopoa5_Z = "";
+    }
 
+    public bool gxTv_SdtTNUC007_Empimpsubtottopoa5_Z_IsNull()
+    {
+      return false;
+    }
 
+    [SoapElement(ElementName = "EmpImpDescRecAcimaNetoA5_Z")]
+    [XmlElement(ElementName = "EmpImpDescRecAcimaNetoA5_Z")]
+    public string gxTpr_Empimpdescrecacimanetoa5_Z
+    {
+      get => gxTv_SdtTNUC007_Empimpdescrecacimanetoa5_Z;
+      set => gxTv_SdtTNUC007_Empimpdescrecacimanetoa5_Z = value;
+    }
 
+    public void gxTv_SdtTNUC007_Empimpdescrecacimanetoa5_Z_SetNull()
+    {
+      gxTv_SdtTNUC007_Empimpdescrecacimanetoa5_Z = "";
+    }
 
+    public bool gxTv_SdtTNUC007_Empimpdescrecacimanetoa5_Z_IsNull()
+    {
+      return false;
+    }
 
+    [XmlElement(ElementName = "EmpCerFchVencimiento_Z", IsNullable = true)]
+    [SoapElement(ElementName = "EmpCerFchVencimiento_Z")]
+    public string gxTpr_Empcerfchvencimiento_Z_Nullable
+    {
+      // The getter maps DateTime.MinValue to null, so with IsNullable = true the XML serializer
+      // writes this element as xsi:nil instead of a date. Any other value, including one just
+      // above MinValue, is formatted through GxDatetimeString.
+      get => gxTv_SdtTNUC007_Empcerfchvencimiento_Z == DateTime.MinValue
+        ? null
+        : new GxDatetimeString(gxTv_SdtTNUC007_Empcerfchvencimiento_Z).value;
+      // Both a null string and GxDatetimeString.NullValue map back to DateTime.MinValue, so a nil
+      // element read in and written out again stays nil. Any other text goes to DateTime.Parse,
+      // which uses the current culture and throws FormatException on text it cannot parse. The
+      // field is then left unchanged.
+      set => gxTv_SdtTNUC007_Empcerfchvencimiento_Z = value == null || value == GxDatetimeString.NullValue
+        ? DateTime.MinValue
+        : DateTime.Parse(value);
+    }
 
+    /// <summary>
+    /// Hidden from XML and SOAP so that only the string form above is serialized. Without these
+    /// attributes the same element name would be emitted twice, once as a DateTime and once as a
+    /// string.
+    /// </summary>
+    [XmlIgnore]
+    [SoapIgnore]
+    public DateTime gxTpr_Empcerfchvencimiento_Z
+    {
+      get => gxTv_SdtTNUC007_Empcerfchvencimiento_Z;
+      set => gxTv_SdtTNUC007_Empcerfchvencimiento_Z = value;
+    }
 
+    /// <summary>
+    /// MinValue is the same sentinel the string property treats as absent, so after this call the
+    /// value serializes as nil. Changing this sentinel means changing both accessors of the string
+    /// property to match.
+    /// </summary>
+    public void gxTv_SdtTNUC007_Empcerfchvencimiento_Z_SetNull()
+    {
+      gxTv_SdtTNUC007_Empcerfchvencimiento_Z = DateTime.MinValue;
+    }
 
+    /// <summary>
+    /// Returns false even after SetNull has stored MinValue; callers cannot use this to detect the
+    /// reset state and must compare against DateTime.MinValue themselves.
+    /// </summary>
+    public bool gxTv_SdtTNUC007_Empcerfchvencimiento_Z_IsNull()
+    {
+      return false;
+    }
 
+    /// <summary>
+    /// Same string pass-through as the layout options above. SetNull below writes an empty string,
+    /// not null.
+    /// </summary>
+    [XmlElement(ElementName = "EmpPersonalizacionIDCompra_Z")]
+    [SoapElement(ElementName = "EmpPersonalizacionIDCompra_Z")]
+    public string gxTpr_Emppersonalizacionidcompra_Z
+    {
+      get => gxTv_SdtTNUC007_Emppersonalizacionidcompra_Z;
+      set => gxTv_SdtTNUC007_Emppersonalizacionidcompra_Z = value;
+    }
 
+    public void gxTv_SdtTNUC007_Emppersonalizacionidcompra_Z_SetNull()
+    {
+      gxTv_SdtTNUC007_Emppersonalizacionidcompra_Z = "";
+    }
 
+    public bool gxTv_SdtTNUC007_Emppersonalizacionidcompra_Z_IsNull()
+    {
+      return false;
+    }
 
+    /// <summary>
+    /// The XmlElement and SoapElement attributes must keep the same ElementName so that XML and
+    /// SOAP payloads use one element name. Their order on the member has no effect.
+    /// </summary>
+    [SoapElement(ElementName = "EmpCodigo_N")]
+    [XmlElement(ElementName = "EmpCodigo_N")]
+    public short gxTpr_Empcodigo_N
+    {
+      // Plain pass-through with no range check. Any short value, negative ones included, is stored
+      // and serialized unchanged.
+      get => gxTv_SdtTNUC007_Empcodigo_N;
+      set => gxTv_SdtTNUC007_Empcodigo_N = value;
+    }
 
+    /// <summary>
+    /// Resets the short to 0. Zero is the only value the SetNull methods of these short properties
+    /// ever assign.
+    /// </summary>
+    public void gxTv_SdtTNUC007_Empcodigo_N_SetNull()
+    {
+      gxTv_SdtTNUC007_Empcodigo_N = 0;
+    }
 
+    /// <summary>
+    /// Always false; a value of 0 after SetNull is not reported as null.
+    /// </summary>
+    public bool gxTv_SdtTNUC007_Empcodigo_N_IsNull()
+    {
+      return false;
+    }
 
     [XmlElement(ElementName = "EmpTelefone_N")]
     [SoapElement(ElementName = "EmpTelefone_N")]

@@ -21,13 +21,5 @@ namespace GeneXus.Programs
 		{
 			ToJSON(true) ;
 		}
-
-		/// <summary>
-		/// Only state inclusion is caller-chosen; the second argument is fixed true.
-		/// </summary>
-		public override void ToJSON(bool includeState)
-		{
-			ToJSON(includeState, true) ;
-		}
 	}
 }

@@ -11,7 +11,6 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Mail;
 using GeneXus.Mail.Message;
-using System.Net.PeerToPeer.Collaboration;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Runtime.Serialization.Json;

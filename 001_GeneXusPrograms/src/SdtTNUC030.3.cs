@@ -316,7 +316,7 @@ namespace GeneXus.Programs {
 			{
 				gxTv_SdtTNUC030_Wlbemailssl_N = (short)(sdt.gxTv_SdtTNUC030_Wlbemailssl_N) ;
 				sdtIsNull = 0 ;
-				gxTv_SdtTNUC030_Wlbemailssl = (short)(sdt.gxTv_SdtTNUC030_Wlbemailssl) ;
+				gxTv_SdtTNUC030_Wlbemailssl = (string)(sdt.gxTv_SdtTNUC030_Wlbemailssl) ;
 			}
 			currSdtValue = !sdt.IsDirty("WLbEmailRemetente");
 			if ( ! currSdtValue )
@@ -344,7 +344,7 @@ namespace GeneXus.Programs {
 			{
 				gxTv_SdtTNUC030_Wlbemailautenticaserver_N = (short)(sdt.gxTv_SdtTNUC030_Wlbemailautenticaserver_N) ;
 				sdtIsNull = 0 ;
-				gxTv_SdtTNUC030_Wlbemailautenticaserver = (short)(sdt.gxTv_SdtTNUC030_Wlbemailautenticaserver) ;
+				gxTv_SdtTNUC030_Wlbemailautenticaserver = (string)(sdt.gxTv_SdtTNUC030_Wlbemailautenticaserver) ;
 			}
 			currSdtValue = !sdt.IsDirty("WlbImgLoginRepCodigo");
 			if ( ! currSdtValue )

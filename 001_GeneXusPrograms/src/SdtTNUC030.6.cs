@@ -20,29 +20,205 @@ namespace GeneXus.Programs
 {
 	public partial class SdtTNUC030 : GxSilentTrnSdt, IGxSilentTrnSdt,IRequiresSessionState
 	{
-
+		/// <summary>
+		/// Always false: the indicator is a plain short, so it has no null state of its own,
+		/// whatever value it holds.
+		/// </summary>
+		public bool gxTv_SdtTNUC030_Wlbcabcortexto_N_IsNull()
+		{
+			return false ;
+		}
 		#region Properties
 
+		/// <summary>
+		/// These element names are the wire names for SOAP and XML. They are case-sensitive and
+		/// separate from the C# property name, so renaming the property leaves payloads unchanged,
+		/// while editing these strings changes what serializes and deserializes.
+		/// </summary>
+		[SoapElement(ElementName="WLbMenuCorNormal_N")]
+		[XmlElement(ElementName="WLbMenuCorNormal_N")]
+		public short gxTpr_Wlbmenucornormal_N
+		{
+			// Reading has no side effects; only the setter and SetNull mark the entry dirty.
+			get {
+				return gxTv_SdtTNUC030_Wlbmenucornormal_N ;
+			}
+			set {
+				// Any assignment, even 0, sets sdtIsNull to 0, so the whole object stops counting
+				// as null once a single indicator is written.
+				sdtIsNull = 0;
+				gxTv_SdtTNUC030_Wlbmenucornormal_N = value;
+				// The dirty key is the property name without its gxTpr_ prefix and in this casing,
+				// not the element name. SetNull uses the same key, so both paths mark the same
+				// entry. The mark is set on every write, even when the new value equals the old
+				// one.
+				SetDirty("Wlbmenucornormal_N");
+			}
+		}
+		/// <summary>
+		/// Resets the indicator to 0, the default of a short, and records the reset as a change so
+		/// it is saved too.
+		/// </summary>
+		public void gxTv_SdtTNUC030_Wlbmenucornormal_N_SetNull()
+		{
+			// Writing 0 through the property would also set sdtIsNull to 0. This path changes only
+			// the field and the dirty mark, so an untouched object stays as null as it was before
+			// the call.
+			gxTv_SdtTNUC030_Wlbmenucornormal_N = 0;
+			// Marks dirty even when the field was already 0, so a repeat call still counts as a
+			// change.
+			SetDirty("Wlbmenucornormal_N");
+		}
+		/// <summary>
+		/// The same rule holds for every IsNull in this part: it returns false unconditionally,
+		/// because the indicator cannot be null.
+		/// </summary>
+		public bool gxTv_SdtTNUC030_Wlbmenucornormal_N_IsNull()
+		{
+			return false ;
+		}
 
+		[SoapElement(ElementName="WLbMenuCorTxtNormal_N")]
+		[XmlElement(ElementName="WLbMenuCorTxtNormal_N")]
+		public short gxTpr_Wlbmenucortxtnormal_N
+		{
+			get {
+				return gxTv_SdtTNUC030_Wlbmenucortxtnormal_N ;
+			}
+			set {
+				sdtIsNull = 0;
+				gxTv_SdtTNUC030_Wlbmenucortxtnormal_N = value;
+				SetDirty("Wlbmenucortxtnormal_N");
+			}
+		}
+		public void gxTv_SdtTNUC030_Wlbmenucortxtnormal_N_SetNull()
+		{
+			gxTv_SdtTNUC030_Wlbmenucortxtnormal_N = 0;
+			SetDirty("Wlbmenucortxtnormal_N");
+		}
+		public bool gxTv_SdtTNUC030_Wlbmenucortxtnormal_N_IsNull()
+		{
+			return false ;
+		}
 
+		[SoapElement(ElementName="WLbMenuCorSobre_N")]
+		[XmlElement(ElementName="WLbMenuCorSobre_N")]
+		public short gxTpr_Wlbmenucorsobre_N
+		{
+			get {
+				return gxTv_SdtTNUC030_Wlbmenucorsobre_N ;
+			}
+			set {
+				sdtIsNull = 0;
+				gxTv_SdtTNUC030_Wlbmenucorsobre_N = value;
+				SetDirty("Wlbmenucorsobre_N");
+			}
+		}
+		public void gxTv_SdtTNUC030_Wlbmenucorsobre_N_SetNull()
+		{
+			gxTv_SdtTNUC030_Wlbmenucorsobre_N = 0;
+			SetDirty("Wlbmenucorsobre_N");
+		}
+		public bool gxTv_SdtTNUC030_Wlbmenucorsobre_N_IsNull()
+		{
+			return false ;
+		}
 
+		[SoapElement(ElementName="WLbMenuCorSelecionado_N")]
+		[XmlElement(ElementName="WLbMenuCorSelecionado_N")]
+		public short gxTpr_Wlbmenucorselecionado_N
+		{
+			get {
+				return gxTv_SdtTNUC030_Wlbmenucorselecionado_N ;
+			}
+			set {
+				sdtIsNull = 0;
+				gxTv_SdtTNUC030_Wlbmenucorselecionado_N = value;
+				SetDirty("Wlbmenucorselecionado_N");
+			}
+		}
+		public void gxTv_SdtTNUC030_Wlbmenucorselecionado_N_SetNull()
+		{
+			gxTv_SdtTNUC030_Wlbmenucorselecionado_N = 0;
+			SetDirty("Wlbmenucorselecionado_N");
+		}
+		public bool gxTv_SdtTNUC030_Wlbmenucorselecionado_N_IsNull()
+		{
+			return false ;
+		}
 
+		[SoapElement(ElementName="WLbMenuCorTxtSelecionado_N")]
+		[XmlElement(ElementName="WLbMenuCorTxtSelecionado_N")]
+		public short gxTpr_Wlbmenucortxtselecionado_N
+		{
+			get {
+				return gxTv_SdtTNUC030_Wlbmenucortxtselecionado_N ;
+			}
+			set {
+				sdtIsNull = 0;
+				gxTv_SdtTNUC030_Wlbmenucortxtselecionado_N = value;
+				SetDirty("Wlbmenucortxtselecionado_N");
+			}
+		}
+		public void gxTv_SdtTNUC030_Wlbmenucortxtselecionado_N_SetNull()
+		{
+			gxTv_SdtTNUC030_Wlbmenucortxtselecionado_N = 0;
+			SetDirty("Wlbmenucortxtselecionado_N");
+		}
+		public bool gxTv_SdtTNUC030_Wlbmenucortxtselecionado_N_IsNull()
+		{
+			return false ;
+		}
 
+		/// <summary>
+		/// The protocol, address and port indicators below follow the same pattern. Each one is
+		/// independent, and setting one never touches another.
+		/// </summary>
+		[SoapElement(ElementName="WLbProtocolo_N")]
+		[XmlElement(ElementName="WLbProtocolo_N")]
+		public short gxTpr_Wlbprotocolo_N
+		{
+			get {
+				return gxTv_SdtTNUC030_Wlbprotocolo_N ;
+			}
+			set {
+				sdtIsNull = 0;
+				gxTv_SdtTNUC030_Wlbprotocolo_N = value;
+				SetDirty("Wlbprotocolo_N");
+			}
+		}
+		public void gxTv_SdtTNUC030_Wlbprotocolo_N_SetNull()
+		{
+			gxTv_SdtTNUC030_Wlbprotocolo_N = 0;
+			SetDirty("Wlbprotocolo_N");
+		}
+		public bool gxTv_SdtTNUC030_Wlbprotocolo_N_IsNull()
+		{
+			return false ;
+		}
 
-
-
-
-
-
-
-
-
-
-
-
-
-
-
+		[SoapElement(ElementName="WLbDireccion_N")]
+		[XmlElement(ElementName="WLbDireccion_N")]
+		public short gxTpr_Wlbdireccion_N
+		{
+			get {
+				return gxTv_SdtTNUC030_Wlbdireccion_N ;
+			}
+			set {
+				sdtIsNull = 0;
+				gxTv_SdtTNUC030_Wlbdireccion_N = value;
+				SetDirty("Wlbdireccion_N");
+			}
+		}
+		public void gxTv_SdtTNUC030_Wlbdireccion_N_SetNull()
+		{
+			gxTv_SdtTNUC030_Wlbdireccion_N = 0;
+			SetDirty("Wlbdireccion_N");
+		}
+		public bool gxTv_SdtTNUC030_Wlbdireccion_N_IsNull()
+		{
+			return false ;
+		}
 
 		[SoapElement(ElementName="WLbPorta_N")]
 		[XmlElement(ElementName="WLbPorta_N")]

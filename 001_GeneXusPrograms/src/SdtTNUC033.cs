@@ -359,7 +359,7 @@ namespace GeneXus.Programs
 			gxTv_SdtTNUC033_Mode = "";
 			gxTv_SdtTNUC033_Ccedescricao_Z = "";
 			IGxSilentTrn obj;
-			obj = ClassLoader.FindInstance( "tnuc033",  "GeneXus.Programs.tnuc033_bc", new Object[] {context }, constructorCallingAssembly) ;;
+			obj = (IGxSilentTrn)ClassLoader.FindInstance( "tnuc033",  "GeneXus.Programs.tnuc033_bc", new Object[] {context }, constructorCallingAssembly) ;;
 			obj.initialize();
 			// The transaction is bound to this record before the mode is set on it, and it starts
 			// in insert mode.

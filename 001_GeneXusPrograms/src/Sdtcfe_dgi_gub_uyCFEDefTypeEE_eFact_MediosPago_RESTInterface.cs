@@ -13,57 +13,6 @@ using GeneXus.XML;
 using GeneXus.Xml;
 namespace GeneXus.Programs
 {
-	[System.Runtime.Serialization.DataContract(Name="cfe_dgi_gub_uyCFEDefTypeEE.eFact.MediosPago", Namespace="http://cfe.dgi.gub.uy")]
-	public class Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_MediosPago_RESTInterface : GxGenericCollectionItem<Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_MediosPago>, System.Web.SessionState.IRequiresSessionState
-	{
-		public Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_MediosPago_RESTInterface(): base()
-		{	
-		}
-
-		public Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_MediosPago_RESTInterface( Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_MediosPago psdt ): base(psdt)
-		{	
-		}
-
-		#pragma warning disable 169
-		[DataMember( Name="MedioPago", Order=0 )]
-		public GxGenericCollection<Sdtcfe_dgi_gub_uyMediosPago_RESTInterface> gxTpr_Mediopago
-		{
-			get {
-				// Each read wraps the live collection of the underlying object, so changes made
-				// through the wrapper reach the invoice data.
-				return new GxGenericCollection<Sdtcfe_dgi_gub_uyMediosPago_RESTInterface>(sdt.gxTpr_Mediopago); 
-			}
-			set {
-				// Loads the incoming items into the existing underlying collection rather than
-				// replacing the reference.
-				value.LoadCollection(sdt.gxTpr_Mediopago);
-			}
-		}
-
-		#pragma warning restore 169
-
-		public Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_MediosPago sdt
-		{
-			get { 
-				return (Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_MediosPago)Sdt;
-			}
-			set { 
-				Sdt = value;
-			}
-		}
-		/// <summary>
-		/// Runs before the data contract serializer fills members, so the property setters always
-		/// have an underlying object to write into.
-		/// </summary>
-		[OnDeserializing]
-		void checkSdt( StreamingContext ctx )
-		{
-			if ( sdt == null )
-			{
-				sdt = new Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_MediosPago() ;
-			}
-		}
-	}
 	[Serializable]
 	[System.ServiceModel.XmlSerializerFormat]
 	[XmlRoot(ElementName="cfe_dgi_gub_uyCFEDefTypeEE.eFact.Referencia")]

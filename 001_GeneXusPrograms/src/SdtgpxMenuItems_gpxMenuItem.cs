@@ -296,6 +296,11 @@ namespace GeneXus.Programs
 			}
 		}
 
+		public bool ShouldSerializegxTpr_Subitems_GXBaseCollection_Json()
+		{
+			return (gxTv_SdtgpxMenuItems_gpxMenuItem_Subitems != null) && (gxTv_SdtgpxMenuItems_gpxMenuItem_Subitems.Count > 0) ;
+		}
+
 		#endregion
 
 		public void initialize( )

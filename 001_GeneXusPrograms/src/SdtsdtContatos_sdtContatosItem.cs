@@ -8,8 +8,6 @@ using GeneXus.Mail.Repository;
 using GeneXus.XMLSerializable;
 using System.ServiceModel;
 using System.Xml.Schema;
-using GAM=GeneXus.Programs.Security.GAMApplicationServices;
-using GeneXus.Programs.Security;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
 [XmlRoot(ElementName="sdtContatosItem")]

@@ -159,7 +159,7 @@ namespace GeneXus.Programs {
          sTagName = oReader.Name;
          // A simple (self-closing) element carries no children, so fields keep their current
          // values and 1 is returned.
-         if ( ! ( oReader.IsSimple == 0 ) )
+         if ( ( oReader.IsSimple == 0 ) )
          {
             GXSoapError = oReader.Read();
             nOutParmCount = (short)(0);

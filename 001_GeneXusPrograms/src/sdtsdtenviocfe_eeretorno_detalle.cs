@@ -206,7 +206,7 @@ namespace GeneXus.Programs
 		/// _typeProps is static, so a value set through any instance is shared by all instances of
 		/// this type.
 		/// </summary>
-		protected override GxUserType.GXTypeInfo TypeInfo
+		protected override GXTypeInfo TypeInfo
 		{
 			get
 			{

@@ -142,7 +142,7 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// Static, so shared by every instance of this type.
 		/// </summary>
-		protected override GxUserType.GXTypeInfo TypeInfo
+		protected override GXTypeInfo TypeInfo
 		{
 			get
 			{

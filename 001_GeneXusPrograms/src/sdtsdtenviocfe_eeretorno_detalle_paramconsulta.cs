@@ -165,7 +165,7 @@ namespace GeneXus.Programs
 
 		#region Static type properties
 
-		protected override GxUserType.GXTypeInfo TypeInfo
+		protected override GXTypeInfo TypeInfo
 		{
 			get
 			{

@@ -1,4 +1,5 @@
 using System;
+using System.Web.SessionState;
 using System.Collections;
 using System.Runtime.Serialization;
 using System.Xml;

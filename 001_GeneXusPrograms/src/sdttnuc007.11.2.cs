@@ -23,20 +23,183 @@ using GeneXus.Programs;
 namespace GeneXus.Programs {
 	public partial class SdtTNUC007 : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
 	{
+		[SoapElement(ElementName="EmpImpAdendaAbajoTot")]
+		[XmlElement(ElementName="EmpImpAdendaAbajoTot")]
+		public string gxTpr_Empimpadendaabajotot
+		{
+			get {
+				return gxTv_SdtTNUC007_Empimpadendaabajotot ;
+			}
 
+			set {
+				gxTv_SdtTNUC007_Empimpadendaabajotot = (string)(value);
+			}
 
+		}
 
+		[SoapElement(ElementName="EmpImpMontoTotalA5")]
+		[XmlElement(ElementName="EmpImpMontoTotalA5")]
+		public string gxTpr_Empimpmontototala5
+		{
+			get {
+				return gxTv_SdtTNUC007_Empimpmontototala5 ;
+			}
 
+			set {
+				gxTv_SdtTNUC007_Empimpmontototala5 = (string)(value);
+			}
 
+		}
 
+		[SoapElement(ElementName="EmpImpSubTotTopoA5")]
+		[XmlElement(ElementName="EmpImpSubTotTopoA5")]
+		public string gxTpr_Empimpsubtottopoa5
+		{
+			get {
+				return gxTv_SdtTNUC007_Empimpsubtottopoa5 ;
+			}
 
+			set {
+				gxTv_SdtTNUC007_Empimpsubtottopoa5 = (string)(value);
+			}
 
+		}
 
+		[SoapElement(ElementName="EmpImpDescRecAcimaNetoA5")]
+		[XmlElement(ElementName="EmpImpDescRecAcimaNetoA5")]
+		public string gxTpr_Empimpdescrecacimanetoa5
+		{
+			get {
+				return gxTv_SdtTNUC007_Empimpdescrecacimanetoa5 ;
+			}
 
+			set {
+				gxTv_SdtTNUC007_Empimpdescrecacimanetoa5 = (string)(value);
+			}
 
+		}
 
+		[SoapElement(ElementName="EmpCerFchVencimiento" )]
+		[XmlElement(ElementName="EmpCerFchVencimiento" , IsNullable=true )]
+		public string gxTpr_Empcerfchvencimiento_Nullable
+		{
+			// DateTime.MinValue means "no expiry date" here, so it is written as a null XML/SOAP
+			// element rather than as a date.
+			get {
+				if ( gxTv_SdtTNUC007_Empcerfchvencimiento == DateTime.MinValue)
+					return null;
+				// GxDatetimeString gives the text form used on the wire. The DateTime property
+				// below holds the same field for code.
+				return new GxDatetimeString(gxTv_SdtTNUC007_Empcerfchvencimiento).value ;
+			}
 
+			set {
+				// Any assignment clears the null flag, even when the incoming value is null or the
+				// null marker. Only SetNull raises it.
+				gxTv_SdtTNUC007_Empcerfchvencimiento_N = 0;
+				// Both a missing element and GxDatetimeString.NullValue map back to MinValue, so
+				// they round-trip with the getter above.
+				if(value==null || value==GxDatetimeString.NullValue )
+					gxTv_SdtTNUC007_Empcerfchvencimiento = DateTime.MinValue;
+				else
+					gxTv_SdtTNUC007_Empcerfchvencimiento = DateTime.Parse( value);
+			}
 
+		}
+
+		/// <summary>
+		/// This is hidden from XML and SOAP so the date is serialized once, through the nullable
+		/// string property above.
+		/// </summary>
+		[SoapIgnore]
+		[XmlIgnore]
+		public DateTime gxTpr_Empcerfchvencimiento
+		{
+			get {
+				return gxTv_SdtTNUC007_Empcerfchvencimiento ;
+			}
+
+			set {
+				// Like the string setter, this clears the null flag. Assigning MinValue this way
+				// still serializes as null, but the flag stays 0.
+				gxTv_SdtTNUC007_Empcerfchvencimiento_N = 0;
+				gxTv_SdtTNUC007_Empcerfchvencimiento = (DateTime)(value);
+			}
+
+		}
+
+		public void gxTv_SdtTNUC007_Empcerfchvencimiento_SetNull( )
+		{
+			// The flag and the MinValue sentinel are set together, so the getter of the nullable
+			// string form also reports null.
+			gxTv_SdtTNUC007_Empcerfchvencimiento_N = 1;
+			gxTv_SdtTNUC007_Empcerfchvencimiento = (DateTime)(DateTime.MinValue);
+			return  ;
+		}
+
+		public bool gxTv_SdtTNUC007_Empcerfchvencimiento_IsNull( )
+		{
+			return false ;
+		}
+
+		[SoapElement(ElementName="EmpPersonalizacionAdenda")]
+		[XmlElement(ElementName="EmpPersonalizacionAdenda")]
+		public string gxTpr_Emppersonalizacionadenda
+		{
+			get {
+				return gxTv_SdtTNUC007_Emppersonalizacionadenda ;
+			}
+
+			set {
+				// Writing any value, including an empty string, marks the field as not null.
+				gxTv_SdtTNUC007_Emppersonalizacionadenda_N = 0;
+				gxTv_SdtTNUC007_Emppersonalizacionadenda = (string)(value);
+			}
+
+		}
+
+		public void gxTv_SdtTNUC007_Emppersonalizacionadenda_SetNull( )
+		{
+			// The value is reset to an empty string along with the flag, so readers that ignore
+			// the flag see "" rather than null.
+			gxTv_SdtTNUC007_Emppersonalizacionadenda_N = 1;
+			gxTv_SdtTNUC007_Emppersonalizacionadenda = "";
+			return  ;
+		}
+
+		public bool gxTv_SdtTNUC007_Emppersonalizacionadenda_IsNull( )
+		{
+			return false ;
+		}
+
+		[SoapElement(ElementName="EmpPersonalizacionIDCompra")]
+		[XmlElement(ElementName="EmpPersonalizacionIDCompra")]
+		public string gxTpr_Emppersonalizacionidcompra
+		{
+			get {
+				return gxTv_SdtTNUC007_Emppersonalizacionidcompra ;
+			}
+
+			set {
+				gxTv_SdtTNUC007_Emppersonalizacionidcompra_N = 0;
+				gxTv_SdtTNUC007_Emppersonalizacionidcompra = (string)(value);
+			}
+
+		}
+
+		public void gxTv_SdtTNUC007_Emppersonalizacionidcompra_SetNull( )
+		{
+			// This follows the same rule as the addenda field: the flag goes to 1 and the text is
+			// cleared to "".
+			gxTv_SdtTNUC007_Emppersonalizacionidcompra_N = 1;
+			gxTv_SdtTNUC007_Emppersonalizacionidcompra = "";
+			return  ;
+		}
+
+		public bool gxTv_SdtTNUC007_Emppersonalizacionidcompra_IsNull( )
+		{
+			return false ;
+		}
 
 		[SoapElement(ElementName="MeiosPagamento")]
 		[XmlArray(ElementName="MeiosPagamento")]

@@ -85,7 +85,7 @@ namespace GeneXus.Programs {
 				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0  || ( oReader.NodeType == 1 )) && ( GXSoapError > 0 ))
 				{
 					readOk = 0;
-					if ( StringUtil.StrCmp2(oReader.LocalName, "Id") == 0 )
+					if ( StringUtil.StrCmp(oReader.LocalName, "Id") == 0 )
 
 					{
 						// Id is parsed with "." as the decimal separator and cast to long, so any
@@ -97,7 +97,7 @@ namespace GeneXus.Programs {
 						}
 						GXSoapError = oReader.Read();
 					}
-					if ( StringUtil.StrCmp2(oReader.LocalName, "Total") == 0 )
+					if ( StringUtil.StrCmp(oReader.LocalName, "Total") == 0 )
 
 					{
 						// Total is narrowed to short after parsing with "." as the decimal
@@ -110,7 +110,7 @@ namespace GeneXus.Programs {
 						}
 						GXSoapError = oReader.Read();
 					}
-					if ( StringUtil.StrCmp2(oReader.LocalName, "Items") == 0 )
+					if ( StringUtil.StrCmp(oReader.LocalName, "Items") == 0 )
 					{
 						// The collection is created on demand. Repeated "Items" elements add to
 						// the same collection instead of replacing it.
@@ -498,7 +498,7 @@ namespace GeneXus.Programs {
 				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0  || ( oReader.NodeType == 1 )) && ( GXSoapError > 0 ))
 				{
 					readOk = 0;
-					if ( StringUtil.StrCmp2(oReader.LocalName, "Msg") == 0 )
+					if ( StringUtil.StrCmp(oReader.LocalName, "Msg") == 0 )
 
 					{
 						// The element text is stored as is, with no trimming on read.
@@ -509,7 +509,7 @@ namespace GeneXus.Programs {
 						}
 						GXSoapError = oReader.Read();
 					}
-					if ( StringUtil.StrCmp2(oReader.LocalName, "Trn") == 0 )
+					if ( StringUtil.StrCmp(oReader.LocalName, "Trn") == 0 )
 
 					{
 						gxTv_SdtTranslationDataset_Item_Trn = oReader.Value;

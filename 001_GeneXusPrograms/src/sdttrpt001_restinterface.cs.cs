@@ -8,7 +8,6 @@ using GeneXus.Procedure;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using GeneXus.XML;
-using www.w3.org.TR_xmldsig_core;
 namespace GeneXus.Programs
 {
 	/// <summary>

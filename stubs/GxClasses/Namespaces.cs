@@ -520,3 +520,17 @@ namespace GeneXus.ws.client { internal static class NamespaceMarker { } }
 namespace GeneXus.ws.client.configuration { internal static class NamespaceMarker { } }
 namespace GxClasses.Modules.Configuration { internal static class NamespaceMarker { } }
 namespace GeneXus.Domain { internal static class NamespaceMarker { } }
+// Namespaces of the core module's parts that are not in the repository (and two top-level
+// runtime namespaces) that the programs' files import without calling anything of them.
+namespace GeneXus.Core.genexus.http { internal static class NamespaceMarker { } }
+namespace GeneXus.Core.genexus.management { internal static class NamespaceMarker { } }
+namespace GeneXus.Core.genexus.register { internal static class NamespaceMarker { } }
+namespace GeneXus.Core.genexus.sd.reports { internal static class NamespaceMarker { } }
+namespace GeneXus.Core.genexus.security { internal static class NamespaceMarker { } }
+namespace GeneXus.Core.genexus.web { internal static class NamespaceMarker { } }
+namespace GeneXus.Core.genexus.webpanel { internal static class NamespaceMarker { } }
+namespace GeneXus.Core.os_version { internal static class NamespaceMarker { } }
+namespace GeneXus.Core.cryptography { internal static class NamespaceMarker { } }
+namespace GeneXus.Core.Cryptography { internal static class NamespaceMarker { } }
+namespace GxWebStd { internal static class NamespaceMarker { } }
+namespace GxNetCoreStartup { internal static class NamespaceMarker { } }

@@ -219,7 +219,7 @@ namespace GeneXus.StandIns
 			return new StandInReply(status, body);
 		}
 
-		/// <summary>Creates the stand-in of the given kind: directions, push, oauth or one of the SOAP services (efactura-mensajes, cotizaciones, cfe-documentos).</summary>
+		/// <summary>Creates the stand-in of the given kind: directions, push, oauth or one of the SOAP services (efactura-mensajes, cotizaciones, cfe-documentos, bcu, instalaciones, facturacion, notificaciones, catastro, actas).</summary>
 		public static StandInServer Create(string kind)
 		{
 			switch ((kind ?? "").Trim().ToLowerInvariant())
@@ -236,8 +236,20 @@ namespace GeneXus.StandIns
 					return new QuotesServer();
 				case "cfe-documentos":
 					return new CfeDocumentsServer();
+				case "bcu":
+					return new BcuQuotesServer();
+				case "instalaciones":
+					return new InstallationsServer();
+				case "facturacion":
+					return new BillingServer();
+				case "notificaciones":
+					return new NotificationsServer();
+				case "catastro":
+					return new CadastreServer();
+				case "actas":
+					return new DeliveryRecordsServer();
 				default:
-					throw new ArgumentException("Unknown stand-in: " + kind + " (directions, push, oauth, efactura-mensajes, cotizaciones or cfe-documentos)");
+					throw new ArgumentException("Unknown stand-in: " + kind + " (directions, push, oauth, efactura-mensajes, cotizaciones, cfe-documentos, bcu, instalaciones, facturacion, notificaciones, catastro or actas)");
 			}
 		}
 	}

@@ -6,7 +6,6 @@ using System.ServiceModel;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using GeneXus.Programs.webservices;
-using GeneXus.Programs.webservices.GxWebStdRest;
 using GeneXus.Programs;
 using GeneXus.Application;
 using GeneXus.Data.NTier;

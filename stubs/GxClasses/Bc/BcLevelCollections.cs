@@ -26,6 +26,12 @@ namespace GeneXus.Utils
 		{
 		}
 
+		/// <summary>The line at the given 1-based position, typed (the merge loops read lines through it).</summary>
+		public new T Item(int index)
+		{
+			return GetItem(index);
+		}
+
 		/// <summary>
 		/// The line whose key attributes (GetBCKey, in key order) have the given values; text is
 		/// compared without trailing blanks. When no line has that key, a new empty line (mode "")

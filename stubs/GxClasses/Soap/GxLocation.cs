@@ -172,3 +172,25 @@ namespace GeneXus.ws.client
 		}
 	}
 }
+
+namespace GeneXus.Programs
+{
+	/// <summary>The same location helper under the name other clients call it by (GeneXus.Programs.SoapParm).</summary>
+	public static class SoapParm
+	{
+		public static GeneXus.Utils.GxLocation getlocation(IGxContext context, string location)
+		{
+			return GeneXus.Utils.SoapParm.getlocation(context, location);
+		}
+
+		public static string GetResourceName(IGxContext context, string location)
+		{
+			return GeneXus.Utils.SoapParm.GetResourceName(context, location);
+		}
+
+		public static void AssignLocationProperties(IGxContext context, string location, GxHttpClient client)
+		{
+			GeneXus.Utils.SoapParm.AssignLocationProperties(context, location, client);
+		}
+	}
+}

@@ -6,6 +6,7 @@
 using System;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
 using GeneXus.Http.Client;
 
 namespace GeneXus.Utils
@@ -38,6 +39,28 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>
+		/// A contract marked [XmlSerializerFormat] serializes every operation's messages with the
+		/// XmlSerializer (Mono applies the attribute only where an operation carries it, and the
+		/// data-contract serializer cannot write the SDTs).
+		/// </summary>
+		static void XmlSerializerFormat(ServiceEndpoint endpoint)
+		{
+			object[] format = endpoint.Contract.ContractType.GetCustomAttributes(typeof(XmlSerializerFormatAttribute), true);
+			if (format.Length == 0)
+			{
+				return;
+			}
+			foreach (OperationDescription operation in endpoint.Contract.Operations)
+			{
+				if (operation.Behaviors.Find<XmlSerializerOperationBehavior>() == null)
+				{
+					operation.Behaviors.Remove<DataContractSerializerOperationBehavior>();
+					operation.Behaviors.Add(new XmlSerializerOperationBehavior(operation, (XmlSerializerFormatAttribute)format[0]));
+				}
+			}
+		}
+
+		/// <summary>
 		/// The channel of a client to the given URL (after the host redirect setting). The client's
 		/// own channel factory serves the address it was first opened for; another address or
 		/// scheme gets a factory of its own.
@@ -52,10 +75,12 @@ namespace GeneXus.Utils
 			{
 				factory.Endpoint.Binding = Binding(secure);
 				factory.Endpoint.Address = address;
+				XmlSerializerFormat(factory.Endpoint);
 			}
 			else if (factory.Endpoint.Address == null || factory.Endpoint.Address.Uri != uri)
 			{
 				factory = new ChannelFactory<T>(Binding(secure), address);
+				XmlSerializerFormat(factory.Endpoint);
 			}
 			return factory.CreateChannel(address);
 		}

@@ -1,7 +1,7 @@
 // Replacement for the runtime's marker attributes on SDTs and their REST wrappers
 // (GeneXus.Utils.GxSeudo, GxJsonSerialization, GxUnWrappedJson, GxUpload, GxJsonName,
-// ObjectCollection, XmlTransient), written from the callers in this repository. They carry the values the
-// generated code gives them; nothing here acts on them.
+// ObjectCollection, XmlTransient) and on assemblies (GeneXus.GXAssembly), written from the callers in
+// this repository. They carry the values the generated code gives them; nothing here acts on them.
 using System;
 
 namespace GeneXus.Utils
@@ -66,5 +66,14 @@ namespace GeneXus.Utils
 	public class ObjectCollectionAttribute : Attribute
 	{
 		public Type ItemType { get; set; }
+	}
+}
+
+namespace GeneXus
+{
+	/// <summary>Marks an assembly of generated programs ([assembly: GXAssembly]); a marker only.</summary>
+	[AttributeUsage(AttributeTargets.Assembly)]
+	public class GXAssemblyAttribute : Attribute
+	{
 	}
 }

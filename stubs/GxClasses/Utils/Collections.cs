@@ -598,6 +598,22 @@ namespace GeneXus.Utils
 			this.context = context;
 		}
 
+		/// <summary>
+		/// Appends a value given untyped (a domain's key read from its table): an item of the item
+		/// type as it is, anything else converted to it.
+		/// </summary>
+		public void Add(object item)
+		{
+			if (item is T)
+			{
+				items.Add((T)item);
+			}
+			else
+			{
+				items.Add(ConvertItem(item));
+			}
+		}
+
 		public GxSimpleCollection<T> Clone()
 		{
 			GxSimpleCollection<T> copy = new GxSimpleCollection<T>();
@@ -655,10 +671,25 @@ namespace GeneXus.Utils
 
 	/// <summary>A collection of SDTs of one type.</summary>
 	[Serializable]
-	public class GXBaseCollection<T> : GxCollectionBase<T> where T : GxUserType
+	public class GXBaseCollection<T> : GxSimpleCollection<T> where T : GxUserType
 	{
 		protected string collectionName;
 		protected string nameSpace;
+		[NonSerialized]
+		Dictionary<string, string> prefixesInContext;
+
+		/// <summary>
+		/// Takes the namespace prefixes in scope where the collection is read (as a SOAP client
+		/// passes them from its answer), then those declared on the reader's current element.
+		/// </summary>
+		public void SetPrefixes(Dictionary<string, string> prefixes, GXXMLReader reader)
+		{
+			prefixesInContext = new Dictionary<string, string>(prefixes ?? new Dictionary<string, string>(), StringComparer.Ordinal);
+			foreach (KeyValuePair<string, string> declaration in reader.NamespaceDeclarations())
+			{
+				prefixesInContext[declaration.Key] = declaration.Value;
+			}
+		}
 
 		public GXBaseCollection()
 		{

@@ -19,7 +19,7 @@ using Newtonsoft.Json.Linq;
 namespace GeneXus.Utils
 {
 	[Serializable]
-	public abstract class GxUserType : IGxJSONAble
+	public abstract partial class GxUserType : IGxJSONAble
 	{
 		[NonSerialized]
 		protected IGxContext context;
@@ -543,7 +543,13 @@ namespace GeneXus.Utils
 
 		string SerializerToXml(bool includeHeader, string sNameSpace)
 		{
-			XmlSerializer s = new XmlSerializer(GetType(), sNameSpace);
+			return SerializerToXml(includeHeader, sNameSpace, null);
+		}
+
+		/// <summary>The element is named sName when one is given (a parameter or member written by its caller), else by the type's XmlRoot.</summary>
+		string SerializerToXml(bool includeHeader, string sNameSpace, string sName)
+		{
+			XmlSerializer s = string.IsNullOrEmpty(sName) ? new XmlSerializer(GetType(), sNameSpace) : new XmlSerializer(GetType(), new XmlRootAttribute(sName) { Namespace = sNameSpace ?? "" });
 			StringWriter sw = new StringWriter(CultureInfo.InvariantCulture);
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
@@ -644,7 +650,34 @@ namespace GeneXus.Utils
 				writexml(oWriter, sName, sNameSpace);
 				return;
 			}
-			oWriter.WriteRawText(SerializerToXml(false, sNameSpace));
+			oWriter.WriteRawText(SerializerToXml(false, sNameSpace, sName));
+		}
+
+		/// <summary>
+		/// The elements of a text that holds XML elements one after another (as the unknown-content
+		/// setters keep them: their OuterXml joined); empty text gives none. Text that is not
+		/// well-formed XML throws XmlException.
+		/// </summary>
+		public static XmlElement[] XmlToElements(string xml)
+		{
+			if (string.IsNullOrEmpty(xml))
+			{
+				return new XmlElement[0];
+			}
+			XmlDocument doc = new XmlDocument();
+			XmlElement root = doc.CreateElement("root");
+			doc.AppendChild(root);
+			root.InnerXml = xml;
+			List<XmlElement> elements = new List<XmlElement>();
+			foreach (XmlNode node in root.ChildNodes)
+			{
+				XmlElement element = node as XmlElement;
+				if (element != null)
+				{
+					elements.Add(element);
+				}
+			}
+			return elements.ToArray();
 		}
 		#endregion
 

@@ -1,7 +1,10 @@
 // Stand-in for the electronic-invoice (CFE) document service (namespace
 // cfe.facturacionElectronica.com.uy): WSSubirDocumentoExterno.Execute (SdtO_WSSubirDocumentoExterno*),
 // WSConsultarDatosComprobanteExternos.Execute (SdtO_WSConsultarDatosComprobanteExternos*) and
-// ExisteFactura.Execute (SdtWSExisteFactura).
+// WSConsultarDatosComprobanteV2.Execute (SdtO_WSConsultarDatosComprobanteV2),
+// ExisteFactura.Execute (SdtWSExisteFactura), UpgradeFactura_BC.Execute (SdtWSUpgradeFactura),
+// UploadFactura_BC.Execute (SdtWSUploadFactura), WSSubirCAE.Execute (SdtWS_SubirCAE) and
+// WSSolicitarCAEInstalacion.Execute (SdtWS_SolicitarCAEInstalacion).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -19,12 +22,49 @@ namespace GeneXus.StandIns
 	/// &lt;Respuesta&gt;&lt;Empresaruc/&gt;&lt;Id/&gt;&lt;Elementos/&gt;&lt;Sha1/&gt;&lt;/Respuesta&gt;. Bad XML answers
 	/// Error true with the parser's message; a RUT of 0 or less is a Client fault. A query by
 	/// Colfefacturaidunicoxml returns the document kept under that id (Error 1 when there is none);
-	/// ExisteFactura tells whether a company (Empresaid) has a document of that id.
+	/// ExisteFactura tells whether a company (Empresaid) has a document of that id; UpgradeFactura
+	/// records Fefechaalta and the Extradata fields for a kept document (Sincok false when there is
+	/// none). WSSubirCAE keeps a company's CAE range (Sdt_caes: CAETCFE, CAESerie, CAEDNro to
+	/// CAEHNro), with Error true when CAERucE is not the company, the range is empty or it overlaps
+	/// a kept range of the same type and serie. WSSolicitarCAEInstalacion hands out the next
+	/// Cantidad numbers of a kept range of type Caetcfe (valid from today for Diasparavencimiento
+	/// days; a Client fault when no range has them left). UploadFactura keeps an invoice's XML
+	/// under its EmpresaId and FEFacturaIdUnico (Sincok false when it is not XML or names neither).
 	/// </summary>
 	public class CfeDocumentsServer : SoapStandIn
 	{
 		const string Ns = "cfe.facturacionElectronica.com.uy";
 		readonly Dictionary<string, string> documents = new Dictionary<string, string>(StringComparer.Ordinal);
+		readonly Dictionary<string, Dictionary<string, string>> upgrades = new Dictionary<string, Dictionary<string, string>>(StringComparer.Ordinal);
+		readonly Dictionary<long, List<string>> caes = new Dictionary<long, List<string>>();
+		// The next number to hand out of each kept CAE range (by company and range).
+		readonly Dictionary<string, long> nextNumbers = new Dictionary<string, long>(StringComparer.Ordinal);
+
+		protected override bool IsXml(SoapCall call, string name)
+		{
+			return name == "Sdt_caes";
+		}
+
+		/// <summary>The data an UpgradeFactura call recorded for a company's document (Fefechaalta and the Extradata fields), or null.</summary>
+		public Dictionary<string, string> Upgraded(long ruc, string id)
+		{
+			Dictionary<string, string> data;
+			lock (documents)
+			{
+				upgrades.TryGetValue(ruc.ToString(CultureInfo.InvariantCulture) + "/" + id, out data);
+			}
+			return data;
+		}
+
+		/// <summary>The CAE ranges uploaded for a company, as "type serie from-to", in order.</summary>
+		public List<string> Caes(long ruc)
+		{
+			lock (documents)
+			{
+				List<string> list;
+				return caes.TryGetValue(ruc, out list) ? new List<string>(list) : new List<string>();
+			}
+		}
 
 		protected override List<KeyValuePair<string, string>> Execute(SoapCall call)
 		{
@@ -37,9 +77,18 @@ namespace GeneXus.StandIns
 				case "WSSubirDocumentoExterno.Execute":
 					return Upload(call);
 				case "WSConsultarDatosComprobanteExternos.Execute":
+				case "WSConsultarDatosComprobanteV2.Execute":
 					return Query(call);
 				case "ExisteFactura.Execute":
 					return Exists(call);
+				case "UpgradeFactura_BC.Execute":
+					return Upgrade(call);
+				case "WSSubirCAE.Execute":
+					return UploadCae(call);
+				case "WSSolicitarCAEInstalacion.Execute":
+					return RequestCae(call);
+				case "UploadFactura_BC.Execute":
+					return UploadInvoice(call);
 				default:
 					return null;
 			}
@@ -113,6 +162,147 @@ namespace GeneXus.StandIns
 			}
 			return Outputs("Empresaruc", ruc.ToString(CultureInfo.InvariantCulture), "Colfefacturaidunicoxml", id, "Outxml", xml ?? "",
 				"Error", xml == null ? "1" : "0", "Errormsg", xml == null ? "No document " + id + " for " + ruc.ToString(CultureInfo.InvariantCulture) : "");
+		}
+
+		List<KeyValuePair<string, string>> Upgrade(SoapCall call)
+		{
+			long ruc = call.Long("Empresaid");
+			CheckRuc(ruc);
+			string id = call.Value("Fefacturaidunico").Trim();
+			string key = ruc.ToString(CultureInfo.InvariantCulture) + "/" + id;
+			lock (documents)
+			{
+				if (!documents.ContainsKey(key))
+				{
+					return Outputs("Sincerrormsg", "Document " + id + " not found for " + ruc.ToString(CultureInfo.InvariantCulture), "Sincok", "false");
+				}
+				Dictionary<string, string> data = call.Fields("Extradata");
+				data["Fefechaalta"] = call.Value("Fefechaalta").Trim();
+				upgrades[key] = data;
+			}
+			return Outputs("Sincerrormsg", "", "Sincok", "true");
+		}
+
+		List<KeyValuePair<string, string>> UploadCae(SoapCall call)
+		{
+			long ruc = call.Long("Empresaruc");
+			CheckRuc(ruc);
+			Dictionary<string, string> cae = call.Fields("Sdt_caes");
+			string v;
+			long caeRuc;
+			long.TryParse(cae.TryGetValue("CAERucE", out v) ? v.Trim() : "", NumberStyles.Integer, CultureInfo.InvariantCulture, out caeRuc);
+			long from;
+			long.TryParse(cae.TryGetValue("CAEDNro", out v) ? v.Trim() : "", NumberStyles.Integer, CultureInfo.InvariantCulture, out from);
+			long to;
+			long.TryParse(cae.TryGetValue("CAEHNro", out v) ? v.Trim() : "", NumberStyles.Integer, CultureInfo.InvariantCulture, out to);
+			string type = cae.TryGetValue("CAETCFE", out v) ? v.Trim() : "";
+			string serie = cae.TryGetValue("CAESerie", out v) ? v.Trim() : "";
+			if (caeRuc != ruc)
+			{
+				return Outputs("Errormsg", "CAERucE " + caeRuc.ToString(CultureInfo.InvariantCulture) + " is not the company's RUT " + ruc.ToString(CultureInfo.InvariantCulture), "Error", "true");
+			}
+			if (from <= 0 || to < from)
+			{
+				return Outputs("Errormsg", "CAEDNro and CAEHNro do not give a range: " + from.ToString(CultureInfo.InvariantCulture) + "-" + to.ToString(CultureInfo.InvariantCulture), "Error", "true");
+			}
+			lock (documents)
+			{
+				List<string> list;
+				if (!caes.TryGetValue(ruc, out list))
+				{
+					caes[ruc] = list = new List<string>();
+				}
+				foreach (string kept in list)
+				{
+					string[] p = kept.Split(' ');
+					string[] range = p[2].Split('-');
+					if (p[0] == type && p[1] == serie && from <= long.Parse(range[1], CultureInfo.InvariantCulture) && long.Parse(range[0], CultureInfo.InvariantCulture) <= to)
+					{
+						return Outputs("Errormsg", "The range overlaps " + kept, "Error", "true");
+					}
+				}
+				list.Add(type + " " + serie + " " + from.ToString(CultureInfo.InvariantCulture) + "-" + to.ToString(CultureInfo.InvariantCulture));
+			}
+			return Outputs("Errormsg", "", "Error", "false");
+		}
+
+		List<KeyValuePair<string, string>> RequestCae(SoapCall call)
+		{
+			long ruc = call.Long("Empresaruc");
+			CheckRuc(ruc);
+			string type = call.Value("Caetcfe").Trim();
+			long count = call.Long("Cantidad");
+			long days = call.Long("Diasparavencimiento");
+			if (count <= 0)
+			{
+				throw new SoapFaultException(true, "Cantidad must be a positive number.");
+			}
+			lock (documents)
+			{
+				List<string> list;
+				caes.TryGetValue(ruc, out list);
+				foreach (string kept in list ?? new List<string>())
+				{
+					string[] p = kept.Split(' ');
+					string[] range = p[2].Split('-');
+					long to = long.Parse(range[1], CultureInfo.InvariantCulture);
+					string key = ruc.ToString(CultureInfo.InvariantCulture) + "/" + kept;
+					long next;
+					if (!nextNumbers.TryGetValue(key, out next))
+					{
+						next = long.Parse(range[0], CultureInfo.InvariantCulture);
+					}
+					if (p[0] != type || to - next + 1 < count)
+					{
+						continue;
+					}
+					nextNumbers[key] = next + count;
+					DateTime today = DateTime.Today;
+					string cae = "<CAERucE>" + ruc.ToString(CultureInfo.InvariantCulture) + "</CAERucE><CAETCFE>" + type + "</CAETCFE><CAESerie>" + SecurityElement.Escape(p[1])
+						+ "</CAESerie><CAEDNro>" + next.ToString(CultureInfo.InvariantCulture) + "</CAEDNro><CAEHNro>" + (next + count - 1).ToString(CultureInfo.InvariantCulture)
+						+ "</CAEHNro><CAEFA>" + today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "</CAEFA><CAEFVD>" + today.AddDays(days).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)
+						+ "</CAEFVD><CAEEstado>A</CAEEstado>";
+					return Outputs("Sdt_caes", cae);
+				}
+			}
+			throw new SoapFaultException(true, "No CAE range of type " + type + " has " + count.ToString(CultureInfo.InvariantCulture) + " numbers left for " + ruc.ToString(CultureInfo.InvariantCulture) + ".");
+		}
+
+		List<KeyValuePair<string, string>> UploadInvoice(SoapCall call)
+		{
+			string xml = call.Value("Xmlfactura_bc");
+			XmlDocument doc = new XmlDocument();
+			try
+			{
+				doc.LoadXml(xml);
+			}
+			catch (XmlException e)
+			{
+				return Outputs("Sincerrormsg", "Invalid XML: " + e.Message, "Sincok", "false");
+			}
+			long ruc = 0;
+			string id = null;
+			foreach (XmlNode n in doc.SelectNodes("//*"))
+			{
+				string name = n.LocalName.ToLowerInvariant();
+				if (ruc == 0 && (name == "empresaid" || name == "empresaruc"))
+				{
+					long.TryParse(n.InnerText.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out ruc);
+				}
+				if (id == null && (name == "fefacturaidunico" || name == "idunico" || name == "id"))
+				{
+					id = n.InnerText.Trim();
+				}
+			}
+			if (ruc <= 0 || string.IsNullOrEmpty(id))
+			{
+				return Outputs("Sincerrormsg", "The invoice names no EmpresaId and FEFacturaIdUnico.", "Sincok", "false");
+			}
+			lock (documents)
+			{
+				documents[ruc.ToString(CultureInfo.InvariantCulture) + "/" + id] = xml;
+			}
+			return Outputs("Sincerrormsg", "", "Sincok", "true");
 		}
 
 		List<KeyValuePair<string, string>> Exists(SoapCall call)

@@ -18,6 +18,27 @@ namespace GeneXus.StandIns
 		public string Action { get; set; }
 		public Dictionary<string, string> Values { get; } = new Dictionary<string, string>(StringComparer.Ordinal);
 
+		/// <summary>The parameter elements by name, for structured values.</summary>
+		public Dictionary<string, XmlElement> Elements { get; } = new Dictionary<string, XmlElement>(StringComparer.Ordinal);
+
+		/// <summary>The texts of a structured parameter's child elements by local name (the last of a repeated name).</summary>
+		public Dictionary<string, string> Fields(string name)
+		{
+			Dictionary<string, string> fields = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+			XmlElement e;
+			if (Elements.TryGetValue(name, out e))
+			{
+				foreach (XmlNode n in e.ChildNodes)
+				{
+					if (n is XmlElement)
+					{
+						fields[n.LocalName] = n.InnerText;
+					}
+				}
+			}
+			return fields;
+		}
+
 		public string Value(string name)
 		{
 			string v;
@@ -77,10 +98,10 @@ namespace GeneXus.StandIns
 				}
 				StringBuilder sb = new StringBuilder();
 				sb.Append("<?xml version=\"1.0\" encoding=\"utf-8\"?><s:Envelope xmlns:s=\"").Append(EnvelopeNs).Append("\"><s:Body>");
-				sb.Append("<").Append(call.Operation).Append("Response xmlns=\"").Append(SecurityElement.Escape(call.Namespace)).Append("\">");
+				sb.Append("<").Append(call.Operation).Append("Response xmlns=\"").Append(SecurityElement.Escape(ResponseNamespace(call))).Append("\">");
 				foreach (KeyValuePair<string, string> o in outputs)
 				{
-					sb.Append("<").Append(o.Key).Append(">").Append(SecurityElement.Escape(o.Value ?? "")).Append("</").Append(o.Key).Append(">");
+					sb.Append("<").Append(o.Key).Append(">").Append(IsXml(call, o.Key) ? o.Value ?? "" : SecurityElement.Escape(o.Value ?? "")).Append("</").Append(o.Key).Append(">");
 				}
 				sb.Append("</").Append(call.Operation).Append("Response></s:Body></s:Envelope>");
 				return new StandInReply(200, sb.ToString(), "text/xml; charset=utf-8");
@@ -89,6 +110,18 @@ namespace GeneXus.StandIns
 			{
 				return Fault(e.Client, e.Message);
 			}
+		}
+
+		/// <summary>The namespace of the response element and its outputs: the request's, unless the service answers in another.</summary>
+		protected virtual string ResponseNamespace(SoapCall call)
+		{
+			return call.Namespace;
+		}
+
+		/// <summary>Whether an output is an XML fragment (a structured value) written as it is, rather than text.</summary>
+		protected virtual bool IsXml(SoapCall call, string name)
+		{
+			return false;
 		}
 
 		/// <summary>The outputs of the call (element name and text, in order), or null for an operation it does not serve.</summary>
@@ -126,6 +159,7 @@ namespace GeneXus.StandIns
 				if (n is XmlElement)
 				{
 					call.Values[n.LocalName] = ((XmlElement)n).HasChildNodes && n.FirstChild is XmlElement ? n.InnerXml : n.InnerText;
+					call.Elements[n.LocalName] = (XmlElement)n;
 				}
 			}
 			return call;

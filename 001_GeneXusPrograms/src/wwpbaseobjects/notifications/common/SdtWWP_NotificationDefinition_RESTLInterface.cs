@@ -14,7 +14,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
 using GxClasses.Web;
-using PdvProj;
 using System.Web.SessionState;
 
 namespace GeneXus.Programs.wwpbaseobjects.notifications.common{

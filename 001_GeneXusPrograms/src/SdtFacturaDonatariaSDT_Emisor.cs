@@ -1,0 +1,36 @@
+// The structured data type SdtFacturaDonatariaSDT_Emisor (XML/JSON name "FacturaDonatariaSDT.Emisor"). No file of this repository held it;
+// written from its callers (sdtfacturadonatariasdt.cs): they only create it, hold it and hand it on, and read or write none of its properties,
+// so it carries no property of its own.
+using System;
+using GeneXus.Application;
+using GeneXus.Utils;
+using System.Xml.Serialization;
+using System.Reflection;
+namespace GeneXus.Programs
+{
+	[Serializable]
+	[XmlRoot(ElementName="FacturaDonatariaSDT.Emisor")]
+	[XmlType(TypeName="FacturaDonatariaSDT.Emisor" )]
+	public class SdtFacturaDonatariaSDT_Emisor : GxUserType
+	{
+		public SdtFacturaDonatariaSDT_Emisor( )
+		{
+			constructorCallingAssembly = Assembly.GetCallingAssembly();
+			initialize();
+		}
+
+		public SdtFacturaDonatariaSDT_Emisor( IGxContext context )
+		{
+			this.context = context;
+			constructorCallingAssembly = Assembly.GetCallingAssembly();
+			initialize();
+		}
+
+		public void initialize( )
+		{
+			return  ;
+		}
+
+		protected Assembly constructorCallingAssembly ;
+	}
+}

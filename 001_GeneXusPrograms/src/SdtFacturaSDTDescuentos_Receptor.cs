@@ -1,0 +1,36 @@
+// The structured data type SdtFacturaSDTDescuentos_Receptor (XML/JSON name "FacturaSDTDescuentos.Receptor"). No file of this repository held it;
+// written from its callers (sdtfacturasdtdescuentos.cs): they only create it, hold it and hand it on, and read or write none of its properties,
+// so it carries no property of its own.
+using System;
+using GeneXus.Application;
+using GeneXus.Utils;
+using System.Xml.Serialization;
+using System.Reflection;
+namespace GeneXus.Programs
+{
+	[Serializable]
+	[XmlRoot(ElementName="FacturaSDTDescuentos.Receptor")]
+	[XmlType(TypeName="FacturaSDTDescuentos.Receptor" )]
+	public class SdtFacturaSDTDescuentos_Receptor : GxUserType
+	{
+		public SdtFacturaSDTDescuentos_Receptor( )
+		{
+			constructorCallingAssembly = Assembly.GetCallingAssembly();
+			initialize();
+		}
+
+		public SdtFacturaSDTDescuentos_Receptor( IGxContext context )
+		{
+			this.context = context;
+			constructorCallingAssembly = Assembly.GetCallingAssembly();
+			initialize();
+		}
+
+		public void initialize( )
+		{
+			return  ;
+		}
+
+		protected Assembly constructorCallingAssembly ;
+	}
+}

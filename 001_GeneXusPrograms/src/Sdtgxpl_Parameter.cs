@@ -1,0 +1,36 @@
+// The structured data type Sdtgxpl_Parameter (XML/JSON name "gxpl_Parameter"). No file of this repository held it;
+// written from its callers (SdtGxpl_QueryInfo.cs): they only create it, hold it and hand it on, and read or write none of its properties,
+// so it carries no property of its own.
+using System;
+using GeneXus.Application;
+using GeneXus.Utils;
+using System.Xml.Serialization;
+using System.Reflection;
+namespace GeneXus.Programs
+{
+	[Serializable]
+	[XmlRoot(ElementName="gxpl_Parameter")]
+	[XmlType(TypeName="gxpl_Parameter" )]
+	public class Sdtgxpl_Parameter : GxUserType
+	{
+		public Sdtgxpl_Parameter( )
+		{
+			constructorCallingAssembly = Assembly.GetCallingAssembly();
+			initialize();
+		}
+
+		public Sdtgxpl_Parameter( IGxContext context )
+		{
+			this.context = context;
+			constructorCallingAssembly = Assembly.GetCallingAssembly();
+			initialize();
+		}
+
+		public void initialize( )
+		{
+			return  ;
+		}
+
+		protected Assembly constructorCallingAssembly ;
+	}
+}

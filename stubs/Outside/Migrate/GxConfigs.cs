@@ -1,0 +1,80 @@
+// Replacement for the Migrate library's configuration reader and text sanitizer
+// (Migrate.Library.GeneXus.GxConfigs, GxSanitize), written from their callers in this repository
+// (SdtGxConfigs, SdtGxSanitize). GetConfigs gives the appSettings value of the key ("" when it is
+// missing). GxSanitize drops (or replaces with the given text) the characters that a file name or a
+// path may not hold, and drops from a text the characters that XML 1.0 does not allow.
+using System;
+using System.Configuration;
+using System.IO;
+using System.Text;
+
+namespace Migrate.Library.GeneXus
+{
+	public class GxConfigs
+	{
+		public string GetConfigs(string key)
+		{
+			return ConfigurationManager.AppSettings[key ?? ""] ?? "";
+		}
+	}
+
+	public class GxSanitize
+	{
+		public static string FileName(string fileName)
+		{
+			return FileNameAndReplace(fileName, "");
+		}
+
+		public static string FileNameAndReplace(string fileName, string replacement)
+		{
+			return Replace(fileName, System.IO.Path.GetInvalidFileNameChars(), replacement);
+		}
+
+		public static string Path(string path)
+		{
+			return PathAndReplace(path, "");
+		}
+
+		public static string PathAndReplace(string path, string replacement)
+		{
+			return Replace(path, System.IO.Path.GetInvalidPathChars(), replacement);
+		}
+
+		public static string Xml(string xml)
+		{
+			StringBuilder sb = new StringBuilder((xml ?? "").Length);
+			string s = xml ?? "";
+			for (int i = 0; i < s.Length; i++)
+			{
+				char c = s[i];
+				if (Char.IsHighSurrogate(c) && i + 1 < s.Length && Char.IsLowSurrogate(s[i + 1]))
+				{
+					sb.Append(c).Append(s[i + 1]);
+					i++;
+				}
+				else if (c == '\t' || c == '\n' || c == '\r' || (c >= 0x20 && c <= 0xD7FF) || (c >= 0xE000 && c <= 0xFFFD))
+				{
+					sb.Append(c);
+				}
+			}
+			return sb.ToString();
+		}
+
+		static string Replace(string text, char[] invalid, string replacement)
+		{
+			StringBuilder sb = new StringBuilder();
+			foreach (char c in text ?? "")
+			{
+				if (Array.IndexOf(invalid, c) >= 0)
+				{
+					sb.Append(replacement ?? "");
+				}
+				else
+				{
+					sb.Append(c);
+				}
+			}
+			return sb.ToString();
+		}
+	}
+}

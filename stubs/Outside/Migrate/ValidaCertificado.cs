@@ -1,0 +1,274 @@
+// Replacement for the Migrate utility library's certificate check, QR code and compression helpers
+// (Migrate.Util.ValidaCertificado, QRCodeUtil, Compression), written from the callers in this
+// repository (SdtMigrateValidaCertificado, SdtMigrateQRCodeUtil, SdtMigrateCompression).
+// ValidaCertificado (System.Security.Cryptography.X509Certificates): a certificate is given as
+// Base64 text (DER, or PKCS#12 with a password), or, when UsaKeyStore is "S"/"1"/"true", as the
+// serial number of one in the current user's personal store. It is valid when today lies within its
+// validity (and, from the store, when it has its private key). A successful check or load fills
+// DataValidade, DiasValidade (whole days left, negative when expired), Emissor (the issuer's common
+// name), IssuerName, SerialCertificado and X509 (the certificate's Base64). Errors: ErrorCode 1 and
+// ErrorDescription (0 and "" when it went well).
+// QRCodeUtil: a QR code as Base64 PNG (QRCoder). Reading one back needs a barcode decoder that no
+// reference here gives (ZXing.Net): DecodificarQRCode throws NotSupportedException.
+// Compression (System.IO.Compression): zip files given in Base64, or a folder; unzip into a folder.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
+using System.IO;
+using System.IO.Compression;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using QRCoder;
+
+namespace Migrate.Util
+{
+	public class ValidaCertificado
+	{
+		public int ErrorCode;
+		public string ErrorDescription = "";
+		public int Ambiente;
+		public DateTime DataValidade;
+		public string Emissor = "";
+		public string SerialCertificado = "";
+		public string IssuerName = "";
+		public string UsaKeyStore = "";
+		public int DiasValidade;
+		public string X509 = "";
+
+		public bool Validar(X509Certificate2 xCertificado, string usakeystore)
+		{
+			return Run(delegate
+			{
+				Fill(xCertificado);
+				return Valid(xCertificado, IsKeyStore(usakeystore));
+			});
+		}
+
+		public bool Validar(string xCertificado, string usakeystore)
+		{
+			return Run(delegate
+			{
+				bool store = IsKeyStore(usakeystore);
+				X509Certificate2 cert = store ? FromStore(xCertificado) : new X509Certificate2(Convert.FromBase64String(xCertificado ?? ""));
+				Fill(cert);
+				return Valid(cert, store);
+			});
+		}
+
+		public bool ValidarSenha(string xCertificado, string Senha)
+		{
+			return Run(delegate
+			{
+				new X509Certificate2(Convert.FromBase64String(xCertificado ?? ""), Senha, X509KeyStorageFlags.MachineKeySet).Reset();
+				return true;
+			});
+		}
+
+		public bool LoadCertificateInfo(string xCertificado, string Senha)
+		{
+			return Run(delegate
+			{
+				Fill(new X509Certificate2(Convert.FromBase64String(xCertificado ?? ""), Senha, X509KeyStorageFlags.MachineKeySet));
+				return true;
+			});
+		}
+
+		/// Whole days left before the certificate (Base64, or a store serial when UsaKeyStore) expires; -1 on error.
+		public int BuscaValidadeCertificado(string _certificado)
+		{
+			int days = -1;
+			Run(delegate
+			{
+				X509Certificate2 cert = IsKeyStore(UsaKeyStore) ? FromStore(_certificado) : new X509Certificate2(Convert.FromBase64String(_certificado ?? ""));
+				Fill(cert);
+				days = DiasValidade;
+				return true;
+			});
+			return days;
+		}
+
+		void Fill(X509Certificate2 cert)
+		{
+			DataValidade = cert.NotAfter;
+			DiasValidade = (int)Math.Floor((cert.NotAfter - DateTime.Now).TotalDays);
+			Emissor = cert.GetNameInfo(X509NameType.SimpleName, true);
+			IssuerName = cert.Issuer;
+			SerialCertificado = cert.SerialNumber;
+			X509 = Convert.ToBase64String(cert.RawData);
+		}
+
+		static bool Valid(X509Certificate2 cert, bool store)
+		{
+			DateTime now = DateTime.Now;
+			return now >= cert.NotBefore && now <= cert.NotAfter && (!store || cert.HasPrivateKey);
+		}
+
+		static bool IsKeyStore(string value)
+		{
+			string k = (value ?? "").Trim().ToUpperInvariant();
+			return k == "S" || k == "1" || k == "TRUE" || k == "SIM";
+		}
+
+		static X509Certificate2 FromStore(string serial)
+		{
+			X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+			store.Open(OpenFlags.ReadOnly);
+			try
+			{
+				X509Certificate2Collection found = store.Certificates.Find(X509FindType.FindBySerialNumber, (serial ?? "").Replace(" ", ""), false);
+				if (found.Count == 0)
+				{
+					throw new CryptographicException("Certificado não encontrado: " + serial);
+				}
+				return found[0];
+			}
+			finally
+			{
+				store.Close();
+			}
+		}
+
+		bool Run(Func<bool> action)
+		{
+			ErrorCode = 0;
+			ErrorDescription = "";
+			try
+			{
+				return action();
+			}
+			catch (Exception e)
+			{
+				ErrorCode = 1;
+				ErrorDescription = e.Message;
+				return false;
+			}
+		}
+	}
+
+	public class QRCodeUtil
+	{
+		public string GerarQRCode(string Texto)
+		{
+			return Convert.ToBase64String(Png(Texto));
+		}
+
+		/// The QR code drawn into an image of the given size (white margin where the sides differ).
+		public string GerarQRCode(string Texto, int width, int height)
+		{
+			using (MemoryStream source = new MemoryStream(Png(Texto)))
+			using (Image qr = Image.FromStream(source))
+			using (Bitmap img = new Bitmap(Math.Max(1, width), Math.Max(1, height)))
+			{
+				using (Graphics g = Graphics.FromImage(img))
+				{
+					g.Clear(Color.White);
+					g.InterpolationMode = InterpolationMode.NearestNeighbor;
+					g.PixelOffsetMode = PixelOffsetMode.Half;
+					int side = Math.Min(img.Width, img.Height);
+					g.DrawImage(qr, (img.Width - side) / 2, (img.Height - side) / 2, side, side);
+				}
+				using (MemoryStream output = new MemoryStream())
+				{
+					img.Save(output, ImageFormat.Png);
+					return Convert.ToBase64String(output.ToArray());
+				}
+			}
+		}
+
+		public string DecodificarQRCode(string ImagemBase64)
+		{
+			throw new NotSupportedException("Reading a QR code needs a barcode decoder (ZXing.Net), which is not referenced.");
+		}
+
+		static byte[] Png(string texto)
+		{
+			using (QRCodeGenerator generator = new QRCodeGenerator())
+			using (QRCodeData data = generator.CreateQrCode(texto ?? "", QRCodeGenerator.ECCLevel.M, true))
+			{
+				return new PngByteQRCode(data).GetGraphic(10);
+			}
+		}
+	}
+
+	public class Compression
+	{
+		public int ErrorCode;
+		public string ErrorDescription = "";
+
+		public bool compressBase64Files(List<FilesCompression> files, string zipFile)
+		{
+			return Run(delegate
+			{
+				if (File.Exists(zipFile))
+				{
+					File.Delete(zipFile);
+				}
+				using (ZipArchive zip = ZipFile.Open(zipFile, ZipArchiveMode.Create))
+				{
+					foreach (FilesCompression f in files)
+					{
+						byte[] data = Convert.FromBase64String(f.fileBase64 ?? "");
+						using (Stream s = zip.CreateEntry(f.fileName, CompressionLevel.Optimal).Open())
+						{
+							s.Write(data, 0, data.Length);
+						}
+					}
+				}
+			});
+		}
+
+		public bool compressDirectory(string directory, string zipFile)
+		{
+			return Run(delegate
+			{
+				if (File.Exists(zipFile))
+				{
+					File.Delete(zipFile);
+				}
+				ZipFile.CreateFromDirectory(directory, zipFile, CompressionLevel.Optimal, false);
+			});
+		}
+
+		public bool decompress(string zipFile, string directory)
+		{
+			return Run(delegate
+			{
+				Directory.CreateDirectory(directory);
+				string root = Path.GetFullPath(directory);
+				using (ZipArchive zip = ZipFile.OpenRead(zipFile))
+				{
+					foreach (ZipArchiveEntry entry in zip.Entries)
+					{
+						string target = Path.GetFullPath(Path.Combine(root, entry.FullName));
+						if (entry.FullName.EndsWith("/") || entry.FullName.EndsWith("\\"))
+						{
+							Directory.CreateDirectory(target);
+							continue;
+						}
+						Directory.CreateDirectory(Path.GetDirectoryName(target));
+						entry.ExtractToFile(target, true);
+					}
+				}
+			});
+		}
+
+		bool Run(Action action)
+		{
+			ErrorCode = 0;
+			ErrorDescription = "";
+			try
+			{
+				action();
+				return true;
+			}
+			catch (Exception e)
+			{
+				ErrorCode = 1;
+				ErrorDescription = e.Message;
+				return false;
+			}
+		}
+	}
+}
