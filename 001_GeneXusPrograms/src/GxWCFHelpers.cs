@@ -11,6 +11,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
+	using Message = System.ServiceModel.Channels.Message;
 	[Serializable]
 	public class GxEndpointBehavior : IEndpointBehavior
 	{

@@ -21,10 +21,6 @@ using Microsoft.Web.Services3.Design;
 using System.Web.Services;
 namespace GeneXus.Programs
 {
-   [XmlRoot(ElementName="INT_POSTVENTA")]
-   [XmlType(TypeName="INT_POSTVENTA", Namespace="IntegracionVELRANEX")]
-    [XmlSerializerFormat]
-   [Serializable]
    public partial class SdtINT_POSTVENTA : GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

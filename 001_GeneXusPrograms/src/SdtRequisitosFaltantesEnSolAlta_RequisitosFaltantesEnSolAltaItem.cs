@@ -253,7 +253,6 @@ namespace GeneXus.Programs {
 
 
 		[  XmlElement( ElementName = "Solicitud"   )]
-		[  XmlSerializerFormat]
 		public int gxTpr_Solicitud
 		{
 			get {
@@ -280,7 +279,6 @@ namespace GeneXus.Programs {
 		}
 
 		[  XmlElement( ElementName = "ClaveCatastral"   )]
-		[  XmlSerializerFormat]
 		public string gxTpr_Clavecatastral
 		{
 			get {
@@ -303,7 +301,6 @@ namespace GeneXus.Programs {
 		}
 
 		[  XmlElement( ElementName = "FechaAlta"   )]
-		[  XmlSerializerFormat]
 		public DateTime gxTpr_Fechaalta
 		{
 			get {
@@ -328,7 +325,6 @@ namespace GeneXus.Programs {
 		[ ObjectCollection(ItemType=typeof( SdtRequisitosFaltantesEnSolAlta_RequisitosFaltantesEnSolAltaItem_RequisitosItem ))]
 		[  XmlArray( ElementName = "Requisitos"  )]
 		[  XmlArrayItem( ElementName = "RequisitosItem" , IsNullable=false )]
-		[  XmlSerializerFormat]
 		public IGxCollection gxTpr_Requisitos
 		{
 			// The getter never returns null; the first read creates an empty collection, which

@@ -143,7 +143,6 @@ namespace GeneXus.Programs {
 
 
 		[  XmlElement( ElementName = "ClaveRequisito"   )]
-		[  XmlSerializerFormat]
 		public int gxTpr_Claverequisito
 		{
 			get {
@@ -169,7 +168,6 @@ namespace GeneXus.Programs {
 		}
 
 		[  XmlElement( ElementName = "NombreRequisito"   )]
-		[  XmlSerializerFormat]
 		public string gxTpr_Nombrerequisito
 		{
 			get {

@@ -119,7 +119,6 @@ namespace GeneXus.Programs
 		#region Properties
 
 		[XmlElement(ElementName="SDTCitasVentasPodologoFechaInicial", IsNullable=true )]
-		[XmlSerializerFormat]
 		[SoapElement(ElementName="SDTCitasVentasPodologoFechaInicial" )]
 		public string gxTpr_Sdtcitasventaspodologofechainicial_Nullable
 		{
@@ -155,7 +154,6 @@ namespace GeneXus.Programs
 
 
 		[XmlElement(ElementName="SDTCitasVentasPodologoFechaFinal", IsNullable=true )]
-		[XmlSerializerFormat]
 		[SoapElement(ElementName="SDTCitasVentasPodologoFechaFinal" )]
 		public string gxTpr_Sdtcitasventaspodologofechafinal_Nullable
 		{

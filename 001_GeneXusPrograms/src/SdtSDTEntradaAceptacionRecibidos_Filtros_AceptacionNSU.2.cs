@@ -420,6 +420,11 @@ namespace GeneXus.Programs {
 
       }
 
+      public bool ShouldSerializegxTpr_Motivosrechazo_GxSimpleCollection_Json()
+      {
+         return gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_AceptacionNSU_Motivosrechazo != null && gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_AceptacionNSU_Motivosrechazo.Count > 0;
+      }
+
       /// <summary>
       /// This resets both the flag and the reference, so writexml and ToJSON omit the collection
       /// afterwards.

@@ -561,6 +561,11 @@ namespace GeneXus.Programs
 				gxTv_SdtSDTEntradaImpresion_Filtros_Cfesfaixa = value;
 			}
 		}
+
+		public bool ShouldSerializegxTpr_Cfesfaixa_Json()
+		{
+			return gxTv_SdtSDTEntradaImpresion_Filtros_Cfesfaixa != null && gxTv_SdtSDTEntradaImpresion_Filtros_Cfesfaixa.ShouldSerializeSdtJson();
+		}
 	
 		/// <summary>
 		/// The only way to drop the range from output again, because the getter recreates it.
@@ -636,6 +641,11 @@ namespace GeneXus.Programs
 				gxTv_SdtSDTEntradaImpresion_Filtros_Cfesespecificos = value;
 			}
 		}
+
+		public bool ShouldSerializegxTpr_Cfesespecificos_GxSimpleCollection_Json()
+		{
+			return gxTv_SdtSDTEntradaImpresion_Filtros_Cfesespecificos != null && gxTv_SdtSDTEntradaImpresion_Filtros_Cfesespecificos.Count > 0;
+		}
 	
 		public void gxTv_SdtSDTEntradaImpresion_Filtros_Cfesespecificos_SetNull()
 		{
@@ -679,6 +689,11 @@ namespace GeneXus.Programs
 				gxTv_SdtSDTEntradaImpresion_Filtros_Confimpresion_N = 0;
 				gxTv_SdtSDTEntradaImpresion_Filtros_Confimpresion = value;
 			}
+		}
+
+		public bool ShouldSerializegxTpr_Confimpresion_Json()
+		{
+			return gxTv_SdtSDTEntradaImpresion_Filtros_Confimpresion != null && gxTv_SdtSDTEntradaImpresion_Filtros_Confimpresion.ShouldSerializeSdtJson();
 		}
 	
 		public void gxTv_SdtSDTEntradaImpresion_Filtros_Confimpresion_SetNull()

@@ -474,6 +474,11 @@ namespace GeneXus.Programs {
 
       }
 
+      public bool ShouldSerializegxTpr_Encabezado_Json()
+      {
+         return gxTv_SdtSDTSincronizacionPDERetorno_Encabezado != null && gxTv_SdtSDTSincronizacionPDERetorno_Encabezado.ShouldSerializeSdtJson();
+      }
+
       /// <summary>
       /// The header has no _N flag. Null is its only "absent" state.
       /// </summary>
@@ -544,6 +549,11 @@ namespace GeneXus.Programs {
             gxTv_SdtSDTSincronizacionPDERetorno_Empresa = value;
          }
 
+      }
+
+      public bool ShouldSerializegxTpr_Empresa_GxSimpleCollection_Json()
+      {
+         return gxTv_SdtSDTSincronizacionPDERetorno_Empresa != null && gxTv_SdtSDTSincronizacionPDERetorno_Empresa.Count > 0;
       }
 
       /// <summary>
@@ -625,6 +635,11 @@ namespace GeneXus.Programs {
 
       }
 
+      public bool ShouldSerializegxTpr_Sucursal_GxSimpleCollection_Json()
+      {
+         return gxTv_SdtSDTSincronizacionPDERetorno_Sucursal != null && gxTv_SdtSDTSincronizacionPDERetorno_Sucursal.Count > 0;
+      }
+
       public void gxTv_SdtSDTSincronizacionPDERetorno_Sucursal_SetNull( )
       {
          gxTv_SdtSDTSincronizacionPDERetorno_Sucursal_N = 1;
@@ -698,6 +713,11 @@ namespace GeneXus.Programs {
             gxTv_SdtSDTSincronizacionPDERetorno_Cae = value;
          }
 
+      }
+
+      public bool ShouldSerializegxTpr_Cae_GxSimpleCollection_Json()
+      {
+         return gxTv_SdtSDTSincronizacionPDERetorno_Cae != null && gxTv_SdtSDTSincronizacionPDERetorno_Cae.Count > 0;
       }
 
       public void gxTv_SdtSDTSincronizacionPDERetorno_Cae_SetNull( )
@@ -775,6 +795,11 @@ namespace GeneXus.Programs {
 
       }
 
+      public bool ShouldSerializegxTpr_Cfe_GxSimpleCollection_Json()
+      {
+         return gxTv_SdtSDTSincronizacionPDERetorno_Cfe != null && gxTv_SdtSDTSincronizacionPDERetorno_Cfe.Count > 0;
+      }
+
       public void gxTv_SdtSDTSincronizacionPDERetorno_Cfe_SetNull( )
       {
          gxTv_SdtSDTSincronizacionPDERetorno_Cfe_N = 1;
@@ -850,6 +875,11 @@ namespace GeneXus.Programs {
 
       }
 
+      public bool ShouldSerializegxTpr_Arquivo_GxSimpleCollection_Json()
+      {
+         return gxTv_SdtSDTSincronizacionPDERetorno_Arquivo != null && gxTv_SdtSDTSincronizacionPDERetorno_Arquivo.Count > 0;
+      }
+
       public void gxTv_SdtSDTSincronizacionPDERetorno_Arquivo_SetNull( )
       {
          gxTv_SdtSDTSincronizacionPDERetorno_Arquivo_N = 1;
@@ -921,6 +951,11 @@ namespace GeneXus.Programs {
             gxTv_SdtSDTSincronizacionPDERetorno_Parametrosdinamicos = value;
          }
 
+      }
+
+      public bool ShouldSerializegxTpr_Parametrosdinamicos_GxSimpleCollection_Json()
+      {
+         return gxTv_SdtSDTSincronizacionPDERetorno_Parametrosdinamicos != null && gxTv_SdtSDTSincronizacionPDERetorno_Parametrosdinamicos.Count > 0;
       }
 
       public void gxTv_SdtSDTSincronizacionPDERetorno_Parametrosdinamicos_SetNull( )

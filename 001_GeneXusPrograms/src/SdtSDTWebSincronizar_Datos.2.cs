@@ -500,6 +500,11 @@ namespace GeneXus.Programs
 
 		}
 
+		public bool ShouldSerializegxTpr_Parametros_Json()
+		{
+			return gxTv_SdtSDTWebSincronizar_Datos_Parametros != null && gxTv_SdtSDTWebSincronizar_Datos_Parametros.ShouldSerializeSdtJson();
+		}
+
 		/// <summary>
 		/// Clears the value and marks it as explicitly null. The next getter call creates a new
 		/// empty object and sets the flag back to 0.
@@ -581,6 +586,11 @@ namespace GeneXus.Programs
 
 		}
 
+		public bool ShouldSerializegxTpr_Rut_GXBaseCollection_Json()
+		{
+			return gxTv_SdtSDTWebSincronizar_Datos_Rut != null && gxTv_SdtSDTWebSincronizar_Datos_Rut.Count > 0;
+		}
+
 		public void gxTv_SdtSDTWebSincronizar_Datos_Rut_SetNull()
 		{
 			gxTv_SdtSDTWebSincronizar_Datos_Rut_N = 1;
@@ -652,6 +662,11 @@ namespace GeneXus.Programs
 
 		}
 
+		public bool ShouldSerializegxTpr_Empresa_GXBaseCollection_Json()
+		{
+			return gxTv_SdtSDTWebSincronizar_Datos_Empresa != null && gxTv_SdtSDTWebSincronizar_Datos_Empresa.Count > 0;
+		}
+
 		public void gxTv_SdtSDTWebSincronizar_Datos_Empresa_SetNull()
 		{
 			gxTv_SdtSDTWebSincronizar_Datos_Empresa_N = 1;
@@ -717,6 +732,11 @@ namespace GeneXus.Programs
 				gxTv_SdtSDTWebSincronizar_Datos_Usuario = value;
 			}
 
+		}
+
+		public bool ShouldSerializegxTpr_Usuario_GXBaseCollection_Json()
+		{
+			return gxTv_SdtSDTWebSincronizar_Datos_Usuario != null && gxTv_SdtSDTWebSincronizar_Datos_Usuario.Count > 0;
 		}
 
 		public void gxTv_SdtSDTWebSincronizar_Datos_Usuario_SetNull()
@@ -786,6 +806,11 @@ namespace GeneXus.Programs
 
 		}
 
+		public bool ShouldSerializegxTpr_Cfe_GXBaseCollection_Json()
+		{
+			return gxTv_SdtSDTWebSincronizar_Datos_Cfe != null && gxTv_SdtSDTWebSincronizar_Datos_Cfe.Count > 0;
+		}
+
 		public void gxTv_SdtSDTWebSincronizar_Datos_Cfe_SetNull()
 		{
 			gxTv_SdtSDTWebSincronizar_Datos_Cfe_N = 1;
@@ -851,6 +876,11 @@ namespace GeneXus.Programs
 				gxTv_SdtSDTWebSincronizar_Datos_Repositorio = value;
 			}
 
+		}
+
+		public bool ShouldSerializegxTpr_Repositorio_GXBaseCollection_Json()
+		{
+			return gxTv_SdtSDTWebSincronizar_Datos_Repositorio != null && gxTv_SdtSDTWebSincronizar_Datos_Repositorio.Count > 0;
 		}
 
 		public void gxTv_SdtSDTWebSincronizar_Datos_Repositorio_SetNull()
@@ -919,6 +949,11 @@ namespace GeneXus.Programs
 				gxTv_SdtSDTWebSincronizar_Datos_Whitelabel = value;
 			}
 
+		}
+
+		public bool ShouldSerializegxTpr_Whitelabel_GXBaseCollection_Json()
+		{
+			return gxTv_SdtSDTWebSincronizar_Datos_Whitelabel != null && gxTv_SdtSDTWebSincronizar_Datos_Whitelabel.Count > 0;
 		}
 
 		public void gxTv_SdtSDTWebSincronizar_Datos_Whitelabel_SetNull()

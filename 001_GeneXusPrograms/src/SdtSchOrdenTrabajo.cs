@@ -258,6 +258,11 @@ namespace GeneXus.Programs
 			}
 		}
 
+		public bool ShouldSerializegxTpr_Componentes_GXBaseCollection_Json()
+		{
+			return gxTv_SdtSchOrdenTrabajo_Componentes != null && gxTv_SdtSchOrdenTrabajo_Componentes.Count > 0;
+		}
+
 		[SoapElement(ElementName="fechaCreacion")]
 		[XmlElement(ElementName="fechaCreacion")]
 		public DateTime gxTpr_Fechacreacion
@@ -377,6 +382,11 @@ namespace GeneXus.Programs
 				gxTv_SdtSchOrdenTrabajo_Operaciones = value;
 				SetDirty("Operaciones");
 			}
+		}
+
+		public bool ShouldSerializegxTpr_Operaciones_Json()
+		{
+			return gxTv_SdtSchOrdenTrabajo_Operaciones != null && gxTv_SdtSchOrdenTrabajo_Operaciones.ShouldSerializeSdtJson();
 		}
 
 		[SoapElement(ElementName="operativo")]

@@ -18,7 +18,7 @@ namespace GeneXus.Programs
 	[XmlRoot(ElementName = "SDTDadosEmail.SDTDadosEmailItem.Tabela")]
 	[XmlType(TypeName = "SDTDadosEmail.SDTDadosEmailItem.Tabela" , Namespace = "" )]
 	[Serializable]
-	[XmlSerializerFormat(Use=XmlSerializerFormattingType.Literal)]
+	[XmlSerializerFormat(Use=OperationFormatUse.Literal)]
 	public class SdtSDTDadosEmail_SDTDadosEmailItem_Tabela : GxUserType
 	{
 		public SdtSDTDadosEmail_SDTDadosEmailItem_Tabela( )
@@ -280,7 +280,7 @@ namespace GeneXus.Programs
 	[XmlRoot(ElementName = "SDTDadosEmail.SDTDadosEmailItem.Tabela.ColunasItem")]
 	[XmlType(TypeName = "SDTDadosEmail.SDTDadosEmailItem.Tabela.ColunasItem" , Namespace = "" )]
 	[Serializable]
-	[XmlSerializerFormat(Use=XmlSerializerFormattingType.Literal)]
+	[XmlSerializerFormat(Use=OperationFormatUse.Literal)]
 	public class SdtSDTDadosEmail_SDTDadosEmailItem_Tabela_ColunasItem : GxUserType
 	{
 		/// <summary>
@@ -428,7 +428,7 @@ namespace GeneXus.Programs
 	[XmlRoot(ElementName = "SDTDadosEmail.SDTDadosEmailItem.Tabela.LinhasItem")]
 	[XmlType(TypeName = "SDTDadosEmail.SDTDadosEmailItem.Tabela.LinhasItem" , Namespace = "" )]
 	[Serializable]
-	[XmlSerializerFormat(Use=XmlSerializerFormattingType.Literal)]
+	[XmlSerializerFormat(Use=OperationFormatUse.Literal)]
 	public class SdtSDTDadosEmail_SDTDadosEmailItem_Tabela_LinhasItem : GxUserType
 	{
 		public SdtSDTDadosEmail_SDTDadosEmailItem_Tabela_LinhasItem( )

@@ -376,6 +376,11 @@ namespace GeneXus.Programs {
 
       }
 
+      public bool ShouldSerializegxTpr_Cfe_GxSimpleCollection_Json()
+      {
+         return gxTv_SdtSDTEmissionPDERetorno_Datos_OnlineItem_Cfe != null && gxTv_SdtSDTEmissionPDERetorno_Datos_OnlineItem_Cfe.Count > 0;
+      }
+
       public void gxTv_SdtSDTEmissionPDERetorno_Datos_OnlineItem_Cfe_SetNull()
       {
          gxTv_SdtSDTEmissionPDERetorno_Datos_OnlineItem_Cfe = null;

@@ -252,6 +252,11 @@ namespace GeneXus.Programs
 
       }
 
+      public bool ShouldSerializegxTpr_Encabezado_Json()
+      {
+         return gxTv_SdtSDTImpresionPDERetorno_Encabezado != null && gxTv_SdtSDTImpresionPDERetorno_Encabezado.ShouldSerializeSdtJson();
+      }
+
       public void gxTv_SdtSDTImpresionPDERetorno_Encabezado_SetNull()
       {
          gxTv_SdtSDTImpresionPDERetorno_Encabezado = null;
@@ -324,6 +329,11 @@ namespace GeneXus.Programs
             gxTv_SdtSDTImpresionPDERetorno_Impresiones = value;
          }
 
+      }
+
+      public bool ShouldSerializegxTpr_Impresiones_GxSimpleCollection_Json()
+      {
+         return gxTv_SdtSDTImpresionPDERetorno_Impresiones != null && gxTv_SdtSDTImpresionPDERetorno_Impresiones.Count > 0;
       }
 
       public void gxTv_SdtSDTImpresionPDERetorno_Impresiones_SetNull()

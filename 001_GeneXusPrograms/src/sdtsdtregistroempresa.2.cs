@@ -272,6 +272,16 @@ namespace GeneXus.Programs
 			}
 			return false ;
 		}
+
+		public bool ShouldSerializegxTpr_Encabezado_Json()
+		{
+			return(gxTv_SdtSDTRegistroEmpresa_Encabezado != null)&&(gxTv_SdtSDTRegistroEmpresa_Encabezado.ShouldSerializeSdtJson())  ;
+		}
+
+		public bool ShouldSerializegxTpr_Empresa_Json()
+		{
+			return(gxTv_SdtSDTRegistroEmpresa_Empresa != null)&&(gxTv_SdtSDTRegistroEmpresa_Empresa.ShouldSerializeSdtJson())  ;
+		}
 		#endregion
 
 		#region Initialization

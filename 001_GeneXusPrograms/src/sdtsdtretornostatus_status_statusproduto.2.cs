@@ -327,6 +327,11 @@ namespace GeneXus.Programs {
          }
       }
 
+      public bool ShouldSerializegxTpr_Statusws_Json()
+      {
+         return gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusws != null && gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusws.ShouldSerializeSdtJson();
+      }
+
       public void gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusws_SetNull()
       {
          gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusws = null;
@@ -358,6 +363,11 @@ namespace GeneXus.Programs {
          }
       }
 
+      public bool ShouldSerializegxTpr_Statusdb_Json()
+      {
+         return gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusdb != null && gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusdb.ShouldSerializeSdtJson();
+      }
+
       public void gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusdb_SetNull()
       {
          gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusdb = null;
@@ -387,6 +397,11 @@ namespace GeneXus.Programs {
          set {
             gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusredis = value;
          }
+      }
+
+      public bool ShouldSerializegxTpr_Statusredis_Json()
+      {
+         return gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusredis != null && gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusredis.ShouldSerializeSdtJson();
       }
 
       public void gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusredis_SetNull()
@@ -446,6 +461,11 @@ namespace GeneXus.Programs {
          set {
             gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusgov = value;
          }
+      }
+
+      public bool ShouldSerializegxTpr_Statusgov_GxSimpleCollection_Json()
+      {
+         return gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusgov != null && gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusgov.Count > 0;
       }
 
       public void gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusgov_SetNull()

@@ -43,6 +43,7 @@ namespace GeneXus.Management { internal static class NamespaceMarker { } }
 namespace GeneXus.MessageQueueServices { internal static class NamespaceMarker { } }
 namespace GeneXus.MessageQueueServices.ABSTRACT { internal static class NamespaceMarker { } }
 namespace GeneXus.Messages { internal static class NamespaceMarker { } }
+namespace GeneXus.Message { internal static class NamespaceMarker { } }
 namespace GeneXus.Messaging { internal static class NamespaceMarker { } }
 namespace GeneXus.Messaging.Common { internal static class NamespaceMarker { } }
 namespace GeneXus.Metadata { internal static class NamespaceMarker { } }
@@ -534,3 +535,4 @@ namespace GeneXus.Core.cryptography { internal static class NamespaceMarker { } 
 namespace GeneXus.Core.Cryptography { internal static class NamespaceMarker { } }
 namespace GxWebStd { internal static class NamespaceMarker { } }
 namespace GxNetCoreStartup { internal static class NamespaceMarker { } }
+namespace GAM { internal static class NamespaceMarker { } }

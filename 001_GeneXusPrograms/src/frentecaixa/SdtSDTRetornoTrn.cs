@@ -5,7 +5,6 @@ using System.ServiceModel;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Resources;
-using GeneXus.Artech.Procedure;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;

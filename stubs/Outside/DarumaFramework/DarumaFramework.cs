@@ -6,6 +6,14 @@ namespace DarumaFramework_DLL
 {
 	public class DarumaFramework
 	{
+		// The library's shared static fields, read and written by the wrapper's properties.
+		public static int iRetorno;
+		public static string sBuffer = "";
+		public static string Str_LabelInputBox = "";
+		public static string Str_TextoInputBox = "";
+		public static string Str_Retorno_InputBox = "";
+		public static string Str_Aleatorio = "";
+		public static int iAleatorio;
 		public static string InputBox(string LB_stringInputBox, string TB_InputBox)
 		{
 			return "";

@@ -6,12 +6,16 @@ namespace i4iAtualizador
 {
 	public class i4iIIS
 	{
+		// The message of the last call that failed, as the library reports it to its callers.
+		public string MensagemErro { get; private set; } = "";
 		public bool IniciarPool(string nome)
 		{
+			MensagemErro = "IIS control is not available on this host";
 			return false;
 		}
 		public bool PararPool(string nome)
 		{
+			MensagemErro = "IIS control is not available on this host";
 			return false;
 		}
 	}
@@ -20,8 +24,11 @@ namespace i4iAtualizador
 {
 	public class i4iShell
 	{
+		// The message of the last call that failed, as the library reports it to its callers.
+		public string ErrorMessage { get; private set; } = "";
 		public string Execute(string executable, System.Collections.Generic.List<String> args_externalParm0124)
 		{
+			ErrorMessage = "shell execution is not available on this host";
 			return "";
 		}
 	}
@@ -30,20 +37,26 @@ namespace i4iAtualizador
 {
 	public class i4iZip
 	{
+		// The message of the last call that failed, as the library reports it to its callers.
+		public string ErrorMessage { get; private set; } = "";
 		public bool CompressFile(System.Collections.Generic.List<string> externalparm0, string destinyFile)
 		{
+			ErrorMessage = "zip handling is not available on this host";
 			return false;
 		}
 		public bool CompressFilePassword(System.Collections.Generic.List<string> externalparm0, string destinyFile, string password)
 		{
+			ErrorMessage = "zip handling is not available on this host";
 			return false;
 		}
 		public bool UncompressFile(string file, string destinyFile)
 		{
+			ErrorMessage = "zip handling is not available on this host";
 			return false;
 		}
 		public bool UncompressFilePassword(string file, string destinyFile, string password)
 		{
+			ErrorMessage = "zip handling is not available on this host";
 			return false;
 		}
 	}
