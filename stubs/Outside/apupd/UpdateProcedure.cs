@@ -3,12 +3,12 @@
 // here: a run updates nothing and reports success (error code 0, empty description). It keeps
 // the procedure shape the wrappers call: the command line entry, execute with its out (or ref)
 // error code and description, executeUdp returning the description, executeSubmit, and the
-// initialize/cleanup/release life cycle.
+// initialize/cleanup/release life cycle (on the runtime's GXBaseObject, which the wrappers cast to).
 using System;
 
 namespace GxOutside.Apupd
 {
-	public abstract class UpdateProcedureBase
+	public abstract class UpdateProcedureBase : GeneXus.Application.GXBaseObject
 	{
 		private bool initialized;
 		private bool released;
@@ -19,13 +19,13 @@ namespace GxOutside.Apupd
 		/// <summary>Invoice type of the last run (0 for the procedures that take none).</summary>
 		public short LastInvoiceType { get; private set; }
 
-		public void initialize()
+		public override void initialize()
 		{
 			initialized = true;
 			released = false;
 		}
 
-		public void cleanup()
+		public override void cleanup()
 		{
 			initialized = false;
 		}
