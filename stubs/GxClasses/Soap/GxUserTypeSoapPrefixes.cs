@@ -56,8 +56,18 @@ namespace GeneXus.Utils
 		/// <summary>Takes the prefixes in scope where this value is read, then those declared on the reader's current element.</summary>
 		public void SetPrefixes(Dictionary<string, string> prefixes, GXXMLReader reader)
 		{
-			prefixesInContext = new Dictionary<string, string>(prefixes ?? new Dictionary<string, string>(), StringComparer.Ordinal);
-			SetPrefixesFromReader(reader);
+			prefixesInContext = PrefixesInScope(prefixes, reader);
+		}
+
+		/// <summary>The given prefixes (a copy) with those declared on the reader's current element, the default one included.</summary>
+		internal static Dictionary<string, string> PrefixesInScope(Dictionary<string, string> prefixes, GXXMLReader reader)
+		{
+			Dictionary<string, string> scope = new Dictionary<string, string>(prefixes ?? new Dictionary<string, string>(), StringComparer.Ordinal);
+			foreach (KeyValuePair<string, string> declaration in reader.NamespaceDeclarations())
+			{
+				scope[declaration.Key] = declaration.Value;
+			}
+			return scope;
 		}
 	}
 }

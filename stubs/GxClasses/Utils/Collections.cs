@@ -604,14 +604,7 @@ namespace GeneXus.Utils
 		/// </summary>
 		public void Add(object item)
 		{
-			if (item is T)
-			{
-				items.Add((T)item);
-			}
-			else
-			{
-				items.Add(ConvertItem(item));
-			}
+			Add(item, 0);
 		}
 
 		public GxSimpleCollection<T> Clone()
@@ -684,11 +677,7 @@ namespace GeneXus.Utils
 		/// </summary>
 		public void SetPrefixes(Dictionary<string, string> prefixes, GXXMLReader reader)
 		{
-			prefixesInContext = new Dictionary<string, string>(prefixes ?? new Dictionary<string, string>(), StringComparer.Ordinal);
-			foreach (KeyValuePair<string, string> declaration in reader.NamespaceDeclarations())
-			{
-				prefixesInContext[declaration.Key] = declaration.Value;
-			}
+			prefixesInContext = GxUserType.PrefixesInScope(prefixes, reader);
 		}
 
 		public GXBaseCollection()
