@@ -2,8 +2,10 @@
 // stand-ins of stubs/Servers/Soap, started in-process on free ports; the clients' fixed hosts are
 // pointed at them by the settings GX_REDIRECT_<HOST> and Location:<name>:<property>.
 using System;
+using System.Xml;
 using GeneXus.Application;
 using GeneXus.Programs;
+using GeneXus.Utils;
 using GeneXus.StandIns;
 using Xunit;
 
@@ -318,6 +320,143 @@ namespace GeneXus.Tests
 			Assert.Equal(-1, context.nSOAPErr);
 			Assert.NotEqual("", context.sSOAPErrMsg);
 			Assert.Equal("", outxml);
+		}
+
+		static void PointAt(StandInServer server, params string[] locations)
+		{
+			foreach (string location in locations)
+			{
+				Environment.SetEnvironmentVariable("Location:" + location + ":Host", "127.0.0.1");
+				Environment.SetEnvironmentVariable("Location:" + location + ":Port", server.Port.ToString());
+				Environment.SetEnvironmentVariable("Location:" + location + ":Secure", "0");
+			}
+		}
+
+		const string Envelope = "<EnvioCFE xmlns=\"http://cfe.dgi.gub.uy\"><Caratula><RUCEmisor>211234560018</RUCEmisor><CantCFE>2</CantCFE></Caratula>"
+			+ "<CFE><eTck><Encabezado><IdDoc><TipoCFE>101</TipoCFE><Serie>A</Serie><Nro>7</Nro></IdDoc><Totales><TpoMoneda>UYU</TpoMoneda><MntIVATasaBasica>22</MntIVATasaBasica><MntTotal>122</MntTotal></Totales></Encabezado></eTck></CFE>"
+			+ "<CFE><eTck><Encabezado><IdDoc><TipoCFE>101</TipoCFE><Serie>A</Serie><Nro>8</Nro></IdDoc><Totales><TpoMoneda>UYU</TpoMoneda><MntTotal>50</MntTotal></Totales></Encabezado></eTck></CFE></EnvioCFE>";
+
+		static XmlDocument Xml(string text)
+		{
+			XmlDocument doc = new XmlDocument();
+			doc.LoadXml(text);
+			return doc;
+		}
+
+		[Fact]
+		public void EFacturaEnvelopeIsReceivedAndItsStateQueried()
+		{
+			using (DgiEFacturaServer server = new DgiEFacturaServer())
+			{
+				server.Start(0);
+				PointAt(server, "WS_eFactura");
+				GxContext context = new GxContext();
+				SdtWS_eFacturaData data = new SdtWS_eFacturaData(context);
+				data.gxTpr_Xmldata = Envelope;
+				XmlDocument ack = Xml(new SdtWS_eFactura(context).efacrecepcionsobre(data).gxTpr_Xmldata);
+				Assert.Equal(0, context.nSOAPErr);
+				Assert.Equal("AS", ack.SelectSingleNode("/ACKSobre/Estado").InnerText);
+				Assert.Equal("2", ack.SelectSingleNode("/ACKSobre/CantidadCFE").InnerText);
+				string id = ack.SelectSingleNode("/ACKSobre/IdReceptor").InnerText;
+				string token = ack.SelectSingleNode("/ACKSobre/Token").InnerText;
+				data.gxTpr_Xmldata = "<ConsultaEstado><IdReceptor>" + id + "</IdReceptor><Token>" + token + "</Token></ConsultaEstado>";
+				XmlDocument state = Xml(new SdtWS_eFactura(context).efacconsultarestadoenvio(data).gxTpr_Xmldata);
+				Assert.Equal("AE", state.SelectSingleNode("/ACKCFE/Estado").InnerText);
+				Assert.Equal(2, state.SelectNodes("/ACKCFE/CFE").Count);
+				data.gxTpr_Xmldata = "<ConsultaEstado><IdReceptor>" + id + "</IdReceptor><Token>x</Token></ConsultaEstado>";
+				Assert.Equal("BE", Xml(new SdtWS_eFactura(context).efacconsultarestadoenvio(data).gxTpr_Xmldata).SelectSingleNode("/ACKCFE/Estado").InnerText);
+				// An envelope whose CantCFE does not count its CFE is refused.
+				data.gxTpr_Xmldata = Envelope.Replace("<CantCFE>2</CantCFE>", "<CantCFE>3</CantCFE>");
+				Assert.Equal("BS", Xml(new SdtWS_eFactura(context).efacrecepcionsobre(data).gxTpr_Xmldata).SelectSingleNode("/ACKSobre/Estado").InnerText);
+				Assert.Equal(2, server.DocumentCount(211234560018));
+			}
+		}
+
+		[Fact]
+		public void EFacturaQueriesSeeWhatWasReceived()
+		{
+			using (DgiEFacturaServer server = new DgiEFacturaServer())
+			{
+				server.Start(0);
+				PointAt(server, "WS_eFactura", "WS_eFactura_Consultas");
+				server.AddIssuer("211234560018", "Acme S.A.", "Acme", new DateTime(2020, 3, 1), "cfe@acme.com.uy");
+				GxContext context = new GxContext();
+				SdtWS_eFacturaData data = new SdtWS_eFacturaData(context);
+				data.gxTpr_Xmldata = Envelope;
+				new SdtWS_eFactura(context).efacrecepcionsobre(data);
+				SdtWS_eFactura_Consultas ws = new SdtWS_eFactura_Consultas(context);
+				SdtWS_eFactura_ConsultasConsultaEnviosSobre query = new SdtWS_eFactura_ConsultasConsultaEnviosSobre(context);
+				query.gxTpr_Idemisor = 211234560018;
+				SdtWS_eFactura_ConsultasACKConsultaEnviosSobre sobres = ws.efacconsultarenviossobre(query);
+				Assert.Equal(0, context.nSOAPErr);
+				Assert.Equal(1, sobres.gxTpr_Colecciondatossobre.Count);
+				SdtWS_eFactura_ConsultasDatosSobre sobre = (SdtWS_eFactura_ConsultasDatosSobre)sobres.gxTpr_Colecciondatossobre.Item(1);
+				Assert.Equal("AS", sobre.gxTpr_Estadosobre);
+				query.gxTpr_Idemisor = 219999990011;
+				Assert.Equal(0, ws.efacconsultarenviossobre(query).gxTpr_Colecciondatossobre.Count);
+				SdtWS_eFactura_ConsultasCFEId cfe = new SdtWS_eFactura_ConsultasCFEId(context);
+				cfe.gxTpr_Tipocfe = 101;
+				cfe.gxTpr_Serie = "A";
+				cfe.gxTpr_Nro = 7;
+				SdtWS_eFactura_ConsultasACKConsultaEstadoCFE estado = ws.efacconsultarestadocfe(cfe);
+				Assert.Equal("AE", estado.gxTpr_Estadocfe);
+				Assert.Equal(sobre.gxTpr_Idreceptor, estado.gxTpr_Idreceptor);
+				SdtWS_eFactura_ConsultasConsultaCFERecibidos recibidos = new SdtWS_eFactura_ConsultasConsultaCFERecibidos(context);
+				recibidos.gxTpr_Rucemisor = "211234560018";
+				recibidos.gxTpr_Nro = 7;
+				SdtWS_eFactura_ConsultasACKConsultaCFERecibidos cfes = ws.efacconsultarcferecibidos(recibidos);
+				Assert.Equal(1, cfes.gxTpr_Colecciondatoscfe.Count);
+				SdtWS_eFactura_ConsultasDatosCFE_WS_eFactura_ConsultasDatosCFEItem dato = (SdtWS_eFactura_ConsultasDatosCFE_WS_eFactura_ConsultasDatosCFEItem)cfes.gxTpr_Colecciondatoscfe.Item(1);
+				Assert.Equal(122m, dato.gxTpr_Montototal);
+				Assert.Equal(22m, dato.gxTpr_Totaliva);
+				Assert.Equal(100m, dato.gxTpr_Totalneto);
+				IGxCollection emisores = ws.efacconsultarrucemisores(new SdtWS_eFactura_ConsultasConsultaRUCEmisores(context));
+				Assert.Equal(1, emisores.Count);
+				Assert.Equal("cfe@acme.com.uy", ((SdtWS_eFactura_ConsultasRucEmisoresMail_RucEmisoresMailItem)emisores.Item(1)).gxTpr_Mail);
+			}
+		}
+
+		[Fact]
+		public void ErpThirdPartiesAreSyncedAndRenamed()
+		{
+			using (ErpSyncServer server = new ErpSyncServer())
+			{
+				server.Start(0);
+				PointAt(server, "SIEWSSEC");
+				GxContext context = new GxContext();
+				SdtSIEWSSEC ws = new SdtSIEWSSEC(context);
+				Assert.Equal("ERROR: el tercero 900123456 no existe", ws.changenit(1, "900123456", "900123457", 31));
+				Assert.Equal("OK: tercero 900123456 creado", ws.syncgnterce(1, 31, "900123456", 7, "Acme", "", "Acme SAS", 1, 169, 11, 1, "Calle 1", "555", "a@acme.co", "", "user"));
+				Assert.Equal("OK: tercero 900123456 actualizado", ws.syncgnterce(1, 31, "900123456", 7, "Acme", "", "Acme SAS", 1, 169, 11, 1, "Calle 2", "555", "a@acme.co", "", "user"));
+				Assert.Equal(0, context.nSOAPErr);
+				Assert.Equal("Calle 2", server.Field(1, "900123456", null, "ter_dire"));
+				Assert.Equal("OK: tercero 900123456 ahora es 900123457 (0 registros)", ws.changenit(1, "900123456", "900123457", 13));
+				Assert.Null(server.Field(1, "900123456", null, "ter_nomb"));
+				Assert.Equal("13", server.Field(1, "900123457", null, "tip_codi"));
+			}
+		}
+
+		[Fact]
+		public void CatalogSearchReadsItsResultItems()
+		{
+			using (CatalogSearchServer server = new CatalogSearchServer())
+			{
+				server.Start(0);
+				PointAt(server, "IntegrarPesquisaWebServiceJAVA");
+				server.SetPassword("s3nha");
+				server.AddRecord("Dom Casmurro", "romance", "Machado de Assis", "869.3 M149d");
+				server.AddRecord("Memorias postumas de Bras Cubas", "", "Machado de Assis", "869.3 M149m");
+				server.AddRecord("O cortico", "", "Aluisio Azevedo", "869.3 A981c");
+				GxContext context = new GxContext();
+				GXBaseCollection<SdtIntegrarPesquisaRedeSdtResultadoConsultaIntegrarPesquisaRede> found = new SdtIntegrarPesquisaWebServiceJAVA(context).execute(10, "machado casmurro", "s3nha");
+				Assert.Equal(0, context.nSOAPErr);
+				Assert.Equal(1, found.Count);
+				SdtIntegrarPesquisaRedeSdtResultadoConsultaIntegrarPesquisaRede first = found[0];
+				Assert.Equal(1, first.gxTpr_Nrodocumento);
+				Assert.Equal("Dom Casmurro", first.gxTpr_Dsctitulo);
+				Assert.Equal("MACHADO DE ASSIS. Dom Casmurro: romance.", first.gxTpr_Dscreferenciabibliografica);
+				Assert.Equal(1, new SdtIntegrarPesquisaWebServiceJAVA(context).execute(1, "machado", "s3nha").Count);
+			}
 		}
 	}
 }

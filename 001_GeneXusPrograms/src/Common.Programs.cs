@@ -497,7 +497,7 @@ namespace GeneXus.Programs {
 	/// enviarmensagem or enviarmensagem1 on a connection.
 	/// </summary>
 	[Serializable]
-	public class SdtGxRabbitMensagemEnviar : GxUserType, IGxExternalObject
+	public partial class SdtGxRabbitMensagemEnviar : GxUserType, IGxExternalObject
 	{
 		static System.Collections.Hashtable mapper;
 		protected Migrate.Library.GeneXus.RabbitMQ.GxRabbitMensagemEnviar GxRabbitMensagemEnviar_externalReference = null ;

@@ -135,6 +135,7 @@ namespace GeneXus.Programs
 			current.gxTpr_Usrcodigo = obj.gxTpr_Usrcodigo;
 			current.gxTpr_Usremail = obj.gxTpr_Usremail;
 			current.gxTpr_Usrsenha = obj.gxTpr_Usrsenha;
+			current.gxTpr_Usrsal = obj.gxTpr_Usrsal;
 			current.gxTpr_Usrnome = obj.gxTpr_Usrnome;
 			current.gxTpr_Usrativo = obj.gxTpr_Usrativo;
 			current.gxTpr_Usrautenticacao = obj.gxTpr_Usrautenticacao;
@@ -198,6 +199,15 @@ namespace GeneXus.Programs
 				{
 					gxTv_SdtSDTNUC002_Usrsenha = oReader.Value;
 					gxTv_SdtSDTNUC002_Usrsenha_N = 0;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+					GXSoapError = oReader.Read();
+				}
+				if ( StringUtil.StrCmp(oReader.LocalName, "UsrSal") == 0 )
+				{
+					gxTv_SdtSDTNUC002_Usrsal = StringUtil.StrToGuid( oReader.Value);
 					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
@@ -405,6 +415,12 @@ namespace GeneXus.Programs
 					oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
 				}
 			}
+			// UsrSal has no null flag, so it is always written.
+			oWriter.WriteElement("UsrSal", StringUtil.RTrim( gxTv_SdtSDTNUC002_Usrsal.ToString()));
+			if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+			{
+				oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+			}
 			if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( gxTv_SdtSDTNUC002_Usrnome)) && ( gxTv_SdtSDTNUC002_Usrnome_N == 1 ) ) )
 			{
 				oWriter.WriteElement("UsrNome", StringUtil.RTrim( gxTv_SdtSDTNUC002_Usrnome));
@@ -513,6 +529,7 @@ namespace GeneXus.Programs
 			AddObjectProperty("UsrCodigo", gxTv_SdtSDTNUC002_Usrcodigo, false);
 			AddObjectProperty("UsrEmail", gxTv_SdtSDTNUC002_Usremail, false);
 			AddObjectProperty("UsrSenha", gxTv_SdtSDTNUC002_Usrsenha, false);
+			AddObjectProperty("UsrSal", gxTv_SdtSDTNUC002_Usrsal, false);
 			AddObjectProperty("UsrNome", gxTv_SdtSDTNUC002_Usrnome, false);
 			AddObjectProperty("UsrAtivo", gxTv_SdtSDTNUC002_Usrativo, false);
 			AddObjectProperty("UsrAutenticacao", gxTv_SdtSDTNUC002_Usrautenticacao, false);
@@ -590,6 +607,18 @@ namespace GeneXus.Programs
 		public bool ShouldSerializegxTpr_Usrsenha()
 		{
 			return (gxTv_SdtSDTNUC002_Usrsenha_N==0) ;
+		}
+
+		[XmlElement(ElementName="UsrSal")]
+		[SoapElement(ElementName="UsrSal")]
+		public Guid gxTpr_Usrsal
+		{
+			get { 
+				return gxTv_SdtSDTNUC002_Usrsal; 
+			}
+			set { 
+				gxTv_SdtSDTNUC002_Usrsal = value;
+			}
 		}
 
 		[XmlElement(ElementName="UsrNome")]
@@ -792,6 +821,19 @@ namespace GeneXus.Programs
 			return ((this.gxTv_SdtSDTNUC002_Empresas != null) && (this.gxTv_SdtSDTNUC002_Empresas.Count > 0));
 		}
 
+		/// <summary>
+		/// The REST form omits Empresas and Preferencias while they are unset or empty.
+		/// </summary>
+		public bool ShouldSerializegxTpr_Empresas_GxSimpleCollection_Json()
+		{
+			return gxTv_SdtSDTNUC002_Empresas != null && (gxTv_SdtSDTNUC002_Empresas.Count > 0);
+		}
+
+		public bool ShouldSerializegxTpr_Preferencias_GxSimpleCollection_Json()
+		{
+			return gxTv_SdtSDTNUC002_Preferencias != null && (gxTv_SdtSDTNUC002_Preferencias.Count > 0);
+		}
+
 		[SoapElement(ElementName="Preferencias" )]
 		[XmlArray(ElementName="Preferencias"  )]
 		[XmlArrayItem(ElementName="PreferenciasItem" , IsNullable=false, Type= typeof( SdtSDTNUC002_PreferenciasItem ) )]
@@ -897,6 +939,7 @@ namespace GeneXus.Programs
 		protected bool gxTv_SdtSDTNUC002_Usrwebeliminar;
 		protected string gxTv_SdtSDTNUC002_Usremail;
 		protected string gxTv_SdtSDTNUC002_Usrsenha;
+		protected Guid gxTv_SdtSDTNUC002_Usrsal;
 		protected string gxTv_SdtSDTNUC002_Usrnome;
 		protected string gxTv_SdtSDTNUC002_Usrtipo;
 		protected string gxTv_SdtSDTNUC002_Usrchaveparceiro;

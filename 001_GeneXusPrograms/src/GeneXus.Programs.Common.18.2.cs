@@ -811,4 +811,63 @@ namespace GeneXus.Programs
 		protected IGxCollection gxTv_SdtPRD004SolicitaLicenca_License_Licenseitems=null ;
 	}
 
+	// REST wrapper of SdtPRD004SolicitaLicenca_License; its only other copies stand in the left-out
+	// prd004solicitalicenca.cs and SdtPRD004SolicitaLicenca_License.cs.
+	/// <summary>
+	/// REST/WCF wrapper exposing the licence list as a DataContract; it requires session state.
+	/// </summary>
+	[DataContract(Name = @"PRD004SolicitaLicenca.License", Namespace = "MGT-SGN")]
+	public class SdtPRD004SolicitaLicenca_License_RESTInterface : GxGenericCollectionItem<Programs.SdtPRD004SolicitaLicenca_License>, System.Web.SessionState.IRequiresSessionState
+	{
+		public SdtPRD004SolicitaLicenca_License_RESTInterface() : base()
+		{
+		}
+
+		public SdtPRD004SolicitaLicenca_License_RESTInterface( Programs.SdtPRD004SolicitaLicenca_License psdt ) : base(psdt)
+		{
+		}
+
+ 
+
+		[DataMember(Name="LicenseItems" , Order=0 )]
+		public GxGenericCollection<Programs.SdtPRD004SolicitaLicenca_LicenseItem_RESTInterface> gxTpr_Licenseitems
+		{
+			get { 
+				// Getter wraps the underlying collection in a new object on every read.
+				return new GxGenericCollection<Programs.SdtPRD004SolicitaLicenca_LicenseItem_RESTInterface>(sdt.gxTpr_Licenseitems);
+			}
+			set { 
+				// Setter loads the incoming items into the existing collection rather than
+				// replacing it.
+				value.LoadCollection(sdt.gxTpr_Licenseitems);
+			}
+		}
+		#region Wrapper methods
+
+		public Programs.SdtPRD004SolicitaLicenca_License sdt
+		{
+			get { 
+				return (Programs.SdtPRD004SolicitaLicenca_License)Sdt;
+			}
+			set { 
+				Sdt = value;
+			}
+		}
+
+		/// <summary>
+		/// DataContract deserialization does not run constructors, so an empty inner object is
+		/// created before the members are assigned.
+		/// </summary>
+		[OnDeserializing]
+		void checkSdt( StreamingContext ctx )
+		{
+			if ( sdt == null )
+			{
+				sdt = new Programs.SdtPRD004SolicitaLicenca_License() ;
+			}
+		}
+
+		#endregion
+	}
+
 }

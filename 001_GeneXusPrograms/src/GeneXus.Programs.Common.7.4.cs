@@ -2,10 +2,6 @@ namespace GeneXus.Programs {
 	#region Generated Code
 	#pragma warning disable 162
 
-	[System.Serializable]
-	[System.Xml.Serialization.XmlType(TypeName="Participante" , Namespace="TotaliPoS" )]
-	[System.ServiceModel.XmlSerializerFormat]
-	[System.Xml.Serialization.XmlRoot(ElementName="Participante")]
 	public partial class SdtParticipante : GeneXus.Utils.GxSilentTrnSdt, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>

@@ -20,7 +20,6 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Service;
 using GeneXus.Http.Server;
 using GeneXus.Programs;
-using GeneXus.Artech;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Mime;

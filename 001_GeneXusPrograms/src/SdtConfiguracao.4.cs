@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Artech.ApplicationPartitioning;
 using GeneXus.Data;
 using GeneXus.DataAccess;
 using GeneXus.Search;

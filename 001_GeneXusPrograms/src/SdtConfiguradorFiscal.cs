@@ -192,6 +192,209 @@ namespace GeneXus.Programs {
 			return state ;
 		}
 
+		/// <summary>
+		/// The record key. Changing it through this property switches the record to insert mode.
+		/// </summary>
+		[SoapElement(ElementName="ConfiguradorFiscalID")]
+		[XmlElement(ElementName="ConfiguradorFiscalID")]
+		public long gxTpr_Configuradorfiscalid
+		{
+			get {
+				return gxTv_SdtConfiguradorFiscal_Configuradorfiscalid ;
+			}
+
+			// Every assignment clears the null flag, even when the value is unchanged. Only a
+			// different key resets the mode and the stored old values.
+			set {
+				sdtIsNull = 0;
+				// A new key means this record no longer mirrors the row it was loaded from. So the
+				// mode goes back to "INS" and every stored old value is dropped, so no later step
+				// compares against values of another row. Setting the same key again keeps the
+				// mode and the old values as they were.
+				if ( gxTv_SdtConfiguradorFiscal_Configuradorfiscalid != value )
+				{
+					gxTv_SdtConfiguradorFiscal_Mode = "INS";
+					// The key's own old value is cleared before the new key is written at the end
+					// of the setter. The calls cover every field of the record.
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalid_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalsituacao_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscaldescricao_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscaldatacadastro_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscaldatainicial_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscaldatafinal_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalfinalidade_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscaluforigemid_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscaluforigem_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalpaisorigemid_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalpaisorigem_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscaltipocirculacaoorigem_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalufdestinoid_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalufdestino_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalpaisdestinoid_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalpaisdestino_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscaltipocirculacaodestino_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalcfop_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalorigemitem_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalcestitem_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscaltipoproduto_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalicmscst_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalicmscsosn_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalicmscalcula_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalicmsaliquota_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalicmsaliquotacreditosn_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalicmsaliquotareducao_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalicmsaliquotadiferimento_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalicmscodigobeneficio_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalicmsstcalcula_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalicmsstaliquota_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalicmsstaliquotamva_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalicmsstaliquotareducao_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalicmsstaliquotasubstoriginal_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalicmsstaliquotacreditosn_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalipicalcula_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalipicst_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalipialiquota_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalipifretebc_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalipienquadramento_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalpiscalcula_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalpismetodocalculo_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalpiscst_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalpisaliquota_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalcofinscalcula_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalcofinsmetodocalculo_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalcofinscst_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscalcofinsaliquota_Z_SetNull( );
+					this.gxTv_SdtConfiguradorFiscal_Configuradorfiscaloutrosdestacartributosaprox_Z_SetNull( );
+				}
+				// The new key is stored only after the old values are cleared, so the cleanup
+				// above never sees the new key.
+				gxTv_SdtConfiguradorFiscal_Configuradorfiscalid = value;
+				SetDirty("Configuradorfiscalid");
+			}
+		}
+
+		[SoapElement(ElementName="ConfiguradorFiscalSituacao")]
+		[XmlElement(ElementName="ConfiguradorFiscalSituacao")]
+		public short gxTpr_Configuradorfiscalsituacao
+		{
+			get {
+				return gxTv_SdtConfiguradorFiscal_Configuradorfiscalsituacao ;
+			}
+
+			// Any value is accepted as it is, with no range check. Setting it marks the record
+			// non-null and the field dirty.
+			set {
+				sdtIsNull = 0;
+				gxTv_SdtConfiguradorFiscal_Configuradorfiscalsituacao = value;
+				SetDirty("Configuradorfiscalsituacao");
+			}
+		}
+
+		[SoapElement(ElementName="ConfiguradorFiscalDescricao")]
+		[XmlElement(ElementName="ConfiguradorFiscalDescricao")]
+		public string gxTpr_Configuradorfiscaldescricao
+		{
+			get {
+				return gxTv_SdtConfiguradorFiscal_Configuradorfiscaldescricao ;
+			}
+
+			// A null string is stored as given, and the field is still marked dirty.
+			set {
+				sdtIsNull = 0;
+				gxTv_SdtConfiguradorFiscal_Configuradorfiscaldescricao = value;
+				SetDirty("Configuradorfiscaldescricao");
+			}
+		}
+
+		[SoapElement(ElementName="ConfiguradorFiscalDataCadastro")]
+		[XmlElement(ElementName="ConfiguradorFiscalDataCadastro" , IsNullable=true)]
+		public string gxTpr_Configuradorfiscaldatacadastro_Nullable
+		{
+			// DateTime.MinValue is the "no date" marker. It is sent as a null XML element instead
+			// of a year-one date, so an empty date round-trips as null.
+			get {
+				if ( gxTv_SdtConfiguradorFiscal_Configuradorfiscaldatacadastro == DateTime.MinValue)
+					return null;
+				// Non-empty dates go out as GxDateString text, which is the form the setter reads
+				// back.
+				return new GeneXus.Utils.GxDateString(gxTv_SdtConfiguradorFiscal_Configuradorfiscaldatacadastro).value ;
+			}
+
+			set {
+				sdtIsNull = 0;
+				// A null, empty or GxDateString.NullValue text all map back to DateTime.MinValue,
+				// the same marker the getter turns into null.
+				if (String.IsNullOrEmpty(value) || value == GeneXus.Utils.GxDateString.NullValue )
+					gxTv_SdtConfiguradorFiscal_Configuradorfiscaldatacadastro = DateTime.MinValue;
+				else
+					gxTv_SdtConfiguradorFiscal_Configuradorfiscaldatacadastro = DateTime.Parse( value);
+			}
+
+		}
+
+		/// <summary>
+		/// Kept out of XML, because the string property above carries this date on the wire. Code
+		/// should set the date here, where the change is marked dirty.
+		/// </summary>
+		[XmlIgnore]
+		public DateTime gxTpr_Configuradorfiscaldatacadastro
+		{
+			get {
+				return gxTv_SdtConfiguradorFiscal_Configuradorfiscaldatacadastro ;
+			}
+
+			// DateTime.MinValue stored here is later serialized as a null element.
+			set {
+				sdtIsNull = 0;
+				gxTv_SdtConfiguradorFiscal_Configuradorfiscaldatacadastro = value;
+				SetDirty("Configuradorfiscaldatacadastro");
+			}
+		}
+
+		[SoapElement(ElementName="ConfiguradorFiscalDataInicial")]
+		[XmlElement(ElementName="ConfiguradorFiscalDataInicial" , IsNullable=true)]
+		public string gxTpr_Configuradorfiscaldatainicial_Nullable
+		{
+			// Same MinValue-to-null rule as the registration date. An unset start date is written
+			// as a null element.
+			get {
+				if ( gxTv_SdtConfiguradorFiscal_Configuradorfiscaldatainicial == DateTime.MinValue)
+					return null;
+				return new GeneXus.Utils.GxDateString(gxTv_SdtConfiguradorFiscal_Configuradorfiscaldatainicial).value ;
+			}
+
+			set {
+				sdtIsNull = 0;
+				// Empty text or the null marker gives back DateTime.MinValue. Any other text goes
+				// through a culture-dependent DateTime.Parse, which throws on text it cannot read.
+				if (String.IsNullOrEmpty(value) || value == GeneXus.Utils.GxDateString.NullValue )
+					gxTv_SdtConfiguradorFiscal_Configuradorfiscaldatainicial = DateTime.MinValue;
+				else
+					gxTv_SdtConfiguradorFiscal_Configuradorfiscaldatainicial = DateTime.Parse( value);
+			}
+
+		}
+
+		/// <summary>
+		/// The typed start date for code. Only this setter marks the field dirty. The XML string
+		/// setter above does not.
+		/// </summary>
+		[XmlIgnore]
+		public DateTime gxTpr_Configuradorfiscaldatainicial
+		{
+			get {
+				return gxTv_SdtConfiguradorFiscal_Configuradorfiscaldatainicial ;
+			}
+
+			// Assigning DateTime.MinValue leaves the start date empty for XML, while the field is
+			// still marked dirty.
+			set {
+				sdtIsNull = 0;
+				gxTv_SdtConfiguradorFiscal_Configuradorfiscaldatainicial = value;
+				SetDirty("Configuradorfiscaldatainicial");
+			}
+		}
+
 		#region Private Variables
 
 		/// <summary>

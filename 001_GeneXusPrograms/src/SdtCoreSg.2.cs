@@ -2,6 +2,32 @@ using System;
 
 namespace GeneXus.Programs {
 	public partial class SdtCoreSg: GeneXus.Utils.GxUserType {
+		public SdtCoreSg( )
+		{
+		}
+
+		/// <summary>
+		/// Use this constructor. Only it runs initialize, and the calls need the HTTP client, XML
+		/// reader and writer created there.
+		/// </summary>
+		public SdtCoreSg( GeneXus.Application.IGxContext context )
+		{
+			this.context = context;
+			initialize();
+		}
+
+		/// <summary>
+		/// The map is never filled, so every lookup returns null.
+		/// </summary>
+		public override String JsonMap( String value )
+		{
+			if ( mapper == null )
+			{
+				mapper = new System.Collections.Hashtable();
+			}
+			return (String)(mapper[value]) ;
+		}
+
 		public void soapFaultHandling( )
 		{
 			GXSoapXMLReader.Read();
@@ -113,6 +139,32 @@ namespace GeneXus.Programs {
 			}
 
 		}
+
+		protected short GXSoapError ;
+		protected short currSoapErr ;
+		protected short soapFault ;
+		protected short readOk ;
+		protected short nOutParmCount ;
+		protected String defaultExecute ;
+		protected String execName ;
+		protected String targetResourceName ;
+		protected String currSoapErrmsg ;
+		protected String soapHeadersRaw ;
+		protected String sTagName ;
+		protected String sDateCnv ;
+		protected String sNumToPad ;
+		protected String sFaultCode ;
+		protected String sFaultString ;
+		protected String sDetail ;
+		protected bool sIncludeState ;
+		protected bool formatError ;
+		protected bool readElement ;
+		protected GeneXus.XML.GXXMLReader GXSoapXMLReader ;
+		protected GeneXus.XML.GXXMLWriter GXSoapXMLWriter ;
+		protected GeneXus.Http.Client.GxHttpClient GXSoapHTTPClient ;
+		protected GeneXus.Utils.GxLocation oLocation ;
+		protected GeneXus.Utils.GxUnknownObjectCollection soapHeaders ;
+		private static System.Collections.Hashtable mapper;
 
 		public void initialize( )
 		{

@@ -185,6 +185,258 @@ namespace GeneXus.Programs {
 		#endregion
 
 		/// <summary>
+		/// This is serialized under the element name ParticipanteId for both XML and SOAP. Renaming
+		/// the property does not change the wire name, but changing the element name breaks existing
+		/// payloads.
+		/// </summary>
+		[SoapElement( ElementName = "ParticipanteId" )]
+		[XmlElement( ElementName = "ParticipanteId"   )]
+		public long gxTpr_Participanteid
+		{
+			get {
+				return gxTv_SdtEndereco_Participanteid ;
+			}
+
+			set {
+				// Assigning a key clears the null marker even when the value does not change, so
+				// writing the same id still makes the record count as populated.
+				sdtIsNull = 0;
+				// The comparison must read the field before the assignment below. Moving the
+				// assignment above this test would make the test always false, and a key change would
+				// then never switch the record to insert mode.
+				if ( gxTv_SdtEndereco_Participanteid != value )
+				{
+					// A change to either key field means this object no longer describes the stored row
+					// it was loaded from, so the mode switches to insert. Saving afterwards creates a
+					// new address record instead of overwriting the old one. Setting the key to the
+					// value it already holds skips this block, so the current mode and old values
+					// survive.
+					gxTv_SdtEndereco_Mode = "INS";
+					// Every old-value field is cleared along with the mode change. Values captured from
+					// the previous key must not be carried over as if they belonged to the new record.
+					this.gxTv_SdtEndereco_Participanteid_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoid_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecochave_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoidcomposto_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participanterazaosocial_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantenomefantasia_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantetipopessoa_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantenome_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantechave_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantecelular_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantedocumento_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantesuframa_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantevinculadoparticipanteid_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantevinculadoparticipantedocumento_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantedocumento2_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantevinculadoparticipantedocumento2_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantedocumentofiscal_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participanteinscricaoestadual_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecodocumentofiscal_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoinscricaoestadual_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecotipoenderecoid_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecotipoenderecolista_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecotipoenderecochave_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecotipoenderecoaceitaduplicidade_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecotipoendereconome_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecotipoenderecoativo_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecodocumento_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecodocumento2_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoestrangeiro_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecotipologradouro_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoendereco_Z_SetNull( );
+					this.gxTv_SdtEndereco_Endereconumero_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocomplemento_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecobairro_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadeid_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadelista_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadechave_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadenome_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadeativa_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadeunidadefederativaid_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadeunidadefederativalista_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadeunidadefederativaativa_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadeunidadefederativasigla_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadepaisid_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadepaislista_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadepaischave_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadepaisapelido_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadepaisativo_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadepaiscodigoibge_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadecodigoibge_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocodigoibge_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocodigoibgenota_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocep_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecologradouro_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoddd_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecotelefone_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocobranca_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocorrespondencia_Z_SetNull( );
+					this.gxTv_SdtEndereco_Endereconotafiscal_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoinscricaomunicipal_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoinclusaolocal_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoinclusaoid_Z_SetNull( );
+					this.gxTv_SdtEndereco_Endereconomerecebedor_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoativo_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoinclusaodatahora_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoalteracaodatahora_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoassinatura_Z_SetNull( );
+				}
+				gxTv_SdtEndereco_Participanteid = (long)(value);
+				// The record is marked dirty after the assignment whether or not the value changed. A
+				// later UpdateDirties from this object will therefore copy the key.
+				SetDirty("Participanteid");
+			}
+
+		}
+
+		/// <summary>
+		/// The wire name is EnderecoId in both the XML and SOAP forms. The property setter below
+		/// decides whether the record switches to insert mode.
+		/// </summary>
+		[SoapElement( ElementName = "EnderecoId" )]
+		[XmlElement( ElementName = "EnderecoId"   )]
+		public short gxTpr_Enderecoid
+		{
+			get {
+				return gxTv_SdtEndereco_Enderecoid ;
+			}
+
+			set {
+				// As with the participant id, the null marker is cleared before the comparison, so
+				// writing an unchanged value still counts as populating the record.
+				sdtIsNull = 0;
+				if ( gxTv_SdtEndereco_Enderecoid != value )
+				{
+					// This follows the same rule as the ParticipanteId setter, since the participant id
+					// and the address id together identify the record. Changing either one alone is
+					// enough to switch to insert mode and clear the old values.
+					gxTv_SdtEndereco_Mode = "INS";
+					this.gxTv_SdtEndereco_Participanteid_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoid_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecochave_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoidcomposto_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participanterazaosocial_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantenomefantasia_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantetipopessoa_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantenome_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantechave_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantecelular_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantedocumento_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantesuframa_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantevinculadoparticipanteid_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantevinculadoparticipantedocumento_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantedocumento2_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantevinculadoparticipantedocumento2_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participantedocumentofiscal_Z_SetNull( );
+					this.gxTv_SdtEndereco_Participanteinscricaoestadual_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecodocumentofiscal_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoinscricaoestadual_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecotipoenderecoid_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecotipoenderecolista_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecotipoenderecochave_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecotipoenderecoaceitaduplicidade_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecotipoendereconome_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecotipoenderecoativo_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecodocumento_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecodocumento2_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoestrangeiro_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecotipologradouro_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoendereco_Z_SetNull( );
+					this.gxTv_SdtEndereco_Endereconumero_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocomplemento_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecobairro_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadeid_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadelista_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadechave_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadenome_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadeativa_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadeunidadefederativaid_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadeunidadefederativalista_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadeunidadefederativaativa_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadeunidadefederativasigla_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadepaisid_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadepaislista_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadepaischave_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadepaisapelido_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadepaisativo_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadepaiscodigoibge_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocidadecodigoibge_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocodigoibge_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocodigoibgenota_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocep_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecologradouro_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoddd_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecotelefone_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocobranca_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecocorrespondencia_Z_SetNull( );
+					this.gxTv_SdtEndereco_Endereconotafiscal_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoinscricaomunicipal_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoinclusaolocal_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoinclusaoid_Z_SetNull( );
+					this.gxTv_SdtEndereco_Endereconomerecebedor_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoativo_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoinclusaodatahora_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoalteracaodatahora_Z_SetNull( );
+					this.gxTv_SdtEndereco_Enderecoassinatura_Z_SetNull( );
+				}
+				// The value is assigned only after the comparison above has used the previous address
+				// id.
+				gxTv_SdtEndereco_Enderecoid = (short)(value);
+				// The record is marked dirty even if the id was unchanged.
+				SetDirty("Enderecoid");
+			}
+
+		}
+
+		/// <summary>
+		/// The wire name EnderecoChave is fixed by these attributes, independent of the property
+		/// name.
+		/// </summary>
+		[XmlElement( ElementName = "EnderecoChave"   )]
+		[SoapElement( ElementName = "EnderecoChave" )]
+		public string gxTpr_Enderecochave
+		{
+			get {
+				return gxTv_SdtEndereco_Enderecochave ;
+			}
+
+			// Unlike the two id setters, changing this key text does not switch to insert mode and
+			// does not clear old values. It is treated as an ordinary field of the existing record.
+			set {
+				sdtIsNull = 0;
+				// The value is stored without any check, so a null or empty string is kept exactly as
+				// given.
+				gxTv_SdtEndereco_Enderecochave = (string)(value);
+				SetDirty("Enderecochave");
+			}
+
+		}
+
+		/// <summary>
+		/// The wire name EnderecoIdComposto is fixed by these attributes, independent of the property
+		/// name.
+		/// </summary>
+		[SoapElement( ElementName = "EnderecoIdComposto" )]
+		[XmlElement( ElementName = "EnderecoIdComposto"   )]
+		public string gxTpr_Enderecoidcomposto
+		{
+			get {
+				return gxTv_SdtEndereco_Enderecoidcomposto ;
+			}
+
+			// Changing this composite id neither resets the mode nor clears old values. Only the
+			// participant id and the address id trigger that behavior.
+			set {
+				sdtIsNull = 0;
+				// The value is stored as given, with no check for null or length.
+				gxTv_SdtEndereco_Enderecoidcomposto = (string)(value);
+				SetDirty("Enderecoidcomposto");
+			}
+
+		}
+
+		/// <summary>
 		/// Fields ending in _Z hold the values as they were first read, so they can be compared
 		/// with the current values to find what changed. Fields ending in _N are the null flags for
 		/// the two nullable foreign keys.

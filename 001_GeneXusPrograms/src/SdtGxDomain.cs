@@ -9,6 +9,7 @@ using Artech.Genexus.WebIdeProxy.GxProperties;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {
+   using Domain = Artech.Genexus.Common.Objects.Domain;
    /// <summary>
    /// Wraps a proxy GxDomain object of the knowledge base, with lookup, versioning, save and
    /// conversion to and from a generic KB object.

@@ -6,9 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
-   [XmlRoot(ElementName = "Pessoa")]
-   [XmlType(TypeName = "Pessoa" , Namespace = "TALVIDEX" )]
-   [Serializable]
    public partial class SdtPessoa : GxSilentTrnSdt
    {
       /// <summary>

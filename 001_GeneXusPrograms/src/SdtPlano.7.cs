@@ -11,10 +11,6 @@ namespace GeneXus.Programs
 	using System.Xml;
 	using GeneXus.Programs;
 
-	[XmlRoot(ElementName="Plano")]
-	[XmlType(TypeName="Plano" , Namespace="TotaliPoS")]
-	[XmlSerializerFormat]
-	[Serializable]
 	public partial class SdtPlano : GxSilentTrnSdt, IRequiresSessionState
 	{
 		/// <summary>

@@ -49,7 +49,12 @@ namespace GeneXus.Programs
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Values") )
 					{
-						gxTv_SdtQueryViewerItemDoubleClickData_Element_Values = oReader.Value;
+						gxTv_SdtQueryViewerItemDoubleClickData_Element_Values = new GxSimpleCollection();
+						// A self-closing Values element leaves an empty collection.
+						if ( oReader.IsSimple == 0 )
+						{
+							GXSoapError = gxTv_SdtQueryViewerItemDoubleClickData_Element_Values.readxmlcollection(oReader, "Values", "Value");
+						}
 						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
@@ -93,7 +98,7 @@ namespace GeneXus.Programs
 				oWriter.WriteAttribute("xmlns", sNameSpace);
 			}
 			oWriter.WriteElement("Name", StringUtil.RTrim( gxTv_SdtQueryViewerItemDoubleClickData_Element_Name));
-			oWriter.WriteElement("Values", StringUtil.RTrim( gxTv_SdtQueryViewerItemDoubleClickData_Element_Values));
+			gxTv_SdtQueryViewerItemDoubleClickData_Element_Values.writexmlcollection(oWriter, "Values", sNameSpace, "Value", sNameSpace);
 			oWriter.WriteEndElement();
 		}
 
@@ -127,7 +132,7 @@ namespace GeneXus.Programs
 
 		[SoapElement(ElementName="Values")]
 		[XmlElement(ElementName="Values")]
-		public string gxTpr_Values
+		public GxSimpleCollection gxTpr_Values
 		{
 			get {
 				return gxTv_SdtQueryViewerItemDoubleClickData_Element_Values ;
@@ -143,12 +148,12 @@ namespace GeneXus.Programs
 		public void initialize( )
 		{
 			gxTv_SdtQueryViewerItemDoubleClickData_Element_Name = "";
-			gxTv_SdtQueryViewerItemDoubleClickData_Element_Values = "";
+			gxTv_SdtQueryViewerItemDoubleClickData_Element_Values = new GxSimpleCollection();
 			return  ;
 		}
 
 		protected string gxTv_SdtQueryViewerItemDoubleClickData_Element_Name ;
-		protected string gxTv_SdtQueryViewerItemDoubleClickData_Element_Values ;
+		protected GxSimpleCollection gxTv_SdtQueryViewerItemDoubleClickData_Element_Values ;
 		protected Assembly constructorCallingAssembly ;
 	}
 }

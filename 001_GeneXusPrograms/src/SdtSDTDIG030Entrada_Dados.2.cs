@@ -366,6 +366,11 @@ namespace GeneXus.Programs {
 			return false ;
 		}
 
+		public bool ShouldSerializegxTpr_Refer_GxSimpleCollection_Json()
+		{
+			return ((gxTv_SdtSDTDIG030Entrada_Dados_Refer != null) && (gxTv_SdtSDTDIG030Entrada_Dados_Refer.Count > 0)) ;
+		}
+
 		public void initialize( )
 		{
 			gxTv_SdtSDTDIG030Entrada_Dados_Cfeserie = "";

@@ -942,6 +942,11 @@ namespace GeneXus.Programs {
 			return gxTv_SdtSDTDadosRUTDGI_Contactos != null && gxTv_SdtSDTDadosRUTDGI_Contactos.Count > 0 ;
 		}
 
+		public bool ShouldSerializegxTpr_Contactos_GxSimpleCollection_Json()
+		{
+			return gxTv_SdtSDTDadosRUTDGI_Contactos != null && gxTv_SdtSDTDadosRUTDGI_Contactos.Count > 0 ;
+		}
+
 		[XmlArrayItemAttribute(Type=typeof(SdtSDTDadosRUTDGI_ComplementosItem ), ElementName="ComplementosItem", IsNullable=false)]
 		[XmlArrayItemAttribute(Type=typeof(gxTv_SdtSDTDadosRUTDGI_Complementos_SdtSDTDadosRUTDGI_ComplementosItem_80compatibility ), ElementName="SDTDadosRUTDGI.ComplementosItem", IsNullable=false)]
 		[SoapElement(ElementName="Complementos" )]
@@ -1000,6 +1005,11 @@ namespace GeneXus.Programs {
 		}
 
 		public bool ShouldSerializegxTpr_Complementos_GxObjectCollection()
+		{
+			return gxTv_SdtSDTDadosRUTDGI_Complementos != null && gxTv_SdtSDTDadosRUTDGI_Complementos.Count > 0 ;
+		}
+
+		public bool ShouldSerializegxTpr_Complementos_GxSimpleCollection_Json()
 		{
 			return gxTv_SdtSDTDadosRUTDGI_Complementos != null && gxTv_SdtSDTDadosRUTDGI_Complementos.Count > 0 ;
 		}
@@ -1066,6 +1076,11 @@ namespace GeneXus.Programs {
 			return gxTv_SdtSDTDadosRUTDGI_Giros != null && gxTv_SdtSDTDadosRUTDGI_Giros.Count > 0 ;
 		}
 
+		public bool ShouldSerializegxTpr_Giros_GxSimpleCollection_Json()
+		{
+			return gxTv_SdtSDTDadosRUTDGI_Giros != null && gxTv_SdtSDTDadosRUTDGI_Giros.Count > 0 ;
+		}
+
 		[XmlArrayItemAttribute(Type=typeof(SdtSDTDadosRUTDGI_ErrosItem ), ElementName="ErrosItem", IsNullable=false)]
 		[XmlArrayItemAttribute(Type=typeof(gxTv_SdtSDTDadosRUTDGI_Erros_SdtSDTDadosRUTDGI_ErrosItem_80compatibility ), ElementName="SDTDadosRUTDGI.ErrosItem", IsNullable=false)]
 		[SoapElement(ElementName="Erros" )]
@@ -1124,6 +1139,11 @@ namespace GeneXus.Programs {
 		}
 
 		public bool ShouldSerializegxTpr_Erros_GxObjectCollection()
+		{
+			return gxTv_SdtSDTDadosRUTDGI_Erros != null && gxTv_SdtSDTDadosRUTDGI_Erros.Count > 0 ;
+		}
+
+		public bool ShouldSerializegxTpr_Erros_GxSimpleCollection_Json()
 		{
 			return gxTv_SdtSDTDadosRUTDGI_Erros != null && gxTv_SdtSDTDadosRUTDGI_Erros.Count > 0 ;
 		}

@@ -322,6 +322,11 @@ namespace GeneXus.Programs {
          return false ;
       }
 
+      public bool ShouldSerializegxTpr_Configuracao_Json( )
+      {
+         return ( gxTv_SdtSDTFila_Email_Configuracao != null ) && ( gxTv_SdtSDTFila_Email_Configuracao.ShouldSerializeSdtJson() ) ;
+      }
+
       /// <summary>
       /// A subclass whose only purpose is to accept "SDTFila_Email.SendItem" as a second element
       /// name for items during XML deserialization.
@@ -393,6 +398,11 @@ namespace GeneXus.Programs {
          return false ;
       }
 
+      public bool ShouldSerializegxTpr_Sending_GxSimpleCollection_Json( )
+      {
+         return ( gxTv_SdtSDTFila_Email_Sending != null ) && ( gxTv_SdtSDTFila_Email_Sending.Count > 0 ) ;
+      }
+
       [  SoapElement( ElementName =  "Retornos" )]
       [  XmlElement( ElementName =  "Retornos" )]
       public SdtSDTFila_Email_Retornos gxTpr_Retornos
@@ -424,6 +434,11 @@ namespace GeneXus.Programs {
             return true ;
          }
          return false ;
+      }
+
+      public bool ShouldSerializegxTpr_Retornos_Json( )
+      {
+         return ( gxTv_SdtSDTFila_Email_Retornos != null ) && ( gxTv_SdtSDTFila_Email_Retornos.ShouldSerializeSdtJson() ) ;
       }
 
       /// <summary>

@@ -280,6 +280,11 @@ namespace GeneXus.Programs
          return false ;
       }
 
+      public bool ShouldSerializegxTpr_Encabezado_Json( )
+      {
+         return ((gxTv_SdtSDTImpresionFacturaRetorno_Encabezado != null && gxTv_SdtSDTImpresionFacturaRetorno_Encabezado.ShouldSerializeSdtJson()));
+      }
+
       [  SoapElement( ElementName = "Impresiones" )]
       [XmlArray(ElementName="Impresiones")]
       [XmlArrayItemAttribute(Type=typeof( SdtSDTImpresionFacturaRetorno_Impresion ), ElementName="Impresion", IsNullable=false)]
@@ -341,6 +346,14 @@ namespace GeneXus.Programs
             return true ;
          }
          return false ;
+      }
+
+      /// <summary>
+      /// False for a null or empty list, so a response with no prints omits Impresiones from JSON.
+      /// </summary>
+      public bool ShouldSerializegxTpr_Impresiones_GxSimpleCollection_Json( )
+      {
+         return ((gxTv_SdtSDTImpresionFacturaRetorno_Impresiones==null || gxTv_SdtSDTImpresionFacturaRetorno_Impresiones.Count==0) ? false : true);
       }
 
       /// <summary>

@@ -281,14 +281,14 @@ namespace GeneXus.Programs
 		
 		}
 
-		[DataMember(Name="ParKfiDeloitte", Order=19)]
-		public  string gxTpr_Parkfideloitte
+		[DataMember(Name="ParKfiIxdavel", Order=19)]
+		public  string gxTpr_Parkfiixdavel
 		{
 			get { 
-				return StringUtil.RTrim( sdt.gxTpr_Parkfideloitte);
+				return StringUtil.RTrim( sdt.gxTpr_Parkfiixdavel);
 			}
 			set { 
-				sdt.gxTpr_Parkfideloitte = value;
+				sdt.gxTpr_Parkfiixdavel = value;
 			}
 		
 		}

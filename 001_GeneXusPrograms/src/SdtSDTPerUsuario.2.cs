@@ -61,8 +61,6 @@ namespace GeneXus.Programs {
        initialize();
     }
 
-    [SoapIgnore]
-    [XmlIgnore]
     public override String JsonMap(String value)
     {
        // The map is created empty and never filled here, so every lookup returns null and JSON
@@ -612,8 +610,6 @@ namespace GeneXus.Programs {
        initialize();
     }
 
-    [SoapIgnore]
-    [XmlIgnore]
     public override String JsonMap(String value)
     {
        if (mapper == null)

@@ -621,6 +621,11 @@ namespace GeneXus.Programs
 			return ((gxTv_SdtSDTRPT001_ResumoItem_Totais != null) && (gxTv_SdtSDTRPT001_ResumoItem_Totais.Count > 0));
 		}
 
+		public bool ShouldSerializegxTpr_Totais_GxSimpleCollection_Json()
+		{
+			return ((gxTv_SdtSDTRPT001_ResumoItem_Totais != null) && (gxTv_SdtSDTRPT001_ResumoItem_Totais.Count > 0));
+		}
+
 		[SoapElement(ElementName = "Utilizados" )]
 		[XmlArray(ElementName = "Utilizados")]
 		[XmlArrayItem(Type = typeof( SdtSDTRPT001_ResumoItem_UtilizadosItem), ElementName = "UtilizadosItem" , IsNullable=false)]
@@ -684,6 +689,11 @@ namespace GeneXus.Programs
 			return ((gxTv_SdtSDTRPT001_ResumoItem_Utilizados != null) && (gxTv_SdtSDTRPT001_ResumoItem_Utilizados.Count > 0));
 		}
 
+		public bool ShouldSerializegxTpr_Utilizados_GxSimpleCollection_Json()
+		{
+			return ((gxTv_SdtSDTRPT001_ResumoItem_Utilizados != null) && (gxTv_SdtSDTRPT001_ResumoItem_Utilizados.Count > 0));
+		}
+
 		[SoapElement(ElementName = "Anulados" )]
 		[XmlArray(ElementName = "Anulados")]
 		[XmlArrayItem(Type = typeof( SdtSDTRPT001_ResumoItem_AnuladosItem), ElementName = "AnuladosItem" , IsNullable=false)]
@@ -743,6 +753,11 @@ namespace GeneXus.Programs
 		/// Lets XmlSerializer omit the Anulados element when the list is null or empty.
 		/// </summary>
 		public bool ShouldSerializegxTpr_Anulados_GxObjectCollection()
+		{
+			return ((gxTv_SdtSDTRPT001_ResumoItem_Anulados != null) && (gxTv_SdtSDTRPT001_ResumoItem_Anulados.Count > 0));
+		}
+
+		public bool ShouldSerializegxTpr_Anulados_GxSimpleCollection_Json()
 		{
 			return ((gxTv_SdtSDTRPT001_ResumoItem_Anulados != null) && (gxTv_SdtSDTRPT001_ResumoItem_Anulados.Count > 0));
 		}

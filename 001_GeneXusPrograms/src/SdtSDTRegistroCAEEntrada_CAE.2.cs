@@ -658,6 +658,12 @@ namespace GeneXus.Programs
 			return false ;
 		}
 
+		public bool ShouldSerializegxTpr_Caerangosucursales_GxSimpleCollection_Json()
+		{
+			// REST omits the list when it is null or empty.
+			return (gxTv_SdtSDTRegistroCAEEntrada_CAE_Caerangosucursales != null) && (gxTv_SdtSDTRegistroCAEEntrada_CAE_Caerangosucursales.Count > 0);
+		}
+
 
 
 		public void initialize( )

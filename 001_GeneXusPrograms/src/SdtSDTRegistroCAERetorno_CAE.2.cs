@@ -149,6 +149,9 @@ namespace GeneXus.Programs {
 			sdt.gxTpr_Caecausal = obj.gxTpr_Caecausal;
 			sdt.gxTpr_Caevinculacion = obj.gxTpr_Caevinculacion;
 			sdt.gxTpr_Caerangoauto = obj.gxTpr_Caerangoauto;
+			sdt.gxTpr_Caetipoespecial = obj.gxTpr_Caetipoespecial;
+			sdt.gxTpr_Caenormaexoneracion = obj.gxTpr_Caenormaexoneracion;
+			sdt.gxTpr_Caerangoautotpoemissao = obj.gxTpr_Caerangoautotpoemissao;
 			sdt.gxTpr_Caerangosucursales = obj.gxTpr_Caerangosucursales;
 			sdt.gxTpr_Erros = obj.gxTpr_Erros;
 		}
@@ -318,6 +321,33 @@ namespace GeneXus.Programs {
 					{
 						gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangoauto = oReader.Value;
 						gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangoauto_N=(short)(0);
+						if ( GXSoapError > 0 )
+						{
+							readOk=(short)(1);
+						}
+						GXSoapError=oReader.Read();
+					}
+					if ( ( StringUtil.StrCmp2(oReader.LocalName, "CAETipoEspecial") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
+					{
+						gxTv_SdtSDTRegistroCAERetorno_CAE_Caetipoespecial = (short)(NumberUtil.Val( oReader.Value, "."));
+						if ( GXSoapError > 0 )
+						{
+							readOk=(short)(1);
+						}
+						GXSoapError=oReader.Read();
+					}
+					if ( ( StringUtil.StrCmp2(oReader.LocalName, "CAENormaExoneracion") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
+					{
+						gxTv_SdtSDTRegistroCAERetorno_CAE_Caenormaexoneracion = oReader.Value;
+						if ( GXSoapError > 0 )
+						{
+							readOk=(short)(1);
+						}
+						GXSoapError=oReader.Read();
+					}
+					if ( ( StringUtil.StrCmp2(oReader.LocalName, "CAERangoAutoTpoEmissao") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
+					{
+						gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangoautotpoemissao = (short)(NumberUtil.Val( oReader.Value, "."));
 						if ( GXSoapError > 0 )
 						{
 							readOk=(short)(1);
@@ -554,6 +584,21 @@ namespace GeneXus.Programs {
 					oWriter.WriteAttribute("xmlns", "");
 				}
 			}
+			oWriter.WriteElement("CAETipoEspecial", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtSDTRegistroCAERetorno_CAE_Caetipoespecial), 4, 0)));
+			if (StringUtil.StrCmp(sNameSpace, "") != 0)
+			{
+				oWriter.WriteAttribute("xmlns", "");
+			}
+			oWriter.WriteElement("CAENormaExoneracion", StringUtil.RTrim( gxTv_SdtSDTRegistroCAERetorno_CAE_Caenormaexoneracion));
+			if (StringUtil.StrCmp(sNameSpace, "") != 0)
+			{
+				oWriter.WriteAttribute("xmlns", "");
+			}
+			oWriter.WriteElement("CAERangoAutoTpoEmissao", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangoautotpoemissao), 4, 0)));
+			if (StringUtil.StrCmp(sNameSpace, "") != 0)
+			{
+				oWriter.WriteAttribute("xmlns", "");
+			}
 			// Collections are written whenever they are not null, even when empty, unlike
 			// ShouldSerialize, which needs Count > 0.
 			if ( gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangosucursales != null )
@@ -627,6 +672,9 @@ namespace GeneXus.Programs {
 			AddObjectProperty("CAECausal", gxTv_SdtSDTRegistroCAERetorno_CAE_Caecausal, false);
 			AddObjectProperty("CAEVinculacion", gxTv_SdtSDTRegistroCAERetorno_CAE_Caevinculacion, false);
 			AddObjectProperty("CAERangoAuto", gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangoauto, false);
+			AddObjectProperty("CAETipoEspecial", gxTv_SdtSDTRegistroCAERetorno_CAE_Caetipoespecial, false);
+			AddObjectProperty("CAENormaExoneracion", gxTv_SdtSDTRegistroCAERetorno_CAE_Caenormaexoneracion, false);
+			AddObjectProperty("CAERangoAutoTpoEmissao", gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangoautotpoemissao, false);
 			// Collections are added only when they exist, so an unread list is left out of the
 			// JSON.
 			if (gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangosucursales != null)
@@ -850,6 +898,39 @@ namespace GeneXus.Programs {
 				gxTv_SdtSDTRegistroCAERetorno_CAE_Caeespecial = value;
 			}
 		}
+		[  XmlElement(ElementName="CAETipoEspecial")]		[SoapElement(ElementName="CAETipoEspecial")]
+		public short gxTpr_Caetipoespecial
+		{
+			get { 
+				return gxTv_SdtSDTRegistroCAERetorno_CAE_Caetipoespecial; 
+			}
+			set {
+				gxTv_SdtSDTRegistroCAERetorno_CAE_Caetipoespecial = value;
+				SetDirty("Caetipoespecial");
+			}
+		}
+		[  XmlElement(ElementName="CAENormaExoneracion")]		[SoapElement(ElementName="CAENormaExoneracion")]
+		public string gxTpr_Caenormaexoneracion
+		{
+			get { 
+				return gxTv_SdtSDTRegistroCAERetorno_CAE_Caenormaexoneracion; 
+			}
+			set {
+				gxTv_SdtSDTRegistroCAERetorno_CAE_Caenormaexoneracion = value;
+				SetDirty("Caenormaexoneracion");
+			}
+		}
+		[  XmlElement(ElementName="CAERangoAutoTpoEmissao")]		[SoapElement(ElementName="CAERangoAutoTpoEmissao")]
+		public short gxTpr_Caerangoautotpoemissao
+		{
+			get { 
+				return gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangoautotpoemissao; 
+			}
+			set {
+				gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangoautotpoemissao = value;
+				SetDirty("Caerangoautotpoemissao");
+			}
+		}
 		[  XmlElement(ElementName="CAECausal")]		[SoapElement(ElementName="CAECausal")]
 		public string gxTpr_Caecausal
 		{
@@ -961,6 +1042,17 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Empty collections are left out of ToXml.
 		/// </summary>
+		public bool ShouldSerializegxTpr_Caerangosucursales_GxSimpleCollection_Json()
+		{
+			// REST omits the list when it is null or empty.
+			return (gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangosucursales != null) && (gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangosucursales.Count > 0);
+		}
+
+		public bool ShouldSerializegxTpr_Erros_GxSimpleCollection_Json()
+		{
+			return (gxTv_SdtSDTRegistroCAERetorno_CAE_Erros != null) && (gxTv_SdtSDTRegistroCAERetorno_CAE_Erros.Count > 0);
+		}
+
 		public bool ShouldSerializegxTpr_Caerangosucursales_GxObjectCollection()
 		{
 			return gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangosucursales != null && gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangosucursales.Count > 0;
@@ -1060,6 +1152,7 @@ namespace GeneXus.Programs {
 			gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangoauto = "";
 			gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangoauto_N = 1;
 			gxTv_SdtSDTRegistroCAERetorno_CAE_Caetipo_N = 1;
+			gxTv_SdtSDTRegistroCAERetorno_CAE_Caenormaexoneracion = "";
 			gxTv_SdtSDTRegistroCAERetorno_CAE_Caenroini_N = 1;
 			gxTv_SdtSDTRegistroCAERetorno_CAE_Caenrofin_N = 1;
 			gxTv_SdtSDTRegistroCAERetorno_CAE_Caenroautorizacion_N = 1;
@@ -1106,6 +1199,9 @@ namespace GeneXus.Programs {
 		protected string gxTv_SdtSDTRegistroCAERetorno_CAE_Caeespecial;
 		protected string gxTv_SdtSDTRegistroCAERetorno_CAE_Caecausal;
 		protected string gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangoauto;
+		protected short gxTv_SdtSDTRegistroCAERetorno_CAE_Caetipoespecial;
+		protected string gxTv_SdtSDTRegistroCAERetorno_CAE_Caenormaexoneracion;
+		protected short gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangoautotpoemissao;
 		/// <summary>
 		/// The attribute tells the GeneXus runtime the item type to build when the collection is
 		/// filled from JSON or XML.

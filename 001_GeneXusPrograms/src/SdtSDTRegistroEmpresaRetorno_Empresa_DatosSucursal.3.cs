@@ -11,6 +11,7 @@ namespace GeneXus.Programs {
 	[XmlRoot(ElementName="SDTRegistroEmpresaRetorno.Empresa.DatosSucursal")]
 	[XmlInclude(typeof(SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_ConfIntegracion))]
 	[XmlInclude(typeof(SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion))]
+	[XmlInclude(typeof(SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_CodigosSucursalItem))]
 	[XmlInclude(typeof(SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_UsuariosItem))]
 	[XmlInclude(typeof(SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Licenciamento))]
 	[XmlInclude(typeof(SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_ErrosItem))]
@@ -26,6 +27,7 @@ namespace GeneXus.Programs {
 		protected short gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Empcodigo_N ;
 		protected short gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Licenciamento_N ;
 		protected short gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Usuarios_N ;
+		protected short gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal_N ;
 		protected short gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Confintegracion_N ;
 		protected short gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_N ;
 		protected short gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Erros_N ;
@@ -38,6 +40,8 @@ namespace GeneXus.Programs {
 		protected string gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Succlaveacceso ;
 		[ObjectCollection(ItemType=typeof( SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_UsuariosItem ))]
 		protected IGxCollection gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Usuarios=null ;
+		[ObjectCollection(ItemType=typeof( SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_CodigosSucursalItem ))]
+		protected IGxCollection gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal=null ;
 		[ObjectCollection(ItemType=typeof( SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_ErrosItem ))]
 		protected IGxCollection gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Erros=null ;
 		protected SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Licenciamento gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Licenciamento=null ;
@@ -140,6 +144,7 @@ namespace GeneXus.Programs {
 			// when it is null. After this copy, Licenciamento, Usuarios, ConfIntegracion,
 			// Impresion and Erros are therefore never null, even when the XML lacked those
 			// elements.
+			this.gxTpr_Codigossucursal = new_sdt.gxTpr_Codigossucursal;
 			this.gxTpr_Licenciamento = new_sdt.gxTpr_Licenciamento;
 			this.gxTpr_Usuarios = new_sdt.gxTpr_Usuarios;
 			this.gxTpr_Confintegracion = new_sdt.gxTpr_Confintegracion;
@@ -210,6 +215,25 @@ namespace GeneXus.Programs {
 					{
 						gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Succlaveacceso = oReader.Value;
 						gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Succlaveacceso_N = 0;
+						if ( GXSoapError > 0 )
+						{
+							readOk = 1;
+						}
+						GXSoapError = oReader.Read();
+					}
+					if ( ( StringUtil.StrCmp(oReader.LocalName, "CodigosSucursal") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
+					{
+						if ( gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal == null )
+						{
+							gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal = new GxObjectCollection( context, "SDTRegistroEmpresaRetorno.Empresa.DatosSucursal.CodigosSucursalItem", "", "SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_CodigosSucursalItem", "GeneXus.Programs");
+						}
+						// An empty collection element creates an empty collection and marks it as
+						// set, but adds no items.
+						if ( oReader.IsSimple == 0 )
+						{
+							GXSoapError = gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal.readxmlcollection(oReader, "CodigosSucursal", "CodigosSucursalItem");
+						}
+						gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal_N = 0;
 						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
@@ -393,6 +417,21 @@ namespace GeneXus.Programs {
 				}
 			}
 			// Nested parts are written only when non-null, whatever their flag says.
+			if ( gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal != null )
+			{
+				string sNameSpace1;
+				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
+				{
+					sNameSpace1 = "[*:nosend]";
+				}
+				else
+				{
+					sNameSpace1 = "";
+				}
+				// The collection and its items receive the same namespace argument, so items
+				// follow the same xmlns rule as the wrapper.
+				gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal.writexmlcollection(oWriter, "CodigosSucursal", sNameSpace1, "CodigosSucursalItem", sNameSpace1);
+			}
 			if ( gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Licenciamento != null )
 			{
 				string sNameSpace1;
@@ -486,6 +525,10 @@ namespace GeneXus.Programs {
 			AddObjectProperty("SucNomComercial", gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Sucnomcomercial, false);
 			AddObjectProperty("SucApodo", gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Sucapodo, false);
 			AddObjectProperty("SucClaveAcceso", gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Succlaveacceso, false);
+			if (gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal != null)
+			{
+				AddObjectProperty("CodigosSucursal", gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal, false);
+			}
 			if (gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Licenciamento != null)
 			{
 				AddObjectProperty("Licenciamento", gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Licenciamento, false);
@@ -646,6 +689,87 @@ namespace GeneXus.Programs {
 			return gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Licenciamento != null ;
 		}
 
+
+		/// <summary>
+		/// This subclass lets XmlSerializer also accept items under the fully qualified element
+		/// name, alongside "CodigosSucursalItem".
+		/// </summary>
+		public class gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_CodigosSucursalItem_80compatibility:SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_CodigosSucursalItem {}
+		[ XmlArray( ElementName = "CodigosSucursal" )]
+		[XmlArrayItemAttribute(ElementName= "CodigosSucursalItem" , IsNullable=false, Type= typeof( SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_CodigosSucursalItem ))]
+		[XmlArrayItemAttribute(ElementName= "SDTRegistroEmpresaRetorno.Empresa.DatosSucursal.CodigosSucursalItem" , IsNullable=false, Type= typeof( gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_CodigosSucursalItem_80compatibility))]
+		[ SoapElement( ElementName = "CodigosSucursal" )]
+		public GxObjectCollection gxTpr_Codigossucursal_GxObjectCollection
+		{
+			// Unlike gxTpr_Codigossucursal, this getter creates the collection without touching the flag.
+			get {
+				if ( gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal == null )
+				{
+					gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal = new GxObjectCollection( context, "SDTRegistroEmpresaRetorno.Empresa.DatosSucursal.CodigosSucursalItem", "", "SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_CodigosSucursalItem", "GeneXus.Programs");
+				}
+				return (GxObjectCollection)(gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal);
+			}
+
+			set {
+				if ( gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal == null )
+				{
+					gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal = new GxObjectCollection( context, "SDTRegistroEmpresaRetorno.Empresa.DatosSucursal.CodigosSucursalItem", "", "SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_CodigosSucursalItem", "GeneXus.Programs");
+				}
+				gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal_N = 0;
+				gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal = value;
+			}
+		}
+
+		[ XmlIgnore]
+		[ SoapIgnore]
+		public IGxCollection gxTpr_Codigossucursal
+		{
+			// Reading this getter creates an empty collection when it is missing and sets the flag
+			// to 0.
+			get {
+				if ( gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal == null )
+				{
+					gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal = new GxObjectCollection( context, "SDTRegistroEmpresaRetorno.Empresa.DatosSucursal.CodigosSucursalItem", "", "SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_CodigosSucursalItem", "GeneXus.Programs");
+				}
+				gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal_N = 0;
+				return gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal ;
+			}
+
+			set {
+				gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal_N = 0;
+				gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal = value;
+			}
+
+		}
+
+		public void gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal_SetNull()
+		{
+			gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal_N = 1;
+			gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal = null;
+			return  ;
+		}
+
+		public bool gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal_IsNull()
+		{
+			if (gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal == null)
+			{
+				return true ;
+			}
+			return false ;
+		}
+		/// <summary>
+		/// An empty collection is left out of XmlSerializer output. writexml, however, still writes
+		/// it whenever it is non-null.
+		/// </summary>
+		public bool ShouldSerializegxTpr_Codigossucursal_GxObjectCollection()
+		{
+			 if ( gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal != null )
+			 {
+				 return (gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal.Count >0);
+			 }
+			 return false ;
+		}
+		
 
 		/// <summary>
 		/// This subclass lets XmlSerializer also accept items under the fully qualified element
@@ -890,6 +1014,64 @@ namespace GeneXus.Programs {
 		/// Resets all flags to 1 (unset). EmpCodigo keeps its current value, which is 0 on a new
 		/// instance.
 		/// </summary>
+		/// <summary>
+		/// The REST form leaves out a child that is unset or has nothing to write, and a collection
+		/// that is unset or empty.
+		/// </summary>
+		public bool ShouldSerializegxTpr_Codigossucursal_GxSimpleCollection_Json( )
+		{
+			if ( gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal != null )
+			{
+				return gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal.Count>0 ;
+			}
+			return false ;
+		}
+
+		public bool ShouldSerializegxTpr_Licenciamento_Json( )
+		{
+			if ( gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Licenciamento != null )
+			{
+				return gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Licenciamento.ShouldSerializeSdtJson()  ;
+			}
+			return false ;
+		}
+
+		public bool ShouldSerializegxTpr_Usuarios_GxSimpleCollection_Json( )
+		{
+			if ( gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Usuarios != null )
+			{
+				return gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Usuarios.Count>0 ;
+			}
+			return false ;
+		}
+
+		public bool ShouldSerializegxTpr_Confintegracion_Json( )
+		{
+			if ( gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Confintegracion != null )
+			{
+				return gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Confintegracion.ShouldSerializeSdtJson()  ;
+			}
+			return false ;
+		}
+
+		public bool ShouldSerializegxTpr_Impresion_Json( )
+		{
+			if ( gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion != null )
+			{
+				return gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion.ShouldSerializeSdtJson()  ;
+			}
+			return false ;
+		}
+
+		public bool ShouldSerializegxTpr_Erros_GxSimpleCollection_Json( )
+		{
+			if ( gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Erros != null )
+			{
+				return gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Erros.Count>0 ;
+			}
+			return false ;
+		}
+
 		public void initialize( )
 		{
 			gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Sucnomcomercial = "";
@@ -899,6 +1081,7 @@ namespace GeneXus.Programs {
 			gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Succlaveacceso = "";
 			gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Succlaveacceso_N = 1;
 			gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Empcodigo_N = 1;
+			gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal_N = 1;
 			gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Licenciamento_N = 1;
 			gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Usuarios_N = 1;
 			gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Confintegracion_N = 1;

@@ -22,7 +22,7 @@ namespace GeneXus.Programs
 		}
 
 		[DataMember(Name = "InsId", Order = 0)]
-		public System.Guid gxTpr_Insid
+		public string gxTpr_Insid
 		{
 			get { 
 				return sdt.gxTpr_Insid;

@@ -539,6 +539,23 @@ namespace GeneXus.Programs {
          return false ;
       }
 
+      public bool ShouldSerializegxTpr_Resolucionautorizadora_Json( )
+      {
+         // Omitted from REST output when absent or when the nested item has nothing to serialize.
+         return (gxTv_SdtSDTWizardLicenciamiento_DatosSolicitacion_Resolucionautorizadora != null) && (gxTv_SdtSDTWizardLicenciamiento_DatosSolicitacion_Resolucionautorizadora.ShouldSerializeSdtJson()) ;
+      }
+
+      public bool ShouldSerializegxTpr_Inicializardataexecucaotarefa_GxSimpleCollection_Json( )
+      {
+         // An empty collection counts as absent, so REST omits it.
+         return (gxTv_SdtSDTWizardLicenciamiento_DatosSolicitacion_Inicializardataexecucaotarefa != null) && (gxTv_SdtSDTWizardLicenciamiento_DatosSolicitacion_Inicializardataexecucaotarefa.Count > 0) ;
+      }
+
+      public bool ShouldSerializegxTpr_Limpiarbasededatos_Json( )
+      {
+         return (gxTv_SdtSDTWizardLicenciamiento_DatosSolicitacion_Limpiarbasededatos != null) && (gxTv_SdtSDTWizardLicenciamiento_DatosSolicitacion_Limpiarbasededatos.ShouldSerializeSdtJson()) ;
+      }
+
       /// <summary>
       /// Resets only the scalar fields and the tag name. Child objects and the collection are left
       /// as they are.

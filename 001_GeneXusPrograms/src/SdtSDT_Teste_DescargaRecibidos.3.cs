@@ -175,6 +175,18 @@ namespace GeneXus.Programs
          return false ;
       }
 
+      public bool ShouldSerializegxTpr_Encabezado_Json( )
+      {
+         // Omitted from REST output when absent or when the header has nothing to serialize.
+         return (gxTv_SdtSDT_Teste_DescargaRecibidos_Encabezado != null) && (gxTv_SdtSDT_Teste_DescargaRecibidos_Encabezado.ShouldSerializeSdtJson()) ;
+      }
+
+      public bool ShouldSerializegxTpr_Respuestadescargacferecibidos_GxSimpleCollection_Json( )
+      {
+         // An empty list counts as absent, so REST omits it.
+         return (gxTv_SdtSDT_Teste_DescargaRecibidos_Respuestadescargacferecibidos != null) && (gxTv_SdtSDT_Teste_DescargaRecibidos_Respuestadescargacferecibidos.Count > 0) ;
+      }
+
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
          short GXSoapError = 1;

@@ -52,14 +52,14 @@ namespace GeneXus.Programs {
       }
 
       [DataMember( Name = "dclicod" , Order = 2 )]
-      public Nullable<int> gxTpr_Dclicod
+      public String gxTpr_Dclicod
       {
          get { 
             return sdt.gxTpr_Dclicod ;
          }
 
          set { 
-            sdt.gxTpr_Dclicod = value.HasValue ? value.Value : 0;
+            sdt.gxTpr_Dclicod = value;
          }
       }
 

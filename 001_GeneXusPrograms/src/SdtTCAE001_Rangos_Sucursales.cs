@@ -362,6 +362,24 @@ namespace GeneXus.Programs {
 
 
 
+		/// <summary>
+		/// Takes only the fields marked dirty in sdt. It assigns the backing fields directly, so
+		/// Modified is not raised and no dirty mark is set on this instance.
+		/// </summary>
+		public void UpdateDirties(SdtTCAE001_Rangos_Sucursales sdt)
+		{
+			if ( sdt.IsDirty("FsuEmpCodigo") )
+			{
+				sdtIsNull = 0;
+				gxTv_SdtTCAE001_Rangos_Sucursales_Fsuempcodigo = sdt.gxTv_SdtTCAE001_Rangos_Sucursales_Fsuempcodigo ;
+			}
+			if ( sdt.IsDirty("FsuEmpNomComercial") )
+			{
+				sdtIsNull = 0;
+				gxTv_SdtTCAE001_Rangos_Sucursales_Fsuempnomcomercial = sdt.gxTv_SdtTCAE001_Rangos_Sucursales_Fsuempnomcomercial ;
+			}
+		}
+
 		[SoapElement(ElementName="FsuEmpCodigo" )]
 		[XmlElement(ElementName="FsuEmpCodigo"   )]
 		public long gxTpr_Fsuempcodigo
@@ -374,6 +392,7 @@ namespace GeneXus.Programs {
 				// Any assignment marks the record as modified, even when the value does not
 				// change.
 				gxTv_SdtTCAE001_Rangos_Sucursales_Modified = 1;
+				SetDirty("Fsuempcodigo");
 			}
 		}
 
@@ -390,6 +409,7 @@ namespace GeneXus.Programs {
 				gxTv_SdtTCAE001_Rangos_Sucursales_Fsuempnomcomercial_N = 0;
 				gxTv_SdtTCAE001_Rangos_Sucursales_Fsuempnomcomercial = value;
 				gxTv_SdtTCAE001_Rangos_Sucursales_Modified = 1;
+				SetDirty("Fsuempnomcomercial");
 			}
 		}
 

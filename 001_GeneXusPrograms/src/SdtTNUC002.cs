@@ -548,7 +548,7 @@ namespace GeneXus.Programs
                currSdt = ((SdtTNUC002_ConfirmaEmail)sdtl0.Item(idx));
                SdtTNUC002_ConfirmaEmail m_currSdt ;
                // ConfirmaEmail rows are matched on Usrconfirmguid.
-               m_currSdt = gxTv_SdtTNUC002_Confirmaemail.GetByKey((System.Object[])(new Object[]{(String)(currSdt.gxTpr_Usrconfirmguid)}));
+               m_currSdt = gxTv_SdtTNUC002_Confirmaemail.GetByKey((System.Object[])(new Object[]{(Guid)(currSdt.gxTpr_Usrconfirmguid)}));
                // Only a counterpart already in UPD mode gets a field-by-field merge; otherwise the
                // incoming row is appended.
                if ( StringUtil.StrCmp(m_currSdt.gxTpr_Mode, "UPD") == 0 )

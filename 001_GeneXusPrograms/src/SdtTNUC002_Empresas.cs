@@ -495,6 +495,7 @@ namespace GeneXus.Programs
 			// setters leave it alone.
 			set { 
 				gxTv_SdtTNUC002_Empresas_Empcodigo = value;
+				SetDirty("Empcodigo");
 				gxTv_SdtTNUC002_Empresas_Modified = 1;
 			}
 		}
@@ -511,6 +512,7 @@ namespace GeneXus.Programs
 			}
 			set { 
 				gxTv_SdtTNUC002_Empresas_Empnomcomercial = value;
+				SetDirty("Empnomcomercial");
 				gxTv_SdtTNUC002_Empresas_Modified = 1;
 			}
 		}
@@ -527,6 +529,7 @@ namespace GeneXus.Programs
 			}
 			set { 
 				gxTv_SdtTNUC002_Empresas_Empruc = value;
+				SetDirty("Empruc");
 				gxTv_SdtTNUC002_Empresas_Modified = 1;
 			}
 		}
@@ -546,6 +549,7 @@ namespace GeneXus.Programs
 				// treated as null.
 				gxTv_SdtTNUC002_Empresas_Percodigo_N = 0;
 				gxTv_SdtTNUC002_Empresas_Percodigo = value;
+				SetDirty("Percodigo");
 				gxTv_SdtTNUC002_Empresas_Modified = 1;
 			}
 		}
@@ -577,6 +581,7 @@ namespace GeneXus.Programs
 			}
 			set { 
 				gxTv_SdtTNUC002_Empresas_Pernome = value;
+				SetDirty("Pernome");
 				gxTv_SdtTNUC002_Empresas_Modified = 1;
 			}
 		}
@@ -801,6 +806,40 @@ namespace GeneXus.Programs
 
 
 		#endregion
+
+		/// <summary>
+		/// Takes only the fields marked dirty in sdt (its setters mark them), assigning the backing
+		/// fields directly; Mode and Modified are not copied.
+		/// </summary>
+		public void UpdateDirties( SdtTNUC002_Empresas sdt )
+		{
+			if ( sdt.IsDirty("Empcodigo") )
+			{
+				sdtIsNull = 0;
+				gxTv_SdtTNUC002_Empresas_Empcodigo = sdt.gxTv_SdtTNUC002_Empresas_Empcodigo ;
+			}
+			if ( sdt.IsDirty("Empnomcomercial") )
+			{
+				sdtIsNull = 0;
+				gxTv_SdtTNUC002_Empresas_Empnomcomercial = sdt.gxTv_SdtTNUC002_Empresas_Empnomcomercial ;
+			}
+			if ( sdt.IsDirty("Empruc") )
+			{
+				sdtIsNull = 0;
+				gxTv_SdtTNUC002_Empresas_Empruc = sdt.gxTv_SdtTNUC002_Empresas_Empruc ;
+			}
+			if ( sdt.IsDirty("Percodigo") )
+			{
+				sdtIsNull = 0;
+				gxTv_SdtTNUC002_Empresas_Percodigo = sdt.gxTv_SdtTNUC002_Empresas_Percodigo ;
+				gxTv_SdtTNUC002_Empresas_Percodigo_N = sdt.gxTv_SdtTNUC002_Empresas_Percodigo_N ;
+			}
+			if ( sdt.IsDirty("Pernome") )
+			{
+				sdtIsNull = 0;
+				gxTv_SdtTNUC002_Empresas_Pernome = sdt.gxTv_SdtTNUC002_Empresas_Pernome ;
+			}
+		}
 
 		public void initialize()
 		{

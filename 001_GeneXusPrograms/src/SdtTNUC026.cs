@@ -9,11 +9,7 @@ using System.Web.SessionState;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {
-   [XmlRoot(ElementName = "TNUC026")]
-   [XmlType(TypeName = "TNUC026" , Namespace = "")]
-   [Serializable]
-   [XmlSerializerFormat]
-   public class SdtTNUC026 : GxSilentTrnSdt, IRequiresSessionState
+   public partial class SdtTNUC026 : GxSilentTrnSdt, IRequiresSessionState
    {
       /// <summary>
       /// This constructor does not run initialize. Strings stay null, dates stay DateTime.MinValue,

@@ -1,6 +1,8 @@
 // The structured data type SdtTNUC026_Empresas (XML/JSON name "TNUC026.Empresas"). No file of this repository held it;
 // written from its callers: the REST wrappers that read and write its properties (GeneXus.Programs.common.19.2.cs, SdtTNUC026.2.cs, SdtTNUC026_Empresas_RESTLInterface.cs, geneXus.programs.SdtTNUC026-interface.cs).
 // Only the properties those callers use; JSON through AddObjectProperty, XML through readxml/writexml.
+// The full business component SdtTNUC026 (SdtTNUC026.cs) holds it as a level (GXBCLevelCollection): for it the
+// line is a GxSilentTrnSdt with its key (EmpCodigo), Mode, Modified and UpdateDirties.
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -11,7 +13,7 @@ namespace GeneXus.Programs
 	[Serializable]
 	[XmlRoot(ElementName="TNUC026.Empresas")]
 	[XmlType(TypeName="TNUC026.Empresas" )]
-	public class SdtTNUC026_Empresas : GxUserType
+	public class SdtTNUC026_Empresas : GxSilentTrnSdt , IGxSilentTrnGridItem
 	{
 		public SdtTNUC026_Empresas( )
 		{
@@ -24,6 +26,32 @@ namespace GeneXus.Programs
 			this.context = context;
 			constructorCallingAssembly = Assembly.GetCallingAssembly();
 			initialize();
+		}
+
+		/// <summary>
+		/// The line's key within its level; GetByKey of the level collection compares it.
+		/// </summary>
+		public override object[][] GetBCKey( )
+		{
+			return new object[][]{new object[]{"EmpCodigo", typeof(long)}};
+		}
+
+		/// <summary>
+		/// Takes only the fields marked dirty in sdt, assigning the backing fields directly; Mode
+		/// and Modified are not copied.
+		/// </summary>
+		public void UpdateDirties( SdtTNUC026_Empresas sdt )
+		{
+			if ( sdt.IsDirty("EmpCodigo") )
+			{
+				sdtIsNull = 0;
+				gxTv_SdtTNUC026_Empresas_Empcodigo = sdt.gxTv_SdtTNUC026_Empresas_Empcodigo ;
+			}
+			if ( sdt.IsDirty("PdeFchHorEliminado") )
+			{
+				sdtIsNull = 0;
+				gxTv_SdtTNUC026_Empresas_Pdefchhoreliminado = sdt.gxTv_SdtTNUC026_Empresas_Pdefchhoreliminado ;
+			}
 		}
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,
@@ -107,6 +135,11 @@ namespace GeneXus.Programs
 		{
 			AddObjectProperty("EmpCodigo", gxTv_SdtTNUC026_Empresas_Empcodigo, false);
 			AddObjectProperty("PdeFchHorEliminado", gxTv_SdtTNUC026_Empresas_Pdefchhoreliminado, false);
+			if ( includeState )
+			{
+				AddObjectProperty("Mode", gxTv_SdtTNUC026_Empresas_Mode, false);
+				AddObjectProperty("Modified", gxTv_SdtTNUC026_Empresas_Modified, false);
+			}
 			return;
 		}
 
@@ -138,16 +171,43 @@ namespace GeneXus.Programs
 			}
 		}
 
+		[SoapElement(ElementName="Mode")]
+		[XmlElement(ElementName="Mode")]
+		public string gxTpr_Mode
+		{
+			get {
+				return gxTv_SdtTNUC026_Empresas_Mode ;
+			}
+			set {
+				gxTv_SdtTNUC026_Empresas_Mode = value;
+			}
+		}
+
+		[SoapElement(ElementName="Modified")]
+		[XmlElement(ElementName="Modified")]
+		public short gxTpr_Modified
+		{
+			get {
+				return gxTv_SdtTNUC026_Empresas_Modified ;
+			}
+			set {
+				gxTv_SdtTNUC026_Empresas_Modified = value;
+			}
+		}
+
 		#endregion
 
 		public void initialize( )
 		{
+			gxTv_SdtTNUC026_Empresas_Mode = "";
 			gxTv_SdtTNUC026_Empresas_Pdefchhoreliminado = DateTime.MinValue;
 			return  ;
 		}
 
 		protected long gxTv_SdtTNUC026_Empresas_Empcodigo ;
 		protected DateTime gxTv_SdtTNUC026_Empresas_Pdefchhoreliminado ;
+		protected string gxTv_SdtTNUC026_Empresas_Mode ;
+		protected short gxTv_SdtTNUC026_Empresas_Modified ;
 		protected Assembly constructorCallingAssembly ;
 	}
 }

@@ -238,6 +238,7 @@ namespace GeneXus.Programs
 			this.gxTpr_Prmnrodocumento = deserialized.gxTpr_Prmnrodocumento;
 			this.gxTpr_Prmrznsocial = deserialized.gxTpr_Prmrznsocial;
 			this.gxTpr_Prmcodpais = deserialized.gxTpr_Prmcodpais;
+			this.gxTpr_Prmmigradoinhouse = deserialized.gxTpr_Prmmigradoinhouse;
 			this.gxTpr_Mode = deserialized.gxTpr_Mode;
 			this.gxTpr_Initialized = deserialized.gxTpr_Initialized;
 			this.gxTpr_Empruc_Z = deserialized.gxTpr_Empruc_Z;
@@ -330,6 +331,15 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2( oReader.LocalName, "PrmCodPais") )
 					{
 						gxTv_SdtTNUC032_Prmcodpais = oReader.Value;
+						if ( GXSoapError > 0 )
+						{
+							readOk = 1;
+						}
+						GXSoapError = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "PrmMigradoInHouse") )
+					{
+						gxTv_SdtTNUC032_Prmmigradoinhouse = (bool)(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? true : false));
 						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
@@ -552,6 +562,11 @@ namespace GeneXus.Programs
 			{
 				oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
 			}
+			oWriter.WriteElement("PrmMigradoInHouse", StringUtil.RTrim( StringUtil.BoolToStr( gxTv_SdtTNUC032_Prmmigradoinhouse)));
+			if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+			{
+				oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+			}
 			// The state elements (Mode, Initialized, _Z and _N) are written only when
 			// sIncludeState is true. The overload without the flag always includes them.
 			if ( sIncludeState )
@@ -662,6 +677,9 @@ namespace GeneXus.Programs
 
 
 			AddObjectProperty("PrmCodPais", gxTv_SdtTNUC032_Prmcodpais, false);
+
+
+			AddObjectProperty("PrmMigradoInHouse", gxTv_SdtTNUC032_Prmmigradoinhouse, false);
 
 			if ( includeState )
 			{
@@ -909,6 +927,21 @@ namespace GeneXus.Programs
 		public bool gxTv_SdtTNUC032_Prmcodpais_IsNull( )
 		{
 			return false ;
+		}
+
+		[  SoapElement( ElementName = "PrmMigradoInHouse" )]
+		[  XmlElement( ElementName = "PrmMigradoInHouse"   )]
+		public bool gxTpr_Prmmigradoinhouse
+		{
+			get {
+				return gxTv_SdtTNUC032_Prmmigradoinhouse ;
+			}
+
+			set {
+				gxTv_SdtTNUC032_Prmmigradoinhouse = value;
+				SetDirty("Prmmigradoinhouse");
+			}
+
 		}
 
 		[  SoapElement( ElementName = "Mode" )]
@@ -1316,6 +1349,7 @@ namespace GeneXus.Programs
 		protected long gxTv_SdtTNUC032_Prmcodigo_Z;
 		protected String gxTv_SdtTNUC032_Empruc;
 		protected String gxTv_SdtTNUC032_Prmcodpais;
+		protected bool gxTv_SdtTNUC032_Prmmigradoinhouse;
 		protected String gxTv_SdtTNUC032_Mode;
 		protected String gxTv_SdtTNUC032_Empruc_Z;
 		protected String gxTv_SdtTNUC032_Prmcodpais_Z;

@@ -130,6 +130,14 @@ namespace GeneXus.Programs
 			currObj.gxTpr_Empsucstatus = obj.gxTpr_Empsucstatus;
 			currObj.gxTpr_Usrchaveparceiro = obj.gxTpr_Usrchaveparceiro;
 			currObj.gxTpr_Usrtipo = obj.gxTpr_Usrtipo;
+			currObj.gxTpr_Emailusuariologado = obj.gxTpr_Emailusuariologado;
+			currObj.gxTpr_Usremail = obj.gxTpr_Usremail;
+			currObj.gxTpr_Versaosqlserver = obj.gxTpr_Versaosqlserver;
+			currObj.gxTpr_Empambiente = obj.gxTpr_Empambiente;
+			currObj.gxTpr_Tipodorravia = obj.gxTpr_Tipodorravia;
+			currObj.gxTpr_Usremailconfirmado = obj.gxTpr_Usremailconfirmado;
+			currObj.gxTpr_Usremaillimitelogin = obj.gxTpr_Usremaillimitelogin;
+			currObj.gxTpr_Tipologin = obj.gxTpr_Tipologin;
 			currObj.gxTpr_Acessosusuario = obj.gxTpr_Acessosusuario;
 			currObj.gxTpr_Acessosperfil = obj.gxTpr_Acessosperfil;
 			currObj.gxTpr_Empresas = obj.gxTpr_Empresas;
@@ -278,6 +286,78 @@ namespace GeneXus.Programs
 					if (StringUtil.StrCmp(oReader.LocalName, "UsrTipo") == 0)
 					{
 						gxTv_SdtVariaveisGlobais_Usrtipo = oReader.Value;
+						if ((GXSoapError > 0))
+						{
+							readOk = 1;
+						}
+						GXSoapError = oReader.Read();
+					}
+					if (StringUtil.StrCmp(oReader.LocalName, "EmailUsuarioLogado") == 0)
+					{
+						gxTv_SdtVariaveisGlobais_Emailusuariologado = oReader.Value;
+						if ((GXSoapError > 0))
+						{
+							readOk = 1;
+						}
+						GXSoapError = oReader.Read();
+					}
+					if (StringUtil.StrCmp(oReader.LocalName, "UsrEmail") == 0)
+					{
+						gxTv_SdtVariaveisGlobais_Usremail = oReader.Value;
+						if ((GXSoapError > 0))
+						{
+							readOk = 1;
+						}
+						GXSoapError = oReader.Read();
+					}
+					if (StringUtil.StrCmp(oReader.LocalName, "VersaoSQLServer") == 0)
+					{
+						gxTv_SdtVariaveisGlobais_Versaosqlserver = oReader.Value;
+						if ((GXSoapError > 0))
+						{
+							readOk = 1;
+						}
+						GXSoapError = oReader.Read();
+					}
+					if (StringUtil.StrCmp(oReader.LocalName, "EmpAmbiente") == 0)
+					{
+						gxTv_SdtVariaveisGlobais_Empambiente = (short)(NumberUtil.Val(oReader.Value, "."));
+						if ((GXSoapError > 0))
+						{
+							readOk = 1;
+						}
+						GXSoapError = oReader.Read();
+					}
+					if (StringUtil.StrCmp(oReader.LocalName, "TipoDorraVia") == 0)
+					{
+						gxTv_SdtVariaveisGlobais_Tipodorravia = (short)(NumberUtil.Val(oReader.Value, "."));
+						if ((GXSoapError > 0))
+						{
+							readOk = 1;
+						}
+						GXSoapError = oReader.Read();
+					}
+					if (StringUtil.StrCmp(oReader.LocalName, "UsrEmailConfirmado") == 0)
+					{
+						gxTv_SdtVariaveisGlobais_Usremailconfirmado = Convert.ToBoolean((StringUtil.StrCmp(oReader.Value, "true") == 0 || StringUtil.StrCmp(oReader.Value, "1") == 0 ? 1 : 0));
+						if ((GXSoapError > 0))
+						{
+							readOk = 1;
+						}
+						GXSoapError = oReader.Read();
+					}
+					if (StringUtil.StrCmp(oReader.LocalName, "UsrEmailLimiteLogin") == 0)
+					{
+						gxTv_SdtVariaveisGlobais_Usremaillimitelogin = DateTimeUtil.CToT2(oReader.Value);
+						if ((GXSoapError > 0))
+						{
+							readOk = 1;
+						}
+						GXSoapError = oReader.Read();
+					}
+					if (StringUtil.StrCmp(oReader.LocalName, "TipoLogin") == 0)
+					{
+						gxTv_SdtVariaveisGlobais_Tipologin = (short)(NumberUtil.Val(oReader.Value, "."));
 						if ((GXSoapError > 0))
 						{
 							readOk = 1;
@@ -456,6 +536,46 @@ namespace GeneXus.Programs
 			{
 				oWriter.WriteAttribute("xmlns", "KB_DorraViaUY" );
 			}
+			oWriter.WriteElement("EmailUsuarioLogado", StringUtil.RTrim( gxTv_SdtVariaveisGlobais_Emailusuariologado));
+			if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0) 
+			{
+				oWriter.WriteAttribute("xmlns", "KB_DorraViaUY" );
+			}
+			oWriter.WriteElement("UsrEmail", StringUtil.RTrim( gxTv_SdtVariaveisGlobais_Usremail));
+			if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0) 
+			{
+				oWriter.WriteAttribute("xmlns", "KB_DorraViaUY" );
+			}
+			oWriter.WriteElement("VersaoSQLServer", StringUtil.RTrim( gxTv_SdtVariaveisGlobais_Versaosqlserver));
+			if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0) 
+			{
+				oWriter.WriteAttribute("xmlns", "KB_DorraViaUY" );
+			}
+			oWriter.WriteElement("EmpAmbiente", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtVariaveisGlobais_Empambiente), 4, 0)));
+			if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0) 
+			{
+				oWriter.WriteAttribute("xmlns", "KB_DorraViaUY" );
+			}
+			oWriter.WriteElement("TipoDorraVia", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtVariaveisGlobais_Tipodorravia), 4, 0)));
+			if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0) 
+			{
+				oWriter.WriteAttribute("xmlns", "KB_DorraViaUY" );
+			}
+			oWriter.WriteElement("UsrEmailConfirmado", StringUtil.RTrim( StringUtil.BoolToStr( gxTv_SdtVariaveisGlobais_Usremailconfirmado)));
+			if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0) 
+			{
+				oWriter.WriteAttribute("xmlns", "KB_DorraViaUY" );
+			}
+			oWriter.WriteElement("UsrEmailLimiteLogin", DateTimeUtil.TToC2( gxTv_SdtVariaveisGlobais_Usremaillimitelogin));
+			if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0) 
+			{
+				oWriter.WriteAttribute("xmlns", "KB_DorraViaUY" );
+			}
+			oWriter.WriteElement("TipoLogin", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtVariaveisGlobais_Tipologin), 4, 0)));
+			if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0) 
+			{
+				oWriter.WriteAttribute("xmlns", "KB_DorraViaUY" );
+			}
 			// A null collection writes no element at all, while an empty one writes an empty list
 			// element.
 			if (gxTv_SdtVariaveisGlobais_Acessosusuario != null)
@@ -538,6 +658,42 @@ namespace GeneXus.Programs
 			AddObjectProperty("UsrChaveParceiro", gxTv_SdtVariaveisGlobais_Usrchaveparceiro, false);
 
 			AddObjectProperty("UsrTipo", gxTv_SdtVariaveisGlobais_Usrtipo, false);
+
+			AddObjectProperty("EmailUsuarioLogado", gxTv_SdtVariaveisGlobais_Emailusuariologado, false);
+
+			AddObjectProperty("UsrEmail", gxTv_SdtVariaveisGlobais_Usremail, false);
+
+			AddObjectProperty("VersaoSQLServer", gxTv_SdtVariaveisGlobais_Versaosqlserver, false);
+
+			AddObjectProperty("EmpAmbiente", gxTv_SdtVariaveisGlobais_Empambiente, false);
+
+			AddObjectProperty("TipoDorraVia", gxTv_SdtVariaveisGlobais_Tipodorravia, false);
+
+			AddObjectProperty("UsrEmailConfirmado", gxTv_SdtVariaveisGlobais_Usremailconfirmado, false);
+
+			// The date is written as yyyy-MM-ddTHH:mm:ss, with no fraction and no zone suffix.
+			datetime_STZ = gxTv_SdtVariaveisGlobais_Usremaillimitelogin ;
+			sDateCnv = "" ;
+			sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( datetime_STZ)), 10, 0));
+			sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+			sDateCnv = sDateCnv + "-";
+			sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( datetime_STZ)), 10, 0));
+			sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+			sDateCnv = sDateCnv + "-";
+			sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( datetime_STZ)), 10, 0));
+			sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+			sDateCnv = sDateCnv + "T";
+			sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Hour( datetime_STZ)), 10, 0));
+			sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+			sDateCnv = sDateCnv + ":";
+			sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Minute( datetime_STZ)), 10, 0));
+			sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+			sDateCnv = sDateCnv + ":";
+			sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Second( datetime_STZ)), 10, 0));
+			sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+			AddObjectProperty("UsrEmailLimiteLogin", sDateCnv, false);
+
+			AddObjectProperty("TipoLogin", gxTv_SdtVariaveisGlobais_Tipologin, false);
 
 			if (gxTv_SdtVariaveisGlobais_Acessosusuario != null)
 			{
@@ -730,6 +886,102 @@ namespace GeneXus.Programs
 			}
 		}
 
+		[  XmlElement(ElementName="EmailUsuarioLogado")]
+		[  SoapElement(ElementName="EmailUsuarioLogado" )]
+		public string gxTpr_Emailusuariologado
+		{
+			get { 
+				return gxTv_SdtVariaveisGlobais_Emailusuariologado; 
+			}
+			set { 
+				gxTv_SdtVariaveisGlobais_Emailusuariologado = value;
+			}
+		}
+
+		[  XmlElement(ElementName="UsrEmail")]
+		[  SoapElement(ElementName="UsrEmail" )]
+		public string gxTpr_Usremail
+		{
+			get { 
+				return gxTv_SdtVariaveisGlobais_Usremail; 
+			}
+			set { 
+				gxTv_SdtVariaveisGlobais_Usremail = value;
+			}
+		}
+
+		[  XmlElement(ElementName="VersaoSQLServer")]
+		[  SoapElement(ElementName="VersaoSQLServer" )]
+		public string gxTpr_Versaosqlserver
+		{
+			get { 
+				return gxTv_SdtVariaveisGlobais_Versaosqlserver; 
+			}
+			set { 
+				gxTv_SdtVariaveisGlobais_Versaosqlserver = value;
+			}
+		}
+
+		[  XmlElement(ElementName="EmpAmbiente")]
+		[  SoapElement(ElementName="EmpAmbiente" )]
+		public short gxTpr_Empambiente
+		{
+			get { 
+				return gxTv_SdtVariaveisGlobais_Empambiente; 
+			}
+			set { 
+				gxTv_SdtVariaveisGlobais_Empambiente = value;
+			}
+		}
+
+		[  XmlElement(ElementName="TipoDorraVia")]
+		[  SoapElement(ElementName="TipoDorraVia" )]
+		public short gxTpr_Tipodorravia
+		{
+			get { 
+				return gxTv_SdtVariaveisGlobais_Tipodorravia; 
+			}
+			set { 
+				gxTv_SdtVariaveisGlobais_Tipodorravia = value;
+			}
+		}
+
+		[  XmlElement(ElementName="UsrEmailConfirmado")]
+		[  SoapElement(ElementName="UsrEmailConfirmado" )]
+		public bool gxTpr_Usremailconfirmado
+		{
+			get { 
+				return gxTv_SdtVariaveisGlobais_Usremailconfirmado; 
+			}
+			set { 
+				gxTv_SdtVariaveisGlobais_Usremailconfirmado = value;
+			}
+		}
+
+		[  XmlElement(ElementName="UsrEmailLimiteLogin")]
+		[  SoapElement(ElementName="UsrEmailLimiteLogin" )]
+		public DateTime gxTpr_Usremaillimitelogin
+		{
+			get { 
+				return gxTv_SdtVariaveisGlobais_Usremaillimitelogin; 
+			}
+			set { 
+				gxTv_SdtVariaveisGlobais_Usremaillimitelogin = value;
+			}
+		}
+
+		[  XmlElement(ElementName="TipoLogin")]
+		[  SoapElement(ElementName="TipoLogin" )]
+		public short gxTpr_Tipologin
+		{
+			get { 
+				return gxTv_SdtVariaveisGlobais_Tipologin; 
+			}
+			set { 
+				gxTv_SdtVariaveisGlobais_Tipologin = value;
+			}
+		}
+
 		/// <summary>
 		/// This empty subclass lets the XmlArrayItem attribute below also accept items named
 		/// "VariaveisGlobais.UsrAcesso", alongside "UsrAcesso".
@@ -913,6 +1165,24 @@ namespace GeneXus.Programs
 		}
 
 
+		public bool ShouldSerializegxTpr_Acessosusuario_GxSimpleCollection_Json()
+		{
+			// REST omits the list when it is null or empty.
+			return (gxTv_SdtVariaveisGlobais_Acessosusuario != null) && (gxTv_SdtVariaveisGlobais_Acessosusuario.Count > 0);
+		}
+
+		public bool ShouldSerializegxTpr_Acessosperfil_GxSimpleCollection_Json()
+		{
+			// REST omits the list when it is null or empty.
+			return (gxTv_SdtVariaveisGlobais_Acessosperfil != null) && (gxTv_SdtVariaveisGlobais_Acessosperfil.Count > 0);
+		}
+
+		public bool ShouldSerializegxTpr_Empresas_GxSimpleCollection_Json()
+		{
+			// REST omits the list when it is null or empty.
+			return (gxTv_SdtVariaveisGlobais_Empresas != null) && (gxTv_SdtVariaveisGlobais_Empresas.Count > 0);
+		}
+
 		#endregion
 		/// <summary>
 		/// These are the runtime defaults. The branch code starts flagged null (_N = 1), so it is
@@ -928,6 +1198,12 @@ namespace GeneXus.Programs
 			gxTv_SdtVariaveisGlobais_Usrchaveparceiro = "";
 			gxTv_SdtVariaveisGlobais_Usrtipo = "";
 			gxTv_SdtVariaveisGlobais_Coddgisucursalempresa_N = 1;
+			gxTv_SdtVariaveisGlobais_Emailusuariologado = "";
+			gxTv_SdtVariaveisGlobais_Usremail = "";
+			gxTv_SdtVariaveisGlobais_Versaosqlserver = "";
+			gxTv_SdtVariaveisGlobais_Usremaillimitelogin = DateTime.MinValue;
+			sDateCnv = "";
+			sNumToPad = "";
 			gxTv_SdtVariaveisGlobais_Empsucstatus = 1;
 			sTagName = "";
 			return  ;
@@ -959,6 +1235,14 @@ namespace GeneXus.Programs
 		protected string gxTv_SdtVariaveisGlobais_Nomeempresa;
 		protected string gxTv_SdtVariaveisGlobais_Usrchaveparceiro;
 		protected string gxTv_SdtVariaveisGlobais_Usrtipo;
+		protected string gxTv_SdtVariaveisGlobais_Emailusuariologado;
+		protected string gxTv_SdtVariaveisGlobais_Usremail;
+		protected string gxTv_SdtVariaveisGlobais_Versaosqlserver;
+		protected short gxTv_SdtVariaveisGlobais_Empambiente;
+		protected short gxTv_SdtVariaveisGlobais_Tipodorravia;
+		protected bool gxTv_SdtVariaveisGlobais_Usremailconfirmado;
+		protected DateTime gxTv_SdtVariaveisGlobais_Usremaillimitelogin;
+		protected short gxTv_SdtVariaveisGlobais_Tipologin;
 		[ObjectCollection(ItemType=typeof( SdtVariaveisGlobais_UsrAcesso ))]
 		protected IGxCollection gxTv_SdtVariaveisGlobais_Acessosusuario=null ;
 		[ObjectCollection(ItemType=typeof( SdtVariaveisGlobais_PerAcesso ))]

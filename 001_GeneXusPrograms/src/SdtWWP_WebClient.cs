@@ -49,7 +49,7 @@ namespace GeneXus.Programs.wwpbaseobjects.notifications.web
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WWPWebClientBrowserId") )
 					{
-						gxTv_SdtWWP_WebClient_Wwpwebclientbrowserid = oReader.Value;
+						gxTv_SdtWWP_WebClient_Wwpwebclientbrowserid = (short)(NumberUtil.Val( oReader.Value, "."));
 						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
@@ -129,7 +129,7 @@ namespace GeneXus.Programs.wwpbaseobjects.notifications.web
 				oWriter.WriteAttribute("xmlns", sNameSpace);
 			}
 			oWriter.WriteElement("WWPWebClientId", StringUtil.RTrim( gxTv_SdtWWP_WebClient_Wwpwebclientid));
-			oWriter.WriteElement("WWPWebClientBrowserId", StringUtil.RTrim( gxTv_SdtWWP_WebClient_Wwpwebclientbrowserid));
+			oWriter.WriteElement("WWPWebClientBrowserId", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWP_WebClient_Wwpwebclientbrowserid), 4, 0)));
 			oWriter.WriteElement("WWPWebClientBrowserVersion", StringUtil.RTrim( gxTv_SdtWWP_WebClient_Wwpwebclientbrowserversion));
 			oWriter.WriteElement("WWPWebClientFirstRegistered", DateTimeUtil.TToC2( gxTv_SdtWWP_WebClient_Wwpwebclientfirstregistered));
 			oWriter.WriteElement("WWPWebClientLastRegistered", DateTimeUtil.TToC2( gxTv_SdtWWP_WebClient_Wwpwebclientlastregistered));
@@ -171,7 +171,7 @@ namespace GeneXus.Programs.wwpbaseobjects.notifications.web
 
 		[SoapElement(ElementName="WWPWebClientBrowserId")]
 		[XmlElement(ElementName="WWPWebClientBrowserId")]
-		public string gxTpr_Wwpwebclientbrowserid
+		public short gxTpr_Wwpwebclientbrowserid
 		{
 			get {
 				return gxTv_SdtWWP_WebClient_Wwpwebclientbrowserid ;
@@ -239,7 +239,6 @@ namespace GeneXus.Programs.wwpbaseobjects.notifications.web
 		public void initialize( )
 		{
 			gxTv_SdtWWP_WebClient_Wwpwebclientid = "";
-			gxTv_SdtWWP_WebClient_Wwpwebclientbrowserid = "";
 			gxTv_SdtWWP_WebClient_Wwpwebclientbrowserversion = "";
 			gxTv_SdtWWP_WebClient_Wwpwebclientfirstregistered = DateTime.MinValue;
 			gxTv_SdtWWP_WebClient_Wwpwebclientlastregistered = DateTime.MinValue;
@@ -248,7 +247,7 @@ namespace GeneXus.Programs.wwpbaseobjects.notifications.web
 		}
 
 		protected string gxTv_SdtWWP_WebClient_Wwpwebclientid ;
-		protected string gxTv_SdtWWP_WebClient_Wwpwebclientbrowserid ;
+		protected short gxTv_SdtWWP_WebClient_Wwpwebclientbrowserid ;
 		protected string gxTv_SdtWWP_WebClient_Wwpwebclientbrowserversion ;
 		protected DateTime gxTv_SdtWWP_WebClient_Wwpwebclientfirstregistered ;
 		protected DateTime gxTv_SdtWWP_WebClient_Wwpwebclientlastregistered ;

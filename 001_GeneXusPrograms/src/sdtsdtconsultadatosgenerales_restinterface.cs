@@ -20,6 +20,7 @@ using GeneXus.Resources;
 using GeneXus.Xml;
 using GeneXus.Security ;
 using System.Runtime.Serialization;
+using System.ServiceModel;
 namespace GeneXus.Programs {
    [XmlRoot(ElementName = "ConsultaDatosGenerales")]
    [XmlType(TypeName = "ConsultaDatosGenerales" , Namespace = "" )]

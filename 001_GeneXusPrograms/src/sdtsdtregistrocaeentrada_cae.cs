@@ -173,32 +173,6 @@ namespace GeneXus.Programs
 
       }
 
-      [DataMemberAttribute( Name="CAETipoEspecial", Order=10 )]
-      public  string gxTpr_Caetipoespecial
-      {
-         get {
-            return StringUtil.RTrim( sdt.gxTpr_Caetipoespecial) ;
-         }
-
-         set {
-            sdt.gxTpr_Caetipoespecial = value;
-         }
-
-      }
-
-      [DataMemberAttribute( Name="CAENormaExoneracion", Order=11 )]
-      public  string gxTpr_Caenormaexoneracion
-      {
-         get {
-            return StringUtil.RTrim( sdt.gxTpr_Caenormaexoneracion) ;
-         }
-
-         set {
-            sdt.gxTpr_Caenormaexoneracion = value;
-         }
-
-      }
-
       [DataMemberAttribute( Name="CAECodCausal", Order=12 )]
       public  string gxTpr_Caecodcausal
       {
@@ -234,19 +208,6 @@ namespace GeneXus.Programs
 
          set {
             sdt.gxTpr_Caerangoauto = value;
-         }
-
-      }
-
-      [DataMemberAttribute( Name="CAERangoAutoTpoEmissao", Order=15 )]
-      public  string gxTpr_Caerangoautotpoemissao
-      {
-         get {
-            return StringUtil.RTrim( sdt.gxTpr_Caerangoautotpoemissao) ;
-         }
-
-         set {
-            sdt.gxTpr_Caerangoautotpoemissao = value;
          }
 
       }

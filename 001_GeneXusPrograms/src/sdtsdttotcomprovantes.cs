@@ -326,6 +326,11 @@ namespace GeneXus.Programs
 			return false;
 		}
 
+		public bool ShouldSerializegxTpr_Tipos_GxSimpleCollection_Json()
+		{
+			return (gxTv_SdtSDTTotComprovantes_AnosItem_MesesItem_EmpresasItem_SucursalesItem_Tipos != null) && (gxTv_SdtSDTTotComprovantes_AnosItem_MesesItem_EmpresasItem_SucursalesItem_Tipos.Count > 0);
+		}
+
 		public void initialize()
 		{
 			gxTv_SdtSDTTotComprovantes_AnosItem_MesesItem_EmpresasItem_SucursalesItem_Empnomsucursal = "";

@@ -418,6 +418,7 @@ namespace GeneXus.Programs
 		// Every data setter marks the row as modified; the Mode and Modified setters do not.
 		set {
 			gxTv_SdtTNUC002_Preferencias_Prfusrpreferencia = (short)(value);
+			SetDirty("Prfusrpreferencia");
 			gxTv_SdtTNUC002_Preferencias_Modified = 1;
 		}
 
@@ -433,6 +434,7 @@ namespace GeneXus.Programs
 
 		set {
 			gxTv_SdtTNUC002_Preferencias_Prfusrempcodigo = (long)(value);
+			SetDirty("Prfusrempcodigo");
 			gxTv_SdtTNUC002_Preferencias_Modified = 1;
 		}
 
@@ -450,6 +452,7 @@ namespace GeneXus.Programs
 		set {
 			gxTv_SdtTNUC002_Preferencias_Prfusrconteudo_N = 0;
 			gxTv_SdtTNUC002_Preferencias_Prfusrconteudo = (string)(value);
+			SetDirty("Prfusrconteudo");
 			gxTv_SdtTNUC002_Preferencias_Modified = 1;
 		}
 
@@ -629,6 +632,30 @@ namespace GeneXus.Programs
 	}
 
 		#endregion
+
+	/// <summary>
+	/// Takes only the fields marked dirty in sdt (its setters mark them), assigning the backing
+	/// fields directly; Mode and Modified are not copied.
+	/// </summary>
+	public void UpdateDirties( SdtTNUC002_Preferencias sdt )
+	{
+		if ( sdt.IsDirty("Prfusrpreferencia") )
+		{
+			sdtIsNull = 0;
+			gxTv_SdtTNUC002_Preferencias_Prfusrpreferencia = sdt.gxTv_SdtTNUC002_Preferencias_Prfusrpreferencia ;
+		}
+		if ( sdt.IsDirty("Prfusrempcodigo") )
+		{
+			sdtIsNull = 0;
+			gxTv_SdtTNUC002_Preferencias_Prfusrempcodigo = sdt.gxTv_SdtTNUC002_Preferencias_Prfusrempcodigo ;
+		}
+		if ( sdt.IsDirty("Prfusrconteudo") )
+		{
+			sdtIsNull = 0;
+			gxTv_SdtTNUC002_Preferencias_Prfusrconteudo = sdt.gxTv_SdtTNUC002_Preferencias_Prfusrconteudo ;
+			gxTv_SdtTNUC002_Preferencias_Prfusrconteudo_N = sdt.gxTv_SdtTNUC002_Preferencias_Prfusrconteudo_N ;
+		}
+	}
 
 		/// <summary>
 		/// Resets the string fields to empty. Numeric fields keep their defaults of zero.

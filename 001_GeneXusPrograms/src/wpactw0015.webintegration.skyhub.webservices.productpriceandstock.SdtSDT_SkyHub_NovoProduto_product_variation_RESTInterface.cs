@@ -64,16 +64,16 @@ namespace GeneXus.Programs
       }
 
       [DataMember(Name="images", Order=3)]
-      public  GxSimpleCollection<string>  gxTpr_Images
+      public  GxSimpleCollection  gxTpr_Images
       {
          get {
             // Images are shared by reference with the wrapped variation, so edits to the returned
             // list apply to it directly.
-            return sdt.gxTpr_Images;
+            return sdt.gxTpr_Images_GxSimpleCollection;
          }
 
          set {
-            sdt.gxTpr_Images = value;
+            sdt.gxTpr_Images_GxSimpleCollection = value;
          }
 
       }

@@ -133,16 +133,16 @@ namespace GeneXus.Programs
       }
 
       [DataMember(Name="images", Order=8)]
-      public  GxSimpleCollection<string>  gxTpr_Images
+      public  GxSimpleCollection  gxTpr_Images
       {
          // Unlike the wrapped collections, images are passed by reference, so changes to the
          // returned collection reach the product directly.
          get {
-            return sdt.gxTpr_Images;
+            return sdt.gxTpr_Images_GxSimpleCollection;
          }
 
          set {
-            sdt.gxTpr_Images = value;
+            sdt.gxTpr_Images_GxSimpleCollection = value;
          }
 
       }
@@ -285,14 +285,14 @@ namespace GeneXus.Programs
       }
 
       [DataMember(Name="variation_attributes", Order=19)]
-      public  GxSimpleCollection<string>  gxTpr_Variation_attributes
+      public  GxSimpleCollection  gxTpr_Variation_attributes
       {
          get {
-            return sdt.gxTpr_Variation_attributes;
+            return sdt.gxTpr_Variation_attributes_GxSimpleCollection;
          }
 
          set {
-            sdt.gxTpr_Variation_attributes = value;
+            sdt.gxTpr_Variation_attributes_GxSimpleCollection = value;
          }
 
       }

@@ -536,3 +536,5 @@ namespace GeneXus.Core.Cryptography { internal static class NamespaceMarker { } 
 namespace GxWebStd { internal static class NamespaceMarker { } }
 namespace GxNetCoreStartup { internal static class NamespaceMarker { } }
 namespace GAM { internal static class NamespaceMarker { } }
+namespace GxCrypto { internal static class NamespaceMarker { } }
+namespace GxRestService { internal static class NamespaceMarker { } }

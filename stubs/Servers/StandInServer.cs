@@ -219,7 +219,7 @@ namespace GeneXus.StandIns
 			return new StandInReply(status, body);
 		}
 
-		/// <summary>Creates the stand-in of the given kind: directions, push, oauth or one of the SOAP services (efactura-mensajes, cotizaciones, cfe-documentos, bcu, instalaciones, facturacion, notificaciones, catastro, actas).</summary>
+		/// <summary>Creates the stand-in of the given kind: directions, push, oauth or one of the SOAP services (efactura-mensajes, cotizaciones, cfe-documentos, bcu, instalaciones, facturacion, notificaciones, catastro, actas, efactura-dgi, erp-sync, catalogo).</summary>
 		public static StandInServer Create(string kind)
 		{
 			switch ((kind ?? "").Trim().ToLowerInvariant())
@@ -248,8 +248,14 @@ namespace GeneXus.StandIns
 					return new CadastreServer();
 				case "actas":
 					return new DeliveryRecordsServer();
+				case "efactura-dgi":
+					return new DgiEFacturaServer();
+				case "erp-sync":
+					return new ErpSyncServer();
+				case "catalogo":
+					return new CatalogSearchServer();
 				default:
-					throw new ArgumentException("Unknown stand-in: " + kind + " (directions, push, oauth, efactura-mensajes, cotizaciones, cfe-documentos, bcu, instalaciones, facturacion, notificaciones, catastro or actas)");
+					throw new ArgumentException("Unknown stand-in: " + kind + " (directions, push, oauth, efactura-mensajes, cotizaciones, cfe-documentos, bcu, instalaciones, facturacion, notificaciones, catastro, actas, efactura-dgi, erp-sync or catalogo)");
 			}
 		}
 	}

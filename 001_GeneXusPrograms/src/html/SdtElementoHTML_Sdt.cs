@@ -262,6 +262,16 @@ namespace GeneXus.Programs.html
 			}
 		}
 
+		public bool ShouldSerializegxTpr_Atributos_GxSimpleCollection_Json( )
+		{
+			return ( gxTv_SdtElementoHTML_Atributos != null ) && ( gxTv_SdtElementoHTML_Atributos.Count > 0 ) ;
+		}
+
+		public bool ShouldSerializegxTpr_Descendentes_GXBaseCollection_Json( )
+		{
+			return ( gxTv_SdtElementoHTML_Descendentes != null ) && ( gxTv_SdtElementoHTML_Descendentes.Count > 0 ) ;
+		}
+
 		#endregion
 
 		public void initialize( )

@@ -38,6 +38,8 @@ namespace GeneXus.Utils
 		public short CancelOnError { get; set; }
 		public string ProxyServerHost { get; set; }
 		public int ProxyServerPort { get; set; }
+		/// <summary>The WS-Addressing headers set for the location (see GxHelpers.cs), null when none is set.</summary>
+		public GxWSAddressing WSAddressing { get; set; }
 	}
 
 	public static class SoapParm
@@ -95,6 +97,7 @@ namespace GeneXus.Utils
 			{
 				loc.ProxyServerPort = n;
 			}
+			loc.WSAddressing = GxWSAddressing.FromSettings(loc.Name);
 			return loc;
 		}
 

@@ -618,6 +618,15 @@ namespace GeneXus.Utils
 		{
 			return new List<T>(items);
 		}
+
+		/// <summary>
+		/// Writes the collection element sName and one element per item (a SOAP client writes its
+		/// headers through this form); the untyped collections give their own item names.
+		/// </summary>
+		public virtual void writexml(GXXMLWriter oWriter, string sName, string sNameSpace, bool includeState)
+		{
+			writexmlcollection(oWriter, sName, sNameSpace, DefaultXmlItemName, sNameSpace, includeState);
+		}
 	}
 
 	/// <summary>The untyped simple collection of older SDTs: its items are strings.</summary>
@@ -655,7 +664,7 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>Writes the collection element sName and one element per item.</summary>
-		public virtual void writexml(GXXMLWriter oWriter, string sName, string sNameSpace, bool includeState)
+		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace, bool includeState)
 		{
 			string itemNameSpace = string.IsNullOrEmpty(XmlItemNamespace) ? sNameSpace : XmlItemNamespace;
 			writexmlcollection(oWriter, sName, sNameSpace, XmlItemName, itemNameSpace, includeState);

@@ -54,6 +54,15 @@ namespace GeneXus.Utils
 			context = new GxContext();
 		}
 
+		/// <summary>
+		/// Takes the caller's context; a wrapper that passes none gets a new one, as with the
+		/// constructor without arguments.
+		/// </summary>
+		protected GxUserType(IGxContext context)
+		{
+			this.context = context ?? new GxContext();
+		}
+
 		[XmlIgnore]
 		[SoapIgnore]
 		public IGxContext Context
@@ -594,7 +603,11 @@ namespace GeneXus.Utils
 		/// <summary>Reads the XML with XmlSerializer and copies the gxTpr_* values into this object.</summary>
 		void SerializerFromXml(string s)
 		{
-			XmlSerializer serializer = new XmlSerializer(GetType());
+			SerializerFromXml(s, new XmlSerializer(GetType()));
+		}
+
+		void SerializerFromXml(string s, XmlSerializer serializer)
+		{
 			object obj;
 			using (StringReader sr = new StringReader(s))
 			{
@@ -633,10 +646,27 @@ namespace GeneXus.Utils
 
 		static readonly System.Collections.Concurrent.ConcurrentDictionary<Tuple<Type, string, int>, bool> overrides = new System.Collections.Concurrent.ConcurrentDictionary<Tuple<Type, string, int>, bool>();
 
+		/// <summary>
+		/// For an SDT without a readxml of its own (an item read by a collection's
+		/// readxmlcollection): the element the reader stands on is read through the type's
+		/// XmlSerializer mapping, under the element's own name and namespace, as FromXml reads it;
+		/// the reader is left where a generated readxml leaves it.
+		/// </summary>
 		public virtual short readxml(GXXMLReader oReader, string sName)
 		{
+			string localName = oReader.LocalName;
+			string nameSpace = oReader.NamespaceURI;
+			string xml = oReader.ReadElementXml();
+			if (xml.Length > 0)
+			{
+				// A serializer made with a root of its own is not cached by the framework: kept here per type and root.
+				XmlSerializer serializer = rootSerializers.GetOrAdd(Tuple.Create(GetType(), localName, nameSpace), key => new XmlSerializer(key.Item1, new XmlRootAttribute(key.Item2) { Namespace = key.Item3 }));
+				SerializerFromXml(xml, serializer);
+			}
 			return 1;
 		}
+
+		static readonly System.Collections.Concurrent.ConcurrentDictionary<Tuple<Type, string, string>, XmlSerializer> rootSerializers = new System.Collections.Concurrent.ConcurrentDictionary<Tuple<Type, string, string>, XmlSerializer>();
 
 		public virtual void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)
 		{

@@ -180,6 +180,25 @@ namespace GeneXus.XML
 			return sb.ToString();
 		}
 
+		/// <summary>
+		/// The markup of the element the reader stands on (OuterXml, with the namespace
+		/// declarations it needs), leaving the reader on its end node, or on the element itself
+		/// when it has no child elements: where a generated readxml leaves it. "" on another node.
+		/// </summary>
+		public string ReadElementXml()
+		{
+			Node node = Current;
+			if (node == null || node.Type != StartElement)
+			{
+				return "";
+			}
+			if (!node.Simple)
+			{
+				position = node.EndIndex;
+			}
+			return node.Source.OuterXml;
+		}
+
 		public string Name
 		{
 			get {

@@ -2,10 +2,13 @@
 using System;
 using System.Collections.Generic;
 
-namespace Artech.Genexus.WebIdeProxy.Services.StatsItem
+namespace Artech.Genexus.WebIdeProxy.Services
 {
-	// Imported by the callers; nothing of it is called.
-	internal static class NamespaceMarker
+	// The element of the server statistics list (StatisticsService.GetServerStats); none of its members is called.
+	public partial class StatsItem
 	{
+		public StatsItem()
+		{
+		}
 	}
 }

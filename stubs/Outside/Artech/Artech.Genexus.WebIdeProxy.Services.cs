@@ -116,45 +116,45 @@ namespace Artech.Genexus.WebIdeProxy.Services
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Services.CountByDateData);
 		}
-		public object GetCheckouts(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, int p1)
+		public List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem> GetCheckouts(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, int p1)
 		{
-			return default(object);
+			return new List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem>();
 		}
-		public object GetCheckoutsByDate(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, DateTime p1, DateTime p2)
+		public List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem> GetCheckoutsByDate(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, DateTime p1, DateTime p2)
 		{
-			return default(object);
+			return new List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem>();
 		}
-		public object GetCommits(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, int p1)
+		public List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem> GetCommits(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, int p1)
 		{
-			return default(object);
+			return new List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem>();
 		}
-		public object GetCommitsByDate(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, DateTime p1, DateTime p2)
+		public List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem> GetCommitsByDate(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, DateTime p1, DateTime p2)
 		{
-			return default(object);
+			return new List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem>();
 		}
 		public global::Artech.Genexus.WebIdeProxy.Services.OperationByUser GetFormmatedCommentOperation(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, DateTime p1, string p2)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Services.OperationByUser);
 		}
-		public object GetOperations(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, string p1, int p2)
+		public List<global::Artech.Genexus.WebIdeProxy.Services.OperationByUser> GetOperations(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, string p1, int p2)
 		{
-			return default(object);
+			return new List<global::Artech.Genexus.WebIdeProxy.Services.OperationByUser>();
 		}
-		public object GetServerStats(string p0, DateTime p1, DateTime p2)
+		public List<global::Artech.Genexus.WebIdeProxy.Services.StatsItem> GetServerStats(string p0, DateTime p1, DateTime p2)
 		{
-			return default(object);
+			return new List<global::Artech.Genexus.WebIdeProxy.Services.StatsItem>();
 		}
-		public object GetUpdates(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, int p1)
+		public List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem> GetUpdates(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, int p1)
 		{
-			return default(object);
+			return new List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem>();
 		}
-		public object GetUpdatesByDate(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, DateTime p1, DateTime p2)
+		public List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem> GetUpdatesByDate(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, DateTime p1, DateTime p2)
 		{
-			return default(object);
+			return new List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem>();
 		}
-		public object GetUsersActivity(global::Artech.Genexus.WebIdeProxy.GxKBModel p0)
+		public List<global::Artech.Genexus.WebIdeProxy.Services.ActiveUserOperations> GetUsersActivity(global::Artech.Genexus.WebIdeProxy.GxKBModel p0)
 		{
-			return default(object);
+			return new List<global::Artech.Genexus.WebIdeProxy.Services.ActiveUserOperations>();
 		}
 		public static string GetOperationUser(global::Artech.Udm.Framework.Entity p0)
 		{

@@ -1,4 +1,6 @@
 // Stand-in for the query tool's service library (GXplorer.Services): its data classes and services, only the members the external-object wrappers call.
+// Collection properties are the runtime's IGxCollection, as the wrappers take them. The pivot-table and chart
+// services (agxpl_*) need the tool's query engine, which is not here: they answer error 1 and say so.
 using System;
 using System.Collections.Generic;
 
@@ -17,7 +19,7 @@ namespace GXplorer.Services
 	}
 	public partial class Sdtgxpl_ChartFormat
 	{
-		public object gxTpr_Colors { get; set; }
+		public global::GeneXus.Utils.IGxCollection gxTpr_Colors { get; set; }
 		public Sdtgxpl_ChartFormat()
 		{
 		}
@@ -57,7 +59,7 @@ namespace GXplorer.Services
 		public string gxTpr_Caption { get; set; }
 		public string gxTpr_Clientsideformula { get; set; }
 		public string gxTpr_Color { get; set; }
-		public object gxTpr_Conditionalstyles { get; set; }
+		public global::GeneXus.Utils.IGxCollection gxTpr_Conditionalstyles { get; set; }
 		public string gxTpr_Datafield { get; set; }
 		public global::GXplorer.Services.Sdtgxpl_Field_ExpandCollapse gxTpr_Expandcollapse { get; set; }
 		public global::GXplorer.Services.Sdtgxpl_Field_Filter gxTpr_Filter { get; set; }
@@ -71,7 +73,7 @@ namespace GXplorer.Services
 		public string gxTpr_Picture { get; set; }
 		public string gxTpr_Style { get; set; }
 		public string gxTpr_Subtotals { get; set; }
-		public object gxTpr_Valuesstyles { get; set; }
+		public global::GeneXus.Utils.IGxCollection gxTpr_Valuesstyles { get; set; }
 		public Sdtgxpl_Field()
 		{
 		}
@@ -87,7 +89,7 @@ namespace GXplorer.Services
 	public partial class Sdtgxpl_Field_ExpandCollapse
 	{
 		public string gxTpr_Type { get; set; }
-		public object gxTpr_Values { get; set; }
+		public global::GeneXus.Utils.IGxCollection gxTpr_Values { get; set; }
 		public Sdtgxpl_Field_ExpandCollapse()
 		{
 		}
@@ -95,7 +97,7 @@ namespace GXplorer.Services
 	public partial class Sdtgxpl_Field_Filter
 	{
 		public string gxTpr_Type { get; set; }
-		public object gxTpr_Values { get; set; }
+		public global::GeneXus.Utils.IGxCollection gxTpr_Values { get; set; }
 		public Sdtgxpl_Field_Filter()
 		{
 		}
@@ -120,7 +122,7 @@ namespace GXplorer.Services
 	public partial class Sdtgxpl_Field_Order
 	{
 		public string gxTpr_Type { get; set; }
-		public object gxTpr_Values { get; set; }
+		public global::GeneXus.Utils.IGxCollection gxTpr_Values { get; set; }
 		public Sdtgxpl_Field_Order()
 		{
 		}
@@ -141,9 +143,9 @@ namespace GXplorer.Services
 		public global::GXplorer.Services.Sdtgxpl_ConnectionInfo gxTpr_Connectioninfo { get; set; }
 		public string gxTpr_Datastore { get; set; }
 		public string gxTpr_Errdsc { get; set; }
-		public object gxTpr_Fields { get; set; }
+		public global::GeneXus.Utils.IGxCollection gxTpr_Fields { get; set; }
 		public string gxTpr_Name { get; set; }
-		public object gxTpr_Parameters { get; set; }
+		public global::GeneXus.Utils.IGxCollection gxTpr_Parameters { get; set; }
 		public string gxTpr_Sqlsentence { get; set; }
 		public Sdtgxpl_QueryInfo()
 		{
@@ -152,15 +154,15 @@ namespace GXplorer.Services
 	public partial class Sdtgxpl_Recordset
 	{
 		public string gxTpr_Errdsc { get; set; }
-		public object gxTpr_Fieldnames { get; set; }
-		public object gxTpr_Rows { get; set; }
+		public global::GeneXus.Utils.IGxCollection gxTpr_Fieldnames { get; set; }
+		public global::GeneXus.Utils.IGxCollection gxTpr_Rows { get; set; }
 		public Sdtgxpl_Recordset()
 		{
 		}
 	}
 	public partial class Sdtgxpl_Row
 	{
-		public object gxTpr_Columns { get; set; }
+		public global::GeneXus.Utils.IGxCollection gxTpr_Columns { get; set; }
 		public Sdtgxpl_Row()
 		{
 		}
@@ -179,8 +181,8 @@ namespace GXplorer.Services
 		public void execute(string p0, global::GXplorer.Services.Sdtgxpl_QueryInfo p1, object p2, bool p3, global::GXplorer.Services.Sdtgxpl_ChartFormat p4, string p5, string p6, string p7, string p8, string p9, string p10, string p11, string p12, string p13, bool p14, string p15, bool p16, ref string p17, out string p18, out int p19, out string p20)
 		{
 			p18 = "";
-			p19 = default(int);
-			p20 = "";
+			p19 = 1;
+			p20 = "The query tool's pivot and chart service is not here";
 		}
 		public agxpl_getdataforchart_logicinterface()
 		{
@@ -191,8 +193,8 @@ namespace GXplorer.Services
 		public void execute(string p0, global::GXplorer.Services.Sdtgxpl_QueryInfo p1, object p2, string p3, bool p4, string p5, bool p6, ref string p7, out string p8, out int p9, out string p10)
 		{
 			p8 = "";
-			p9 = default(int);
-			p10 = "";
+			p9 = 1;
+			p10 = "The query tool's pivot and chart service is not here";
 		}
 		public agxpl_getdataforpivottable_logicinterface()
 		{
@@ -203,8 +205,8 @@ namespace GXplorer.Services
 		public void execute(string p0, global::GXplorer.Services.Sdtgxpl_QueryInfo p1, string p2, bool p3, bool p4, string p5, bool p6, string p7, ref string p8, out string p9, out int p10, out string p11)
 		{
 			p9 = "";
-			p10 = default(int);
-			p11 = "";
+			p10 = 1;
+			p11 = "The query tool's pivot and chart service is not here";
 		}
 		public agxpl_getmetadataforpivottable_logicinterface()
 		{

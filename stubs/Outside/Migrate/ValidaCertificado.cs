@@ -8,8 +8,8 @@
 // DataValidade, DiasValidade (whole days left, negative when expired), Emissor (the issuer's common
 // name), IssuerName, SerialCertificado and X509 (the certificate's Base64). Errors: ErrorCode 1 and
 // ErrorDescription (0 and "" when it went well).
-// QRCodeUtil: a QR code as Base64 PNG (QRCoder). Reading one back needs a barcode decoder that no
-// reference here gives (ZXing.Net): DecodificarQRCode throws NotSupportedException.
+// QRCodeUtil: a QR code as Base64 PNG (QRCoder); DecodificarQRCode reads the text of the QR code in
+// a Base64 image back (ZXing.Net), "" when the image holds none.
 // Compression (System.IO.Compression): zip files given in Base64, or a folder; unzip into a folder.
 using System;
 using System.Collections.Generic;
@@ -179,7 +179,14 @@ namespace Migrate.Util
 
 		public string DecodificarQRCode(string ImagemBase64)
 		{
-			throw new NotSupportedException("Reading a QR code needs a barcode decoder (ZXing.Net), which is not referenced.");
+			using (MemoryStream source = new MemoryStream(Convert.FromBase64String(ImagemBase64)))
+			using (Bitmap img = new Bitmap(source))
+			{
+				ZXing.BarcodeReader reader = new ZXing.BarcodeReader();
+				reader.Options.PossibleFormats = new List<ZXing.BarcodeFormat> { ZXing.BarcodeFormat.QR_CODE };
+				ZXing.Result result = reader.Decode(img);
+				return result == null ? "" : result.Text;
+			}
 		}
 
 		static byte[] Png(string texto)

@@ -4,8 +4,7 @@
 // Newtonsoft.Json: GetToken posts to <url>/security/authenticate with the user and password headers
 // and gives the service's answer ({status, data: {token, expires_in}, message, messageDetail}); when
 // the service cannot be reached or does not answer that shape, status "error" and the reason.
-// The SDK's signing tools (SW.Tools.Sign) are not written: they need the tax authority's XSLT for
-// the original chain, which is not here.
+// The SDK's signing tools (SW.Tools.Sign) are in Sign.cs.
 using System;
 using System.Net.Http;
 using Newtonsoft.Json;

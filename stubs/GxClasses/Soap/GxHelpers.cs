@@ -1,0 +1,119 @@
+// Replacement for the runtime's WCF helpers (GeneXus.Utils.GxHelpers), the WS-Addressing settings of
+// a service location (GxLocation.WSAddressing) and the SOAP context that a service's message
+// inspector records the incoming request in, written from the callers in this repository
+// (GxWCFHelpers.cs). A WCF client's location is named by its contract; its WS-Addressing headers
+// come from the location settings (see GxLocation.cs) WSAddressingAction, WSAddressingTo,
+// WSAddressingMessageID, WSAddressingRelatesTo, WSAddressingFrom, WSAddressingReplyTo and
+// WSAddressingFaultTo (the last three are endpoint addresses, absolute URIs). A location with
+// none of them set does not use WS-Addressing.
+using System;
+using System.ServiceModel;
+using System.Text;
+
+namespace GeneXus.Utils
+{
+	/// <summary>An endpoint named in a WS-Addressing header (From, ReplyTo, FaultTo).</summary>
+	public class GxWSAddressingEndPoint
+	{
+		public GxWSAddressingEndPoint(string address)
+		{
+			Address = address;
+		}
+
+		public string Address { get; set; }
+	}
+
+	/// <summary>The WS-Addressing headers of a location; a header left null is not set.</summary>
+	public class GxWSAddressing
+	{
+		public string Action { get; set; }
+		public string To { get; set; }
+		public string MessageID { get; set; }
+		public string RelatesTo { get; set; }
+		public GxWSAddressingEndPoint From { get; set; }
+		public GxWSAddressingEndPoint ReplyTo { get; set; }
+		public GxWSAddressingEndPoint FaultTo { get; set; }
+
+		/// <summary>The location's WS-Addressing settings, or null when none is set.</summary>
+		internal static GxWSAddressing FromSettings(string location)
+		{
+			GxWSAddressing addressing = new GxWSAddressing();
+			addressing.Action = SoapParm.LocationSetting(location, "WSAddressingAction");
+			addressing.To = SoapParm.LocationSetting(location, "WSAddressingTo");
+			addressing.MessageID = SoapParm.LocationSetting(location, "WSAddressingMessageID");
+			addressing.RelatesTo = SoapParm.LocationSetting(location, "WSAddressingRelatesTo");
+			addressing.From = EndPoint(location, "WSAddressingFrom");
+			addressing.ReplyTo = EndPoint(location, "WSAddressingReplyTo");
+			addressing.FaultTo = EndPoint(location, "WSAddressingFaultTo");
+			if (addressing.Action == null && addressing.To == null && addressing.MessageID == null && addressing.RelatesTo == null
+				&& addressing.From == null && addressing.ReplyTo == null && addressing.FaultTo == null)
+			{
+				return null;
+			}
+			return addressing;
+		}
+
+		static GxWSAddressingEndPoint EndPoint(string location, string property)
+		{
+			string address = SoapParm.LocationSetting(location, property);
+			return address == null ? null : new GxWSAddressingEndPoint(address.Trim());
+		}
+	}
+
+	/// <summary>
+	/// The SOAP messages a service received on the current thread: the XML of the message being
+	/// read, and the last one ended.
+	/// </summary>
+	public class GxSoapContext
+	{
+		readonly StringBuilder current = new StringBuilder();
+		string lastMessage = "";
+
+		/// <summary>Adds XML text to the message being read.</summary>
+		public void AppendXml(string xml)
+		{
+			current.Append(xml);
+		}
+
+		/// <summary>Ends the message being read: it becomes the last message and a new one starts.</summary>
+		public void EndMessage()
+		{
+			lastMessage = current.ToString();
+			current.Length = 0;
+		}
+	}
+
+	public static class GxHelpers
+	{
+		[ThreadStatic]
+		static GxSoapContext soapContext;
+
+		/// <summary>The location of a WCF client, named by its contract.</summary>
+		public static GxLocation GetLocation(string contractName)
+		{
+			return SoapParm.getlocation(null, contractName);
+		}
+
+		/// <summary>Whether the location sets any WS-Addressing header.</summary>
+		public static bool UsingWSAddressing(GxLocation location)
+		{
+			return location != null && location.WSAddressing != null;
+		}
+
+		/// <summary>The endpoint address of a WS-Addressing header.</summary>
+		public static EndpointAddress BuildEndpointAddress(GxWSAddressingEndPoint endPoint)
+		{
+			return new EndpointAddress(endPoint.Address);
+		}
+
+		/// <summary>The SOAP context of the current thread.</summary>
+		public static GxSoapContext GetSoapContext()
+		{
+			if (soapContext == null)
+			{
+				soapContext = new GxSoapContext();
+			}
+			return soapContext;
+		}
+	}
+}
