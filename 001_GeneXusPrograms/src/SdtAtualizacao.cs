@@ -130,7 +130,7 @@ namespace GeneXus.Programs
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Atualizacaoservidorcodigo") )
 					{
-						gxTv_SdtAtualizacao_Atualizacaoservidorcodigo = oReader.Value;
+						gxTv_SdtAtualizacao_Atualizacaoservidorcodigo = StringUtil.StrToGuid( oReader.Value);
 						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
@@ -192,7 +192,7 @@ namespace GeneXus.Programs
 			oWriter.WriteElement("Atualizacaoversaocodigo", StringUtil.RTrim( gxTv_SdtAtualizacao_Atualizacaoversaocodigo));
 			oWriter.WriteElement("Atualizacaoversaodatahora", DateTimeUtil.TToC2( gxTv_SdtAtualizacao_Atualizacaoversaodatahora));
 			oWriter.WriteElement("Atualizacaoservidorid", Convert.ToString( gxTv_SdtAtualizacao_Atualizacaoservidorid, System.Globalization.CultureInfo.InvariantCulture));
-			oWriter.WriteElement("Atualizacaoservidorcodigo", StringUtil.RTrim( gxTv_SdtAtualizacao_Atualizacaoservidorcodigo));
+			oWriter.WriteElement("Atualizacaoservidorcodigo", StringUtil.RTrim( gxTv_SdtAtualizacao_Atualizacaoservidorcodigo.ToString()));
 			oWriter.WriteElement("Atualizacaoservidornome", StringUtil.RTrim( gxTv_SdtAtualizacao_Atualizacaoservidornome));
 			oWriter.WriteEndElement();
 		}
@@ -354,7 +354,7 @@ namespace GeneXus.Programs
 
 		[SoapElement(ElementName="Atualizacaoservidorcodigo")]
 		[XmlElement(ElementName="Atualizacaoservidorcodigo")]
-		public string gxTpr_Atualizacaoservidorcodigo
+		public Guid gxTpr_Atualizacaoservidorcodigo
 		{
 			get {
 				return gxTv_SdtAtualizacao_Atualizacaoservidorcodigo ;
@@ -387,7 +387,7 @@ namespace GeneXus.Programs
 			gxTv_SdtAtualizacao_Atualizacaomensagemerro = "";
 			gxTv_SdtAtualizacao_Atualizacaoversaocodigo = "";
 			gxTv_SdtAtualizacao_Atualizacaoversaodatahora = DateTime.MinValue;
-			gxTv_SdtAtualizacao_Atualizacaoservidorcodigo = "";
+			gxTv_SdtAtualizacao_Atualizacaoservidorcodigo = Guid.Empty;
 			gxTv_SdtAtualizacao_Atualizacaoservidornome = "";
 			return  ;
 		}
@@ -402,7 +402,7 @@ namespace GeneXus.Programs
 		protected string gxTv_SdtAtualizacao_Atualizacaoversaocodigo ;
 		protected DateTime gxTv_SdtAtualizacao_Atualizacaoversaodatahora ;
 		protected long gxTv_SdtAtualizacao_Atualizacaoservidorid ;
-		protected string gxTv_SdtAtualizacao_Atualizacaoservidorcodigo ;
+		protected Guid gxTv_SdtAtualizacao_Atualizacaoservidorcodigo ;
 		protected string gxTv_SdtAtualizacao_Atualizacaoservidornome ;
 		protected Assembly constructorCallingAssembly ;
 	}

@@ -141,6 +141,16 @@ namespace GeneXus.Programs
 			return false;
 		}
 
+		public bool ShouldSerializegxTpr_Encabezado_Json()
+		{
+			return (gxTv_SdtSDTConsultaReporteDiarioRetorno_Encabezado != null) && (gxTv_SdtSDTConsultaReporteDiarioRetorno_Encabezado.ShouldSerializeSdtJson());
+		}
+
+		public bool ShouldSerializegxTpr_Listareportesdiarios_GxSimpleCollection_Json()
+		{
+			return (gxTv_SdtSDTConsultaReporteDiarioRetorno_Listareportesdiarios != null) && (gxTv_SdtSDTConsultaReporteDiarioRetorno_Listareportesdiarios.Count > 0);
+		}
+
 		public override string JsonMap(string value)
 		{
 			if (mapper == null)
