@@ -5,10 +5,6 @@ using System.ServiceModel;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
-	[XmlType(TypeName="TWBMVC" , Namespace="MITEMEX" )]
-	[XmlRoot(ElementName="TWBMVC")]
-	[XmlSerializerFormat]
-	[Serializable]
 	public partial class SdtPWS001ATWBMVC : GxUserType
 	{
 		/// <summary>

@@ -551,6 +551,240 @@ namespace GeneXus.Programs{
 						{
 							readOk = 1;
 						}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmlTplPDFRecibo") )
+					{
+						gxTv_SdtTNUC007RUT_Empemltplpdfrecibo = oReader.Value;
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmlTplXMLPDFRecibo") )
+					{
+						gxTv_SdtTNUC007RUT_Empemltplxmlpdfrecibo = oReader.Value;
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmlAssXMLPDFRecibo") )
+					{
+						gxTv_SdtTNUC007RUT_Empemlassxmlpdfrecibo = oReader.Value;
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmlAssPDFRecibo") )
+					{
+						gxTv_SdtTNUC007RUT_Empemlasspdfrecibo = oReader.Value;
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmlTplXMLRecibo") )
+					{
+						gxTv_SdtTNUC007RUT_Empemltplxmlrecibo = oReader.Value;
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmlAssXMLRecibo") )
+					{
+						gxTv_SdtTNUC007RUT_Empemlassxmlrecibo = oReader.Value;
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmailAutenticaServer") )
+					{
+						gxTv_SdtTNUC007RUT_Empemailautenticaserver = oReader.Value;
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmailEstado") )
+					{
+						gxTv_SdtTNUC007RUT_Empemailestado = oReader.Value;
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmailIsGoogle") )
+					{
+						gxTv_SdtTNUC007RUT_Empemailisgoogle = Convert.ToBoolean( ((StringUtil.StrCmp(oReader.Value, "true")==0) || (StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0));
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmailIsOAuth") )
+					{
+						gxTv_SdtTNUC007RUT_Empemailisoauth = Convert.ToBoolean( ((StringUtil.StrCmp(oReader.Value, "true")==0) || (StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0));
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmailAuthContaSeq") )
+					{
+						gxTv_SdtTNUC007RUT_Empemailauthcontaseq = (long) (NumberUtil.Val( oReader.Value, "."));
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmlEntMailKitAuth") )
+					{
+						gxTv_SdtTNUC007RUT_Empemlentmailkitauth = (short) (NumberUtil.Val( oReader.Value, "."));
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmlEstado") )
+					{
+						gxTv_SdtTNUC007RUT_Empemlestado = oReader.Value;
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmlIsGoogle") )
+					{
+						gxTv_SdtTNUC007RUT_Empemlisgoogle = Convert.ToBoolean( ((StringUtil.StrCmp(oReader.Value, "true")==0) || (StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0));
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmlIsOAuth") )
+					{
+						gxTv_SdtTNUC007RUT_Empemlisoauth = Convert.ToBoolean( ((StringUtil.StrCmp(oReader.Value, "true")==0) || (StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0));
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmlAuthContaSeq") )
+					{
+						gxTv_SdtTNUC007RUT_Empemlauthcontaseq = (long) (NumberUtil.Val( oReader.Value, "."));
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpResDia") )
+					{
+						gxTv_SdtTNUC007RUT_Empresdia = (short) (NumberUtil.Val( oReader.Value, "."));
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpRutMigradoInHouse") )
+					{
+						gxTv_SdtTNUC007RUT_Emprutmigradoinhouse = Convert.ToBoolean( ((StringUtil.StrCmp(oReader.Value, "true")==0) || (StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0));
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmisionDigitacion") )
+					{
+						gxTv_SdtTNUC007RUT_Empemisiondigitacion = Convert.ToBoolean( ((StringUtil.StrCmp(oReader.Value, "true")==0) || (StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0));
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmisionWS") )
+					{
+						gxTv_SdtTNUC007RUT_Empemisionws = Convert.ToBoolean( ((StringUtil.StrCmp(oReader.Value, "true")==0) || (StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0));
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmisionConector") )
+					{
+						gxTv_SdtTNUC007RUT_Empemisionconector = Convert.ToBoolean( ((StringUtil.StrCmp(oReader.Value, "true")==0) || (StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0));
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmisionBD") )
+					{
+						gxTv_SdtTNUC007RUT_Empemisionbd = Convert.ToBoolean( ((StringUtil.StrCmp(oReader.Value, "true")==0) || (StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0));
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmailNombreRemetente") )
+					{
+						gxTv_SdtTNUC007RUT_Empemailnombreremetente = oReader.Value;
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpNotificaOtroCAE") )
+					{
+						gxTv_SdtTNUC007RUT_Empnotificaotrocae = oReader.Value;
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpDorraviaMailNomeEmitente") )
+					{
+						gxTv_SdtTNUC007RUT_Empdorraviamailnomeemitente = oReader.Value;
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpInterEnvEmail") )
+					{
+						gxTv_SdtTNUC007RUT_Empinterenvemail = oReader.Value;
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
 	                    errorCode = oReader.Read();
 					}
 					// Nested collection element. Its children are read by the collection's own
@@ -593,6 +827,54 @@ namespace GeneXus.Programs{
                   if ( (oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
                      errorCode = ((GxSimpleCollection)gxTv_SdtTNUC007RUT_Notificacoes).readxml(oReader, "Notificacoes");
+                  }
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "LimitesCAE") )
+					{
+                  if ( gxTv_SdtTNUC007RUT_Limitescae == null )
+                  {
+                     gxTv_SdtTNUC007RUT_Limitescae = new GxSilentTrnGridCollection(context, "TNUC007RUT.LimitesCAE", "KB_DorraViaUY", "SdtTNUC007RUT_LimitesCAE", "GeneXus.Programs");
+                  }
+                  if ( (oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
+                  {
+                     errorCode = ((GxSimpleCollection)gxTv_SdtTNUC007RUT_Limitescae).readxml(oReader, "LimitesCAE");
+                  }
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "Informes") )
+					{
+                  if ( gxTv_SdtTNUC007RUT_Informes == null )
+                  {
+                     gxTv_SdtTNUC007RUT_Informes = new GxSilentTrnGridCollection(context, "TNUC007RUT.Informes", "KB_DorraViaUY", "SdtTNUC007RUT_Informes", "GeneXus.Programs");
+                  }
+                  if ( (oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
+                  {
+                     errorCode = ((GxSimpleCollection)gxTv_SdtTNUC007RUT_Informes).readxml(oReader, "Informes");
+                  }
+						if ( errorCode > 0)
+						{
+							readOk = 1;
+						}
+	                    errorCode = oReader.Read();
+					}
+					if ( StringUtil.StrCmp2( oReader.LocalName, "Soluciones") )
+					{
+                  if ( gxTv_SdtTNUC007RUT_Soluciones == null )
+                  {
+                     gxTv_SdtTNUC007RUT_Soluciones = new GxSilentTrnGridCollection(context, "TNUC007RUT.Soluciones", "KB_DorraViaUY", "SdtTNUC007RUT_Soluciones", "GeneXus.Programs");
+                  }
+                  if ( (oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
+                  {
+                     errorCode = ((GxSimpleCollection)gxTv_SdtTNUC007RUT_Soluciones).readxml(oReader, "Soluciones");
                   }
 						if ( errorCode > 0)
 						{

@@ -360,6 +360,136 @@ namespace GeneXus.Programs {
          {
             oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
          }
+         oWriter.WriteElement("EmpEmlTplPDFRecibo", StringUtil.RTrim( gxTv_SdtTNUC007RUT_Empemltplpdfrecibo));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpEmlTplXMLPDFRecibo", StringUtil.RTrim( gxTv_SdtTNUC007RUT_Empemltplxmlpdfrecibo));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpEmlAssXMLPDFRecibo", StringUtil.RTrim( gxTv_SdtTNUC007RUT_Empemlassxmlpdfrecibo));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpEmlAssPDFRecibo", StringUtil.RTrim( gxTv_SdtTNUC007RUT_Empemlasspdfrecibo));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpEmlTplXMLRecibo", StringUtil.RTrim( gxTv_SdtTNUC007RUT_Empemltplxmlrecibo));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpEmlAssXMLRecibo", StringUtil.RTrim( gxTv_SdtTNUC007RUT_Empemlassxmlrecibo));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpEmailAutenticaServer", StringUtil.RTrim( gxTv_SdtTNUC007RUT_Empemailautenticaserver));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpEmailEstado", StringUtil.RTrim( gxTv_SdtTNUC007RUT_Empemailestado));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpEmailIsGoogle", StringUtil.RTrim( StringUtil.BoolToStr( gxTv_SdtTNUC007RUT_Empemailisgoogle)));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpEmailIsOAuth", StringUtil.RTrim( StringUtil.BoolToStr( gxTv_SdtTNUC007RUT_Empemailisoauth)));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpEmailAuthContaSeq", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtTNUC007RUT_Empemailauthcontaseq), 18, 0)));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpEmlEntMailKitAuth", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtTNUC007RUT_Empemlentmailkitauth), 4, 0)));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpEmlEstado", StringUtil.RTrim( gxTv_SdtTNUC007RUT_Empemlestado));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpEmlIsGoogle", StringUtil.RTrim( StringUtil.BoolToStr( gxTv_SdtTNUC007RUT_Empemlisgoogle)));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpEmlIsOAuth", StringUtil.RTrim( StringUtil.BoolToStr( gxTv_SdtTNUC007RUT_Empemlisoauth)));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpEmlAuthContaSeq", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtTNUC007RUT_Empemlauthcontaseq), 18, 0)));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpResDia", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtTNUC007RUT_Empresdia), 2, 0)));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpRutMigradoInHouse", StringUtil.RTrim( StringUtil.BoolToStr( gxTv_SdtTNUC007RUT_Emprutmigradoinhouse)));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpEmisionDigitacion", StringUtil.RTrim( StringUtil.BoolToStr( gxTv_SdtTNUC007RUT_Empemisiondigitacion)));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpEmisionWS", StringUtil.RTrim( StringUtil.BoolToStr( gxTv_SdtTNUC007RUT_Empemisionws)));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpEmisionConector", StringUtil.RTrim( StringUtil.BoolToStr( gxTv_SdtTNUC007RUT_Empemisionconector)));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpEmisionBD", StringUtil.RTrim( StringUtil.BoolToStr( gxTv_SdtTNUC007RUT_Empemisionbd)));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpEmailNombreRemetente", StringUtil.RTrim( gxTv_SdtTNUC007RUT_Empemailnombreremetente));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpNotificaOtroCAE", StringUtil.RTrim( gxTv_SdtTNUC007RUT_Empnotificaotrocae));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpDorraviaMailNomeEmitente", StringUtil.RTrim( gxTv_SdtTNUC007RUT_Empdorraviamailnomeemitente));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
+         oWriter.WriteElement("EmpInterEnvEmail", StringUtil.RTrim( gxTv_SdtTNUC007RUT_Empinterenvemail));
+         if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+         }
          // The state section is written only when sIncludeState is true. It holds the nested
          // collections, Mode, Initialized, the _Z original values and the _N null flags, and all
          // of it stays inside the root element.
@@ -393,6 +523,42 @@ namespace GeneXus.Programs {
                   sNameSpace1 = "KB_DorraViaUY";
                }
                gxTv_SdtTNUC007RUT_Notificacoes.writexml(oWriter, "Notificacoes", sNameSpace1);
+            }
+            if ( gxTv_SdtTNUC007RUT_Limitescae != null )
+            {
+               if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0 )
+               {
+                  sNameSpace1 = "[*:nosend]KB_DorraViaUY";
+               }
+               else
+               {
+                  sNameSpace1 = "KB_DorraViaUY";
+               }
+               gxTv_SdtTNUC007RUT_Limitescae.writexml(oWriter, "LimitesCAE", sNameSpace1);
+            }
+            if ( gxTv_SdtTNUC007RUT_Informes != null )
+            {
+               if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0 )
+               {
+                  sNameSpace1 = "[*:nosend]KB_DorraViaUY";
+               }
+               else
+               {
+                  sNameSpace1 = "KB_DorraViaUY";
+               }
+               gxTv_SdtTNUC007RUT_Informes.writexml(oWriter, "Informes", sNameSpace1);
+            }
+            if ( gxTv_SdtTNUC007RUT_Soluciones != null )
+            {
+               if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0 )
+               {
+                  sNameSpace1 = "[*:nosend]KB_DorraViaUY";
+               }
+               else
+               {
+                  sNameSpace1 = "KB_DorraViaUY";
+               }
+               gxTv_SdtTNUC007RUT_Soluciones.writexml(oWriter, "Soluciones", sNameSpace1);
             }
             // Mode and Initialized are written only as part of the state section, never in the
             // plain payload.

@@ -110,6 +110,32 @@ namespace GeneXus.Programs {
          // EmpVerDados uses the same 18-digit, no-decimal string form as EmpEmailTimeout, so
          // readers of this JSON must parse it from text.
          AddObjectProperty("EmpVerDados", StringUtil.LTrim( StringUtil.Str( (decimal)(gxTv_SdtTNUC007RUT_Empverdados), 18, 0)), false);
+         AddObjectProperty("EmpEmlTplPDFRecibo", gxTv_SdtTNUC007RUT_Empemltplpdfrecibo, false);
+         AddObjectProperty("EmpEmlTplXMLPDFRecibo", gxTv_SdtTNUC007RUT_Empemltplxmlpdfrecibo, false);
+         AddObjectProperty("EmpEmlAssXMLPDFRecibo", gxTv_SdtTNUC007RUT_Empemlassxmlpdfrecibo, false);
+         AddObjectProperty("EmpEmlAssPDFRecibo", gxTv_SdtTNUC007RUT_Empemlasspdfrecibo, false);
+         AddObjectProperty("EmpEmlTplXMLRecibo", gxTv_SdtTNUC007RUT_Empemltplxmlrecibo, false);
+         AddObjectProperty("EmpEmlAssXMLRecibo", gxTv_SdtTNUC007RUT_Empemlassxmlrecibo, false);
+         AddObjectProperty("EmpEmailAutenticaServer", gxTv_SdtTNUC007RUT_Empemailautenticaserver, false);
+         AddObjectProperty("EmpEmailEstado", gxTv_SdtTNUC007RUT_Empemailestado, false);
+         AddObjectProperty("EmpEmailIsGoogle", gxTv_SdtTNUC007RUT_Empemailisgoogle, false);
+         AddObjectProperty("EmpEmailIsOAuth", gxTv_SdtTNUC007RUT_Empemailisoauth, false);
+         AddObjectProperty("EmpEmailAuthContaSeq", StringUtil.LTrim( StringUtil.Str( (decimal)(gxTv_SdtTNUC007RUT_Empemailauthcontaseq), 18, 0)), false);
+         AddObjectProperty("EmpEmlEntMailKitAuth", gxTv_SdtTNUC007RUT_Empemlentmailkitauth, false);
+         AddObjectProperty("EmpEmlEstado", gxTv_SdtTNUC007RUT_Empemlestado, false);
+         AddObjectProperty("EmpEmlIsGoogle", gxTv_SdtTNUC007RUT_Empemlisgoogle, false);
+         AddObjectProperty("EmpEmlIsOAuth", gxTv_SdtTNUC007RUT_Empemlisoauth, false);
+         AddObjectProperty("EmpEmlAuthContaSeq", StringUtil.LTrim( StringUtil.Str( (decimal)(gxTv_SdtTNUC007RUT_Empemlauthcontaseq), 18, 0)), false);
+         AddObjectProperty("EmpResDia", gxTv_SdtTNUC007RUT_Empresdia, false);
+         AddObjectProperty("EmpRutMigradoInHouse", gxTv_SdtTNUC007RUT_Emprutmigradoinhouse, false);
+         AddObjectProperty("EmpEmisionDigitacion", gxTv_SdtTNUC007RUT_Empemisiondigitacion, false);
+         AddObjectProperty("EmpEmisionWS", gxTv_SdtTNUC007RUT_Empemisionws, false);
+         AddObjectProperty("EmpEmisionConector", gxTv_SdtTNUC007RUT_Empemisionconector, false);
+         AddObjectProperty("EmpEmisionBD", gxTv_SdtTNUC007RUT_Empemisionbd, false);
+         AddObjectProperty("EmpEmailNombreRemetente", gxTv_SdtTNUC007RUT_Empemailnombreremetente, false);
+         AddObjectProperty("EmpNotificaOtroCAE", gxTv_SdtTNUC007RUT_Empnotificaotrocae, false);
+         AddObjectProperty("EmpDorraviaMailNomeEmitente", gxTv_SdtTNUC007RUT_Empdorraviamailnomeemitente, false);
+         AddObjectProperty("EmpInterEnvEmail", gxTv_SdtTNUC007RUT_Empinterenvemail, false);
          // When the collection is null the property is left out entirely rather than written as
          // null. includeState is passed down so each nested item carries the same state fields as
          // this object.
@@ -122,6 +148,18 @@ namespace GeneXus.Programs {
          if ( gxTv_SdtTNUC007RUT_Notificacoes != null )
          {
             AddObjectProperty("Notificacoes", gxTv_SdtTNUC007RUT_Notificacoes, includeState);
+         }
+         if ( gxTv_SdtTNUC007RUT_Limitescae != null )
+         {
+            AddObjectProperty("LimitesCAE", gxTv_SdtTNUC007RUT_Limitescae, includeState);
+         }
+         if ( gxTv_SdtTNUC007RUT_Informes != null )
+         {
+            AddObjectProperty("Informes", gxTv_SdtTNUC007RUT_Informes, includeState);
+         }
+         if ( gxTv_SdtTNUC007RUT_Soluciones != null )
+         {
+            AddObjectProperty("Soluciones", gxTv_SdtTNUC007RUT_Soluciones, includeState);
          }
          // The state section is written only when requested. It holds the transaction Mode, the
          // Initialized flag, the _Z original values used to detect changes, and the _N null

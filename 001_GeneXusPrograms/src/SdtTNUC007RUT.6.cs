@@ -61,6 +61,19 @@ namespace GeneXus.Programs
 			gxTv_SdtTNUC007RUT_Empnormaexoneracion = "";
 			gxTv_SdtTNUC007RUT_Empivaaldia = "";
 			gxTv_SdtTNUC007RUT_Empvocchave = "";
+			gxTv_SdtTNUC007RUT_Empemltplpdfrecibo = "";
+			gxTv_SdtTNUC007RUT_Empemltplxmlpdfrecibo = "";
+			gxTv_SdtTNUC007RUT_Empemlassxmlpdfrecibo = "";
+			gxTv_SdtTNUC007RUT_Empemlasspdfrecibo = "";
+			gxTv_SdtTNUC007RUT_Empemltplxmlrecibo = "";
+			gxTv_SdtTNUC007RUT_Empemlassxmlrecibo = "";
+			gxTv_SdtTNUC007RUT_Empemailautenticaserver = "";
+			gxTv_SdtTNUC007RUT_Empemailestado = "";
+			gxTv_SdtTNUC007RUT_Empemlestado = "";
+			gxTv_SdtTNUC007RUT_Empemailnombreremetente = "";
+			gxTv_SdtTNUC007RUT_Empnotificaotrocae = "";
+			gxTv_SdtTNUC007RUT_Empdorraviamailnomeemitente = "";
+			gxTv_SdtTNUC007RUT_Empinterenvemail = "";
 			// Mode starts empty. It is a state member, so ToXml leaves it out when includeState is
 			// false.
 			gxTv_SdtTNUC007RUT_Mode = "";

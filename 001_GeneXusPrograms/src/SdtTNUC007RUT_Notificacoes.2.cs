@@ -28,6 +28,7 @@ namespace GeneXus.Programs {
 		{
 			/* Constructor for serialization */
 			gxTv_SdtTNUC007RUT_Notificacoes_Mode = "";
+			gxTv_SdtTNUC007RUT_Notificacoes_Empnotsuportelink = "";
 
 
 		}
@@ -170,6 +171,12 @@ namespace GeneXus.Programs {
 					if ( IsSimple > 0 ) { readOk = 1; }
 					IsSimple = (short) (oReader.Read());
 				}
+				if (StringUtil.StrCmp2(oReader.LocalName, "EmpNotSuporteLink") )
+				{
+					gxTv_SdtTNUC007RUT_Notificacoes_Empnotsuportelink = oReader.Value;
+					if ( IsSimple > 0 ) { readOk = 1; }
+					IsSimple = (short) (oReader.Read());
+				}
 				if (StringUtil.StrCmp2(oReader.LocalName, "Mode") )
 				{
 					gxTv_SdtTNUC007RUT_Notificacoes_Mode = oReader.Value;
@@ -253,6 +260,11 @@ namespace GeneXus.Programs {
 			{
 				oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
 			}
+			oWriter.WriteElement("EmpNotSuporteLink", StringUtil.RTrim( gxTv_SdtTNUC007RUT_Notificacoes_Empnotsuportelink));
+			if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+			{
+				oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
+			}
 			if (sIncludeState)
 			{
 				oWriter.WriteElement("Mode", StringUtil.RTrim( gxTv_SdtTNUC007RUT_Notificacoes_Mode));
@@ -300,6 +312,7 @@ namespace GeneXus.Programs {
 
 
 			AddObjectProperty("EmpNotModo", gxTv_SdtTNUC007RUT_Notificacoes_Empnotmodo, false);
+			AddObjectProperty("EmpNotSuporteLink", gxTv_SdtTNUC007RUT_Notificacoes_Empnotsuportelink, false);
 
 			if (includeState)
 			{
@@ -356,6 +369,31 @@ namespace GeneXus.Programs {
 				gxTv_SdtTNUC007RUT_Notificacoes_Empnotmodo = value;
 				gxTv_SdtTNUC007RUT_Notificacoes_Modified = 1;
 			}
+		}
+
+		[SoapElement(ElementName="EmpNotSuporteLink" )]
+		[XmlElement(ElementName="EmpNotSuporteLink"   )]
+		public String gxTpr_Empnotsuportelink
+		{
+			get {
+				return gxTv_SdtTNUC007RUT_Notificacoes_Empnotsuportelink ;
+			}
+			set {
+				gxTv_SdtTNUC007RUT_Notificacoes_Empnotsuportelink_N = 0;
+				gxTv_SdtTNUC007RUT_Notificacoes_Empnotsuportelink = value;
+				gxTv_SdtTNUC007RUT_Notificacoes_Modified = 1;
+			}
+		}
+
+		public void gxTv_SdtTNUC007RUT_Notificacoes_Empnotsuportelink_SetNull()
+		{
+			gxTv_SdtTNUC007RUT_Notificacoes_Empnotsuportelink_N = 1;
+			gxTv_SdtTNUC007RUT_Notificacoes_Empnotsuportelink = "";
+		}
+
+		public bool gxTv_SdtTNUC007RUT_Notificacoes_Empnotsuportelink_IsNull()
+		{
+			return (gxTv_SdtTNUC007RUT_Notificacoes_Empnotsuportelink_N==1);
 		}
 
 		[SoapElement(ElementName="Mode" )]
@@ -482,6 +520,7 @@ namespace GeneXus.Programs {
 		public void initialize()
 		{
 			gxTv_SdtTNUC007RUT_Notificacoes_Mode = "";
+			gxTv_SdtTNUC007RUT_Notificacoes_Empnotsuportelink = "";
 
 
 
@@ -494,6 +533,8 @@ namespace GeneXus.Programs {
 
 		short gxTv_SdtTNUC007RUT_Notificacoes_Empnotacao ;
 		short gxTv_SdtTNUC007RUT_Notificacoes_Empnotmodo ;
+		string gxTv_SdtTNUC007RUT_Notificacoes_Empnotsuportelink ;
+		short gxTv_SdtTNUC007RUT_Notificacoes_Empnotsuportelink_N ;
 		string gxTv_SdtTNUC007RUT_Notificacoes_Mode ;
 		short gxTv_SdtTNUC007RUT_Notificacoes_Modified ;
 		short gxTv_SdtTNUC007RUT_Notificacoes_Initialized ;
