@@ -551,6 +551,8 @@ namespace GeneXus.Programs{
 						{
 							readOk = 1;
 						}
+	                    errorCode = oReader.Read();
+					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpEmlTplPDFRecibo") )
 					{
 						gxTv_SdtTNUC007RUT_Empemltplpdfrecibo = oReader.Value;
@@ -783,8 +785,6 @@ namespace GeneXus.Programs{
 						{
 							readOk = 1;
 						}
-	                    errorCode = oReader.Read();
-					}
 	                    errorCode = oReader.Read();
 					}
 					// Nested collection element. Its children are read by the collection's own

@@ -1,9 +1,14 @@
 // Stand-in for the ERP synchronization service (namespace http://seven/, called by SdtSIEWSSEC):
-// SyncGnTerce, SyncFaClien, SyncPoPvdor, SyncEmpleadoPvdor, SyncFaConta, ChangeNit, ChangeNitOpc,
-// ActModalidadCupo and ActModalidadCupoS. Each answers its <operation>Result text.
+// SyncGnTerce, SyncFaClien, SyncPoPvdor, SyncEmpleadoPvdor, SyncFaConta, ChangeNit,
+// ActModalidadCupo and ActModalidadCupoS answer their <operation>Result text; SyncFaClienComplex
+// (a TOFaClien in toFaClient), SyncPoPvdorComplex (a TOPoPvdorComplex in popvdor),
+// ActEstadoCliente (a TOFaClienAct in toFaClienAct) and ChangeNitOpc answer a structured
+// <operation>Result: TSalida, TOtransaction, TOTransactNit and TOTransactNit.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
+using System.Security;
 
 namespace GeneXus.StandIns
 {
@@ -13,8 +18,15 @@ namespace GeneXus.StandIns
 	/// updates a third party (ter_nomb is required); the other Sync and Act operations need the
 	/// third party (ter_coda, pvd_coda or cli_coda) to exist. ChangeNit moves a third party and all
 	/// it holds from ter_coda to ter_codn (refused when ter_codn is taken); ChangeNitOpc does so
-	/// only when the third party's type is tip_coda, and gives it type tip_codn. The result is
-	/// "OK: ..." or "ERROR: ..." with what was done or why not.
+	/// only when the third party's type is tip_coda, and gives it type tip_codn. A customer or
+	/// supplier gets a number of its own (cli_codi, pvd_codd: one more than the company's highest)
+	/// when it is first synced. SyncFaClienComplex and SyncPoPvdorComplex sync the customer
+	/// (ter_coda) or supplier (pvd_coda) from the fields of the structured argument as SyncFaClien
+	/// and SyncPoPvdor do, and answer its number; a customer's address number (dcl_codd) starts at
+	/// 1 and goes up each time a sync brings another dcl_dire. ActEstadoCliente sets the state
+	/// (cli_esta) of a customer (cli_coda). The text result is "OK: ..." or "ERROR: ..." with what
+	/// was done or why not; a structured one has return code 0 when done, or 1 and the reason in
+	/// its error text when refused.
 	/// </summary>
 	public class ErpSyncServer : SoapStandIn
 	{
@@ -28,6 +40,9 @@ namespace GeneXus.StandIns
 		}
 
 		readonly Dictionary<string, Party> parties = new Dictionary<string, Party>(StringComparer.Ordinal);
+
+		/// <summary>The field of a role that holds the number the service gives it.</summary>
+		static readonly Dictionary<string, string> RoleNumbers = new Dictionary<string, string>(StringComparer.Ordinal) { { "cliente", "cli_codi" }, { "proveedor", "pvd_codd" } };
 
 		static string Key(string company, string code)
 		{
@@ -71,8 +86,17 @@ namespace GeneXus.StandIns
 					case "SyncFaClien":
 						result = SyncRole(call, "ter_coda", "cliente");
 						break;
+					case "SyncFaClienComplex":
+						result = SyncCustomer(call.Fields("toFaClient"));
+						break;
 					case "SyncPoPvdor":
 						result = SyncRole(call, "pvd_coda", "proveedor");
+						break;
+					case "SyncPoPvdorComplex":
+						result = SyncSupplier(call.Fields("popvdor"));
+						break;
+					case "ActEstadoCliente":
+						result = CustomerState(call.Fields("toFaClienAct"));
 						break;
 					case "SyncEmpleadoPvdor":
 						result = SyncRole(call, "pvd_coda", "empleado");
@@ -85,8 +109,10 @@ namespace GeneXus.StandIns
 						result = SyncContact(call);
 						break;
 					case "ChangeNit":
+						result = ChangeCode(call, false);
+						break;
 					case "ChangeNitOpc":
-						result = ChangeCode(call, call.Operation == "ChangeNitOpc");
+						result = Transact(ChangeCode(call, true), "RETORNO", "TXTERROR");
 						break;
 					default:
 						return null;
@@ -95,9 +121,29 @@ namespace GeneXus.StandIns
 			return Outputs(call.Operation + "Result", result);
 		}
 
+		protected override bool IsXml(SoapCall call, string name)
+		{
+			switch (call.Operation)
+			{
+				case "SyncFaClienComplex":
+				case "SyncPoPvdorComplex":
+				case "ActEstadoCliente":
+				case "ChangeNitOpc":
+					return true;
+				default:
+					return false;
+			}
+		}
+
 		static void CheckCompany(SoapCall call)
 		{
-			if (call.Long("emp_codi") <= 0)
+			CheckCompany(call.Values);
+		}
+
+		static void CheckCompany(Dictionary<string, string> values)
+		{
+			long company;
+			if (!long.TryParse(Value(values, "emp_codi").Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out company) || company <= 0)
 			{
 				throw new SoapFaultException(true, "emp_codi must be a positive number.");
 			}
@@ -125,12 +171,88 @@ namespace GeneXus.StandIns
 			return "OK: tercero " + code + (created ? " creado" : " actualizado");
 		}
 
+		static string Value(Dictionary<string, string> values, string name)
+		{
+			string v;
+			return values.TryGetValue(name, out v) ? v : "";
+		}
+
+		/// <summary>The structured result elements: the return code (0 done, 1 refused) and the reason of a refusal, then the given elements.</summary>
+		static string Transact(string result, string returnName, string errorName, params string[] nameValues)
+		{
+			bool done = result.StartsWith("OK", StringComparison.Ordinal);
+			string xml = "<" + returnName + ">" + (done ? "0" : "1") + "</" + returnName + "><" + errorName + ">" + (done ? "" : SecurityElement.Escape(result)) + "</" + errorName + ">";
+			for (int i = 0; i + 1 < nameValues.Length; i += 2)
+			{
+				xml += "<" + nameValues[i] + ">" + SecurityElement.Escape(nameValues[i + 1]) + "</" + nameValues[i] + ">";
+			}
+			return xml;
+		}
+
+		/// <summary>The role of a third party of the company, or null.</summary>
+		Dictionary<string, string> Role(Dictionary<string, string> values, string codeName, string role)
+		{
+			Party p;
+			Dictionary<string, string> fields;
+			return parties.TryGetValue(Key(Value(values, "emp_codi"), Value(values, codeName)), out p) && p.Roles.TryGetValue(role, out fields) ? fields : null;
+		}
+
+		string SyncCustomer(Dictionary<string, string> values)
+		{
+			Dictionary<string, string> before = Role(values, "ter_coda", "cliente");
+			string address = before == null ? null : Value(before, "dcl_dire");
+			long number = before == null ? 0 : long.Parse(Value(before, "dcl_codd").PadLeft(1, '0'), CultureInfo.InvariantCulture);
+			string result = SyncRole(values, "ter_coda", "cliente");
+			Dictionary<string, string> customer = Role(values, "ter_coda", "cliente");
+			if (customer == null)
+			{
+				return Transact(result, "Retorno", "TxtError", "CliCodi", "0", "DclCodd", "0");
+			}
+			if (number == 0 || address != Value(values, "dcl_dire"))
+			{
+				number++;
+			}
+			customer["dcl_codd"] = number.ToString(CultureInfo.InvariantCulture);
+			return Transact(result, "Retorno", "TxtError", "CliCodi", customer["cli_codi"], "DclCodd", customer["dcl_codd"]);
+		}
+
+		string SyncSupplier(Dictionary<string, string> values)
+		{
+			string result = SyncRole(values, "pvd_coda", "proveedor");
+			Dictionary<string, string> supplier = Role(values, "pvd_coda", "proveedor");
+			return Transact(result, "retorno", "txtError", "pvd_codd", supplier == null ? "0" : supplier["pvd_codd"]);
+		}
+
+		string CustomerState(Dictionary<string, string> values)
+		{
+			CheckCompany(values);
+			string code = Value(values, "cli_coda").Trim();
+			Dictionary<string, string> customer = Role(values, "cli_coda", "cliente");
+			string result;
+			if (customer == null)
+			{
+				result = "ERROR: el cliente " + code + " no existe";
+			}
+			else
+			{
+				result = "OK: cliente " + code + " pasa de estado " + Value(customer, "cli_esta").Trim() + " a " + Value(values, "cli_esta").Trim();
+				customer["cli_esta"] = Value(values, "cli_esta");
+			}
+			return Transact(result, "RETORNO", "TXTERROR");
+		}
+
 		string SyncRole(SoapCall call, string codeName, string role)
 		{
-			CheckCompany(call);
-			string code = call.Value(codeName).Trim();
+			return SyncRole(call.Values, codeName, role);
+		}
+
+		string SyncRole(Dictionary<string, string> values, string codeName, string role)
+		{
+			CheckCompany(values);
+			string company = Value(values, "emp_codi").Trim();
+			string code = Value(values, codeName).Trim();
 			Party p;
-			if (!parties.TryGetValue(Key(call.Value("emp_codi"), code), out p))
+			if (!parties.TryGetValue(Key(company, code), out p))
 			{
 				return "ERROR: el tercero " + code + " no existe";
 			}
@@ -140,13 +262,24 @@ namespace GeneXus.StandIns
 			}
 			Dictionary<string, string> fields;
 			bool created = !p.Roles.TryGetValue(role, out fields);
+			string numberName;
+			RoleNumbers.TryGetValue(role, out numberName);
 			if (created)
 			{
 				p.Roles[role] = fields = new Dictionary<string, string>(StringComparer.Ordinal);
+				if (numberName != null)
+				{
+					long highest = parties.Where(e => e.Key.StartsWith(company + "/", StringComparison.Ordinal) && e.Value.Roles.ContainsKey(role))
+						.Select(e => long.Parse(Value(e.Value.Roles[role], numberName).PadLeft(1, '0'), CultureInfo.InvariantCulture)).DefaultIfEmpty(0).Max();
+					fields[numberName] = (highest + 1).ToString(CultureInfo.InvariantCulture);
+				}
 			}
-			foreach (KeyValuePair<string, string> v in call.Values)
+			foreach (KeyValuePair<string, string> v in values)
 			{
-				fields[v.Key] = v.Value;
+				if (v.Key != numberName)
+				{
+					fields[v.Key] = v.Value;
+				}
 			}
 			return "OK: " + role + " " + code + (created ? " creado" : " actualizado");
 		}
