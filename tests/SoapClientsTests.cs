@@ -430,7 +430,17 @@ namespace GeneXus.Tests
 				Assert.Equal("OK: tercero 900123456 actualizado", ws.syncgnterce(1, 31, "900123456", 7, "Acme", "", "Acme SAS", 1, 169, 11, 1, "Calle 2", "555", "a@acme.co", "", "user"));
 				Assert.Equal(0, context.nSOAPErr);
 				Assert.Equal("Calle 2", server.Field(1, "900123456", null, "ter_dire"));
-				Assert.Equal("OK: tercero 900123456 ahora es 900123457 (0 registros)", ws.changenit(1, "900123456", "900123457", 13));
+				SdtSIEWSSECTOFaClien cliente = new SdtSIEWSSECTOFaClien(context);
+				cliente.gxTpr_Emp_codi = 1;
+				cliente.gxTpr_Ter_coda = "900123456";
+				cliente.gxTpr_Cli_coda = "900123456";
+				cliente.gxTpr_Cli_nomb = "Acme";
+				cliente.gxTpr_Dcl_dire = "Calle 2";
+				SdtSIEWSSECTSalida salida = new SdtSIEWSSEC(context).syncfacliencomplex(cliente);
+				Assert.Equal((short)0, salida.gxTpr_Retorno);
+				Assert.Equal(1L, salida.gxTpr_Clicodi);
+				Assert.Equal((short)1, salida.gxTpr_Dclcodd);
+				Assert.Equal("OK: tercero 900123456 ahora es 900123457 (1 registros)", ws.changenit(1, "900123456", "900123457", 13));
 				Assert.Null(server.Field(1, "900123456", null, "ter_nomb"));
 				Assert.Equal("13", server.Field(1, "900123457", null, "tip_codi"));
 			}
