@@ -219,7 +219,7 @@ namespace GeneXus.StandIns
 			return new StandInReply(status, body);
 		}
 
-		/// <summary>Creates the stand-in of the given kind: directions, push, oauth or one of the SOAP services (efactura-mensajes, cotizaciones, cfe-documentos, bcu, instalaciones, facturacion, notificaciones, catastro, actas, efactura-dgi, erp-sync, catalogo).</summary>
+		/// <summary>Creates the stand-in of the given kind: directions, push, oauth or one of the SOAP services (efactura-mensajes, cotizaciones, cfe-documentos, bcu, instalaciones, facturacion, notificaciones, catastro, actas, efactura-dgi, erp-sync, catalogo, web-sincronizar, firma, cfdi-status, invoice-status-check, firma-documentos, portal-sesiones, upgrade-key).</summary>
 		public static StandInServer Create(string kind)
 		{
 			switch ((kind ?? "").Trim().ToLowerInvariant())
@@ -254,8 +254,22 @@ namespace GeneXus.StandIns
 					return new ErpSyncServer();
 				case "catalogo":
 					return new CatalogSearchServer();
+				case "web-sincronizar":
+					return new WebSyncServer();
+				case "firma":
+					return new SigningServer();
+				case "cfdi-status":
+					return new CfdiStatusServer();
+				case "invoice-status-check":
+					return new InvoiceStatusCheckServer();
+				case "firma-documentos":
+					return new DocumentSigningServer();
+				case "portal-sesiones":
+					return new PortalSessionServer();
+				case "upgrade-key":
+					return new UpgradeKeyServer();
 				default:
-					throw new ArgumentException("Unknown stand-in: " + kind + " (directions, push, oauth, efactura-mensajes, cotizaciones, cfe-documentos, bcu, instalaciones, facturacion, notificaciones, catastro, actas, efactura-dgi, erp-sync or catalogo)");
+					throw new ArgumentException("Unknown stand-in: " + kind + " (directions, push, oauth, efactura-mensajes, cotizaciones, cfe-documentos, bcu, instalaciones, facturacion, notificaciones, catastro, actas, efactura-dgi, erp-sync, catalogo, web-sincronizar, firma, cfdi-status, invoice-status-check, firma-documentos, portal-sesiones or upgrade-key)");
 			}
 		}
 	}
