@@ -322,7 +322,7 @@ namespace GeneXus.Tests
 			Assert.Equal("", outxml);
 		}
 
-		static void PointAt(StandInServer server, params string[] locations)
+		internal static void PointAt(StandInServer server, params string[] locations)
 		{
 			foreach (string location in locations)
 			{

@@ -13,23 +13,13 @@ namespace GeneXus.Tests
 {
 	public class SoapDocumentTrackingAndPortalTests
 	{
-		static void PointAt(StandInServer server, params string[] locations)
-		{
-			foreach (string location in locations)
-			{
-				Environment.SetEnvironmentVariable("Location:" + location + ":Host", "127.0.0.1");
-				Environment.SetEnvironmentVariable("Location:" + location + ":Port", server.Port.ToString());
-				Environment.SetEnvironmentVariable("Location:" + location + ":Secure", "0");
-			}
-		}
-
 		[Fact]
 		public void CoreSgTracksDocumentsAndTellsMandatoryDealers()
 		{
 			using (DocumentSigningServer server = new DocumentSigningServer())
 			{
 				server.Start(0);
-				PointAt(server, "CoreSg");
+				SoapClientsTests.PointAt(server, "CoreSg");
 				server.AddSubscriber("76123456-7", "facturas", "clave1");
 				server.AddMandatoryDealer("96555444-3", "33");
 				server.AddDocument("96555444-3", "33", "A", 1507, "ACEPTADO");
@@ -52,7 +42,7 @@ namespace GeneXus.Tests
 			using (PortalSessionServer server = new PortalSessionServer())
 			{
 				server.Start(0);
-				PointAt(server, "gxpws001");
+				SoapClientsTests.PointAt(server, "gxpws001");
 				string key = server.OpenSession("mrodriguez");
 				GxContext context = new GxContext();
 				Assert.Equal("mrodriguez", new Sdtgxpws001(context).execute(key));

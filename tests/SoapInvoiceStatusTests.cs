@@ -13,16 +13,6 @@ namespace GeneXus.Tests
 {
 	public class SoapInvoiceStatusTests
 	{
-		static void PointAt(StandInServer server, params string[] locations)
-		{
-			foreach (string location in locations)
-			{
-				Environment.SetEnvironmentVariable("Location:" + location + ":Host", "127.0.0.1");
-				Environment.SetEnvironmentVariable("Location:" + location + ":Port", server.Port.ToString());
-				Environment.SetEnvironmentVariable("Location:" + location + ":Secure", "0");
-			}
-		}
-
 		const string Uuid = "6B1F2C3D-4E5F-4A6B-8C7D-9E0F1A2B3C4D";
 
 		[Fact]
@@ -31,7 +21,7 @@ namespace GeneXus.Tests
 			using (CfdiStatusServer server = new CfdiStatusServer())
 			{
 				server.Start(0);
-				PointAt(server, "ConsultaCFDIService");
+				SoapClientsTests.PointAt(server, "ConsultaCFDIService");
 				server.AddInvoice("AAA010101AAA", "XAXX010101000", 1234.5m, Uuid, "Cancelable sin aceptación");
 				GxContext context = new GxContext();
 				SdtConsultaCFDIService ws = new SdtConsultaCFDIService(context);
@@ -60,7 +50,7 @@ namespace GeneXus.Tests
 			using (InvoiceStatusCheckServer server = new InvoiceStatusCheckServer())
 			{
 				server.Start(0);
-				PointAt(server, "VerificaEstadoFacturaZENLANIA");
+				SoapClientsTests.PointAt(server, "VerificaEstadoFacturaZENLANIA");
 				server.AddInvoice("FT-0042", "AAA010101AAA", "XAXX010101000", 1234.5m, Uuid, "Cancelable con aceptación");
 				GxContext context = new GxContext();
 				string key = "";

@@ -18,7 +18,7 @@ namespace GeneXus.Tests
 			using (UpgradeKeyServer server = new UpgradeKeyServer())
 			{
 				server.Start(0);
-				PointAt(server, "UpgradeVersion");
+				SoapClientsTests.PointAt(server, "UpgradeVersion");
 				GxContext context = new GxContext();
 				string xmltext = "<Upgrade><Serial>TEST-0001</Serial><Version>2</Version></Upgrade>";
 				short errcod;
@@ -29,16 +29,6 @@ namespace GeneXus.Tests
 				Assert.Equal(1, errcod);
 				Assert.Equal("Upgrade refused: this licence server stand-in grants no upgrade (request of 65 characters).", errordsc);
 				Assert.Equal(1, server.Refused);
-			}
-		}
-
-		static void PointAt(StandInServer server, params string[] locations)
-		{
-			foreach (string location in locations)
-			{
-				Environment.SetEnvironmentVariable("Location:" + location + ":Host", "127.0.0.1");
-				Environment.SetEnvironmentVariable("Location:" + location + ":Port", server.Port.ToString());
-				Environment.SetEnvironmentVariable("Location:" + location + ":Secure", "0");
 			}
 		}
 	}

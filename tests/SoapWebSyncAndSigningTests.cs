@@ -13,23 +13,13 @@ namespace GeneXus.Tests
 {
 	public class SoapWebSyncAndSigningTests
 	{
-		static void PointAt(StandInServer server, params string[] locations)
-		{
-			foreach (string location in locations)
-			{
-				Environment.SetEnvironmentVariable("Location:" + location + ":Host", "127.0.0.1");
-				Environment.SetEnvironmentVariable("Location:" + location + ":Port", server.Port.ToString());
-				Environment.SetEnvironmentVariable("Location:" + location + ":Secure", "0");
-			}
-		}
-
 		[Fact]
 		public void WebSincronizarSyncsBranchesAndDocuments()
 		{
 			using (WebSyncServer server = new WebSyncServer())
 			{
 				server.Start(0);
-				PointAt(server, "aWS_WebSincronizar");
+				SoapClientsTests.PointAt(server, "aWS_WebSincronizar");
 				GxContext context = new GxContext();
 				string request = "<SDTWebSincronizar xmlns=\"KB_Factura\"><Encabezado><EmpRuc>211234560018</EmpRuc><ReqIdInHouse>1</ReqIdInHouse></Encabezado><Datos>"
 					+ "<Empresa><SDTNUC007 xmlns=\"Empresa\"><EmpCodigo>3</EmpCodigo><EmpRuc>211234560018</EmpRuc></SDTNUC007><SDTNUC007 xmlns=\"Empresa\"><EmpCodigo>0</EmpCodigo></SDTNUC007></Empresa>"
@@ -60,7 +50,7 @@ namespace GeneXus.Tests
 			using (SigningServer server = new SigningServer())
 			{
 				server.Start(0);
-				PointAt(server, "WS_PFIR001");
+				SoapClientsTests.PointAt(server, "WS_PFIR001");
 				server.AddCompany(3, "211234560018", "ck-3");
 				GxContext context = new GxContext();
 				SdtSDTWsFirma firma = new SdtSDTWsFirma(context);
