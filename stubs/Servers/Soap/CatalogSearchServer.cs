@@ -105,10 +105,5 @@ namespace GeneXus.StandIns
 		{
 			return (text ?? "").IndexOf(word, StringComparison.OrdinalIgnoreCase) >= 0;
 		}
-
-		static string Element(string name, string value)
-		{
-			return "<" + name + ">" + SecurityElement.Escape(value) + "</" + name + ">";
-		}
 	}
 }

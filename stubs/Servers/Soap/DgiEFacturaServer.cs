@@ -199,11 +199,6 @@ namespace GeneXus.StandIns
 			return DateTime.TryParse(text.Trim(), CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d : DateTime.MinValue;
 		}
 
-		static string Element(string name, string value)
-		{
-			return "<" + name + ">" + SecurityElement.Escape(value) + "</" + name + ">";
-		}
-
 		static string Number(decimal n)
 		{
 			return n.ToString(CultureInfo.InvariantCulture);

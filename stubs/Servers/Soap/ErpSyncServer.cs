@@ -181,10 +181,10 @@ namespace GeneXus.StandIns
 		static string Transact(string result, string returnName, string errorName, params string[] nameValues)
 		{
 			bool done = result.StartsWith("OK", StringComparison.Ordinal);
-			string xml = "<" + returnName + ">" + (done ? "0" : "1") + "</" + returnName + "><" + errorName + ">" + (done ? "" : SecurityElement.Escape(result)) + "</" + errorName + ">";
+			string xml = Element(returnName, done ? "0" : "1") + Element(errorName, done ? "" : result);
 			for (int i = 0; i + 1 < nameValues.Length; i += 2)
 			{
-				xml += "<" + nameValues[i] + ">" + SecurityElement.Escape(nameValues[i + 1]) + "</" + nameValues[i] + ">";
+				xml += Element(nameValues[i], nameValues[i + 1]);
 			}
 			return xml;
 		}

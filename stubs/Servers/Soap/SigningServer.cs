@@ -79,11 +79,11 @@ namespace GeneXus.StandIns
 			{
 				return "ERROR: falta Sdtwsfirma";
 			}
-			string key = Text(sdt, "CK");
+			string key = ChildText(sdt, "CK");
 			XmlElement data = Child(sdt, "Dados");
 			long code;
-			long.TryParse(Text(data, "EmpCodigo").Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out code);
-			string ruc = Text(data, "EmpRuc").Trim();
+			long.TryParse(ChildText(data, "EmpCodigo").Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out code);
+			string ruc = ChildText(data, "EmpRuc").Trim();
 			Company company;
 			lock (companies)
 			{
@@ -100,7 +100,7 @@ namespace GeneXus.StandIns
 			{
 				return "ERROR: CK no valida para la empresa " + code.ToString(CultureInfo.InvariantCulture);
 			}
-			string method = Text(data, "MetodoFirma").Trim();
+			string method = ChildText(data, "MetodoFirma").Trim();
 			HashAlgorithmName hash;
 			string algorithm;
 			if (method == "1")
@@ -120,7 +120,7 @@ namespace GeneXus.StandIns
 			XmlDocument doc = new XmlDocument { PreserveWhitespace = true };
 			try
 			{
-				doc.LoadXml(Text(data, "SDTXML"));
+				doc.LoadXml(ChildText(data, "SDTXML"));
 			}
 			catch (XmlException e)
 			{
@@ -144,27 +144,6 @@ namespace GeneXus.StandIns
 			signature.AppendChild(doc.CreateElement("SignatureValue", SignatureNs)).InnerText = Convert.ToBase64String(value);
 			doc.DocumentElement.AppendChild(signature);
 			return doc.DocumentElement.OuterXml;
-		}
-
-		static XmlElement Child(XmlElement parent, string name)
-		{
-			if (parent != null)
-			{
-				foreach (XmlNode n in parent.ChildNodes)
-				{
-					if (n is XmlElement && n.LocalName == name)
-					{
-						return (XmlElement)n;
-					}
-				}
-			}
-			return null;
-		}
-
-		static string Text(XmlElement parent, string name)
-		{
-			XmlElement e = Child(parent, name);
-			return e == null ? "" : e.InnerText;
 		}
 	}
 }

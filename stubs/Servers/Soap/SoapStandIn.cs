@@ -182,6 +182,35 @@ namespace GeneXus.StandIns
 			return list;
 		}
 
+		/// <summary>An element holding the value as escaped text.</summary>
+		protected static string Element(string name, string value)
+		{
+			return "<" + name + ">" + SecurityElement.Escape(value) + "</" + name + ">";
+		}
+
+		/// <summary>The first child element of the given local name, or null.</summary>
+		protected static XmlElement Child(XmlElement parent, string name)
+		{
+			if (parent != null)
+			{
+				foreach (XmlNode n in parent.ChildNodes)
+				{
+					if (n is XmlElement && n.LocalName == name)
+					{
+						return (XmlElement)n;
+					}
+				}
+			}
+			return null;
+		}
+
+		/// <summary>The text of that child element, "" when there is none.</summary>
+		protected static string ChildText(XmlElement parent, string name)
+		{
+			XmlElement e = Child(parent, name);
+			return e == null ? "" : e.InnerText;
+		}
+
 		protected static string XmlDate(DateTime d)
 		{
 			return d.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);

@@ -72,7 +72,7 @@ namespace GeneXus.StandIns
 				return Outputs("Xmlretorno", Return("", "1", "Xmlsincronizar no es un XML valido: " + e.Message, null));
 			}
 			XmlElement header = Child(doc.DocumentElement, "Encabezado");
-			string ruc = Text(header, "EmpRuc").Trim();
+			string ruc = ChildText(header, "EmpRuc").Trim();
 			if (ruc.Length == 0)
 			{
 				return Outputs("Xmlretorno", Return("", "1", "Falta EmpRuc en el Encabezado", null));
@@ -98,8 +98,8 @@ namespace GeneXus.StandIns
 
 		string SyncBranch(string ruc, XmlElement item)
 		{
-			string branch = Text(item, "EmpCodigo").Trim();
-			string itemRuc = Text(item, "EmpRuc").Trim();
+			string branch = ChildText(item, "EmpCodigo").Trim();
+			string itemRuc = ChildText(item, "EmpRuc").Trim();
 			long number;
 			string error = "";
 			long webCode = 0;
@@ -126,10 +126,10 @@ namespace GeneXus.StandIns
 
 		string SyncDocument(string ruc, XmlElement item)
 		{
-			string itemRuc = Text(item, "WebEmpRuc").Trim();
-			string type = Text(item, "WebCFETipo").Trim();
-			string series = Text(item, "WebCFESerie").Trim();
-			string number = Text(item, "WebCFENumero").Trim();
+			string itemRuc = ChildText(item, "WebEmpRuc").Trim();
+			string type = ChildText(item, "WebCFETipo").Trim();
+			string series = ChildText(item, "WebCFESerie").Trim();
+			string number = ChildText(item, "WebCFENumero").Trim();
 			string error = "";
 			if (itemRuc.Length > 0 && itemRuc != ruc)
 			{
@@ -162,21 +162,6 @@ namespace GeneXus.StandIns
 				+ "</Encabezado>" + (datos == null ? "" : "<Datos>" + datos + "</Datos>") + "</SDTWebSincronizarRetorno>";
 		}
 
-		static XmlElement Child(XmlElement parent, string name)
-		{
-			if (parent != null)
-			{
-				foreach (XmlNode n in parent.ChildNodes)
-				{
-					if (n is XmlElement && n.LocalName == name)
-					{
-						return (XmlElement)n;
-					}
-				}
-			}
-			return null;
-		}
-
 		static List<XmlElement> Items(XmlElement list)
 		{
 			List<XmlElement> items = new List<XmlElement>();
@@ -191,17 +176,6 @@ namespace GeneXus.StandIns
 				}
 			}
 			return items;
-		}
-
-		static string Text(XmlElement parent, string name)
-		{
-			XmlElement e = Child(parent, name);
-			return e == null ? "" : e.InnerText;
-		}
-
-		static string Element(string name, string value)
-		{
-			return "<" + name + ">" + SecurityElement.Escape(value) + "</" + name + ">";
 		}
 	}
 }
