@@ -43,5 +43,55 @@ namespace GeneXus.Tests
 					File.Delete(path);
 			}
 		}
+
+		// The test tool's wrappers (RestSDTs.cs): a text crosses SdtSymmetricEncryption to another
+		// wrapper holding the same key and IV, a wrong key reports an error code instead of throwing,
+		// the hash is the known SHA-256 of "abc", and an LZO-compressed file reads back.
+		[Fact]
+		public void TestToolWrappersEncryptHashAndCompress()
+		{
+			GxContext context = new GxContext();
+			SdtSymmetricEncryption sender = new SdtSymmetricEncryption(context);
+			string cipher = sender.encryptstring("Factura 1234: $ 5.000,00");
+			SdtSymmetricEncryption receiver = new SdtSymmetricEncryption(context);
+			receiver.gxTpr_Key = sender.gxTpr_Key;
+			receiver.gxTpr_Iv = sender.gxTpr_Iv;
+			Assert.Equal("Factura 1234: $ 5.000,00", receiver.decryptstring(cipher));
+			Assert.Equal(0, receiver.gxTpr_Errorcode);
+			receiver.gxTpr_Key = Convert.ToBase64String(new byte[32]);
+			Assert.Equal("", receiver.decryptstring(cipher));
+			Assert.NotEqual(0, receiver.gxTpr_Errorcode);
+
+			Assert.Equal("ungWv48Bz+pBQUDeXa4iI7ADYaOWF3qctBD/YfIAFa0=", new SdtCryptographicHash(context).computehash("abc"));
+
+			string text = string.Concat(System.Linq.Enumerable.Repeat("linea de prueba; ", 200));
+			string path = Path.Combine(Path.GetTempPath(), "gxtest-" + Guid.NewGuid().ToString("N") + ".lzo");
+			try
+			{
+				SdtLZOCompression lzo = new SdtLZOCompression(context);
+				byte[] packed = (byte[])lzo.compress(text);
+				Assert.True(packed.Length < text.Length / 4);
+				File.WriteAllBytes(path, packed);
+				Assert.Equal(text, lzo.decompress(path));
+			}
+			finally
+			{
+				File.Delete(path);
+			}
+		}
+
+		// A collection taken from one string dictionary is assigned to another: the runtime turns
+		// the collection's key/value items back into the outside Dictionary.
+		[Fact]
+		public void StringDictionaryCrossesToAnotherWrapper()
+		{
+			SdtStringDictionary first = new SdtStringDictionary(new GxContext());
+			first.add("RUT", "210000000011");
+			first.add("Moneda", "UYU");
+			SdtStringDictionary second = new SdtStringDictionary(new GxContext());
+			second.gxTpr_Dictionary = first.gxTpr_Dictionary;
+			Assert.Equal(2, second.count());
+			Assert.True(second.containskey("Moneda"));
+		}
 	}
 }

@@ -12,7 +12,7 @@ namespace GeneXus.Utils
 	{
 		/// <summary>
 		/// The list in the form the outside class takes: the value itself when it already is of
-		/// that type, else a new list of that type holding the same items.
+		/// that type, else a new list (or dictionary) of that type holding the same items.
 		/// </summary>
 		public static object ConvertToExternal(Type type, object value)
 		{
@@ -32,7 +32,20 @@ namespace GeneXus.Utils
 				}
 				return copy;
 			}
-			IList target = (IList)GxUserType.CreateInstance(type, null);
+			object created = GxUserType.CreateInstance(type, null);
+			if (created is IDictionary)
+			{
+				// A dictionary comes from a list of its keys and values in turn, the form that
+				// ConvertToInternal gives for one.
+				IDictionary map = (IDictionary)created;
+				IList pairs = ConvertToInternal(typeof(IList), value);
+				for (int i = 0; i + 1 < pairs.Count; i += 2)
+				{
+					map[pairs[i]] = pairs[i + 1];
+				}
+				return map;
+			}
+			IList target = (IList)created;
 			if (value is IEnumerable)
 			{
 				foreach (object item in (IEnumerable)value)
@@ -43,7 +56,8 @@ namespace GeneXus.Utils
 			return target;
 		}
 
-		/// <summary>The list to hold in a generated collection: the outside list, or an empty list for none.</summary>
+		/// <summary>The list to hold in a generated collection: the outside list (a dictionary's keys and
+		/// values in turn), or an empty list for none.</summary>
 		public static IList ConvertToInternal(Type type, object value)
 		{
 			if (value is IList)
@@ -51,7 +65,17 @@ namespace GeneXus.Utils
 				return (IList)value;
 			}
 			ArrayList copy = new ArrayList();
-			if (value is IEnumerable)
+			if (value is IDictionary)
+			{
+				// A dictionary becomes its keys and values in turn, so that a collection of texts
+				// can hold it.
+				foreach (DictionaryEntry entry in (IDictionary)value)
+				{
+					copy.Add(entry.Key);
+					copy.Add(entry.Value);
+				}
+			}
+			else if (value is IEnumerable)
 			{
 				foreach (object item in (IEnumerable)value)
 				{
