@@ -1,6 +1,6 @@
 // Replacement for the runtime's WCF helpers (GeneXus.Utils.GxHelpers), the WS-Addressing settings of
 // a service location (GxLocation.WSAddressing) and the SOAP context that a service's message
-// inspector records the incoming request in, written from the callers in this repository
+// inspector hands the incoming request to, written from the callers in this repository
 // (GxWCFHelpers.cs). A WCF client's location is named by its contract; its WS-Addressing headers
 // come from the location settings (see GxLocation.cs) WSAddressingAction, WSAddressingTo,
 // WSAddressingMessageID, WSAddressingRelatesTo, WSAddressingFrom, WSAddressingReplyTo and
@@ -8,7 +8,6 @@
 // none of them set does not use WS-Addressing.
 using System;
 using System.ServiceModel;
-using System.Text;
 
 namespace GeneXus.Utils
 {
@@ -61,25 +60,21 @@ namespace GeneXus.Utils
 	}
 
 	/// <summary>
-	/// The SOAP messages a service received on the current thread: the XML of the message being
-	/// read, and the last one ended.
+	/// The SOAP context of the current thread, that a service's message inspector hands each
+	/// request's XML to.
 	/// </summary>
 	public class GxSoapContext
 	{
-		readonly StringBuilder current = new StringBuilder();
-		string lastMessage = "";
-
-		/// <summary>Adds XML text to the message being read.</summary>
+		/// <summary>Takes XML text of the message being read.</summary>
 		public void AppendXml(string xml)
 		{
-			current.Append(xml);
+			// Nothing reads a received message back, so it is not kept.
 		}
 
-		/// <summary>Ends the message being read: it becomes the last message and a new one starts.</summary>
+		/// <summary>Ends the message being read.</summary>
 		public void EndMessage()
 		{
-			lastMessage = current.ToString();
-			current.Length = 0;
+			// Nothing is kept (see AppendXml).
 		}
 	}
 

@@ -677,16 +677,13 @@ namespace GeneXus.Utils
 	{
 		protected string collectionName;
 		protected string nameSpace;
-		[NonSerialized]
-		Dictionary<string, string> prefixesInContext;
 
 		/// <summary>
-		/// Takes the namespace prefixes in scope where the collection is read (as a SOAP client
-		/// passes them from its answer), then those declared on the reader's current element.
+		/// Called by a SOAP client with the namespace prefixes in scope where the collection is read.
 		/// </summary>
 		public void SetPrefixes(Dictionary<string, string> prefixes, GXXMLReader reader)
 		{
-			prefixesInContext = GxUserType.PrefixesInScope(prefixes, reader);
+			// Nothing in a collection reads the prefixes back, so they are not kept.
 		}
 
 		public GXBaseCollection()
