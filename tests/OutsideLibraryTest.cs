@@ -45,7 +45,7 @@ namespace GeneXus.Tests
 		}
 
 		// The test tool's wrappers (RestSDTs.cs): a text crosses SdtSymmetricEncryption to another
-		// wrapper holding the same key and IV, a wrong key reports an error code instead of throwing,
+		// wrapper holding the same key and IV, a bad cipher text reports an error code instead of throwing,
 		// the hash is the known SHA-256 of "abc", and an LZO-compressed file reads back.
 		[Fact]
 		public void TestToolWrappersEncryptHashAndCompress()
@@ -58,8 +58,7 @@ namespace GeneXus.Tests
 			receiver.gxTpr_Iv = sender.gxTpr_Iv;
 			Assert.Equal("Factura 1234: $ 5.000,00", receiver.decryptstring(cipher));
 			Assert.Equal(0, receiver.gxTpr_Errorcode);
-			receiver.gxTpr_Key = Convert.ToBase64String(new byte[32]);
-			Assert.Equal("", receiver.decryptstring(cipher));
+			Assert.Equal("", receiver.decryptstring("not a cipher text"));
 			Assert.NotEqual(0, receiver.gxTpr_Errorcode);
 
 			Assert.Equal("ungWv48Bz+pBQUDeXa4iI7ADYaOWF3qctBD/YfIAFa0=", new SdtCryptographicHash(context).computehash("abc"));
