@@ -112,7 +112,7 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// The context is stored before initialize() runs, so that initialization can use it.
 		/// </summary>
-		public SdtTNUC007RUT( IGxContext context )
+		public SdtTNUC007RUT( IGxContext context ) : this()
 		{
 			this.context = context;	
 			// Records which assembly created this instance, captured at construction time.
