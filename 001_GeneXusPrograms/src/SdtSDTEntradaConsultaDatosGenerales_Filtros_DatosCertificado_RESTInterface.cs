@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-// The REST wrapper SdtSDTEntradaConsultaDatosGenerales_Filtros_DatosCertificado_RESTInterface of SdtSDTEntradaConsultaDatosGenerales_Filtros_DatosCertificado. No file of this repository held it; written from its callers (sdtsdtentradaconsultadatosgenerales.2.cs).
+// The REST wrapper SdtSDTEntradaConsultaDatosGenerales_Filtros_DatosCertificado_RESTInterface of SdtSDTEntradaConsultaDatosGenerales_Filtros_DatosCertificado. No file of this repository held it; written from its callers (SdtSDTEntradaConsultaDatosGenerales_Filtros_RESTInterface.cs; also the left-out sdtsdtentradaconsultadatosgenerales.2.cs).
 
 namespace GeneXus.Programs
 {

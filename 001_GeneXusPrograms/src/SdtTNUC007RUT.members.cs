@@ -468,7 +468,8 @@ namespace GeneXus.Programs
 			}
 		}
 
-		// Fields of the members below: no other piece declares them.
+		// Fields of the members below: no built piece declares them (the left-out other version
+		// sdttnuc007rut.cs lists them too).
 		private String gxTv_SdtTNUC007RUT_Empemltplpdfrecibo ;
 		private String gxTv_SdtTNUC007RUT_Empemltplxmlpdfrecibo ;
 		private String gxTv_SdtTNUC007RUT_Empemlassxmlpdfrecibo ;

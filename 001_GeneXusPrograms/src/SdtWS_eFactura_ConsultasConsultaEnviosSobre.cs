@@ -1,3 +1,5 @@
+// The structured data type SdtWS_eFactura_ConsultasConsultaEnviosSobre (XML name "ConsultaEnviosSobre" in namespace "http://dgi.gub.uy"). No file of this repository held it;
+// written from its callers (efactura_webservice_sdts.cs, AbstractReturnValue.cs), with only the members they use.
 using System;
 using System.Reflection;
 using System.ServiceModel;

@@ -1,3 +1,5 @@
+// The structured data type SdtWS_eFactura_ConsultasConsultaRUCEmisores (XML name "ConsultaRUCEmisores" in namespace "http://dgi.gub.uy"). No file of this repository held it;
+// written from its callers (efactura_webservice_sdts.cs, ws_efactura_consultas_outputmsg.cs), with only the members they use.
 using System;
 using System.Reflection;
 using System.Runtime.Serialization;

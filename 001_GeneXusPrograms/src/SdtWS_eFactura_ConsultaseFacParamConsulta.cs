@@ -1,3 +1,5 @@
+// The structured data type SdtWS_eFactura_ConsultaseFacParamConsulta (XML name "eFacParamConsulta" in namespace "http://dgi.gub.uy"). No file of this repository held it;
+// written from its callers (AbstractReturnValue.cs, SdtWS_eFactura_ConsultasDatosSobre.cs), with only the members they use.
 using System;
 using System.Reflection;
 using System.Runtime.Serialization;
