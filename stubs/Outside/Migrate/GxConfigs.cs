@@ -1,7 +1,8 @@
 // Replacement for the Migrate library's configuration reader and text sanitizer
 // (Migrate.Library.GeneXus.GxConfigs, GxSanitize), written from their callers in this repository
 // (SdtGxConfigs, SdtGxSanitize). GetConfigs gives the appSettings value of the key ("" when it is
-// missing). GxSanitize drops (or replaces with the given text) the characters that a file name or a
+// missing); Setting, with a default, is the appSettings reader the other Migrate stand-ins share.
+// GxSanitize drops (or replaces with the given text) the characters that a file name or a
 // path may not hold, and drops from a text the characters that XML 1.0 does not allow.
 using System;
 using System.Configuration;
@@ -15,6 +16,21 @@ namespace Migrate.Library.GeneXus
 		public string GetConfigs(string key)
 		{
 			return ConfigurationManager.AppSettings[key ?? ""] ?? "";
+		}
+
+		// The appSettings value of name; defaultValue when it is missing or empty, or when the
+		// configuration can't be read. The other Migrate stand-ins read their settings with it.
+		internal static string Setting(string name, string defaultValue)
+		{
+			string value = null;
+			try
+			{
+				value = ConfigurationManager.AppSettings[name];
+			}
+			catch (ConfigurationErrorsException)
+			{
+			}
+			return string.IsNullOrEmpty(value) ? defaultValue : value;
 		}
 	}
 

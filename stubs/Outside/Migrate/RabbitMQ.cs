@@ -12,7 +12,6 @@
 // {"Content": base64, "Attributes": {name: base64, ...}, "Ttl": milliseconds}.
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Diagnostics;
 using System.Linq;
 using System.Text;
@@ -28,19 +27,6 @@ namespace Migrate.Library.GeneXus.RabbitMQ
 		static readonly object sync = new object();
 		static IConnection connection;
 
-		static string Setting(string name, string defaultValue)
-		{
-			string value = null;
-			try
-			{
-				value = ConfigurationManager.AppSettings[name];
-			}
-			catch (ConfigurationErrorsException)
-			{
-			}
-			return string.IsNullOrEmpty(value) ? defaultValue : value;
-		}
-
 		// The shared connection, opened on first use (and again after it dropped).
 		internal static IConnection Connection
 		{
@@ -52,11 +38,11 @@ namespace Migrate.Library.GeneXus.RabbitMQ
 					{
 						int port;
 						ConnectionFactory factory = new ConnectionFactory();
-						factory.HostName = Setting("RabbitHost", "localhost");
-						factory.Port = int.TryParse(Setting("RabbitPorta", ""), out port) ? port : 5672;
-						factory.UserName = Setting("RabbitUsuario", "guest");
-						factory.Password = Setting("RabbitSenha", "guest");
-						factory.VirtualHost = Setting("RabbitVirtualHost", "/");
+						factory.HostName = GxConfigs.Setting("RabbitHost", "localhost");
+						factory.Port = int.TryParse(GxConfigs.Setting("RabbitPorta", ""), out port) ? port : 5672;
+						factory.UserName = GxConfigs.Setting("RabbitUsuario", "guest");
+						factory.Password = GxConfigs.Setting("RabbitSenha", "guest");
+						factory.VirtualHost = GxConfigs.Setting("RabbitVirtualHost", "/");
 						if (connection != null)
 							connection.Dispose();
 						connection = factory.CreateConnection();

@@ -5,8 +5,8 @@
 // RedisResponseTimeout, RedisNumeroDatabase and RedisClientName (default 127.0.0.1:6379, database 0).
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Linq;
+using Migrate.Library.GeneXus;
 using StackExchange.Redis;
 
 namespace Migrate.Redis
@@ -36,31 +36,18 @@ namespace Migrate.Redis
 
 		public RedisConnection()
 		{
-			Host = Setting("RedisHost", "127.0.0.1");
+			Host = GxConfigs.Setting("RedisHost", "127.0.0.1");
 			Port = IntSetting("RedisPorta", 6379);
 			ConnectionTimeout = IntSetting("RedisConnectionTimeout", 5000);
 			ResponseTimeout = IntSetting("RedisResponseTimeout", 5000);
 			DatabaseNumber = IntSetting("RedisNumeroDatabase", 0);
-			ClientName = Setting("RedisClientName", "");
-		}
-
-		static string Setting(string name, string defaultValue)
-		{
-			string value = null;
-			try
-			{
-				value = ConfigurationManager.AppSettings[name];
-			}
-			catch (ConfigurationErrorsException)
-			{
-			}
-			return string.IsNullOrEmpty(value) ? defaultValue : value;
+			ClientName = GxConfigs.Setting("RedisClientName", "");
 		}
 
 		static int IntSetting(string name, int defaultValue)
 		{
 			int value;
-			return int.TryParse(Setting(name, ""), out value) ? value : defaultValue;
+			return int.TryParse(GxConfigs.Setting(name, ""), out value) ? value : defaultValue;
 		}
 
 		public static RedisConnection Shared
