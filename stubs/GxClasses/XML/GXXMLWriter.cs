@@ -320,7 +320,7 @@ namespace GeneXus.XML
 		/// <summary>
 		/// Drops characters that XML 1.0 cannot carry (control characters, lone surrogates).
 		/// </summary>
-		private static string RemoveInvalidChars(string s)
+		public static string RemoveInvalidChars(string s)
 		{
 			StringBuilder sb = null;
 			for (int i = 0; i < s.Length; i++)

@@ -8,6 +8,7 @@ using System;
 using System.Configuration;
 using System.IO;
 using System.Text;
+using GeneXus.XML;
 
 namespace Migrate.Library.GeneXus
 {
@@ -58,22 +59,7 @@ namespace Migrate.Library.GeneXus
 
 		public static string Xml(string xml)
 		{
-			StringBuilder sb = new StringBuilder((xml ?? "").Length);
-			string s = xml ?? "";
-			for (int i = 0; i < s.Length; i++)
-			{
-				char c = s[i];
-				if (Char.IsHighSurrogate(c) && i + 1 < s.Length && Char.IsLowSurrogate(s[i + 1]))
-				{
-					sb.Append(c).Append(s[i + 1]);
-					i++;
-				}
-				else if (c == '\t' || c == '\n' || c == '\r' || (c >= 0x20 && c <= 0xD7FF) || (c >= 0xE000 && c <= 0xFFFD))
-				{
-					sb.Append(c);
-				}
-			}
-			return sb.ToString();
+			return GXXMLWriter.RemoveInvalidChars(xml ?? "");
 		}
 
 		static string Replace(string text, char[] invalid, string replacement)
