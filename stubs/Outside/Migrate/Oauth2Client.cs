@@ -261,7 +261,7 @@ namespace Migrate.Library.Oauth2Client
 						foreach (JObject a in (JArray)list["value"] ?? new JArray())
 						{
 							string name = (string)a["name"] ?? "";
-							if (Allowed(name, extensionsWhitelist))
+							if (Migrate.Library.Mail.MimeAttachments.Allowed(name, 0, extensionsWhitelist, 0))
 							{
 								JObject kept = new JObject();
 								kept["name"] = name;
@@ -283,23 +283,6 @@ namespace Migrate.Library.Oauth2Client
 				message = e.GetBaseException().Message;
 				return "";
 			}
-		}
-
-		static bool Allowed(string name, IList<string> whitelist)
-		{
-			if (whitelist == null || whitelist.Count == 0)
-			{
-				return true;
-			}
-			string ext = System.IO.Path.GetExtension(name).TrimStart('.');
-			foreach (string w in whitelist)
-			{
-				if (String.Equals((w ?? "").Trim().TrimStart('.'), ext, StringComparison.OrdinalIgnoreCase))
-				{
-					return true;
-				}
-			}
-			return false;
 		}
 	}
 }

@@ -204,7 +204,7 @@ namespace Migrate.Library.Mail
 			}
 		}
 
-		public static bool Allowed(string fileName, long size, List<string> extensionWhitelist, long bytesLimit)
+		public static bool Allowed(string fileName, long size, IList<string> extensionWhitelist, long bytesLimit)
 		{
 			if (bytesLimit > 0 && size > bytesLimit)
 				return false;
