@@ -163,14 +163,9 @@ namespace Migrate.Library.Siganture
 				{
 					throw new CryptographicException("No signature found.");
 				}
-				foreach (XmlElement s in signatures)
+				if (!CheckAll(doc, signatures, cert))
 				{
-					SignedXml signed = new SignedXml(doc);
-					signed.LoadXml(s);
-					if (!(cert != null ? signed.CheckSignature(cert, true) : signed.CheckSignature()))
-					{
-						throw new CryptographicException("Invalid signature.");
-					}
+					throw new CryptographicException("Invalid signature.");
 				}
 				return true;
 			}
@@ -180,6 +175,22 @@ namespace Migrate.Library.Siganture
 				ErrorDescription = e.Message;
 				return false;
 			}
+		}
+
+		// Whether each of the document's signature elements checks: against cert when one is given
+		// (signature only), else against the key in its KeyInfo. Also used by Migrate.Util.ValidaAssinatura.
+		internal static bool CheckAll(XmlDocument doc, XmlNodeList signatures, X509Certificate2 cert)
+		{
+			foreach (XmlElement s in signatures)
+			{
+				SignedXml signed = new SignedXml(doc);
+				signed.LoadXml(s);
+				if (!(cert != null ? signed.CheckSignature(cert, true) : signed.CheckSignature()))
+				{
+					return false;
+				}
+			}
+			return true;
 		}
 
 		static Transform TransformFor(string uri)

@@ -75,15 +75,9 @@ namespace Migrate.Util
 					return Fail("Assinatura não encontrada.");
 				}
 				X509Certificate2 given = String.IsNullOrEmpty(x509) ? null : new X509Certificate2(Convert.FromBase64String(x509));
-				foreach (XmlElement signature in signatures)
+				if (!Migrate.Library.Siganture.Signature.CheckAll(doc, signatures, given))
 				{
-					SignedXml signed = new SignedXml(doc);
-					signed.LoadXml(signature);
-					bool ok = given != null ? signed.CheckSignature(given, true) : signed.CheckSignature();
-					if (!ok)
-					{
-						return Fail("Assinatura inválida.");
-					}
+					return Fail("Assinatura inválida.");
 				}
 				return true;
 			}
