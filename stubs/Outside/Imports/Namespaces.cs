@@ -162,3 +162,17 @@ namespace System.Web.UI.WebControls.DataVisualization.Charting // the same chart
 	{
 	}
 }
+
+namespace Migrate.XmlSigned // the Migrate library's signed-XML classes
+{
+	internal static class NamespaceMarker
+	{
+	}
+}
+
+namespace Microsoft.Net.Http.Client // an HTTP client library
+{
+	internal static class NamespaceMarker
+	{
+	}
+}

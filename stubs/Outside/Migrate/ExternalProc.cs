@@ -319,19 +319,3 @@ namespace Migrate.Library.GeneXus.ExternalProc
 		}
 	}
 }
-
-namespace Migrate.XmlSigned
-{
-	// Imported by commondefinition.cs without a member being used; the namespace only has to exist.
-	internal static class NamespaceMarker
-	{
-	}
-}
-
-namespace Microsoft.Net.Http.Client
-{
-	// Imported by commondefinition.cs without a member being used; the namespace only has to exist.
-	internal static class NamespaceMarker
-	{
-	}
-}
