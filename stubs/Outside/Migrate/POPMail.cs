@@ -240,21 +240,15 @@ namespace Migrate.Library.Mail
 			email.Subject = message.Subject ?? "";
 			email.Body = message.HtmlBody ?? message.TextBody ?? "";
 			email.EmailDate = message.Date.LocalDateTime;
-			int number = 0;
-			foreach (MimePart part in Parts(message))
+			EachPassing(message, extensionWhitelist, bytesLimit, (number, part, name, content) =>
 			{
-				number++;
-				string name = FileName(part, number);
-				byte[] content = Content(part);
-				if (!Allowed(name, content.LongLength, extensionWhitelist, bytesLimit))
-					continue;
 				Migrate.Library.Models.GxAttachmentEmailObject attachment = new Migrate.Library.Models.GxAttachmentEmailObject();
 				attachment.FileName = name;
 				attachment.FileType = part.ContentType.MediaType;
 				attachment.FileSubType = part.ContentType.MediaSubtype;
 				attachment.FileBase64 = Convert.ToBase64String(content);
 				email.Attachments.Add(attachment);
-			}
+			});
 			return email;
 		}
 
@@ -266,19 +260,28 @@ namespace Migrate.Library.Mail
 			if (message == null)
 				return saved;
 			Directory.CreateDirectory(directory);
+			EachPassing(message, extensionWhitelist, bytesLimit, (number, part, name, content) =>
+			{
+				string path = Path.Combine(directory, name);
+				File.WriteAllBytes(path, content);
+				saved.Add(new KeyValuePair<int, string>(number, path));
+			});
+			return saved;
+		}
+
+		// Gives each of the message's attachments that pass the filters to found, in order: its number
+		// in the message, the part, its file name and its decoded content.
+		static void EachPassing(MimeMessage message, List<string> extensionWhitelist, long bytesLimit, Action<int, MimePart, string, byte[]> found)
+		{
 			int number = 0;
 			foreach (MimePart part in Parts(message))
 			{
 				number++;
 				string name = FileName(part, number);
 				byte[] content = Content(part);
-				if (!Allowed(name, content.LongLength, extensionWhitelist, bytesLimit))
-					continue;
-				string path = Path.Combine(directory, name);
-				File.WriteAllBytes(path, content);
-				saved.Add(new KeyValuePair<int, string>(number, path));
+				if (Allowed(name, content.LongLength, extensionWhitelist, bytesLimit))
+					found(number, part, name, content);
 			}
-			return saved;
 		}
 	}
 
