@@ -1,7 +1,7 @@
 // Replacement for the Migrate library's configuration reader and text sanitizer
 // (Migrate.Library.GeneXus.GxConfigs, GxSanitize), written from their callers in this repository
 // (SdtGxConfigs, SdtGxSanitize). GetConfigs gives the appSettings value of the key ("" when it is
-// missing); Setting, with a default, is the appSettings reader the other Migrate stand-ins share.
+// missing); Setting, with a default, is the appSettings reader of the Redis and RabbitMQ stand-ins.
 // GxSanitize drops (or replaces with the given text) the characters that a file name or a
 // path may not hold, and drops from a text the characters that XML 1.0 does not allow.
 using System;
@@ -20,7 +20,7 @@ namespace Migrate.Library.GeneXus
 		}
 
 		// The appSettings value of name; defaultValue when it is missing or empty, or when the
-		// configuration can't be read. The other Migrate stand-ins read their settings with it.
+		// configuration can't be read. The Redis and RabbitMQ stand-ins read their settings with it.
 		internal static string Setting(string name, string defaultValue)
 		{
 			string value = null;
