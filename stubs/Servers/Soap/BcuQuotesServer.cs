@@ -39,9 +39,8 @@ namespace GeneXus.StandIns
 				return null;
 			}
 			Dictionary<string, string> entrada = call.Fields("Entrada");
-			string v;
-			DateTime from = Date(entrada.TryGetValue("Fechadesde", out v) ? v : "");
-			DateTime to = Date(entrada.TryGetValue("Fechahasta", out v) ? v : "");
+			DateTime from = ParseDate(Field(entrada, "Fechadesde"));
+			DateTime to = ParseDate(Field(entrada, "Fechahasta"));
 			List<string> codes = new List<string>();
 			XmlElement e;
 			if (call.Elements.TryGetValue("Entrada", out e))
@@ -99,12 +98,6 @@ namespace GeneXus.StandIns
 				}
 			}
 			return Outputs("Salida", Status(1, 0, "") + "<datoscotizaciones>" + datos + "</datoscotizaciones>");
-		}
-
-		static DateTime Date(string text)
-		{
-			DateTime d;
-			return DateTime.TryParse(text.Trim(), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out d) ? d : DateTime.MinValue;
 		}
 
 		static string Status(int status, int code, string message)

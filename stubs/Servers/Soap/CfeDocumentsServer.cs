@@ -188,15 +188,11 @@ namespace GeneXus.StandIns
 			long ruc = call.Long("Empresaruc");
 			CheckRuc(ruc);
 			Dictionary<string, string> cae = call.Fields("Sdt_caes");
-			string v;
-			long caeRuc;
-			long.TryParse(cae.TryGetValue("CAERucE", out v) ? v.Trim() : "", NumberStyles.Integer, CultureInfo.InvariantCulture, out caeRuc);
-			long from;
-			long.TryParse(cae.TryGetValue("CAEDNro", out v) ? v.Trim() : "", NumberStyles.Integer, CultureInfo.InvariantCulture, out from);
-			long to;
-			long.TryParse(cae.TryGetValue("CAEHNro", out v) ? v.Trim() : "", NumberStyles.Integer, CultureInfo.InvariantCulture, out to);
-			string type = cae.TryGetValue("CAETCFE", out v) ? v.Trim() : "";
-			string serie = cae.TryGetValue("CAESerie", out v) ? v.Trim() : "";
+			long caeRuc = ParseLong(Field(cae, "CAERucE"));
+			long from = ParseLong(Field(cae, "CAEDNro"));
+			long to = ParseLong(Field(cae, "CAEHNro"));
+			string type = Field(cae, "CAETCFE");
+			string serie = Field(cae, "CAESerie");
 			if (caeRuc != ruc)
 			{
 				return Outputs("Errormsg", "CAERucE " + caeRuc.ToString(CultureInfo.InvariantCulture) + " is not the company's RUT " + ruc.ToString(CultureInfo.InvariantCulture), "Error", "true");
@@ -287,7 +283,7 @@ namespace GeneXus.StandIns
 				string name = n.LocalName.ToLowerInvariant();
 				if (ruc == 0 && (name == "empresaid" || name == "empresaruc"))
 				{
-					long.TryParse(n.InnerText.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out ruc);
+					ruc = ParseLong(n.InnerText);
 				}
 				if (id == null && (name == "fefacturaidunico" || name == "idunico" || name == "id"))
 				{

@@ -181,12 +181,6 @@ namespace GeneXus.StandIns
 			return n == null ? "" : n.InnerText.Trim();
 		}
 
-		static long Long(string text)
-		{
-			long n;
-			return long.TryParse(text.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out n) ? n : 0;
-		}
-
 		static decimal Amount(string text)
 		{
 			decimal n;
@@ -217,7 +211,7 @@ namespace GeneXus.StandIns
 				return Rejected("ACKSobre", "BS", "The envelope's root is " + root.LocalName + ", not EnvioCFE.");
 			}
 			XmlNode cover = First(root, "Caratula");
-			long issuer = cover == null ? 0 : Long(Text(cover, "RUCEmisor"));
+			long issuer = cover == null ? 0 : ParseLong(Text(cover, "RUCEmisor"));
 			if (issuer <= 0)
 			{
 				return Rejected("ACKSobre", "BS", "The Caratula names no RUCEmisor.");
@@ -230,11 +224,11 @@ namespace GeneXus.StandIns
 					continue;
 				}
 				Document d = new Document();
-				d.Type = (int)Long(Text(cfe, "TipoCFE"));
+				d.Type = (int)ParseLong(Text(cfe, "TipoCFE"));
 				d.Serie = Text(cfe, "Serie");
-				d.Number = Long(Text(cfe, "Nro"));
+				d.Number = ParseLong(Text(cfe, "Nro"));
 				string own = Text(cfe, "RUCEmisor");
-				d.Issuer = own.Length > 0 ? Long(own) : issuer;
+				d.Issuer = own.Length > 0 ? ParseLong(own) : issuer;
 				d.Currency = Text(cfe, "TpoMoneda");
 				d.Total = Amount(Text(cfe, "MntTotal"));
 				d.Withheld = Amount(Text(cfe, "MntTotRetenido"));
@@ -248,7 +242,7 @@ namespace GeneXus.StandIns
 				envelope.Documents.Add(d);
 			}
 			string declared = Text(cover, "CantCFE");
-			if (declared.Length > 0 && Long(declared) != envelope.Documents.Count)
+			if (declared.Length > 0 && ParseLong(declared) != envelope.Documents.Count)
 			{
 				return Rejected("ACKSobre", "BS", "CantCFE is " + declared + " but the envelope holds " + envelope.Documents.Count.ToString(CultureInfo.InvariantCulture) + " CFE.");
 			}
@@ -274,7 +268,7 @@ namespace GeneXus.StandIns
 
 		string EnvelopeState(XmlDocument doc)
 		{
-			long id = Long(Text(doc, "IdReceptor"));
+			long id = ParseLong(Text(doc, "IdReceptor"));
 			string token = Text(doc, "Token");
 			Envelope envelope = envelopes.FirstOrDefault(e => e.Id == id);
 			if (envelope == null)
@@ -298,9 +292,9 @@ namespace GeneXus.StandIns
 		string ReceiveReport(XmlDocument doc)
 		{
 			XmlElement root = doc.DocumentElement;
-			long issuer = Long(Text(root, "RUCEmisor"));
+			long issuer = ParseLong(Text(root, "RUCEmisor"));
 			DateTime date = Moment(Text(root, "FechaResumen")).Date;
-			int sequence = (int)Long(Text(root, "SecEnvio"));
+			int sequence = (int)ParseLong(Text(root, "SecEnvio"));
 			if (root.LocalName != "Reporte" || issuer <= 0 || date == DateTime.MinValue)
 			{
 				return Rejected("ACKRepDiario", "BR", "A Reporte with RUCEmisor and FechaResumen is expected.");
@@ -329,16 +323,10 @@ namespace GeneXus.StandIns
 			return (f == DateTime.MinValue || moment >= f) && (t == DateTime.MinValue || moment <= t);
 		}
 
-		static string Field(Dictionary<string, string> fields, string name)
-		{
-			string v;
-			return fields.TryGetValue(name, out v) ? v.Trim() : "";
-		}
-
 		List<KeyValuePair<string, string>> QueryEnvelopes(Dictionary<string, string> q)
 		{
-			long issuer = Long(Field(q, "IdEmisor"));
-			long receiver = Long(Field(q, "IdReceptor"));
+			long issuer = ParseLong(Field(q, "IdEmisor"));
+			long receiver = ParseLong(Field(q, "IdReceptor"));
 			StringBuilder sb = new StringBuilder("<ColeccionDatosSobre>");
 			foreach (Envelope e in envelopes)
 			{
@@ -352,7 +340,7 @@ namespace GeneXus.StandIns
 
 		static bool Is(Document d, Dictionary<string, string> id)
 		{
-			return d.Type == (int)Long(Field(id, "TipoCFE")) && d.Serie == Field(id, "Serie") && d.Number == Long(Field(id, "Nro"));
+			return d.Type == (int)ParseLong(Field(id, "TipoCFE")) && d.Serie == Field(id, "Serie") && d.Number == ParseLong(Field(id, "Nro"));
 		}
 
 		List<KeyValuePair<string, string>> EnvelopesOf(Dictionary<string, string> id)
@@ -381,10 +369,10 @@ namespace GeneXus.StandIns
 
 		List<KeyValuePair<string, string>> QueryDocuments(Dictionary<string, string> q)
 		{
-			long issuer = Long(Field(q, "RUCEmisor"));
-			long type = Long(Field(q, "TipoCFE"));
+			long issuer = ParseLong(Field(q, "RUCEmisor"));
+			long type = ParseLong(Field(q, "TipoCFE"));
 			string serie = Field(q, "Serie");
-			long number = Long(Field(q, "Nro"));
+			long number = ParseLong(Field(q, "Nro"));
 			StringBuilder sb = new StringBuilder("<ColeccionDatosCFE>");
 			foreach (Envelope e in envelopes)
 			{
@@ -409,13 +397,13 @@ namespace GeneXus.StandIns
 
 		List<KeyValuePair<string, string>> QueryReports(Dictionary<string, string> q)
 		{
-			long issuer = Long(Field(q, "IdEmisor"));
+			long issuer = ParseLong(Field(q, "IdEmisor"));
 			DateTime date = Moment(Field(q, "FechaResumen")).Date;
 			string sequence = Field(q, "Secuencia");
 			StringBuilder sb = new StringBuilder("<ColeccionDatosReporte>");
 			foreach (Report r in reports)
 			{
-				if ((issuer == 0 || r.Issuer == issuer) && (date == DateTime.MinValue || r.Date == date) && (sequence.Length == 0 || sequence == "0" || r.Sequence == Long(sequence)))
+				if ((issuer == 0 || r.Issuer == issuer) && (date == DateTime.MinValue || r.Date == date) && (sequence.Length == 0 || sequence == "0" || r.Sequence == ParseLong(sequence)))
 				{
 					sb.Append("<DatosReporte/>");
 				}
@@ -425,7 +413,7 @@ namespace GeneXus.StandIns
 
 		List<KeyValuePair<string, string>> ReportAnswer(Dictionary<string, string> q)
 		{
-			long id = Long(Field(q, "IdReceptor"));
+			long id = ParseLong(Field(q, "IdReceptor"));
 			Report report = reports.FirstOrDefault(r => r.Id == id);
 			if (report == null)
 			{

@@ -142,8 +142,7 @@ namespace GeneXus.StandIns
 
 		static void CheckCompany(Dictionary<string, string> values)
 		{
-			long company;
-			if (!long.TryParse(Value(values, "emp_codi").Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out company) || company <= 0)
+			if (ParseLong(Value(values, "emp_codi")) <= 0)
 			{
 				throw new SoapFaultException(true, "emp_codi must be a positive number.");
 			}

@@ -81,8 +81,7 @@ namespace GeneXus.StandIns
 			}
 			string key = ChildText(sdt, "CK");
 			XmlElement data = Child(sdt, "Dados");
-			long code;
-			long.TryParse(ChildText(data, "EmpCodigo").Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out code);
+			long code = ParseLong(ChildText(data, "EmpCodigo"));
 			string ruc = ChildText(data, "EmpRuc").Trim();
 			Company company;
 			lock (companies)

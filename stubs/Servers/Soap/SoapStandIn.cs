@@ -47,14 +47,12 @@ namespace GeneXus.StandIns
 
 		public long Long(string name)
 		{
-			long n;
-			return long.TryParse(Value(name).Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out n) ? n : 0;
+			return SoapStandIn.ParseLong(Value(name));
 		}
 
 		public DateTime Date(string name)
 		{
-			DateTime d;
-			return DateTime.TryParse(Value(name).Trim(), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out d) ? d : DateTime.MinValue;
+			return SoapStandIn.ParseDate(Value(name));
 		}
 	}
 
@@ -209,6 +207,27 @@ namespace GeneXus.StandIns
 		{
 			XmlElement e = Child(parent, name);
 			return e == null ? "" : e.InnerText;
+		}
+
+		/// <summary>The trimmed text of a field by name, "" when there is none.</summary>
+		internal static string Field(Dictionary<string, string> fields, string name)
+		{
+			string v;
+			return fields.TryGetValue(name, out v) ? v.Trim() : "";
+		}
+
+		/// <summary>The text (trimmed) as an integer, 0 when it is not one.</summary>
+		internal static long ParseLong(string text)
+		{
+			long n;
+			return long.TryParse(text.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out n) ? n : 0;
+		}
+
+		/// <summary>The text (trimmed) as a date and time, DateTime.MinValue when it is not one.</summary>
+		internal static DateTime ParseDate(string text)
+		{
+			DateTime d;
+			return DateTime.TryParse(text.Trim(), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out d) ? d : DateTime.MinValue;
 		}
 
 		protected static string XmlDate(DateTime d)

@@ -100,10 +100,10 @@ namespace GeneXus.StandIns
 		{
 			string branch = ChildText(item, "EmpCodigo").Trim();
 			string itemRuc = ChildText(item, "EmpRuc").Trim();
-			long number;
+			long number = ParseLong(branch);
 			string error = "";
 			long webCode = 0;
-			if (!long.TryParse(branch, NumberStyles.Integer, CultureInfo.InvariantCulture, out number) || number <= 0)
+			if (number <= 0)
 			{
 				error = "EmpCodigo debe ser un numero positivo";
 			}
