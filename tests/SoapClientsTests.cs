@@ -38,8 +38,7 @@ namespace GeneXus.Tests
 			{
 				server.Start(0);
 				// Here the location setting itself points the client at the stand-in.
-				Environment.SetEnvironmentVariable("Location:wsConstularCotizacion:Host", "127.0.0.1");
-				Environment.SetEnvironmentVariable("Location:wsConstularCotizacion:Port", server.Port.ToString());
+				PointAt(server, "wsConstularCotizacion");
 				server.SetBaseRate("USD", 38m);
 				DateTime realDate;
 				decimal rate;
@@ -76,9 +75,7 @@ namespace GeneXus.Tests
 			{
 				server.Start(0);
 				// The client's fixed address is https on the bank's host: the location points it here.
-				Environment.SetEnvironmentVariable("Location:BCU:Host", "127.0.0.1");
-				Environment.SetEnvironmentVariable("Location:BCU:Port", server.Port.ToString());
-				Environment.SetEnvironmentVariable("Location:BCU:Secure", "0");
+				PointAt(server, "BCU");
 				GxContext context = new GxContext();
 				SdtBCUwsbcucotizacionesin entrada = new SdtBCUwsbcucotizacionesin(context);
 				// The bank's codes: 2225 dollars, 1111 euros.
@@ -111,11 +108,7 @@ namespace GeneXus.Tests
 			{
 				server.Start(0);
 				Environment.SetEnvironmentVariable("GX_REDIRECT_LOCALHOS", server.BaseAddress);
-				foreach (string location in new[] { "WS_SubirCAE", "WS_SolicitarCAEInstalacion", "WSUploadFactura", "WSUpgradeFactura", "O_WSConsultarDatosComprobanteExternos7", "O_WSConsultarDatosComprobanteV2" })
-				{
-					Environment.SetEnvironmentVariable("Location:" + location + ":Host", "127.0.0.1");
-					Environment.SetEnvironmentVariable("Location:" + location + ":Port", server.Port.ToString());
-				}
+				PointAt(server, "WS_SubirCAE", "WS_SolicitarCAEInstalacion", "WSUploadFactura", "WSUpgradeFactura", "O_WSConsultarDatosComprobanteExternos7", "O_WSConsultarDatosComprobanteV2");
 				GxContext context = new GxContext();
 				SdtSDT_CAES cae = new SdtSDT_CAES(context);
 				cae.gxTpr_Caeruce = 211234560018;
@@ -172,11 +165,7 @@ namespace GeneXus.Tests
 			using (InstallationsServer server = new InstallationsServer())
 			{
 				server.Start(0);
-				foreach (string location in new[] { "AltaInstalacion", "WSAltaComprobantes", "WSAltaReportes" })
-				{
-					Environment.SetEnvironmentVariable("Location:" + location + ":Host", "127.0.0.1");
-					Environment.SetEnvironmentVariable("Location:" + location + ":Port", server.Port.ToString());
-				}
+				PointAt(server, "AltaInstalacion", "WSAltaComprobantes", "WSAltaReportes");
 				GxContext context = new GxContext();
 				Assert.Equal("OK 1", new SdtAltaInstalacion(context).execute(210000000017, "Acme", "Calle 1", "POS-1", 1));
 				Assert.StartsWith("ERROR", new SdtAltaInstalacion(context).execute(210000000017, "Acme", "Calle 1", "POS-1", 1));
@@ -201,11 +190,7 @@ namespace GeneXus.Tests
 			using (BillingServer server = new BillingServer())
 			{
 				server.Start(0);
-				foreach (string location in new[] { "O_WSSubirDocumento", "O_WSInstalacionFinalizada" })
-				{
-					Environment.SetEnvironmentVariable("Location:" + location + ":Host", "127.0.0.1");
-					Environment.SetEnvironmentVariable("Location:" + location + ":Port", server.Port.ToString());
-				}
+				PointAt(server, "O_WSSubirDocumento", "O_WSInstalacionFinalizada");
 				GxContext context = new GxContext();
 				string outxml;
 				string errormsg;
@@ -233,8 +218,7 @@ namespace GeneXus.Tests
 			using (NotificationsServer server = new NotificationsServer())
 			{
 				server.Start(0);
-				Environment.SetEnvironmentVariable("Location:aWS_CreaNotificacion:Host", "127.0.0.1");
-				Environment.SetEnvironmentVariable("Location:aWS_CreaNotificacion:Port", server.Port.ToString());
+				PointAt(server, "aWS_CreaNotificacion");
 				GxContext context = new GxContext();
 				SdtSDTCreaNotificacion sdt = new SdtSDTCreaNotificacion(context);
 				sdt.gxTpr_Empruc = "210000000017";
@@ -254,8 +238,7 @@ namespace GeneXus.Tests
 			{
 				server.Start(0);
 				// The client's fixed host is an IP address: the location setting points it here.
-				Environment.SetEnvironmentVariable("Location:WSObtenerDatosPredial:Host", "127.0.0.1");
-				Environment.SetEnvironmentVariable("Location:WSObtenerDatosPredial:Port", server.Port.ToString());
+				PointAt(server, "WSObtenerDatosPredial");
 				int lastPaid = DateTime.Today.Year - 2;
 				server.AddProperty("01-002-0003", "Ana Pérez", lastPaid, 1520.75m);
 				string owner, period, folio, status;
@@ -279,8 +262,7 @@ namespace GeneXus.Tests
 			using (DeliveryRecordsServer server = new DeliveryRecordsServer())
 			{
 				server.Start(0);
-				Environment.SetEnvironmentVariable("Location:wsacta:Host", "127.0.0.1");
-				Environment.SetEnvironmentVariable("Location:wsacta:Port", server.Port.ToString());
+				PointAt(server, "wsacta");
 				Environment.SetEnvironmentVariable("Location:wsacta:CancelOnError", "2");
 				GxContext context = new GxContext();
 				long folio = 0;
