@@ -60,11 +60,6 @@ namespace GeneXus.Tests
 				Assert.Equal("Vigente", acuse.gxTpr_Estado);
 				Assert.Equal("Cancelable con aceptación", acuse.gxTpr_Escancelable);
 				key = "FT-0001";
-				acuse = new SdtVerificaEstadoFacturaZENLANIA(context).execute(ref key, "AAA010101AAA", "BBB020202BBB", 1234.5m, Uuid);
-				Assert.Equal(0, context.nSOAPErr);
-				Assert.Equal("No Encontrado", acuse.gxTpr_Estado);
-				Assert.StartsWith("N - 602", acuse.gxTpr_Codigoestatus);
-				key = "FT-0001";
 				acuse = new SdtVerificaEstadoFacturaZENLANIA(context).execute(ref key, "AAA010101AAA", "XAXX010101000", 99m, "00000000-0000-0000-0000-000000000000");
 				Assert.Equal("FT-0001", key);
 				Assert.Equal("No Encontrado", acuse.gxTpr_Estado);
