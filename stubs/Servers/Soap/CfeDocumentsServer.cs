@@ -9,8 +9,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Security;
-using System.Security.Cryptography;
-using System.Text;
 using System.Xml;
 
 namespace GeneXus.StandIns
@@ -116,16 +114,7 @@ namespace GeneXus.StandIns
 			{
 				return Outputs("Outxml", "", "Errormsg", "Invalid XML: " + e.Message, "Error", "true");
 			}
-			string sha1;
-			using (SHA1 h = SHA1.Create())
-			{
-				StringBuilder sb = new StringBuilder();
-				foreach (byte b in h.ComputeHash(Encoding.UTF8.GetBytes(xml)))
-				{
-					sb.Append(b.ToString("x2", CultureInfo.InvariantCulture));
-				}
-				sha1 = sb.ToString();
-			}
+			string sha1 = Sha1Hex(xml);
 			string id = null;
 			int elements = 0;
 			foreach (XmlNode n in doc.SelectNodes("//*"))

@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Security;
-using System.Security.Cryptography;
 using System.Text;
 using System.Xml;
 
@@ -251,15 +250,7 @@ namespace GeneXus.StandIns
 				return Rejected("ACKSobre", "BS", "The envelope holds no CFE.");
 			}
 			envelope.Id = ++lastId;
-			using (SHA1 h = SHA1.Create())
-			{
-				StringBuilder sb = new StringBuilder();
-				foreach (byte b in h.ComputeHash(Encoding.UTF8.GetBytes(envelope.Id.ToString(CultureInfo.InvariantCulture) + "/" + doc.OuterXml)))
-				{
-					sb.Append(b.ToString("x2", CultureInfo.InvariantCulture));
-				}
-				envelope.Token = sb.ToString(0, 16);
-			}
+			envelope.Token = Sha1Hex(envelope.Id.ToString(CultureInfo.InvariantCulture) + "/" + doc.OuterXml).Substring(0, 16);
 			envelopes.Add(envelope);
 			return "<ACKSobre>" + Element("Estado", "AS") + Element("RUCEmisor", issuer.ToString(CultureInfo.InvariantCulture))
 				+ Element("IdReceptor", envelope.Id.ToString(CultureInfo.InvariantCulture)) + Element("CantidadCFE", envelope.Documents.Count.ToString(CultureInfo.InvariantCulture))

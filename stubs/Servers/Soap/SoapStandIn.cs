@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Security;
+using System.Security.Cryptography;
 using System.Text;
 using System.Xml;
 
@@ -228,6 +229,20 @@ namespace GeneXus.StandIns
 		{
 			DateTime d;
 			return DateTime.TryParse(text.Trim(), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out d) ? d : DateTime.MinValue;
+		}
+
+		/// <summary>The SHA-1 of the text's UTF-8 bytes, in lowercase hex.</summary>
+		protected static string Sha1Hex(string text)
+		{
+			using (SHA1 h = SHA1.Create())
+			{
+				StringBuilder sb = new StringBuilder();
+				foreach (byte b in h.ComputeHash(Encoding.UTF8.GetBytes(text)))
+				{
+					sb.Append(b.ToString("x2", CultureInfo.InvariantCulture));
+				}
+				return sb.ToString();
+			}
 		}
 
 		protected static string XmlDate(DateTime d)
