@@ -34,9 +34,22 @@ namespace GeneXus.StandIns
 		const string Ns = "cfe.facturacionElectronica.com.uy";
 		readonly Dictionary<string, string> documents = new Dictionary<string, string>(StringComparer.Ordinal);
 		readonly Dictionary<string, Dictionary<string, string>> upgrades = new Dictionary<string, Dictionary<string, string>>(StringComparer.Ordinal);
-		readonly Dictionary<long, List<string>> caes = new Dictionary<long, List<string>>();
-		// The next number to hand out of each kept CAE range (by company and range).
-		readonly Dictionary<string, long> nextNumbers = new Dictionary<string, long>(StringComparer.Ordinal);
+		readonly Dictionary<long, List<Range>> caes = new Dictionary<long, List<Range>>();
+
+		/// <summary>A kept CAE range and the next number to hand out of it.</summary>
+		class Range
+		{
+			public string Type;
+			public string Serie;
+			public long From;
+			public long To;
+			public long Next;
+
+			public override string ToString()
+			{
+				return Type + " " + Serie + " " + From.ToString(CultureInfo.InvariantCulture) + "-" + To.ToString(CultureInfo.InvariantCulture);
+			}
+		}
 
 		protected override bool IsXml(SoapCall call, string name)
 		{
@@ -59,8 +72,8 @@ namespace GeneXus.StandIns
 		{
 			lock (documents)
 			{
-				List<string> list;
-				return caes.TryGetValue(ruc, out list) ? new List<string>(list) : new List<string>();
+				List<Range> list;
+				return caes.TryGetValue(ruc, out list) ? list.ConvertAll(r => r.ToString()) : new List<string>();
 			}
 		}
 
@@ -192,21 +205,19 @@ namespace GeneXus.StandIns
 			}
 			lock (documents)
 			{
-				List<string> list;
+				List<Range> list;
 				if (!caes.TryGetValue(ruc, out list))
 				{
-					caes[ruc] = list = new List<string>();
+					caes[ruc] = list = new List<Range>();
 				}
-				foreach (string kept in list)
+				foreach (Range kept in list)
 				{
-					string[] p = kept.Split(' ');
-					string[] range = p[2].Split('-');
-					if (p[0] == type && p[1] == serie && from <= long.Parse(range[1], CultureInfo.InvariantCulture) && long.Parse(range[0], CultureInfo.InvariantCulture) <= to)
+					if (kept.Type == type && kept.Serie == serie && from <= kept.To && kept.From <= to)
 					{
 						return Outputs("Errormsg", "The range overlaps " + kept, "Error", "true");
 					}
 				}
-				list.Add(type + " " + serie + " " + from.ToString(CultureInfo.InvariantCulture) + "-" + to.ToString(CultureInfo.InvariantCulture));
+				list.Add(new Range { Type = type, Serie = serie, From = from, To = to, Next = from });
 			}
 			return Outputs("Errormsg", "", "Error", "false");
 		}
@@ -224,26 +235,18 @@ namespace GeneXus.StandIns
 			}
 			lock (documents)
 			{
-				List<string> list;
+				List<Range> list;
 				caes.TryGetValue(ruc, out list);
-				foreach (string kept in list ?? new List<string>())
+				foreach (Range kept in list ?? new List<Range>())
 				{
-					string[] p = kept.Split(' ');
-					string[] range = p[2].Split('-');
-					long to = long.Parse(range[1], CultureInfo.InvariantCulture);
-					string key = ruc.ToString(CultureInfo.InvariantCulture) + "/" + kept;
-					long next;
-					if (!nextNumbers.TryGetValue(key, out next))
-					{
-						next = long.Parse(range[0], CultureInfo.InvariantCulture);
-					}
-					if (p[0] != type || to - next + 1 < count)
+					if (kept.Type != type || kept.To - kept.Next + 1 < count)
 					{
 						continue;
 					}
-					nextNumbers[key] = next + count;
+					long next = kept.Next;
+					kept.Next = next + count;
 					DateTime today = DateTime.Today;
-					string cae = "<CAERucE>" + ruc.ToString(CultureInfo.InvariantCulture) + "</CAERucE><CAETCFE>" + type + "</CAETCFE><CAESerie>" + SecurityElement.Escape(p[1])
+					string cae = "<CAERucE>" + ruc.ToString(CultureInfo.InvariantCulture) + "</CAERucE><CAETCFE>" + type + "</CAETCFE><CAESerie>" + SecurityElement.Escape(kept.Serie)
 						+ "</CAESerie><CAEDNro>" + next.ToString(CultureInfo.InvariantCulture) + "</CAEDNro><CAEHNro>" + (next + count - 1).ToString(CultureInfo.InvariantCulture)
 						+ "</CAEHNro><CAEFA>" + today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "</CAEFA><CAEFVD>" + today.AddDays(days).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)
 						+ "</CAEFVD><CAEEstado>A</CAEEstado>";
