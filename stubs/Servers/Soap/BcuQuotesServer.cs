@@ -43,21 +43,10 @@ namespace GeneXus.StandIns
 			DateTime to = ParseDate(Field(entrada, "Fechahasta"));
 			List<string> codes = new List<string>();
 			XmlElement e;
-			if (call.Elements.TryGetValue("Entrada", out e))
+			call.Elements.TryGetValue("Entrada", out e);
+			foreach (XmlElement item in Items(Child(e, "Moneda")))
 			{
-				foreach (XmlNode moneda in e.ChildNodes)
-				{
-					if (moneda is XmlElement && moneda.LocalName == "Moneda")
-					{
-						foreach (XmlNode item in moneda.ChildNodes)
-						{
-							if (item is XmlElement)
-							{
-								codes.Add(item.InnerText.Trim());
-							}
-						}
-					}
-				}
+				codes.Add(item.InnerText.Trim());
 			}
 			if (from == DateTime.MinValue || to < from || (to - from).TotalDays > 366)
 			{

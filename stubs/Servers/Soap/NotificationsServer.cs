@@ -33,36 +33,13 @@ namespace GeneXus.StandIns
 			{
 				return null;
 			}
-			string ruc = "";
-			List<string> added = new List<string>();
 			XmlElement sdt;
-			if (call.Elements.TryGetValue("Sdtcreanotificacion", out sdt))
+			call.Elements.TryGetValue("Sdtcreanotificacion", out sdt);
+			string ruc = ChildText(sdt, "EmpRuc").Trim();
+			List<string> added = new List<string>();
+			foreach (XmlElement item in Items(Child(sdt, "Notificaciones")))
 			{
-				foreach (XmlNode n in sdt.ChildNodes)
-				{
-					if (n.LocalName == "EmpRuc")
-					{
-						ruc = n.InnerText.Trim();
-					}
-					else if (n.LocalName == "Notificaciones")
-					{
-						foreach (XmlNode item in n.ChildNodes)
-						{
-							if (item is XmlElement)
-							{
-								XmlNode description = null;
-								foreach (XmlNode field in item.ChildNodes)
-								{
-									if (field.LocalName == "NotDescripcion")
-									{
-										description = field;
-									}
-								}
-								added.Add(description == null ? "" : description.InnerText.Trim());
-							}
-						}
-					}
-				}
+				added.Add(ChildText(item, "NotDescripcion").Trim());
 			}
 			if (ruc.Length == 0)
 			{

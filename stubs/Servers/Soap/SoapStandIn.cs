@@ -25,19 +25,9 @@ namespace GeneXus.StandIns
 		/// <summary>The texts of a structured parameter's child elements by local name (the last of a repeated name).</summary>
 		public Dictionary<string, string> Fields(string name)
 		{
-			Dictionary<string, string> fields = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 			XmlElement e;
-			if (Elements.TryGetValue(name, out e))
-			{
-				foreach (XmlNode n in e.ChildNodes)
-				{
-					if (n is XmlElement)
-					{
-						fields[n.LocalName] = n.InnerText;
-					}
-				}
-			}
-			return fields;
+			Elements.TryGetValue(name, out e);
+			return SoapStandIn.Fields(e, StringComparer.OrdinalIgnoreCase);
 		}
 
 		public string Value(string name)
@@ -201,6 +191,34 @@ namespace GeneXus.StandIns
 				}
 			}
 			return null;
+		}
+
+		/// <summary>The child elements, in order; none when the parent is null.</summary>
+		protected static List<XmlElement> Items(XmlElement parent)
+		{
+			List<XmlElement> items = new List<XmlElement>();
+			if (parent != null)
+			{
+				foreach (XmlNode n in parent.ChildNodes)
+				{
+					if (n is XmlElement)
+					{
+						items.Add((XmlElement)n);
+					}
+				}
+			}
+			return items;
+		}
+
+		/// <summary>The texts of the child elements by local name (the last of a repeated name); none when the parent is null.</summary>
+		internal static Dictionary<string, string> Fields(XmlElement parent, StringComparer comparer)
+		{
+			Dictionary<string, string> fields = new Dictionary<string, string>(comparer);
+			foreach (XmlElement n in Items(parent))
+			{
+				fields[n.LocalName] = n.InnerText;
+			}
+			return fields;
 		}
 
 		/// <summary>The text of that child element, "" when there is none.</summary>

@@ -141,15 +141,7 @@ namespace GeneXus.StandIns
 			}
 			else
 			{
-				Dictionary<string, string> fields = new Dictionary<string, string>(StringComparer.Ordinal);
-				foreach (XmlNode n in item.ChildNodes)
-				{
-					if (n is XmlElement)
-					{
-						fields[n.LocalName] = n.InnerText;
-					}
-				}
-				documents[DocumentKey(ruc, type, series, number)] = fields;
+				documents[DocumentKey(ruc, type, series, number)] = Fields(item, StringComparer.Ordinal);
 			}
 			return "<CFEItem>" + Element("EmpRuc", ruc) + Element("CFETipo", type) + Element("CFESerie", series) + Element("CFENumero", number)
 				+ Element("ErrorCode", error.Length == 0 ? "0" : "1") + Element("ErrorDsc", error) + "</CFEItem>";
@@ -160,22 +152,6 @@ namespace GeneXus.StandIns
 		{
 			return "<SDTWebSincronizarRetorno xmlns=\"" + ReturnNs + "\"><Encabezado>" + Element("EmpRuc", ruc) + Element("ErrorCode", errorCode) + Element("ErrorDsc", errorText)
 				+ "</Encabezado>" + (datos == null ? "" : "<Datos>" + datos + "</Datos>") + "</SDTWebSincronizarRetorno>";
-		}
-
-		static List<XmlElement> Items(XmlElement list)
-		{
-			List<XmlElement> items = new List<XmlElement>();
-			if (list != null)
-			{
-				foreach (XmlNode n in list.ChildNodes)
-				{
-					if (n is XmlElement)
-					{
-						items.Add((XmlElement)n);
-					}
-				}
-			}
-			return items;
 		}
 	}
 }
