@@ -75,15 +75,15 @@ namespace GeneXus.StandIns
 				{
 					KeyValuePair<string, string> currency = Currencies[code];
 					decimal rate = Rate(currency.Key, d);
-					datos.Append("<datoscotizaciones.dato><Fecha>").Append(d.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)).Append("</Fecha>")
-						.Append("<Moneda>").Append(code).Append("</Moneda>")
-						.Append("<Nombre>").Append(currency.Value).Append("</Nombre>")
-						.Append("<CodigoISO>").Append(currency.Key).Append("</CodigoISO>")
-						.Append("<Emisor>BCU</Emisor>")
-						.Append("<TCC>").Append(rate.ToString(CultureInfo.InvariantCulture)).Append("</TCC>")
-						.Append("<TCV>").Append(rate.ToString(CultureInfo.InvariantCulture)).Append("</TCV>")
-						.Append("<ArbAct>").Append(Math.Round(rate / dollar, 6, MidpointRounding.AwayFromZero).ToString(CultureInfo.InvariantCulture)).Append("</ArbAct>")
-						.Append("<FormaArbitrar>0</FormaArbitrar></datoscotizaciones.dato>");
+					datos.Append("<datoscotizaciones.dato>").Append(Element("Fecha", d.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)))
+						.Append(Element("Moneda", code))
+						.Append(Element("Nombre", currency.Value))
+						.Append(Element("CodigoISO", currency.Key))
+						.Append(Element("Emisor", "BCU"))
+						.Append(Element("TCC", rate.ToString(CultureInfo.InvariantCulture)))
+						.Append(Element("TCV", rate.ToString(CultureInfo.InvariantCulture)))
+						.Append(Element("ArbAct", Math.Round(rate / dollar, 6, MidpointRounding.AwayFromZero).ToString(CultureInfo.InvariantCulture)))
+						.Append(Element("FormaArbitrar", "0")).Append("</datoscotizaciones.dato>");
 				}
 			}
 			return Outputs("Salida", Status(1, 0, "") + "<datoscotizaciones>" + datos + "</datoscotizaciones>");
@@ -91,8 +91,8 @@ namespace GeneXus.StandIns
 
 		static string Status(int status, int code, string message)
 		{
-			return "<respuestastatus><status>" + status.ToString(CultureInfo.InvariantCulture) + "</status><codigoerror>" + code.ToString(CultureInfo.InvariantCulture)
-				+ "</codigoerror><mensaje>" + System.Security.SecurityElement.Escape(message) + "</mensaje></respuestastatus>";
+			return "<respuestastatus>" + Element("status", status.ToString(CultureInfo.InvariantCulture)) + Element("codigoerror", code.ToString(CultureInfo.InvariantCulture))
+				+ Element("mensaje", message) + "</respuestastatus>";
 		}
 	}
 }

@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.Security;
 using System.Xml;
 
 namespace GeneXus.StandIns
@@ -81,9 +80,8 @@ namespace GeneXus.StandIns
 				documents.TryGetValue(ruc, out number);
 				documents[ruc] = ++number;
 			}
-			string outxml = "<Respuesta><Empresaruc>" + ruc.ToString(CultureInfo.InvariantCulture) + "</Empresaruc><Numero>" + number.ToString(CultureInfo.InvariantCulture)
-				+ "</Numero><Raiz>" + SecurityElement.Escape(doc.DocumentElement.LocalName) + "</Raiz><Elementos>" + doc.SelectNodes("//*").Count.ToString(CultureInfo.InvariantCulture)
-				+ "</Elementos></Respuesta>";
+			string outxml = "<Respuesta>" + Element("Empresaruc", ruc.ToString(CultureInfo.InvariantCulture)) + Element("Numero", number.ToString(CultureInfo.InvariantCulture))
+				+ Element("Raiz", doc.DocumentElement.LocalName) + Element("Elementos", doc.SelectNodes("//*").Count.ToString(CultureInfo.InvariantCulture)) + "</Respuesta>";
 			return Outputs("Outxml", outxml, "Errormsg", "", "Error", "false");
 		}
 

@@ -8,7 +8,6 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.Security;
 using System.Xml;
 
 namespace GeneXus.StandIns
@@ -147,8 +146,8 @@ namespace GeneXus.StandIns
 			{
 				documents[ruc.ToString(CultureInfo.InvariantCulture) + "/" + id] = xml;
 			}
-			string outxml = "<Respuesta><Empresaruc>" + ruc.ToString(CultureInfo.InvariantCulture) + "</Empresaruc><Id>" + SecurityElement.Escape(id)
-				+ "</Id><Elementos>" + elements.ToString(CultureInfo.InvariantCulture) + "</Elementos><Sha1>" + sha1 + "</Sha1></Respuesta>";
+			string outxml = "<Respuesta>" + Element("Empresaruc", ruc.ToString(CultureInfo.InvariantCulture)) + Element("Id", id)
+				+ Element("Elementos", elements.ToString(CultureInfo.InvariantCulture)) + Element("Sha1", sha1) + "</Respuesta>";
 			return Outputs("Outxml", outxml, "Errormsg", "", "Error", "false");
 		}
 
@@ -246,10 +245,10 @@ namespace GeneXus.StandIns
 					long next = kept.Next;
 					kept.Next = next + count;
 					DateTime today = DateTime.Today;
-					string cae = "<CAERucE>" + ruc.ToString(CultureInfo.InvariantCulture) + "</CAERucE><CAETCFE>" + type + "</CAETCFE><CAESerie>" + SecurityElement.Escape(kept.Serie)
-						+ "</CAESerie><CAEDNro>" + next.ToString(CultureInfo.InvariantCulture) + "</CAEDNro><CAEHNro>" + (next + count - 1).ToString(CultureInfo.InvariantCulture)
-						+ "</CAEHNro><CAEFA>" + today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "</CAEFA><CAEFVD>" + today.AddDays(days).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)
-						+ "</CAEFVD><CAEEstado>A</CAEEstado>";
+					string cae = Element("CAERucE", ruc.ToString(CultureInfo.InvariantCulture)) + Element("CAETCFE", type) + Element("CAESerie", kept.Serie)
+						+ Element("CAEDNro", next.ToString(CultureInfo.InvariantCulture)) + Element("CAEHNro", (next + count - 1).ToString(CultureInfo.InvariantCulture))
+						+ Element("CAEFA", today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)) + Element("CAEFVD", today.AddDays(days).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture))
+						+ Element("CAEEstado", "A");
 					return Outputs("Sdt_caes", cae);
 				}
 			}

@@ -9,7 +9,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using System.Security;
 using System.Text;
 using System.Xml;
 
@@ -159,7 +158,7 @@ namespace GeneXus.StandIns
 
 		static List<KeyValuePair<string, string>> Data(string xml)
 		{
-			return Outputs("Dataout", "<xmlData>" + SecurityElement.Escape(xml) + "</xmlData>");
+			return Outputs("Dataout", Element("xmlData", xml));
 		}
 
 		static XmlNode First(XmlNode scope, string localName)
