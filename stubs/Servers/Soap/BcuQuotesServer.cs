@@ -66,7 +66,7 @@ namespace GeneXus.StandIns
 			}
 			for (DateTime d = from.Date; d <= to.Date; d = d.AddDays(1))
 			{
-				if (d.DayOfWeek == DayOfWeek.Saturday || d.DayOfWeek == DayOfWeek.Sunday)
+				if (QuotedDay(d) != d)
 				{
 					continue;
 				}
