@@ -28,7 +28,7 @@ namespace GeneXus.Host
 			if (args.Length < 1)
 			{
 				Console.Error.WriteLine("usage: gxhost <object> [json]   (json may also come on standard input as '-')");
-				Console.Error.WriteLine("       gxhost --serve <directions|push|oauth|efactura-mensajes|cotizaciones|cfe-documentos|bcu|instalaciones|facturacion|notificaciones|catastro|actas|efactura-dgi|erp-sync|catalogo|web-sincronizar|firma|cfdi-status|invoice-status-check|firma-documentos|portal-sesiones|upgrade-key> <port> [key | app_id:rest_api_key | client_id:client_secret ...]");
+				Console.Error.WriteLine("       gxhost --serve <" + GeneXus.StandIns.StandInServer.Kinds + "> <port> [key | app_id:rest_api_key | client_id:client_secret ...]");
 				return 2;
 			}
 			if (args[0] == "--serve")
@@ -63,7 +63,7 @@ namespace GeneXus.Host
 			int port;
 			if (args.Length < 3 || !int.TryParse(args[2], out port))
 			{
-				Console.Error.WriteLine("usage: gxhost --serve <directions|push|oauth|efactura-mensajes|cotizaciones|cfe-documentos|bcu|instalaciones|facturacion|notificaciones|catastro|actas|efactura-dgi|erp-sync|catalogo|web-sincronizar|firma|cfdi-status|invoice-status-check|firma-documentos|portal-sesiones|upgrade-key> <port> [registrations ...]");
+				Console.Error.WriteLine("usage: gxhost --serve <" + GeneXus.StandIns.StandInServer.Kinds + "> <port> [registrations ...]");
 				return 2;
 			}
 			GeneXus.StandIns.StandInServer server = GeneXus.StandIns.StandInServer.Create(args[1]);

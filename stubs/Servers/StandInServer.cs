@@ -219,7 +219,10 @@ namespace GeneXus.StandIns
 			return new StandInReply(status, body);
 		}
 
-		/// <summary>Creates the stand-in of the given kind: directions, push, oauth or one of the SOAP services (efactura-mensajes, cotizaciones, cfe-documentos, bcu, instalaciones, facturacion, notificaciones, catastro, actas, efactura-dgi, erp-sync, catalogo, web-sincronizar, firma, cfdi-status, invoice-status-check, firma-documentos, portal-sesiones, upgrade-key).</summary>
+		/// <summary>The kinds of stand-in that Create makes, separated by '|': directions, push, oauth, then the SOAP services.</summary>
+		public const string Kinds = "directions|push|oauth|efactura-mensajes|cotizaciones|cfe-documentos|bcu|instalaciones|facturacion|notificaciones|catastro|actas|efactura-dgi|erp-sync|catalogo|web-sincronizar|firma|cfdi-status|invoice-status-check|firma-documentos|portal-sesiones|upgrade-key";
+
+		/// <summary>Creates the stand-in of the given kind (one of <see cref="Kinds"/>).</summary>
 		public static StandInServer Create(string kind)
 		{
 			switch ((kind ?? "").Trim().ToLowerInvariant())
