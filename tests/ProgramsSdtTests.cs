@@ -34,6 +34,19 @@ namespace GeneXus.Tests
 		}
 
 		[Fact]
+		public void SdtWithOnlyTheThreeArgumentWritexmlWritesItsXml()
+		{
+			// Its writexml(3) calls writexml(4) of the base, which diverts to writexml(3) when overridden.
+			SdtPWS001ATWBMVC sdt = new SdtPWS001ATWBMVC();
+			sdt.gxTpr_Wbempcod = 7;
+			sdt.gxTpr_Wbmvclctcrecan = "A & B";
+			string xml = sdt.ToXml(false, true, "TWBMVC", "SILWEB");
+			Assert.StartsWith("<TWBMVC xmlns=\"SILWEB\"><WBEmpCod>7</WBEmpCod>", xml);
+			Assert.Contains("<WBMVCLctCreCan>A &amp; B</WBMVCLctCreCan>", xml);
+			Assert.EndsWith("</TWBMVC>", xml);
+		}
+
+		[Fact]
 		public void RestWrapperToAndFromItsSdt()
 		{
 			SdtACKRepDiario_Caratula sdt = new SdtACKRepDiario_Caratula(new GxContext());

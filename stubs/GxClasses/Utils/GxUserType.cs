@@ -29,6 +29,8 @@ namespace GeneXus.Utils
 		HashSet<string> dirties;
 		[NonSerialized]
 		bool inToJsonDispatch;
+		[NonSerialized]
+		bool inWritexml3;
 
 		protected short readOk;
 		protected short nOutParmCount;
@@ -675,9 +677,19 @@ namespace GeneXus.Utils
 
 		public virtual void writexml(GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			if (Overrides("writexml", 3))
+			// An SDT whose writexml(3) only calls this form would come back here: the second entry
+			// writes through the type's XmlSerializer mapping.
+			if (Overrides("writexml", 3) && !inWritexml3)
 			{
-				writexml(oWriter, sName, sNameSpace);
+				inWritexml3 = true;
+				try
+				{
+					writexml(oWriter, sName, sNameSpace);
+				}
+				finally
+				{
+					inWritexml3 = false;
+				}
 				return;
 			}
 			oWriter.WriteRawText(SerializerToXml(false, sNameSpace, sName));
