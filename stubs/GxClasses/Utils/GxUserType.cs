@@ -560,7 +560,7 @@ namespace GeneXus.Utils
 		/// <summary>The element is named sName when one is given (a parameter or member written by its caller), else by the type's XmlRoot.</summary>
 		string SerializerToXml(bool includeHeader, string sNameSpace, string sName)
 		{
-			XmlSerializer s = string.IsNullOrEmpty(sName) ? new XmlSerializer(GetType(), sNameSpace) : new XmlSerializer(GetType(), new XmlRootAttribute(sName) { Namespace = sNameSpace ?? "" });
+			XmlSerializer s = string.IsNullOrEmpty(sName) ? new XmlSerializer(GetType(), sNameSpace) : RootSerializer(sName, sNameSpace ?? "");
 			StringWriter sw = new StringWriter(CultureInfo.InvariantCulture);
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
@@ -661,11 +661,16 @@ namespace GeneXus.Utils
 			string xml = oReader.ReadElementXml();
 			if (xml.Length > 0)
 			{
-				// A serializer made with a root of its own is not cached by the framework: kept here per type and root.
-				XmlSerializer serializer = rootSerializers.GetOrAdd(Tuple.Create(GetType(), localName, nameSpace), key => new XmlSerializer(key.Item1, new XmlRootAttribute(key.Item2) { Namespace = key.Item3 }));
-				SerializerFromXml(xml, serializer);
+				SerializerFromXml(xml, RootSerializer(localName, nameSpace));
 			}
 			return 1;
+		}
+
+		/// <summary>The type's serializer with a root element of that name and namespace.</summary>
+		XmlSerializer RootSerializer(string name, string nameSpace)
+		{
+			// A serializer made with a root of its own is not cached by the framework: kept here per type and root.
+			return rootSerializers.GetOrAdd(Tuple.Create(GetType(), name, nameSpace), key => new XmlSerializer(key.Item1, new XmlRootAttribute(key.Item2) { Namespace = key.Item3 }));
 		}
 
 		static readonly System.Collections.Concurrent.ConcurrentDictionary<Tuple<Type, string, string>, XmlSerializer> rootSerializers = new System.Collections.Concurrent.ConcurrentDictionary<Tuple<Type, string, string>, XmlSerializer>();
