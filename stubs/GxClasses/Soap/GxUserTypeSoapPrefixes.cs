@@ -1,9 +1,9 @@
 // Replacement for the runtime's namespace-prefix bookkeeping of the SOAP clients that read their
 // answer with GXXMLReader (SetPrefixesFromReader, SetNamedPrefixesFromReader,
 // GetPrefixesInContext, SetPrefixes on GxUserType), written from the callers in this repository:
-// while a client reads the Envelope, the Body and each output element it records the namespace
-// prefixes declared there, so the prefixes in scope of the answer are known (and can be handed to
-// a structured value read from it).
+// they are called while a client reads the Envelope, the Body and each output element, but
+// nothing here reads prefixes back (the values are read by their own readxml or XmlSerializer
+// mapping), so none are kept.
 using System;
 using System.Collections.Generic;
 using GeneXus.XML;
@@ -12,62 +12,28 @@ namespace GeneXus.Utils
 {
 	public abstract partial class GxUserType
 	{
-		[NonSerialized]
-		Dictionary<string, string> prefixesInContext;
-
-		Dictionary<string, string> Prefixes
-		{
-			get {
-				if (prefixesInContext == null)
-				{
-					prefixesInContext = new Dictionary<string, string>(StringComparer.Ordinal);
-				}
-				return prefixesInContext;
-			}
-		}
-
-		/// <summary>Records every namespace declared on the reader's current element, the default one (prefix "") included.</summary>
+		/// <summary>Called with the reader on an element whose namespace declarations are in scope.</summary>
 		public void SetPrefixesFromReader(GXXMLReader reader)
 		{
-			foreach (KeyValuePair<string, string> declaration in reader.NamespaceDeclarations())
-			{
-				Prefixes[declaration.Key] = declaration.Value;
-			}
+			// Nothing reads the prefixes back, so they are not kept.
 		}
 
-		/// <summary>Records the prefixed namespaces (xmlns:prefix) declared on the reader's current element.</summary>
+		/// <summary>Called with the reader on an element whose prefixed namespace declarations are in scope.</summary>
 		public void SetNamedPrefixesFromReader(GXXMLReader reader)
 		{
-			foreach (KeyValuePair<string, string> declaration in reader.NamespaceDeclarations())
-			{
-				if (declaration.Key.Length > 0)
-				{
-					Prefixes[declaration.Key] = declaration.Value;
-				}
-			}
+			// Nothing is kept (see SetPrefixesFromReader).
 		}
 
-		/// <summary>The prefixes recorded so far (prefix to namespace), as a copy.</summary>
+		/// <summary>The prefixes in scope, handed on to a value's SetPrefixes: none are kept, so an empty dictionary.</summary>
 		public Dictionary<string, string> GetPrefixesInContext()
 		{
-			return new Dictionary<string, string>(Prefixes, StringComparer.Ordinal);
+			return new Dictionary<string, string>();
 		}
 
-		/// <summary>Takes the prefixes in scope where this value is read, then those declared on the reader's current element.</summary>
+		/// <summary>Called by a SOAP client with the namespace prefixes in scope where this value is read.</summary>
 		public void SetPrefixes(Dictionary<string, string> prefixes, GXXMLReader reader)
 		{
-			prefixesInContext = PrefixesInScope(prefixes, reader);
-		}
-
-		/// <summary>The given prefixes (a copy) with those declared on the reader's current element, the default one included.</summary>
-		internal static Dictionary<string, string> PrefixesInScope(Dictionary<string, string> prefixes, GXXMLReader reader)
-		{
-			Dictionary<string, string> scope = new Dictionary<string, string>(prefixes ?? new Dictionary<string, string>(), StringComparer.Ordinal);
-			foreach (KeyValuePair<string, string> declaration in reader.NamespaceDeclarations())
-			{
-				scope[declaration.Key] = declaration.Value;
-			}
-			return scope;
+			// Nothing is kept (see SetPrefixesFromReader).
 		}
 	}
 }

@@ -328,27 +328,6 @@ namespace GeneXus.XML
 			}
 		}
 
-		/// <summary>
-		/// The namespace declarations on the current element, as (prefix, namespace) pairs; the
-		/// default namespace (xmlns) has the prefix "".
-		/// </summary>
-		internal List<KeyValuePair<string, string>> NamespaceDeclarations()
-		{
-			List<KeyValuePair<string, string>> declarations = new List<KeyValuePair<string, string>>();
-			XmlElement element = CurrentElement;
-			if (element != null)
-			{
-				foreach (XmlAttribute att in element.Attributes)
-				{
-					if (IsNamespaceDeclaration(att))
-					{
-						declarations.Add(new KeyValuePair<string, string>(att.Prefix == "xmlns" ? att.LocalName : "", att.Value));
-					}
-				}
-			}
-			return declarations;
-		}
-
 		private static bool IsNamespaceDeclaration(XmlAttribute att)
 		{
 			return att.Name == "xmlns" || att.Prefix == "xmlns";
