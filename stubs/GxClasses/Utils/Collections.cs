@@ -398,19 +398,19 @@ namespace GeneXus.Utils
 			return readxmlcollection(oReader, sName, "");
 		}
 
-		/// <summary>
-		/// Through IGxCollection: writes the collection element sName and one element per item; a
-		/// simple collection writes itself as its own writexml does.
-		/// </summary>
+		/// <summary>Through IGxCollection: writes the collection as its own writexml does.</summary>
 		void IGxCollection.writexml(GXXMLWriter oWriter, string sName, string sNameSpace)
 		{
-			GxSimpleCollection simple = this as GxSimpleCollection;
-			if (simple != null)
-			{
-				simple.writexml(oWriter, sName, sNameSpace);
-				return;
-			}
-			writexmlcollection(oWriter, sName, sNameSpace, DefaultXmlItemName, sNameSpace);
+			writexml(oWriter, sName, sNameSpace, true);
+		}
+
+		/// <summary>
+		/// Writes the collection element sName and one element per item (a SOAP client writes its
+		/// headers through this form); the untyped collections give their own item names.
+		/// </summary>
+		public virtual void writexml(GXXMLWriter oWriter, string sName, string sNameSpace, bool includeState)
+		{
+			writexmlcollection(oWriter, sName, sNameSpace, DefaultXmlItemName, sNameSpace, includeState);
 		}
 
 		/// <summary>The element name of each item when nothing else names it.</summary>
@@ -617,15 +617,6 @@ namespace GeneXus.Utils
 		public List<T> ToList()
 		{
 			return new List<T>(items);
-		}
-
-		/// <summary>
-		/// Writes the collection element sName and one element per item (a SOAP client writes its
-		/// headers through this form); the untyped collections give their own item names.
-		/// </summary>
-		public virtual void writexml(GXXMLWriter oWriter, string sName, string sNameSpace, bool includeState)
-		{
-			writexmlcollection(oWriter, sName, sNameSpace, DefaultXmlItemName, sNameSpace, includeState);
 		}
 	}
 
