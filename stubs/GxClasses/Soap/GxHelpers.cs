@@ -60,8 +60,7 @@ namespace GeneXus.Utils
 	}
 
 	/// <summary>
-	/// The SOAP context of the current thread, that a service's message inspector hands each
-	/// request's XML to.
+	/// The SOAP context that a service's message inspector hands each request's XML to.
 	/// </summary>
 	public class GxSoapContext
 	{
@@ -80,13 +79,15 @@ namespace GeneXus.Utils
 
 	public static class GxHelpers
 	{
-		[ThreadStatic]
-		static GxSoapContext soapContext;
+		// The context keeps nothing, so one serves every thread.
+		static readonly GxSoapContext soapContext = new GxSoapContext();
 
-		/// <summary>The location of a WCF client, named by its contract.</summary>
+		/// <summary>The location of a WCF client, named by its contract, with its WS-Addressing settings.</summary>
 		public static GxLocation GetLocation(string contractName)
 		{
-			return SoapParm.getlocation(null, contractName);
+			GxLocation location = SoapParm.getlocation(null, contractName);
+			location.WSAddressing = GxWSAddressing.FromSettings(location.Name);
+			return location;
 		}
 
 		/// <summary>Whether the location sets any WS-Addressing header.</summary>
@@ -101,13 +102,9 @@ namespace GeneXus.Utils
 			return new EndpointAddress(endPoint.Address);
 		}
 
-		/// <summary>The SOAP context of the current thread.</summary>
+		/// <summary>The SOAP context.</summary>
 		public static GxSoapContext GetSoapContext()
 		{
-			if (soapContext == null)
-			{
-				soapContext = new GxSoapContext();
-			}
 			return soapContext;
 		}
 	}

@@ -4,7 +4,8 @@
 // come from the environment or the appSettings under the key Location:<name>:<property> (in the
 // environment also Location__<name>__<property>): Host, Port, BaseURL, Secure, Timeout,
 // ResourceName, CancelOnError, ProxyServerHost, ProxyServerPort. A property that is not set keeps
-// the default that the client wrote in its code.
+// the default that the client wrote in its code. A WCF client's location also has the
+// WSAddressing* settings (see GxHelpers.cs).
 using System;
 using System.Globalization;
 using GeneXus.Application;
@@ -38,7 +39,7 @@ namespace GeneXus.Utils
 		public short CancelOnError { get; set; }
 		public string ProxyServerHost { get; set; }
 		public int ProxyServerPort { get; set; }
-		/// <summary>The WS-Addressing headers set for the location (see GxHelpers.cs), null when none is set.</summary>
+		/// <summary>The WS-Addressing headers set for a WCF client's location (GxHelpers.GetLocation), null when none is set.</summary>
 		public GxWSAddressing WSAddressing { get; set; }
 	}
 
@@ -97,7 +98,6 @@ namespace GeneXus.Utils
 			{
 				loc.ProxyServerPort = n;
 			}
-			loc.WSAddressing = GxWSAddressing.FromSettings(loc.Name);
 			return loc;
 		}
 
