@@ -76,20 +76,9 @@ namespace GXImageTools
 			Run(delegate
 			{
 				using (Bitmap src = Load(OriginalPath))
+				using (Bitmap dst = Rotated(src, angle))
 				{
-					double rad = angle * Math.PI / 180.0;
-					double cos = Math.Abs(Math.Cos(rad)), sin = Math.Abs(Math.Sin(rad));
-					int w = (int)Math.Ceiling(src.Width * cos + src.Height * sin);
-					int h = (int)Math.Ceiling(src.Width * sin + src.Height * cos);
-					using (Bitmap dst = new Bitmap(Math.Max(1, w), Math.Max(1, h)))
-					using (Graphics g = Graphics.FromImage(dst))
-					{
-						g.InterpolationMode = InterpolationMode.HighQualityBicubic;
-						g.TranslateTransform(w / 2f, h / 2f);
-						g.RotateTransform(angle);
-						g.DrawImage(src, -src.Width / 2f, -src.Height / 2f, src.Width, src.Height);
-						Save(dst, NewPath, -1);
-					}
+					Save(dst, NewPath, -1);
 				}
 			});
 		}
@@ -217,7 +206,7 @@ namespace GXImageTools
 				{
 					props.Add("Width=" + img.Width);
 					props.Add("Height=" + img.Height);
-					props.Add("Format=" + FormatName(img.RawFormat));
+					props.Add("Format=" + FormatName(img.RawFormat, false));
 					props.Add("PixelFormat=" + img.PixelFormat);
 					props.Add("HorizontalResolution=" + img.HorizontalResolution);
 					props.Add("VerticalResolution=" + img.VerticalResolution);
@@ -265,7 +254,28 @@ namespace GXImageTools
 			return dst;
 		}
 
-		static ImageFormat FormatNamed(string name)
+		/// The image turned clockwise by angle degrees about its centre, on a canvas that holds it whole
+		/// (also used by IgImageEditor).
+		internal static Bitmap Rotated(Image src, float angle)
+		{
+			double rad = angle * Math.PI / 180.0;
+			double cos = Math.Abs(Math.Cos(rad)), sin = Math.Abs(Math.Sin(rad));
+			int w = (int)Math.Ceiling(src.Width * cos + src.Height * sin);
+			int h = (int)Math.Ceiling(src.Width * sin + src.Height * cos);
+			Bitmap dst = new Bitmap(Math.Max(1, w), Math.Max(1, h));
+			using (Graphics g = Graphics.FromImage(dst))
+			{
+				g.InterpolationMode = InterpolationMode.HighQualityBicubic;
+				g.TranslateTransform(w / 2f, h / 2f);
+				g.RotateTransform(angle);
+				g.DrawImage(src, -src.Width / 2f, -src.Height / 2f, src.Width, src.Height);
+			}
+			return dst;
+		}
+
+		/// The format an extension or format name stands for, PNG when unknown (IgImageEditor takes
+		/// PNG for icons).
+		internal static ImageFormat FormatNamed(string name)
 		{
 			switch ((name ?? "").Trim().TrimStart('.').ToLowerInvariant())
 			{
@@ -281,15 +291,13 @@ namespace GXImageTools
 			}
 		}
 
-		static string FormatName(ImageFormat f)
+		/// The format's name in upper case, or, as IgImageEditor gives it, in lower case and with no name
+		/// of its own for icons; an unnamed format gives its ToString().
+		internal static string FormatName(ImageFormat f, bool lowerCase)
 		{
-			if (f.Equals(ImageFormat.Jpeg)) return "JPEG";
-			if (f.Equals(ImageFormat.Gif)) return "GIF";
-			if (f.Equals(ImageFormat.Bmp)) return "BMP";
-			if (f.Equals(ImageFormat.Tiff)) return "TIFF";
-			if (f.Equals(ImageFormat.Icon)) return "ICON";
-			if (f.Equals(ImageFormat.Png)) return "PNG";
-			return f.ToString();
+			string name = f.Equals(ImageFormat.Jpeg) ? "JPEG" : f.Equals(ImageFormat.Gif) ? "GIF" : f.Equals(ImageFormat.Bmp) ? "BMP"
+				: f.Equals(ImageFormat.Tiff) ? "TIFF" : f.Equals(ImageFormat.Icon) && !lowerCase ? "ICON" : f.Equals(ImageFormat.Png) ? "PNG" : null;
+			return name == null ? f.ToString() : lowerCase ? name.ToLowerInvariant() : name;
 		}
 
 		static void Save(Image img, string path, long quality)
@@ -297,26 +305,36 @@ namespace GXImageTools
 			Save(img, path, quality, FormatNamed(System.IO.Path.GetExtension(path)));
 		}
 
-		static void Save(Image img, string path, long quality, ImageFormat format)
+		/// Saves in the format, making the folder; JPEG with the quality (0-100) when it is 0 or more (also
+		/// used by IgImageEditor).
+		internal static void Save(Image img, string path, long quality, ImageFormat format)
 		{
 			string dir = System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(path));
 			Directory.CreateDirectory(dir);
-			if (format.Equals(ImageFormat.Jpeg) && quality >= 0)
+			ImageCodecInfo codec = format.Equals(ImageFormat.Jpeg) && quality >= 0 ? Encoder(format) : null;
+			if (codec != null)
 			{
-				foreach (ImageCodecInfo codec in ImageCodecInfo.GetImageEncoders())
+				using (EncoderParameters ps = new EncoderParameters(1))
 				{
-					if (codec.FormatID == ImageFormat.Jpeg.Guid)
-					{
-						using (EncoderParameters ps = new EncoderParameters(1))
-						{
-							ps.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, Math.Max(0L, Math.Min(100L, quality)));
-							img.Save(path, codec, ps);
-							return;
-						}
-					}
+					ps.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, Math.Max(0L, Math.Min(100L, quality)));
+					img.Save(path, codec, ps);
+					return;
 				}
 			}
 			img.Save(path, format);
+		}
+
+		/// System.Drawing's encoder for the format, null when it has none (also used by Migrate.Util.GxImage).
+		internal static ImageCodecInfo Encoder(ImageFormat format)
+		{
+			foreach (ImageCodecInfo codec in ImageCodecInfo.GetImageEncoders())
+			{
+				if (codec.FormatID == format.Guid)
+				{
+					return codec;
+				}
+			}
+			return null;
 		}
 	}
 }

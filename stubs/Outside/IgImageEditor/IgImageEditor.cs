@@ -3,7 +3,8 @@
 // image, writes the result to the output file (format from its extension, PNG when unknown) and
 // keeps the result as the open image. A failure leaves its text in LastErrorDescription (the calls
 // do not throw). GetSize is the open file's size in bytes, GetColor its pixel format, GetFormat its
-// format name; Quality (0-100, default 90) is used for JPEG output.
+// format name; Quality (0-100, default 90) is used for JPEG output. Rotation by other angles than
+// quarter turns, the formats by name and the saving are GXImageTools.ImageTools' helpers.
 // Merge takes the image files in one string separated by ';' or ',' and lays them side by side,
 // each scaled to the canvas height, on a canvas of the given size and background colour.
 using System;
@@ -11,13 +12,13 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.IO;
+using GXImageTools;
 
 namespace IgImageEditor
 {
 	public class IgImageEditor
 	{
 		Bitmap image;
-		string path = "";
 		string format = "";
 		long size;
 
@@ -56,17 +57,7 @@ namespace IgImageEditor
 
 		public void Open(string file)
 		{
-			Run(delegate
-			{
-				Close();
-				using (Image img = Image.FromFile(file))
-				{
-					format = FormatName(img.RawFormat);
-					image = new Bitmap(img);
-				}
-				path = file;
-				size = new FileInfo(file).Length;
-			});
+			Run(delegate { Reopen(file); });
 		}
 
 		public void Close()
@@ -76,7 +67,6 @@ namespace IgImageEditor
 				image.Dispose();
 			}
 			image = null;
-			path = "";
 			format = "";
 			size = 0;
 		}
@@ -114,19 +104,8 @@ namespace IgImageEditor
 				else if (a == 270) dst.RotateFlip(RotateFlipType.Rotate270FlipNone);
 				else if (a != 0)
 				{
-					double rad = a * Math.PI / 180.0;
-					double cos = Math.Abs(Math.Cos(rad)), sin = Math.Abs(Math.Sin(rad));
-					int w = (int)Math.Ceiling(src.Width * cos + src.Height * sin);
-					int h = (int)Math.Ceiling(src.Width * sin + src.Height * cos);
 					dst.Dispose();
-					dst = new Bitmap(Math.Max(1, w), Math.Max(1, h));
-					using (Graphics g = Graphics.FromImage(dst))
-					{
-						g.InterpolationMode = InterpolationMode.HighQualityBicubic;
-						g.TranslateTransform(w / 2f, h / 2f);
-						g.RotateTransform(a);
-						g.DrawImage(src, -src.Width / 2f, -src.Height / 2f, src.Width, src.Height);
-					}
+					dst = ImageTools.Rotated(src, a);
 				}
 				if (flipX) dst.RotateFlip(RotateFlipType.RotateNoneFlipX);
 				if (flipY) dst.RotateFlip(RotateFlipType.RotateNoneFlipY);
@@ -219,10 +198,9 @@ namespace IgImageEditor
 			Close();
 			using (Image img = Image.FromFile(file))
 			{
-				format = FormatName(img.RawFormat);
+				format = ImageTools.FormatName(img.RawFormat, true);
 				image = new Bitmap(img);
 			}
-			path = file;
 			size = new FileInfo(file).Length;
 		}
 
@@ -241,23 +219,7 @@ namespace IgImageEditor
 
 		void Save(Image img, string file, ImageFormat f)
 		{
-			Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(file)));
-			if (f.Equals(ImageFormat.Jpeg))
-			{
-				foreach (ImageCodecInfo codec in ImageCodecInfo.GetImageEncoders())
-				{
-					if (codec.FormatID == ImageFormat.Jpeg.Guid)
-					{
-						using (EncoderParameters ps = new EncoderParameters(1))
-						{
-							ps.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, Math.Max(0L, Math.Min(100L, Quality)));
-							img.Save(file, codec, ps);
-							return;
-						}
-					}
-				}
-			}
-			img.Save(file, f);
+			ImageTools.Save(img, file, Math.Max(0L, Quality), f);
 		}
 
 		static Color HexColor(string hex)
@@ -271,28 +233,11 @@ namespace IgImageEditor
 			return h.Length > 6 ? Color.FromArgb(v) : Color.FromArgb(unchecked((int)0xFF000000) | v);
 		}
 
+		// ImageTools' formats by name, but PNG for icons.
 		static ImageFormat FormatNamed(string name)
 		{
-			switch ((name ?? "").Trim().TrimStart('.').ToLowerInvariant())
-			{
-				case "jpg":
-				case "jpeg": return ImageFormat.Jpeg;
-				case "gif": return ImageFormat.Gif;
-				case "bmp": return ImageFormat.Bmp;
-				case "tif":
-				case "tiff": return ImageFormat.Tiff;
-				default: return ImageFormat.Png;
-			}
-		}
-
-		static string FormatName(ImageFormat f)
-		{
-			if (f.Equals(ImageFormat.Jpeg)) return "jpeg";
-			if (f.Equals(ImageFormat.Gif)) return "gif";
-			if (f.Equals(ImageFormat.Bmp)) return "bmp";
-			if (f.Equals(ImageFormat.Tiff)) return "tiff";
-			if (f.Equals(ImageFormat.Png)) return "png";
-			return f.ToString();
+			ImageFormat f = ImageTools.FormatNamed(name);
+			return f.Equals(ImageFormat.Icon) ? ImageFormat.Png : f;
 		}
 	}
 }

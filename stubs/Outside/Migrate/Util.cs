@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.IO;
-using System.Linq;
 using System.Text;
 
 namespace Migrate.Util
@@ -80,7 +79,7 @@ namespace Migrate.Util
 
 		ImageCodecInfo Codec()
 		{
-			return ImageCodecInfo.GetImageEncoders().FirstOrDefault(c => c.FormatID == format.Guid);
+			return GXImageTools.ImageTools.Encoder(format);
 		}
 
 		bool Load(Func<Image> open)
