@@ -15,22 +15,7 @@ namespace GXzip
 		{
 			try
 			{
-				Directory.CreateDirectory(writeDir);
-				string root = Path.GetFullPath(writeDir);
-				using (ZipArchive zip = ZipFile.OpenRead(fileName))
-				{
-					foreach (ZipArchiveEntry entry in zip.Entries)
-					{
-						string target = Path.GetFullPath(Path.Combine(root, entry.FullName));
-						if (entry.FullName.EndsWith("/") || entry.FullName.EndsWith("\\"))
-						{
-							Directory.CreateDirectory(target);
-							continue;
-						}
-						Directory.CreateDirectory(Path.GetDirectoryName(target));
-						entry.ExtractToFile(target, true);
-					}
-				}
+				ZipUtil.ZipUtil.Extract(fileName, writeDir, false, null);
 				return "";
 			}
 			catch (Exception e)

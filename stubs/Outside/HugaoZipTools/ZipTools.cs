@@ -35,23 +35,7 @@ namespace HugaoZipTools
 		{
 			Run(delegate
 			{
-				Directory.CreateDirectory(outputFolder);
-				string root = Path.GetFullPath(outputFolder);
-				using (ZipArchive zip = ZipFile.OpenRead(zipFile))
-				{
-					foreach (ZipArchiveEntry entry in zip.Entries)
-					{
-						string target = Path.GetFullPath(Path.Combine(root, entry.FullName));
-						if (entry.FullName.EndsWith("/") || entry.FullName.EndsWith("\\"))
-						{
-							Directory.CreateDirectory(target);
-							continue;
-						}
-						Directory.CreateDirectory(Path.GetDirectoryName(target));
-						entry.ExtractToFile(target, true);
-						files.Add(target);
-					}
-				}
+				ZipUtil.ZipUtil.Extract(zipFile, outputFolder, false, files.Add);
 			});
 		}
 
@@ -59,11 +43,7 @@ namespace HugaoZipTools
 		{
 			Run(delegate
 			{
-				if (File.Exists(zipFile))
-				{
-					File.Delete(zipFile);
-				}
-				ZipFile.CreateFromDirectory(inputFolder, zipFile, CompressionLevel.Optimal, false);
+				ZipUtil.ZipUtil.ZipFolder(inputFolder, zipFile);
 				files.AddRange(Directory.GetFiles(inputFolder, "*", SearchOption.AllDirectories));
 			});
 		}

@@ -77,14 +77,14 @@ namespace Microsia
 		{
 			try
 			{
+				if (Directory.Exists(arquivoOrigem))
+				{
+					ZipUtil.ZipUtil.ZipFolder(arquivoOrigem, arquivoDestino);
+					return true;
+				}
 				if (File.Exists(arquivoDestino))
 				{
 					File.Delete(arquivoDestino);
-				}
-				if (Directory.Exists(arquivoOrigem))
-				{
-					ZipFile.CreateFromDirectory(arquivoOrigem, arquivoDestino);
-					return true;
 				}
 				using (ZipArchive zip = ZipFile.Open(arquivoDestino, ZipArchiveMode.Create))
 				{
@@ -101,26 +101,7 @@ namespace Microsia
 		{
 			try
 			{
-				string root = Path.GetFullPath(diretorioDestino);
-				Directory.CreateDirectory(root);
-				using (ZipArchive zip = ZipFile.OpenRead(arquivoOrigem))
-				{
-					foreach (ZipArchiveEntry e in zip.Entries)
-					{
-						string target = Path.GetFullPath(Path.Combine(root, e.FullName));
-						if (!target.StartsWith(root, StringComparison.Ordinal))
-						{
-							continue;
-						}
-						if (e.FullName.EndsWith("/") || e.FullName.EndsWith("\\"))
-						{
-							Directory.CreateDirectory(target);
-							continue;
-						}
-						Directory.CreateDirectory(Path.GetDirectoryName(target));
-						e.ExtractToFile(target, true);
-					}
-				}
+				ZipUtil.ZipUtil.Extract(arquivoOrigem, diretorioDestino, true, null);
 				return true;
 			}
 			catch (Exception)

@@ -10,14 +10,14 @@
 // ErrorDescription (0 and "" when it went well).
 // QRCodeUtil: a QR code as Base64 PNG (QRCoder); DecodificarQRCode reads the text of the QR code in
 // a Base64 image back (ZXing.Net), "" when the image holds none.
-// Compression (System.IO.Compression): zip files given in Base64, or a folder; unzip into a folder.
+// Compression: zip files given in Base64 (Migrate.Library.Zip.ZipUnzip's), or a folder; unzip into a
+// folder (ZipUtil's helpers).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.IO;
-using System.IO.Compression;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using QRCoder;
@@ -206,59 +206,17 @@ namespace Migrate.Util
 
 		public bool compressBase64Files(List<FilesCompression> files, string zipFile)
 		{
-			return Run(delegate
-			{
-				if (File.Exists(zipFile))
-				{
-					File.Delete(zipFile);
-				}
-				using (ZipArchive zip = ZipFile.Open(zipFile, ZipArchiveMode.Create))
-				{
-					foreach (FilesCompression f in files)
-					{
-						byte[] data = Convert.FromBase64String(f.fileBase64 ?? "");
-						using (Stream s = zip.CreateEntry(f.fileName, CompressionLevel.Optimal).Open())
-						{
-							s.Write(data, 0, data.Length);
-						}
-					}
-				}
-			});
+			return Run(delegate { Migrate.Library.Zip.ZipUnzip.WriteZip(files, f => f.fileName, f => f.fileBase64, zipFile); });
 		}
 
 		public bool compressDirectory(string directory, string zipFile)
 		{
-			return Run(delegate
-			{
-				if (File.Exists(zipFile))
-				{
-					File.Delete(zipFile);
-				}
-				ZipFile.CreateFromDirectory(directory, zipFile, CompressionLevel.Optimal, false);
-			});
+			return Run(delegate { ZipUtil.ZipUtil.ZipFolder(directory, zipFile); });
 		}
 
 		public bool decompress(string zipFile, string directory)
 		{
-			return Run(delegate
-			{
-				Directory.CreateDirectory(directory);
-				string root = Path.GetFullPath(directory);
-				using (ZipArchive zip = ZipFile.OpenRead(zipFile))
-				{
-					foreach (ZipArchiveEntry entry in zip.Entries)
-					{
-						string target = Path.GetFullPath(Path.Combine(root, entry.FullName));
-						if (entry.FullName.EndsWith("/") || entry.FullName.EndsWith("\\"))
-						{
-							Directory.CreateDirectory(target);
-							continue;
-						}
-						Directory.CreateDirectory(Path.GetDirectoryName(target));
-						entry.ExtractToFile(target, true);
-					}
-				}
-			});
+			return Run(delegate { ZipUtil.ZipUtil.Extract(zipFile, directory, false, null); });
 		}
 
 		bool Run(Action action)

@@ -33,35 +33,35 @@ namespace Migrate.Library.Zip
 		{
 			return Run(delegate
 			{
-				if (File.Exists(nomeZip))
-				{
-					File.Delete(nomeZip);
-				}
-				ZipFile.CreateFromDirectory(diretorio, nomeZip, CompressionLevel.Optimal, false);
+				ZipUtil.ZipUtil.ZipFolder(diretorio, nomeZip);
 			});
 		}
 
 		public bool Compactar(List<CompactFiles> arquivos, string nomeZip)
 		{
-			return Run(delegate
+			return Run(delegate { WriteZip(arquivos, f => f.FileName, f => f.Base64, nomeZip); });
+		}
+
+		/// Writes the zip nomeZip (replacing it) whose entries are the files' names and Base64 contents
+		/// (also used by Migrate.Util.Compression).
+		internal static void WriteZip<T>(IEnumerable<T> arquivos, Func<T, string> nome, Func<T, string> base64, string nomeZip)
+		{
+			if (File.Exists(nomeZip))
 			{
-				if (File.Exists(nomeZip))
+				File.Delete(nomeZip);
+			}
+			using (ZipArchive zip = ZipFile.Open(nomeZip, ZipArchiveMode.Create))
+			{
+				foreach (T f in arquivos)
 				{
-					File.Delete(nomeZip);
-				}
-				using (ZipArchive zip = ZipFile.Open(nomeZip, ZipArchiveMode.Create))
-				{
-					foreach (CompactFiles f in arquivos)
+					byte[] data = Convert.FromBase64String(base64(f) ?? "");
+					ZipArchiveEntry entry = zip.CreateEntry(nome(f), CompressionLevel.Optimal);
+					using (Stream s = entry.Open())
 					{
-						byte[] data = Convert.FromBase64String(f.Base64 ?? "");
-						ZipArchiveEntry entry = zip.CreateEntry(f.FileName, CompressionLevel.Optimal);
-						using (Stream s = entry.Open())
-						{
-							s.Write(data, 0, data.Length);
-						}
+						s.Write(data, 0, data.Length);
 					}
 				}
-			});
+			}
 		}
 
 		public string CompactartZip(string texto)

@@ -3,6 +3,8 @@
 // extracts a zip into a folder, overwriting, and deletes the zip afterwards when asked.
 // System.IO.Compression writes and reads no encrypted entries: a non-empty password throws
 // NotSupportedException instead of giving an unprotected zip.
+// Its internal ZipFolder and Extract are the zip-a-folder and unzip steps of GXzip, HugaoZipTools,
+// Microsia and Migrate's ZipUnzip and Compression too.
 using System;
 using System.IO;
 using System.IO.Compression;
@@ -14,23 +16,44 @@ namespace ZipUtil
 		public void ZipFiles(string inputFolderPath, string outputPathAndFile, string password)
 		{
 			CheckPassword(password);
-			if (File.Exists(outputPathAndFile))
-			{
-				File.Delete(outputPathAndFile);
-			}
-			ZipFile.CreateFromDirectory(inputFolderPath, outputPathAndFile, CompressionLevel.Optimal, false);
+			ZipFolder(inputFolderPath, outputPathAndFile);
 		}
 
 		public void UnZipFiles(string zipPathAndFile, string outputFolder, string password, bool deleteZipFile)
 		{
 			CheckPassword(password);
-			Directory.CreateDirectory(outputFolder);
-			string root = Path.GetFullPath(outputFolder);
-			using (ZipArchive zip = ZipFile.OpenRead(zipPathAndFile))
+			Extract(zipPathAndFile, outputFolder, false, null);
+			if (deleteZipFile)
+			{
+				File.Delete(zipPathAndFile);
+			}
+		}
+
+		/// Zips the folder (its files and subfolders, not the folder itself) into zipFile, replacing it.
+		internal static void ZipFolder(string folder, string zipFile)
+		{
+			if (File.Exists(zipFile))
+			{
+				File.Delete(zipFile);
+			}
+			ZipFile.CreateFromDirectory(folder, zipFile, CompressionLevel.Optimal, false);
+		}
+
+		/// Extracts the zip into the folder (made when missing), overwriting; insideOnly skips the entries
+		/// that would land outside the folder; extracted, when given, is told each file written.
+		internal static void Extract(string zipFile, string folder, bool insideOnly, Action<string> extracted)
+		{
+			Directory.CreateDirectory(folder);
+			string root = Path.GetFullPath(folder);
+			using (ZipArchive zip = ZipFile.OpenRead(zipFile))
 			{
 				foreach (ZipArchiveEntry entry in zip.Entries)
 				{
 					string target = Path.GetFullPath(Path.Combine(root, entry.FullName));
+					if (insideOnly && !target.StartsWith(root, StringComparison.Ordinal))
+					{
+						continue;
+					}
 					if (entry.FullName.EndsWith("/") || entry.FullName.EndsWith("\\"))
 					{
 						Directory.CreateDirectory(target);
@@ -38,11 +61,11 @@ namespace ZipUtil
 					}
 					Directory.CreateDirectory(Path.GetDirectoryName(target));
 					entry.ExtractToFile(target, true);
+					if (extracted != null)
+					{
+						extracted(target);
+					}
 				}
-			}
-			if (deleteZipFile)
-			{
-				File.Delete(zipPathAndFile);
 			}
 		}
 
