@@ -3,15 +3,18 @@
 // password-protected private key file of an e-invoice signing certificate (DER PKCS#8
 // EncryptedPrivateKeyInfo, the form the tax authority hands out; decrypted by BouncyCastle), from a path,
 // bytes or Base64, and signs an original chain with RSA and SHA-1/256/512 (PKCS#1 v1.5, the signature in
-// Base64). exportarPem writes the key as PKCS#1 PEM, exportarXml gives it as RSA key XML. TipoCertificado
-// is "RSA" and Modulus the modulus in Base64 once a key is loaded. Errors: CodigoDeError 1 and
-// MensajeDeError (0 and "" when it went well); a signing call without a key gives "".
+// Base64). exportarPem writes LlavePrivadaRSA as PKCS#1 PEM (BouncyCastle's PemWriter, "\n" line ends),
+// exportarXml gives it as RSA key XML. TipoCertificado is "RSA" and Modulus the modulus in Base64 once
+// a key is loaded. Errors: CodigoDeError 1 and MensajeDeError (0 and "" when it went well); a signing
+// call without a key gives "".
 using System;
 using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 using Org.BouncyCastle.Asn1.Pkcs;
+using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.Crypto.Parameters;
+using Org.BouncyCastle.OpenSsl;
 using Org.BouncyCastle.Pkcs;
 using Org.BouncyCastle.Security;
 
@@ -19,8 +22,6 @@ namespace RVCFDI33.RVCertificados
 {
 	public class LlavePrivada
 	{
-		byte[] pkcs1;
-
 		public string MensajeDeError = "";
 		public int CodigoDeError;
 		public string TipoCertificado = "";
@@ -62,14 +63,12 @@ namespace RVCFDI33.RVCertificados
 			Run(delegate
 			{
 				Need();
-				StringBuilder pem = new StringBuilder("-----BEGIN RSA PRIVATE KEY-----\n");
-				string b64 = Convert.ToBase64String(pkcs1);
-				for (int i = 0; i < b64.Length; i += 64)
+				AsymmetricKeyParameter key = DotNetUtilities.GetRsaKeyPair(LlavePrivadaRSA).Private;
+				using (StreamWriter pem = new StreamWriter(ruta_archivo_pem, false, Encoding.ASCII))
 				{
-					pem.Append(b64.Substring(i, Math.Min(64, b64.Length - i))).Append('\n');
+					pem.NewLine = "\n";
+					new PemWriter(pem).WriteObject(key);
 				}
-				pem.Append("-----END RSA PRIVATE KEY-----\n");
-				File.WriteAllText(ruta_archivo_pem, pem.ToString(), Encoding.ASCII);
 			});
 		}
 
@@ -118,12 +117,17 @@ namespace RVCFDI33.RVCertificados
 			}
 		}
 
-		void Load(byte[] der, string password)
+		/// The private key in an encrypted PKCS#8 DER (also used by SW.Tools.Sign).
+		internal static AsymmetricKeyParameter Decrypt(byte[] der, string password)
 		{
 			// BouncyCastle takes each char's low byte as the PBES2 password: the password's UTF-8 bytes, one a char.
 			char[] secret = Array.ConvertAll(Encoding.UTF8.GetBytes(password ?? ""), b => (char)b);
-			PrivateKeyInfo info = PrivateKeyInfoFactory.CreatePrivateKeyInfo(secret, EncryptedPrivateKeyInfo.GetInstance(der));
-			RsaPrivateCrtKeyParameters rsa = PrivateKeyFactory.CreateKey(info) as RsaPrivateCrtKeyParameters;
+			return PrivateKeyFactory.CreateKey(PrivateKeyInfoFactory.CreatePrivateKeyInfo(secret, EncryptedPrivateKeyInfo.GetInstance(der)));
+		}
+
+		void Load(byte[] der, string password)
+		{
+			RsaPrivateCrtKeyParameters rsa = Decrypt(der, password) as RsaPrivateCrtKeyParameters;
 			if (rsa == null)
 			{
 				throw new CryptographicException("The key is not an RSA key.");
@@ -131,7 +135,6 @@ namespace RVCFDI33.RVCertificados
 			RSAParameters p = DotNetUtilities.ToRSAParameters(rsa);
 			RSACryptoServiceProvider key = new RSACryptoServiceProvider();
 			key.ImportParameters(p);
-			pkcs1 = info.ParsePrivateKey().GetEncoded();
 			LlavePrivadaRSA = key;
 			TipoCertificado = "RSA";
 			Modulus = Convert.ToBase64String(p.Modulus);

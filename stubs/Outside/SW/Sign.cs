@@ -25,8 +25,8 @@ namespace SW.Tools
 		public static byte[] CrearPFX(byte[] bytesCER, byte[] bytesKEY, string password)
 		{
 			char[] secret = (password ?? "").ToCharArray();
-			// The .key's password is taken as UTF-8 (as openssl does); BouncyCastle keeps one byte a char.
-			AsymmetricKeyParameter key = PrivateKeyFactory.DecryptKey(Array.ConvertAll(Encoding.UTF8.GetBytes(password ?? ""), b => (char)b), bytesKEY);
+			// The .key's password is taken as UTF-8 (as openssl does).
+			AsymmetricKeyParameter key = RVCFDI33.RVCertificados.LlavePrivada.Decrypt(bytesKEY, password);
 			Org.BouncyCastle.X509.X509Certificate certificate = new X509CertificateParser().ReadCertificate(bytesCER);
 			Pkcs12Store store = new Pkcs12StoreBuilder().Build();
 			string alias = certificate.SerialNumber.ToString(16);
