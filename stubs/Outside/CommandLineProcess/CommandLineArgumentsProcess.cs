@@ -1,8 +1,9 @@
 // Replacement for the CommandLineProcess library, written from its caller in this repository
 // (SdtCommandLineArgumentsProcess): the command lines of the running processes of a name (on Unix
 // read from /proc/<pid>/cmdline; elsewhere the program file, without arguments, which is all that
-// System.Diagnostics gives), and whether the current process runs as an administrator (root on
-// Unix, the Administrators role on Windows).
+// System.Diagnostics gives), and whether the current process runs as an administrator (on Unix
+// effective uid 0, read from /proc/self/status, or the user name root where there is no /proc; the
+// Administrators role on Windows).
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -49,7 +50,20 @@ namespace CommandLineProcess
 		{
 			if (Environment.OSVersion.Platform == PlatformID.Unix || Environment.OSVersion.Platform == PlatformID.MacOSX)
 			{
-				return Environment.UserName == "root";
+				const string status = "/proc/self/status";
+				if (!File.Exists(status))
+				{
+					return Environment.UserName == "root";
+				}
+				foreach (string line in File.ReadAllLines(status))
+				{
+					if (line.StartsWith("Uid:"))
+					{
+						// Uid: real, effective, saved and file-system uid.
+						return line.Split(new[] { '\t', ' ' }, StringSplitOptions.RemoveEmptyEntries)[2] == "0";
+					}
+				}
+				return false;
 			}
 			using (WindowsIdentity identity = WindowsIdentity.GetCurrent())
 			{

@@ -4,7 +4,8 @@
 // space from System.IO.DriveInfo; the processor count from the runtime. The ObterInfo*/ObterDados*
 // calls are WMI queries by class and property name on a named machine: no WMI is reachable here, so
 // they are a plain stand-in that returns an empty list and says so in ErrorDescription.
-// ErrorDescription is "" after a call that went well.
+// PossuiPermissaoAdmin is CommandLineProcess' IsAdministrator. ErrorDescription is "" after a call
+// that went well.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -19,12 +20,7 @@ namespace Migrate
 		public bool PossuiPermissaoAdmin()
 		{
 			ErrorDescription = "";
-			if (Environment.OSVersion.Platform == PlatformID.Win32NT)
-				return new System.Security.Principal.WindowsPrincipal(System.Security.Principal.WindowsIdentity.GetCurrent()).IsInRole(System.Security.Principal.WindowsBuiltInRole.Administrator);
-			foreach (string line in ReadLines("/proc/self/status"))
-				if (line.StartsWith("Uid:"))
-					return line.Split(new[] { '\t', ' ' }, StringSplitOptions.RemoveEmptyEntries)[2] == "0";
-			return false;
+			return CommandLineProcess.CommandLineArgumentsProcess.IsAdministrator();
 		}
 
 		/// The value of chave under raiz\diretorio, as text ("" when there is none).
