@@ -68,22 +68,29 @@ namespace CryptographyV2
 			{
 				StoreName name = String.IsNullOrEmpty(storeName) ? StoreName.My : (StoreName)Enum.Parse(typeof(StoreName), storeName, true);
 				StoreLocation location = String.IsNullOrEmpty(storeLocation) ? StoreLocation.CurrentUser : (StoreLocation)Enum.Parse(typeof(StoreLocation), storeLocation, true);
-				X509Store store = new X509Store(name, location);
-				store.Open(OpenFlags.ReadOnly);
-				try
-				{
-					X509Certificate2Collection found = store.Certificates.Find(X509FindType.FindBySubjectName, subjectName, validOnly);
-					if (found.Count == 0)
-					{
-						throw new CryptographicException("Certificate not found: " + subjectName);
-					}
-					return found[0];
-				}
-				finally
-				{
-					store.Close();
-				}
+				return FromStore(name, location, X509FindType.FindBySubjectName, subjectName, validOnly, "Certificate not found: " + subjectName);
 			});
+		}
+
+		/// The first certificate that the find gives in the store; a CryptographicException with the text
+		/// notFound when there is none (also used by Migrate's XMLSigned and ValidaCertificado).
+		internal static X509Certificate2 FromStore(StoreName name, StoreLocation location, X509FindType findType, string findValue, bool validOnly, string notFound)
+		{
+			X509Store store = new X509Store(name, location);
+			store.Open(OpenFlags.ReadOnly);
+			try
+			{
+				X509Certificate2Collection found = store.Certificates.Find(findType, findValue, validOnly);
+				if (found.Count == 0)
+				{
+					throw new CryptographicException(notFound);
+				}
+				return found[0];
+			}
+			finally
+			{
+				store.Close();
+			}
 		}
 
 		public static bool VerifyCertificate(X509Certificate2 certificate)

@@ -30,8 +30,7 @@ namespace Migrate.Util
 		public void Executar()
 		{
 			retorno = "";
-			string w = (waitForExit ?? "").Trim().ToUpperInvariant();
-			bool wait = w == "S" || w == "1" || w == "TRUE" || w == "SIM";
+			bool wait = ValidaCertificado.IsYes(waitForExit);
 			ProcessStartInfo info = new ProcessStartInfo(pathApp ?? "", parametro ?? "");
 			info.UseShellExecute = false;
 			info.CreateNoWindow = true;

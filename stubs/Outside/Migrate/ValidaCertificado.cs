@@ -18,7 +18,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.IO;
-using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using QRCoder;
 
@@ -42,7 +41,7 @@ namespace Migrate.Util
 			return Run(delegate
 			{
 				Fill(xCertificado);
-				return Valid(xCertificado, IsKeyStore(usakeystore));
+				return Valid(xCertificado, IsYes(usakeystore));
 			});
 		}
 
@@ -50,8 +49,8 @@ namespace Migrate.Util
 		{
 			return Run(delegate
 			{
-				bool store = IsKeyStore(usakeystore);
-				X509Certificate2 cert = store ? FromStore(xCertificado) : new X509Certificate2(Convert.FromBase64String(xCertificado ?? ""));
+				bool store = IsYes(usakeystore);
+				X509Certificate2 cert = Load(xCertificado, store);
 				Fill(cert);
 				return Valid(cert, store);
 			});
@@ -81,7 +80,7 @@ namespace Migrate.Util
 			int days = -1;
 			Run(delegate
 			{
-				X509Certificate2 cert = IsKeyStore(UsaKeyStore) ? FromStore(_certificado) : new X509Certificate2(Convert.FromBase64String(_certificado ?? ""));
+				X509Certificate2 cert = Load(_certificado, IsYes(UsaKeyStore));
 				Fill(cert);
 				days = DiasValidade;
 				return true;
@@ -105,29 +104,24 @@ namespace Migrate.Util
 			return now >= cert.NotBefore && now <= cert.NotAfter && (!store || cert.HasPrivateKey);
 		}
 
-		static bool IsKeyStore(string value)
+		/// "S", "1", "true" or "sim" (any case, spaces around ignored) (also used by XMLSigned and BackGroundService).
+		internal static bool IsYes(string value)
 		{
 			string k = (value ?? "").Trim().ToUpperInvariant();
 			return k == "S" || k == "1" || k == "TRUE" || k == "SIM";
 		}
 
-		static X509Certificate2 FromStore(string serial)
+		/// The certificate in Base64, or, from the store, the one of that serial number.
+		static X509Certificate2 Load(string certificado, bool store)
 		{
-			X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
-			store.Open(OpenFlags.ReadOnly);
-			try
-			{
-				X509Certificate2Collection found = store.Certificates.Find(X509FindType.FindBySerialNumber, (serial ?? "").Replace(" ", ""), false);
-				if (found.Count == 0)
-				{
-					throw new CryptographicException("Certificado não encontrado: " + serial);
-				}
-				return found[0];
-			}
-			finally
-			{
-				store.Close();
-			}
+			return store ? FromStore(certificado) : new X509Certificate2(Convert.FromBase64String(certificado ?? ""));
+		}
+
+		/// The certificate of the serial number (spaces ignored) in the current user's personal store
+		/// (also used by XMLSigned).
+		internal static X509Certificate2 FromStore(string serial)
+		{
+			return CryptographyV2.CryptoUtilsv2.FromStore(StoreName.My, StoreLocation.CurrentUser, X509FindType.FindBySerialNumber, (serial ?? "").Replace(" ", ""), false, "Certificado não encontrado: " + serial);
 		}
 
 		bool Run(Func<bool> action)

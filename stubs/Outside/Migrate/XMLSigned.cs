@@ -46,24 +46,9 @@ namespace Migrate.XMLSigned
 
 		protected X509Certificate2 Certificado()
 		{
-			string k = (UsaKeyStore ?? "").Trim().ToUpperInvariant();
-			if (k == "S" || k == "1" || k == "TRUE" || k == "SIM")
+			if (Migrate.Util.ValidaCertificado.IsYes(UsaKeyStore))
 			{
-				X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
-				store.Open(OpenFlags.ReadOnly);
-				try
-				{
-					X509Certificate2Collection found = store.Certificates.Find(X509FindType.FindBySerialNumber, (Serial ?? "").Replace(" ", ""), false);
-					if (found.Count == 0)
-					{
-						throw new CryptographicException("Certificado não encontrado: " + Serial);
-					}
-					return found[0];
-				}
-				finally
-				{
-					store.Close();
-				}
+				return Migrate.Util.ValidaCertificado.FromStore(Serial);
 			}
 			if (!String.IsNullOrEmpty(CaminhoCertificado))
 			{
@@ -210,24 +195,7 @@ namespace Migrate.XMLSigned
 		public X509Certificate2 PesquisarCertificado(StoreLocation location, StoreName name, X509FindType findType, string findValue)
 		{
 			X509Certificate2 result = null;
-			Run(delegate
-			{
-				X509Store store = new X509Store(name, location);
-				store.Open(OpenFlags.ReadOnly);
-				try
-				{
-					X509Certificate2Collection found = store.Certificates.Find(findType, findValue, false);
-					if (found.Count == 0)
-					{
-						throw new CryptographicException("Certificado não encontrado: " + findValue);
-					}
-					result = found[0];
-				}
-				finally
-				{
-					store.Close();
-				}
-			});
+			Run(delegate { result = CryptographyV2.CryptoUtilsv2.FromStore(name, location, findType, findValue, false, "Certificado não encontrado: " + findValue); });
 			return result;
 		}
 
