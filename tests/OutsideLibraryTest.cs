@@ -92,5 +92,32 @@ namespace GeneXus.Tests
 			Assert.Equal(2, second.count());
 			Assert.True(second.containskey("Moneda"));
 		}
+
+		// The Migrate cipher wrappers: a text ciphered through SdtMigrateGxCrypt comes back with its key
+		// and not with another; SdtMigrateDorraVia reads "Jefe" from two places in a file and gives
+		// RFC 2202's HMAC-SHA1 of "what do ya want for nothing?"; a position past the end is an error code.
+		[Fact]
+		public void MigrateCipherWrappersUseTheirKeys()
+		{
+			SdtMigrateGxCrypt crypt = new SdtMigrateGxCrypt(new GxContext());
+			string cipher = crypt.gxencryptstringtobase64string("Senha: açaí 42", "chave-1");
+			Assert.Equal("Senha: açaí 42", crypt.gxdecryptbase64tostringcontent(cipher, "chave-1"));
+			Assert.Equal("", crypt.gxdecryptbase64tostringcontent(cipher, "chave-2"));
+
+			string path = Path.Combine(Path.GetTempPath(), "dorravia-" + Guid.NewGuid().ToString("N") + ".key");
+			try
+			{
+				File.WriteAllBytes(path, System.Text.Encoding.ASCII.GetBytes("..Je...fe.."));
+				SdtMigrateDorraVia dorraVia = new SdtMigrateDorraVia(new GxContext());
+				Assert.Equal("", dorraVia.setchavedeloitte(path, 2, 7, 2, 2));
+				Assert.Equal("7/zfauXrL6LSdBbV8YTfnCWafHk=", dorraVia.hmacsha1encode1("what do ya want for nothing?"));
+				dorraVia.setchavedeloitte(path, 2, 10, 2, 2);
+				Assert.NotEqual(0, dorraVia.gxTpr_Errocodigo);
+			}
+			finally
+			{
+				File.Delete(path);
+			}
+		}
 	}
 }
