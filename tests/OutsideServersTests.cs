@@ -10,7 +10,7 @@ using GeneXus.Core.genexus.common;
 using GeneXus.Core.genexus.common.notifications;
 using GeneXus.Core.genexus.oauth.v2;
 using GeneXus.Core.genexus.sd.synchronization;
-using GeneXus.Metadata;
+using GeneXus.Programs.seguridad;
 using GeneXus.StandIns;
 using GeneXus.Utils;
 using Newtonsoft.Json.Linq;
@@ -404,17 +404,24 @@ namespace GeneXus.Tests
 			return (SdtSynchronizationEventResultList_SynchronizationEventResultListItem)results.Item(i);
 		}
 
-		static string Note(int id, string text)
+		/// <summary>
+		/// The business component of 001 the events go through, seguridad.Modulo (key ModuloId, a short;
+		/// its transaction Modulo_bc), by the name the replicator finds it by: the class name without
+		/// "Sdt". Taken from the class, which also loads 001's assembly (the replicator looks among the
+		/// loaded ones), as the host loads it at its start.
+		/// </summary>
+		static readonly string ModuloBc = typeof(SdtModulo).Name.Substring(3);
+
+		static string Modulo(int id, string name)
 		{
-			return "{\"NoteId\":" + id + ",\"NoteText\":\"" + text + "\"}";
+			return "{\"ModuloId\":" + id + ",\"ModuloNombre\":\"" + name + "\"}";
 		}
 
-		static SdtOfflineTestNote Stored(int id)
+		static SdtModulo Stored(int id)
 		{
-			SdtOfflineTestNote note = new SdtOfflineTestNote(Context());
-			note.gxTpr_Noteid = id;
-			note.Load();
-			return note.Success() ? note : null;
+			SdtModulo modulo = new SdtModulo(Context());
+			modulo.Load((short)id);
+			return modulo.Success() ? modulo : null;
 		}
 
 		[Fact]
@@ -423,14 +430,14 @@ namespace GeneXus.Tests
 			lock (ReplicatorHooks.Sync)
 			{
 				ReplicatorHooks.Reset();
-				int id = new Random().Next(1000000, 2000000);
-				var results = Replicate(Event("OfflineTestNote", 1, Note(id, "first")), Event("OfflineTestNote", 1, Note(id + 1, "second")), Event("OfflineTestNote", 2, Note(id, "changed")), Event("OfflineTestNote", 3, Note(id + 1, "")));
+				int id = new Random().Next(1000, 10000);
+				var results = Replicate(Event(ModuloBc, 1, Modulo(id, "first")), Event(ModuloBc, 1, Modulo(id + 1, "second")), Event(ModuloBc, 2, Modulo(id, "changed")), Event(ModuloBc, 3, Modulo(id + 1, "")));
 				Assert.Equal(4, results.Count);
 				for (int i = 1; i <= 4; i++)
 				{
 					Assert.Equal(3, Result(results, i).gxTpr_Eventstatus);
 				}
-				Assert.Equal("changed", Stored(id).gxTpr_Notetext);
+				Assert.Equal("changed", Stored(id).gxTpr_Modulonombre);
 				Assert.Null(Stored(id + 1));
 				Assert.Equal(1, ReplicatorHooks.Before);
 				Assert.Equal(1, ReplicatorHooks.After);
@@ -444,10 +451,10 @@ namespace GeneXus.Tests
 			lock (ReplicatorHooks.Sync)
 			{
 				ReplicatorHooks.Reset();
-				int id = new Random().Next(2000000, 3000000);
-				var duplicate = Event("OfflineTestNote", 1, Note(id, "again"));
+				int id = new Random().Next(10000, 20000);
+				var duplicate = Event(ModuloBc, 1, Modulo(id, "again"));
 				var missingBc = Event("NoSuchComponent", 1, "{}");
-				var results = Replicate(Event("OfflineTestNote", 1, Note(id, "one")), duplicate, missingBc, Event("OfflineTestNote", 1, Note(id + 1, "two")));
+				var results = Replicate(Event(ModuloBc, 1, Modulo(id, "one")), duplicate, missingBc, Event(ModuloBc, 1, Modulo(id + 1, "two")));
 				Assert.Equal(4, results.Count);
 				Assert.Equal(3, Result(results, 1).gxTpr_Eventstatus);
 				Assert.Equal(4, Result(results, 2).gxTpr_Eventstatus);
@@ -456,7 +463,7 @@ namespace GeneXus.Tests
 				Assert.Contains("BusinessComponent not found: NoSuchComponent", Result(results, 3).gxTpr_Eventerrors);
 				Assert.Equal(3, Result(results, 4).gxTpr_Eventstatus);
 				Assert.Equal(new[] { duplicate.gxTpr_Eventid, missingBc.gxTpr_Eventid }, ReplicatorHooks.Failed.ToArray());
-				Assert.Equal("one", Stored(id).gxTpr_Notetext);
+				Assert.Equal("one", Stored(id).gxTpr_Modulonombre);
 				Assert.Equal(1, ReplicatorHooks.After);
 			}
 		}
@@ -470,8 +477,8 @@ namespace GeneXus.Tests
 				ReplicatorHooks.ContinueAfterFailure = false;
 				try
 				{
-					int id = new Random().Next(3000000, 4000000);
-					var results = Replicate(Event("NoSuchComponent", 1, "{}"), Event("OfflineTestNote", 1, Note(id, "never")));
+					int id = new Random().Next(20000, 30000);
+					var results = Replicate(Event("NoSuchComponent", 1, "{}"), Event(ModuloBc, 1, Modulo(id, "never")));
 					Assert.Equal(1, results.Count);
 					Assert.Equal(7, Result(results, 1).gxTpr_Eventstatus);
 					Assert.Null(Stored(id));
@@ -501,61 +508,6 @@ namespace GeneXus.Tests
 			After = 0;
 			Failed = new List<Guid>();
 			ContinueAfterFailure = true;
-		}
-	}
-
-	/// <summary>A small business component for the replication tests: a note with a numeric key, in the in-memory transaction.</summary>
-	public class SdtOfflineTestNote : GxSilentTrnSdt
-	{
-		public SdtOfflineTestNote()
-		{
-		}
-
-		public SdtOfflineTestNote(IGxContext context) : base(context)
-		{
-			IGxSilentTrn trn = (IGxSilentTrn)ClassLoader.FindInstance("offlinetestnote", "GeneXus.Tests.offlinetestnote_bc", new object[] { context }, null);
-			trn.initialize();
-			trn.SetSDT(this, 1);
-			setTransaction(trn);
-			trn.SetMode("INS");
-		}
-
-		public int gxTpr_Noteid { get; set; }
-		public string gxTpr_Notetext { get; set; } = "";
-		public string gxTpr_Mode { get; set; } = "";
-
-		public override object[][] GetBCKey()
-		{
-			return new object[][] { new object[] { "NoteId", typeof(int) } };
-		}
-
-		public override GXProperties GetMetadata()
-		{
-			GXProperties m = new GXProperties();
-			m.Set("Name", "OfflineTestNote");
-			m.Set("BT", "OfflineTestNote");
-			m.Set("PK", "[ \"NoteId\" ]");
-			m.Set("PKAssigned", "[ \"NoteId\" ]");
-			m.Set("FKList", "[ ]");
-			m.Set("AllowInsert", "True");
-			m.Set("AllowUpdate", "True");
-			m.Set("AllowDelete", "True");
-			return m;
-		}
-
-		public override void ToJSON()
-		{
-			ToJSON(true);
-		}
-
-		public override void ToJSON(bool includeState)
-		{
-			AddObjectProperty("NoteId", gxTpr_Noteid, false);
-			AddObjectProperty("NoteText", gxTpr_Notetext, false);
-			if (includeState)
-			{
-				AddObjectProperty("Mode", gxTpr_Mode, false);
-			}
 		}
 	}
 }
