@@ -108,7 +108,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDT_Top1_CFEEmitido_CFE_Cfedatinclusao).value ; 
 			}
 			set {
-				gxTv_SdtSDT_Top1_CFEEmitido_CFE_Cfedatinclusao = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDT_Top1_CFEEmitido_CFE_Cfedatinclusao = DateTimeUtil.CToT2(value);
 			}
 		}
 
