@@ -304,7 +304,7 @@ namespace GeneXus.Programs
 			set {
 				// Unlike the DateTime property, this setter doesn't call SetDirty, so dates set
 				// through XML or SOAP are not marked dirty.
-				gxTv_SdtDODispoOrder_Head_Item_Desireddeliverydate = DateTimeUtil.CToD2(value);
+				gxTv_SdtDODispoOrder_Head_Item_Desireddeliverydate = DateTimeUtil.CToT2(value);
 			}
 		}
 
