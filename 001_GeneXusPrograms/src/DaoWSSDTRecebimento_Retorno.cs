@@ -146,11 +146,15 @@ namespace GeneXus.Programs
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
       {
-         // Unlike the acknowledgement type, an empty namespace is not replaced here. Only the
-         // element name gets a default.
+         // As in the acknowledgement type, an empty namespace and an empty element name both get
+         // a default.
          if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "SDTRecebimento_Retorno.MotivosRechazoItem";
+         }
+         if ( string.IsNullOrEmpty(StringUtil.RTrim( sNameSpace)) )
+         {
+            sNameSpace = "KB_DorraViaUY";
          }
          oWriter.WriteStartElement(sName);
          // The "[*:nosend]" marker is 10 characters long. It suppresses xmlns on the start element
