@@ -15,9 +15,9 @@ namespace GeneXus.Programs
 		{
 				domain[((short)0)] = "Level";
 				domain[((short)1)] = "Attribute";
-				// Assigning key 1 again replaces "Attribute", so the table holds only two entries:
-				// 0 Level and 1 SDTMember.
-				domain[((short)1)] = "SDTMember";
+				// Each kind has its own key, so the table holds three entries:
+				// 0 Level, 1 Attribute and 2 SDTMember.
+				domain[((short)2)] = "SDTMember";
 		}
 
 		public static string getDescription(GeneXus.Application.IGxContext context,short key)
