@@ -248,7 +248,7 @@ namespace GeneXus.Programs {
 								nRet = gxTv_SdtACKSobre_Caratula.readxml(oReader, "Caratula");
 							}
 							gxTv_SdtACKSobre_Caratula_N = 0;
-							if ( nRet <= 0 )
+							if ( nRet > 0 )
 							{
 								readOk = 1;
 							}
@@ -265,7 +265,7 @@ namespace GeneXus.Programs {
 								nRet = gxTv_SdtACKSobre_Detalle.readxml(oReader, "Detalle");
 							}
 							gxTv_SdtACKSobre_Detalle_N = 0;
-							if ( nRet <= 0 )
+							if ( nRet > 0 )
 							{
 								readOk = 1;
 							}
