@@ -476,7 +476,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				gxTv_SdtSDT_CFE_EMITIDOS_CFE_Cfedatinclusao = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDT_CFE_EMITIDOS_CFE_Cfedatinclusao = DateTimeUtil.CToT2(value);
 			}
 		}
 		[XmlIgnore]
