@@ -937,7 +937,7 @@ namespace GeneXus.Programs {
 	   // Unlike gxTpr_Deliverydate, this setter does not call SetDirty, so a value loaded from XML
 	   // is not marked as changed.
 	   set {
-	      gxTv_SdtDEDelivery_Head_Item_Deliverydate = DateTimeUtil.CToD2(value);
+	      gxTv_SdtDEDelivery_Head_Item_Deliverydate = DateTimeUtil.CToT2(value);
 	   }
 
 	}
