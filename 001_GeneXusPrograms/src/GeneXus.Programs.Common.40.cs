@@ -257,7 +257,7 @@ namespace GeneXus.Programs {
 			// This setter writes the field directly, so unlike gxTpr_Datcadastramento it records
 			// no dirty mark for Datcadastramento.
 			set {
-				 gxTv_SdtRecepcaoExportarVinculosSdtVinculos_Datcadastramento = DateTimeUtil.CToD2( value);
+				 gxTv_SdtRecepcaoExportarVinculosSdtVinculos_Datcadastramento = DateTimeUtil.CToT2( value);
 			}
 
 		}
@@ -468,8 +468,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// The REST form uses TToC2/CToT2, while the XML form parses with CToD2. The two paths go
-		/// through different conversions.
+		/// The REST form uses TToC2/CToT2, and the XML form parses with CToT2 too, so both keep
+		/// the time.
 		/// </summary>
 		[DataMember(Name="DatCadastramento" , Order=7 )]
 		public  string gxTpr_Datcadastramento
