@@ -152,9 +152,9 @@ namespace GeneXus.Programs {
 				return new GxDatetimeString(gxTv_SdtSDT_Certificado_Dash_SDT_Certificado_DashItem_Cerfchvencimiento).value ;
 			}
 
-			// Parsed with the date-only converter and stored without SetDirty.
+			// Parsed with the date-time converter and stored without SetDirty.
 			set {
-				gxTv_SdtSDT_Certificado_Dash_SDT_Certificado_DashItem_Cerfchvencimiento = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDT_Certificado_Dash_SDT_Certificado_DashItem_Cerfchvencimiento = DateTimeUtil.CToT2(value);
 			}
 
 		}
