@@ -533,6 +533,9 @@ namespace GeneXus.Programs
          // appended to sSOAPErrMsg below before its final value is set.
          context.nSOAPErr = 0;
          context.sSOAPErrMsg = "";
+         currSoapErr = 0;
+         currSoapErrmsg = "";
+         soapFault = 0;
          // Fixed defaults, set before AssignLocationProperties so that any settings it applies for
          // the aWS_WebSincronizar location take precedence.
          GXSoapHTTPClient.Host = "sync-server.example";
