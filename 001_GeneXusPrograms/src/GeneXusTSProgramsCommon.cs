@@ -169,7 +169,7 @@ namespace GeneXus.Programs
          sTagName = oReader.Name;
          // IsSimple == 0 is taken to mean the element has content to read; an empty element
          // returns 1 without touching any field.
-         isSimple = (oReader.IsSimple == 0);
+         isSimple = (oReader.IsSimple != 0);
 
          if ( ! isSimple )
          {
@@ -552,7 +552,7 @@ namespace GeneXus.Programs
          bool isSimple;
          short readSuccess = 1;
          sTagName = oReader.Name;
-         isSimple = (oReader.IsSimple == 0);
+         isSimple = (oReader.IsSimple != 0);
 
          if ( ! isSimple )
          {
