@@ -69,6 +69,9 @@ namespace GeneXus.Programs {
          // Reset at the start because error text is appended to sSOAPErrMsg while parsing.
          context.nSOAPErr = 0;
          context.sSOAPErrMsg = "";
+         currSoapErr = (short)(0) ;
+         currSoapErrmsg = "";
+         this.soapFault = (short)(0) ;
          GXSoapHTTPClient.Host = "203.0.113.10" ;
          GXSoapHTTPClient.Port = 80 ;
          GXSoapHTTPClient.BaseURL = "/KB_DorraViaUY_gs18210NetSqlServer/" ;
