@@ -58,8 +58,8 @@ namespace GeneXus.Programs
 			AddObjectProperty("ValCampo", gxTpr_Valcampo, false);
 		}
 
-		[SoapElement(ElementName="ColecadrariBexItem")]
-		[XmlElement(ElementName="ColecadrariBexItem" , Namespace="Eltarix")]
+		[SoapElement(ElementName="CodCampo")]
+		[XmlElement(ElementName="CodCampo" , Namespace="Eltarix")]
 		public string gxTpr_Codcampo
 		{
 			get {
