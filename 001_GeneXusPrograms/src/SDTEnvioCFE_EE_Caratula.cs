@@ -168,7 +168,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 gxTv_SdtSDTEnvioCFE_EE_Caratula_Fecha = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDTEnvioCFE_EE_Caratula_Fecha = DateTimeUtil.CToT2(value);
 			}
 		}
 
