@@ -175,7 +175,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// A MinValue date is sent as a null element (IsNullable), not as a year-1 timestamp.
-      /// Incoming text is parsed by CToD2 without marking the member dirty.
+      /// Incoming text is parsed by CToT2 without marking the member dirty.
       /// </summary>
       [ XmlElement( ElementName = "date", IsNullable=true )]
       [ SoapElement( ElementName = "date" )]
@@ -188,7 +188,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            gxTv_SdtSDTRetornoRestMiddleware_result_conteudo_Date = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTRetornoRestMiddleware_result_conteudo_Date = DateTimeUtil.CToT2( value);
          }
 
       }
