@@ -388,7 +388,7 @@ namespace GeneXus.Programs {
 
 		public bool gxTv_SdtCFEAnulado_Fechacfe_IsNull()
 		{
-			return false ;
+			return (gxTv_SdtCFEAnulado_Fechacfe_N==1) ;
 		}
 		/// <summary>
 		/// XmlSerializer calls this by naming convention, so ToXml omits FechaCFE while the null
