@@ -41,7 +41,7 @@ namespace GeneXus.Programs
       {
     		get {
                string sUri = "/rest/CaixaContagem/{0},{1}";
-               sUri = String.Format( sUri , gxTpr_Meioid);
+               sUri = String.Format( sUri , sdt.gxTpr_Caixaid, gxTpr_Meioid);
                return sUri ;
     		}
 
