@@ -43,6 +43,9 @@ namespace GeneXus.Programs{
 			SdtConsultaCFDIServiceAcuse returnconsulta = new SdtConsultaCFDIServiceAcuse(context);
 			context.nSOAPErr = (short)(0) ;
 			context.sSOAPErrMsg = "";
+			soapFault = 0;
+			currSoapErr = 0;
+			currSoapErrmsg = "";
 			GXSoapHTTPClient.Host = "consultaqr.facturaelectronica.zenlania.gob.mx";
 			GXSoapHTTPClient.Port = 443;
 			GXSoapHTTPClient.Secure = 1;
