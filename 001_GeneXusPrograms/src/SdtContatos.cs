@@ -378,8 +378,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Takes over only the fields that sdt reports as dirty, leaving all others untouched. The
-		/// _Z originals, Mode and the _N flags are never copied here, except that each _N flag is
-		/// reset when its field is taken.
+		/// _Z originals and Mode are never copied here. Each _N flag is copied with its value.
 		/// </summary>
 		public void UpdateDirties( SdtContatos sdt )
 		{
@@ -473,9 +472,9 @@ namespace GeneXus.Programs
 			}
 			if ( sdt.IsDirty("ContatosCodCliPri") )
 			{
-				// Copying a changed value also clears this object's null flag (_N = 0), so the
-				// copied value is treated as present rather than null.
-				gxTv_SdtContatos_Contatoscodclipri_N = 0;
+				// Copying a changed value also copies the source's null flag, so a value that was
+				// nulled in the source stays null here.
+				gxTv_SdtContatos_Contatoscodclipri_N = sdt.gxTv_SdtContatos_Contatoscodclipri_N;
 				gxTv_SdtContatos_Contatoscodclipri = sdt.gxTv_SdtContatos_Contatoscodclipri ;
 			}
 			if ( sdt.IsDirty("ContatosDtaUltAtu") )
@@ -484,9 +483,8 @@ namespace GeneXus.Programs
 			}
 			if ( sdt.IsDirty("ContatosVizinhanca") )
 			{
-				// Same as for the linked main customer: taking over the value marks it as not
-				// null.
-				gxTv_SdtContatos_Contatosvizinhanca_N = 0;
+				// Same as for the linked main customer: the source's null flag travels with the value.
+				gxTv_SdtContatos_Contatosvizinhanca_N = sdt.gxTv_SdtContatos_Contatosvizinhanca_N;
 				gxTv_SdtContatos_Contatosvizinhanca = sdt.gxTv_SdtContatos_Contatosvizinhanca ;
 			}
 			if ( sdt.IsDirty("ContatosEndCompleto") )
