@@ -95,9 +95,9 @@ namespace GeneXus.Programs
 				xOver.Add(GetType(), "gxTpr_Detrecargopct_N", xIgn);
 				xOver.Add(GetType(), "gxTpr_Detrecargomnt_N", xIgn);
 				xOver.Add(GetType(), "gxTpr_Detmontoitem_N", xIgn);
-				// A new serializer is built on every call with the overrides. The namespace
-				// argument becomes the default namespace of the whole output.
-				stateSerializer = new System.Xml.Serialization.XmlSerializer(GetType(), xOver, new Type[] { }, null, sNameSpace) ;
+				// The serializer with the overrides is built once per type and namespace and then
+				// reused. The namespace argument becomes the default namespace of the whole output.
+				stateSerializer = OverridesSerializer(GetType(), xOver, sNameSpace);
 			}
 			else
 			{

@@ -675,6 +675,15 @@ namespace GeneXus.Utils
 
 		static readonly System.Collections.Concurrent.ConcurrentDictionary<Tuple<Type, string, string>, XmlSerializer> rootSerializers = new System.Collections.Concurrent.ConcurrentDictionary<Tuple<Type, string, string>, XmlSerializer>();
 
+		/// <summary>The type's serializer with the overrides its ToXml gives without state (the same on every call for a type).</summary>
+		protected static XmlSerializer OverridesSerializer(Type type, XmlAttributeOverrides overrides, string nameSpace)
+		{
+			// A serializer made with overrides is not cached by the framework (each one a new assembly never unloaded): kept here per type and namespace.
+			return overridesSerializers.GetOrAdd(Tuple.Create(type, nameSpace), key => new XmlSerializer(key.Item1, overrides, new Type[0], null, key.Item2));
+		}
+
+		static readonly System.Collections.Concurrent.ConcurrentDictionary<Tuple<Type, string>, XmlSerializer> overridesSerializers = new System.Collections.Concurrent.ConcurrentDictionary<Tuple<Type, string>, XmlSerializer>();
+
 		public virtual void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)
 		{
 			writexml(oWriter, sName, sNameSpace, true);
