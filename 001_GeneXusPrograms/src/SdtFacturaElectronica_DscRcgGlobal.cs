@@ -101,9 +101,9 @@ namespace GeneXus.Programs
 				xOver.Add(GetType(), "gxTpr_Drgvalordr_N", xAtt);
 				xOver.Add(GetType(), "gxTpr_Drgindfactdr_N", xAtt);
 
-				// A new serializer is built on every call that uses overrides. The namespace
-				// passed here becomes the default namespace of the output.
-				serializer = new XmlSerializer(GetType(), xOver, new Type[] { }, null, sNameSpace);
+				// A serializer that uses overrides is built once per type and namespace, then
+				// reused. The namespace passed here becomes the default namespace of the output.
+				serializer = OverridesSerializer(GetType(), xOver, sNameSpace);
 			}
 			else
 				serializer = new XmlSerializer(GetType(), sNameSpace);
