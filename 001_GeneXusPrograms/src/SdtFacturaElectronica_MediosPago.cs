@@ -71,7 +71,7 @@ namespace GeneXus.Programs
             attributeOverrides.Add(this.GetType(), "gxTpr_Mpglosamp_N", attributes);
             attributeOverrides.Add(this.GetType(), "gxTpr_Mpordenmp_N", attributes);
             attributeOverrides.Add(this.GetType(), "gxTpr_Mpvalorpago_N", attributes);
-            xserializer = new XmlSerializer(this.GetType(), attributeOverrides, new Type[]{}, null, sNameSpace);
+            xserializer = OverridesSerializer(this.GetType(), attributeOverrides, sNameSpace);
          }
          else
          {
