@@ -68,9 +68,9 @@ namespace GeneXus.Programs {
             xAttrOverrides.Add(GetType(), "gxTpr_Ferechazodescripcion_Z", xAttrs);
             xAttrOverrides.Add(GetType(), "gxTpr_Ferechazoglosa_N", xAttrs);
             xAttrOverrides.Add(GetType(), "gxTpr_Ferechazodescripcion_N", xAttrs);
-            // The override-based serializer is built on every call that excludes state. The
+            // The override-based serializer is built once per type and namespace and then reused. The
             // constructor at 63 is the one used when state is included.
-            xs = new XmlSerializer(GetType(), xAttrOverrides, new Type[0], null, sNameSpace);
+            xs = OverridesSerializer(GetType(), xAttrOverrides, sNameSpace);
          }
          else
          {
