@@ -79,7 +79,7 @@ namespace GeneXus.Programs
 				overrides.Add(this.GetType(), "gxTpr_Subvalsubtotsti_N", ignored);
 				// Passing sNameSpace as the default namespace together with the empty-prefix
 				// mapping below makes the output use it unprefixed.
-				serializer = new XmlSerializer(this.GetType(), overrides, new Type[0], null, sNameSpace);
+				serializer = OverridesSerializer(this.GetType(), overrides, sNameSpace);
 			}
 			else
 			{
