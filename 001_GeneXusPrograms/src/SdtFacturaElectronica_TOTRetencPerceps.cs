@@ -63,7 +63,7 @@ namespace GeneXus.Programs
 				xao.Add(this.GetType(), "gxTpr_Totvalretperc_N", xmlAttrs);
 				// Serializing the double twin of the original amount is what gets suppressed here,
 				// because the decimal property is already XmlIgnore and never reaches XML.
-				oXmlSerializer = new XmlSerializer(this.GetType(), xao, new System.Type[] {}, null, sNameSpace);
+				oXmlSerializer = OverridesSerializer(this.GetType(), xao, sNameSpace);
 			}
 			else
 			{
