@@ -197,7 +197,7 @@ namespace GeneXus.Programs
 			set {
 			    // Parses the incoming text back into the field; unlike gxTpr_Asifec this setter
 			    // does not call SetDirty.
-			    gxTv_SdtGCIV43WSMsjErrIngresoAsientos_ErroresAsiento_Asifec = DateTimeUtil.CToD2(value);
+			    gxTv_SdtGCIV43WSMsjErrIngresoAsientos_ErroresAsiento_Asifec = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -379,8 +379,7 @@ namespace GeneXus.Programs
 		public  string gxTpr_Asifec
 		{
 			get { 
-				// Converted with the date-time routines TToC2/CToT2, not the CToD2 used by the XML
-				// property, so the two formats may differ.
+				// Converted with the date-time routines TToC2/CToT2, so the time part is kept.
 				return DateTimeUtil.TToC2( sdt.gxTpr_Asifec);
 
 			}
