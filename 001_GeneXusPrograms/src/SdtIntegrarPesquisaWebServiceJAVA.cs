@@ -65,6 +65,9 @@ namespace GeneXus.Programs
 										    string gxTp_Senhaautenticacaochr20 )
 		{
 			sIncludeState = true ;
+			currSoapErr = 0 ;
+			currSoapErrmsg = "" ;
+			soapFault = 0 ;
 			GXBaseCollection<SdtIntegrarPesquisaRedeSdtResultadoConsultaIntegrarPesquisaRede> GXt_objcol_SdtResultadoConsultaIntegrarPesquisaRede9 = new GXBaseCollection<SdtIntegrarPesquisaRedeSdtResultadoConsultaIntegrarPesquisaRede>( context, "SdtResultadoConsultaIntegrarPesquisaRede", "Eltarix") ;
 			context.nSOAPErr = 0 ;
 			context.sSOAPErrMsg = "" ;
