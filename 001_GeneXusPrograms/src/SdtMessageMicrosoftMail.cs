@@ -127,8 +127,8 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtMessageMicrosoftMail_Receiveddatetime).value ;
 			}
 			set { 
-				// Parsed with CToD2; the REST view parses with CToT2 instead.
-				gxTv_SdtMessageMicrosoftMail_Receiveddatetime = DateTimeUtil.CToD2( value);
+				// Parsed with CToT2, keeping the time of day, as the REST view also does.
+				gxTv_SdtMessageMicrosoftMail_Receiveddatetime = DateTimeUtil.CToT2( value);
 			}
 		}
 
