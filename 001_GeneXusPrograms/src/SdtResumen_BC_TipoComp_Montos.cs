@@ -86,8 +86,8 @@ namespace GeneXus.Programs {
             xmlOverrides.Add(this.GetType(), "gxTpr_Reptotmntretenido_Z_double", xmlAttributes);
             xmlOverrides.Add(this.GetType(), "gxTpr_Reptotmntcredfisc_Z_double", xmlAttributes);
             // A serializer built with overrides is not cached by XmlSerializer, so this branch
-            // creates a new generated serializer on every call.
-            newSerializer = new XmlSerializer(this.GetType(), xmlOverrides, new Type[0], null, sNameSpace);
+            // takes one made once per type and namespace.
+            newSerializer = OverridesSerializer(this.GetType(), xmlOverrides, sNameSpace);
          }
          else
          {
