@@ -103,7 +103,7 @@ namespace GeneXus.Programs
 		}
 		/// <summary>
 		/// This is the XML/SOAP view of the timestamp. MinValue is written as a nil element, and
-		/// reading it back goes through CToD2.
+		/// reading it back goes through CToT2.
 		/// </summary>
 		[ XmlElement(ElementName="VersaoDataHora" , IsNullable=true ), SoapElement( ElementName = "VersaoDataHora" )]
 		public string gxTpr_Versaodatahora_Nullable
@@ -114,7 +114,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString( gxTv_SdtRetornoObterVersao_Versaodatahora).value ;
 			}
 			set{
-				gxTv_SdtRetornoObterVersao_Versaodatahora = DateTimeUtil.CToD2(value);
+				gxTv_SdtRetornoObterVersao_Versaodatahora = DateTimeUtil.CToT2(value);
 			}
 
 		}
