@@ -726,7 +726,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTCFE001_Cfedathorassinatura).value ;
 			}
 			set {
-				gxTv_SdtSDTCFE001_Cfedathorassinatura = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTCFE001_Cfedathorassinatura = DateTimeUtil.CToT2(value);
 			}
 		}
 
