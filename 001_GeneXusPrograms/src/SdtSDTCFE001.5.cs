@@ -383,7 +383,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				gxTv_SdtSDTCFE001_Cfefchhorcambiado = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTCFE001_Cfefchhorcambiado = DateTimeUtil.CToT2(value);
 			}
 
 		}
