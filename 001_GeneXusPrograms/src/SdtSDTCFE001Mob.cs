@@ -1224,9 +1224,9 @@ namespace GeneXus.Programs {
 					return null;
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtSDTCFE001Mob_Cfedathorassinatura).value ;
 			}
-			// The value is parsed with CToD2, the same routine used for the date-only fields.
+			// The value is parsed with CToT2, so the time part is kept.
 			set {
-				gxTv_SdtSDTCFE001Mob_Cfedathorassinatura = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTCFE001Mob_Cfedathorassinatura = DateTimeUtil.CToT2(value);
 			}
 		}
 
