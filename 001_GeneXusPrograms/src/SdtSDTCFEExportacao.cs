@@ -240,8 +240,11 @@ namespace GeneXus.Programs
          }
 
          set {
-            // Replaces the keys with the record carried by the incoming wrapper.
-            sdt.gxTpr_Sdtcfe001chaves = value.sdt;
+            // Replaces the keys with the record carried by the incoming wrapper, or drops them when it is null.
+            if ( value == null )
+               sdt.gxTv_SdtSDTCFEExportacao_Sdtcfe001chaves_SetNull();
+            else
+               sdt.gxTpr_Sdtcfe001chaves = value.sdt;
          }
       }
 
