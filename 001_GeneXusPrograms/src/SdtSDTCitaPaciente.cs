@@ -266,7 +266,7 @@ public class SdtSDTCitaPaciente : GxUserType
       }
 
       set {
-         gxTv_SdtSDTCitaPaciente_Citahora = DateTimeUtil.CToD2( value) ;
+         gxTv_SdtSDTCitaPaciente_Citahora = DateTimeUtil.CToT2( value) ;
       }
 
    }
