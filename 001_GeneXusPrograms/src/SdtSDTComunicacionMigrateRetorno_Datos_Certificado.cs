@@ -187,10 +187,10 @@ namespace GeneXus.Programs {
 					return null;
 				return new GxDatetimeString(gxTv_SdtSDTComunicacionMigrateRetorno_Datos_Certificado_Cerdgifchvencimiento).value;
 			}
-			// Reading goes through CToD2, a date conversion. This setter does not clear the "_N"
+			// Reading goes through CToT2, a date-time conversion. This setter does not clear the "_N"
 			// flag and does not record a change.
 			set {
-				gxTv_SdtSDTComunicacionMigrateRetorno_Datos_Certificado_Cerdgifchvencimiento = DateTimeUtil.CToD2( value);
+				gxTv_SdtSDTComunicacionMigrateRetorno_Datos_Certificado_Cerdgifchvencimiento = DateTimeUtil.CToT2( value);
 			}
 
 		}
