@@ -602,10 +602,10 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTConfiguracao_Configuracaoinclusaodatahora).value ;
 			}
 			set {
-				// Incoming text is converted by DateTimeUtil.CToD2. As with the percentage, this
+				// Incoming text is converted by DateTimeUtil.CToT2. As with the percentage, this
 				// setter skips SetDirty, so only assignments through the DateTime property are
 				// tracked as changes.
-				gxTv_SdtSDTConfiguracao_Configuracaoinclusaodatahora = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTConfiguracao_Configuracaoinclusaodatahora = DateTimeUtil.CToT2(value);
 			}
 		}
 
