@@ -340,7 +340,7 @@ namespace GeneXus.Programs {
 			// This setter is used by the XML and SOAP readers. Unlike gxTpr_Cfedathorassinatura,
 			// it does not call SetDirty.
 			set {
-				 gxTv_SdtSDTConsultaCFEDP_SDTConsultaCFEDPItem_Cfedathorassinatura = DateTimeUtil.CToD2( value);
+				 gxTv_SdtSDTConsultaCFEDP_SDTConsultaCFEDPItem_Cfedathorassinatura = DateTimeUtil.CToT2( value);
 			}
 		}
 
