@@ -249,7 +249,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTConsultaCFERetorno_CFE_CFEDatosAvanzados_Cfefchhorfirma).value ;
 			}
 			set {
-				gxTv_SdtSDTConsultaCFERetorno_CFE_CFEDatosAvanzados_Cfefchhorfirma = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTConsultaCFERetorno_CFE_CFEDatosAvanzados_Cfefchhorfirma = DateTimeUtil.CToT2(value);
 			}
 		}
 
