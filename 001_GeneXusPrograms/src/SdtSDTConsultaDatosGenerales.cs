@@ -83,7 +83,7 @@ namespace GeneXus.Programs
 			{
 				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ((GXSoapError > 0) && ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == XmlNodeType.EndElement)))
+				while ((GXSoapError > 0) && ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType != XmlNodeType.EndElement)))
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Encabezado") && (oReader.NodeType != XmlNodeType.EndElement) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
