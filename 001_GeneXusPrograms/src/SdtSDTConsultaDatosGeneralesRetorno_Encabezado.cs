@@ -102,7 +102,7 @@ namespace GeneXus.Programs
 				nOutParmCount = 0;
 				// Loops until the closing tag with the same name as the opening one; an inner
 				// element of that name does not stop it unless it is an end element.
-				while ((GXSoapError > 0) && ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == XmlNodeType.EndElement)))
+				while ((GXSoapError > 0) && ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType != XmlNodeType.EndElement)))
 				{
 					readOk = 0;
 					// Only unqualified elements match. The same name in another namespace counts
