@@ -135,7 +135,7 @@ namespace GeneXus.Programs {
 			set {
 				// Writes the field directly, so unlike gxTpr_Notfechahorainicio it does not call
 				// SetDirty.
-				gxTv_SdtSDTConsultaNotificaciones_Filtros_Notfechahorainicio = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTConsultaNotificaciones_Filtros_Notfechahorainicio = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -170,7 +170,7 @@ namespace GeneXus.Programs {
 			set {
 				// Writes the field directly, so unlike gxTpr_Notfechahorafinal it does not call
 				// SetDirty.
-				gxTv_SdtSDTConsultaNotificaciones_Filtros_Notfechahorafinal = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTConsultaNotificaciones_Filtros_Notfechahorafinal = DateTimeUtil.CToT2(value);
 			}
 		}
 
