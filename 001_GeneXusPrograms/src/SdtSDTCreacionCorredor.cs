@@ -139,9 +139,9 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// CToD2 parses into the field directly, so unlike the DateTime setter this does
+				// CToT2 parses into the field directly, so unlike the DateTime setter this does
 				// not mark the field dirty.
-				gxTv_SdtSDTCreacionCorredor_Creacioncorredorfecha = GeneXus.Utils.DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTCreacionCorredor_Creacioncorredorfecha = GeneXus.Utils.DateTimeUtil.CToT2(value);
 			}
 
 		}
@@ -375,8 +375,8 @@ namespace GeneXus.Programs
 		public   string gxTpr_Creacioncorredorfecha
 		{
 			get {
-				// TToC2 and CToT2 convert the whole timestamp, while the XML property goes through
-				// CToD2.
+				// TToC2 and CToT2 convert the whole timestamp, and the XML property also goes
+				// through CToT2.
 				return  GeneXus.Utils.DateTimeUtil.TToC2( sdt.gxTpr_Creacioncorredorfecha) ;
 			}
 
