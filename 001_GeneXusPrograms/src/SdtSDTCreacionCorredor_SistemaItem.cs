@@ -168,9 +168,9 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// CToD2 is used for parsing, so the time part may not survive a round trip from
+				// CToT2 is used for parsing, so the time part survives a round trip from
 				// XML.
-				gxTv_SdtSDTCreacionCorredor_SistemaItem_Creacioncorredorsistemafechacreacion = GeneXus.Utils.DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTCreacionCorredor_SistemaItem_Creacioncorredorsistemafechacreacion = GeneXus.Utils.DateTimeUtil.CToT2(value);
 			}
 
 		}
