@@ -342,7 +342,7 @@ namespace GeneXus.Programs
 			set {
 				// This assigns the field directly with no SetDirty, matching the other string-form
 				// setters.
-				gxTv_SdtSDTDIG017Saida_Campos_Cfedathorassinatura = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTDIG017Saida_Campos_Cfedathorassinatura = DateTimeUtil.CToT2(value);
 			}
 		}
 
