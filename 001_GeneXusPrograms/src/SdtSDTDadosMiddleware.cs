@@ -196,9 +196,8 @@ namespace GeneXus.Programs {
    }
 
    set {
-    // Dereferences value, so an explicit null for Parametros in the input fails instead of
-    // clearing the block.
-    sdt.gxTpr_Parametros = value.sdt;
+    // An explicit null for Parametros in the input clears the block.
+    if ( value == null ) sdt.gxTv_SdtSDTDadosMiddleware_Parametros_SetNull(); else sdt.gxTpr_Parametros = value.sdt;
    }
 
   }
