@@ -217,7 +217,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTDeclaracion_item_Decfechahoraxml).value ;
 			}
 			set {
-				gxTv_SdtSDTDeclaracion_item_Decfechahoraxml = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTDeclaracion_item_Decfechahoraxml = DateTimeUtil.CToT2(value);
 			}
 		}
 
