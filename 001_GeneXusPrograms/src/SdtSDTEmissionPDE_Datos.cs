@@ -114,7 +114,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            gxTv_SdtSDTEmissionPDE_Datos_Fchhorsincronizacion = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTEmissionPDE_Datos_Fchhorsincronizacion = DateTimeUtil.CToT2( value);
          }
 
       }
