@@ -254,9 +254,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // Incoming text is converted with CToD2, the same routine the signature date setter
-            // uses.
-            gxTv_SdtSDTLogSistema_SDTLogSistemaItem_Logdtahora = DateTimeUtil.CToD2(value);
+            // Incoming text is converted with CToT2, so the time of day is kept.
+            gxTv_SdtSDTLogSistema_SDTLogSistemaItem_Logdtahora = DateTimeUtil.CToT2(value);
          }
 
       }
