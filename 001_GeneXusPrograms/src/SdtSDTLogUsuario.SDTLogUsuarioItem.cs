@@ -115,10 +115,10 @@ namespace GeneXus.Programs
 					return null;
 				return new GxDatetimeString(gxTv_SdtSDTLogUsuario_SDTLogUsuarioItem_Usrlogdatahora).value ;
 			}
-			// CToD2 parses the incoming text as a date, which can drop the time of day on an XML
+			// CToT2 parses the incoming text as a date-time, so the time of day is kept on an XML
 			// round trip.
 			set {
-				gxTv_SdtSDTLogUsuario_SDTLogUsuarioItem_Usrlogdatahora = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTLogUsuario_SDTLogUsuarioItem_Usrlogdatahora = DateTimeUtil.CToT2(value);
 			}
 		}
 		/// <summary>
@@ -355,8 +355,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// This path uses TToC2 with the context and keeps the time, unlike the XML setter that
-		/// uses CToD2.
+		/// This path uses TToC2 with the context and keeps the time, as does the XML setter that
+		/// uses CToT2.
 		/// </summary>
 		[DataMember( Name="UsrLogDataHora" , Order=1 )]
 		public  string gxTpr_Usrlogdatahora
