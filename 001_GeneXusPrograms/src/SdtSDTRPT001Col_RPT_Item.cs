@@ -208,7 +208,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            gxTv_SdtSDTRPT001Col_RPT_Item_Rpttmstassreporte = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTRPT001Col_RPT_Item_Rpttmstassreporte = DateTimeUtil.CToT2( value);
          }
 
       }
