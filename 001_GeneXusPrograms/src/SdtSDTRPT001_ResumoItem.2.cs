@@ -366,9 +366,9 @@ namespace GeneXus.Programs
 			if (gxTv_SdtSDTRPT001_ResumoItem_Totais != null)
 			{
 				string sNameSpace1;
-				// The list gets the "[*:nosend]" form when an xmlns is already needed at this
-				// level. This avoids repeating the declaration on the collection and its items.
-				if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0)
+				// The list gets the "[*:nosend]" form when this level already uses the same
+				// namespace. This avoids repeating the declaration on the collection and its items.
+				if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0)
 				{
 					sNameSpace1 = "[*:nosend]" + "KB_DorraViaUY";
 					
@@ -383,7 +383,7 @@ namespace GeneXus.Programs
 			if (gxTv_SdtSDTRPT001_ResumoItem_Utilizados != null)
 			{
 				string sNameSpace2;
-				if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0)
+				if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0)
 				{
 					sNameSpace2 = "[*:nosend]" + "KB_DorraViaUY";
 					
@@ -398,7 +398,7 @@ namespace GeneXus.Programs
 			if (gxTv_SdtSDTRPT001_ResumoItem_Anulados != null)
 			{
 				string sNameSpace3;
-				if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0)
+				if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0)
 				{
 					sNameSpace3 = "[*:nosend]" + "KB_DorraViaUY";
 					
