@@ -206,7 +206,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            gxTv_SdtSDTReportesOmissos_SDTReportesOmissosItem_Omirptdtahoraultimaexecucao = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTReportesOmissos_SDTReportesOmissosItem_Omirptdtahoraultimaexecucao = DateTimeUtil.CToT2(value);
          }
 
       }
