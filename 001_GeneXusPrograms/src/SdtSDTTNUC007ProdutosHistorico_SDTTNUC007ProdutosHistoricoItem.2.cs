@@ -194,10 +194,10 @@ namespace GeneXus.Programs {
             return new GeneXus.Utils.GxDatetimeString(gxTv_SdtSDTTNUC007ProdutosHistorico_SDTTNUC007ProdutosHistoricoItem_Emphistdatahora).value ;
          }
 
-         // Parsing uses CToD2, the same routine as the date-only record. This setter does not call
+         // Parsing uses CToT2, which keeps the time of day. This setter does not call
          // SetDirty.
          set {
-            gxTv_SdtSDTTNUC007ProdutosHistorico_SDTTNUC007ProdutosHistoricoItem_Emphistdatahora = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTTNUC007ProdutosHistorico_SDTTNUC007ProdutosHistoricoItem_Emphistdatahora = DateTimeUtil.CToT2( value);
          }
 
       }
