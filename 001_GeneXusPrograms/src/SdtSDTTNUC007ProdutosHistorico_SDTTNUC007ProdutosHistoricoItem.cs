@@ -197,7 +197,7 @@ namespace GeneXus.Programs {
          // The XML serializer fills the timestamp through this setter. Unlike the DateTime
          // property, it does not call SetDirty.
          set {
-            gxTv_SdtSDTTNUC007ProdutosHistorico_SDTTNUC007ProdutosHistoricoItem_Emphistdatahora = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTTNUC007ProdutosHistorico_SDTTNUC007ProdutosHistoricoItem_Emphistdatahora = DateTimeUtil.CToT2( value);
          }
 
       }
