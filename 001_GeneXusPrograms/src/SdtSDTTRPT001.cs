@@ -210,7 +210,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            gxTv_SdtSDTTRPT001_Rpttmstassreporte = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTTRPT001_Rpttmstassreporte = DateTimeUtil.CToT2( value);
          }
 
       }
