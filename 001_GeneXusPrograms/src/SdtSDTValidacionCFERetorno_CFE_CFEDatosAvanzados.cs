@@ -199,10 +199,10 @@ namespace GeneXus.Programs {
 					return null;
 				return new GxDatetimeString(gxTv_SdtSDTValidacionCFERetorno_CFE_CFEDatosAvanzados_Cfefchhorfirma).value ;
 			}
-			// This path, used when reading XML, parses with CToD2 and assigns the field directly.
+			// This path, used when reading XML, parses with CToT2 and assigns the field directly.
 			// It leaves the _N flag and the dirty tracking untouched, unlike the DateTime setter.
 			set {
-				gxTv_SdtSDTValidacionCFERetorno_CFE_CFEDatosAvanzados_Cfefchhorfirma = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTValidacionCFERetorno_CFE_CFEDatosAvanzados_Cfefchhorfirma = DateTimeUtil.CToT2(value);
 			}
 		}
 
