@@ -251,7 +251,10 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Dadosuser = value.sdt;
+            if ( value == null )
+               sdt.gxTv_SdtSDT_Cad_User_Retorno_Dadosuser_SetNull();
+            else
+               sdt.gxTpr_Dadosuser = value.sdt;
          }
 
       }
