@@ -123,7 +123,7 @@ namespace GeneXus.Programs
 
     /// <summary>
     /// This is the form XmlSerializer uses. MinValue is written as a null element, and reading
-    /// parses with CToD2.
+    /// parses the full date and time.
     /// </summary>
     [SoapElement(ElementName = "LgCreatedAt" )]
     [XmlElement(ElementName = "LgCreatedAt" , IsNullable=true )]
@@ -136,7 +136,7 @@ namespace GeneXus.Programs
        }
        set {
           // Assigning through this property does not call SetDirty, unlike gxTpr_Lgcreatedat.
-          gxTv_SdtSDT_PostMark_SDT_PostMarkItem_Lgcreatedat = DateTimeUtil.CToD2( value);
+          gxTv_SdtSDT_PostMark_SDT_PostMarkItem_Lgcreatedat = DateTimeUtil.CToT2( value);
        }
     }
 
