@@ -216,7 +216,7 @@ namespace GeneXus.Programs {
          }
          if ( gxTv_SdtSDT_Produtos_vendas_Produtos != null )
          {
-            if ( StringUtil.StrCmp(sNameSpace, "SIL3000EV3092018") != 0 )
+            if ( StringUtil.StrCmp(sNameSpace, "SIL3000EV3092018") == 0 )
             {
                // The collection gets the marker so it does not repeat an xmlns that is already in
                // effect.
