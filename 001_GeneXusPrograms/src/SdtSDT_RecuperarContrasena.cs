@@ -151,7 +151,8 @@ namespace GeneXus.Programs
 				if (sdt.ShouldSerializegxTpr_Datos_Json()) return new SdtSDT_RecuperarContrasena_Datos_RESTInterface(sdt.gxTpr_Datos); else return null;
 			}
 			set { 
-				// A request body that omits Datos passes null here and throws on value.sdt.
+				// A request body that sets Datos to null passes null here and returns Datos to the null state.
+				if (value == null) sdt.gxTv_SdtSDT_RecuperarContrasena_Datos_SetNull(); else
 				sdt.gxTpr_Datos = value.sdt;
 			}
 		}
