@@ -80,9 +80,9 @@ namespace GeneXus.Programs {
       {
          short GXSoapError = 1;
          sTagName = oReader.Name;
-         // IsSimple of zero is treated as an array element and skipped entirely, leaving the
+         // A non-zero IsSimple marks an empty element, which is skipped entirely, leaving the
          // collection as it was and returning 1.
-         bool isArray = ( oReader.IsSimple == 0 );
+         bool isArray = ( oReader.IsSimple != 0 );
          if ( ! isArray )
          {
             if ( gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_RngDocsAnulados_Rngdocsanulados != null )
