@@ -82,10 +82,10 @@ namespace GeneXus.Programs {
       {
          short GXSoapError = 1;
          sTagName = oReader.Name;
-         // IsSimple of zero is treated as an array element and skipped entirely, leaving the
-         // collection as it was and returning 1.
+         // IsSimple of zero marks an element with content, whose items are read; an empty element
+         // leaves the collection as it was and returns 1.
          bool isArray = ( oReader.IsSimple == 0 );
-         if ( ! isArray )
+         if ( isArray )
          {
             if ( gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_RngDocsUtil_Rngdocsutil != null )
             {
