@@ -120,9 +120,9 @@ namespace GeneXus.Programs{
          GXSoapError = 1;
          // Version arrives as an XML attribute on the start element. It has to be taken before the
          // reader moves on to the children.
-         if ( ( oReader.ExistsAttribute("Version") == 1 ) )
+         if ( ( oReader.ExistsAttribute("version") == 1 ) )
          {
-            gxTv_SdtSDT_RsmnData_Caratula_Version = oReader.GetAttributeByName("Version");
+            gxTv_SdtSDT_RsmnData_Caratula_Version = oReader.GetAttributeByName("version");
             gxTv_SdtSDT_RsmnData_Caratula_Version_N = 0;
             if ( GXSoapError > 0 )
             {
@@ -268,7 +268,7 @@ namespace GeneXus.Programs{
          // 0). A value never assigned and still at its default is left out.
          if ( ( StringUtil.StrCmp(gxTv_SdtSDT_RsmnData_Caratula_Version, "") != 0 ) || ( gxTv_SdtSDT_RsmnData_Caratula_Version_N != 1 ) )
          {
-            oWriter.WriteAttribute("Version", StringUtil.RTrim( gxTv_SdtSDT_RsmnData_Caratula_Version));
+            oWriter.WriteAttribute("version", StringUtil.RTrim( gxTv_SdtSDT_RsmnData_Caratula_Version));
          }
          if ( ( StringUtil.StrCmp(gxTv_SdtSDT_RsmnData_Caratula_Rucemisor, "") != 0 ) || ( gxTv_SdtSDT_RsmnData_Caratula_Rucemisor_N != 1 ) )
          {
@@ -372,7 +372,7 @@ namespace GeneXus.Programs{
          AddObjectProperty("SecEnvio", gxTv_SdtSDT_RsmnData_Caratula_Secenvio, false);
          AddObjectProperty("TmstFirmaEnv", gxTv_SdtSDT_RsmnData_Caratula_Tmstfirmaenv, false);
          AddObjectProperty("CantComprobantes", gxTv_SdtSDT_RsmnData_Caratula_Cantcomprobantes, false);
-         // The JSON key is lowercase "version", while readxml looks for the attribute "Version".
+         // The JSON key is lowercase "version", the same name readxml looks for as the attribute.
          AddObjectProperty("version", gxTv_SdtSDT_RsmnData_Caratula_Version, false);
       }
 
