@@ -142,11 +142,15 @@ namespace GeneXus.Programs
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
       {
-         // Unlike the other records, an empty namespace is not defaulted here, so an empty xmlns
-         // is written on the start element.
+         // As in the other records, an empty namespace defaults to the record namespace before
+         // the start element is written.
          if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "SEKeywords.SEKeywordsItem";
+         }
+         if ( string.IsNullOrEmpty(StringUtil.RTrim( sNameSpace)) )
+         {
+            sNameSpace = "GeneXus_Server_Manager";
          }
          oWriter.WriteStartElement(sName);
          if ( StringUtil.StrCmp(StringUtil.Left( sNameSpace, 10), "[*:nosend]") != 0 )
