@@ -108,6 +108,9 @@ namespace GeneXus.Programs
 			// below. The service dispatches on this header.
 			obj.GXSoapHTTPClient.AddHeader("Content-type", "text/xml;charset=utf-8");
 			obj.GXSoapHTTPClient.AddHeader("SOAPAction", "http://seven/SyncGnTerce");
+			obj.currSoapErr = 0;
+			obj.currSoapErrmsg = "";
+			obj.soapFault = 0;
 			// The writer streams into the HTTP client's request. Everything written up to Close
 			// becomes the POST body.
 			obj.GXSoapXMLWriter.OpenRequest(obj.GXSoapHTTPClient);
@@ -405,6 +408,9 @@ namespace GeneXus.Programs
 			}
 			obj.GXSoapHTTPClient.AddHeader("Content-type", "text/xml;charset=utf-8");
 			obj.GXSoapHTTPClient.AddHeader("SOAPAction", "http://seven/SyncFaClien");
+			obj.currSoapErr = 0;
+			obj.currSoapErrmsg = "";
+			obj.soapFault = 0;
 			obj.GXSoapXMLWriter.OpenRequest(obj.GXSoapHTTPClient);
 			obj.GXSoapXMLWriter.WriteStartDocument("utf-8", 0);
 			obj.GXSoapXMLWriter.WriteStartElement("SOAP-ENV:Envelope");
@@ -649,6 +655,9 @@ namespace GeneXus.Programs
 			}
 			obj.GXSoapHTTPClient.AddHeader("Content-type", "text/xml;charset=utf-8");
 			obj.GXSoapHTTPClient.AddHeader("SOAPAction", "http://seven/SyncFaClienComplex");
+			obj.currSoapErr = 0;
+			obj.currSoapErrmsg = "";
+			obj.soapFault = 0;
 			obj.GXSoapXMLWriter.OpenRequest(obj.GXSoapHTTPClient);
 			obj.GXSoapXMLWriter.WriteStartDocument("utf-8", 0);
 			obj.GXSoapXMLWriter.WriteStartElement("SOAP-ENV:Envelope");
@@ -894,6 +903,9 @@ namespace GeneXus.Programs
 			}
 			obj.GXSoapHTTPClient.AddHeader("Content-type", "text/xml;charset=utf-8");
 			obj.GXSoapHTTPClient.AddHeader("SOAPAction", "http://seven/SyncPoPvdor");
+			obj.currSoapErr = 0;
+			obj.currSoapErrmsg = "";
+			obj.soapFault = 0;
 			obj.GXSoapXMLWriter.OpenRequest(obj.GXSoapHTTPClient);
 			obj.GXSoapXMLWriter.WriteStartDocument("utf-8", 0);
 			obj.GXSoapXMLWriter.WriteStartElement("SOAP-ENV:Envelope");
@@ -1181,6 +1193,9 @@ namespace GeneXus.Programs
 			}
 			obj.GXSoapHTTPClient.AddHeader("Content-type", "text/xml;charset=utf-8");
 			obj.GXSoapHTTPClient.AddHeader("SOAPAction", "http://seven/SyncPoPvdorComplex");
+			obj.currSoapErr = 0;
+			obj.currSoapErrmsg = "";
+			obj.soapFault = 0;
 			obj.GXSoapXMLWriter.OpenRequest(obj.GXSoapHTTPClient);
 			obj.GXSoapXMLWriter.WriteStartDocument("utf-8", 0);
 			obj.GXSoapXMLWriter.WriteStartElement("SOAP-ENV:Envelope");
@@ -1373,6 +1388,9 @@ namespace GeneXus.Programs
 			}
 			obj.GXSoapHTTPClient.AddHeader("Content-type", "text/xml;charset=utf-8");
 			obj.GXSoapHTTPClient.AddHeader("SOAPAction", "http://seven/SyncFaConta");
+			obj.currSoapErr = 0;
+			obj.currSoapErrmsg = "";
+			obj.soapFault = 0;
 			obj.GXSoapXMLWriter.OpenRequest(obj.GXSoapHTTPClient);
 			obj.GXSoapXMLWriter.WriteStartDocument("utf-8", 0);
 			obj.GXSoapXMLWriter.WriteStartElement("SOAP-ENV:Envelope");
@@ -1623,6 +1641,9 @@ namespace GeneXus.Programs
 			}
 			obj.GXSoapHTTPClient.AddHeader("Content-type", "text/xml;charset=utf-8");
 			obj.GXSoapHTTPClient.AddHeader("SOAPAction", "http://seven/SyncEmpleadoPvdor");
+			obj.currSoapErr = 0;
+			obj.currSoapErrmsg = "";
+			obj.soapFault = 0;
 			obj.GXSoapXMLWriter.OpenRequest(obj.GXSoapHTTPClient);
 			obj.GXSoapXMLWriter.WriteStartDocument("utf-8", 0);
 			obj.GXSoapXMLWriter.WriteStartElement("SOAP-ENV:Envelope");
@@ -1833,6 +1854,9 @@ namespace GeneXus.Programs
 			}
 			obj.GXSoapHTTPClient.AddHeader("Content-type", "text/xml;charset=utf-8");
 			obj.GXSoapHTTPClient.AddHeader("SOAPAction", "http://seven/ChangeNit");
+			obj.currSoapErr = 0;
+			obj.currSoapErrmsg = "";
+			obj.soapFault = 0;
 			obj.GXSoapXMLWriter.OpenRequest(obj.GXSoapHTTPClient);
 			obj.GXSoapXMLWriter.WriteStartDocument("utf-8", 0);
 			obj.GXSoapXMLWriter.WriteStartElement("SOAP-ENV:Envelope");
@@ -2015,6 +2039,9 @@ namespace GeneXus.Programs
 			}
 			obj.GXSoapHTTPClient.AddHeader("Content-type", "text/xml;charset=utf-8");
 			obj.GXSoapHTTPClient.AddHeader("SOAPAction", "http://seven/ChangeNitOpc");
+			obj.currSoapErr = 0;
+			obj.currSoapErrmsg = "";
+			obj.soapFault = 0;
 			obj.GXSoapXMLWriter.OpenRequest(obj.GXSoapHTTPClient);
 			obj.GXSoapXMLWriter.WriteStartDocument("utf-8", 0);
 			obj.GXSoapXMLWriter.WriteStartElement("SOAP-ENV:Envelope");
@@ -2205,6 +2232,9 @@ namespace GeneXus.Programs
 			}
 			obj.GXSoapHTTPClient.AddHeader("Content-type", "text/xml;charset=utf-8");
 			obj.GXSoapHTTPClient.AddHeader("SOAPAction", "http://seven/ActModalidadCupo");
+			obj.currSoapErr = 0;
+			obj.currSoapErrmsg = "";
+			obj.soapFault = 0;
 			obj.GXSoapXMLWriter.OpenRequest(obj.GXSoapHTTPClient);
 			obj.GXSoapXMLWriter.WriteStartDocument("utf-8", 0);
 			obj.GXSoapXMLWriter.WriteStartElement("SOAP-ENV:Envelope");
@@ -2390,6 +2420,9 @@ namespace GeneXus.Programs
 			}
 			obj.GXSoapHTTPClient.AddHeader("Content-type", "text/xml;charset=utf-8");
 			obj.GXSoapHTTPClient.AddHeader("SOAPAction", "http://seven/ActModalidadCupoS");
+			obj.currSoapErr = 0;
+			obj.currSoapErrmsg = "";
+			obj.soapFault = 0;
 			obj.GXSoapXMLWriter.OpenRequest(obj.GXSoapHTTPClient);
 			obj.GXSoapXMLWriter.WriteStartDocument("utf-8", 0);
 			obj.GXSoapXMLWriter.WriteStartElement("SOAP-ENV:Envelope");
@@ -2573,6 +2606,9 @@ namespace GeneXus.Programs
 			}
 			obj.GXSoapHTTPClient.AddHeader("Content-type", "text/xml;charset=utf-8");
 			obj.GXSoapHTTPClient.AddHeader("SOAPAction", "http://seven/ActEstadoCliente");
+			obj.currSoapErr = 0;
+			obj.currSoapErrmsg = "";
+			obj.soapFault = 0;
 			obj.GXSoapXMLWriter.OpenRequest(obj.GXSoapHTTPClient);
 			obj.GXSoapXMLWriter.WriteStartDocument("utf-8", 0);
 			obj.GXSoapXMLWriter.WriteStartElement("SOAP-ENV:Envelope");
