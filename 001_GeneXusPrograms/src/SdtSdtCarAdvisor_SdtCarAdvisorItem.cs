@@ -475,7 +475,7 @@ namespace GeneXus.Programs
 			// Assigning through this string setter stores the parsed date without calling
 			// SetDirty. Only the DateTime property below records the change.
 			set {
-				gxTv_SdtSdtCarAdvisor_SdtCarAdvisorItem_Cardet_registrationdate = DateTimeUtil.CToD2(value);
+				gxTv_SdtSdtCarAdvisor_SdtCarAdvisorItem_Cardet_registrationdate = DateTimeUtil.CToT2(value);
 			}
 		}
 
