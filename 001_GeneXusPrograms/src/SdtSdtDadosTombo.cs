@@ -434,7 +434,7 @@ namespace GeneXus.Programs {
 			}
 			// This path does not call SetDirty.
 			set {
-				gxTv_SdtSdtDadosTombo_Valdthlivre1 = DateTimeUtil.CToD2(value);
+				gxTv_SdtSdtDadosTombo_Valdthlivre1 = DateTimeUtil.CToT2(value);
 			}
 		}
 
