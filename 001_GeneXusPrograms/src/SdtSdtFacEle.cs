@@ -933,7 +933,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// FacRemHor works the same way as FacRemFec, but as a date-time. MinValue is written as
-		/// nil, and parsing also goes through CToD2 without SetDirty.
+		/// nil, and parsing goes through CToT2, keeping the time part, without SetDirty.
 		/// </summary>
 		[SoapElement(ElementName="FacRemHor" )]
 		[XmlElement(ElementName="FacRemHor" , IsNullable=true )]
@@ -946,7 +946,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				gxTv_SdtSdtFacEle_Facremhor = DateTimeUtil.CToD2(value);
+				gxTv_SdtSdtFacEle_Facremhor = DateTimeUtil.CToT2(value);
 			}
 		}
 
