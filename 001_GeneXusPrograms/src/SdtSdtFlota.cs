@@ -126,10 +126,10 @@ namespace GeneXus.Programs
                 return gxTv_SdtSdtFlota_Fecha == DateTime.MinValue ? (String) null : new GxDatetimeString(gxTv_SdtSdtFlota_Fecha).value ;
             }
 
-            // Reading XML goes through CToD2 and assigns the field directly, so SetDirty is never
+            // Reading XML goes through CToT2 and assigns the field directly, so SetDirty is never
             // called for Fecha on this path.
             set {
-                gxTv_SdtSdtFlota_Fecha = DateTimeUtil.CToD2(value);
+                gxTv_SdtSdtFlota_Fecha = DateTimeUtil.CToT2(value);
             }
 
         }
@@ -232,7 +232,7 @@ namespace GeneXus.Programs
         public string gxTpr_Fecha
         {
             get {
-                // Fecha goes through TToC2/CToT2 here, while XML uses GxDatetimeString/CToD2, so
+                // Fecha goes through TToC2/CToT2 here, while XML uses GxDatetimeString/CToT2, so
                 // the two formats may not match.
                 return DateTimeUtil.TToC2( sdt.gxTpr_Fecha) ;
             }
