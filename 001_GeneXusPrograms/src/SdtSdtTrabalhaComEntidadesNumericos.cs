@@ -199,7 +199,7 @@ namespace GeneXus.Programs
 
          set {
             // Writes the field directly, so reading from XML does not mark Data as dirty.
-            gxTv_SdtSdtTrabalhaComEntidadesNumericos_Data = DateTimeUtil.CToD2( value);
+            gxTv_SdtSdtTrabalhaComEntidadesNumericos_Data = DateTimeUtil.CToT2( value);
          }
 
       }
