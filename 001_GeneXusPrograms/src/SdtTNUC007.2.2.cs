@@ -749,10 +749,10 @@ namespace GeneXus.Programs
 
             oAttr142.XmlIgnore = true;
             oOverrides.Add(this.GetType(), "gxTpr_Emppersonalizacionidcompra_N", oAttr142);
-            // This constructor takes the overrides, no extra types, and no root override. The
+            // The serializer takes the overrides, no extra types, and no root override. The
             // framework only reuses generated serializer assemblies for the (Type) and (Type,
-            // string) constructors, so this branch produces a fresh one on every call.
-            oSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), oOverrides, new Type[] {}, null, sNameSpace);
+            // string) constructors, so this branch takes one made once per type and namespace.
+            oSerializer = OverridesSerializer(this.GetType(), oOverrides, sNameSpace);
          }
          else
          {
