@@ -122,10 +122,10 @@ namespace GeneXus.Programs {
             overrides.Add(GetType(), "gxTpr_Empwlativo_N", attributes);
             overrides.Add(GetType(), "gxTpr_Empdatsollicenca_N", attributes);
             overrides.Add(GetType(), "gxTpr_Empmodcomercial_N", attributes);
-            // A serializer built with overrides is not cached by XmlSerializer. Each stateless
-            // call generates a new serializer, which costs time and, on .NET Framework, a
+            // A serializer built with overrides is not cached by XmlSerializer, so one is kept
+            // per type and namespace. Generating one costs time and, on .NET Framework, a
             // generated assembly.
-            serializer = new XmlSerializer(GetType(), overrides, new Type[] {}, null, sNameSpace) ;
+            serializer = OverridesSerializer(GetType(), overrides, sNameSpace) ;
          }
          else
          {
