@@ -235,8 +235,8 @@ namespace GeneXus.Programs
 				 overrides.Add(this.GetType(), "gxTpr_Cadrcpendpais_N", attributes);
 				 overrides.Add(this.GetType(), "gxTpr_Cadrcpenddstentrega_N", attributes);
 				 overrides.Add(this.GetType(), "gxTpr_Cadrcpemlarchivos_N", attributes);
-				 // A serializer built with overrides is a new one on each call.
-				 ser = new XmlSerializer(this.GetType(), overrides, new Type[] {}, null, sNameSpace);
+				 // A serializer built with overrides is created once per type and namespace and then reused.
+				 ser = OverridesSerializer(this.GetType(), overrides, sNameSpace);
 			}
 			else
 			{
