@@ -90,8 +90,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The parent is read through its getter, so after this call the parent is always non-null
-      /// even if the XML had none.
+      /// The parent is copied from the field, so it stays null when the XML had none.
       /// </summary>
       public override void FromXml(string s, string name){
 
@@ -102,7 +101,7 @@ namespace GeneXus.Programs {
          sdt = (SdtTemplateContext)ser.Deserialize(stringReader);
          stringReader.Close();
          this.gxTpr_Data = sdt.gxTpr_Data ;
-         this.gxTpr_Parentcontext = sdt.gxTpr_Parentcontext ;
+         this.gxTpr_Parentcontext = sdt.gxTv_SdtTemplateContext_Parentcontext ;
          this.gxTpr_Hasparent = sdt.gxTpr_Hasparent ;
       }
 
@@ -369,6 +368,11 @@ namespace GeneXus.Programs {
          return false ;
       }
 
+      public bool ShouldSerializegxTpr_Parentcontext( )
+      {
+         return gxTv_SdtTemplateContext_Parentcontext != null ;
+      }
+
       [SoapElement(ElementName="hasParent")]
       [XmlElement(ElementName="hasParent")]
       public bool gxTpr_Hasparent
@@ -429,13 +433,17 @@ namespace GeneXus.Programs {
       [DataMember( Name="ParentContext", Order=1)]
       public GeneXus.Programs.SdtTemplateContext_RESTInterface gxTpr_Parentcontext
       {
-         // Reading this property creates an empty parent on the record when none exists.
+         // Reading this property returns null when the record has no parent.
          get {
+            if ( sdt.gxTv_SdtTemplateContext_Parentcontext_IsNull() )
+            {
+               return null ;
+            }
             return  new GeneXus.Programs.SdtTemplateContext_RESTInterface(sdt.gxTpr_Parentcontext) ;
          }
 
          set {
-            sdt.gxTpr_Parentcontext = value.sdt;
+            sdt.gxTpr_Parentcontext = (value == null) ? null : value.sdt;
          }
       }
 
