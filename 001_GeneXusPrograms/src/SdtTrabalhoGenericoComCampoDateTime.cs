@@ -136,7 +136,7 @@ namespace GeneXus.Programs
 			}
 			set {
 				// This setter does not mark the field dirty, unlike the DateTime property below.
-				gxTv_SdtSdtTrabalhoGenericoComCampoDateTime_Datetime = DateTimeUtil.CToD2(  value);
+				gxTv_SdtSdtTrabalhoGenericoComCampoDateTime_Datetime = DateTimeUtil.CToT2(  value);
 			}
 		}
 
