@@ -38,6 +38,9 @@ namespace GeneXus.Programs
          gxTp_Errordsc = "";
          context.nSOAPErr = 0;
          context.sSOAPErrMsg = "";
+         soapFault = 0;
+         currSoapErr = 0;
+         currSoapErrmsg = "";
          GXSoapHTTPClient.Host = "upgrade.vendor.example";
          GXSoapHTTPClient.Port = 80;
          GXSoapHTTPClient.BaseURL = "/UpgradeKey/";
@@ -246,9 +249,9 @@ namespace GeneXus.Programs
       /// </summary>
       public void soapFaultHandling( )
       {
-         GXSoapXMLReader.Read();
-         // Assumes the Fault end tag is reached; there is no end-of-input check in this loop.
-         while ( ! ( ( StringUtil.StrCmp(GXSoapXMLReader.LocalName, "Fault") == 0 ) && ( GXSoapXMLReader.NodeType == 2 ) ) )
+         GXSoapError = GXSoapXMLReader.Read();
+         // Stops at the Fault end tag or when the input ends.
+         while ( ! ( ( StringUtil.StrCmp(GXSoapXMLReader.LocalName, "Fault") == 0 ) && ( GXSoapXMLReader.NodeType == 2 ) ) && ( GXSoapError > 0 ) )
          {
             if ( StringUtil.StrCmp(StringUtil.Lower( GXSoapXMLReader.Name), "faultcode") == 0 )
             {
@@ -270,7 +273,7 @@ namespace GeneXus.Programs
                   sDetail = GXSoapXMLReader.Value;
                }
             }
-            GXSoapXMLReader.Read();
+            GXSoapError = GXSoapXMLReader.Read();
          }
          if ( StringUtil.StringSearch( StringUtil.Lower( sFaultCode), "client", 1) > 0 )
          {
