@@ -26,6 +26,7 @@ namespace GeneXus.Programs {
 		protected GeneXus.Application.IGxContext context;
 		public SdtVerificaEstadoFacturaZENLANIA( )
 		{
+			context = new GeneXus.Application.GxContext();
 			constructorCallingAssembly = System.Reflection.Assembly.GetCallingAssembly() ;
 			initialize();
 		}
@@ -52,6 +53,9 @@ namespace GeneXus.Programs {
 			// this one.
 			context.nSOAPErr = 0 ;
 			context.sSOAPErrMsg = "" ;
+			currSoapErr = 0 ;
+			currSoapErrmsg = "" ;
+			soapFault = 0 ;
 			/* Execute the Web Service */
 			GXSoapHTTPClient.Host = "192.168.1.139" ;
 			GXSoapHTTPClient.Port = 80 ;
@@ -255,8 +259,8 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public void soapFaultHandling( )
 		{
-			GXSoapXMLReader.Read();
-			while ( ! ( ( StringUtil.StrCmp(GXSoapXMLReader.LocalName, "Fault") == 0 ) && ( GXSoapXMLReader.NodeType == 2 ) ) )
+			GXSoapError = GXSoapXMLReader.Read();
+			while ( ( GXSoapError > 0 ) && ! ( ( StringUtil.StrCmp(GXSoapXMLReader.LocalName, "Fault") == 0 ) && ( GXSoapXMLReader.NodeType == 2 ) ) )
 			{
 				if ( StringUtil.StrCmp(StringUtil.Lower( GXSoapXMLReader.Name), "faultcode") == 0 )
 				{
@@ -270,7 +274,7 @@ namespace GeneXus.Programs {
 				{
 					sDetail = GXSoapXMLReader.Value;
 				}
-				GXSoapXMLReader.Read();
+				GXSoapError = GXSoapXMLReader.Read();
 			}
 			if ( StringUtil.StringSearch( StringUtil.Lower( sFaultCode), "client", 1) > 0 )
 			{
