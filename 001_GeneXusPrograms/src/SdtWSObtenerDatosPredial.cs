@@ -61,6 +61,9 @@ namespace GeneXus.Programs
 			gxTp_Prediostatus = "" ;
 			gxTp_Error = 0 ;
 			sIncludeState = true;
+			currSoapErr = (short)(0) ;
+			currSoapErrmsg = "";
+			soapFault = (short)(0) ;
 			context.nSOAPErr = (short)(0) ;
 			context.sSOAPErrMsg = "";
 			// Location settings named WSObtenerDatosPredial are applied after these fixed values,
