@@ -34,6 +34,12 @@ namespace GeneXus.Programs
 		public string execute( SdtSDTCreaNotificacion gxTp_Sdtcreanotificacion )
 		{
 			sIncludeState = true;
+			currSoapErr = 0;
+			currSoapErrmsg = "";
+			soapFault = 0;
+			sFaultCode = "";
+			sFaultString = "";
+			sDetail = "";
 			string gxTpr_return;
 			gxTpr_return = "";
 			context.nSOAPErr = 0;
