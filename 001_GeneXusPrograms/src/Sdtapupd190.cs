@@ -85,7 +85,7 @@ namespace GeneXus.Programs {
          gxTp_aP2_ErrorDsc = "" ;
          if ( apupd190_externalReference == null )
          {
-            apupd190_externalReference = new apupd190();
+            apupd190_externalReference = (context == null) ? new apupd190() : new apupd190(context);
          }
          apupd190_externalReference.execute(gxTp_aP0_TipoDorraVia,out gxTp_aP1_ErrorCode,out gxTp_aP2_ErrorDsc );
       }
@@ -96,7 +96,7 @@ namespace GeneXus.Programs {
          gxTp_aP1_ErrorCode = (short)(0) ;
          if ( apupd190_externalReference == null )
          {
-            apupd190_externalReference = new apupd190();
+            apupd190_externalReference = (context == null) ? new apupd190() : new apupd190(context);
          }
          string returnexecuteUdp = "" ;
          returnexecuteUdp = apupd190_externalReference.executeUdp(gxTp_aP0_TipoDorraVia,out gxTp_aP1_ErrorCode );
@@ -111,7 +111,7 @@ namespace GeneXus.Programs {
          gxTp_aP2_ErrorDsc = "" ;
          if ( apupd190_externalReference == null )
          {
-            apupd190_externalReference = new apupd190();
+            apupd190_externalReference = (context == null) ? new apupd190() : new apupd190(context);
          }
          apupd190_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia,out gxTp_aP1_ErrorCode,out gxTp_aP2_ErrorDsc );
       }
