@@ -78,7 +78,7 @@ namespace GeneXus.Programs {
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd220_externalReference == null )
 			{
-				apupd220_externalReference = new apupd220();
+				apupd220_externalReference = (context == null) ? new apupd220() : new apupd220(context);
 			}
 			apupd220_externalReference.execute(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
 			return  ;
@@ -94,7 +94,7 @@ namespace GeneXus.Programs {
 			gxTp_aP1_ErrorCode = 0;
 			if ( apupd220_externalReference == null )
 			{
-				apupd220_externalReference = new apupd220();
+				apupd220_externalReference = (context == null) ? new apupd220() : new apupd220(context);
 			}
 			string returnexecuteudp ;
 			returnexecuteudp = apupd220_externalReference.executeUdp(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode);
@@ -109,7 +109,7 @@ namespace GeneXus.Programs {
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd220_externalReference == null )
 			{
-				apupd220_externalReference = new apupd220();
+				apupd220_externalReference = (context == null) ? new apupd220() : new apupd220(context);
 			}
 			apupd220_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
 			return  ;
