@@ -84,15 +84,22 @@ namespace GeneXus.Programs {
 			sr.Close();
 			Sdtcfe_dgi_gub_uyCFEDefType obj;
 			obj = this;
-			// The sdt getters lazily create an empty variant for every absent element. Because of
-			// this, all seven variants end up non-null here, not only the one present in the XML.
-			obj.gxTpr_Etck = sdt.gxTpr_Etck;
-			obj.gxTpr_Efact = sdt.gxTpr_Efact;
-			obj.gxTpr_Efact_exp = sdt.gxTpr_Efact_exp;
-			obj.gxTpr_Erem = sdt.gxTpr_Erem;
-			obj.gxTpr_Erem_exp = sdt.gxTpr_Erem_exp;
-			obj.gxTpr_Eresg = sdt.gxTpr_Eresg;
-			obj.gxTpr_Eboleta = sdt.gxTpr_Eboleta;
+			// The variants are copied from the fields, not the lazy getters, so only the
+			// variants present in the XML end up non-null here.
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Etck = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Etck;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Etck_N = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Etck_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Efact = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Efact;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Efact_N = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Efact_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Efact_exp = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Efact_exp;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Efact_exp_N = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Efact_exp_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Erem = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Erem;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Erem_N = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Erem_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Erem_exp = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Erem_exp;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Erem_exp_N = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Erem_exp_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Eresg = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Eresg;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Eresg_N = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Eresg_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Eboleta = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Eboleta;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Eboleta_N = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Eboleta_N;
 			obj.gxTpr_Signature = sdt.gxTpr_Signature;
 			obj.gxTpr_Version = sdt.gxTpr_Version;
 		}
