@@ -72,12 +72,18 @@ namespace GeneXus.Programs
 			System.IO.StringReader sr = new System.IO.StringReader(s);
 			deserialized = (Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem)ser.Deserialize(sr);
 			sr.Close();
-			this.gxTpr_Tmstfirma = deserialized.gxTpr_Tmstfirma;
-			this.gxTpr_Encabezado = deserialized.gxTpr_Encabezado;
-			this.gxTpr_Detalle = deserialized.gxTpr_Detalle;
-			this.gxTpr_Caedata = deserialized.gxTpr_Caedata;
-			this.gxTpr_Subtotinfo = deserialized.gxTpr_Subtotinfo;
-			this.gxTpr_Referencia = deserialized.gxTpr_Referencia;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Tmstfirma = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Tmstfirma;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Tmstfirma_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Tmstfirma_N;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado_N;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Detalle = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Detalle;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Detalle_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Detalle_N;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Caedata = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Caedata;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Caedata_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Caedata_N;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Subtotinfo = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Subtotinfo;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Subtotinfo_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Subtotinfo_N;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Referencia = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Referencia;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Referencia_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Referencia_N;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
