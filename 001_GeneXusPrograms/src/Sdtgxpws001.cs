@@ -53,6 +53,9 @@ namespace GeneXus.Programs
 			// this one.
 			context.nSOAPErr = 0;
 			context.sSOAPErrMsg = "";
+			currSoapErr = 0;
+			currSoapErrmsg = "";
+			soapFault = 0;
 			GXSoapHTTPClient.Host = "portal.example";
 			GXSoapHTTPClient.Port = 443;
 			GXSoapHTTPClient.Secure = 1;
