@@ -109,9 +109,9 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 // The text is parsed back into the date through CToD2, and this setter does not
+				 // The text is parsed back into the date and time through CToT2, and this setter does not
 				 // mark the field dirty.
-				 gxTv_SdtsdtArchivos_sdtArchivosItem_Filedate = DateTimeUtil.CToD2(value);
+				 gxTv_SdtsdtArchivos_sdtArchivosItem_Filedate = DateTimeUtil.CToT2(value);
 			}
 
 		}
