@@ -896,9 +896,9 @@ namespace GeneXus.Programs
             return new GxDatetimeString(gxTv_Sdtsdt_proyecto_Proyfchreg).value ;
          }
 
-         // Parsed with the same CToD2 as the date-only fields. This setter does not call SetDirty.
+         // Parsed with CToT2 so the time of day is kept. This setter does not call SetDirty.
          set {
-            gxTv_Sdtsdt_proyecto_Proyfchreg = DateTimeUtil.CToD2( value);
+            gxTv_Sdtsdt_proyecto_Proyfchreg = DateTimeUtil.CToT2( value);
          }
 
       }
@@ -949,7 +949,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            gxTv_Sdtsdt_proyecto_Proyfchmod = DateTimeUtil.CToD2( value);
+            gxTv_Sdtsdt_proyecto_Proyfchmod = DateTimeUtil.CToT2( value);
          }
 
       }
