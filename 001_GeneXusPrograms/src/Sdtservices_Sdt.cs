@@ -670,9 +670,11 @@ namespace GeneXus.Programs
 
             set
             {
-                // A JSON null here leaves value null, so reading value.sdt throws instead of
-                // clearing the authentication. The same holds for Proxy below.
-                sdt.gxTpr_Authentication = value.sdt;
+                // A JSON null here clears the authentication. The same holds for Proxy below.
+                if (value == null)
+                    sdt.gxTv_SdtservicesSdt_Authentication_SetNull();
+                else
+                    sdt.gxTpr_Authentication = value.sdt;
             }
         }
 
@@ -704,7 +706,10 @@ namespace GeneXus.Programs
 
             set
             {
-                sdt.gxTpr_Proxy = value.sdt;
+                if (value == null)
+                    sdt.gxTv_SdtservicesSdt_Proxy_SetNull();
+                else
+                    sdt.gxTpr_Proxy = value.sdt;
             }
         }
 
