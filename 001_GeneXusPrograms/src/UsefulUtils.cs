@@ -194,7 +194,7 @@ namespace GeneXus.Programs
             set {
                 // XML/SOAP input arrives through this string form. The DateTime property below is
                 // the one XmlIgnore hides from serializers.
-                gxTv_SdtSDTDadosCertificado_InfoGerais_Expirationdatebefore = GeneXus.Utils.DateTimeUtil.CToD2( value);
+                gxTv_SdtSDTDadosCertificado_InfoGerais_Expirationdatebefore = GeneXus.Utils.DateTimeUtil.CToT2( value);
             }
         }
         [SoapIgnore]
@@ -219,7 +219,7 @@ namespace GeneXus.Programs
                 return new GeneXus.Utils.GxDatetimeString(gxTv_SdtSDTDadosCertificado_InfoGerais_Expirationdateafter).value;
             }
             set {
-                gxTv_SdtSDTDadosCertificado_InfoGerais_Expirationdateafter = GeneXus.Utils.DateTimeUtil.CToD2( value);
+                gxTv_SdtSDTDadosCertificado_InfoGerais_Expirationdateafter = GeneXus.Utils.DateTimeUtil.CToT2( value);
             }
         }
         [SoapIgnore]
