@@ -207,7 +207,7 @@ namespace GeneXus.Programs
 				return  new GxDatetimeString (gxTv_SdtSDTACKConsultaCFERecibidos_DatosCFE_Fechahora).value ;
 			}
 			set {
-				 gxTv_SdtSDTACKConsultaCFERecibidos_DatosCFE_Fechahora = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDTACKConsultaCFERecibidos_DatosCFE_Fechahora = DateTimeUtil.CToT2(value);
 			}
 		}
 	
