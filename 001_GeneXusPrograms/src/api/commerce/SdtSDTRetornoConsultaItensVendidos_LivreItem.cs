@@ -2280,9 +2280,9 @@ namespace GeneXus.Programs.api.commerce
 				return new GxDatetimeString(gxTv_SdtSDTRetornoConsultaItensVendidos_LivreItem_Ultimaatualizacao).value ;
 			}
 
-			// Parsed by CToD2. It does not call SetDirty.
+			// Parsed by CToT2, which keeps the time of day. It does not call SetDirty.
 			set {
-				gxTv_SdtSDTRetornoConsultaItensVendidos_LivreItem_Ultimaatualizacao = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTRetornoConsultaItensVendidos_LivreItem_Ultimaatualizacao = DateTimeUtil.CToT2(value);
 			}
 
 		}
