@@ -153,7 +153,7 @@ namespace GeneXus.Programs.blacklistemails
          }
 
          set {
-            gxTv_SdtSDTBlkEmailLogs_SDTBlkEmailLogsItem_Blkfechalog = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTBlkEmailLogs_SDTBlkEmailLogsItem_Blkfechalog = DateTimeUtil.CToT2(value);
          }
 
       }
