@@ -24,7 +24,7 @@ namespace GeneXus.Programs.calque {
       public static GxSimpleCollection<String> getValues( )
       {
          GxSimpleCollection<String> values = new GxSimpleCollection<String>();
-         IList keys = new ArrayList(domain.Keys);
+         ArrayList keys = new ArrayList(domain.Keys);
          // Hashtable order is unspecified, so the codes are sorted: "NV", "V".
          keys.Sort();
          foreach ( string key in keys )
