@@ -903,7 +903,7 @@ namespace GeneXus.Programs.externo
 			set {
 				// Parsing goes straight into the field and skips SetDirty, so a value set through
 				// XML is not marked as changed.
-				gxTv_SdtSDTExternoLog_Datahora = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTExternoLog_Datahora = DateTimeUtil.CToT2(value);
 			}
 
 		}
