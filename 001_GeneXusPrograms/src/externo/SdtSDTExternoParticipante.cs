@@ -705,10 +705,10 @@ namespace GeneXus.Programs.externo {
             return new GxDatetimeString( gxTv_SdtSDTExternoParticipante_Datainclusao).value;
          }
 
-         // The setter parses through CToD2 and skips SetDirty, like the other nullable date
-         // setters.
+         // The setter parses through CToT2, keeping the time of day, and skips SetDirty, like
+         // the other nullable date setters.
          set {
-            gxTv_SdtSDTExternoParticipante_Datainclusao = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTExternoParticipante_Datainclusao = DateTimeUtil.CToT2( value);
          }
 
       }
