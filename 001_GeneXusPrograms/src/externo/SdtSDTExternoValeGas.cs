@@ -385,10 +385,11 @@ namespace GeneXus.Programs.externo
                return null ;
          }
 
-         // A request that sends TEFs as null makes value null here, and reading value.sdt then
-         // throws.
+         // A request that sends TEFs as null makes value null here, and the list is then left
+         // as it is.
          set {
-            sdt.gxTpr_Tefs = value.sdt;
+            if ( value != null )
+               sdt.gxTpr_Tefs = value.sdt;
          }
 
       }
