@@ -278,10 +278,9 @@ namespace GeneXus.Programs.externo {
          }
 
          // This setter assigns the field directly and skips SetDirty, so a value read from XML is
-         // not marked as changed. It parses with CToD2, while the REST wrapper below parses with
-         // CToT2.
+         // not marked as changed. It parses with CToT2, as the REST wrapper below does.
          set {
-            gxTv_SdtSDTExternoOS_Previsaodeconclusao = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTExternoOS_Previsaodeconclusao = DateTimeUtil.CToT2( value);
          }
 
       }
