@@ -277,9 +277,9 @@ namespace GeneXus.Programs.frentecaixa
 				return new GxDatetimeString(gxTv_SdtSDTCambio_Cambioinclusaodatahora).value ;
 			}
 			set {
-				// Parsed with the date converter CToD2, the same one used for CambioData, though
-				// this field holds a date and time.
-				gxTv_SdtSDTCambio_Cambioinclusaodatahora = DateTimeUtil.CToD2(value);
+				// Parsed with the date-time converter CToT2, not the date converter used for
+				// CambioData, since this field holds a date and time.
+				gxTv_SdtSDTCambio_Cambioinclusaodatahora = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -306,7 +306,7 @@ namespace GeneXus.Programs.frentecaixa
 				return new GxDatetimeString(gxTv_SdtSDTCambio_Cambioalteracaodatahora).value ;
 			}
 			set {
-				gxTv_SdtSDTCambio_Cambioalteracaodatahora = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTCambio_Cambioalteracaodatahora = DateTimeUtil.CToT2(value);
 			}
 		}
 
