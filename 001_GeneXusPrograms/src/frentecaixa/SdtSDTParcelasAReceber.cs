@@ -479,7 +479,7 @@ namespace GeneXus.Programs.frentecaixa
 
 			// As with the other dates, deserialisation bypasses SetDirty.
 			set {
-				gxTv_SdtSDTParcelasAReceber_Parcelasareceberdataoperacao = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTParcelasAReceber_Parcelasareceberdataoperacao = DateTimeUtil.CToT2(value);
 			}
 		}
 
