@@ -464,8 +464,8 @@ namespace GeneXus.Programs.frentecaixa
 
 		/// <summary>
 		/// Unlike the two date-only fields, this one is written with GxDatetimeString, so the time
-		/// part survives XML. The setter still parses with CToD2, the same parser the date-only
-		/// fields use, and it does not call SetDirty.
+		/// part survives XML. The setter parses with CToT2, which keeps the time part, and it
+		/// does not call SetDirty.
 		/// </summary>
 		[SoapElement(ElementName="RecebimentoDataOperacao")]
 		[XmlElement(ElementName="RecebimentoDataOperacao" , IsNullable=true)]
@@ -478,7 +478,7 @@ namespace GeneXus.Programs.frentecaixa
 			}
 
 			set {
-				 gxTv_SdtSDTRecebimento_Recebimentodataoperacao = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDTRecebimento_Recebimentodataoperacao = DateTimeUtil.CToT2(value);
 			}
 		}
 
