@@ -174,9 +174,9 @@ namespace GeneXus.Programs.frentecaixa
 
          set {
             // This setter writes the backing field directly and skips SetDirty, so values read
-            // from XML are not marked as changed. CToD2 parses a date, so whether a time part
-            // survives depends on that library call.
-            gxTv_SdtSDTLote_Lotealteracaodatahora = DateTimeUtil.CToD2( value);
+            // from XML are not marked as changed. CToT2 parses a date and time, so the time part
+            // is kept.
+            gxTv_SdtSDTLote_Lotealteracaodatahora = DateTimeUtil.CToT2( value);
          }
 
       }
@@ -207,7 +207,7 @@ namespace GeneXus.Programs.frentecaixa
          }
 
          set {
-            gxTv_SdtSDTLote_Loteinclusaodatahora = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTLote_Loteinclusaodatahora = DateTimeUtil.CToT2( value);
          }
 
       }
