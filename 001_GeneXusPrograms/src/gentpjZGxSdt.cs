@@ -172,25 +172,25 @@ namespace GeneXus.Programs
 
 		public void UpdateDirties( SdtTNUC007RUT_Soluciones sdt )
 		{
-			// Copies over only the fields the given record has not marked dirty, so values the
-			// caller changed there are kept in this record. Dirty names are checked in this
+			// Copies over only the fields the given record has marked dirty, so values the
+			// caller changed there are applied to this record. Dirty names are checked in this
 			// spelling ("SolSequencial"), while the setters mark "Solsequencial".
-			if ( ! sdt.IsDirty("SolSequencial") )
+			if ( sdt.IsDirty("SolSequencial") )
 			{
 				sdtIsNull=0;
 				gxTv_SdtTNUC007RUT_Soluciones_Solsequencial = sdt.gxTv_SdtTNUC007RUT_Soluciones_Solsequencial ;
 			}
-			if ( ! sdt.IsDirty("SolNomSoftware") )
+			if ( sdt.IsDirty("SolNomSoftware") )
 			{
 				sdtIsNull=0;
 				gxTv_SdtTNUC007RUT_Soluciones_Solnomsoftware = sdt.gxTv_SdtTNUC007RUT_Soluciones_Solnomsoftware ;
 			}
-			if ( ! sdt.IsDirty("EmpSolStatus") )
+			if ( sdt.IsDirty("EmpSolStatus") )
 			{
 				sdtIsNull=0;
 				gxTv_SdtTNUC007RUT_Soluciones_Empsolstatus = sdt.gxTv_SdtTNUC007RUT_Soluciones_Empsolstatus ;
 			}
-			if ( ! sdt.IsDirty("EmpSolDtaInativacao") )
+			if ( sdt.IsDirty("EmpSolDtaInativacao") )
 			{
 				sdtIsNull=0;
 				gxTv_SdtTNUC007RUT_Soluciones_Empsoldtainativacao = sdt.gxTv_SdtTNUC007RUT_Soluciones_Empsoldtainativacao ;
