@@ -452,7 +452,7 @@ namespace GeneXus.Programs {
         [System.Xml.Serialization.SoapIgnore]
         private static GeneXus.Utils.GXTypeInfo _typeProps;
         /// <summary>
-        /// An _N flag of true means the value was never assigned; only the typed setters clear it.
+        /// An _N flag of true means the value was never assigned; any setter clears it.
         /// </summary>
         protected decimal gxTv_SdtSDTDadosMontoItem_Valoritem;
         protected bool gxTv_SdtSDTDadosMontoItem_Valoritem_N;
@@ -550,8 +550,7 @@ namespace GeneXus.Programs {
 
         /// <summary>
         /// String form used for XML and SOAP, written with the invariant culture so the decimal
-        /// point is always "."; its setter parses through NumberUtil.Val and leaves the _N flag as
-        /// it was.
+        /// point is always "."; its setter parses through NumberUtil.Val and clears the _N flag.
         /// </summary>
         [System.Xml.Serialization.XmlElement(ElementName = "ValorItem" )]
         [System.Xml.Serialization.SoapElement(ElementName = "ValorItem" )]
@@ -562,6 +561,7 @@ namespace GeneXus.Programs {
             }
 
             set {
+                gxTv_SdtSDTDadosMontoItem_Valoritem_N = false;
                 gxTv_SdtSDTDadosMontoItem_Valoritem = NumberUtil.Val( value);
             }
 
@@ -584,7 +584,7 @@ namespace GeneXus.Programs {
         }
 
         /// <summary>
-        /// True once the typed setter has been called, whatever the value.
+        /// True once either setter has been called, whatever the value.
         /// </summary>
         public bool ShouldSerializegxTpr_Valoritem_Json()
         {
@@ -600,6 +600,7 @@ namespace GeneXus.Programs {
             }
 
             set {
+                gxTv_SdtSDTDadosMontoItem_Qntditem_N = false;
                 gxTv_SdtSDTDadosMontoItem_Qntditem = NumberUtil.Val( value);
             }
 
@@ -658,6 +659,7 @@ namespace GeneXus.Programs {
             }
 
             set {
+                gxTv_SdtSDTDadosMontoItem_Percdescontoitem_N = false;
                 gxTv_SdtSDTDadosMontoItem_Percdescontoitem = NumberUtil.Val( value);
             }
 
@@ -692,6 +694,7 @@ namespace GeneXus.Programs {
             }
 
             set {
+                gxTv_SdtSDTDadosMontoItem_Valdescontoitem_N = false;
                 gxTv_SdtSDTDadosMontoItem_Valdescontoitem = NumberUtil.Val( value);
             }
 
@@ -747,6 +750,7 @@ namespace GeneXus.Programs {
             }
 
             set {
+                gxTv_SdtSDTDadosMontoItem_Percrecargoitem_N = false;
                 gxTv_SdtSDTDadosMontoItem_Percrecargoitem = NumberUtil.Val( value);
             }
 
@@ -781,6 +785,7 @@ namespace GeneXus.Programs {
             }
 
             set {
+                gxTv_SdtSDTDadosMontoItem_Valrecargoitem_N = false;
                 gxTv_SdtSDTDadosMontoItem_Valrecargoitem = NumberUtil.Val( value);
             }
 
