@@ -34,7 +34,7 @@ namespace GeneXus.Programs
         /// </summary>
         public static string getDescription(string key)
         {
-            return (string)domain[key];
+            return key == null ? null : (string)domain[key];
         }
 
         /// <summary>
