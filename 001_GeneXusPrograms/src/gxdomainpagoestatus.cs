@@ -23,7 +23,7 @@ namespace GeneXus.Programs {
       public static GxSimpleCollection<String> getValues( )
       {
          GxSimpleCollection<String> values = new GxSimpleCollection<String>();
-         IList keys = new ArrayList(domain.Keys);
+         ArrayList keys = new ArrayList(domain.Keys);
          // Sorting with the current culture's comparer puts "P" before "PP".
          keys.Sort();
          foreach ( string key in keys )
