@@ -51,7 +51,7 @@ namespace GeneXus.Programs
          // by string, not in declaration order, so TEnumTipoMPBem_AllinOne sorts before
          // TEnumTipoMPBem_CPU.
          list.Sort();
-         foreach (object key in list)
+         foreach (string key in list)
          {
             gxcolvalues.Add(key);
          }
