@@ -24,7 +24,7 @@ namespace GeneXus.Programs {
       public static GxSimpleCollection<String> getValues( )
       {
          GxSimpleCollection<String> values = new GxSimpleCollection<String>();
-         IList keys = new ArrayList(domain.Keys);
+         ArrayList keys = new ArrayList(domain.Keys);
          // Gives CO, EX, PE, PP, VA.
          keys.Sort();
          foreach ( string key in keys )
