@@ -24,7 +24,7 @@ namespace GeneXus.Programs.landador {
       public static GxSimpleCollection<String> getValues( )
       {
          GxSimpleCollection<String> values = new GxSimpleCollection<String>();
-         IList keys = new ArrayList(domain.Keys);
+         ArrayList keys = new ArrayList(domain.Keys);
          // Sorted result: A, N, S.
          keys.Sort();
          foreach ( string key in keys )
