@@ -101,8 +101,8 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTRUTxSucursales_Ruc_Sucursal_Emphistdatahora).value ;
 			}
 			set {
-				// Parses only the date, dropping the time of day from the XML text.
-				gxTv_SdtSDTRUTxSucursales_Ruc_Sucursal_Emphistdatahora = DateTimeUtil.CToD2( value);
+				// Parses the date and the time of day from the XML text.
+				gxTv_SdtSDTRUTxSucursales_Ruc_Sucursal_Emphistdatahora = DateTimeUtil.CToT2( value);
 			}
 
 		}
