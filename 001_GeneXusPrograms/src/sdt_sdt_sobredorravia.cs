@@ -99,8 +99,8 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// XML and SOAP view of the timestamp. DateTime.MinValue stands for "no value" and is
-		/// written as a null element. On read, the text is parsed by CToD2, which is a date
-		/// conversion, so a time of day sent in may not survive.
+		/// written as a null element. On read, the text is parsed by CToT2, which is a date-time
+		/// conversion, so a time of day sent in is kept.
 		/// </summary>
 		[SoapElement(ElementName="ParFchHorActualizacionVersion")]
 		[XmlElement(ElementName="ParFchHorActualizacionVersion", IsNullable=true)]
@@ -114,7 +114,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				gxTv_SdtSDT_SobreDorraVia_Parfchhoractualizacionversion = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDT_SobreDorraVia_Parfchhoractualizacionversion = DateTimeUtil.CToT2(value);
 			}
 
 		}
