@@ -537,6 +537,7 @@ namespace GeneXus.Programs {
 					gxTv_SdtCancelamento_Cancelamentotransacao2cupomregistrodatahora = DateTime.MinValue;
 				else
 					gxTv_SdtCancelamento_Cancelamentotransacao2cupomregistrodatahora = DateTime.Parse( value);
+				SetDirty("Cancelamentotransacao2cupomregistrodatahora");
 			}
 		}
 
