@@ -263,7 +263,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// XML view of CustomDate. DateTime.MinValue stands for "no date" and is written as a nil
-		/// element; incoming text is parsed as a date, so any time part is not kept here.
+		/// element; incoming text is parsed as a date-time, so the time part is kept.
 		/// </summary>
 		[XmlElement(ElementName="CustomDate", Namespace="http://www.dealer.example/dms/logistics", IsNullable=true)]
 		[SoapElement(ElementName="CustomDate")]
@@ -277,7 +277,7 @@ namespace GeneXus.Programs
 
 			set {
 				// This setter does not call SetDirty, unlike gxTpr_Customdate.
-				gxTv_SdtCTCustomTax_Head_Item_Customdate = DateTimeUtil.CToD2(value);
+				gxTv_SdtCTCustomTax_Head_Item_Customdate = DateTimeUtil.CToT2(value);
 			}
 		}
 
