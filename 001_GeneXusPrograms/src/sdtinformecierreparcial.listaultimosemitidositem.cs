@@ -223,10 +223,9 @@ namespace GeneXus.Programs
          }
 
          set {
-            // CToD2 is the date parser, as used for the issue date, so an incoming signing time
-            // may lose its time of day here. The REST wrapper reads the same element with CToT2
-            // instead.
-            gxTv_SdtSDTInformeCierreParcial_ListaUltimosEmitidosItem_Cfedathorassinatura = DateTimeUtil.CToD2( value);
+            // CToT2 is the date-time parser, so an incoming signing time keeps its time of day.
+            // The REST wrapper reads the same element with CToT2 as well.
+            gxTv_SdtSDTInformeCierreParcial_ListaUltimosEmitidosItem_Cfedathorassinatura = DateTimeUtil.CToT2( value);
          }
 
       }
