@@ -495,11 +495,11 @@ namespace GeneXus.Programs {
          get {
             string sUrl ;
             sUrl = "/rest/OTAbiertas/{0},{1},{2}";
-            sUrl = String.Format(sUrl, gxTpr_Otnumero);
+            sUrl = String.Format(sUrl, sdt.gxTpr_Othdl, StringUtil.RTrim( sdt.gxTpr_Otagente), gxTpr_Otnumero);
             return sUrl ;
          }
 
-         // Incoming uri values are ignored; the link is always rebuilt from the order number.
+         // Incoming uri values are ignored; the link is always rebuilt from the order's OTHDL, agent and number.
          set {
          }
 
