@@ -238,7 +238,7 @@ namespace GeneXus.Programs
 			set {
 				// This setter skips SetDirty, unlike gxTpr_Database, so a value read from XML does
 				// not mark the field as changed.
-				gxTv_SdtParametrosEstoque_Database = DateTimeUtil.CToD2(value);
+				gxTv_SdtParametrosEstoque_Database = DateTimeUtil.CToT2(value);
 			}
 		}
 
