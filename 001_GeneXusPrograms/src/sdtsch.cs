@@ -218,7 +218,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 gxTv_SdtSchEmbarque_Fechacreacionsap = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSchEmbarque_Fechacreacionsap = DateTimeUtil.CToT2(value);
 			}
 		
 		}
