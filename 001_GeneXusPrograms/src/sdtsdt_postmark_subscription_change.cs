@@ -197,7 +197,7 @@ namespace GeneXus.Programs
 			// An incoming string is parsed back into the DateTime field. This setter skips
 			// SetDirty, so values loaded from XML are not marked as changed.
 			set {
-				 gxTv_SdtSDT_PostMark_Subscription_Change_Changedat = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDT_PostMark_Subscription_Change_Changedat = DateTimeUtil.CToT2(value);
 			}
 
 		}
