@@ -219,7 +219,7 @@ namespace GeneXus.Programs
          // This setter skips SetDirty, unlike the DateTime property, so a date read from XML does
          // not mark the field as changed.
          set {
-            gxTv_SdtSDT_SEG_LOCALES_Loca_fchreg = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDT_SEG_LOCALES_Loca_fchreg = DateTimeUtil.CToT2(value);
          }
 
       }
