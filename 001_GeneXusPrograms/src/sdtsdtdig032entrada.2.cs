@@ -118,13 +118,13 @@ namespace GeneXus.Programs
 				// check keeps going when a nested start tag has the same name.
 				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
-					// Stays 0 unless a known child matches. Note that it only becomes 1 when a
-					// read has already returned a non-positive value.
+					// Stays 0 unless a known child matches. It becomes 1 when the child was read
+					// with a positive result.
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CK") )
 					{
 						gxTv_SdtSDTDIG032Entrada_Ck = oReader.Value;
-						if ( GXSoapError <= 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
@@ -142,7 +142,7 @@ namespace GeneXus.Programs
 						{
 							GXSoapError = gxTv_SdtSDTDIG032Entrada_Dados.readxml(oReader, "Dados");
 						}
-						if ( GXSoapError <= 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
@@ -199,9 +199,9 @@ namespace GeneXus.Programs
 			}
 			if ( gxTv_SdtSDTDIG032Entrada_Dados != null )
 			{
-				// Dados gets the nosend prefix so it does not emit its own xmlns on its root
-				// element again.
-				if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0 )
+				// When the namespace matches, Dados gets the nosend prefix so it does not emit
+				// its own xmlns on its root element again.
+				if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0 )
 				{
 					gxTv_SdtSDTDIG032Entrada_Dados.writexml(oWriter, "Dados", "[*:nosend]KB_DorraViaUY"); ;
 				}
