@@ -115,7 +115,7 @@ namespace GeneXus.Programs
 						// truncate, so "12.9" gives 12. Values that do not fit the field type are
 						// not range-checked.
 						gxTv_SdtSDTDIG032Entrada_Dados_Empcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapError <= 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
@@ -124,7 +124,7 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFENumero") )
 					{
 						gxTv_SdtSDTDIG032Entrada_Dados_Cfenumero = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapError <= 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
@@ -133,7 +133,7 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFESerie") )
 					{
 						gxTv_SdtSDTDIG032Entrada_Dados_Cfeserie = oReader.Value;
-						if ( GXSoapError <= 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
@@ -142,7 +142,7 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFETipo") )
 					{
 						gxTv_SdtSDTDIG032Entrada_Dados_Cfetipo = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapError <= 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
@@ -151,7 +151,7 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteSeq") )
 					{
 						gxTv_SdtSDTDIG032Entrada_Dados_Cfeiteseq = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapError <= 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
