@@ -181,7 +181,7 @@ namespace GeneXus.Programs
          if ( gxTv_SdtSDTImpresionPDERetorno_Encabezado != null )
          {
             string sNameSpace1 = sNameSpace;
-            if ( StringUtil.StrCmp(sNameSpace1, "") != 0 )
+            if ( StringUtil.StrCmp(sNameSpace1, "") == 0 )
             {
                // Children are given the marker so that they do not redeclare the namespace of the
                // parent.
@@ -196,7 +196,7 @@ namespace GeneXus.Programs
          if ( gxTv_SdtSDTImpresionPDERetorno_Impresiones != null )
          {
             string sNameSpace1 = sNameSpace;
-            if ( StringUtil.StrCmp(sNameSpace1, "") != 0 )
+            if ( StringUtil.StrCmp(sNameSpace1, "") == 0 )
             {
                sNameSpace1 = "[*:nosend]";
             }
