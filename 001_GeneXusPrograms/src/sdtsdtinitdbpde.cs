@@ -202,7 +202,7 @@ namespace GeneXus.Programs
          if ( gxTv_SdtSDTInitDBPDE_Sincronizacionpderespuesta != null )
          {
             string sNameSpace1 = sNameSpace;
-            if ( StringUtil.StrCmp(sNameSpace1, "") != 0 )
+            if ( StringUtil.StrCmp(sNameSpace1, "") == 0 )
             {
                // The nested result is given the marker so that it will not redeclare the
                // namespace.
