@@ -193,10 +193,9 @@ namespace GeneXus.Programs {
 				return new GxDatetimeString(gxTv_SdtSDTReportesOmissos_SDTReportesOmissosItem_Omirptdtahoraultimaexecucao).value ;
 			}
 			set {
-				// This setter goes through the same date-only parse as the signing date even
-				// though the getter writes a full date-time, so an XML round trip can lose the
-				// time.
-				gxTv_SdtSDTReportesOmissos_SDTReportesOmissosItem_Omirptdtahoraultimaexecucao = GeneXus.Utils.DateTimeUtil.CToD2(value);
+				// This setter parses a full date-time, matching what the getter writes, so an XML
+				// round trip keeps the time.
+				gxTv_SdtSDTReportesOmissos_SDTReportesOmissosItem_Omirptdtahoraultimaexecucao = GeneXus.Utils.DateTimeUtil.CToT2(value);
 			}
 		}
 
