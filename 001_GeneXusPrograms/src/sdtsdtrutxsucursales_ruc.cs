@@ -119,9 +119,8 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTRUTxSucursales_Ruc_Datetime).value ;
 			}
 			set {
-				// Reads only the date part back, so any time in the incoming XML text is not kept
-				// through this setter.
-				gxTv_SdtSDTRUTxSucursales_Ruc_Datetime = DateTimeUtil.CToD2( value);
+				// Reads the date and the time of day back from the incoming XML text.
+				gxTv_SdtSDTRUTxSucursales_Ruc_Datetime = DateTimeUtil.CToT2( value);
 			}
 
 		}
