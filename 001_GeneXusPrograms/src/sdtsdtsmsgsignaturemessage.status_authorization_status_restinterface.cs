@@ -244,7 +244,7 @@ namespace GeneXus.Programs
 			}
 			set { 
 				// Unlike the DateTime property, this setter does not call SetDirty.
-				gxTv_SdtSDTSmsgSignatureMessage_Status_Timestamp = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTSmsgSignatureMessage_Status_Timestamp = DateTimeUtil.CToT2(value);
 			}
 		}
 
