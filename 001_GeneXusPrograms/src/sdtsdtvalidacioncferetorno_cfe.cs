@@ -358,7 +358,7 @@ namespace GeneXus.Programs {
          // Deserialization comes in through here. Unlike the DateTime setter, it neither clears
          // the _N flag nor calls SetDirty.
          set {
-            gxTv_SdtSDTValidacionCFERetorno_CFE_Cfefechahoraconsulta = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTValidacionCFERetorno_CFE_Cfefechahoraconsulta = DateTimeUtil.CToT2(value);
          }
 
       }
