@@ -347,7 +347,7 @@ namespace GeneXus.Programs
 
 			// As with the emission date, this setter bypasses the _N flag and SetDirty.
 			set {
-				 gxTv_SdtSDTWEB001_Webcfefchenvio = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDTWEB001_Webcfefchenvio = DateTimeUtil.CToT2(value);
 			}
 		}
 
