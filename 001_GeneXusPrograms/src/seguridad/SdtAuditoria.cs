@@ -455,12 +455,13 @@ namespace GeneXus.Programs.seguridad
             return new GxDatetimeString(gxTv_SdtAuditoria_Auditoriafechahora).value ;
          }
 
-         // This setter does not call SetDirty, unlike gxTpr_Auditoriafechahora.
+         // This setter calls SetDirty, as gxTpr_Auditoriafechahora does.
          set {
             if (string.IsNullOrEmpty(value) || string.Compare(value, GxDatetimeString.NullValue)==0)
                gxTv_SdtAuditoria_Auditoriafechahora = DateTime.MinValue;
             else
                gxTv_SdtAuditoria_Auditoriafechahora = DateTime.Parse( value);
+            SetDirty("Auditoriafechahora");
          }
 
       }
