@@ -152,13 +152,13 @@ namespace GeneXus.Programs.seguridad
 			sNumToPad = "" ;
 			sDateCnv = StringUtil.Str( (decimal)(DateTimeUtil.Day( datetime_STZ)), 2, 0)+"/"+StringUtil.Str( (decimal)(DateTimeUtil.Month( datetime_STZ)), 2, 0)+"/"+StringUtil.Str( (decimal)(DateTimeUtil.Year( datetime_STZ)), 4, 0) ;
 			sTimeCnv = "" ;
-			sNumToPad = StringUtil.Str( (decimal)(DateTimeUtil.Hour( datetime_STZ)), 2, 0) ;
+			sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Hour( datetime_STZ)), 2, 0)) ;
 			// Substring takes from "00" only as many zeros as the number is short of two
 			// characters. A one-character hour gets one zero; a two-character hour gets none.
 			sTimeCnv = StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad))+sNumToPad ;
-			sNumToPad = StringUtil.Str( (decimal)(DateTimeUtil.Minute( datetime_STZ)), 2, 0) ;
+			sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Minute( datetime_STZ)), 2, 0)) ;
 			sTimeCnv = sTimeCnv+":"+StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad))+sNumToPad ;
-			sNumToPad = StringUtil.Str( (decimal)(DateTimeUtil.Second( datetime_STZ)), 2, 0) ;
+			sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Second( datetime_STZ)), 2, 0)) ;
 			sTimeCnv = sTimeCnv+":"+StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad))+sNumToPad ;
 			sDateCnv = sDateCnv + "T" ;
 			sDateCnv = sDateCnv + sTimeCnv ;
@@ -177,11 +177,11 @@ namespace GeneXus.Programs.seguridad
 				sNumToPad = "" ;
 				sDateCnv = StringUtil.Str( (decimal)(DateTimeUtil.Day( datetime_STZ)), 2, 0)+"/"+StringUtil.Str( (decimal)(DateTimeUtil.Month( datetime_STZ)), 2, 0)+"/"+StringUtil.Str( (decimal)(DateTimeUtil.Year( datetime_STZ)), 4, 0) ;
 				sTimeCnv = "" ;
-				sNumToPad = StringUtil.Str( (decimal)(DateTimeUtil.Hour( datetime_STZ)), 2, 0) ;
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Hour( datetime_STZ)), 2, 0)) ;
 				sTimeCnv = StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad))+sNumToPad ;
-				sNumToPad = StringUtil.Str( (decimal)(DateTimeUtil.Minute( datetime_STZ)), 2, 0) ;
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Minute( datetime_STZ)), 2, 0)) ;
 				sTimeCnv = sTimeCnv+":"+StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad))+sNumToPad ;
-				sNumToPad = StringUtil.Str( (decimal)(DateTimeUtil.Second( datetime_STZ)), 2, 0) ;
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Second( datetime_STZ)), 2, 0)) ;
 				sTimeCnv = sTimeCnv+":"+StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad))+sNumToPad ;
 				sDateCnv = sDateCnv + "T" ;
 				sDateCnv = sDateCnv + sTimeCnv ;
