@@ -155,9 +155,9 @@ namespace GeneXus.Programs.seguridad
          }
 
          set {
-            // Parses with CToD2, the date parser, while the getter writes a full datetime string;
-            // the time part may not round-trip through XML.
-            gxTv_SdtSDTModulo_SDTModuloItem_Modulofecha = DateTimeUtil.CToD2(value);
+            // Parses with CToT2, the datetime parser, matching the full datetime string the getter
+            // writes so the time part round-trips through XML.
+            gxTv_SdtSDTModulo_SDTModuloItem_Modulofecha = DateTimeUtil.CToT2(value);
          }
       }
 
@@ -265,7 +265,7 @@ namespace GeneXus.Programs.seguridad
       {
          get { 
             // REST writes the date with TToC2 and reads it with CToT2, keeping the time part,
-            // unlike the XML setter.
+            // like the XML setter.
             return DateTimeUtil.TToC2( sdt.gxTpr_Modulofecha) ;
          }
 
