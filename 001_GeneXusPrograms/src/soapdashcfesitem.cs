@@ -186,7 +186,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtDashCfes_DashCfesItem_Fechafirma).value ;
 			}
 			set {
-				gxTv_SdtDashCfes_DashCfesItem_Fechafirma = DateTimeUtil.CToD2(value);
+				gxTv_SdtDashCfes_DashCfesItem_Fechafirma = DateTimeUtil.CToT2(value);
 			}
 		}
 		[XmlIgnore]
