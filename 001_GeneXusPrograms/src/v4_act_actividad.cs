@@ -274,10 +274,10 @@ namespace GeneXus.Programs{
 				return new GxDatetimeString(gxTv_Sdtsdt_act_actividad_Tare_act_hra_ini).value;
 			}
 
-			// This parses with CToD2, the date converter, while the REST interface uses CToT2 for
-			// the same field.
+			// This parses with CToT2, the time converter, as the REST interface does for the same
+			// field.
 			set {
-				gxTv_Sdtsdt_act_actividad_Tare_act_hra_ini = DateTimeUtil.CToD2( (string)(value));
+				gxTv_Sdtsdt_act_actividad_Tare_act_hra_ini = DateTimeUtil.CToT2( (string)(value));
 			}
 
 		}
@@ -306,7 +306,7 @@ namespace GeneXus.Programs{
 			}
 
 			set {
-				gxTv_Sdtsdt_act_actividad_Tare_act_hra_fin = DateTimeUtil.CToD2( (string)(value));
+				gxTv_Sdtsdt_act_actividad_Tare_act_hra_fin = DateTimeUtil.CToT2( (string)(value));
 			}
 
 		}
