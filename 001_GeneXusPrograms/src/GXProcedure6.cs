@@ -232,9 +232,9 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTDeclaracion_item_Decfechahoraxml).value ;
 			}
 			set {
-				// The text is parsed back through CToD2. This setter writes the field directly and
+				// The text is parsed back through CToT2. This setter writes the field directly and
 				// calls no SetDirty.
-				gxTv_SdtSDTDeclaracion_item_Decfechahoraxml = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTDeclaracion_item_Decfechahoraxml = DateTimeUtil.CToT2(value);
 			}
 
 		}

@@ -492,7 +492,7 @@ namespace GeneXus.Programs
 			set {
 				 // This setter does not call SetDirty, unlike gxTpr_Fulfilldate, so a value read
 				 // from XML is not flagged as changed.
-				 gxTv_SdtItemIR_Service_Fulfilldate = DateTimeUtil.CToD2( value);
+				 gxTv_SdtItemIR_Service_Fulfilldate = DateTimeUtil.CToT2( value);
 			}
 		}
 

@@ -179,7 +179,7 @@ namespace GeneXus.Programs {
 
          set {
             // Unlike gxTpr_Fechaultimoestado's setter, this path does not call SetDirty.
-            gxTv_SdtJsonVins_JsonVinsItem_Fechaultimoestado = DateTimeUtil.CToD2(value);
+            gxTv_SdtJsonVins_JsonVinsItem_Fechaultimoestado = DateTimeUtil.CToT2(value);
          }
 
       }
@@ -227,7 +227,7 @@ namespace GeneXus.Programs {
 
          set {
             // Unlike gxTpr_Fechafinextrema's setter, this path does not call SetDirty.
-            gxTv_SdtJsonVins_JsonVinsItem_Fechafinextrema = DateTimeUtil.CToD2(value);
+            gxTv_SdtJsonVins_JsonVinsItem_Fechafinextrema = DateTimeUtil.CToT2(value);
          }
 
       }

@@ -377,7 +377,7 @@ namespace GeneXus.Programs {
          set {
             // Writes the field directly, so unlike the DateTime property below it leaves the _N
             // flag and the dirty state untouched.
-            gxTv_SdtSDTComunicacionMigrateRetorno_Datos_Certificado_Cerdgifchvencimiento = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTComunicacionMigrateRetorno_Datos_Certificado_Cerdgifchvencimiento = DateTimeUtil.CToT2( value);
          }
 
       }

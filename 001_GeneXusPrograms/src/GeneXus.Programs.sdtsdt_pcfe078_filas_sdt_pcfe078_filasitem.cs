@@ -284,7 +284,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// XML form of the timestamp. DateTime.MinValue is written as a nil element because of
-      /// IsNullable, and text read back is converted through CToD2.
+      /// IsNullable, and text read back is converted through CToT2.
       /// </summary>
       [  SoapElement( ElementName = "FilFchHorEjecucion" )]
       [  XmlElement( ElementName = "FilFchHorEjecucion" , IsNullable=true )]
@@ -297,7 +297,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            gxTv_SdtSDT_PCFE078_Filas_SDT_PCFE078_FilasItem_Filfchhorejecucion = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDT_PCFE078_Filas_SDT_PCFE078_FilasItem_Filfchhorejecucion = DateTimeUtil.CToT2(value);
          }
 
       }

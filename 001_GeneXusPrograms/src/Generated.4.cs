@@ -287,10 +287,10 @@ namespace GeneXus.Programs {
 					return new GxDatetimeString(gxTv_SdtCTFenvatro_Head_Item_Customdate).value ;
 			}
 			// This setter does not call SetDirty, so a value set through XML deserialization is
-			// not recorded as changed, unlike gxTpr_Customdate. The value is parsed as a date, so
-			// any time part is lost.
+			// not recorded as changed, unlike gxTpr_Customdate. The value is parsed as a date-time,
+			// so the time part is kept.
 			set {
-				 gxTv_SdtCTFenvatro_Head_Item_Customdate = DateTimeUtil.CToD2(value);
+				 gxTv_SdtCTFenvatro_Head_Item_Customdate = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -443,10 +443,10 @@ namespace GeneXus.Programs {
 					 return null;
 				return new GxDatetimeString(gxTv_SdtSDTNUC021_Item_Filfchhorcreacion).value ;
 			}
-			// Converts through DateTimeUtil.CToD2 and, unlike the DateTime property, does not call
+			// Converts through DateTimeUtil.CToT2 and, unlike the DateTime property, does not call
 			// SetDirty.
 			set {
-				gxTv_SdtSDTNUC021_Item_Filfchhorcreacion = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTNUC021_Item_Filfchhorcreacion = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -482,7 +482,7 @@ namespace GeneXus.Programs {
 			}
 			// As with the creation time, this setter skips SetDirty.
 			set {
-				gxTv_SdtSDTNUC021_Item_Filfchhorejecucion = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTNUC021_Item_Filfchhorejecucion = DateTimeUtil.CToT2(value);
 			}
 		}
 

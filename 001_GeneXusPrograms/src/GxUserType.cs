@@ -153,9 +153,9 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTTRPT001_RetornosItem_Rptretfchhora).value ; 
 			}
 			set {
-				// Incoming text is parsed with CToD2 into the same field. The setter skips
+				// Incoming text is parsed with CToT2 into the same field. The setter skips
 				// SetDirty, unlike gxTpr_Rptretfchhora.
-				gxTv_SdtSDTTRPT001_RetornosItem_Rptretfchhora = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTTRPT001_RetornosItem_Rptretfchhora = DateTimeUtil.CToT2(value);
 			}
 		}
 

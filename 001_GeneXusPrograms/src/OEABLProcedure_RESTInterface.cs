@@ -127,7 +127,7 @@ namespace GeneXus.Programs
 			set {
 				 // This setter never calls SetDirty, unlike the DateTime setter below. A value
 				 // that arrives through XML is therefore not marked as changed.
-				 gxTv_SdtWSServidorRetornoObterVersao_Versaodatahora = DateTimeUtil.CToD2(value);
+				 gxTv_SdtWSServidorRetornoObterVersao_Versaodatahora = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -137,7 +137,7 @@ namespace GeneXus.Programs
 			}
 			set { 
 				 // Assigning here bypasses SetDirty, unlike the typed gxTpr_Fecha setter.
-				 gxTv_SdtSchPetroVend_Fecha = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSchPetroVend_Fecha = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -156,9 +156,9 @@ namespace GeneXus.Programs {
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtSDTCFE001RetDGI_Retorno_Cferetfchhora).value ; 
 			}
 			set {
-				// Parses the XML text back with CToD2. The typed setter is bypassed, so this path
+				// Parses the XML text back with CToT2. The typed setter is bypassed, so this path
 				// does not call SetDirty for Cferetfchhora.
-				gxTv_SdtSDTCFE001RetDGI_Retorno_Cferetfchhora = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTCFE001RetDGI_Retorno_Cferetfchhora = DateTimeUtil.CToT2(value);
 			}
 		}
 

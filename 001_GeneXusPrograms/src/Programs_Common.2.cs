@@ -552,7 +552,7 @@ namespace GeneXus.Programs
 			set {
 				// Unlike the DateTime setter, this path does not call SetDirty, so a date read
 				// from XML is not flagged as changed.
-				gxTv_SdtIFInformation_Head_Item_Docdate = DateTimeUtil.CToD2( value);
+				gxTv_SdtIFInformation_Head_Item_Docdate = DateTimeUtil.CToT2( value);
 			}
 		}
 

@@ -240,7 +240,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Omitted from the payload when the date is MinValue. The setter parses with CToD2 and
+		/// Omitted from the payload when the date is MinValue. The setter parses with CToT2 and
 		/// does not call SetDirty.
 		/// </summary>
 		[SoapElement(ElementName="RegDate")]
@@ -253,7 +253,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtRTRegistrationTax_Head_Item_Regdate).value ;
 			}
 			set {
-				gxTv_SdtRTRegistrationTax_Head_Item_Regdate = DateTimeUtil.CToD2(value);
+				gxTv_SdtRTRegistrationTax_Head_Item_Regdate = DateTimeUtil.CToT2(value);
 			}
 		}
 

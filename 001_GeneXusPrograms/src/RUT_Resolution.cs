@@ -128,9 +128,9 @@ namespace GeneXus.Programs
                  return new GxDatetimeString(gxTv_SdtSDTRUTxSucursales_Ruc_Datetime).value;
              } 
              set { 
-                 // Parsing goes through CToD2. It is the counterpart of the GxDatetimeString text
+                 // Parsing goes through CToT2. It is the counterpart of the GxDatetimeString text
                  // produced by the getter.
-                 gxTv_SdtSDTRUTxSucursales_Ruc_Datetime = GeneXus.Utils.DateTimeUtil.CToD2(value);
+                 gxTv_SdtSDTRUTxSucursales_Ruc_Datetime = GeneXus.Utils.DateTimeUtil.CToT2(value);
             }
         }
 
@@ -435,7 +435,7 @@ namespace GeneXus.Programs
                  return new GxDatetimeString(gxTv_SdtSDTRUTxSucursales_Ruc_Sucursal_Emphistdatahora).value;
              } 
              set { 
-                 gxTv_SdtSDTRUTxSucursales_Ruc_Sucursal_Emphistdatahora = GeneXus.Utils.DateTimeUtil.CToD2(value);
+                 gxTv_SdtSDTRUTxSucursales_Ruc_Sucursal_Emphistdatahora = GeneXus.Utils.DateTimeUtil.CToT2(value);
              }
         }
 

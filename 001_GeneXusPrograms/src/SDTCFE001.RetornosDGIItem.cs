@@ -197,7 +197,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTCFE001_RetornosDGIItem_Cferetfchhora).value ;
 			}
 			set {
-				gxTv_SdtSDTCFE001_RetornosDGIItem_Cferetfchhora = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTCFE001_RetornosDGIItem_Cferetfchhora = DateTimeUtil.CToT2(value);
 			}
 		}
 		/// <summary>

@@ -387,7 +387,7 @@ namespace GeneXus.Programs
          // flag nor the dirty tracking changes, because only the DateTime property below touches
          // them.
          set {
-            gxTv_SdtSDTEnvioCFERetorno_CFE_Cfefechahoraconsulta = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTEnvioCFERetorno_CFE_Cfefechahoraconsulta = DateTimeUtil.CToT2( value);
          }
 
       }

@@ -580,9 +580,8 @@ namespace GeneXus.Programs
 				 return new GxDatetimeString(gxTv_SdtSDTInformeCierreParcial_DatosGenerales_Fechageneracioninforme).value ;
 			}
 			set {
-				// This is a date-time field, but it is parsed with the same CToD2 call as the
-				// date-only field.
-				gxTv_SdtSDTInformeCierreParcial_DatosGenerales_Fechageneracioninforme = DateTimeUtil.CToD2(value);
+				// This is a date-time field, so it is parsed with CToT2, keeping the time part.
+				gxTv_SdtSDTInformeCierreParcial_DatosGenerales_Fechageneracioninforme = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -817,7 +817,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            gxTv_SdtSDTMigracionDatosEmitidos_DatosEmitidosItem_Encabezado_Cfedathorassinatura = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTMigracionDatosEmitidos_DatosEmitidosItem_Encabezado_Cfedathorassinatura = DateTimeUtil.CToT2(value);
          }
 
       }
@@ -968,7 +968,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            gxTv_SdtSDTMigracionDatosEmitidos_DatosEmitidosItem_Encabezado_Cfefchhorcambiado = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTMigracionDatosEmitidos_DatosEmitidosItem_Encabezado_Cfefchhorcambiado = DateTimeUtil.CToT2(value);
          }
 
       }
@@ -1006,7 +1006,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            gxTv_SdtSDTMigracionDatosEmitidos_DatosEmitidosItem_Encabezado_Cfedatprocesamiento = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTMigracionDatosEmitidos_DatosEmitidosItem_Encabezado_Cfedatprocesamiento = DateTimeUtil.CToT2(value);
          }
 
       }
@@ -1718,7 +1718,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            gxTv_SdtSDTMigracionDatosEmitidos_DatosEmitidosItem_Encabezado_Cfedatinclusao = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTMigracionDatosEmitidos_DatosEmitidosItem_Encabezado_Cfedatinclusao = DateTimeUtil.CToT2(value);
          }
 
       }

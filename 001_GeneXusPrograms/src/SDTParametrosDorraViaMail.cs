@@ -204,9 +204,9 @@ namespace GeneXus.Programs {
             return new GeneXus.Utils.GxDatetimeString(gxTv_SdtSDTParametrosDorraViaMail_Fechaactivacionenvio).value ;
          }
 
-         // Incoming text is parsed by CToD2 straight into the field, bypassing the dirty flag.
+         // Incoming text is parsed by CToT2 straight into the field, bypassing the dirty flag.
          set {
-            gxTv_SdtSDTParametrosDorraViaMail_Fechaactivacionenvio = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTParametrosDorraViaMail_Fechaactivacionenvio = DateTimeUtil.CToT2(value);
          }
 
       }
@@ -244,7 +244,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            gxTv_SdtSDTParametrosDorraViaMail_Fechainactivacionenvio = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTParametrosDorraViaMail_Fechainactivacionenvio = DateTimeUtil.CToT2(value);
          }
 
       }
@@ -293,7 +293,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            gxTv_SdtSDTParametrosDorraViaMail_Fechaactivacionrecepcion = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTParametrosDorraViaMail_Fechaactivacionrecepcion = DateTimeUtil.CToT2(value);
          }
 
       }
@@ -327,7 +327,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            gxTv_SdtSDTParametrosDorraViaMail_Fechainactivacionrecepcion = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTParametrosDorraViaMail_Fechainactivacionrecepcion = DateTimeUtil.CToT2(value);
          }
 
       }

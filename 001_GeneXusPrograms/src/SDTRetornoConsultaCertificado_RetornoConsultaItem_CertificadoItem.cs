@@ -130,7 +130,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// XML and SOAP use this string view instead of the DateTime property, which is ignored
-		/// there; MinValue is written as null, and on read CToD2 parses the text back into the
+		/// there; MinValue is written as null, and on read CToT2 parses the text back into the
 		/// date.
 		/// </summary>
 		[ XmlElement(ElementName="CerFchVencimento", IsNullable=true)]
@@ -144,7 +144,7 @@ namespace GeneXus.Programs
 			}
 			// Unlike the DateTime setter, this one does not call SetDirty.
 			set {
-				gxTv_SdtSDTRetornoConsultaCertificado_RetornoConsultaItem_CertificadoItem_Cerfchvencimento = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTRetornoConsultaCertificado_RetornoConsultaItem_CertificadoItem_Cerfchvencimento = DateTimeUtil.CToT2(value);
 			}
 		}
 

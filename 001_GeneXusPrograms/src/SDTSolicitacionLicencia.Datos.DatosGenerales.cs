@@ -130,7 +130,7 @@ namespace GeneXus.Programs {
          // This setter bypasses SetDirty, unlike the DateTime property, so a value loaded from XML
          // does not mark the field as changed.
          set {
-            gxTv_SdtSDTSolicitacionLicencia_Datos_DatosGenerales_Fechahoraaccion = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTSolicitacionLicencia_Datos_DatosGenerales_Fechahoraaccion = DateTimeUtil.CToT2( value);
          }
 
       }
@@ -165,7 +165,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            gxTv_SdtSDTSolicitacionLicencia_Datos_DatosGenerales_Fechahorarecepcion = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTSolicitacionLicencia_Datos_DatosGenerales_Fechahorarecepcion = DateTimeUtil.CToT2( value);
          }
 
       }

@@ -386,9 +386,9 @@ namespace GeneXus.Programs
          // This setter does not call SetDirty, unlike the DateTime property. Values loaded from
          // XML are therefore not marked dirty.
          set {
-            // CToD2 is a date conversion, so any time part in the incoming text is not kept by
-            // this path. The REST form uses CToT2 and keeps the time.
-            gxTv_SdtAVAviso_Head_Item_Desireddeliverydate = DateTimeUtil.CToD2(value);
+            // CToT2 is a date-time conversion, so the time part in the incoming text is kept, as
+            // in the REST form.
+            gxTv_SdtAVAviso_Head_Item_Desireddeliverydate = DateTimeUtil.CToT2(value);
          }
 
       }
@@ -414,7 +414,7 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// Same null-for-MinValue rule as DesiredDeliveryDate. The setter likewise skips SetDirty and
-      /// converts with CToD2.
+      /// converts with CToT2.
       /// </summary>
       [SoapElement(ElementName="CP8Date" )]
       [XmlElement(ElementName="CP8Date" , IsNullable=true, Namespace = "http://www.dealer-logistics.example/logistik")]
@@ -427,7 +427,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            gxTv_SdtAVAviso_Head_Item_Cp8date = DateTimeUtil.CToD2(value);
+            gxTv_SdtAVAviso_Head_Item_Cp8date = DateTimeUtil.CToT2(value);
          }
 
       }

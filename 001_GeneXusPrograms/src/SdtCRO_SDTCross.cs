@@ -494,9 +494,9 @@ namespace GeneXus.Programs
 					return new GxDatetimeString( gxTv_SdtCRO_SDTCross_Siifecha).value ;
 			}
 			set { 
-				 // Incoming text is parsed with CToD2. Whatever it yields, MinValue included,
+				 // Incoming text is parsed with CToT2. Whatever it yields, MinValue included,
 				 // becomes the stored date, so an empty or unparseable value reads back as null.
-				 gxTv_SdtCRO_SDTCross_Siifecha = DateTimeUtil.CToD2( value);
+				 gxTv_SdtCRO_SDTCross_Siifecha = DateTimeUtil.CToT2( value);
 			}
 		}
 

@@ -350,9 +350,9 @@ namespace GeneXus.Programs {
          // Unlike the DateTime property, this setter does not call SetDirty. Setting a value
          // during XML deserialization therefore does not mark DetectDate dirty.
          set {
-            // CToD2 parses the incoming text. A nil element is expected to come back as MinValue,
+            // CToT2 parses the incoming text. A nil element is expected to come back as MinValue,
             // which keeps the "no date" convention symmetric with the getter.
-            gxTv_SdtDRDamageResponse_Head_Item_Detectdate = DateTimeUtil.CToD2( value);
+            gxTv_SdtDRDamageResponse_Head_Item_Detectdate = DateTimeUtil.CToT2( value);
          }
 
       }
@@ -425,7 +425,7 @@ namespace GeneXus.Programs {
          }
          // This setter also bypasses SetDirty, unlike gxTpr_Fulfilldate.
          set {
-            gxTv_SdtDRDamageResponse_Head_Item_Fulfilldate = DateTimeUtil.CToD2( value);
+            gxTv_SdtDRDamageResponse_Head_Item_Fulfilldate = DateTimeUtil.CToT2( value);
          }
 
       }
@@ -456,7 +456,7 @@ namespace GeneXus.Programs {
          }
          // This setter also bypasses SetDirty, unlike gxTpr_Damagerepair.
          set {
-            gxTv_SdtDRDamageResponse_Head_Item_Damagerepair = DateTimeUtil.CToD2( value);
+            gxTv_SdtDRDamageResponse_Head_Item_Damagerepair = DateTimeUtil.CToT2( value);
          }
 
       }

@@ -165,7 +165,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// XML form of the expiry. An empty value (MinValue) gives null, which is written as a nil
-      /// element; otherwise GxDatetimeString keeps the time part. The setter parses with CToD2 and
+      /// element; otherwise GxDatetimeString keeps the time part. The setter parses with CToT2 and
       /// does not mark the field dirty.
       /// </summary>
       [SoapElement(ElementName = "vencimiento")]
@@ -181,7 +181,7 @@ namespace GeneXus.Programs {
 
          set
          {
-            gxTv_SdtDashCertificados_DashCertificadosItem_Vencimiento = DateTimeUtil.CToD2(value);
+            gxTv_SdtDashCertificados_DashCertificadosItem_Vencimiento = DateTimeUtil.CToT2(value);
          }
 
       }

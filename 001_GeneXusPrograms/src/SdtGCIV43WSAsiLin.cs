@@ -572,8 +572,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // Incoming text is parsed by CToD2. This path does not mark the field dirty.
-            gxTv_SdtGCIV43WSAsiLin_Asifecdoc = DateTimeUtil.CToD2(value);
+            // Incoming text is parsed by CToT2. This path does not mark the field dirty.
+            gxTv_SdtGCIV43WSAsiLin_Asifecdoc = DateTimeUtil.CToT2(value);
          }
 
       }
@@ -611,8 +611,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // Parsed by CToD2 and not marked dirty, as with AsiFecDoc.
-            gxTv_SdtGCIV43WSAsiLin_Asifecvto = DateTimeUtil.CToD2(value);
+            // Parsed by CToT2 and not marked dirty, as with AsiFecDoc.
+            gxTv_SdtGCIV43WSAsiLin_Asifecvto = DateTimeUtil.CToT2(value);
          }
 
       }

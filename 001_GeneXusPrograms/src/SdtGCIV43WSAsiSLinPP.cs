@@ -200,9 +200,9 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtGCIV43WSAsiSLinPP_Asislppfch).value ;
 			}
 			set {
-				// CToD2 parses the incoming text into the DateTime field. What it returns for null
+				// CToT2 parses the incoming text into the DateTime field. What it returns for null
 				// or bad text is decided by DateTimeUtil.
-				gxTv_SdtGCIV43WSAsiSLinPP_Asislppfch = DateTimeUtil.CToD2(value);
+				gxTv_SdtGCIV43WSAsiSLinPP_Asislppfch = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -366,7 +366,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtGCIV43WSAsiSLinPP_Asislppdocfch).value ;
 			}
 			set {
-				gxTv_SdtGCIV43WSAsiSLinPP_Asislppdocfch = DateTimeUtil.CToD2(value);
+				gxTv_SdtGCIV43WSAsiSLinPP_Asislppdocfch = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -256,7 +256,7 @@ namespace GeneXus.Programs
 			// Unlike gxTpr_Asifec, this setter does not call SetDirty. A value that arrives
 			// through XML deserialization is therefore not flagged as changed.
 			set {
-				gxTv_SdtGCIV43WSAsiento_Asifec = DateTimeUtil.CToD2(value);
+				gxTv_SdtGCIV43WSAsiento_Asifec = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -358,7 +358,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				gxTv_SdtGCIV43WSAsiento_Asifeccot = DateTimeUtil.CToD2(value);
+				gxTv_SdtGCIV43WSAsiento_Asifeccot = DateTimeUtil.CToT2(value);
 			}
 		}
 

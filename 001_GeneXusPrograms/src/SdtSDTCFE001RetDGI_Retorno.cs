@@ -162,7 +162,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// XML-only view of the timestamp. DateTime.MinValue is written as a nil element, and
-		/// incoming text is parsed with CToD2. The setter writes the field directly, so it does not
+		/// incoming text is parsed with CToT2. The setter writes the field directly, so it does not
 		/// call SetDirty.
 		/// </summary>
 		[SoapElement(ElementName="CFERetFchHora")]
@@ -175,7 +175,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTCFE001RetDGI_Retorno_Cferetfchhora).value ;
 			}
 			set {
-				 gxTv_SdtSDTCFE001RetDGI_Retorno_Cferetfchhora = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDTCFE001RetDGI_Retorno_Cferetfchhora = DateTimeUtil.CToT2(value);
 			}
 		}
 

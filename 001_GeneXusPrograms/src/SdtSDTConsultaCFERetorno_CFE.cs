@@ -457,10 +457,10 @@ namespace GeneXus.Programs {
             return new GxDatetimeString(gxTv_SdtSDTConsultaCFERetorno_CFE_Cfefechahoraconsulta).value ;
          }
 
-         // Parses the text with CToD2. Unlike the DateTime setter, it neither clears the _N flag
+         // Parses the text with CToT2. Unlike the DateTime setter, it neither clears the _N flag
          // nor marks the member dirty.
          set {
-            gxTv_SdtSDTConsultaCFERetorno_CFE_Cfefechahoraconsulta = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTConsultaCFERetorno_CFE_Cfefechahoraconsulta = DateTimeUtil.CToT2( value);
          }
 
       }

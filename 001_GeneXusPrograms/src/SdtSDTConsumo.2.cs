@@ -217,9 +217,9 @@ namespace GeneXus.Programs
          }
 
          set {
-            // The text is parsed with DateTimeUtil.CToD2; input it cannot read leaves whatever
+            // The text is parsed with DateTimeUtil.CToT2; input it cannot read leaves whatever
             // value that routine yields.
-            gxTv_SdtSDTConsumo_Datahora = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTConsumo_Datahora = DateTimeUtil.CToT2( value);
          }
 
       }

@@ -267,7 +267,7 @@ namespace GeneXus.Programs
          set {
             // Unlike gxTpr_Datahora, this setter does not call SetDirty. A value read from XML is
             // therefore not recorded as changed.
-            gxTv_SdtSDTConsumo_Datahora = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTConsumo_Datahora = DateTimeUtil.CToT2(value);
          }
 
       }

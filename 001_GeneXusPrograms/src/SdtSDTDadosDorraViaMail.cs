@@ -213,9 +213,9 @@ namespace GeneXus.Programs
          }
 
          set {
-            // Unlike the typed setter, this one does not call SetDirty. CToD2 parses as a date, so
-            // a time part in the XML text may not survive.
-            gxTv_SdtSDTDadosDorraViaMail_Entemailfchhorrecep = DateTimeUtil.CToD2(value);
+            // Unlike the typed setter, this one does not call SetDirty. CToT2 parses a date-time,
+            // so a time part in the XML text is kept.
+            gxTv_SdtSDTDadosDorraViaMail_Entemailfchhorrecep = DateTimeUtil.CToT2(value);
          }
 
       }

@@ -164,10 +164,9 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTDescargaEmitidos_Filtros_Fechahorainclusionini).value ;
 			}
 
-			// Parsed with CToD2. The time part may be lost on the way back, since the REST setter
-			// uses CToT2 instead.
+			// Parsed with CToT2, as the REST setter does, so the time part is kept.
 			set {
-				 gxTv_SdtSDTDescargaEmitidos_Filtros_Fechahorainclusionini = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDTDescargaEmitidos_Filtros_Fechahorainclusionini = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -200,7 +199,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 gxTv_SdtSDTDescargaEmitidos_Filtros_Fechahorainclusionfin = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDTDescargaEmitidos_Filtros_Fechahorainclusionfin = DateTimeUtil.CToT2(value);
 			}
 		}
 

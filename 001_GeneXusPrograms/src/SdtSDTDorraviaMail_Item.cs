@@ -168,9 +168,9 @@ namespace GeneXus.Programs {
 				return new GxDatetimeString(gxTv_SdtSDTDorraviaMail_Item_Importdatetime).value ;
 			}
 			set { 
-				// Parsing goes through CToD2, which is a different path from the typed setter, and
+				// Parsing goes through CToT2, which is a different path from the typed setter, and
 				// SetDirty is not called here.
-				gxTv_SdtSDTDorraviaMail_Item_Importdatetime = DateTimeUtil.CToD2( value);
+				gxTv_SdtSDTDorraviaMail_Item_Importdatetime = DateTimeUtil.CToT2( value);
 			}
 		}
 

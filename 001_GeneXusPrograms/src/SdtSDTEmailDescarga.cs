@@ -172,7 +172,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTEmailDescarga_Fchdescarga).value ;
 			}
 			set {
-				gxTv_SdtSDTEmailDescarga_Fchdescarga = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTEmailDescarga_Fchdescarga = DateTimeUtil.CToT2(value);
 			}
 
 		}
@@ -206,7 +206,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTEmailDescarga_Fchemail).value ;
 			}
 			set {
-				gxTv_SdtSDTEmailDescarga_Fchemail = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTEmailDescarga_Fchemail = DateTimeUtil.CToT2(value);
 			}
 
 		}

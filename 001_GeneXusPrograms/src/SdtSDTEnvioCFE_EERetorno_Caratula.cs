@@ -212,7 +212,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            gxTv_SdtSDTEnvioCFE_EERetorno_Caratula_Fechrecibido = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTEnvioCFE_EERetorno_Caratula_Fechrecibido = DateTimeUtil.CToT2( value);
          }
 
       }
@@ -297,7 +297,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            gxTv_SdtSDTEnvioCFE_EERetorno_Caratula_Tmst = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTEnvioCFE_EERetorno_Caratula_Tmst = DateTimeUtil.CToT2( value);
          }
 
       }

@@ -151,7 +151,7 @@ namespace GeneXus.Programs {
 
          set {
             // This setter writes the field directly and skips SetDirty, unlike gxTpr_Dataini.
-            gxTv_SdtSDTFiltrosFilaIntercambio_Dataini = GeneXus.Utils.DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTFiltrosFilaIntercambio_Dataini = GeneXus.Utils.DateTimeUtil.CToT2( value);
          }
 
       }
@@ -188,7 +188,7 @@ namespace GeneXus.Programs {
 
          set {
             // This setter also skips SetDirty, the same as the DataIni string setter.
-            gxTv_SdtSDTFiltrosFilaIntercambio_Datafim = GeneXus.Utils.DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTFiltrosFilaIntercambio_Datafim = GeneXus.Utils.DateTimeUtil.CToT2( value);
          }
 
       }

@@ -128,7 +128,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				gxTv_SdtSDTImpresionPDE_Datos_Fchhorsincronizacion = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTImpresionPDE_Datos_Fchhorsincronizacion = DateTimeUtil.CToT2(value);
 			}
 
 		}

@@ -156,7 +156,7 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// The XML and SOAP form of the date is a string. MinValue maps to null, which IsNullable
-		/// writes as a nil element. On read the text goes through CToD2.
+		/// writes as a nil element. On read the text goes through CToT2.
 		/// </summary>
 		[XmlElement(ElementName="CFEDatProcesamiento" , IsNullable=true )]
 		[SoapElement(ElementName="CFEDatProcesamiento" )]
@@ -168,7 +168,7 @@ namespace GeneXus.Programs {
 				return new GxDatetimeString(gxTv_SdtSDTListaCFEs_CFE_Cfedatprocesamiento).value ;
 			}
 			set {
-				gxTv_SdtSDTListaCFEs_CFE_Cfedatprocesamiento = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTListaCFEs_CFE_Cfedatprocesamiento = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -229,7 +229,7 @@ namespace GeneXus.Programs {
 
 			// Unlike the DateTime property, this setter does not call SetDirty.
 			set {
-				gxTv_SdtSDTLlamada_Llamada_Reqdtahraentrada = DateTimeUtil.CToD2( value);
+				gxTv_SdtSDTLlamada_Llamada_Reqdtahraentrada = DateTimeUtil.CToT2( value);
 			}
 
 		}
@@ -249,7 +249,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				gxTv_SdtSDTLlamada_Llamada_Reqdtahrasaida = DateTimeUtil.CToD2( value);
+				gxTv_SdtSDTLlamada_Llamada_Reqdtahrasaida = DateTimeUtil.CToT2( value);
 			}
 
 		}

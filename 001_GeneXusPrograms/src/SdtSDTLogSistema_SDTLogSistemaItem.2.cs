@@ -259,7 +259,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            gxTv_SdtSDTLogSistema_SDTLogSistemaItem_Logdtahora = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTLogSistema_SDTLogSistemaItem_Logdtahora = DateTimeUtil.CToT2(value);
          }
 
       }

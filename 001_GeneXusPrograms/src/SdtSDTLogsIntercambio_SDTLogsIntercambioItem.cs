@@ -178,7 +178,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// IsNullable makes a MinValue date appear as a nil element rather than a placeholder date.
-		/// On read, the text is converted with CToD2.
+		/// On read, the text is converted with CToT2.
 		/// </summary>
 		[SoapElement(ElementName="LgIntDatetime")]
 		[XmlElement(ElementName="LgIntDatetime" , IsNullable=true)]
@@ -191,7 +191,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintdatetime = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintdatetime = DateTimeUtil.CToT2(value);
 			}
 		}
 

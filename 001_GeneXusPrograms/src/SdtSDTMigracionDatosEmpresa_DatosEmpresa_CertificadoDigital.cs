@@ -321,7 +321,7 @@ namespace GeneXus.Programs
 			set {
 				// The setter used by XML and SOAP deserialization leaves the _N flag and the dirty
 				// mark untouched, unlike the DateTime property below.
-				gxTv_SdtSDTMigracionDatosEmpresa_DatosEmpresa_CertificadoDigital_Cerfchvencimiento = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTMigracionDatosEmpresa_DatosEmpresa_CertificadoDigital_Cerfchvencimiento = DateTimeUtil.CToT2(value);
 			}
 
 		}

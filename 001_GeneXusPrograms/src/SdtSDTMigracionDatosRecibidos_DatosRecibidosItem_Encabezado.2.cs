@@ -596,11 +596,11 @@ namespace GeneXus.Programs
 					return null;
 				return new GxDatetimeString(gxTv_SdtSDTMigracionDatosRecibidos_DatosRecibidosItem_Encabezado_Entfchhorfirma).value ;
 			}
-			// Deserialization goes through this setter. It parses with CToD2 and stores the value
+			// Deserialization goes through this setter. It parses with CToT2 and stores the value
 			// directly, so the _N flag stays true and the member is not marked dirty. Reading XML
 			// does not count as "set" the way the typed setter does.
 			set {
-				gxTv_SdtSDTMigracionDatosRecibidos_DatosRecibidosItem_Encabezado_Entfchhorfirma = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTMigracionDatosRecibidos_DatosRecibidosItem_Encabezado_Entfchhorfirma = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -754,7 +754,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTMigracionDatosRecibidos_DatosRecibidosItem_Encabezado_Entdtahraimportacao).value ;
 			}
 			set {
-				gxTv_SdtSDTMigracionDatosRecibidos_DatosRecibidosItem_Encabezado_Entdtahraimportacao = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTMigracionDatosRecibidos_DatosRecibidosItem_Encabezado_Entdtahraimportacao = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -791,7 +791,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTMigracionDatosRecibidos_DatosRecibidosItem_Encabezado_Entfchhorrespuesta).value ;
 			}
 			set {
-				gxTv_SdtSDTMigracionDatosRecibidos_DatosRecibidosItem_Encabezado_Entfchhorrespuesta = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTMigracionDatosRecibidos_DatosRecibidosItem_Encabezado_Entfchhorrespuesta = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -828,7 +828,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTMigracionDatosRecibidos_DatosRecibidosItem_Encabezado_Entdtahraarqee).value ;
 			}
 			set {
-				gxTv_SdtSDTMigracionDatosRecibidos_DatosRecibidosItem_Encabezado_Entdtahraarqee = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTMigracionDatosRecibidos_DatosRecibidosItem_Encabezado_Entdtahraarqee = DateTimeUtil.CToT2(value);
 			}
 		}
 

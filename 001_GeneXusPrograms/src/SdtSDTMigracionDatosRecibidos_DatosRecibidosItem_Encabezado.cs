@@ -652,7 +652,7 @@ namespace GeneXus.Programs
             // Deserialisation goes through this setter. It parses the text but neither clears the
             // _N flag nor calls SetDirty, so a date read from XML is only detectable by being
             // different from MinValue.
-            gxTv_SdtSDTMigracionDatosRecibidos_DatosRecibidosItem_Encabezado_Entfchhorfirma = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTMigracionDatosRecibidos_DatosRecibidosItem_Encabezado_Entfchhorfirma = DateTimeUtil.CToT2(value);
          }
 
       }
@@ -817,7 +817,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            gxTv_SdtSDTMigracionDatosRecibidos_DatosRecibidosItem_Encabezado_Entdtahraimportacao = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTMigracionDatosRecibidos_DatosRecibidosItem_Encabezado_Entdtahraimportacao = DateTimeUtil.CToT2(value);
          }
 
       }
@@ -854,7 +854,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            gxTv_SdtSDTMigracionDatosRecibidos_DatosRecibidosItem_Encabezado_Entfchhorrespuesta = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTMigracionDatosRecibidos_DatosRecibidosItem_Encabezado_Entfchhorrespuesta = DateTimeUtil.CToT2(value);
          }
 
       }
@@ -891,7 +891,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            gxTv_SdtSDTMigracionDatosRecibidos_DatosRecibidosItem_Encabezado_Entdtahraarqee = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTMigracionDatosRecibidos_DatosRecibidosItem_Encabezado_Entdtahraarqee = DateTimeUtil.CToT2(value);
          }
 
       }

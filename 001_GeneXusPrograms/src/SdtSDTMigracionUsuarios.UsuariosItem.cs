@@ -362,7 +362,7 @@ namespace GeneXus.Programs
 		set {
 		       // Parses the XML text back into a date. This setter does not call SetDirty, unlike
 		       // the DateTime property, so a change made through XML is not marked as dirty.
-		       gxTv_SdtSDTMigracionUsuarios_UsuariosItem_Usremailconfirmadodata = DateTimeUtil.CToD2( value);
+		       gxTv_SdtSDTMigracionUsuarios_UsuariosItem_Usremailconfirmadodata = DateTimeUtil.CToT2( value);
 		}
 
 	}
@@ -394,7 +394,7 @@ namespace GeneXus.Programs
 		}
 		set {
 		       // Like the confirmation-date setter, this path skips SetDirty.
-		       gxTv_SdtSDTMigracionUsuarios_UsuariosItem_Usremaillimitelogin = DateTimeUtil.CToD2( value);
+		       gxTv_SdtSDTMigracionUsuarios_UsuariosItem_Usremaillimitelogin = DateTimeUtil.CToT2( value);
 		}
 
 	}

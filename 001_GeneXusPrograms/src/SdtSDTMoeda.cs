@@ -345,7 +345,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Returns null for DateTime.MinValue so the element is sent as nil instead of a year-1
-		/// date. Setting it parses with CToD2 and skips SetDirty.
+		/// date. Setting it parses with CToT2 and skips SetDirty.
 		/// </summary>
 		[SoapElement(ElementName="MoedaInclusaoDataHora" )]
 		[XmlElement(ElementName="MoedaInclusaoDataHora" , IsNullable=true )]
@@ -356,7 +356,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtSDTMoeda_Moedainclusaodatahora).value ;
 			}
 			set {
-				gxTv_SdtSDTMoeda_Moedainclusaodatahora = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTMoeda_Moedainclusaodatahora = DateTimeUtil.CToT2(value);
 			}
 		}
 		/// <summary>
@@ -390,7 +390,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtSDTMoeda_Moedaalteracaodatahora).value ;
 			}
 			set {
-				gxTv_SdtSDTMoeda_Moedaalteracaodatahora = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTMoeda_Moedaalteracaodatahora = DateTimeUtil.CToT2(value);
 			}
 		}
 		[SoapIgnore]

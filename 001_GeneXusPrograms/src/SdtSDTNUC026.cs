@@ -375,10 +375,10 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtSDTNUC026_Pdefchhorcreacion).value ;
 			}
 
-			// Assigning through this string property parses with CToD2 and does not call SetDirty,
+			// Assigning through this string property parses with CToT2 and does not call SetDirty,
 			// unlike the DateTime property below.
 			set {
-				gxTv_SdtSDTNUC026_Pdefchhorcreacion = GeneXus.Utils.DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTNUC026_Pdefchhorcreacion = GeneXus.Utils.DateTimeUtil.CToT2(value);
 			}
 
 		}
@@ -416,7 +416,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				gxTv_SdtSDTNUC026_Pdefchhorcambiado = GeneXus.Utils.DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTNUC026_Pdefchhorcambiado = GeneXus.Utils.DateTimeUtil.CToT2(value);
 			}
 
 		}
@@ -451,7 +451,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				gxTv_SdtSDTNUC026_Pdefchhorcomunicacion = GeneXus.Utils.DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTNUC026_Pdefchhorcomunicacion = GeneXus.Utils.DateTimeUtil.CToT2(value);
 			}
 
 		}
@@ -593,7 +593,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				gxTv_SdtSDTNUC026_Pdedtahraatualizacao = GeneXus.Utils.DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTNUC026_Pdedtahraatualizacao = GeneXus.Utils.DateTimeUtil.CToT2(value);
 			}
 
 		}

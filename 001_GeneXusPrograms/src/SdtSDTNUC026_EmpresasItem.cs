@@ -113,7 +113,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTNUC026_EmpresasItem_Pdefchhoreliminado).value ;
 			}
 			set {
-				gxTv_SdtSDTNUC026_EmpresasItem_Pdefchhoreliminado = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTNUC026_EmpresasItem_Pdefchhoreliminado = DateTimeUtil.CToT2(value);
 			}
 		}
 

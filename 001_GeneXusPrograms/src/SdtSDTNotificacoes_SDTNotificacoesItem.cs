@@ -146,7 +146,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            gxTv_SdtSDTNotificacoes_SDTNotificacoesItem_Notdatahora = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTNotificacoes_SDTNotificacoesItem_Notdatahora = DateTimeUtil.CToT2(value);
          }
 
       }

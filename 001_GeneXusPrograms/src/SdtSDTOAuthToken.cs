@@ -153,7 +153,7 @@ namespace GeneXus.Programs {
 			set {
 				// This setter skips SetDirty, unlike the DateTime property, so dates read from XML
 				// are not marked as changed.
-				gxTv_SdtSDTOAuthToken_Expiresdate = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTOAuthToken_Expiresdate = DateTimeUtil.CToT2(value);
 			}
 		}
 		[SoapIgnore]

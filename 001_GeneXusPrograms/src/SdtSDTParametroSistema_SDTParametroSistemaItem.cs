@@ -541,9 +541,9 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // An empty or unreadable string is handed to CToD2 unchanged; whatever it returns for
+            // An empty or unreadable string is handed to CToT2 unchanged; whatever it returns for
             // such input becomes the stored value.
-            gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemainclusaodatahora = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemainclusaodatahora = DateTimeUtil.CToT2( value);
          }
 
       }
@@ -574,7 +574,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemaalteracaodatahora = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemaalteracaodatahora = DateTimeUtil.CToT2( value);
          }
 
       }

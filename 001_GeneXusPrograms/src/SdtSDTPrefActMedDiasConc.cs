@@ -343,10 +343,10 @@ namespace GeneXus.Programs {
 				return new GxDatetimeString(gxTv_SdtSDTPrefActMedDiasConc_Horainifinde).value ;
 			}
 
-			// The incoming text is parsed with DateTimeUtil.CToD2. This path does not call
+			// The incoming text is parsed with DateTimeUtil.CToT2. This path does not call
 			// SetDirty, so values read from XML are not marked as changed.
 			set {
-				gxTv_SdtSDTPrefActMedDiasConc_Horainifinde = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTPrefActMedDiasConc_Horainifinde = DateTimeUtil.CToT2(value);
 			}
 
 		}
@@ -398,7 +398,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				gxTv_SdtSDTPrefActMedDiasConc_Horafinfinde = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTPrefActMedDiasConc_Horafinfinde = DateTimeUtil.CToT2(value);
 			}
 
 		}
@@ -460,7 +460,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				gxTv_SdtSDTPrefActMedDiasConc_Nochoradsd = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTPrefActMedDiasConc_Nochoradsd = DateTimeUtil.CToT2(value);
 			}
 
 		}
@@ -494,7 +494,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				gxTv_SdtSDTPrefActMedDiasConc_Nochorahst = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTPrefActMedDiasConc_Nochorahst = DateTimeUtil.CToT2(value);
 			}
 
 		}

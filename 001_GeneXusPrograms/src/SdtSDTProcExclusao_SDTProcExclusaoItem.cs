@@ -194,7 +194,7 @@ public class SdtSDTProcExclusao_SDTProcExclusaoItem : GxUserType
 
    /// <summary>
    /// This is the XML view of the start time. DateTime.MinValue is sent as nil (IsNullable=true)
-   /// instead of year 1, and incoming text is parsed with CToD2. This setter does not call
+   /// instead of year 1, and incoming text is parsed with CToT2. This setter does not call
    /// SetDirty, unlike the DateTime property.
    /// </summary>
    [  SoapElement( ElementName = "CExDtaHraInicio" )]
@@ -208,7 +208,7 @@ public class SdtSDTProcExclusao_SDTProcExclusaoItem : GxUserType
       }
 
       set {
-         gxTv_SdtSDTProcExclusao_SDTProcExclusaoItem_Cexdtahrainicio = DateTimeUtil.CToD2( value);
+         gxTv_SdtSDTProcExclusao_SDTProcExclusaoItem_Cexdtahrainicio = DateTimeUtil.CToT2( value);
       }
 
    }
@@ -245,7 +245,7 @@ public class SdtSDTProcExclusao_SDTProcExclusaoItem : GxUserType
       }
 
       set {
-         gxTv_SdtSDTProcExclusao_SDTProcExclusaoItem_Cexdtahrafim = DateTimeUtil.CToD2( value);
+         gxTv_SdtSDTProcExclusao_SDTProcExclusaoItem_Cexdtahrafim = DateTimeUtil.CToT2( value);
       }
 
    }

@@ -166,7 +166,7 @@ namespace GeneXus.Programs
          set {
             // This setter writes the field directly. Unlike the DateTime setter, it neither clears
             // the _N flag nor calls SetDirty.
-            gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_CertificadoDigital_Cerfchvencimiento = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_CertificadoDigital_Cerfchvencimiento = DateTimeUtil.CToT2(value);
          }
 
       }

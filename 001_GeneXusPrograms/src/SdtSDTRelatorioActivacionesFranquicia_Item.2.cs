@@ -270,7 +270,7 @@ namespace GeneXus.Programs
 			set {
 				// This setter does not call SetDirty, so values loaded from XML are not tracked as
 				// changes.
-				gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Ultimasincronizacao = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Ultimasincronizacao = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -100,7 +100,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTSincronizacionInHouseRetorno_Datos_Sincdatetime).value ;
 			}
 			set {
-				 gxTv_SdtSDTSincronizacionInHouseRetorno_Datos_Sincdatetime = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDTSincronizacionInHouseRetorno_Datos_Sincdatetime = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -196,7 +196,7 @@ namespace GeneXus.Programs
 			set {
 				// The XML setter skips SetDirty, so values read from XML are not marked as
 				// changed.
-				gxTv_SdtSDTSincronizacionInHouse_DatEmpItem_Insempfchhorultimasincronizacion = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTSincronizacionInHouse_DatEmpItem_Insempfchhorultimasincronizacion = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -275,7 +275,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTSincronizacionInHouse_DatEmpItem_Insempfechaultimoreportediario).value ;
 			}
 			set {
-				gxTv_SdtSDTSincronizacionInHouse_DatEmpItem_Insempfechaultimoreportediario = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTSincronizacionInHouse_DatEmpItem_Insempfechaultimoreportediario = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -227,7 +227,7 @@ namespace GeneXus.Programs {
          set {
             // Writes the field directly, so unlike the typed property no dirty mark is recorded
             // for this name.
-            gxTv_SdtSDTSincronizacionPDERetorno_Encabezado_Fchhorsincronizacion = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTSincronizacionPDERetorno_Encabezado_Fchhorsincronizacion = DateTimeUtil.CToT2( value);
          }
 
       }

@@ -197,7 +197,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				gxTv_SdtSDTSincronizacionPDE_Datos_Fchhorsincronizacion = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTSincronizacionPDE_Datos_Fchhorsincronizacion = DateTimeUtil.CToT2(value);
 			}
 
 		}

@@ -190,7 +190,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString( gxTv_SdtSDTSituacaoAtualizacao_Versaodatahora).value ;
 			}
 			set{
-				gxTv_SdtSDTSituacaoAtualizacao_Versaodatahora = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTSituacaoAtualizacao_Versaodatahora = DateTimeUtil.CToT2(value);
 			}
 
 		}

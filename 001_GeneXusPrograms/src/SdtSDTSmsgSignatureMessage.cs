@@ -126,7 +126,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// XML view of tstamp. It is left out when it equals DateTime.MinValue, which is the unset
-      /// value. Unlike gxTpr_Tstamp, the setter parses with CToD2 and does not call SetDirty.
+      /// value. Unlike gxTpr_Tstamp, the setter parses with CToT2 and does not call SetDirty.
       /// </summary>
       [SoapAttribute( AttributeName = "tstamp" )]
       [XmlAttribute( AttributeName = "tstamp" , Form = System.Xml.Schema.XmlSchemaForm.Unqualified )]
@@ -141,7 +141,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            gxTv_SdtSDTSmsgSignatureMessage_Tstamp = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTSmsgSignatureMessage_Tstamp = DateTimeUtil.CToT2( value);
          }
 
       }

@@ -175,7 +175,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// The XML Date is dropped when it is DateTime.MinValue, which is the unset value. The setter
-      /// parses with CToD2 and skips SetDirty.
+      /// parses with CToT2 and skips SetDirty.
       /// </summary>
       [SoapElement( ElementName = "Date" )]
       [XmlElement( ElementName = "Date", IsNullable=true , Form = System.Xml.Schema.XmlSchemaForm.Unqualified )]
@@ -190,7 +190,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            gxTv_SdtSDTSmsgSignatureMessage_Document_Date = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTSmsgSignatureMessage_Document_Date = DateTimeUtil.CToT2( value);
          }
 
       }

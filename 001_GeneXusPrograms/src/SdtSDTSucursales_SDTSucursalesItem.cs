@@ -115,8 +115,8 @@ public class SdtSDTSucursales_SDTSucursalesItem : GxUserType
       }
 
       set {
-         // Incoming text is parsed as a date only, so a time of day sent in XML is dropped.
-         gxTv_SdtSDTSucursales_SDTSucursalesItem_Empdatsollicenca = DateTimeUtil.CToD2( value);
+         // Incoming text is parsed as a date-time, so a time of day sent in XML is kept.
+         gxTv_SdtSDTSucursales_SDTSucursalesItem_Empdatsollicenca = DateTimeUtil.CToT2( value);
       }
 
    }

@@ -338,7 +338,7 @@ namespace GeneXus.Programs
 			set {
 				// Unlike the DateTime property, this setter does not call SetDirty, so values read
 				// from XML are not marked as changed.
-				gxTv_SdtSDTTNUC007_SDTTNUC007Item_Empdatsollicenca = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTTNUC007_SDTTNUC007Item_Empdatsollicenca = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -383,7 +383,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTTNUC007_SDTTNUC007Item_Empcerfchvencimiento).value ;
 			}
 			set {
-				gxTv_SdtSDTTNUC007_SDTTNUC007Item_Empcerfchvencimiento = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTTNUC007_SDTTNUC007Item_Empcerfchvencimiento = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -287,7 +287,7 @@ namespace GeneXus.Programs
          set {
             // No SetDirty call here, unlike the DateTime setter, so a value arriving through XML
             // or SOAP deserialization is not flagged as changed.
-            gxTv_SdtSDTTestSmtpPop3_Testdatetime = GeneXus.Utils.DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTTestSmtpPop3_Testdatetime = GeneXus.Utils.DateTimeUtil.CToT2(value);
          }
       }
 

@@ -731,7 +731,7 @@ namespace GeneXus.Programs
 
 			set {
 				// Like every string-form date setter here, this one does not call SetDirty.
-				gxTv_SdtSDTTransacao_Transacaocupomregistrodatahora = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTTransacao_Transacaocupomregistrodatahora = DateTimeUtil.CToT2(value);
 			}
 
 		}
@@ -811,7 +811,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				gxTv_SdtSDTTransacao_Transacaoinicio = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTTransacao_Transacaoinicio = DateTimeUtil.CToT2(value);
 			}
 
 		}
@@ -846,7 +846,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				gxTv_SdtSDTTransacao_Transacaofim = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTTransacao_Transacaofim = DateTimeUtil.CToT2(value);
 			}
 
 		}

@@ -153,9 +153,9 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTValoresBasicos2_Fechapublicacion).value ;
 			}
 			set {
-				// A null or unparsable string goes through CToD2 unchanged. The matching getter
+				// A null or unparsable string goes through CToT2 unchanged. The matching getter
 				// only treats exactly MinValue as empty.
-				gxTv_SdtSDTValoresBasicos2_Fechapublicacion = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTValoresBasicos2_Fechapublicacion = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -309,7 +309,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDT_CFE_Dash_CFEItem_Cfedathorassinatura).value ;
 			}
 			set {
-				gxTv_SdtSDT_CFE_Dash_CFEItem_Cfedathorassinatura = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDT_CFE_Dash_CFEItem_Cfedathorassinatura = DateTimeUtil.CToT2(value);
 			}
 		}
 

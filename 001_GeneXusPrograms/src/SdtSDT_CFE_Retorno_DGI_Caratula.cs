@@ -238,7 +238,7 @@ namespace GeneXus.Programs
 			// The setter writes the field directly. It leaves the _N flag unchanged and calls no
 			// SetDirty.
 			set {
-				 gxTv_SdtSDT_CFE_Retorno_DGI_Caratula_Fechrecibido = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDT_CFE_Retorno_DGI_Caratula_Fechrecibido = DateTimeUtil.CToT2(value);
 			}
 
 		}
@@ -340,7 +340,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 gxTv_SdtSDT_CFE_Retorno_DGI_Caratula_Tmst = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDT_CFE_Retorno_DGI_Caratula_Tmst = DateTimeUtil.CToT2(value);
 			}
 
 		}

@@ -103,7 +103,7 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// XML and SOAP see Fechahora only through this string. MinValue is written as a nil
-		/// element. Unlike gxTpr_Fechahora, the setter parses the text with CToD2 and does not call
+		/// element. Unlike gxTpr_Fechahora, the setter parses the text with CToT2 and does not call
 		/// SetDirty.
 		/// </summary>
 		[SoapElement(ElementName="Fechahora")]
@@ -116,7 +116,7 @@ namespace GeneXus.Programs {
 				return new GxDatetimeString(gxTv_SdtSDT_CFE_Retorno_DGI_ParamConsulta_Fechahora).value ;
 			}
 			set { 
-				 gxTv_SdtSDT_CFE_Retorno_DGI_ParamConsulta_Fechahora = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDT_CFE_Retorno_DGI_ParamConsulta_Fechahora = DateTimeUtil.CToT2(value);
 			}
 
 		}

@@ -256,10 +256,10 @@ namespace GeneXus.Programs
 					return null;
 				return new GxDatetimeString(gxTv_SdtSDT_CargoFuncionarioHistorico_Funcarhisfchhoramod).value ;
 			}
-			// Parsing goes through CToD2, and unlike the DateTime setter this one never calls
+			// Parsing goes through CToT2, and unlike the DateTime setter this one never calls
 			// SetDirty.
 			set {
-				gxTv_SdtSDT_CargoFuncionarioHistorico_Funcarhisfchhoramod = DateTimeUtil.CToD2( value);
+				gxTv_SdtSDT_CargoFuncionarioHistorico_Funcarhisfchhoramod = DateTimeUtil.CToT2( value);
 			}
 		}
 

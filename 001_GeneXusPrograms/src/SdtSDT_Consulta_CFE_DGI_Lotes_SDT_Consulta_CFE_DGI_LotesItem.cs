@@ -166,9 +166,9 @@ public class SdtSDT_Consulta_CFE_DGI_Lotes_SDT_Consulta_CFE_DGI_LotesItem : GxUs
          return new GxDatetimeString(gxTv_SdtSDT_Consulta_CFE_DGI_Lotes_SDT_Consulta_CFE_DGI_LotesItem_Lotdtahoraconsulta).value ;
       }
       // This setter does not call SetDirty, unlike the DateTime property below. It parses with
-      // CToD2.
+      // CToT2.
       set {
-         gxTv_SdtSDT_Consulta_CFE_DGI_Lotes_SDT_Consulta_CFE_DGI_LotesItem_Lotdtahoraconsulta = DateTimeUtil.CToD2(value);
+         gxTv_SdtSDT_Consulta_CFE_DGI_Lotes_SDT_Consulta_CFE_DGI_LotesItem_Lotdtahoraconsulta = DateTimeUtil.CToT2(value);
       }
 
    }

@@ -262,7 +262,7 @@ namespace GeneXus.Programs
          set {
             // The setter does not call SetDirty, unlike the DateTime property. Fields set through
             // XML deserialization are therefore not marked as changed.
-            gxTv_SdtSDT_Filtro_HNUC152_InHouse_Detalhado_Retorno_SDT_Filtro_HNUC152_InHouse_Detalhado_RetornoItem_Ultimasincronizacion = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDT_Filtro_HNUC152_InHouse_Detalhado_Retorno_SDT_Filtro_HNUC152_InHouse_Detalhado_RetornoItem_Ultimasincronizacion = DateTimeUtil.CToT2( value);
          }
 
       }

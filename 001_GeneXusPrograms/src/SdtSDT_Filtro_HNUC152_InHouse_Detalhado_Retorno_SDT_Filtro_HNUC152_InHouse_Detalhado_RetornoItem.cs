@@ -305,7 +305,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDT_Filtro_HNUC152_InHouse_Detalhado_Retorno_SDT_Filtro_HNUC152_InHouse_Detalhado_RetornoItem_Ultimasincronizacion).value ;
 			}
 			set {
-				gxTv_SdtSDT_Filtro_HNUC152_InHouse_Detalhado_Retorno_SDT_Filtro_HNUC152_InHouse_Detalhado_RetornoItem_Ultimasincronizacion = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDT_Filtro_HNUC152_InHouse_Detalhado_Retorno_SDT_Filtro_HNUC152_InHouse_Detalhado_RetornoItem_Ultimasincronizacion = DateTimeUtil.CToT2(value);
 			}
 		}
 		[XmlIgnore]

@@ -228,7 +228,7 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// This is the XML/SOAP view of the sync time. MinValue is written as an explicit nil
-		/// element, and is not a date. The setter parses through CToD2 and does not call SetDirty,
+		/// element, and is not a date. The setter parses through CToT2 and does not call SetDirty,
 		/// unlike the DateTime property below.
 		/// </summary>
 		[SoapElement(ElementName="UltimaSincronizacion" )]
@@ -241,7 +241,7 @@ namespace GeneXus.Programs {
 				return new GxDatetimeString(gxTv_SdtSDT_Franquicias_Detalhada_SDT_Franquicias_DetalhadaItem_Ultimasincronizacion).value ;
 			}
 			set {
-				gxTv_SdtSDT_Franquicias_Detalhada_SDT_Franquicias_DetalhadaItem_Ultimasincronizacion = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDT_Franquicias_Detalhada_SDT_Franquicias_DetalhadaItem_Ultimasincronizacion = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -174,7 +174,7 @@ public class SdtSDT_Lote_Manutencao_Lote : GxUserType {
 
    /// <summary>
    /// XML form. An unset stamp returns null, so with IsNullable the element goes out as nil. The
-   /// setter parses with CToD2 and does not call SetDirty.
+   /// setter parses with CToT2 and does not call SetDirty.
    /// </summary>
    [SoapElement(ElementName="LotDtaHoraCriacao" )]
    [XmlElement(ElementName="LotDtaHoraCriacao"  , IsNullable=true )]
@@ -186,7 +186,7 @@ public class SdtSDT_Lote_Manutencao_Lote : GxUserType {
          return new GxDatetimeString(gxTv_SdtSDT_Lote_Manutencao_Lote_Lotdtahoracriacao).value ;
       }
       set {
-         gxTv_SdtSDT_Lote_Manutencao_Lote_Lotdtahoracriacao = DateTimeUtil.CToD2(value);
+         gxTv_SdtSDT_Lote_Manutencao_Lote_Lotdtahoracriacao = DateTimeUtil.CToT2(value);
       }
 
    }
@@ -219,7 +219,7 @@ public class SdtSDT_Lote_Manutencao_Lote : GxUserType {
          return new GxDatetimeString(gxTv_SdtSDT_Lote_Manutencao_Lote_Lotdtahoraconsulta).value ;
       }
       set {
-         gxTv_SdtSDT_Lote_Manutencao_Lote_Lotdtahoraconsulta = DateTimeUtil.CToD2(value);
+         gxTv_SdtSDT_Lote_Manutencao_Lote_Lotdtahoraconsulta = DateTimeUtil.CToT2(value);
       }
 
    }

@@ -207,7 +207,7 @@ public class SdtSDT_PolizasCorredoresEndosos_SDT_PolizasCorredoresEndososItem : 
 
 	/// <summary>
 	/// XML form of the issue date. MinValue means "not set" and is written as a nil element. The
-	/// setter parses through CToD2 and, unlike the typed setter, does not call SetDirty.
+	/// setter parses through CToT2 and, unlike the typed setter, does not call SetDirty.
 	/// </summary>
 	[SoapElement(ElementName="PolizaEndoso_PolizaEndosoFechaEmision")]
 	[XmlElement(ElementName="PolizaEndoso_PolizaEndosoFechaEmision" , IsNullable=true )]
@@ -220,7 +220,7 @@ public class SdtSDT_PolizasCorredoresEndosos_SDT_PolizasCorredoresEndososItem : 
 		}
 
 		set {
-			 gxTv_SdtSDT_PolizasCorredoresEndosos_SDT_PolizasCorredoresEndososItem_Polizaendoso_polizaendosofechaemision = DateTimeUtil.CToD2( value);
+			 gxTv_SdtSDT_PolizasCorredoresEndosos_SDT_PolizasCorredoresEndososItem_Polizaendoso_polizaendosofechaemision = DateTimeUtil.CToT2( value);
 		}
 
 	}

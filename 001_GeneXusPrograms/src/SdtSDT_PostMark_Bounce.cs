@@ -399,9 +399,9 @@ namespace GeneXus.Programs {
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtSDT_PostMark_Bounce_Details).value ;
 			}
 			set {
-				// This setter parses the text with CToD2 and does not call SetDirty, unlike
+				// This setter parses the text with CToT2 and does not call SetDirty, unlike
 				// gxTpr_Details, so values loaded from XML are not marked as changed.
-				gxTv_SdtSDT_PostMark_Bounce_Details = DateTimeUtil.CToD2( value);
+				gxTv_SdtSDT_PostMark_Bounce_Details = DateTimeUtil.CToT2( value);
 			}
 		}
 
@@ -429,7 +429,7 @@ namespace GeneXus.Programs {
 			}
 			set {
 				// Parses like the Details setter and likewise skips SetDirty.
-				gxTv_SdtSDT_PostMark_Bounce_Content = DateTimeUtil.CToD2( value);
+				gxTv_SdtSDT_PostMark_Bounce_Content = DateTimeUtil.CToT2( value);
 			}
 		}
 
@@ -483,7 +483,7 @@ namespace GeneXus.Programs {
 			}
 			set {
 				// Parses like the Details setter and likewise skips SetDirty.
-				gxTv_SdtSDT_PostMark_Bounce_Bouncedat = DateTimeUtil.CToD2( value);
+				gxTv_SdtSDT_PostMark_Bounce_Bouncedat = DateTimeUtil.CToT2( value);
 			}
 		}
 

@@ -389,7 +389,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// This is the XML/SOAP form of the birth date. DateTime.MinValue stands for "no date" and
-		/// is written as a nil element, and incoming text is parsed with DateTimeUtil.CToD2.
+		/// is written as a nil element, and incoming text is parsed with DateTimeUtil.CToT2.
 		/// </summary>
 		[ SoapElement( ElementName = "USUA_FCH_NAC" )]
 		[XmlElement( ElementName = "USUA_FCH_NAC", IsNullable=true )]
@@ -402,7 +402,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				gxTv_SdtSDT_SEG_USUARIO_Usua_fch_nac = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDT_SEG_USUARIO_Usua_fch_nac = DateTimeUtil.CToT2(value);
 			}
 
 		}
@@ -488,7 +488,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				gxTv_SdtSDT_SEG_USUARIO_Usua_fch_reg = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDT_SEG_USUARIO_Usua_fch_reg = DateTimeUtil.CToT2(value);
 			}
 
 		}
@@ -539,7 +539,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				gxTv_SdtSDT_SEG_USUARIO_Usua_fch_mod = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDT_SEG_USUARIO_Usua_fch_mod = DateTimeUtil.CToT2(value);
 			}
 
 		}

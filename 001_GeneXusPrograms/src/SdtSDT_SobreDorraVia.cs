@@ -108,7 +108,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            gxTv_SdtSDT_SobreDorraVia_Parfchhoractualizacionversion = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDT_SobreDorraVia_Parfchhoractualizacionversion = DateTimeUtil.CToT2(value);
          }
 
       }

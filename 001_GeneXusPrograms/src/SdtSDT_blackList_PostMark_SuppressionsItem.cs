@@ -155,9 +155,9 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// The text is parsed with DateTimeUtil.CToD2. Unlike gxTpr_Createdat, this setter
+				// The text is parsed with DateTimeUtil.CToT2. Unlike gxTpr_Createdat, this setter
 				// does not call SetDirty.
-				gxTv_SdtSDT_blackList_PostMark_SuppressionsItem_Createdat = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDT_blackList_PostMark_SuppressionsItem_Createdat = DateTimeUtil.CToT2(value);
 			}
 		}
 

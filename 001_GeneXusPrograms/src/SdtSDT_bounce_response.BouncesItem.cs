@@ -373,7 +373,7 @@ namespace GeneXus.Programs {
       set {
          // The setter writes the field directly and does not call SetDirty, so values loaded
          // through XML or SOAP are not marked as changed.
-         gxTv_SdtSDT_bounce_response_BouncesItem_Bouncedat = DateTimeUtil.CToD2(value);
+         gxTv_SdtSDT_bounce_response_BouncesItem_Bouncedat = DateTimeUtil.CToT2(value);
       }
    }
 

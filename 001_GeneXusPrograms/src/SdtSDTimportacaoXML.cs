@@ -177,7 +177,7 @@ namespace GeneXus.Programs {
 				return new GxDatetimeString(gxTv_SdtSDTimportacaoXML_Fecha).value ;
 			}
 			set {
-				gxTv_SdtSDTimportacaoXML_Fecha = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTimportacaoXML_Fecha = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -540,10 +540,10 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // The incoming text is parsed by DateTimeUtil.CToD2. This setter does not call
+            // The incoming text is parsed by DateTimeUtil.CToT2. This setter does not call
             // SetDirty, so a value read from XML is not recorded as changed, while a value
             // assigned through gxTpr_Fechaaak is.
-            gxTv_SdtSFOT_casoOT_Fechaaak = DateTimeUtil.CToD2( value);
+            gxTv_SdtSFOT_casoOT_Fechaaak = DateTimeUtil.CToT2( value);
          }
 
       }
@@ -689,7 +689,7 @@ namespace GeneXus.Programs {
          set {
             // This parses the incoming text without calling SetDirty, the same as the fechaAak
             // string setter.
-            gxTv_SdtSFOT_casoOT_Fechaapertura = DateTimeUtil.CToD2( value);
+            gxTv_SdtSFOT_casoOT_Fechaapertura = DateTimeUtil.CToT2( value);
          }
 
       }
@@ -745,7 +745,7 @@ namespace GeneXus.Programs {
          set {
             // This parses the incoming text without calling SetDirty, the same as the other date
             // string setters.
-            gxTv_SdtSFOT_casoOT_Fechacierre = DateTimeUtil.CToD2( value);
+            gxTv_SdtSFOT_casoOT_Fechacierre = DateTimeUtil.CToT2( value);
          }
 
       }

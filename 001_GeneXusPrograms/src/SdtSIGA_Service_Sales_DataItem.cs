@@ -564,7 +564,7 @@ namespace GeneXus.Programs
 				// Used when deserializing: the incoming text is parsed into the backing field.
 				// This setter writes the field directly and does not call SetDirty, unlike
 				// gxTpr_Ssotprocesofechaenvio. So a value read from XML is not marked dirty.
-				gxTv_SdtSIGA_Service_Sales_DataItem_Ssotprocesofechaenvio = DateTimeUtil.CToD2(value);
+				gxTv_SdtSIGA_Service_Sales_DataItem_Ssotprocesofechaenvio = DateTimeUtil.CToT2(value);
 			}
 
 		}
@@ -747,7 +747,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSIGA_Service_Sales_DataItem_Ssotfechaingresotaller).value ;
 			}
 			set {
-				gxTv_SdtSIGA_Service_Sales_DataItem_Ssotfechaingresotaller = DateTimeUtil.CToD2(value);
+				gxTv_SdtSIGA_Service_Sales_DataItem_Ssotfechaingresotaller = DateTimeUtil.CToT2(value);
 			}
 
 		}
@@ -1245,7 +1245,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSIGA_Service_Sales_DataItem_Ssotclientefechanacimiento).value ;
 			}
 			set {
-				gxTv_SdtSIGA_Service_Sales_DataItem_Ssotclientefechanacimiento = DateTimeUtil.CToD2(value);
+				gxTv_SdtSIGA_Service_Sales_DataItem_Ssotclientefechanacimiento = DateTimeUtil.CToT2(value);
 			}
 
 		}
@@ -1519,7 +1519,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSIGA_Service_Sales_DataItem_Ssotreversafechadocumento).value ;
 			}
 			set {
-				gxTv_SdtSIGA_Service_Sales_DataItem_Ssotreversafechadocumento = DateTimeUtil.CToD2(value);
+				gxTv_SdtSIGA_Service_Sales_DataItem_Ssotreversafechadocumento = DateTimeUtil.CToT2(value);
 			}
 
 		}
@@ -1569,7 +1569,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSIGA_Service_Sales_DataItem_Ssotfechadocumento).value ;
 			}
 			set {
-				gxTv_SdtSIGA_Service_Sales_DataItem_Ssotfechadocumento = DateTimeUtil.CToD2(value);
+				gxTv_SdtSIGA_Service_Sales_DataItem_Ssotfechadocumento = DateTimeUtil.CToT2(value);
 			}
 
 		}

@@ -254,7 +254,7 @@ namespace GeneXus.Programs {
           // a deserialized date is not marked as changed, while setting
           // gxTpr_Ssdotprocesofechaenvio does mark it.
           set {
-             gxTv_SdtSIGA_Service_Sales_Detail_DataItem_Ssdotprocesofechaenvio = DateTimeUtil.CToD2( value);
+             gxTv_SdtSIGA_Service_Sales_Detail_DataItem_Ssdotprocesofechaenvio = DateTimeUtil.CToT2( value);
           }
 
        }
@@ -364,7 +364,7 @@ namespace GeneXus.Programs {
           }
 
           set {
-             gxTv_SdtSIGA_Service_Sales_Detail_DataItem_Ssdotfechafacturacion = DateTimeUtil.CToD2( value);
+             gxTv_SdtSIGA_Service_Sales_Detail_DataItem_Ssdotfechafacturacion = DateTimeUtil.CToT2( value);
           }
 
        }

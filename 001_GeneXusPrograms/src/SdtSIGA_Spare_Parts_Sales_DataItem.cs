@@ -326,7 +326,7 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// XML and SOAP form of the send date. The getter returns null for DateTime.MinValue, so
 		/// the element is written as nil instead of a year-1 date. Any other value is formatted by
-		/// GxDatetimeString. The setter parses the text with CToD2 and writes the field directly,
+		/// GxDatetimeString. The setter parses the text with CToT2 and writes the field directly,
 		/// without calling SetDirty.
 		/// </summary>
 		[SoapElement(ElementName="SPSvtaProcesoFechaEnvio" )]
@@ -339,7 +339,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSIGA_Spare_Parts_Sales_DataItem_Spsvtaprocesofechaenvio).value ;
 			}
 			set {
-				gxTv_SdtSIGA_Spare_Parts_Sales_DataItem_Spsvtaprocesofechaenvio = DateTimeUtil.CToD2(value);
+				gxTv_SdtSIGA_Spare_Parts_Sales_DataItem_Spsvtaprocesofechaenvio = DateTimeUtil.CToT2(value);
 			}
 		}
 		
@@ -480,7 +480,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSIGA_Spare_Parts_Sales_DataItem_Spsvtafechafacturacion).value ;
 			}
 			set {
-				gxTv_SdtSIGA_Spare_Parts_Sales_DataItem_Spsvtafechafacturacion = DateTimeUtil.CToD2(value);
+				gxTv_SdtSIGA_Spare_Parts_Sales_DataItem_Spsvtafechafacturacion = DateTimeUtil.CToT2(value);
 			}
 		}
 		
@@ -628,7 +628,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Same rule as the other nullable dates: MinValue is written as nil, and the setter parses
-		/// with CToD2 without calling SetDirty.
+		/// with CToT2 without calling SetDirty.
 		/// </summary>
 		[SoapElement(ElementName="SPSvtaClienteFechaNacimiento" )]
 		[XmlElement(ElementName="SPSvtaClienteFechaNacimiento"  , IsNullable=true )]
@@ -640,7 +640,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSIGA_Spare_Parts_Sales_DataItem_Spsvtaclientefechanacimiento).value ;
 			}
 			set {
-				gxTv_SdtSIGA_Spare_Parts_Sales_DataItem_Spsvtaclientefechanacimiento = DateTimeUtil.CToD2(value);
+				gxTv_SdtSIGA_Spare_Parts_Sales_DataItem_Spsvtaclientefechanacimiento = DateTimeUtil.CToT2(value);
 			}
 		}
 		

@@ -185,7 +185,7 @@ namespace GeneXus.Programs {
 			set {
 				// This setter does not call SetDirty, unlike the DateTime property below. An XML
 				// or SOAP read therefore fills the value without marking it changed.
-				gxTv_SdtSIGA_Spare_Parts_Sales_Detail_DataItem_Spsdvtaprocesofechaenvio = DateTimeUtil.CToD2(value);
+				gxTv_SdtSIGA_Spare_Parts_Sales_Detail_DataItem_Spsdvtaprocesofechaenvio = DateTimeUtil.CToT2(value);
 			}
 		}
 		[XmlIgnore][SoapIgnore]
@@ -238,7 +238,7 @@ namespace GeneXus.Programs {
 				return new GxDatetimeString(gxTv_SdtSIGA_Spare_Parts_Sales_Detail_DataItem_Spsdvtafechafacturacion).value ;
 			}
 			set {
-				gxTv_SdtSIGA_Spare_Parts_Sales_Detail_DataItem_Spsdvtafechafacturacion = DateTimeUtil.CToD2(value);
+				gxTv_SdtSIGA_Spare_Parts_Sales_Detail_DataItem_Spsdvtafechafacturacion = DateTimeUtil.CToT2(value);
 			}
 		}
 		[XmlIgnore][SoapIgnore]

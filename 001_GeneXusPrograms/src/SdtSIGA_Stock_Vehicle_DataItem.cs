@@ -587,9 +587,9 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtSIGA_Stock_Vehicle_DataItem_Svvehifecha_documento).value ;
 			}
 			// Deserialization writes the field directly and skips SetDirty, so dates read from XML
-			// are not marked as changed. A null or empty string is handed to CToD2 as is.
+			// are not marked as changed. A null or empty string is handed to CToT2 as is.
 			set {
-				gxTv_SdtSIGA_Stock_Vehicle_DataItem_Svvehifecha_documento = DateTimeUtil.CToD2( value);
+				gxTv_SdtSIGA_Stock_Vehicle_DataItem_Svvehifecha_documento = DateTimeUtil.CToT2( value);
 			}
 
 		}
@@ -625,7 +625,7 @@ namespace GeneXus.Programs
 			}
 			// This bypasses SetDirty, as the other nullable setters do.
 			set {
-				gxTv_SdtSIGA_Stock_Vehicle_DataItem_Svvehifecha_ingreso = DateTimeUtil.CToD2( value);
+				gxTv_SdtSIGA_Stock_Vehicle_DataItem_Svvehifecha_ingreso = DateTimeUtil.CToT2( value);
 			}
 
 		}
@@ -657,7 +657,7 @@ namespace GeneXus.Programs
 			}
 			// This bypasses SetDirty, as the other nullable setters do.
 			set {
-				gxTv_SdtSIGA_Stock_Vehicle_DataItem_Svvehifechaproceso = DateTimeUtil.CToD2( value);
+				gxTv_SdtSIGA_Stock_Vehicle_DataItem_Svvehifechaproceso = DateTimeUtil.CToT2( value);
 			}
 
 		}

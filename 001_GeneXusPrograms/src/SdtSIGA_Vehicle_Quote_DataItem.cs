@@ -805,7 +805,7 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// This string view is what XML and SOAP read and write for the document date. MinValue is
-		/// emitted as a nil element (IsNullable), and incoming text is parsed with CToD2. This
+		/// emitted as a nil element (IsNullable), and incoming text is parsed with CToT2. This
 		/// setter does not call SetDirty, so a value loaded from XML is not marked as changed,
 		/// whereas setting gxTpr_Vqvtafechadocumento is.
 		/// </summary>
@@ -819,7 +819,7 @@ namespace GeneXus.Programs {
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtSIGA_Vehicle_Quote_DataItem_Vqvtafechadocumento).value; 
 			}
 			set {
-				 gxTv_SdtSIGA_Vehicle_Quote_DataItem_Vqvtafechadocumento = DateTimeUtil.CToD2( value);
+				 gxTv_SdtSIGA_Vehicle_Quote_DataItem_Vqvtafechadocumento = DateTimeUtil.CToT2( value);
 			}
 		}
 
@@ -857,7 +857,7 @@ namespace GeneXus.Programs {
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtSIGA_Vehicle_Quote_DataItem_Vqvtafechaentrega).value; 
 			}
 			set {
-				 gxTv_SdtSIGA_Vehicle_Quote_DataItem_Vqvtafechaentrega = DateTimeUtil.CToD2( value);
+				 gxTv_SdtSIGA_Vehicle_Quote_DataItem_Vqvtafechaentrega = DateTimeUtil.CToT2( value);
 			}
 		}
 
@@ -1182,7 +1182,7 @@ namespace GeneXus.Programs {
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtSIGA_Vehicle_Quote_DataItem_Vqvtaclientefechanacimiento).value; 
 			}
 			set {
-				 gxTv_SdtSIGA_Vehicle_Quote_DataItem_Vqvtaclientefechanacimiento = DateTimeUtil.CToD2( value);
+				 gxTv_SdtSIGA_Vehicle_Quote_DataItem_Vqvtaclientefechanacimiento = DateTimeUtil.CToT2( value);
 			}
 		}
 
@@ -1427,7 +1427,7 @@ namespace GeneXus.Programs {
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtSIGA_Vehicle_Quote_DataItem_Vqvtaprocesofechaenvio).value; 
 			}
 			set {
-				 gxTv_SdtSIGA_Vehicle_Quote_DataItem_Vqvtaprocesofechaenvio = DateTimeUtil.CToD2( value);
+				 gxTv_SdtSIGA_Vehicle_Quote_DataItem_Vqvtaprocesofechaenvio = DateTimeUtil.CToT2( value);
 			}
 		}
 

@@ -672,10 +672,10 @@ namespace GeneXus.Programs
 					return null;
 				return new GxDatetimeString(gxTv_SdtSIGA_Vehicle_Sales_DataItem_Vsvtafechaentrega).value ;
 			}
-			// Incoming text is parsed with DateTimeUtil.CToD2 and written straight to the field.
+			// Incoming text is parsed with DateTimeUtil.CToT2 and written straight to the field.
 			// Unlike the typed setter below, this setter does not call SetDirty.
 			set {
-				gxTv_SdtSIGA_Vehicle_Sales_DataItem_Vsvtafechaentrega = DateTimeUtil.CToD2( value);
+				gxTv_SdtSIGA_Vehicle_Sales_DataItem_Vsvtafechaentrega = DateTimeUtil.CToT2( value);
 			}
 		}
 
@@ -713,7 +713,7 @@ namespace GeneXus.Programs
 			}
 			// The parsed value is stored directly, with no SetDirty call.
 			set {
-				gxTv_SdtSIGA_Vehicle_Sales_DataItem_Vsvtafechadocumento = DateTimeUtil.CToD2( value);
+				gxTv_SdtSIGA_Vehicle_Sales_DataItem_Vsvtafechadocumento = DateTimeUtil.CToT2( value);
 			}
 		}
 
@@ -1038,7 +1038,7 @@ namespace GeneXus.Programs
 			}
 			// The parsed value is stored directly, with no SetDirty call.
 			set {
-				gxTv_SdtSIGA_Vehicle_Sales_DataItem_Vsvtaclientefechanacimiento = DateTimeUtil.CToD2( value);
+				gxTv_SdtSIGA_Vehicle_Sales_DataItem_Vsvtaclientefechanacimiento = DateTimeUtil.CToT2( value);
 			}
 		}
 
@@ -1283,7 +1283,7 @@ namespace GeneXus.Programs
 			}
 			// The parsed value is stored directly, with no SetDirty call.
 			set {
-				gxTv_SdtSIGA_Vehicle_Sales_DataItem_Vsvtaprocesofechaenvio = DateTimeUtil.CToD2( value);
+				gxTv_SdtSIGA_Vehicle_Sales_DataItem_Vsvtaprocesofechaenvio = DateTimeUtil.CToT2( value);
 			}
 		}
 
@@ -1352,7 +1352,7 @@ namespace GeneXus.Programs
 			}
 			// The parsed value is stored directly, with no SetDirty call.
 			set {
-				gxTv_SdtSIGA_Vehicle_Sales_DataItem_Vsvtareversafechadocumento = DateTimeUtil.CToD2( value);
+				gxTv_SdtSIGA_Vehicle_Sales_DataItem_Vsvtareversafechadocumento = DateTimeUtil.CToT2( value);
 			}
 		}
 

@@ -120,7 +120,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Returns null for MinValue so the element is emitted as nil. The setter uses CToD2 and
+		/// Returns null for MinValue so the element is emitted as nil. The setter uses CToT2 and
 		/// skips SetDirty.
 		/// </summary>
 		[SoapElement(ElementName="fechaAusentismoDesde")]
@@ -133,7 +133,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSchAusentismo_Fechaausentismodesde).value ;
 			}
 			set {
-				gxTv_SdtSchAusentismo_Fechaausentismodesde = DateTimeUtil.CToD2(value);
+				gxTv_SdtSchAusentismo_Fechaausentismodesde = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -164,7 +164,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSchAusentismo_Fechaausentismohasta).value ;
 			}
 			set {
-				gxTv_SdtSchAusentismo_Fechaausentismohasta = DateTimeUtil.CToD2(value);
+				gxTv_SdtSchAusentismo_Fechaausentismohasta = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -429,7 +429,7 @@ namespace GeneXus.Programs
 			set {
 				// This setter is used only during deserialization and, like the decimal string
 				// setters, does not call SetDirty.
-				gxTv_SdtSchConductor_Fechaingreso = DateTimeUtil.CToD2(value);			}
+				gxTv_SdtSchConductor_Fechaingreso = DateTimeUtil.CToT2(value);			}
 		}
 
 		/// <summary>
@@ -462,7 +462,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtSchConductor_Fechanacimiento).value ;
 			}
 			set {
-				gxTv_SdtSchConductor_Fechanacimiento = DateTimeUtil.CToD2(value);			}
+				gxTv_SdtSchConductor_Fechanacimiento = DateTimeUtil.CToT2(value);			}
 		}
 
 		[SoapIgnore]

@@ -210,9 +210,9 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 // The value is parsed with CToD2, a date conversion, while the REST wrapper uses
-				 // CToT2. This setter also bypasses SetDirty.
-				 gxTv_SdtSchMarcacionConductor_Fechaentrada = DateTimeUtil.CToD2(value);
+				 // The value is parsed with CToT2, a date-time conversion, as the REST wrapper does.
+				 // This setter also bypasses SetDirty.
+				 gxTv_SdtSchMarcacionConductor_Fechaentrada = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -244,9 +244,9 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 // Same as fechaEntrada: the value is parsed with CToD2 and SetDirty is not
+				 // Same as fechaEntrada: the value is parsed with CToT2 and SetDirty is not
 				 // called.
-				 gxTv_SdtSchMarcacionConductor_Fechasalida = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSchMarcacionConductor_Fechasalida = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -161,9 +161,9 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				// Text is parsed with CToD2; unlike the DateTime property, this setter does not
+				// Text is parsed with CToT2; unlike the DateTime property, this setter does not
 				// call SetDirty, so XML-loaded dates are not marked changed.
-				gxTv_SdtSdtExemplaresDevolucao_Datdevolucao = GeneXus.Utils.DateTimeUtil.CToD2( value);
+				gxTv_SdtSdtExemplaresDevolucao_Datdevolucao = GeneXus.Utils.DateTimeUtil.CToT2( value);
 			}
 
 		}
@@ -195,7 +195,7 @@ namespace GeneXus.Programs {
 
 			set {
 				// Same parsing as the return date, likewise without marking the field dirty.
-				gxTv_SdtSdtExemplaresDevolucao_Datretirada = GeneXus.Utils.DateTimeUtil.CToD2( value);
+				gxTv_SdtSdtExemplaresDevolucao_Datretirada = GeneXus.Utils.DateTimeUtil.CToT2( value);
 			}
 
 		}

@@ -434,7 +434,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtTCommerceCalculaDescCampanhaCampanhas_Datafinalvigencia).value ;
 			}
 			set {
-				gxTv_SdtTCommerceCalculaDescCampanhaCampanhas_Datafinalvigencia = DateTimeUtil.CToD2(value);
+				gxTv_SdtTCommerceCalculaDescCampanhaCampanhas_Datafinalvigencia = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -465,7 +465,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtTCommerceCalculaDescCampanhaCampanhas_Datainiciovigencia).value ;
 			}
 			set {
-				gxTv_SdtTCommerceCalculaDescCampanhaCampanhas_Datainiciovigencia = DateTimeUtil.CToD2(value);
+				gxTv_SdtTCommerceCalculaDescCampanhaCampanhas_Datainiciovigencia = DateTimeUtil.CToT2(value);
 			}
 		}
 

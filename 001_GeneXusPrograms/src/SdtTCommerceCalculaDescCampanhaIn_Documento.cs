@@ -227,7 +227,7 @@ namespace GeneXus.Programs {
 			set {
 				// Unlike the typed setter, this does not call SetDirty, so values read from XML or
 				// SOAP are not marked as changed.
-				gxTv_SdtTCommerceCalculaDescCampanhaIn_Documento_Datavenda = DateTimeUtil.CToD2( value);
+				gxTv_SdtTCommerceCalculaDescCampanhaIn_Documento_Datavenda = DateTimeUtil.CToT2( value);
 			}
 		}
 

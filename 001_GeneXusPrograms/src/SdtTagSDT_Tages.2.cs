@@ -261,9 +261,9 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtTagSDT_Tages_Giein).value ;
 			}
 			set {
-				// Incoming text is parsed by DateTimeUtil.CToD2, so the accepted formats and the
+				// Incoming text is parsed by DateTimeUtil.CToT2, so the accepted formats and the
 				// handling of nil or empty input are those of that helper.
-				gxTv_SdtTagSDT_Tages_Giein = DateTimeUtil.CToD2(value);
+				gxTv_SdtTagSDT_Tages_Giein = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -363,7 +363,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtTagSDT_Tages_Proddat).value ;
 			}
 			set {
-				gxTv_SdtTagSDT_Tages_Proddat = DateTimeUtil.CToD2(value);
+				gxTv_SdtTagSDT_Tages_Proddat = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -409,7 +409,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtTagSDT_Tages_Bestelldat).value ;
 			}
 			set {
-				gxTv_SdtTagSDT_Tages_Bestelldat = DateTimeUtil.CToD2(value);
+				gxTv_SdtTagSDT_Tages_Bestelldat = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -440,7 +440,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtTagSDT_Tages_Einpldat).value ;
 			}
 			set {
-				gxTv_SdtTagSDT_Tages_Einpldat = DateTimeUtil.CToD2(value);
+				gxTv_SdtTagSDT_Tages_Einpldat = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -471,7 +471,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtTagSDT_Tages_Uebdat).value ;
 			}
 			set {
-				gxTv_SdtTagSDT_Tages_Uebdat = DateTimeUtil.CToD2(value);
+				gxTv_SdtTagSDT_Tages_Uebdat = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -502,7 +502,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtTagSDT_Tages_Bestaetdat).value ;
 			}
 			set {
-				gxTv_SdtTagSDT_Tages_Bestaetdat = DateTimeUtil.CToD2(value);
+				gxTv_SdtTagSDT_Tages_Bestaetdat = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -533,7 +533,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtTagSDT_Tages_Transdat).value ;
 			}
 			set {
-				gxTv_SdtTagSDT_Tages_Transdat = DateTimeUtil.CToD2(value);
+				gxTv_SdtTagSDT_Tages_Transdat = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -634,7 +634,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtTagSDT_Tages_Hdlvkdat).value ;
 			}
 			set {
-				gxTv_SdtTagSDT_Tages_Hdlvkdat = DateTimeUtil.CToD2(value);
+				gxTv_SdtTagSDT_Tages_Hdlvkdat = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -665,7 +665,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtTagSDT_Tages_Hdlzustdat).value ;
 			}
 			set {
-				gxTv_SdtTagSDT_Tages_Hdlzustdat = DateTimeUtil.CToD2(value);
+				gxTv_SdtTagSDT_Tages_Hdlzustdat = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -696,7 +696,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtTagSDT_Tages_Hdluebdat).value ;
 			}
 			set {
-				gxTv_SdtTagSDT_Tages_Hdluebdat = DateTimeUtil.CToD2(value);
+				gxTv_SdtTagSDT_Tages_Hdluebdat = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -927,7 +927,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtTagSDT_Tages_Kdvkdat).value ;
 			}
 			set {
-				gxTv_SdtTagSDT_Tages_Kdvkdat = DateTimeUtil.CToD2(value);
+				gxTv_SdtTagSDT_Tages_Kdvkdat = DateTimeUtil.CToT2(value);
 			}
 		}
 

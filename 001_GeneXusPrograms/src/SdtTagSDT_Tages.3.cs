@@ -44,10 +44,10 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtTagSDT_Tages_Tsanfdat).value;
             } 
             set {
-                // Incoming text goes through CToD2 and straight into the field. This path never
+                // Incoming text goes through CToT2 and straight into the field. This path never
                 // calls SetDirty, so a date that arrives through deserialization is not flagged as
                 // changed the way an assignment to gxTpr_Tsanfdat is.
-                gxTv_SdtTagSDT_Tages_Tsanfdat = GeneXus.Utils.DateTimeUtil.CToD2(value);
+                gxTv_SdtTagSDT_Tages_Tsanfdat = GeneXus.Utils.DateTimeUtil.CToT2(value);
             }
         }
         /// <summary>
@@ -84,7 +84,7 @@ namespace GeneXus.Programs
             set {
                 // Deserialized values bypass SetDirty, the same as on every other _Nullable setter
                 // in this class.
-                gxTv_SdtTagSDT_Tages_Tsdruck = GeneXus.Utils.DateTimeUtil.CToD2(value);
+                gxTv_SdtTagSDT_Tages_Tsdruck = GeneXus.Utils.DateTimeUtil.CToT2(value);
             }
         }
         [SoapIgnore]
@@ -122,7 +122,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtTagSDT_Tages_Gardat).value;
             } 
             set {
-                gxTv_SdtTagSDT_Tages_Gardat = GeneXus.Utils.DateTimeUtil.CToD2(value);
+                gxTv_SdtTagSDT_Tages_Gardat = GeneXus.Utils.DateTimeUtil.CToT2(value);
             }
         }
         [SoapIgnore]
@@ -148,7 +148,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtTagSDT_Tages_Gardatv).value;
             } 
             set {
-                gxTv_SdtTagSDT_Tages_Gardatv = GeneXus.Utils.DateTimeUtil.CToD2(value);
+                gxTv_SdtTagSDT_Tages_Gardatv = GeneXus.Utils.DateTimeUtil.CToT2(value);
             }
         }
         [SoapIgnore]
@@ -186,7 +186,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtTagSDT_Tages_Vvodat).value;
             } 
             set {
-                gxTv_SdtTagSDT_Tages_Vvodat = GeneXus.Utils.DateTimeUtil.CToD2(value);
+                gxTv_SdtTagSDT_Tages_Vvodat = GeneXus.Utils.DateTimeUtil.CToT2(value);
             }
         }
         [SoapIgnore]
@@ -212,7 +212,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtTagSDT_Tages_Vwwredat).value;
             } 
             set {
-                gxTv_SdtTagSDT_Tages_Vwwredat = GeneXus.Utils.DateTimeUtil.CToD2(value);
+                gxTv_SdtTagSDT_Tages_Vwwredat = GeneXus.Utils.DateTimeUtil.CToT2(value);
             }
         }
         [SoapIgnore]
@@ -250,7 +250,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtTagSDT_Tages_Fakdat).value;
             } 
             set {
-                gxTv_SdtTagSDT_Tages_Fakdat = GeneXus.Utils.DateTimeUtil.CToD2(value);
+                gxTv_SdtTagSDT_Tages_Fakdat = GeneXus.Utils.DateTimeUtil.CToT2(value);
             }
         }
         [SoapIgnore]
@@ -288,7 +288,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtTagSDT_Tages_Spanndat).value;
             } 
             set {
-                gxTv_SdtTagSDT_Tages_Spanndat = GeneXus.Utils.DateTimeUtil.CToD2(value);
+                gxTv_SdtTagSDT_Tages_Spanndat = GeneXus.Utils.DateTimeUtil.CToT2(value);
             }
         }
         [SoapIgnore]
@@ -314,7 +314,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtTagSDT_Tages_Faktpreisdat).value;
             } 
             set {
-                gxTv_SdtTagSDT_Tages_Faktpreisdat = GeneXus.Utils.DateTimeUtil.CToD2(value);
+                gxTv_SdtTagSDT_Tages_Faktpreisdat = GeneXus.Utils.DateTimeUtil.CToT2(value);
             }
         }
         [SoapIgnore]
@@ -340,7 +340,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtTagSDT_Tages_Faktzwangdat).value;
             } 
             set {
-                gxTv_SdtTagSDT_Tages_Faktzwangdat = GeneXus.Utils.DateTimeUtil.CToD2(value);
+                gxTv_SdtTagSDT_Tages_Faktzwangdat = GeneXus.Utils.DateTimeUtil.CToT2(value);
             }
         }
         [SoapIgnore]
@@ -574,7 +574,7 @@ namespace GeneXus.Programs
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtTagSDT_Tages_Kdvkdatv).value;
             } 
             set {
-                gxTv_SdtTagSDT_Tages_Kdvkdatv = GeneXus.Utils.DateTimeUtil.CToD2(value);
+                gxTv_SdtTagSDT_Tages_Kdvkdatv = GeneXus.Utils.DateTimeUtil.CToT2(value);
             }
         }
         [SoapIgnore]

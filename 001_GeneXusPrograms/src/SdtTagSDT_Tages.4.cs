@@ -204,10 +204,10 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 // Incoming text is parsed with DateTimeUtil.CToD2. As with the decimal wrappers,
+				 // Incoming text is parsed with DateTimeUtil.CToT2. As with the decimal wrappers,
 				 // this path does not call SetDirty, so a deserialized date is not reported as a
 				 // changed field.
-				 gxTv_SdtTagSDT_Tages_Zp8 = DateTimeUtil.CToD2(value);
+				 gxTv_SdtTagSDT_Tages_Zp8 = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -746,7 +746,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 gxTv_SdtTagSDT_Tages_Fhdhdlfpdat = DateTimeUtil.CToD2(value);
+				 gxTv_SdtTagSDT_Tages_Fhdhdlfpdat = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -990,7 +990,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 gxTv_SdtTagSDT_Tages_Fechaultimaactualizacion = DateTimeUtil.CToD2(value);
+				 gxTv_SdtTagSDT_Tages_Fechaultimaactualizacion = DateTimeUtil.CToT2(value);
 			}
 		}
 

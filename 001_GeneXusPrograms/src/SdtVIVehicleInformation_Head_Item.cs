@@ -360,10 +360,10 @@ namespace GeneXus.Programs {
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtVIVehicleInformation_Head_Item_Factinvdate).value ;
 			}
 
-			// Incoming text is parsed by CToD2. This setter does not call SetDirty, so a value
+			// Incoming text is parsed by CToT2. This setter does not call SetDirty, so a value
 			// that arrives through XML is not marked the way the typed setter marks it.
 			set {
-				gxTv_SdtVIVehicleInformation_Head_Item_Factinvdate = DateTimeUtil.CToD2( value);
+				gxTv_SdtVIVehicleInformation_Head_Item_Factinvdate = DateTimeUtil.CToT2( value);
 			}
 
 		}

@@ -501,7 +501,7 @@ namespace GeneXus.Programs {
          set {
             // Unlike gxTpr_Usremaillimitelogin, this setter does not call SetDirty. A value that
             // arrives through XML is stored without marking the field.
-            gxTv_SdtVariaveisGlobais_Usremaillimitelogin = GeneXus.Utils.DateTimeUtil.CToD2(value);
+            gxTv_SdtVariaveisGlobais_Usremaillimitelogin = GeneXus.Utils.DateTimeUtil.CToT2(value);
          }
 
       }

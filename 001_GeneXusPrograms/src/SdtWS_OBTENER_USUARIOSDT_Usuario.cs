@@ -390,11 +390,11 @@ namespace GeneXus.Programs
                 return new GxDatetimeString(gxTv_SdtWS_OBTENER_USUARIOSDT_Usuario_Usefecing).value;
             }
 
-            // Parsing goes through DateTimeUtil.CToD2. Unlike the typed setter, this path does not
+            // Parsing goes through DateTimeUtil.CToT2. Unlike the typed setter, this path does not
             // call SetDirty, so values loaded from XML are not marked as changed.
             set
             {
-                gxTv_SdtWS_OBTENER_USUARIOSDT_Usuario_Usefecing = DateTimeUtil.CToD2(value);
+                gxTv_SdtWS_OBTENER_USUARIOSDT_Usuario_Usefecing = DateTimeUtil.CToT2(value);
             }
 
         }
@@ -591,7 +591,7 @@ namespace GeneXus.Programs
             // This path does not mark the field dirty; only the typed setter below does.
             set
             {
-                gxTv_SdtWS_OBTENER_USUARIOSDT_Usuario_Useregfch = DateTimeUtil.CToD2(value);
+                gxTv_SdtWS_OBTENER_USUARIOSDT_Usuario_Useregfch = DateTimeUtil.CToT2(value);
             }
 
         }
@@ -952,7 +952,7 @@ namespace GeneXus.Programs
 
             set
             {
-                gxTv_SdtWS_OBTENER_USUARIOSDT_Usuario_Usefecdes = DateTimeUtil.CToD2(value);
+                gxTv_SdtWS_OBTENER_USUARIOSDT_Usuario_Usefecdes = DateTimeUtil.CToT2(value);
             }
 
         }
@@ -990,7 +990,7 @@ namespace GeneXus.Programs
 
             set
             {
-                gxTv_SdtWS_OBTENER_USUARIOSDT_Usuario_Usefecupd = DateTimeUtil.CToD2(value);
+                gxTv_SdtWS_OBTENER_USUARIOSDT_Usuario_Usefecupd = DateTimeUtil.CToT2(value);
             }
 
         }
@@ -1066,7 +1066,7 @@ namespace GeneXus.Programs
 
             set
             {
-                gxTv_SdtWS_OBTENER_USUARIOSDT_Usuario_Usefchclave = DateTimeUtil.CToD2(value);
+                gxTv_SdtWS_OBTENER_USUARIOSDT_Usuario_Usefchclave = DateTimeUtil.CToT2(value);
             }
 
         }

@@ -454,7 +454,7 @@ public class SdtsdtContatos_sdtContatosItem : GxUserType
 		set {
 			// Unlike the other setters, this one does not call SetDirty, so a date set through XML
 			// is not marked as changed.
-			gxTv_SdtsdtContatos_sdtContatosItem_Contatosdtaultatu = DateTimeUtil.CToD2(value);
+			gxTv_SdtsdtContatos_sdtContatosItem_Contatosdtaultatu = DateTimeUtil.CToT2(value);
 		}
 
 	}

@@ -217,9 +217,9 @@ namespace GeneXus.Programs
 				if (gxTv_SdtsdtSessao_Sdtsessaodata == DateTime.MinValue) return null; else return new GxDatetimeString(gxTv_SdtsdtSessao_Sdtsessaodata).value ;
 			}
 			set {
-				// Setting goes through CToD2 and does not call SetDirty, unlike the DateTime
+				// Setting goes through CToT2 and does not call SetDirty, unlike the DateTime
 				// property.
-				gxTv_SdtsdtSessao_Sdtsessaodata = DateTimeUtil.CToD2(value);
+				gxTv_SdtsdtSessao_Sdtsessaodata = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -248,7 +248,7 @@ namespace GeneXus.Programs
 				if (gxTv_SdtsdtSessao_Ultatualizacao == DateTime.MinValue) return null; else return new GxDatetimeString(gxTv_SdtsdtSessao_Ultatualizacao).value ;
 			}
 			set {
-				gxTv_SdtsdtSessao_Ultatualizacao = DateTimeUtil.CToD2(value);
+				gxTv_SdtsdtSessao_Ultatualizacao = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -244,7 +244,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTParseEmail_Emaildate).value ;
 			}
 			set {
-				 gxTv_SdtSDTParseEmail_Emaildate = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDTParseEmail_Emaildate = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -279,7 +279,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTParseEmail_Downloaddate).value ;
 			}
 			set {
-				 gxTv_SdtSDTParseEmail_Downloaddate = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDTParseEmail_Downloaddate = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -392,7 +392,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				gxTv_SdtSDT_CFE_CFE_Cfedathorassinatura = DateTimeUtil.CToD2( value);
+				gxTv_SdtSDT_CFE_CFE_Cfedathorassinatura = DateTimeUtil.CToT2( value);
 			}
 		}
 

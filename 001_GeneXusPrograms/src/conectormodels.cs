@@ -239,7 +239,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDT_Consulta_CFE_DGI_Lotes_SDT_Consulta_CFE_DGI_LotesItem_CFEItem_Cfedathorassinatura).value ; 
 			}
 			set {
-				gxTv_SdtSDT_Consulta_CFE_DGI_Lotes_SDT_Consulta_CFE_DGI_LotesItem_CFEItem_Cfedathorassinatura = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDT_Consulta_CFE_DGI_Lotes_SDT_Consulta_CFE_DGI_LotesItem_CFEItem_Cfedathorassinatura = DateTimeUtil.CToT2(value);
 			}
 			 
 		}

@@ -418,7 +418,7 @@ namespace GeneXus.Programs {
 				 // This setter writes the field directly and, unlike gxTpr_Feciniact, does not
 				 // call SetDirty. A value set through XML or SOAP is therefore not flagged as
 				 // changed.
-				 gxTv_SdtSDTLicenciasEnUso_SDTLicenciasEnUsoItem_Feciniact = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDTLicenciasEnUso_SDTLicenciasEnUsoItem_Feciniact = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -448,7 +448,7 @@ namespace GeneXus.Programs {
 			}
 			set {
 				 // As with FecIniAct, the field is assigned without SetDirty.
-				 gxTv_SdtSDTLicenciasEnUso_SDTLicenciasEnUsoItem_Fecultact = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDTLicenciasEnUso_SDTLicenciasEnUsoItem_Fecultact = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -216,7 +216,7 @@ namespace GeneXus.Programs {
             set {
                 // Assigns the field directly, so unlike the typed setter it does not call
                 // SetDirty.
-                gxTv_SdtSDTDadosDorraViaMail_Entemailfchhorrecep = DateTimeUtil.CToD2( value);
+                gxTv_SdtSDTDadosDorraViaMail_Entemailfchhorrecep = DateTimeUtil.CToT2( value);
             }
 
         }

@@ -428,9 +428,9 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 // Incoming XML text is parsed with CToD2. This setter does not mark the field
+				 // Incoming XML text is parsed with CToT2. This setter does not mark the field
 				 // dirty, unlike gxTpr_Datahora.
-				 gxTv_SdtSDTRetornoStatus_Status_Datahora = DateTimeUtil.CToD2( value);
+				 gxTv_SdtSDTRetornoStatus_Status_Datahora = DateTimeUtil.CToT2( value);
 			}
 
 		}

@@ -137,7 +137,7 @@ namespace GeneXus.Programs
 			// This setter skips SetDirty, unlike the DateTime property, so values read from XML
 			// are not marked as changed.
 			set{
-				 gxTv_SdtSchEstadoVinBravarex_Fechafinextrema = DateTimeUtil.CToD2( value);
+				 gxTv_SdtSchEstadoVinBravarex_Fechafinextrema = DateTimeUtil.CToT2( value);
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace GeneXus.Programs
 			}
 
 			set{
-				 gxTv_SdtSchEstadoVinBravarex_Fechaultimoestado = DateTimeUtil.CToD2( value);
+				 gxTv_SdtSchEstadoVinBravarex_Fechaultimoestado = DateTimeUtil.CToT2( value);
 			}
 		}
 

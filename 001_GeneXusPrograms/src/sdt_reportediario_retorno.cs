@@ -193,7 +193,7 @@ namespace GeneXus.Programs
 			}
 			set {
 				// Unlike gxTpr_Fechrecibido, this setter does not call SetDirty.
-				gxTv_SdtSDT_ReporteDiario_Retorno_Caratula_Fechrecibido = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDT_ReporteDiario_Retorno_Caratula_Fechrecibido = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -250,7 +250,7 @@ namespace GeneXus.Programs
 			}
 			set {
 				// Like the FecHRecibido string setter, this one does not call SetDirty.
-				gxTv_SdtSDT_ReporteDiario_Retorno_Caratula_Tmst = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDT_ReporteDiario_Retorno_Caratula_Tmst = DateTimeUtil.CToT2(value);
 			}
 		}
 

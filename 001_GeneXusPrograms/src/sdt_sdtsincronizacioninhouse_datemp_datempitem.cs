@@ -184,7 +184,7 @@ namespace GeneXus.Programs {
       public string gxTpr_Insempfchhorultimasincronizacion_Nullable
       {
          // DateTime.MinValue is the "no value" marker. It is sent as a null XML element, and a
-         // null or empty incoming value is expected to map back through CToD2.
+         // null or empty incoming value is expected to map back through CToT2.
          get {
             if ( gxTv_SdtSDTSincronizacionInHouse_DatEmpItem_Insempfchhorultimasincronizacion == DateTime.MinValue)
                return null;
@@ -193,7 +193,7 @@ namespace GeneXus.Programs {
 
          // This setter writes the field directly, without going through the DateTime property.
          set {
-            gxTv_SdtSDTSincronizacionInHouse_DatEmpItem_Insempfchhorultimasincronizacion = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTSincronizacionInHouse_DatEmpItem_Insempfchhorultimasincronizacion = DateTimeUtil.CToT2(value);
          }
 
       }
@@ -284,7 +284,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            gxTv_SdtSDTSincronizacionInHouse_DatEmpItem_Insempfechaultimoreportediario = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTSincronizacionInHouse_DatEmpItem_Insempfechaultimoreportediario = DateTimeUtil.CToT2(value);
          }
 
       }

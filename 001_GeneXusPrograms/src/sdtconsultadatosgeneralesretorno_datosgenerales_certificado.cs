@@ -144,7 +144,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            gxTv_SdtSDTConsultaDatosGeneralesRetorno_DatosGenerales_Certificado_Cerfchvencimiento = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTConsultaDatosGeneralesRetorno_DatosGenerales_Certificado_Cerfchvencimiento = DateTimeUtil.CToT2( value);
          }
 
       }

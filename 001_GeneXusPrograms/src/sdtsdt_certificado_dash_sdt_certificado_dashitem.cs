@@ -151,7 +151,7 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// XML and SOAP path for the expiry: an unset value (MinValue) is emitted as a nil element
-      /// instead of a date. Input text is converted with CToD2.
+      /// instead of a date. Input text is converted with CToT2.
       /// </summary>
       [  XmlElement(ElementName="CerFchVencimiento" , IsNullable=true )]
       [  SoapElement(ElementName="CerFchVencimiento")]
@@ -164,7 +164,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            gxTv_SdtSDT_Certificado_Dash_SDT_Certificado_DashItem_Cerfchvencimiento = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDT_Certificado_Dash_SDT_Certificado_DashItem_Cerfchvencimiento = DateTimeUtil.CToT2( value);
          }
 
       }

@@ -246,7 +246,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            gxTv_SdtSDT_Consulta_Retorno_DGI_ACKCFE_DetItem_Tmstcfe = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDT_Consulta_Retorno_DGI_ACKCFE_DetItem_Tmstcfe = DateTimeUtil.CToT2( value);
          }
 
       }

@@ -223,7 +223,7 @@ namespace GeneXus.Programs {
 				return new GxDatetimeString(gxTv_SdtSDT_Consulta_Retorno_DGI_Caratula_Fechrecibido).value ;
 			}
 			set {
-				gxTv_SdtSDT_Consulta_Retorno_DGI_Caratula_Fechrecibido = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDT_Consulta_Retorno_DGI_Caratula_Fechrecibido = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -392,7 +392,7 @@ namespace GeneXus.Programs {
 				return new GxDatetimeString(gxTv_SdtSDT_Consulta_Retorno_DGI_Caratula_Tmst).value ;
 			}
 			set {
-				gxTv_SdtSDT_Consulta_Retorno_DGI_Caratula_Tmst = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDT_Consulta_Retorno_DGI_Caratula_Tmst = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -470,9 +470,9 @@ namespace GeneXus.Programs
          }
 
          set {
-            // XML input goes through CToD2, so a missing or nil element leaves the field as the
+            // XML input goes through CToT2, so a missing or nil element leaves the field as the
             // empty-date value that the getter maps back to null.
-            gxTv_SdtSDT_Cuotas_PlanPago_SDT_Cuotas_PlanPagoItem_Planpagodetalle_planpagodetallevencimiento = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDT_Cuotas_PlanPago_SDT_Cuotas_PlanPagoItem_Planpagodetalle_planpagodetallevencimiento = DateTimeUtil.CToT2( value);
          }
 
       }
@@ -507,7 +507,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            gxTv_SdtSDT_Cuotas_PlanPago_SDT_Cuotas_PlanPagoItem_Planpagodetalle_planpagodetallefechapago = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDT_Cuotas_PlanPago_SDT_Cuotas_PlanPagoItem_Planpagodetalle_planpagodetallefechapago = DateTimeUtil.CToT2( value);
          }
 
       }

@@ -155,9 +155,8 @@ namespace GeneXus.Programs {
                return new GxDatetimeString(gxTv_SdtSDT_Top1_CFEEmitido_CFE_Cfedatinclusao).value ;
 		}
 		set {
-			// Parsed with CToD2, so the text goes through date conversion rather than the datetime
-			// conversion used by the REST wrapper.
-			gxTv_SdtSDT_Top1_CFEEmitido_CFE_Cfedatinclusao = DateTimeUtil.CToD2(value);
+			// Parsed with CToT2, the datetime conversion also used by the REST wrapper.
+			gxTv_SdtSDT_Top1_CFEEmitido_CFE_Cfedatinclusao = DateTimeUtil.CToT2(value);
 		}
 
 	}

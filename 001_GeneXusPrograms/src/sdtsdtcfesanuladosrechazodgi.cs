@@ -207,7 +207,7 @@ namespace GeneXus.Programs {
 			set {
 				// The XML setter assigns the field directly and does not go through SetDirty,
 				// unlike gxTpr_Tmst.
-				gxTv_SdtSDTCFEsAnuladosRechazoDGI_Caratula_Tmst = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTCFEsAnuladosRechazoDGI_Caratula_Tmst = DateTimeUtil.CToT2(value);
 			}
 		}
 

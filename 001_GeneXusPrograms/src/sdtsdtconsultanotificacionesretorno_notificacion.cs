@@ -142,7 +142,7 @@ namespace GeneXus.Programs
          // Unlike the DateTime setter, this one neither clears the _N flag nor marks the member
          // dirty.
          set {
-            gxTv_SdtSDTConsultaNotificacionesRetorno_Notificacion_Notfechahora = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTConsultaNotificacionesRetorno_Notificacion_Notfechahora = DateTimeUtil.CToT2( value);
          }
 
       }

@@ -349,7 +349,7 @@ namespace GeneXus.Programs {
          set {
             // Deserialisation writes the field directly, bypassing SetDirty, so dirty tracking
             // never records values read from XML. The same applies to the inclusion timestamp.
-            gxTv_SdtSDTDescargaEmitidosDP_CFE_Cfedathorassinatura = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTDescargaEmitidosDP_CFE_Cfedathorassinatura = DateTimeUtil.CToT2( value);
          }
 
       }
@@ -388,7 +388,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            gxTv_SdtSDTDescargaEmitidosDP_CFE_Cfedatinclusao = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTDescargaEmitidosDP_CFE_Cfedatinclusao = DateTimeUtil.CToT2( value);
          }
 
       }

@@ -246,7 +246,7 @@ namespace GeneXus.Programs
 
 			set {
 				// Unlike the DateTime setter, this path does not call SetDirty.
-				gxTv_SdtSDTDescargaEmitidosRetorno_CFE_Cfedatinclusao = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTDescargaEmitidosRetorno_CFE_Cfedatinclusao = DateTimeUtil.CToT2(value);
 			}
 
 		}
@@ -277,7 +277,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				gxTv_SdtSDTDescargaEmitidosRetorno_CFE_Cfedathorassinatura = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTDescargaEmitidosRetorno_CFE_Cfedathorassinatura = DateTimeUtil.CToT2(value);
 			}
 
 		}

@@ -181,10 +181,10 @@ namespace GeneXus.Programs {
 				return new GxDatetimeString(gxTv_SdtSDTEnvioCFE_CFEItem_Cfedathorassinatura).value ;
 			}
 
-			// This parses through DateTimeUtil.CToD2 and writes the field directly, so unlike the
+			// This parses through DateTimeUtil.CToT2 and writes the field directly, so unlike the
 			// typed setter below it does not mark the member dirty.
 			set {
-				gxTv_SdtSDTEnvioCFE_CFEItem_Cfedathorassinatura = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTEnvioCFE_CFEItem_Cfedathorassinatura = DateTimeUtil.CToT2(value);
 			}
 
 		}

@@ -151,9 +151,9 @@ namespace GeneXus.Programs
          }
 
          set {
-            // The text is parsed with CToD2 and stored directly. Unlike gxTpr_Tmstfirma, this
+            // The text is parsed with CToT2 and stored directly. Unlike gxTpr_Tmstfirma, this
             // setter does not mark Tmstfirma dirty.
-            gxTv_SdtSDTEnvioCFE_EE_CFE_Adenda_CFE_Tmstfirma = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTEnvioCFE_EE_CFE_Adenda_CFE_Tmstfirma = DateTimeUtil.CToT2(value);
          }
 
       }

@@ -116,7 +116,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// XML form of Fechahora. DateTime.MinValue maps to null, which IsNullable=true emits as a
-		/// nil element. Incoming text is parsed with CToD2.
+		/// nil element. Incoming text is parsed with CToT2.
 		/// </summary>
 		[SoapElement(ElementName="Fechahora" )]
 		[XmlElement(ElementName="Fechahora" , IsNullable=true )]
@@ -129,7 +129,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 gxTv_SdtSDTEnvioCFE_EERetorno_Detalle_ParamConsulta_Fechahora = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDTEnvioCFE_EERetorno_Detalle_ParamConsulta_Fechahora = DateTimeUtil.CToT2(value);
 			}
 
 		}

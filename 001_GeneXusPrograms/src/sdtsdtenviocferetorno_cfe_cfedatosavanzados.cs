@@ -225,7 +225,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// XML/SOAP text form of the signature time. DateTime.MinValue reads as null. Writing this
-      /// property parses with CToD2 but neither clears the _N flag nor calls SetDirty; only
+      /// property parses with CToT2 but neither clears the _N flag nor calls SetDirty; only
       /// gxTpr_Cfefchhorfirma does both.
       /// </summary>
       [  SoapElement( ElementName = "CFEFchHorFirma" )]
@@ -239,7 +239,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            gxTv_SdtSDTEnvioCFERetorno_CFE_CFEDatosAvanzados_Cfefchhorfirma = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTEnvioCFERetorno_CFE_CFEDatosAvanzados_Cfefchhorfirma = DateTimeUtil.CToT2(value);
          }
 
       }

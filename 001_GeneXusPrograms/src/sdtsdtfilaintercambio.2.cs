@@ -308,7 +308,7 @@ namespace GeneXus.Programs
 			set {
 				 // This path does not call SetDirty, so values loaded from XML are not marked
 				 // dirty.
-				 gxTv_SdtSDTFilaIntercambio_Intfchhoracad = DateTimeUtil.CToD2( value);
+				 gxTv_SdtSDTFilaIntercambio_Intfchhoracad = DateTimeUtil.CToT2( value);
 			}
 
 		}
@@ -340,7 +340,7 @@ namespace GeneXus.Programs
 
 			set {
 				 // As with IntFchHoraCad, deserialization bypasses SetDirty.
-				 gxTv_SdtSDTFilaIntercambio_Intfchhoraexec = DateTimeUtil.CToD2( value);
+				 gxTv_SdtSDTFilaIntercambio_Intfchhoraexec = DateTimeUtil.CToT2( value);
 			}
 
 		}

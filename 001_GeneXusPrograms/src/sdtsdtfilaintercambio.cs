@@ -302,7 +302,7 @@ namespace GeneXus.Programs {
          set {
             // This setter parses the text directly and skips SetDirty, so values read from XML are
             // not marked dirty.
-            gxTv_SdtSDTFilaIntercambio_Intfchhoracad = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTFilaIntercambio_Intfchhoracad = DateTimeUtil.CToT2( value);
          }
 
       }
@@ -337,7 +337,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            gxTv_SdtSDTFilaIntercambio_Intfchhoraexec = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTFilaIntercambio_Intfchhoraexec = DateTimeUtil.CToT2( value);
          }
 
       }

@@ -161,7 +161,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// This is the XML/SOAP face of IntFchHoraCad. DateTime.MinValue marks "no value" and is
-		/// written as a null element. On read, the string goes through CToD2 into the DateTime
+		/// written as a null element. On read, the string goes through CToT2 into the DateTime
 		/// field.
 		/// </summary>
 		[XmlElement(ElementName="IntFchHoraCad" , IsNullable=true )]
@@ -174,7 +174,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTFilaIntercambioConsulta_Item_Intfchhoracad).value ;
 			}
 			set {
-				gxTv_SdtSDTFilaIntercambioConsulta_Item_Intfchhoracad = DateTimeUtil.CToD2( value);
+				gxTv_SdtSDTFilaIntercambioConsulta_Item_Intfchhoracad = DateTimeUtil.CToT2( value);
 			}
 		}
 		/// <summary>
@@ -210,7 +210,7 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtSDTFilaIntercambioConsulta_Item_Intfchhoraexec).value ;
 			}
 			set {
-				gxTv_SdtSDTFilaIntercambioConsulta_Item_Intfchhoraexec = DateTimeUtil.CToD2( value);
+				gxTv_SdtSDTFilaIntercambioConsulta_Item_Intfchhoraexec = DateTimeUtil.CToT2( value);
 			}
 		}
 		[SoapIgnore]

@@ -221,10 +221,10 @@ namespace GeneXus.Programs {
             return new GxDatetimeString(gxTv_SdtSDTFiltrosCFERecibidos_Filtros_Datainicial).value ;
          }
          // This setter writes the field directly, without calling SetDirty, so values that arrive
-         // through XML deserialization are not marked as changed. CToD2 parses the incoming text
+         // through XML deserialization are not marked as changed. CToT2 parses the incoming text
          // into the backing DateTime.
          set {
-            gxTv_SdtSDTFiltrosCFERecibidos_Filtros_Datainicial = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTFiltrosCFERecibidos_Filtros_Datainicial = DateTimeUtil.CToT2(value);
          }
 
       }
@@ -260,7 +260,7 @@ namespace GeneXus.Programs {
          // Same convention as DataInicial: MinValue means unset, and the setter does not mark the
          // field as dirty.
          set {
-            gxTv_SdtSDTFiltrosCFERecibidos_Filtros_Datafinal = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTFiltrosCFERecibidos_Filtros_Datafinal = DateTimeUtil.CToT2(value);
          }
 
       }

@@ -178,9 +178,9 @@ namespace GeneXus.Programs
          }
 
          set {
-            // Parsing goes through CToD2. A nil or unparsable element therefore gives back
+            // Parsing goes through CToT2. A nil or unparsable element therefore gives back
             // whatever that helper returns, not an exception from this setter.
-            gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintdatetime = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTLogsIntercambio_SDTLogsIntercambioItem_Lgintdatetime = DateTimeUtil.CToT2( value);
          }
 
       }

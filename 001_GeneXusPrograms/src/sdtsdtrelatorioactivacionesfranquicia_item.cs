@@ -315,7 +315,7 @@ namespace GeneXus.Programs
 
 			// Writes the field directly, so no SetDirty entry is recorded for this path.
 			set {
-				gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Ultimasincronizacao = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTRelatorioActivacionesFranquicia_Item_Ultimasincronizacao = DateTimeUtil.CToT2(value);
 			}
 		}
 

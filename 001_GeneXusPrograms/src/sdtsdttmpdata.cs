@@ -521,10 +521,10 @@ namespace GeneXus.Programs {
 				return new GxDatetimeString(gxTv_SdtSDTtmpData_Tmpfechadaterecoleccion).value;
 			}
 
-			// Incoming text is parsed by DateTimeUtil.CToD2. Unlike the typed setter, this one
+			// Incoming text is parsed by DateTimeUtil.CToT2. Unlike the typed setter, this one
 			// does not call SetDirty.
 			set {
-				gxTv_SdtSDTtmpData_Tmpfechadaterecoleccion = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTtmpData_Tmpfechadaterecoleccion = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -1400,7 +1400,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				gxTv_SdtSDTtmpData_Tmpfechacarga = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTtmpData_Tmpfechacarga = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -1489,7 +1489,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				gxTv_SdtSDTtmpData_Tmpfechalegal = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTtmpData_Tmpfechalegal = DateTimeUtil.CToT2(value);
 			}
 		}
 

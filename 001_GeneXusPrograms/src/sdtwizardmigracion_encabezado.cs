@@ -172,7 +172,7 @@ namespace GeneXus.Programs {
 			}
 			set {
 				// Unlike the other setters, this one does not call SetDirty.
-				gxTv_SdtSDTWizardMigracion_Encabezado_Fechaprogramada = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTWizardMigracion_Encabezado_Fechaprogramada = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -216,7 +216,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            gxTv_SdtSDTRPT001_Rpttmstassreporte = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTRPT001_Rpttmstassreporte = DateTimeUtil.CToT2(value);
          }
 
       }
@@ -292,7 +292,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            gxTv_SdtSDTRPT001_Rptdtagenerimpor = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTRPT001_Rptdtagenerimpor = DateTimeUtil.CToT2(value);
          }
 
       }

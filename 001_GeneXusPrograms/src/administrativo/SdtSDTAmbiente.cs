@@ -989,9 +989,9 @@ namespace GeneXus.Programs.administrativo
          }
 
          set {
-            // Parses incoming XML text with CToD2. This setter does not call SetDirty, so values
+            // Parses incoming XML text with CToT2. This setter does not call SetDirty, so values
             // read from XML do not mark the field as changed.
-            gxTv_SdtSDTAmbiente_Ambienteultimaverificacaoversao = (DateTime) DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTAmbiente_Ambienteultimaverificacaoversao = (DateTime) DateTimeUtil.CToT2( value);
          }
 
       }
@@ -1031,7 +1031,7 @@ namespace GeneXus.Programs.administrativo
 
          set {
             // Parsed without SetDirty, as for every _Nullable setter.
-            gxTv_SdtSDTAmbiente_Ambienteultimoupgrade = (DateTime) DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTAmbiente_Ambienteultimoupgrade = (DateTime) DateTimeUtil.CToT2( value);
          }
 
       }
@@ -1078,7 +1078,7 @@ namespace GeneXus.Programs.administrativo
 
          set {
             // Values set through XML skip SetDirty.
-            gxTv_SdtSDTAmbiente_Ambienteprimeiracarga = (DateTime) DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTAmbiente_Ambienteprimeiracarga = (DateTime) DateTimeUtil.CToT2( value);
          }
 
       }
@@ -1110,7 +1110,7 @@ namespace GeneXus.Programs.administrativo
 
          set {
             // Values set through XML skip SetDirty.
-            gxTv_SdtSDTAmbiente_Ambienteultimacarga = (DateTime) DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTAmbiente_Ambienteultimacarga = (DateTime) DateTimeUtil.CToT2( value);
          }
 
       }
@@ -1141,7 +1141,7 @@ namespace GeneXus.Programs.administrativo
          }
 
          set {
-            gxTv_SdtSDTAmbiente_Ambienteultimacargafim = (DateTime) DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTAmbiente_Ambienteultimacargafim = (DateTime) DateTimeUtil.CToT2( value);
          }
 
       }
@@ -1263,7 +1263,7 @@ namespace GeneXus.Programs.administrativo
 
          set {
             // Values set through XML skip SetDirty.
-            gxTv_SdtSDTAmbiente_Ambienteultimacargasaldos = (DateTime) DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTAmbiente_Ambienteultimacargasaldos = (DateTime) DateTimeUtil.CToT2( value);
          }
 
       }
@@ -1385,7 +1385,7 @@ namespace GeneXus.Programs.administrativo
 
          set {
             // Values set through XML skip SetDirty.
-            gxTv_SdtSDTAmbiente_Ambienteultimacargapinpadinicio = (DateTime) DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTAmbiente_Ambienteultimacargapinpadinicio = (DateTime) DateTimeUtil.CToT2( value);
          }
 
       }
@@ -1416,7 +1416,7 @@ namespace GeneXus.Programs.administrativo
          }
 
          set {
-            gxTv_SdtSDTAmbiente_Ambienteultimacargapinpadfim = (DateTime) DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTAmbiente_Ambienteultimacargapinpadfim = (DateTime) DateTimeUtil.CToT2( value);
          }
 
       }
@@ -1478,7 +1478,7 @@ namespace GeneXus.Programs.administrativo
 
          set {
             // Values set through XML skip SetDirty.
-            gxTv_SdtSDTAmbiente_Ambienteultimoacessoinicio = (DateTime) DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTAmbiente_Ambienteultimoacessoinicio = (DateTime) DateTimeUtil.CToT2( value);
          }
 
       }
@@ -1509,7 +1509,7 @@ namespace GeneXus.Programs.administrativo
          }
 
          set {
-            gxTv_SdtSDTAmbiente_Ambienteultimoacessofim = (DateTime) DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTAmbiente_Ambienteultimoacessofim = (DateTime) DateTimeUtil.CToT2( value);
          }
 
       }
@@ -1571,7 +1571,7 @@ namespace GeneXus.Programs.administrativo
 
          set {
             // Values set through XML skip SetDirty.
-            gxTv_SdtSDTAmbiente_Ambienteacessoatualinicio = (DateTime) DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTAmbiente_Ambienteacessoatualinicio = (DateTime) DateTimeUtil.CToT2( value);
          }
 
       }
@@ -1617,7 +1617,7 @@ namespace GeneXus.Programs.administrativo
          }
 
          set {
-            gxTv_SdtSDTAmbiente_Ambienteacessoatualcommit = (DateTime) DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTAmbiente_Ambienteacessoatualcommit = (DateTime) DateTimeUtil.CToT2( value);
          }
 
       }
@@ -1649,7 +1649,7 @@ namespace GeneXus.Programs.administrativo
 
          set {
             // Values set through XML skip SetDirty.
-            gxTv_SdtSDTAmbiente_Ambienteacessoinicialcommit = (DateTime) DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTAmbiente_Ambienteacessoinicialcommit = (DateTime) DateTimeUtil.CToT2( value);
          }
 
       }
@@ -2584,7 +2584,7 @@ namespace GeneXus.Programs.administrativo
 
          set {
             // Values set through XML skip SetDirty.
-            gxTv_SdtSDTAmbiente_Ambienteultimoenvioalertas = (DateTime) DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTAmbiente_Ambienteultimoenvioalertas = (DateTime) DateTimeUtil.CToT2( value);
          }
 
       }
@@ -2631,7 +2631,7 @@ namespace GeneXus.Programs.administrativo
 
          set {
             // Values set through XML skip SetDirty.
-            gxTv_SdtSDTAmbiente_Ambienteconsultadatasefaz = (DateTime) DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTAmbiente_Ambienteconsultadatasefaz = (DateTime) DateTimeUtil.CToT2( value);
          }
 
       }
@@ -2876,7 +2876,7 @@ namespace GeneXus.Programs.administrativo
 
          set {
             // Values set through XML skip SetDirty.
-            gxTv_SdtSDTAmbiente_Ambienteconfiguracaodatahoraalteracao = (DateTime) DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTAmbiente_Ambienteconfiguracaodatahoraalteracao = (DateTime) DateTimeUtil.CToT2( value);
          }
 
       }
@@ -3106,7 +3106,7 @@ namespace GeneXus.Programs.administrativo
 
          set {
             // Values set through XML skip SetDirty.
-            gxTv_SdtSDTAmbiente_Ambientedatamaximatrace = (DateTime) DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTAmbiente_Ambientedatamaximatrace = (DateTime) DateTimeUtil.CToT2( value);
          }
 
       }

@@ -500,7 +500,7 @@ namespace GeneXus.Programs.externo {
          }
 
          set {
-            gxTv_SdtSDTExternoAberturaCaixa_Inicio = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTExternoAberturaCaixa_Inicio = DateTimeUtil.CToT2(value);
          }
 
       }
@@ -533,7 +533,7 @@ namespace GeneXus.Programs.externo {
          }
 
          set {
-            gxTv_SdtSDTExternoAberturaCaixa_Fim = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTExternoAberturaCaixa_Fim = DateTimeUtil.CToT2(value);
          }
 
       }

@@ -120,8 +120,8 @@ namespace GeneXus.Programs.api
 				return new GxDatetimeString(gxTv_SdtSDTRetornoDataHoraSefaz_Data).value ;
 			}
 			set { 
-				// Read through a date conversion, CToD2, while the REST side below uses CToT2.
-				gxTv_SdtSDTRetornoDataHoraSefaz_Data = DateTimeUtil.CToD2(value);
+				// Read through a date-time conversion, CToT2, as the REST side below does.
+				gxTv_SdtSDTRetornoDataHoraSefaz_Data = DateTimeUtil.CToT2(value);
 			}
 		}
 

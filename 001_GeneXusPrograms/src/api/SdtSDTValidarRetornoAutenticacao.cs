@@ -315,7 +315,7 @@ namespace GeneXus.Programs.api {
 			// Setting this does not call SetDirty, unlike the DateTime property, so deserialised
 			// dates are not marked as changed.
 			set	{
-				gxTv_SdtSDTValidarRetornoAutenticacao_Datahorasefaz = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTValidarRetornoAutenticacao_Datahorasefaz = DateTimeUtil.CToT2(value);
 			}
 		}
 		[  SoapIgnore]
@@ -426,7 +426,7 @@ namespace GeneXus.Programs.api {
 			}
 			// Also skips SetDirty, matching the DataHoraSefaz setter.
 			set	{
-				gxTv_SdtSDTValidarRetornoAutenticacao_Datahoraregistro = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTValidarRetornoAutenticacao_Datahoraregistro = DateTimeUtil.CToT2(value);
 			}
 		}
 		[  SoapIgnore]

@@ -186,10 +186,10 @@ namespace GeneXus.Programs.api
 					return null;
 				return new GxDatetimeString(gxTv_SdtSDTRetornoCSRT_SDTRetornoCSRTItem_Dataatualizacao).value ;
 			}
-			// Parsed with DateTimeUtil.CToD2 and stored without SetDirty, unlike the DateTime
+			// Parsed with DateTimeUtil.CToT2 and stored without SetDirty, unlike the DateTime
 			// setter.
 			set {
-				gxTv_SdtSDTRetornoCSRT_SDTRetornoCSRTItem_Dataatualizacao = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTRetornoCSRT_SDTRetornoCSRTItem_Dataatualizacao = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -219,7 +219,7 @@ namespace GeneXus.Programs.api
 				return new GxDatetimeString(gxTv_SdtSDTRetornoCSRT_SDTRetornoCSRTItem_Datacsrt).value ;
 			}
 			set {
-				gxTv_SdtSDTRetornoCSRT_SDTRetornoCSRTItem_Datacsrt = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTRetornoCSRT_SDTRetornoCSRTItem_Datacsrt = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -172,10 +172,10 @@ namespace GeneXus.Programs.blacklistemails
 					return null;
 				return new GxDatetimeString(gxTv_SdtSDTEmailsBlackList_item_Blkfecharegistro).value ;
 			}
-			// Parsed with DateTimeUtil.CToD2. Unlike the DateTime property below, this setter does
+			// Parsed with DateTimeUtil.CToT2. Unlike the DateTime property below, this setter does
 			// not call SetDirty.
 			set { 
-				 gxTv_SdtSDTEmailsBlackList_item_Blkfecharegistro = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDTEmailsBlackList_item_Blkfecharegistro = DateTimeUtil.CToT2(value);
 				}
 		}
 		/// <summary>
@@ -208,7 +208,7 @@ namespace GeneXus.Programs.blacklistemails
 				return new GxDatetimeString(gxTv_SdtSDTEmailsBlackList_item_Blkfechaliberacion).value ;
 			}
 			set { 
-				 gxTv_SdtSDTEmailsBlackList_item_Blkfechaliberacion = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDTEmailsBlackList_item_Blkfechaliberacion = DateTimeUtil.CToT2(value);
 				}
 		}
 		[SoapIgnore]

@@ -199,7 +199,7 @@ namespace GeneXus.Programs.blacklistemails
 			}
 			// Unlike the DateTime setter below, this setter does not call SetDirty.
 			set {
-				 gxTv_SdtSDTEmailsBlackList_item_Blkfecharegistro = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDTEmailsBlackList_item_Blkfecharegistro = DateTimeUtil.CToT2(value);
 			}
 		}
 		[XmlIgnore]
@@ -228,7 +228,7 @@ namespace GeneXus.Programs.blacklistemails
 				return new GxDatetimeString(gxTv_SdtSDTEmailsBlackList_item_Blkfechaliberacion).value ;
 			}
 			set {
-				 gxTv_SdtSDTEmailsBlackList_item_Blkfechaliberacion = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDTEmailsBlackList_item_Blkfechaliberacion = DateTimeUtil.CToT2(value);
 			}
 		}
 		[XmlIgnore]

@@ -121,9 +121,9 @@ namespace GeneXus.Programs.extensoes
 				return new GxDatetimeString(gxTv_SdtSDTUsoExtension_SDTUsoExtensionItem_Extentfechacambio).value ;
 			}
 			set {
-				// The setter parses with CToD2 and does not call SetDirty, unlike the DateTime
+				// The setter parses with CToT2 and does not call SetDirty, unlike the DateTime
 				// property below.
-				gxTv_SdtSDTUsoExtension_SDTUsoExtensionItem_Extentfechacambio = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTUsoExtension_SDTUsoExtensionItem_Extentfechacambio = DateTimeUtil.CToT2(value);
 			}
 		}
 

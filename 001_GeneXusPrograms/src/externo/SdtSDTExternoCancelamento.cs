@@ -534,10 +534,10 @@ namespace GeneXus.Programs.externo
 				return new GxDatetimeString(gxTv_SdtSDTExternoCancelamento_Registradoem).value ;
 			}
 			set {
-				 // This setter parses the incoming text with CToD2 and does not call SetDirty.
+				 // This setter parses the incoming text with CToT2 and does not call SetDirty.
 				 // Deserializing RegistradoEm therefore does not mark the field as changed, unlike
 				 // the typed setter below.
-				 gxTv_SdtSDTExternoCancelamento_Registradoem = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDTExternoCancelamento_Registradoem = DateTimeUtil.CToT2(value);
 			}
 
 		}

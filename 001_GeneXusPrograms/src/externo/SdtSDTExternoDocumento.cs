@@ -654,9 +654,9 @@ namespace GeneXus.Programs.externo
 				return new GxDatetimeString(gxTv_SdtSDTExternoDocumento_Datahorasefaz).value ;
 			}
 			set {
-				// The setter converts text through CToD2 and does not call SetDirty. Values loaded
+				// The setter converts text through CToT2 and does not call SetDirty. Values loaded
 				// from XML are therefore not marked dirty.
-				gxTv_SdtSDTExternoDocumento_Datahorasefaz = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTExternoDocumento_Datahorasefaz = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -2277,7 +2277,7 @@ namespace GeneXus.Programs.externo
 				return new GxDatetimeString(gxTv_SdtSDTExternoDocumento_Registradoem).value ;
 			}
 			set {
-				gxTv_SdtSDTExternoDocumento_Registradoem = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTExternoDocumento_Registradoem = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -191,7 +191,7 @@ namespace GeneXus.Programs.externo
 
 		/// <summary>
 		/// On XML output, MinValue is written as a nil element. On input, the value goes through
-		/// CToD2 without SetDirty, so a deserialized date is not marked dirty.
+		/// CToT2 without SetDirty, so a deserialized date is not marked dirty.
 		/// </summary>
 		[SoapElement(ElementName="DataHora")]
 		[XmlElement(ElementName="DataHora", IsNullable=true)]
@@ -203,7 +203,7 @@ namespace GeneXus.Programs.externo
 					return new GxDatetimeString(gxTv_SdtSDTExternoTEF_Datahora).value ;
 			}
 			set {
-				gxTv_SdtSDTExternoTEF_Datahora = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTExternoTEF_Datahora = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -209,12 +209,12 @@ namespace GeneXus.Programs.externo {
             return new GxDatetimeString(gxTv_SdtSDTExternoAutorizacao_Datahora).value ;
          }
 
-         // Parsing goes through CToD2, which is the date conversion, while the JSON wrapper uses
-         // CToT2; whether a time part survives an XML round trip depends on that helper. This
+         // Parsing goes through CToT2, the date-time conversion the JSON wrapper also uses, so
+         // the time part survives an XML round trip. This
          // setter also writes the field directly and never calls SetDirty, unlike the typed setter
          // below.
          set {
-            gxTv_SdtSDTExternoAutorizacao_Datahora = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTExternoAutorizacao_Datahora = DateTimeUtil.CToT2( value);
          }
 
       }

@@ -434,7 +434,7 @@ namespace GeneXus.Programs.externo
 
 		/// <summary>
 		/// Inicio is an XML element that can be null. DateTime.MinValue stands for "no value" and
-		/// is written as a nil element. The setter parses text with CToD2 and skips SetDirty.
+		/// is written as a nil element. The setter parses text with CToT2 and skips SetDirty.
 		/// </summary>
 		[SoapElement(ElementName="Inicio")]
 		[XmlElement(ElementName="Inicio" , IsNullable=true)]
@@ -447,7 +447,7 @@ namespace GeneXus.Programs.externo
 			}
 
 			set {
-				 gxTv_SdtSDTExternoTransacao_Inicio = DateTimeUtil.CToD2( value);
+				 gxTv_SdtSDTExternoTransacao_Inicio = DateTimeUtil.CToT2( value);
 			}
 
 		}
@@ -481,7 +481,7 @@ namespace GeneXus.Programs.externo
 			}
 
 			set {
-				 gxTv_SdtSDTExternoTransacao_Fim = DateTimeUtil.CToD2( value);
+				 gxTv_SdtSDTExternoTransacao_Fim = DateTimeUtil.CToT2( value);
 			}
 
 		}

@@ -180,9 +180,9 @@ namespace GeneXus.Programs.externo {
             return new GxDatetimeString(gxTv_SdtSDTExternoTransacoes_Geradoem).value ;
          }
 
-         // Uses CToD2, the date parser, while the REST setter uses CToT2. It also skips SetDirty.
+         // Uses CToT2, the date-time parser, as the REST setter does. It also skips SetDirty.
          set {
-            gxTv_SdtSDTExternoTransacoes_Geradoem = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTExternoTransacoes_Geradoem = DateTimeUtil.CToT2( value);
          }
 
       }

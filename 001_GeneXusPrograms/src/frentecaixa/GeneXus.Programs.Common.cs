@@ -389,7 +389,7 @@ namespace GeneXus.Programs.frentecaixa {
          // SetDirty, so a value that arrives through XML or SOAP does not mark
          // DocumentoTransacaoInicio as changed.
          set {
-            gxTv_SdtSDTSelecionarDAV_DAV_Documentotransacaoinicio = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTSelecionarDAV_DAV_Documentotransacaoinicio = DateTimeUtil.CToT2(value);
          }
 
       }
@@ -808,7 +808,7 @@ namespace GeneXus.Programs.frentecaixa {
          // SetDirty, so a value that arrives through XML or SOAP does not mark
          // TmpDocumentoDataHora as changed.
          set {
-            gxTv_SdtSDTSelecionarDocumentoTemporario_Documento_Tmpdocumentodatahora = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTSelecionarDocumentoTemporario_Documento_Tmpdocumentodatahora = DateTimeUtil.CToT2(value);
          }
 
       }

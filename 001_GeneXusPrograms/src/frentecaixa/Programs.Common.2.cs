@@ -121,9 +121,9 @@ namespace GeneXus.Programs.frentecaixa {
 				return new GxDatetimeString(gxTv_SdtSDTResolucaoErrosVenda_Erro_Logdatahora).value ;
 			}
 			set {
-				// Reading XML goes through CToD2, while the REST wrapper uses CToT2, so the two
-				// input paths are parsed by different conversions.
-				gxTv_SdtSDTResolucaoErrosVenda_Erro_Logdatahora = DateTimeUtil.CToD2(value);
+				// Reading XML goes through CToT2, as the REST wrapper does, so the two input paths
+				// are parsed by the same conversion.
+				gxTv_SdtSDTResolucaoErrosVenda_Erro_Logdatahora = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -205,9 +205,9 @@ namespace GeneXus.Programs.frentecaixa
           }
 
          set {
-            // Incoming text is parsed with DateTimeUtil.CToD2. A null from XML would be passed
+            // Incoming text is parsed with DateTimeUtil.CToT2. A null from XML would be passed
             // straight into that call.
-            gxTv_SdtDevolucaoData_LocalizarDocumento_Datainicial = DateTimeUtil.CToD2( value);
+            gxTv_SdtDevolucaoData_LocalizarDocumento_Datainicial = DateTimeUtil.CToT2( value);
          }
 
       }
@@ -241,7 +241,7 @@ namespace GeneXus.Programs.frentecaixa
           }
 
          set {
-            gxTv_SdtDevolucaoData_LocalizarDocumento_Datafinal = DateTimeUtil.CToD2( value);
+            gxTv_SdtDevolucaoData_LocalizarDocumento_Datafinal = DateTimeUtil.CToT2( value);
          }
 
       }

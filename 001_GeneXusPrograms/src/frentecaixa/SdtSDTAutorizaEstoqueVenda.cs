@@ -318,7 +318,7 @@ namespace GeneXus.Programs.frentecaixa
 
       /// <summary>
       /// DateTime.MinValue stands for no date. It is written as a nil XML element, while any other
-      /// value is formatted by GxDatetimeString. Parsing goes through CToD2 and skips SetDirty.
+      /// value is formatted by GxDatetimeString. Parsing goes through CToT2 and skips SetDirty.
       /// </summary>
       [  SoapElement( ElementName = "EstoqueUltimaCarga" )]
       [  XmlElement( ElementName = "EstoqueUltimaCarga"   , IsNullable=true)]
@@ -330,7 +330,7 @@ namespace GeneXus.Programs.frentecaixa
             return new GxDatetimeString( gxTv_SdtSDTAutorizaEstoqueVenda_Estoqueultimacarga).value ;
          }
          set {
-            gxTv_SdtSDTAutorizaEstoqueVenda_Estoqueultimacarga = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTAutorizaEstoqueVenda_Estoqueultimacarga = DateTimeUtil.CToT2( value);
          }
       }
 

@@ -1732,7 +1732,7 @@ namespace GeneXus.Programs.frentecaixa
       /// <summary>
       /// XML form of the inclusion timestamp. MinValue is reported as null, and IsNullable makes
       /// XmlSerializer write the element with xsi:nil instead of leaving it out. Any other value is
-      /// formatted by GxDatetimeString. The setter parses through DateTimeUtil.CToD2 and does not
+      /// formatted by GxDatetimeString. The setter parses through DateTimeUtil.CToT2 and does not
       /// call SetDirty.
       /// </summary>
       [XmlElement(ElementName="ImpostoUFInclusaoDataHora" , IsNullable=true )]
@@ -1748,7 +1748,7 @@ namespace GeneXus.Programs.frentecaixa
          }
 
          set {
-            gxTv_SdtSDTImpostoUF_Impostoufinclusaodatahora = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTImpostoUF_Impostoufinclusaodatahora = DateTimeUtil.CToT2(value);
          }
 
       }
@@ -1784,7 +1784,7 @@ namespace GeneXus.Programs.frentecaixa
          }
 
          set {
-            gxTv_SdtSDTImpostoUF_Impostoufalteracaodatahora = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTImpostoUF_Impostoufalteracaodatahora = DateTimeUtil.CToT2(value);
          }
 
       }

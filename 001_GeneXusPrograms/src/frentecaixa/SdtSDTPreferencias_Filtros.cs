@@ -192,7 +192,7 @@ namespace GeneXus.Programs.frentecaixa
 		}
 
 		/// <summary>
-		/// XML side of DataIni: MinValue goes out as null, and incoming text is parsed by CToD2
+		/// XML side of DataIni: MinValue goes out as null, and incoming text is parsed by CToT2
 		/// without marking the field dirty.
 		/// </summary>
 		[XmlElement(ElementName="DataIni", IsNullable=true)]
@@ -205,7 +205,7 @@ namespace GeneXus.Programs.frentecaixa
 				return new GxDatetimeString(gxTv_SdtSDTPreferencias_Filtros_Dataini).value ;
 			}
 			set { 
-				gxTv_SdtSDTPreferencias_Filtros_Dataini = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTPreferencias_Filtros_Dataini = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -239,7 +239,7 @@ namespace GeneXus.Programs.frentecaixa
 				return new GxDatetimeString(gxTv_SdtSDTPreferencias_Filtros_Datafim).value ;
 			}
 			set { 
-				gxTv_SdtSDTPreferencias_Filtros_Datafim = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTPreferencias_Filtros_Datafim = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -449,7 +449,7 @@ namespace GeneXus.Programs.frentecaixa
 
       /// <summary>
       /// Serializer view of the creation timestamp. MinValue, meaning unset, maps to null, so the
-      /// element goes out as nil instead of a year-1 date. The setter parses the text with CToD2
+      /// element goes out as nil instead of a year-1 date. The setter parses the text with CToT2
       /// and does not call SetDirty.
       /// </summary>
       [SoapElement(ElementName="SangriaReforcoInclusaoDataHora" )]
@@ -463,7 +463,7 @@ namespace GeneXus.Programs.frentecaixa
          }
 
          set {
-            gxTv_SdtSDTSangriaReforco_SDTSangriaReforcoItem_Sangriareforcoinclusaodatahora = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTSangriaReforco_SDTSangriaReforcoItem_Sangriareforcoinclusaodatahora = DateTimeUtil.CToT2(value);
          }
 
       }
@@ -489,7 +489,7 @@ namespace GeneXus.Programs.frentecaixa
 
       /// <summary>
       /// Same null mapping for the change timestamp: MinValue is written as nil, and incoming text
-      /// is parsed with CToD2 without marking the field dirty.
+      /// is parsed with CToT2 without marking the field dirty.
       /// </summary>
       [SoapElement(ElementName="SangriaReforcoAlteracaoDataHora" )]
       [XmlElement(ElementName="SangriaReforcoAlteracaoDataHora" , IsNullable=true )]
@@ -502,7 +502,7 @@ namespace GeneXus.Programs.frentecaixa
          }
 
          set {
-            gxTv_SdtSDTSangriaReforco_SDTSangriaReforcoItem_Sangriareforcoalteracaodatahora = DateTimeUtil.CToD2(value);
+            gxTv_SdtSDTSangriaReforco_SDTSangriaReforcoItem_Sangriareforcoalteracaodatahora = DateTimeUtil.CToT2(value);
          }
 
       }

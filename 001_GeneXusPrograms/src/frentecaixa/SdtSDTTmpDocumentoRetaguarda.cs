@@ -383,7 +383,7 @@ namespace GeneXus.Programs.frentecaixa
          set {
             // Incoming XML text is parsed by the runtime. This setter does not call SetDirty, so
             // only changes through the typed property below are tracked as dirty.
-            gxTv_SdtSDTTmpDocumentoRetaguarda_Tmpdoc_datahora = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTTmpDocumentoRetaguarda_Tmpdoc_datahora = DateTimeUtil.CToT2( value);
          }
 
       }

@@ -218,7 +218,7 @@ namespace GeneXus.Programs.frentecaixa
 			// Unlike the DateTime property, this setter does not call SetDirty. Values arriving
 			// through XML deserialization are therefore not marked as changed.
 			set { 
-				 gxTv_SdtSDTChave_Chaveinclusaodatahora = DateTimeUtil.CToD2( value);
+				 gxTv_SdtSDTChave_Chaveinclusaodatahora = DateTimeUtil.CToT2( value);
 			}
 	
 		}
@@ -253,7 +253,7 @@ namespace GeneXus.Programs.frentecaixa
 			}
 	
 			set { 
-				 gxTv_SdtSDTChave_Chavealteracaodatahora = DateTimeUtil.CToD2( value);
+				 gxTv_SdtSDTChave_Chavealteracaodatahora = DateTimeUtil.CToT2( value);
 			}
 	
 		}

@@ -214,11 +214,11 @@ namespace GeneXus.Programs.frentecaixa
             return new GxDatetimeString(gxTv_SdtSDTFinanceiroCCC_Financeirotransacaodatahorainicio).value ;
          }
 
-         // Runs during deserialisation. The text is parsed with DateTimeUtil.CToD2 straight into
+         // Runs during deserialisation. The text is parsed with DateTimeUtil.CToT2 straight into
          // the field, so this path never calls SetDirty. Only the DateTime property below marks
          // the member as changed.
          set {
-            gxTv_SdtSDTFinanceiroCCC_Financeirotransacaodatahorainicio = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDTFinanceiroCCC_Financeirotransacaodatahorainicio = DateTimeUtil.CToT2( value);
          }
 
       }

@@ -312,9 +312,9 @@ namespace GeneXus.Programs.frentecaixa
 				return new GxDatetimeString(gxTv_SdtSDTAutorizacao_Autorizacaodatahora).value ;
 			}
 			set { 
-				// Parsing goes through CToD2 and sets the field directly, without SetDirty. This
+				// Parsing goes through CToT2 and sets the field directly, without SetDirty. This
 				// matches the other XML-only setter for the amount.
-				gxTv_SdtSDTAutorizacao_Autorizacaodatahora = DateTimeUtil.CToD2(value);;
+				gxTv_SdtSDTAutorizacao_Autorizacaodatahora = DateTimeUtil.CToT2(value);;
 			}
 		}
 

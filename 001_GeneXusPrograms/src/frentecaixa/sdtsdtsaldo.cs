@@ -347,7 +347,7 @@ namespace GeneXus.Programs.frentecaixa
 				return new GxDatetimeString( gxTv_SdtSDTSaldo_Saldoinclusaodatahora).value ;
 			}
 			set {
-				gxTv_SdtSDTSaldo_Saldoinclusaodatahora = DateTimeUtil.CToD2( value);
+				gxTv_SdtSDTSaldo_Saldoinclusaodatahora = DateTimeUtil.CToT2( value);
 			}
 		}
 		[SoapIgnore]
@@ -376,7 +376,7 @@ namespace GeneXus.Programs.frentecaixa
 				return new GxDatetimeString( gxTv_SdtSDTSaldo_Saldoalteracaodatahora).value ;
 			}
 			set {
-				gxTv_SdtSDTSaldo_Saldoalteracaodatahora = DateTimeUtil.CToD2( value);
+				gxTv_SdtSDTSaldo_Saldoalteracaodatahora = DateTimeUtil.CToT2( value);
 			}
 		}
 		[XmlIgnore]

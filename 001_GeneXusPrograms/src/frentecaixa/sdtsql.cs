@@ -247,9 +247,9 @@ namespace GeneXus.Programs.frentecaixa
 			}
 			set
 			{
-				// Parsing goes through CToD2 and does not call SetDirty, unlike the DateTime
+				// Parsing goes through CToT2 and does not call SetDirty, unlike the DateTime
 				// setter.
-				gxTv_SdtSDTSql_Sqlinclusaodatahora = DateTimeUtil.CToD2(value); 
+				gxTv_SdtSDTSql_Sqlinclusaodatahora = DateTimeUtil.CToT2(value); 
 			}
 		}
 
@@ -287,7 +287,7 @@ namespace GeneXus.Programs.frentecaixa
 			}
 			set
 			{
-				gxTv_SdtSDTSql_Sqlalteracaodatahora = DateTimeUtil.CToD2(value); 
+				gxTv_SdtSDTSql_Sqlalteracaodatahora = DateTimeUtil.CToT2(value); 
 			}
 		}
 

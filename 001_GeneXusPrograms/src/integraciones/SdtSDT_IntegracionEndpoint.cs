@@ -397,9 +397,9 @@ namespace GeneXus.Programs.integraciones
 				return new GxDatetimeString(gxTv_SdtSDT_IntegracionEndpoint_Integepfchmod).value ;
 			}
 			set {
-				// Incoming text is converted back with CToD2; setting through this property does
+				// Incoming text is converted back with CToT2; setting through this property does
 				// not call SetDirty, unlike the DateTime property below.
-				gxTv_SdtSDT_IntegracionEndpoint_Integepfchmod = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDT_IntegracionEndpoint_Integepfchmod = DateTimeUtil.CToT2(value);
 			}
 		}
 

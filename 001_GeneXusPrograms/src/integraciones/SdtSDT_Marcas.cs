@@ -136,9 +136,8 @@ namespace GeneXus.Programs.integraciones
 			}
 
 			set {
-				// The XML setter parses with CToD2, a date routine, while the REST setter uses
-				// CToT2.
-				gxTv_SdtSDT_Marcas_Fechahora = DateTimeUtil.CToD2( value);
+				// The XML setter parses with CToT2, a date-time routine, as the REST setter does.
+				gxTv_SdtSDT_Marcas_Fechahora = DateTimeUtil.CToT2( value);
 			}
 
 		}

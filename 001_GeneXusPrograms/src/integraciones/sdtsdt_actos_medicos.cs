@@ -123,7 +123,7 @@ namespace GeneXus.Programs.integraciones {
 			}
 			set { 
 				// Setting through this path does not call SetDirty, unlike the DateTime property.
-				gxTv_SdtSDT_Actos_Medicos_Fechahora = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDT_Actos_Medicos_Fechahora = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -266,7 +266,7 @@ namespace GeneXus.Programs.integraciones
          }
          set {
             // Setting the text does not call SetDirty, unlike the DateTime property below.
-            gxTv_SdtSDT_Guardias_Actos_Medicos_Guardia_Fechaini = DateTimeUtil.CToD2( value);
+            gxTv_SdtSDT_Guardias_Actos_Medicos_Guardia_Fechaini = DateTimeUtil.CToT2( value);
          }
 
       }

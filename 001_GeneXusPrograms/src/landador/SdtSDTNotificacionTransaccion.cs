@@ -224,7 +224,7 @@ namespace GeneXus.Programs.landador
 				return new GxDatetimeString(gxTv_SdtSDTNotificacionTransaccion_Notificacionfecharevision).value ;
 			}
 			set {
-				gxTv_SdtSDTNotificacionTransaccion_Notificacionfecharevision = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTNotificacionTransaccion_Notificacionfecharevision = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -179,7 +179,7 @@ namespace GeneXus.Programs.wwpbaseobjects
 			// Does not call SetDirty, so a date set by XML deserialization is not marked dirty,
 			// unlike one set through gxTpr_Notificationdatetime.
 			set {
-				 gxTv_SdtSDTNotificationsData_SDTNotificationsDataItem_Notificationdatetime = DateTimeUtil.CToD2(value);
+				 gxTv_SdtSDTNotificationsData_SDTNotificationsDataItem_Notificationdatetime = DateTimeUtil.CToT2(value);
 			}
 		}
 

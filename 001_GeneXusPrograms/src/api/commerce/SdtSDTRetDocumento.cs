@@ -358,9 +358,9 @@ namespace GeneXus.Programs.api.commerce
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtSDTParametrosConsultaDocumento_Datafinal).value ;
 			}
 			set {
-				// Incoming text goes through CToD2 into the same field. This setter does not call
+				// Incoming text goes through CToT2 into the same field. This setter does not call
 				// SetDirty, while gxTpr_Datafinal does.
-				gxTv_SdtSDTParametrosConsultaDocumento_Datafinal = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTParametrosConsultaDocumento_Datafinal = DateTimeUtil.CToT2(value);
 			}
 		}
 
@@ -392,7 +392,7 @@ namespace GeneXus.Programs.api.commerce
 			}
 			set {
 				// Like DataFinal, this setter does not mark the field dirty.
-				gxTv_SdtSDTParametrosConsultaDocumento_Datainicial = DateTimeUtil.CToD2(value);
+				gxTv_SdtSDTParametrosConsultaDocumento_Datainicial = DateTimeUtil.CToT2(value);
 			}
 		}
 

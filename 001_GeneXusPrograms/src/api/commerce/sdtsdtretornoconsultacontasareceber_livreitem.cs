@@ -396,9 +396,8 @@ namespace GeneXus.Programs.api.commerce {
          }
 
          set {
-            // The same CToD2 conversion used for the date-only fields also parses this date-time
-            // text.
-            gxTv_SdtSDTRetornoConsultaContasAReceber_LivreItem_Recebimentodataoperacao = DateTimeUtil.CToD2(value);
+            // The date-time conversion CToT2 parses this date-time text, keeping the time part.
+            gxTv_SdtSDTRetornoConsultaContasAReceber_LivreItem_Recebimentodataoperacao = DateTimeUtil.CToT2(value);
          }
 
       }
