@@ -149,7 +149,7 @@ namespace GeneXus.Core.genexus.common
 			}
 
 			set {
-				gxTv_SdtGeolocationProximityAlert_Expirationtime = DateTimeUtil.CToD2(value);
+				gxTv_SdtGeolocationProximityAlert_Expirationtime = DateTimeUtil.CToT2(value);
 			}
 		}
 

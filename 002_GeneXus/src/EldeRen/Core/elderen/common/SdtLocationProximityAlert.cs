@@ -170,7 +170,7 @@ namespace GeneXus.Core.genexus.common
 				return new GxDatetimeString(gxTv_SdtLocationProximityAlert_Expirationtime).value ;
 			}
 			set { 
-				gxTv_SdtLocationProximityAlert_Expirationtime = DateTimeUtil.CToD2(value);
+				gxTv_SdtLocationProximityAlert_Expirationtime = DateTimeUtil.CToT2(value);
 			}
 		}
 

@@ -165,7 +165,7 @@ namespace GeneXus.Core.genexus.common
 			}
 
 			set {
-				gxTv_SdtGeolocationInfo_Time = DateTimeUtil.CToD2( value);
+				gxTv_SdtGeolocationInfo_Time = DateTimeUtil.CToT2( value);
 			}
 
 		}

@@ -151,7 +151,7 @@ namespace GeneXus.Core.genexus.common
 			set {
 				// This setter skips SetDirty, so values read from XML are not marked as changed,
 				// while the DateTime setter below does mark them.
-				gxTv_SdtLocationInfo_Time = DateTimeUtil.CToD2(value);
+				gxTv_SdtLocationInfo_Time = DateTimeUtil.CToT2(value);
 			}
 
 		}

@@ -119,7 +119,7 @@ namespace GeneXus.Core.genexus.sd.synchronization
 
       /// <summary>
       /// In XML, DateTime.MinValue stands for "no timestamp" and is written as a nil element. On
-      /// input, the text is parsed through CToD2.
+      /// input, the text is parsed through CToT2.
       /// </summary>
       [SoapElement(ElementName="EventTimestamp" )]
       [XmlElement(ElementName="EventTimestamp"  , IsNullable=true)]
@@ -132,7 +132,7 @@ namespace GeneXus.Core.genexus.sd.synchronization
          }
 
          set {
-            gxTv_SdtSynchronizationEventList_SynchronizationEventListItem_Eventtimestamp = DateTimeUtil.CToD2( value);
+            gxTv_SdtSynchronizationEventList_SynchronizationEventListItem_Eventtimestamp = DateTimeUtil.CToT2( value);
          }
 
       }

@@ -116,7 +116,7 @@ namespace GeneXus.Core.genexus.sd.synchronization
          }
 
          set {
-            gxTv_SdtSynchronizationEventResultList_SynchronizationEventResultListItem_Eventtimestamp = DateTimeUtil.CToD2( value);
+            gxTv_SdtSynchronizationEventResultList_SynchronizationEventResultListItem_Eventtimestamp = DateTimeUtil.CToT2( value);
          }
 
       }
