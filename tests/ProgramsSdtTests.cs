@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Runtime.Serialization.Json;
 using System.Text;
@@ -31,6 +32,11 @@ namespace GeneXus.Tests
 			back.FromXml(xml, "");
 			Assert.Equal("A & B", back.gxTpr_Caption);
 			Assert.Equal("https://example.org/?a=1", back.gxTpr_Url);
+			SdtSdtTrabalhoGenericoComCampoDateTime stamp = new SdtSdtTrabalhoGenericoComCampoDateTime(new GxContext());
+			stamp.gxTpr_Datetime = new DateTime(2024, 5, 1, 10, 30, 15);
+			SdtSdtTrabalhoGenericoComCampoDateTime stampBack = new SdtSdtTrabalhoGenericoComCampoDateTime(new GxContext());
+			stampBack.FromXml(stamp.ToXml(), "");
+			Assert.Equal(new DateTime(2024, 5, 1, 10, 30, 15), stampBack.gxTpr_Datetime);
 		}
 
 		[Fact]
