@@ -29,6 +29,9 @@ namespace GeneXus.Programs
 			string Gx_mti4_ret = "";
 			context.nSOAPErr = 0;
 			context.sSOAPErrMsg = "";
+			currSoapErr = 0;
+			currSoapErrmsg = "";
+			soapFault = 0;
 			this.GXSoapHTTPClient = new GeneXus.Http.Client.GxHttpClient( context);
 			GXSoapHTTPClient.Host = "ws.signature.cl";
 			GXSoapHTTPClient.Port = 80;
@@ -223,6 +226,9 @@ namespace GeneXus.Programs
 			string Gx_mti4_ret = "";
 			context.nSOAPErr = 0;
 			context.sSOAPErrMsg = "";
+			currSoapErr = 0;
+			currSoapErrmsg = "";
+			soapFault = 0;
 			this.GXSoapHTTPClient = new GeneXus.Http.Client.GxHttpClient( context);
 			GXSoapHTTPClient.Host = "ws.signature.cl";
 			GXSoapHTTPClient.Port = 80;

@@ -36,6 +36,9 @@ namespace GeneXus.Programs {
 			// The context error state is reset so the caller only sees the result of this call.
 			context.nSOAPErr = 0;
 			context.sSOAPErrMsg = "";
+			this.currSoapErr = 0;
+			this.currSoapErrmsg = "";
+			this.soapFault = 0;
 			/* Execute Proc */
 			GXSoapHTTPClient.Host = "www.dealer-portal.example";
 			GXSoapHTTPClient.Port = 80;
