@@ -223,8 +223,8 @@ namespace GeneXus.Programs{
 		/// </summary>
 		public void soapFaultHandling( )
 		{
-			GXSoapXMLReader.Read();
-			while ( StringUtil.StrCmp(GXSoapXMLReader.LocalName, "Fault") != 0 || GXSoapXMLReader.NodeType != 2 )
+			GXSoapError = GXSoapXMLReader.Read();
+			while ( ( StringUtil.StrCmp(GXSoapXMLReader.LocalName, "Fault") != 0 || GXSoapXMLReader.NodeType != 2 ) && ( GXSoapError > 0 ) )
 			{
 				if ( StringUtil.StrCmp(StringUtil.Lower( GXSoapXMLReader.Name), "faultcode") == 0 )
 				{
@@ -238,7 +238,7 @@ namespace GeneXus.Programs{
 				{
 					sDetail = GXSoapXMLReader.Value;
 				}
-				GXSoapXMLReader.Read();
+				GXSoapError = GXSoapXMLReader.Read();
 			}
 			if ( StringUtil.StringSearch( StringUtil.Lower( sFaultCode), "client", 1) > 0 )
 			{

@@ -245,13 +245,13 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Reads faultcode, faultstring and detail until the closing Fault tag, then maps the fault
-		/// code to -20004 for client, -20005 for server or -20006 otherwise.
+		/// Reads faultcode, faultstring and detail until the closing Fault tag or the end of input,
+		/// then maps the fault code to -20004 for client, -20005 for server or -20006 otherwise.
 		/// </summary>
 		public void soapFaultHandling( )
 		{
-			GXSoapXMLReader.Read();
-			while ( ( StringUtil.StrCmp(GXSoapXMLReader.LocalName, "Fault") != 0 ) || ( GXSoapXMLReader.NodeType != 2 ) )
+			GXSoapError = GXSoapXMLReader.Read();
+			while ( ( ( StringUtil.StrCmp(GXSoapXMLReader.LocalName, "Fault") != 0 ) || ( GXSoapXMLReader.NodeType != 2 ) ) && ( GXSoapError > 0 ) )
 			{
 				if ( StringUtil.StrCmp(StringUtil.Lower( GXSoapXMLReader.Name), "faultcode") == 0 )
 				{
@@ -273,7 +273,7 @@ namespace GeneXus.Programs
 						sDetail = GXSoapXMLReader.Value;
 					}
 				}
-				GXSoapXMLReader.Read();
+				GXSoapError = GXSoapXMLReader.Read();
 			}
 			// Matching is a case-insensitive substring, so a prefixed code such as soap:Client
 			// still counts as a client fault.
