@@ -21,6 +21,7 @@ namespace GeneXus.Programs{
 	{
 		public SdtConsultaCFDIService( )
 		{
+			context = new GxContext();
 			constructorCallingAssembly = System.Reflection.Assembly.GetCallingAssembly();
 			
 			initialize() ;
