@@ -302,6 +302,24 @@ namespace GeneXus.Tests
 			Assert.Equal(-1, context.nSOAPErr);
 			Assert.NotEqual("", context.sSOAPErrMsg);
 			Assert.Equal("", outxml);
+			// A second call on the same client after a fault reports its own outcome, not the fault.
+			using (CadastreServer cadastre = new CadastreServer())
+			{
+				cadastre.Start(0);
+				PointAt(cadastre, "WSObtenerDatosPredial");
+				Environment.SetEnvironmentVariable("Location:WSObtenerDatosPredial:CancelOnError", "2");
+				cadastre.AddProperty("01-002-0003", "Ana Pérez", DateTime.Today.Year, 100m);
+				GxContext predialContext = new GxContext();
+				SdtWSObtenerDatosPredial predial = new SdtWSObtenerDatosPredial(predialContext);
+				string owner, period, folio, status;
+				decimal due;
+				short predialError;
+				predial.execute("MUN1", "", out owner, out period, out folio, out due, out status, out predialError);
+				Assert.Equal(-20004, predialContext.nSOAPErr);
+				predial.execute("MUN1", "01-002-0003", out owner, out period, out folio, out due, out status, out predialError);
+				Assert.Equal(0, predialContext.nSOAPErr);
+				Assert.Equal("Ana Pérez", owner);
+			}
 		}
 
 		internal static void PointAt(StandInServer server, params string[] locations)
