@@ -391,7 +391,7 @@ namespace GeneXus.Programs {
 				xServerAttributeOverride.Add(this.GetType(), "gxTpr_Mdacodigo_Z", xAttributes);
 				xServerAttributeOverride.Add(this.GetType(), "gxTpr_Mdadescricao_Z", xAttributes);
 				xServerAttributeOverride.Add(this.GetType(), "gxTpr_Mdanroutilizada_Z", xAttributes);
-				s = new XmlSerializer(this.GetType(), xServerAttributeOverride, new Type[]{}, null, sNameSpace);
+				s = OverridesSerializer(this.GetType(), xServerAttributeOverride, sNameSpace);
 			}
 			else
 			{

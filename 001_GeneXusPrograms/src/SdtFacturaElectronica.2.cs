@@ -420,7 +420,7 @@ namespace GeneXus.Programs
 				// The overrides apply only to this serializer. The empty Type array adds no extra
 				// types, the null root attribute keeps the default root element, and sNameSpace
 				// becomes the default namespace of the output.
-				serializer = new XmlSerializer(GetType(), xmlOverrides, new Type[]{}, null, sNameSpace);
+				serializer = OverridesSerializer(GetType(), xmlOverrides, sNameSpace);
 			}
 			else
 			{

@@ -70,7 +70,7 @@ namespace GeneXus.Programs {
 				attr.Add(GetType(), "gxTpr_Detvalretperc_N", attrUnmanagedObjects);
 				// Overrides produce a different serializer shape, so this branch has to build its
 				// own XmlSerializer rather than use the plain constructor below.
-				sXMLSerializer = new XmlSerializer(GetType(), attr, new Type[]{}, null, sNameSpace);
+				sXMLSerializer = OverridesSerializer(GetType(), attr, sNameSpace);
 			}
 			else
 			{

@@ -61,7 +61,7 @@ namespace GeneXus.Programs
 				attributes.Add(this.GetType(), "gxTpr_Modified", attrs);
 				attributes.Add(this.GetType(), "gxTpr_Initialized", attrs);
 				attributes.Add(this.GetType(), "gxTpr_Feemitelefono_Z", attrs);
-				serializer = new XmlSerializer(this.GetType(), attributes, new System.Type[] {}, null, sNameSpace);
+				serializer = OverridesSerializer(this.GetType(), attributes, sNameSpace);
 			}
 			else
 			{

@@ -72,7 +72,7 @@ namespace GeneXus.Programs
 				cXmlAttOver.Add(this.GetType(), "gxTpr_Ferechazoeedescripcion_N", cXmlAtts);
 				// Every override is added to the same XmlAttributes instance. Each listed member
 				// is ignored in the same way.
-				cTool = new XmlSerializer(this.GetType(), cXmlAttOver, new Type[] { }, null, sNameSpace);
+				cTool = OverridesSerializer(this.GetType(), cXmlAttOver, sNameSpace);
 			}
 			else
 			{

@@ -89,10 +89,10 @@ namespace GeneXus.Programs {
             xmlOver.Add(this.GetType(), "gxTpr_Refnrocferef_N", xmlAttrs);
             xmlOver.Add(this.GetType(), "gxTpr_Refrazonref_N", xmlAttrs);
             xmlOver.Add(this.GetType(), "gxTpr_Reffechacferef_N", xmlAttrs);
-            // The serializer is built on every call because the overrides differ by includeState.
+            // The serializer with the overrides is made once per type and namespace and then reused.
             // Overrides are keyed by type and property name, so the names here must match the
             // property names exactly.
-            xmlSerializer = new XmlSerializer(this.GetType(), xmlOver, new Type[]{}, null, sNameSpace);
+            xmlSerializer = OverridesSerializer(this.GetType(), xmlOver, sNameSpace);
          }
          else
          {

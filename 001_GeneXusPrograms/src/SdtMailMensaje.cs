@@ -135,7 +135,7 @@ public class SdtMailMensaje : GxSilentTrnSdt, System.Web.SessionState.IRequiresS
          overrides.Add(this.GetType(), "gxTpr_Mailmensajerefinterna_N", attributes);
          // An empty extra-types array and a null root keep the default root element from the
          // class's XmlRoot attribute ("MailMensaje").
-         serializer = new XmlSerializer(this.GetType(), overrides, new Type[0],  null, sNameSpace);
+         serializer = OverridesSerializer(this.GetType(), overrides, sNameSpace);
       }
       else
       {

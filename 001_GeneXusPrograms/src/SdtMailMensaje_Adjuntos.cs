@@ -54,7 +54,7 @@ namespace GeneXus.Programs
 				xover.Add(this.GetType(), "gxTpr_Mailmensajebodyattachmentfilename_Z", attrs);
 				xover.Add(this.GetType(), "gxTpr_Mailmensajebodyattachmentfiletype_Z", attrs);
 				xover.Add(this.GetType(), "gxTpr_Mailmensajebodyattachmentfileprocesado_Z", attrs);
-				s = new System.Xml.Serialization.XmlSerializer(this.GetType(), xover, new Type[0], null, sNameSpace);
+				s = OverridesSerializer(this.GetType(), xover, sNameSpace);
 
 			}
 			else

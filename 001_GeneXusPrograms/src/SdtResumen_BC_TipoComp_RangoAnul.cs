@@ -65,8 +65,8 @@ namespace GeneXus.Programs {
             overrides.Add(this.GetType(),"gxTpr_Rdaserie_Z", attributes);
             overrides.Add(this.GetType(),"gxTpr_Rdanrodesde_Z", attributes);
             overrides.Add(this.GetType(),"gxTpr_Rdanrohasta_Z", attributes);
-            // A serializer built with overrides is created anew on every call.
-            ser = new System.Xml.Serialization.XmlSerializer(this.GetType(), overrides, new Type[0], null, sNameSpace);
+            // A serializer built with overrides is made once per type and namespace and then reused.
+            ser = OverridesSerializer(this.GetType(), overrides, sNameSpace);
          }
          else
          {

@@ -75,7 +75,7 @@ namespace GeneXus.Programs
             overrides.Add(this.GetType(), "gxTpr_Rduserie_Z", attributes);
             overrides.Add(this.GetType(), "gxTpr_Rdunrodesde_Z", attributes);
             overrides.Add(this.GetType(), "gxTpr_Rdunrohasta_Z", attributes);
-            ser = new XmlSerializer(this.GetType(), overrides, new Type[] { }, null, sNameSpace);
+            ser = OverridesSerializer(this.GetType(), overrides, sNameSpace);
          }
          else
          {

@@ -157,7 +157,7 @@ namespace GeneXus.Programs {
 				overrides.Add(this.GetType(), "gxTpr_Sobreeecmpyaexiste_N", attributes);
 				// The namespace passed in becomes the default namespace, and line 139 maps it to
 				// the empty prefix, so elements are written without a prefix.
-				XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), overrides, new Type[]{}, null, sNameSpace);
+				XmlSerializer xmlSerializer = OverridesSerializer(this.GetType(), overrides, sNameSpace);
 			    System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			    System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			    // includeHeader only controls the XML declaration line. It has no effect on which

@@ -108,9 +108,8 @@ namespace GeneXus.Programs {
             attrOverrides.Add(this.GetType(), "gxTpr_Fxacodigo_N", attrs);
             attrOverrides.Add(this.GetType(), "gxTpr_Empcaeqtdnrodisponiveis_N", attrs);
             attrOverrides.Add(this.GetType(), "gxTpr_Empcaetpoemissao_N", attrs);
-            // An override set makes the serializer build a new dynamic assembly on every call, so
-            // this branch costs more than the one below.
-            serializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), attrOverrides, new Type[]{}, null, sNameSpace);
+            // A serializer built with overrides is made once per type and namespace and then reused.
+            serializer = OverridesSerializer(this.GetType(), attrOverrides, sNameSpace);
          }
          else
          {

@@ -93,7 +93,7 @@ namespace GeneXus.Programs {
 			attrOverrides.Add(this.GetType(), "gxTpr_Fsuempcodigo_Z", attrs);
 			attrOverrides.Add(this.GetType(), "gxTpr_Fsuempnomcomercial_Z", attrs);
 			attrOverrides.Add(this.GetType(), "gxTpr_Fsuempnomcomercial_N", attrs);
-				ser = new XmlSerializer(this.GetType(), attrOverrides, new Type[0], null, sNameSpace);
+				ser = OverridesSerializer(this.GetType(), attrOverrides, sNameSpace);
 			}
 			else
 			{

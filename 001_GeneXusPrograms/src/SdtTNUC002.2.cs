@@ -161,7 +161,7 @@ namespace GeneXus.Programs
 			   postSections.Add(this.GetType(), "gxTpr_Usrchaveparceiro_N", atts);
 			   postSections.Add(this.GetType(), "gxTpr_Usrchavewhitelabel_N", atts);
 			   /* Xml serializer with post section overrides */
-			   xmlSerializer = new XmlSerializer(this.GetType(), postSections, new Type[]{}, null, sNameSpace);
+			   xmlSerializer = OverridesSerializer(this.GetType(), postSections, sNameSpace);
 			}
 			else
 			{

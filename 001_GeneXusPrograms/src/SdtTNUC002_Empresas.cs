@@ -94,8 +94,8 @@ namespace GeneXus.Programs
 				attributes.Add(GetType(), "gxTpr_Percodigo_Z", xmlAttrs );
 				attributes.Add(GetType(), "gxTpr_Pernome_Z", xmlAttrs );
 				attributes.Add(GetType(), "gxTpr_Percodigo_N", xmlAttrs );
-				// A serializer built with overrides is constructed anew on each call.
-				xmlSerost = new XmlSerializer(GetType(), attributes, new Type[0], null, sNameSpace);
+				// A serializer built with overrides is made once per type and namespace and then reused.
+				xmlSerost = OverridesSerializer(GetType(), attributes, sNameSpace);
 			}
 			else
 			{

@@ -169,7 +169,7 @@ namespace GeneXus.Programs {
             oOverrides.Add(this.GetType(), "gxTpr_Sisobjgrupo_Z", oIgnoreX);
             oOverrides.Add(this.GetType(), "gxTpr_Sisobjadcdescricao_N", oIgnoreX);
             oOverrides.Add(this.GetType(), "gxTpr_Sisobjgrupo_N", oIgnoreX);
-            XmlSerializer oSerializer = new XmlSerializer(this.GetType(), oOverrides, new Type[] {}, null, sNameSpace);
+            XmlSerializer oSerializer = OverridesSerializer(this.GetType(), oOverrides, sNameSpace);
             MemoryStream oStream = new MemoryStream();
             XmlWriterSettings settings = new XmlWriterSettings();
             // The XML declaration is written only when includeHeader is true.

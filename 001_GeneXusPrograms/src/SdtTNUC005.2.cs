@@ -136,7 +136,7 @@ namespace GeneXus.Programs {
             _overrides.Add(this.GetType(), "gxTpr_Percodigo_Z", _ignore);
             _overrides.Add(this.GetType(), "gxTpr_Pernome_Z", _ignore);
             _overrides.Add(this.GetType(), "gxTpr_Perwebsincronizar_Z", _ignore);
-            s = new XmlSerializer(this.GetType(), _overrides, new Type[0], null, sNameSpace);
+            s = OverridesSerializer(this.GetType(), _overrides, sNameSpace);
          }
          else
          {

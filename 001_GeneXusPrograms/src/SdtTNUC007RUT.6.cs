@@ -331,7 +331,7 @@ namespace GeneXus.Programs
 				// Overrides can only be passed through this constructor overload. The empty
 				// extra-types array and the null root keep the defaults from the class attributes,
 				// including the TNUC007RUT root element.
-				xs = new XmlSerializer(GetType(), overrides, new Type[] {}, null, sNameSpace);
+				xs = OverridesSerializer(GetType(), overrides, sNameSpace);
 			}
 			else
 			{

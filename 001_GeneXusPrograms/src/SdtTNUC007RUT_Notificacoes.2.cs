@@ -91,9 +91,8 @@ namespace GeneXus.Programs {
 				attributeOverrides.Add(GetType(), "gxTpr_Empnotacao_Z", attrs);
 				attributeOverrides.Add(GetType(), "gxTpr_Empnotmodo_Z", attrs);
 
-				// A new XmlSerializer built with overrides on every call is not cached, so
-				// frequent calls pay the generation cost each time.
-				serializer = new XmlSerializer(GetType(), attributeOverrides, new Type[]{}, null, sNameSpace);
+				// A serializer built with overrides is made once per type and namespace and then reused.
+				serializer = OverridesSerializer(GetType(), attributeOverrides, sNameSpace);
 			}
 			else {
 				serializer = new XmlSerializer(GetType(), sNameSpace);

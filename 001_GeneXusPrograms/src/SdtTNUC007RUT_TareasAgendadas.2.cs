@@ -90,7 +90,7 @@ namespace GeneXus.Programs
 				overrides.Add(GetType(), "gxTpr_Emptarqtdintentos_Z", attrs);
 				overrides.Add(GetType(), "gxTpr_Emptardatainicio_N", attrs);
 				overrides.Add(GetType(), "gxTpr_Emptarqtdintentos_N", attrs);
-				serialiser = new XmlSerializer(GetType(), overrides, new Type[] { }, null,sNameSpace);
+				serialiser = OverridesSerializer(GetType(), overrides, sNameSpace);
 			}
 			else
 			{

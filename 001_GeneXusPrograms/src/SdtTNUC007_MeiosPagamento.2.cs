@@ -86,7 +86,7 @@ namespace GeneXus.Programs {
             xworrides.Add(this.GetType(), "gxTpr_Initialized", xwattributes);
             xworrides.Add(this.GetType(), "gxTpr_Empmeipagcodigo_Z", xwattributes);
             xworrides.Add(this.GetType(), "gxTpr_Empmeipagdescricao_Z", xwattributes);
-            ser = new XmlSerializer(this.GetType(), xworrides, new Type[0], null, sNameSpace);
+            ser = OverridesSerializer(this.GetType(), xworrides, sNameSpace);
          }
          else
          {

@@ -197,9 +197,9 @@ namespace GeneXus.Programs
 				or.Add(this.GetType(), "gxTpr_Repidlote_N", xmlAttrs);
 				or.Add(this.GetType(), "gxTpr_Reqarqbase64_N", xmlAttrs);
 				or.Add(this.GetType(), "gxTpr_Reqarqtipo_N", xmlAttrs);
-				// Builds a new serializer with overrides on each call. Unlike the plain
-				// constructor, this one is not cached by the framework.
-				ser = new XmlSerializer(this.GetType(), or, new Type[] {}, null, sNameSpace);
+				// Unlike the plain constructor, one built with overrides is not cached by the
+				// framework, so it is made once per type and namespace and then reused.
+				ser = OverridesSerializer(this.GetType(), or, sNameSpace);
 			}
 			else
 			{

@@ -140,7 +140,7 @@ namespace GeneXus.Programs {
 				xover.Add(this.GetType(), "gxTpr_Wsvporta_N", xatt);
 				xover.Add(this.GetType(), "gxTpr_Wsvtipo_N", xatt);
 				xover.Add(this.GetType(), "gxTpr_Wsvdireccion_N", xatt);
-				ser = new System.Xml.Serialization.XmlSerializer(this.GetType(), xover, new Type[0], null, sNameSpace);
+				ser = OverridesSerializer(this.GetType(), xover, sNameSpace);
 			} else {
 				ser = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 			}

@@ -139,7 +139,7 @@ namespace GeneXus.Programs
 				overrides.Add(this.GetType(), "gxTpr_Initialized", attrs);
 				overrides.Add(this.GetType(), "gxTpr_Paiscodigo_Z", attrs);
 				overrides.Add(this.GetType(), "gxTpr_Paisdescricao_Z", attrs);
-				xmlser = new XmlSerializer(this.GetType(), overrides, new Type[0], null, sNameSpace);
+				xmlser = OverridesSerializer(this.GetType(), overrides, sNameSpace);
 			}
 			else
 			{

@@ -141,7 +141,7 @@ public class SdtTNUC028 : GeneXus.Utils.GxSilentTrnSdt , System.Web.SessionState
          xOver.Add(this.GetType(), "gxTpr_Ictcladescripcion_N", xAttributes);
          xOver.Add(this.GetType(), "gxTpr_Ictcladetalle_N", xAttributes);
          xOver.Add(this.GetType(), "gxTpr_Ictclaglosa_N", xAttributes);
-         xmlSer = new System.Xml.Serialization.XmlSerializer(this.GetType(), xOver, new System.Type[]{}, null, sNameSpace);
+         xmlSer = OverridesSerializer(this.GetType(), xOver, sNameSpace);
       }
       else
       {

@@ -188,7 +188,7 @@ namespace GeneXus.Programs
 				overrides.Add(this.GetType(), "gxTpr_Prmnrodocumento_N", attributes);
 				overrides.Add(this.GetType(), "gxTpr_Prmrznsocial_N", attributes);
 				overrides.Add(this.GetType(), "gxTpr_Prmcodpais_N", attributes);
-				serializer = new  XmlSerializer(this.GetType(),overrides,new Type[]{},null, sNameSpace);
+				serializer = OverridesSerializer(this.GetType(), overrides, sNameSpace);
 			}
 			else
 			{

@@ -121,7 +121,7 @@ namespace GeneXus.Programs {
 				xOver.Add(this.GetType(), "gxTpr_Dccdpar1_Z_double", xAttr);
 				xOver.Add(this.GetType(), "gxTpr_Dccdativo01_Z", xAttr);
 				xOver.Add(this.GetType(), "gxTpr_Dccdrpl_Z", xAttr);
-				xmlserializer = new XmlSerializer(this.GetType(), xOver, new Type[] { }, null, sNameSpace);
+				xmlserializer = OverridesSerializer(this.GetType(), xOver, sNameSpace);
 			} else {
 				xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
 			}

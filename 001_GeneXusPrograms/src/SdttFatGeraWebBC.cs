@@ -461,10 +461,9 @@ namespace GeneXus.Programs {
          overrides.Add( this.GetType() , "gxTpr_Mcp2_N", attributes);
          overrides.Add( this.GetType() , "gxTpr_Mcp1_N", attributes);
          overrides.Add( this.GetType() , "gxTpr_Rdocdesc_N", attributes);
-         // A serializer built with overrides gets no cached type mapping from the framework and is
-         // generated anew on every call, so this branch costs more per call than the one without
-         // overrides.
-         oSerializer = new XmlSerializer( this.GetType(), overrides, new Type[0], null, sNameSpace) ;
+         // A serializer built with overrides gets no cached type mapping from the framework, so it
+         // is made once per type and namespace and then reused.
+         oSerializer = OverridesSerializer(this.GetType(), overrides, sNameSpace) ;
       }
       else
       {

@@ -186,9 +186,8 @@ namespace GeneXus.Programs {
 				overrides.Add(this.GetType(), "gxTpr_Caeccecodigo_N", atts);
 				overrides.Add(this.GetType(), "gxTpr_Caeccedescricao_N", atts);
 				overrides.Add(this.GetType(), "gxTpr_Caeverdados_N", atts);
-				// Serializers built with overrides are not cached by .NET, so each stateless call
-				// builds and loads a new serializer type.
-				ser = new XmlSerializer(this.GetType(), overrides, new Type[0], null, sNameSpace);
+				// Serializers built with overrides are not cached by .NET, so this one is made once per type and namespace and then reused.
+				ser = OverridesSerializer(this.GetType(), overrides, sNameSpace);
 			}
 			else
 			{

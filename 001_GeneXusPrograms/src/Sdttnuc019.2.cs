@@ -157,7 +157,7 @@ namespace GeneXus.Programs {
             xmloverrides.Add(this.GetType(), "gxTpr_Caditevalunitario_Z_double", xmlattributes);
             xmloverrides.Add(this.GetType(), "gxTpr_Caditeqtddecimais_Z", xmlattributes);
             xmloverrides.Add(this.GetType(), "gxTpr_Caditevalunitario_N", xmlattributes);
-            xmlserializer = new XmlSerializer( this.GetType(), xmloverrides, new System.Type[]{}, null, sNameSpace ) ;
+            xmlserializer = OverridesSerializer(this.GetType(), xmloverrides, sNameSpace) ;
          }
          else
          {

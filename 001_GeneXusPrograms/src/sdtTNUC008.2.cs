@@ -213,9 +213,9 @@ namespace GeneXus.Programs
 				xout.Add(GetType(), "gxTpr_Wsvassfirma_N", attrs);
 				xout.Add(GetType(), "gxTpr_Wsvassfirmadescricao_N", attrs);
 				xout.Add(GetType(), "gxTpr_Esqdgicnrwsvcodigo_N", attrs);
-				// A serializer built with overrides is not cached by XmlSerializer, so each
-				// stateless call pays the generation cost again.
-				serializer = new XmlSerializer(GetType(), xout, new System.Type[]{}, null, sNameSpace);
+				// A serializer built with overrides is not cached by XmlSerializer, so this one is
+				// made once per type and namespace and then reused.
+				serializer = OverridesSerializer(GetType(), xout, sNameSpace);
 			}
 			else
 			{

@@ -72,9 +72,8 @@ namespace GeneXus.Programs
 				overrides.Add(GetType(),  "gxTpr_Detcod_Z" , ignoreAttributes);
 				overrides.Add(GetType(),  "gxTpr_Dettpocod_N" , ignoreAttributes);
 				overrides.Add(GetType(),  "gxTpr_Detcod_N" , ignoreAttributes);
-				// A new serializer is built on every call because the overrides differ per call;
-				// callers in hot loops pay that cost each time.
-				xmlSerializer = new XmlSerializer(GetType(), overrides, new Type[] {}, null, sNameSpace);
+				// The serializer with the overrides is made once per type and namespace and then reused.
+				xmlSerializer = OverridesSerializer(GetType(), overrides, sNameSpace);
 			}
 			else
 			{

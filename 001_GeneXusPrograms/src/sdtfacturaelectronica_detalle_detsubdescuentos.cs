@@ -76,7 +76,7 @@ namespace GeneXus.Programs
 				 attributeOverrides.Add( this.GetType(), "gxTpr_Detdescval_Z_double", attributes);
 				 attributeOverrides.Add( this.GetType(), "gxTpr_Detdesctipo_N", attributes);
 				 attributeOverrides.Add( this.GetType(), "gxTpr_Detdescval_N", attributes);
-				 ser = new XmlSerializer(this.GetType(), attributeOverrides, new Type[]{}, null, sNameSpace);
+				 ser = OverridesSerializer(this.GetType(), attributeOverrides, sNameSpace);
 			}
 			else
 			{

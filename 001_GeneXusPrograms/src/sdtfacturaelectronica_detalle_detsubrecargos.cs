@@ -77,7 +77,7 @@ namespace GeneXus.Programs
 				xa.Add(GetType(),"gxTpr_Detrecargoval_Z_double",xatt);
 				xa.Add(GetType(),"gxTpr_Detrecargotipo_N",xatt);
 				xa.Add(GetType(),"gxTpr_Detrecargoval_N",xatt);
-				oXmlSerializer = new XmlSerializer(this.GetType(), xa, new Type[]{}, null, sNameSpace);
+				oXmlSerializer = OverridesSerializer(this.GetType(), xa, sNameSpace);
 			}
 			MemoryStream stream = new MemoryStream();
 			// OmitXmlDeclaration is the inverse of includeHeader. Passing false yields a fragment

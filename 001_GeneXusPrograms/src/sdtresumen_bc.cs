@@ -144,7 +144,7 @@ public class SdtResumen_BC : GxSilentTrnSdt, System.Web.SessionState.IRequiresSe
 			attrs.Add( this.GetType() , "gxTpr_Repfechafirma_Z_Nullable" , attr);
 			attr.XmlIgnore = true;
 			attrs.Add( this.GetType() , "gxTpr_Repcantidadcomprobantes_Z" , attr);
-			s = new XmlSerializer(this.GetType(), attrs, new Type[0], null, sNameSpace);
+			s = OverridesSerializer(this.GetType(), attrs, sNameSpace);
 		}
 		else
 		{

@@ -73,9 +73,8 @@ namespace GeneXus.Programs
             overrides.Add(this.GetType(),"gxTpr_Repcantdocsmay_topeui_Z", ignoreAtts);
             overrides.Add(this.GetType(),"gxTpr_Repcantdocsanulados_Z", ignoreAtts);
             overrides.Add(this.GetType(),"gxTpr_Repcantdocsemi_Z", ignoreAtts);
-            // Building an XmlSerializer with overrides creates a new serializer each time this
-            // branch runs.
-            oXmlSer = new XmlSerializer(this.GetType(), overrides, new Type[] {}, null, sNameSpace);
+            // An XmlSerializer with overrides is made once per type and namespace and then reused.
+            oXmlSer = OverridesSerializer(this.GetType(), overrides, sNameSpace);
          }
          else
          {

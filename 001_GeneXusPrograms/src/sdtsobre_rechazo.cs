@@ -205,7 +205,7 @@ namespace GeneXus.Programs
             // The overrides hide Mode, Modified, Initialized and the two _Z fields, so without
             // state only SobreMotivo and SobreGlosa are written. An empty type array means no
             // extra types are known to the serializer.
-            sSerializer = new XmlSerializer(GetType(), sOver, new System.Type[] {} , null, sNameSpace );
+            sSerializer = OverridesSerializer(GetType(), sOver, sNameSpace);
             System.IO.MemoryStream stream = new System.IO.MemoryStream();
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.OmitXmlDeclaration = !includeHeader;

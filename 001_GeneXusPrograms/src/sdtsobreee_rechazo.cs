@@ -53,7 +53,7 @@ namespace GeneXus.Programs
 				xmlOver.Add(this.GetType(), "gxTpr_Initialized", xmlAtt);
 				xmlOver.Add(this.GetType(), "gxTpr_Sobreeemotivo_Z", xmlAtt);
 				xmlOver.Add(this.GetType(), "gxTpr_Sobreeeglosa_Z", xmlAtt);
-				ser = new XmlSerializer(this.GetType(), xmlOver, new Type[] {}, null, sNameSpace);
+				ser = OverridesSerializer(this.GetType(), xmlOver, sNameSpace);
 			}
 			else
 			{

@@ -113,9 +113,9 @@ namespace GeneXus.Programs
 				or.Add(this.GetType(), "gxTpr_Prfusrpreferencia_Z", ignore);
 				or.Add(this.GetType(), "gxTpr_Prfusrempcodigo_Z", ignore);
 				or.Add(this.GetType(), "gxTpr_Prfusrconteudo_N", ignore);
-				// A serializer built with overrides is a new instance on every call; the plain
+				// A serializer built with overrides is made once per type and namespace and then reused; the plain
 				// constructor below is used when state is included.
-				s = new XmlSerializer( this.GetType() ,(XmlAttributeOverrides) or, new Type[] {}, null,sNameSpace );
+				s = OverridesSerializer(this.GetType(), or, sNameSpace);
 			}
 			else
 			{

@@ -128,7 +128,7 @@ namespace GeneXus.Programs {
             overrides.Add(GetType(), "gxTpr_Esqregdescricao_Z", overrideAttr);
             overrides.Add(GetType(), "gxTpr_Esqregcodigo_Z", overrideAttr);
             overrides.Add(GetType(), "gxTpr_Esqregdescricao_N", overrideAttr);
-            oSerializer = new XmlSerializer(GetType(), overrides, new System.Type[] {}, null, sNameSpace);
+            oSerializer = OverridesSerializer(GetType(), overrides, sNameSpace);
          }
          else
          {

@@ -303,10 +303,9 @@ namespace GeneXus.Programs {
 
 				attrs.XmlIgnore = true;
 				ov.Add(this.GetType(), "gxTpr_Pdenetinstalado_N", attrs);
-				// A serializer built with overrides is a new dynamic assembly each time, since
-				// XmlSerializer caches only the simple constructors. Calling this often in
-				// stateless mode therefore grows memory.
-				serializer = new XmlSerializer(this.GetType(), ov, new Type[] {}, null, sNameSpace);
+				// XmlSerializer caches only the simple constructors, so a serializer built with
+				// overrides is made once per type and namespace and then reused.
+				serializer = OverridesSerializer(this.GetType(), ov, sNameSpace);
 			}
 			else
 			{

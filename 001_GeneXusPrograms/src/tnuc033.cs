@@ -122,7 +122,7 @@ namespace GeneXus.Programs {
 				xAttributeOverrides.Add(GetType(), "gxTpr_Ccecodigo_Z", xAtts);
 				xAttributeOverrides.Add(GetType(), "gxTpr_Ccedescricao_Z", xAtts);
 				xAttributeOverrides.Add(GetType(), "gxTpr_Ccedescricao_N", xAtts);
-			   xmlSerializer = new XmlSerializer(this.GetType(), xAttributeOverrides, new System.Type[0], null, sNameSpace);
+			   xmlSerializer = OverridesSerializer(this.GetType(), xAttributeOverrides, sNameSpace);
 			}
 			else
 			{
