@@ -73,6 +73,9 @@ namespace GeneXus.Tests
 		{
 			Assert.Equal("Open Doc In Kb", gxdomainactiontype.getDescription(new GxContext(), 2));
 			Assert.Equal(new object[] { (short)1, (short)2, (short)3 }, gxdomainactiontype.getValues().ToList().ToArray());
+			// Each structure item kind keeps its own value: SDTMember does not overwrite Attribute.
+			Assert.Equal("Attribute", gxdomaingxstructureitemtype.getDescription(new GxContext(), 1));
+			Assert.Equal(new object[] { (short)0, (short)1, (short)2 }, gxdomaingxstructureitemtype.getValues().ToList().ToArray());
 		}
 	}
 }
