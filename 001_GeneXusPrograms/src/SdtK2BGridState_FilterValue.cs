@@ -38,9 +38,9 @@ namespace GeneXus.Programs
 
          GXSoapError = (short)(1) ;
          sTagName = oReader.Name ;
-         // An empty element (IsSimple is 0) returns 1 without reading, so Value keeps its current
+         // An empty element (IsSimple is 1) returns 1 without reading, so Value keeps its current
          // content.
-         if ( ! ( ( oReader.IsSimple == 0 ) ) )
+         if ( ! ( ( oReader.IsSimple != 0 ) ) )
          {
             GXSoapError = (short)(oReader.Read()) ;
             nOutParmCount = (short)(0) ;

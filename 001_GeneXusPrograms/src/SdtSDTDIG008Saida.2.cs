@@ -220,7 +220,7 @@ namespace GeneXus.Programs
 			// The start tag name is remembered so the loop can stop at the matching end tag,
 			// whatever name the caller used.
 			sTagName = oReader.Name;
-			if ( ! ( ( oReader.IsSimple == 0 ) ) )
+			if ( ! ( ( oReader.IsSimple != 0 ) ) )
 			{
 				GXSoapError = oReader.Read();
 				// nOutParmCount counts loop passes. It feeds the negative error code below, so it

@@ -112,7 +112,7 @@ namespace GeneXus.Programs
          short errorOcurred = 1;
          sTagName = oReader.Name;
          // A self-closing element carries no children and leaves every field at its current value.
-         if ( ! ( (oReader.IsSimple==0) ))
+         if ( ! ( (oReader.IsSimple!=0) ))
          {
             errorOcurred = oReader.Read();
             nOutParmCount = (short)(0);

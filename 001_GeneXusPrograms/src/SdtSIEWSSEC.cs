@@ -2782,7 +2782,7 @@ namespace GeneXus.Programs
 				{
 					// When detail has children, the raw XML after it is kept. Otherwise its text
 					// value is kept.
-					if ( obj.GXSoapXMLReader.IsSimple != 0 )
+					if ( obj.GXSoapXMLReader.IsSimple == 0 )
 					{
 						obj.GXSoapXMLReader.Read();
 						obj.sDetail = obj.GXSoapXMLReader.ReadRawXML();
