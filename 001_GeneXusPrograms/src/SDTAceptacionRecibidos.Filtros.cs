@@ -180,10 +180,9 @@ namespace GeneXus.Programs
 			}
 			if (gxTv_SdtSDTAceptacionRecibidos_Filtros_Aceptacion != null)
 			{
-				// Children in a namespaced parent get the nosend marker, which suppresses their
-				// own xmlns attribute while still leading them to reset their fields to the empty
-				// namespace.
-				if (StringUtil.StrCmp(sNameSpace, "") != 0)
+				// Children of a parent without namespace get the nosend marker, which suppresses
+				// their own xmlns attribute; in a namespaced parent they reset it to the empty one.
+				if (StringUtil.StrCmp(sNameSpace, "") == 0)
 				{
 					sNameSpace1 = "[*:nosend]";
 				}
@@ -196,7 +195,7 @@ namespace GeneXus.Programs
 			}
 			if (gxTv_SdtSDTAceptacionRecibidos_Filtros_Aceptacionnsu != null)
 			{
-				if (StringUtil.StrCmp(sNameSpace, "") != 0)
+				if (StringUtil.StrCmp(sNameSpace, "") == 0)
 				{
 					sNameSpace1 = "[*:nosend]";
 				}

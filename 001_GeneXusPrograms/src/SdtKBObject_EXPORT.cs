@@ -191,10 +191,10 @@ namespace GeneXus.Programs {
 			// still writes an empty element.
 			if ( gxTv_SdtKBObject_EXPORT_Categories != null )
 			{
-				if ( StringUtil.StrCmp(sNameSpace, "GXquery") != 0 )
+				if ( StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
 				{
 					// The "[*:nosend]" prefix is passed on to the collection when the outer
-					// namespace differs from "GXquery".
+					// namespace is already "GXquery".
 					sNameSpace1 = "[*:nosend]GXquery";
 				}
 				else

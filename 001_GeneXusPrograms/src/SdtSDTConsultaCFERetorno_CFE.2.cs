@@ -506,9 +506,9 @@ namespace GeneXus.Programs{
          }
          if ( gxTv_SdtSDTConsultaCFERetorno_CFE_Cfedatosavanzados != null )
          {
-            // Nested writers get the marker instead of the namespace itself, so they do not
-            // declare it again but still know they sit under a namespaced parent.
-            if ( StringUtil.StrCmp(sNameSpace, "") != 0 )
+            // Nested writers get the marker under a parent without namespace, so they do not
+            // declare it again; under a namespaced parent they reset it to the empty one.
+            if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
                sXmlns = "[*:nosend]";
             }
@@ -520,7 +520,7 @@ namespace GeneXus.Programs{
          }
          if ( gxTv_SdtSDTConsultaCFERetorno_CFE_Erros != null )
          {
-            if ( StringUtil.StrCmp(sNameSpace, "") != 0 )
+            if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
                sXmlns = "[*:nosend]";
             }
@@ -532,7 +532,7 @@ namespace GeneXus.Programs{
          }
          if ( gxTv_SdtSDTConsultaCFERetorno_CFE_Errosdgi != null )
          {
-            if ( StringUtil.StrCmp(sNameSpace, "") != 0 )
+            if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
                sXmlns = "[*:nosend]";
             }

@@ -698,10 +698,10 @@ namespace GeneXus.Programs
 			{
 				if (gxTv_SdtTNUC002_Empresas != null)
 				{
-					// When namespaces differ, the collection gets the "[*:nosend]" form, which by
-					// the same convention as above stops it from writing its own xmlns on the
+					// When the namespace is already KB_DorraViaUY, the collection gets the
+					// "[*:nosend]" form, which stops it from writing its own xmlns on the
 					// collection element.
-					if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0)
+					if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0)
 					{
 						sNameSpace1 = "[*:nosend]KB_DorraViaUY";
 					}
@@ -713,7 +713,7 @@ namespace GeneXus.Programs
 				}
 				if (gxTv_SdtTNUC002_Preferencias != null)
 				{
-					if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0)
+					if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0)
 					{
 						sNameSpace1 = "[*:nosend]KB_DorraViaUY";
 					}

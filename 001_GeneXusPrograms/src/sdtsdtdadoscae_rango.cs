@@ -328,10 +328,10 @@ namespace GeneXus.Programs {
 			// written as an empty element.
 			if ( gxTv_SdtSDTDadosCAE_Rango_Faixasutilizadas != null )
 			{
-				// When the namespace differs, the collection gets the type's namespace with the
-				// nosend marker. The marker stops every item from repeating the xmlns that the
-				// collection element already declares.
-				if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0)
+				// When the namespace is already the type's, the collection gets it with the
+				// nosend marker. The marker stops the collection and every item from repeating
+				// the xmlns that is already in effect.
+				if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0)
 				{
 					sSDTDadosCAE_Rango_Ref = "[*:nosend]" + ""+"KB_DorraViaUY";
 				}
@@ -343,7 +343,7 @@ namespace GeneXus.Programs {
 			}
 			if ( gxTv_SdtSDTDadosCAE_Rango_Faixasnaoutilizadas != null )
 			{
-				if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0)
+				if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0)
 				{
 					sSDTDadosCAE_Rango_Ref = "[*:nosend]" + ""+"KB_DorraViaUY";
 				}
@@ -355,7 +355,7 @@ namespace GeneXus.Programs {
 			}
 			if ( gxTv_SdtSDTDadosCAE_Rango_Numeracionesnoutilizadas != null )
 			{
-				if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0)
+				if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0)
 				{
 					sSDTDadosCAE_Rango_Ref = "[*:nosend]" + ""+"KB_DorraViaUY";
 				}
@@ -367,7 +367,7 @@ namespace GeneXus.Programs {
 			}
 			if ( gxTv_SdtSDTDadosCAE_Rango_Numeracionesutilizadas != null )
 			{
-				if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") != 0)
+				if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0)
 				{
 					sSDTDadosCAE_Rango_Ref = "[*:nosend]" + ""+"KB_DorraViaUY";
 				}
