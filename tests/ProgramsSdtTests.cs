@@ -37,6 +37,19 @@ namespace GeneXus.Tests
 			SdtSdtTrabalhoGenericoComCampoDateTime stampBack = new SdtSdtTrabalhoGenericoComCampoDateTime(new GxContext());
 			stampBack.FromXml(stamp.ToXml(), "");
 			Assert.Equal(new DateTime(2024, 5, 1, 10, 30, 15), stampBack.gxTpr_Datetime);
+			// A nested element read back: the envelope acknowledgement with its Caratula.
+			SdtACKSobre sobre = new SdtACKSobre(new GxContext());
+			sobre.gxTpr_Caratula.gxTpr_Nomarch = "sobre.xml";
+			GeneXus.XML.GXXMLWriter writer = new GeneXus.XML.GXXMLWriter("");
+			writer.OpenToString();
+			sobre.writexml(writer, "ACKSobre", "");
+			writer.Close();
+			GeneXus.XML.GXXMLReader reader = new GeneXus.XML.GXXMLReader("");
+			reader.OpenFromString(writer.ResultingString);
+			reader.Read();
+			SdtACKSobre sobreBack = new SdtACKSobre(new GxContext());
+			Assert.True(sobreBack.readxml(reader, "ACKSobre") > 0);
+			Assert.Equal("sobre.xml", sobreBack.gxTpr_Caratula.gxTpr_Nomarch);
 		}
 
 		[Fact]
