@@ -295,8 +295,7 @@ namespace GeneXus.Programs
 		}
 		/// <summary>
 		/// Merges into this copy only the fields the other copy marks as dirty. Each merged field
-		/// also loses its null flag, so a field that is null in the source arrives as a non-null
-		/// empty or default value.
+		/// takes the other copy's null flag with its value.
 		/// </summary>
 		public void UpdateDirties( SdtMail sdt )
 		{
@@ -306,37 +305,37 @@ namespace GeneXus.Programs
 			}
 			if ( sdt.IsDirty("MailUID") )
 			{
-				gxTv_SdtMail_Mailuid_N = 0;
+				gxTv_SdtMail_Mailuid_N = sdt.gxTv_SdtMail_Mailuid_N;
 				gxTv_SdtMail_Mailuid = sdt.gxTv_SdtMail_Mailuid ;
 			}
 			if ( sdt.IsDirty("From") )
 			{
-				gxTv_SdtMail_From_N = 0;
+				gxTv_SdtMail_From_N = sdt.gxTv_SdtMail_From_N;
 				gxTv_SdtMail_From = sdt.gxTv_SdtMail_From ;
 			}
 			if ( sdt.IsDirty("DateSent") )
 			{
-				gxTv_SdtMail_Datesent_N = 0;
+				gxTv_SdtMail_Datesent_N = sdt.gxTv_SdtMail_Datesent_N;
 				gxTv_SdtMail_Datesent = sdt.gxTv_SdtMail_Datesent ;
 			}
 			if ( sdt.IsDirty("DateReceived") )
 			{
-				gxTv_SdtMail_Datereceived_N = 0;
+				gxTv_SdtMail_Datereceived_N = sdt.gxTv_SdtMail_Datereceived_N;
 				gxTv_SdtMail_Datereceived = sdt.gxTv_SdtMail_Datereceived ;
 			}
 			if ( sdt.IsDirty("Subject") )
 			{
-				gxTv_SdtMail_Subject_N = 0;
+				gxTv_SdtMail_Subject_N = sdt.gxTv_SdtMail_Subject_N;
 				gxTv_SdtMail_Subject = sdt.gxTv_SdtMail_Subject ;
 			}
 			if ( sdt.IsDirty("HTMLText") )
 			{
-				gxTv_SdtMail_Htmltext_N = 0;
+				gxTv_SdtMail_Htmltext_N = sdt.gxTv_SdtMail_Htmltext_N;
 				gxTv_SdtMail_Htmltext = sdt.gxTv_SdtMail_Htmltext ;
 			}
 			if ( sdt.IsDirty("LastLine") )
 			{
-				gxTv_SdtMail_Lastline_N = 0;
+				gxTv_SdtMail_Lastline_N = sdt.gxTv_SdtMail_Lastline_N;
 				gxTv_SdtMail_Lastline = sdt.gxTv_SdtMail_Lastline ;
 			}
 			// The attachment merge runs only when this copy already holds a collection; if it is

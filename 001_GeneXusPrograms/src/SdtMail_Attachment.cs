@@ -197,19 +197,18 @@ namespace GeneXus.Programs
          }
          if ( sdt.IsDirty("MailAttachmentNombreArchivo") )
          {
-            // The null flag is cleared before the value is copied, so a dirty value from the
-            // source always arrives as a real value, never as null, even if it is an empty string.
-            gxTv_SdtMail_Attachment_Mailattachmentnombrearchivo_N = 0;
+            // The source's null flag is copied with the value, so a value nulled there stays null.
+            gxTv_SdtMail_Attachment_Mailattachmentnombrearchivo_N = sdt.gxTv_SdtMail_Attachment_Mailattachmentnombrearchivo_N;
             gxTv_SdtMail_Attachment_Mailattachmentnombrearchivo = sdt.gxTv_SdtMail_Attachment_Mailattachmentnombrearchivo ;
          }
          if ( sdt.IsDirty("MailAttachmentRutaArchivo") )
          {
-            gxTv_SdtMail_Attachment_Mailattachmentrutaarchivo_N = 0;
+            gxTv_SdtMail_Attachment_Mailattachmentrutaarchivo_N = sdt.gxTv_SdtMail_Attachment_Mailattachmentrutaarchivo_N;
             gxTv_SdtMail_Attachment_Mailattachmentrutaarchivo = sdt.gxTv_SdtMail_Attachment_Mailattachmentrutaarchivo ;
          }
          if ( sdt.IsDirty("MailAttachmentArchivo") )
          {
-            gxTv_SdtMail_Attachment_Mailattachmentarchivo_N = 0;
+            gxTv_SdtMail_Attachment_Mailattachmentarchivo_N = sdt.gxTv_SdtMail_Attachment_Mailattachmentarchivo_N;
             gxTv_SdtMail_Attachment_Mailattachmentarchivo = sdt.gxTv_SdtMail_Attachment_Mailattachmentarchivo ;
          }
          // The stored image name and its null flag are copied together with the file whenever the
@@ -217,12 +216,12 @@ namespace GeneXus.Programs
          // merge.
          if ( sdt.IsDirty("MailAttachmentArchivo") )
          {
-            gxTv_SdtMail_Attachment_Mailattachmentarchivo_gxi_N = 0;
+            gxTv_SdtMail_Attachment_Mailattachmentarchivo_gxi_N = sdt.gxTv_SdtMail_Attachment_Mailattachmentarchivo_gxi_N;
             gxTv_SdtMail_Attachment_Mailattachmentarchivo_gxi = sdt.gxTv_SdtMail_Attachment_Mailattachmentarchivo_gxi ;
          }
          if ( sdt.IsDirty("MailAttachmentOCR") )
          {
-            gxTv_SdtMail_Attachment_Mailattachmentocr_N = 0;
+            gxTv_SdtMail_Attachment_Mailattachmentocr_N = sdt.gxTv_SdtMail_Attachment_Mailattachmentocr_N;
             gxTv_SdtMail_Attachment_Mailattachmentocr = sdt.gxTv_SdtMail_Attachment_Mailattachmentocr ;
          }
          return  ;

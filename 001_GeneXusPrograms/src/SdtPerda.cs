@@ -326,9 +326,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// This merges another record into this one field by field. A field is copied only when the
-      /// other record reports it dirty. For nullable fields the null flag is cleared first, so a
-      /// copied value, even an empty one, counts as present. Originals (_Z), mode and Initialized
-      /// are never copied here.
+      /// other record reports it dirty. For nullable fields the null flag is copied with the value.
+      /// Originals (_Z), mode and Initialized are never copied here.
       /// </summary>
       public void UpdateDirties( SdtPerda sdt )
       {
@@ -346,19 +345,18 @@ namespace GeneXus.Programs {
          }
          if ( sdt.IsDirty("PerdaUsuNom") )
          {
-            // Clearing the flag before copying keeps the value and flag consistent if the source
-            // held a null name. The name arrives as "" and is treated as an empty value.
-            gxTv_SdtPerda_Perdausunom_N = 0;
+            // The flag is copied with the value, so a name nulled in the source stays null here.
+            gxTv_SdtPerda_Perdausunom_N = sdt.gxTv_SdtPerda_Perdausunom_N;
             gxTv_SdtPerda_Perdausunom = sdt.gxTv_SdtPerda_Perdausunom ;
          }
          if ( sdt.IsDirty("PerdaCliente") )
          {
-            gxTv_SdtPerda_Perdacliente_N = 0;
+            gxTv_SdtPerda_Perdacliente_N = sdt.gxTv_SdtPerda_Perdacliente_N;
             gxTv_SdtPerda_Perdacliente = sdt.gxTv_SdtPerda_Perdacliente ;
          }
          if ( sdt.IsDirty("PerdaData") )
          {
-            gxTv_SdtPerda_Perdadata_N = 0;
+            gxTv_SdtPerda_Perdadata_N = sdt.gxTv_SdtPerda_Perdadata_N;
             gxTv_SdtPerda_Perdadata = sdt.gxTv_SdtPerda_Perdadata ;
          }
          if ( sdt.IsDirty("PerdaRevenda") )
@@ -395,27 +393,27 @@ namespace GeneXus.Programs {
          }
          if ( sdt.IsDirty("PerdaLojaConc") )
          {
-            gxTv_SdtPerda_Perdalojaconc_N = 0;
+            gxTv_SdtPerda_Perdalojaconc_N = sdt.gxTv_SdtPerda_Perdalojaconc_N;
             gxTv_SdtPerda_Perdalojaconc = sdt.gxTv_SdtPerda_Perdalojaconc ;
          }
          if ( sdt.IsDirty("PerdaMarca") )
          {
-            gxTv_SdtPerda_Perdamarca_N = 0;
+            gxTv_SdtPerda_Perdamarca_N = sdt.gxTv_SdtPerda_Perdamarca_N;
             gxTv_SdtPerda_Perdamarca = sdt.gxTv_SdtPerda_Perdamarca ;
          }
          if ( sdt.IsDirty("PerdaModeloConc") )
          {
-            gxTv_SdtPerda_Perdamodeloconc_N = 0;
+            gxTv_SdtPerda_Perdamodeloconc_N = sdt.gxTv_SdtPerda_Perdamodeloconc_N;
             gxTv_SdtPerda_Perdamodeloconc = sdt.gxTv_SdtPerda_Perdamodeloconc ;
          }
          if ( sdt.IsDirty("PerdaPrecoConc") )
          {
-            gxTv_SdtPerda_Perdaprecoconc_N = 0;
+            gxTv_SdtPerda_Perdaprecoconc_N = sdt.gxTv_SdtPerda_Perdaprecoconc_N;
             gxTv_SdtPerda_Perdaprecoconc = sdt.gxTv_SdtPerda_Perdaprecoconc ;
          }
          if ( sdt.IsDirty("PerdaMotivoPerd") )
          {
-            gxTv_SdtPerda_Perdamotivoperd_N = 0;
+            gxTv_SdtPerda_Perdamotivoperd_N = sdt.gxTv_SdtPerda_Perdamotivoperd_N;
             gxTv_SdtPerda_Perdamotivoperd = sdt.gxTv_SdtPerda_Perdamotivoperd ;
          }
          if ( sdt.IsDirty("PerdaVolPerdido") )

@@ -180,7 +180,7 @@ namespace GeneXus.Programs {
 
         /// <summary>
         /// Copies only the fields the other record marks dirty, leaving the rest of this record as
-        /// loaded; mode, Initialized and the _Z and _N state fields are never copied here.
+        /// loaded; mode, Initialized and the _Z fields are never copied here, and a copied field brings its _N flag.
         /// </summary>
         public void UpdateDirties(SdtUsuarioContacto sdt) {
             if (sdt.IsDirty("UsuarioContactoId")) {
@@ -190,17 +190,16 @@ namespace GeneXus.Programs {
                 gxTv_SdtUsuarioContacto_Usuarioid = sdt.gxTv_SdtUsuarioContacto_Usuarioid;
             }
             if (sdt.IsDirty("TelefonoCelular")) {
-                // Taking a dirty value also clears its null flag, so a value copied from the other
-                // record is never hidden behind a stale null marker here.
-                gxTv_SdtUsuarioContacto_Telefonocelular_N = 0;
+                // A dirty value brings the other record's null flag with it, so a null stays null.
+                gxTv_SdtUsuarioContacto_Telefonocelular_N = sdt.gxTv_SdtUsuarioContacto_Telefonocelular_N;
                 gxTv_SdtUsuarioContacto_Telefonocelular = sdt.gxTv_SdtUsuarioContacto_Telefonocelular;
             }
             if (sdt.IsDirty("TelefonoOficina")) {
-                gxTv_SdtUsuarioContacto_Telefonooficina_N = 0;
+                gxTv_SdtUsuarioContacto_Telefonooficina_N = sdt.gxTv_SdtUsuarioContacto_Telefonooficina_N;
                 gxTv_SdtUsuarioContacto_Telefonooficina = sdt.gxTv_SdtUsuarioContacto_Telefonooficina;
             }
             if (sdt.IsDirty("Extension")) {
-                gxTv_SdtUsuarioContacto_Extension_N = 0;
+                gxTv_SdtUsuarioContacto_Extension_N = sdt.gxTv_SdtUsuarioContacto_Extension_N;
                 gxTv_SdtUsuarioContacto_Extension = sdt.gxTv_SdtUsuarioContacto_Extension;
             }
             if (sdt.IsDirty("NombreJefeInmediato")) {

@@ -170,13 +170,13 @@ namespace GeneXus.Programs.landador
          }
          if ( sdt.IsDirty("CCaptchaNombreImagen") )
          {
-            // A copied name or image counts as a value, so its null flag is cleared.
-            gxTv_SdtCCaptcha_Ccaptchanombreimagen_N = (short)(0) ;
+            // A copied name or image brings its null flag with it.
+            gxTv_SdtCCaptcha_Ccaptchanombreimagen_N = (short)(sdt.gxTv_SdtCCaptcha_Ccaptchanombreimagen_N) ;
             gxTv_SdtCCaptcha_Ccaptchanombreimagen = sdt.gxTv_SdtCCaptcha_Ccaptchanombreimagen ;
          }
          if ( sdt.IsDirty("CCaptchaImagen") )
          {
-            gxTv_SdtCCaptcha_Ccaptchaimagen_N = (short)(0) ;
+            gxTv_SdtCCaptcha_Ccaptchaimagen_N = (short)(sdt.gxTv_SdtCCaptcha_Ccaptchaimagen_N) ;
             gxTv_SdtCCaptcha_Ccaptchaimagen = sdt.gxTv_SdtCCaptcha_Ccaptchaimagen ;
          }
          // The _GXI value follows the image's dirty flag, which keeps the two in step.

@@ -389,76 +389,75 @@ namespace GeneXus.Programs.landador {
          {
             gxTv_SdtTipoGralDocumento_Tipograldocumentoexplicacion = (string)(sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoexplicacion);
          }
-         // Copying a flag also sets its null indicator to 0, so the result counts as set even when
-         // the copied value is false. A null state on sdt is not carried over; only its value is.
+         // Each flag's null indicator is copied with its value, so a null state on sdt is carried over.
          if ( sdt.IsDirty("TipoGralDocumentoIsReqCURP") )
          {
-            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqcurp_N = 0;
+            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqcurp_N = sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqcurp_N;
             gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqcurp = (bool)(sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqcurp);
          }
          if ( sdt.IsDirty("TipoGralDocumentoIsReqRFC") )
          {
-            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqrfc_N = 0;
+            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqrfc_N = sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqrfc_N;
             gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqrfc = (bool)(sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqrfc);
          }
          if ( sdt.IsDirty("TipoGralDocumentoIsReqSexo") )
          {
-            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqsexo_N = 0;
+            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqsexo_N = sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqsexo_N;
             gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqsexo = (bool)(sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqsexo);
          }
          if ( sdt.IsDirty("TipoGralDocumentoIsReqFechaNacimiento") )
          {
-            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqfechanacimiento_N = 0;
+            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqfechanacimiento_N = sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqfechanacimiento_N;
             gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqfechanacimiento = (bool)(sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqfechanacimiento);
          }
          if ( sdt.IsDirty("TipoGralDocumentoIsReqLugarNacimiento") )
          {
-            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqlugarnacimiento_N = 0;
+            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqlugarnacimiento_N = sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqlugarnacimiento_N;
             gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqlugarnacimiento = (bool)(sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqlugarnacimiento);
          }
          if ( sdt.IsDirty("TipoGralDocumentoIsReqNacionalidad") )
          {
-            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqnacionalidad_N = 0;
+            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqnacionalidad_N = sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqnacionalidad_N;
             gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqnacionalidad = (bool)(sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqnacionalidad);
          }
          if ( sdt.IsDirty("TipoGralDocumentoIsReqFechaExp") )
          {
-            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqfechaexp_N = 0;
+            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqfechaexp_N = sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqfechaexp_N;
             gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqfechaexp = (bool)(sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqfechaexp);
          }
          if ( sdt.IsDirty("TipoGralDocumentoIsReqFechaVencimiento") )
          {
-            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqfechavencimiento_N = 0;
+            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqfechavencimiento_N = sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqfechavencimiento_N;
             gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqfechavencimiento = (bool)(sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqfechavencimiento);
          }
          if ( sdt.IsDirty("TipoGralDocumentoIsReqEjercicioVencimiento") )
          {
-            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqejerciciovencimiento_N = 0;
+            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqejerciciovencimiento_N = sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqejerciciovencimiento_N;
             gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqejerciciovencimiento = (bool)(sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqejerciciovencimiento);
          }
          if ( sdt.IsDirty("TipoGralDocumentoIsReqTituloGrado") )
          {
-            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqtitulogrado_N = 0;
+            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqtitulogrado_N = sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqtitulogrado_N;
             gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqtitulogrado = (bool)(sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqtitulogrado);
          }
          if ( sdt.IsDirty("TipoGralDocumentoIsReqNombreProfesion") )
          {
-            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqnombreprofesion_N = 0;
+            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqnombreprofesion_N = sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqnombreprofesion_N;
             gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqnombreprofesion = (bool)(sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqnombreprofesion);
          }
          if ( sdt.IsDirty("TipoGralDocumentoIsReqDomicilio") )
          {
-            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqdomicilio_N = 0;
+            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqdomicilio_N = sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqdomicilio_N;
             gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqdomicilio = (bool)(sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqdomicilio);
          }
          if ( sdt.IsDirty("TipoGralDocumentoIsReqImporte") )
          {
-            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqimporte_N = 0;
+            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqimporte_N = sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqimporte_N;
             gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqimporte = (bool)(sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqimporte);
          }
          if ( sdt.IsDirty("TipoGralDocumentoIsReqClaveCatastral") )
          {
-            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqclavecatastral_N = 0;
+            gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqclavecatastral_N = sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqclavecatastral_N;
             gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqclavecatastral = (bool)(sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoisreqclavecatastral);
          }
          // The downloadable flag has no null indicator, so only its value is copied.
@@ -470,24 +469,24 @@ namespace GeneXus.Programs.landador {
          // their own dirty marks are set on sdt.
          if ( sdt.IsDirty("TipoGralDocumentoArchivo") )
          {
-            gxTv_SdtTipoGralDocumento_Tipograldocumentoarchivo_N = 0;
+            gxTv_SdtTipoGralDocumento_Tipograldocumentoarchivo_N = sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoarchivo_N;
             gxTv_SdtTipoGralDocumento_Tipograldocumentoarchivo = (string)(sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoarchivo);
          }
          if ( sdt.IsDirty("TipoGralDocumentoArchivoNombre") )
          {
-            gxTv_SdtTipoGralDocumento_Tipograldocumentoarchivonombre_N = 0;
+            gxTv_SdtTipoGralDocumento_Tipograldocumentoarchivonombre_N = sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoarchivonombre_N;
             gxTv_SdtTipoGralDocumento_Tipograldocumentoarchivonombre = (string)(sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoarchivonombre);
          }
          if ( sdt.IsDirty("TipoGralDocumentoArchivoExtension") )
          {
-            gxTv_SdtTipoGralDocumento_Tipograldocumentoarchivoextension_N = 0;
+            gxTv_SdtTipoGralDocumento_Tipograldocumentoarchivoextension_N = sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoarchivoextension_N;
             gxTv_SdtTipoGralDocumento_Tipograldocumentoarchivoextension = (string)(sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoarchivoextension);
          }
          // The image and its _GXI companion are both copied under the same
          // "TipoGralDocumentoAyudaImage" mark, so one dirty image copies both values.
          if ( sdt.IsDirty("TipoGralDocumentoAyudaImage") )
          {
-            gxTv_SdtTipoGralDocumento_Tipograldocumentoayudaimage_N = 0;
+            gxTv_SdtTipoGralDocumento_Tipograldocumentoayudaimage_N = sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoayudaimage_N;
             gxTv_SdtTipoGralDocumento_Tipograldocumentoayudaimage = (string)(sdt.gxTv_SdtTipoGralDocumento_Tipograldocumentoayudaimage);
          }
          // Tested on the image's mark, not on a _GXI mark of its own, so the two values move

@@ -345,51 +345,50 @@ namespace GeneXus.Programs.landador
          {
             gxTv_SdtTipoObligacion_Tipoobligacionnombre = sdt.gxTv_SdtTipoObligacion_Tipoobligacionnombre ;
          }
-         // For the nullable flags, the null marker is cleared before the value is taken. A dirty
-         // flag therefore always arrives as a real true or false, never as null.
+         // For the nullable flags, the null marker is copied with the value, so a null on sdt stays null.
          if ( sdt.IsDirty("TipoObligacionIsReqCveCatastral") )
          {
-            gxTv_SdtTipoObligacion_Tipoobligacionisreqcvecatastral_N = 0;
+            gxTv_SdtTipoObligacion_Tipoobligacionisreqcvecatastral_N = sdt.gxTv_SdtTipoObligacion_Tipoobligacionisreqcvecatastral_N;
             gxTv_SdtTipoObligacion_Tipoobligacionisreqcvecatastral = sdt.gxTv_SdtTipoObligacion_Tipoobligacionisreqcvecatastral ;
          }
          if ( sdt.IsDirty("TipoObligacionIsReqNumPadron") )
          {
-            gxTv_SdtTipoObligacion_Tipoobligacionisreqnumpadron_N = 0;
+            gxTv_SdtTipoObligacion_Tipoobligacionisreqnumpadron_N = sdt.gxTv_SdtTipoObligacion_Tipoobligacionisreqnumpadron_N;
             gxTv_SdtTipoObligacion_Tipoobligacionisreqnumpadron = sdt.gxTv_SdtTipoObligacion_Tipoobligacionisreqnumpadron ;
          }
          if ( sdt.IsDirty("TipoObligacionISReqFolio") )
          {
-            gxTv_SdtTipoObligacion_Tipoobligacionisreqfolio_N = 0;
+            gxTv_SdtTipoObligacion_Tipoobligacionisreqfolio_N = sdt.gxTv_SdtTipoObligacion_Tipoobligacionisreqfolio_N;
             gxTv_SdtTipoObligacion_Tipoobligacionisreqfolio = sdt.gxTv_SdtTipoObligacion_Tipoobligacionisreqfolio ;
          }
          if ( sdt.IsDirty("TipoObligacionIsReqDomicilio") )
          {
-            gxTv_SdtTipoObligacion_Tipoobligacionisreqdomicilio_N = 0;
+            gxTv_SdtTipoObligacion_Tipoobligacionisreqdomicilio_N = sdt.gxTv_SdtTipoObligacion_Tipoobligacionisreqdomicilio_N;
             gxTv_SdtTipoObligacion_Tipoobligacionisreqdomicilio = sdt.gxTv_SdtTipoObligacion_Tipoobligacionisreqdomicilio ;
          }
          if ( sdt.IsDirty("TipoObligacionIsReqPropietarioNombre") )
          {
-            gxTv_SdtTipoObligacion_Tipoobligacionisreqpropietarionombre_N = 0;
+            gxTv_SdtTipoObligacion_Tipoobligacionisreqpropietarionombre_N = sdt.gxTv_SdtTipoObligacion_Tipoobligacionisreqpropietarionombre_N;
             gxTv_SdtTipoObligacion_Tipoobligacionisreqpropietarionombre = sdt.gxTv_SdtTipoObligacion_Tipoobligacionisreqpropietarionombre ;
          }
          if ( sdt.IsDirty("TipoObligacionIsReqPropietarioRFC") )
          {
-            gxTv_SdtTipoObligacion_Tipoobligacionisreqpropietariorfc_N = 0;
+            gxTv_SdtTipoObligacion_Tipoobligacionisreqpropietariorfc_N = sdt.gxTv_SdtTipoObligacion_Tipoobligacionisreqpropietariorfc_N;
             gxTv_SdtTipoObligacion_Tipoobligacionisreqpropietariorfc = sdt.gxTv_SdtTipoObligacion_Tipoobligacionisreqpropietariorfc ;
          }
          if ( sdt.IsDirty("TipoObligacionIsReqEstablecimientoNombre") )
          {
-            gxTv_SdtTipoObligacion_Tipoobligacionisreqestablecimientonombre_N = 0;
+            gxTv_SdtTipoObligacion_Tipoobligacionisreqestablecimientonombre_N = sdt.gxTv_SdtTipoObligacion_Tipoobligacionisreqestablecimientonombre_N;
             gxTv_SdtTipoObligacion_Tipoobligacionisreqestablecimientonombre = sdt.gxTv_SdtTipoObligacion_Tipoobligacionisreqestablecimientonombre ;
          }
          if ( sdt.IsDirty("TipoObligacionIsReqUltimoPagoFecha") )
          {
-            gxTv_SdtTipoObligacion_Tipoobligacionisrequltimopagofecha_N = 0;
+            gxTv_SdtTipoObligacion_Tipoobligacionisrequltimopagofecha_N = sdt.gxTv_SdtTipoObligacion_Tipoobligacionisrequltimopagofecha_N;
             gxTv_SdtTipoObligacion_Tipoobligacionisrequltimopagofecha = sdt.gxTv_SdtTipoObligacion_Tipoobligacionisrequltimopagofecha ;
          }
          if ( sdt.IsDirty("TipoObligacionIsReqUltimoPagoImporte") )
          {
-            gxTv_SdtTipoObligacion_Tipoobligacionisrequltimopagoimporte_N = 0;
+            gxTv_SdtTipoObligacion_Tipoobligacionisrequltimopagoimporte_N = sdt.gxTv_SdtTipoObligacion_Tipoobligacionisrequltimopagoimporte_N;
             gxTv_SdtTipoObligacion_Tipoobligacionisrequltimopagoimporte = sdt.gxTv_SdtTipoObligacion_Tipoobligacionisrequltimopagoimporte ;
          }
          if ( sdt.IsDirty("ContadorUltimoRequisitoObligacion") )

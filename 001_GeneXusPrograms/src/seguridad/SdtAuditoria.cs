@@ -275,9 +275,8 @@ namespace GeneXus.Programs.seguridad
          }
          if ( sdt.IsDirty("Username") )
          {
-            // Clearing the null flag before copying means the copied value counts as present, even
-            // if it is an empty string.
-            gxTv_SdtAuditoria_Username_N = (short)(0) ;
+            // The null flag is copied with the value, so a user name nulled in the source stays null.
+            gxTv_SdtAuditoria_Username_N = (short)(sdt.gxTv_SdtAuditoria_Username_N) ;
             gxTv_SdtAuditoria_Username = sdt.gxTv_SdtAuditoria_Username ;
          }
          if ( sdt.IsDirty("ModuloNombre") )
@@ -298,19 +297,19 @@ namespace GeneXus.Programs.seguridad
          }
          if ( sdt.IsDirty("ObjetoComponente") )
          {
-            // Same rule as Username: a dirty value is stored as non-null.
-            gxTv_SdtAuditoria_Objetocomponente_N = (short)(0) ;
+            // Same rule as Username: the null flag travels with the value.
+            gxTv_SdtAuditoria_Objetocomponente_N = (short)(sdt.gxTv_SdtAuditoria_Objetocomponente_N) ;
             gxTv_SdtAuditoria_Objetocomponente = sdt.gxTv_SdtAuditoria_Objetocomponente ;
          }
          if ( sdt.IsDirty("IpOrigen") )
          {
-            gxTv_SdtAuditoria_Iporigen_N = (short)(0) ;
+            gxTv_SdtAuditoria_Iporigen_N = (short)(sdt.gxTv_SdtAuditoria_Iporigen_N) ;
             gxTv_SdtAuditoria_Iporigen = sdt.gxTv_SdtAuditoria_Iporigen ;
          }
          if ( sdt.IsDirty("IdEvento") )
          {
-            // A dirty event number is stored as non-null even when it is 0.
-            gxTv_SdtAuditoria_Idevento_N = (short)(0) ;
+            // The event number's null flag travels with it as well.
+            gxTv_SdtAuditoria_Idevento_N = (short)(sdt.gxTv_SdtAuditoria_Idevento_N) ;
             gxTv_SdtAuditoria_Idevento = sdt.gxTv_SdtAuditoria_Idevento ;
          }
       }

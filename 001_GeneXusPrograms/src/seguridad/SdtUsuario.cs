@@ -324,8 +324,8 @@ namespace GeneXus.Programs.seguridad {
 
 		/// <summary>
 		/// Takes over only the fields the source has marked dirty, so untouched fields keep this
-		/// record's values. For nullable columns the null flag is cleared before the value is
-		/// copied, so a copied value is never masked as null.
+		/// record's values. For nullable columns the null flag is copied with the value, so a
+		/// null stays null.
 		/// </summary>
 		public void UpdateDirties( SdtUsuario sdt )
 		{
@@ -347,7 +347,7 @@ namespace GeneXus.Programs.seguridad {
 			}
 			if ( sdt.IsDirty("UsuarioApellidoMat") )
 			{
-				gxTv_SdtUsuario_Usuarioapellidomat_N = (short)(0) ;
+				gxTv_SdtUsuario_Usuarioapellidomat_N = (short)(sdt.gxTv_SdtUsuario_Usuarioapellidomat_N) ;
 				gxTv_SdtUsuario_Usuarioapellidomat = sdt.gxTv_SdtUsuario_Usuarioapellidomat ;
 			}
 			if ( sdt.IsDirty("UsuarioUsername") )
@@ -372,7 +372,7 @@ namespace GeneXus.Programs.seguridad {
 			}
 			if ( sdt.IsDirty("UltimoIntento") )
 			{
-				gxTv_SdtUsuario_Ultimointento_N = (short)(0) ;
+				gxTv_SdtUsuario_Ultimointento_N = (short)(sdt.gxTv_SdtUsuario_Ultimointento_N) ;
 				gxTv_SdtUsuario_Ultimointento = sdt.gxTv_SdtUsuario_Ultimointento ;
 			}
 			if ( sdt.IsDirty("UsuarioFallidos") )
@@ -381,7 +381,7 @@ namespace GeneXus.Programs.seguridad {
 			}
 			if ( sdt.IsDirty("EstatusUsuarioId") )
 			{
-				gxTv_SdtUsuario_Estatususuarioid_N = (short)(0) ;
+				gxTv_SdtUsuario_Estatususuarioid_N = (short)(sdt.gxTv_SdtUsuario_Estatususuarioid_N) ;
 				gxTv_SdtUsuario_Estatususuarioid = sdt.gxTv_SdtUsuario_Estatususuarioid ;
 			}
 			if ( sdt.IsDirty("EstatusUsuarioNombre") )
@@ -390,7 +390,7 @@ namespace GeneXus.Programs.seguridad {
 			}
 			if ( sdt.IsDirty("RolId") )
 			{
-				gxTv_SdtUsuario_Rolid_N = (short)(0) ;
+				gxTv_SdtUsuario_Rolid_N = (short)(sdt.gxTv_SdtUsuario_Rolid_N) ;
 				gxTv_SdtUsuario_Rolid = sdt.gxTv_SdtUsuario_Rolid ;
 			}
 			return  ;
