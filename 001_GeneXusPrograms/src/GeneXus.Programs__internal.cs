@@ -318,7 +318,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorDsc = "";
 			if (apupd116_externalReference == null)
 			{
-				apupd116_externalReference = new apupd116();
+				apupd116_externalReference = (context == null) ? new apupd116() : new apupd116(context);
 			}
 			apupd116_externalReference.execute(out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc);
 		}
@@ -332,7 +332,7 @@ namespace GeneXus.Programs
 			gxTp_aP0_ErrorCode = 0;
 			if (apupd116_externalReference == null)
 			{
-				apupd116_externalReference = new apupd116();
+				apupd116_externalReference = (context == null) ? new apupd116() : new apupd116(context);
 			}
 			string returnstring = "";
 			returnstring = apupd116_externalReference.executeUdp(out gxTp_aP0_ErrorCode);
@@ -348,7 +348,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorDsc = "";
 			if (apupd116_externalReference == null)
 			{
-				apupd116_externalReference = new apupd116();
+				apupd116_externalReference = (context == null) ? new apupd116() : new apupd116(context);
 			}
 			apupd116_externalReference.executeSubmit(out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc);
 		}
@@ -500,7 +500,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorDsc = "";
 			if (apupd117_externalReference == null)
 			{
-				apupd117_externalReference = new apupd117();
+				apupd117_externalReference = (context == null) ? new apupd117() : new apupd117(context);
 			}
 			apupd117_externalReference.execute(out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc);
 		}
@@ -510,7 +510,7 @@ namespace GeneXus.Programs
 			gxTp_aP0_ErrorCode = 0;
 			if (apupd117_externalReference == null)
 			{
-				apupd117_externalReference = new apupd117();
+				apupd117_externalReference = (context == null) ? new apupd117() : new apupd117(context);
 			}
 			string returnstring = "";
 			returnstring = apupd117_externalReference.executeUdp(out gxTp_aP0_ErrorCode);
@@ -523,7 +523,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorDsc = "";
 			if (apupd117_externalReference == null)
 			{
-				apupd117_externalReference = new apupd117();
+				apupd117_externalReference = (context == null) ? new apupd117() : new apupd117(context);
 			}
 			apupd117_externalReference.executeSubmit(out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc);
 		}
@@ -663,7 +663,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorDsc = "";
 			if (apupd119_externalReference == null)
 			{
-				apupd119_externalReference = new apupd119();
+				apupd119_externalReference = (context == null) ? new apupd119() : new apupd119(context);
 			}
 			apupd119_externalReference.execute(out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc);
 		}
@@ -673,7 +673,7 @@ namespace GeneXus.Programs
 			gxTp_aP0_ErrorCode = 0;
 			if (apupd119_externalReference == null)
 			{
-				apupd119_externalReference = new apupd119();
+				apupd119_externalReference = (context == null) ? new apupd119() : new apupd119(context);
 			}
 			string returnstring = "";
 			returnstring = apupd119_externalReference.executeUdp(out gxTp_aP0_ErrorCode);
@@ -686,7 +686,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorDsc = "";
 			if (apupd119_externalReference == null)
 			{
-				apupd119_externalReference = new apupd119();
+				apupd119_externalReference = (context == null) ? new apupd119() : new apupd119(context);
 			}
 			apupd119_externalReference.executeSubmit(out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc);
 		}
@@ -823,7 +823,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorDsc = "";
 			if (apupd120_externalReference == null)
 			{
-				apupd120_externalReference = new apupd120();
+				apupd120_externalReference = (context == null) ? new apupd120() : new apupd120(context);
 			}
 			apupd120_externalReference.execute(out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc);
 		}
@@ -833,7 +833,7 @@ namespace GeneXus.Programs
 			gxTp_aP0_ErrorCode = 0;
 			if (apupd120_externalReference == null)
 			{
-				apupd120_externalReference = new apupd120();
+				apupd120_externalReference = (context == null) ? new apupd120() : new apupd120(context);
 			}
 			string returnstring = "";
 			returnstring = apupd120_externalReference.executeUdp(out gxTp_aP0_ErrorCode);
@@ -846,7 +846,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorDsc = "";
 			if (apupd120_externalReference == null)
 			{
-				apupd120_externalReference = new apupd120();
+				apupd120_externalReference = (context == null) ? new apupd120() : new apupd120(context);
 			}
 			apupd120_externalReference.executeSubmit(out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc);
 		}
@@ -983,7 +983,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorDsc = "";
 			if (apupd124_externalReference == null)
 			{
-				apupd124_externalReference = new apupd124();
+				apupd124_externalReference = (context == null) ? new apupd124() : new apupd124(context);
 			}
 			apupd124_externalReference.execute(out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc);
 		}
@@ -993,7 +993,7 @@ namespace GeneXus.Programs
 			gxTp_aP0_ErrorCode = 0;
 			if (apupd124_externalReference == null)
 			{
-				apupd124_externalReference = new apupd124();
+				apupd124_externalReference = (context == null) ? new apupd124() : new apupd124(context);
 			}
 			string returnstring = "";
 			returnstring = apupd124_externalReference.executeUdp(out gxTp_aP0_ErrorCode);
@@ -1006,7 +1006,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorDsc = "";
 			if (apupd124_externalReference == null)
 			{
-				apupd124_externalReference = new apupd124();
+				apupd124_externalReference = (context == null) ? new apupd124() : new apupd124(context);
 			}
 			apupd124_externalReference.executeSubmit(out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc);
 		}
@@ -1143,7 +1143,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorDsc = "";
 			if (apupd126_externalReference == null)
 			{
-				apupd126_externalReference = new apupd126();
+				apupd126_externalReference = (context == null) ? new apupd126() : new apupd126(context);
 			}
 			apupd126_externalReference.execute(out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc);
 		}
@@ -1153,7 +1153,7 @@ namespace GeneXus.Programs
 			gxTp_aP0_ErrorCode = 0;
 			if (apupd126_externalReference == null)
 			{
-				apupd126_externalReference = new apupd126();
+				apupd126_externalReference = (context == null) ? new apupd126() : new apupd126(context);
 			}
 			string returnstring = "";
 			returnstring = apupd126_externalReference.executeUdp(out gxTp_aP0_ErrorCode);
@@ -1166,7 +1166,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorDsc = "";
 			if (apupd126_externalReference == null)
 			{
-				apupd126_externalReference = new apupd126();
+				apupd126_externalReference = (context == null) ? new apupd126() : new apupd126(context);
 			}
 			apupd126_externalReference.executeSubmit(out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc);
 		}

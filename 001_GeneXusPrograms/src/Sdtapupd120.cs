@@ -73,7 +73,7 @@ namespace GeneXus.Programs {
       gxTp_aP1_ErrorDsc = "" ;
       if ( ( object ) ( apupd120_externalReference ) == null )
       {
-         apupd120_externalReference = new apupd120();
+         apupd120_externalReference = (context == null) ? new apupd120() : new apupd120(context);
       }
       apupd120_externalReference.execute(out  gxTp_aP0_ErrorCode, out  gxTp_aP1_ErrorDsc);
       return  ;
@@ -84,7 +84,7 @@ namespace GeneXus.Programs {
       gxTp_aP0_ErrorCode = 0 ;
       if ( ( object ) ( apupd120_externalReference ) == null )
       {
-         apupd120_externalReference = new apupd120();
+         apupd120_externalReference = (context == null) ? new apupd120() : new apupd120(context);
       }
       String returnexecuteudp ;
       returnexecuteudp = apupd120_externalReference.executeUdp(out  gxTp_aP0_ErrorCode) ;
@@ -98,7 +98,7 @@ namespace GeneXus.Programs {
       gxTp_aP1_ErrorDsc = "" ;
       if ( ( object ) ( apupd120_externalReference ) == null )
       {
-         apupd120_externalReference = new apupd120();
+         apupd120_externalReference = (context == null) ? new apupd120() : new apupd120(context);
       }
       apupd120_externalReference.executeSubmit(out  gxTp_aP0_ErrorCode, out  gxTp_aP1_ErrorDsc);
       return  ;

@@ -65,7 +65,7 @@ namespace GeneXus.Programs{
          gxTp_aP1_ErrorDsc = "";
          if (apupd127_externalReference == null )
          {
-            apupd127_externalReference = new apupd127();
+            apupd127_externalReference = (context == null) ? new apupd127() : new apupd127(context);
          }
          apupd127_externalReference.execute( out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc );
       }
@@ -75,7 +75,7 @@ namespace GeneXus.Programs{
          gxTp_aP0_ErrorCode = 0;
          if (apupd127_externalReference == null )
          {
-            apupd127_externalReference = new apupd127();
+            apupd127_externalReference = (context == null) ? new apupd127() : new apupd127(context);
          }
          string returnValue;
          returnValue = apupd127_externalReference.executeUdp( out gxTp_aP0_ErrorCode );
@@ -88,7 +88,7 @@ namespace GeneXus.Programs{
          gxTp_aP1_ErrorDsc = "";
          if (apupd127_externalReference == null )
          {
-            apupd127_externalReference = new apupd127();
+            apupd127_externalReference = (context == null) ? new apupd127() : new apupd127(context);
          }
          apupd127_externalReference.executeSubmit( out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc );
       }

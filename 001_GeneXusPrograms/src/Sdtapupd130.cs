@@ -65,7 +65,7 @@ namespace GeneXus.Programs{
          gxTp_aP1_ErrorDsc = "";
          if (apupd130_externalReference == null )
          {
-            apupd130_externalReference = new apupd130();
+            apupd130_externalReference = (context == null) ? new apupd130() : new apupd130(context);
          }
          apupd130_externalReference.execute( out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc );
       }
@@ -75,7 +75,7 @@ namespace GeneXus.Programs{
          gxTp_aP0_ErrorCode = 0;
          if (apupd130_externalReference == null )
          {
-            apupd130_externalReference = new apupd130();
+            apupd130_externalReference = (context == null) ? new apupd130() : new apupd130(context);
          }
          string returnValue;
          returnValue = apupd130_externalReference.executeUdp( out gxTp_aP0_ErrorCode );
@@ -88,7 +88,7 @@ namespace GeneXus.Programs{
          gxTp_aP1_ErrorDsc = "";
          if (apupd130_externalReference == null )
          {
-            apupd130_externalReference = new apupd130();
+            apupd130_externalReference = (context == null) ? new apupd130() : new apupd130(context);
          }
          apupd130_externalReference.executeSubmit( out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc );
       }

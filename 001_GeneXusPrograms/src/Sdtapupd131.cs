@@ -65,7 +65,7 @@ namespace GeneXus.Programs{
          gxTp_aP1_ErrorDsc = "";
          if (apupd131_externalReference == null )
          {
-            apupd131_externalReference = new apupd131();
+            apupd131_externalReference = (context == null) ? new apupd131() : new apupd131(context);
          }
          apupd131_externalReference.execute( out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc );
       }
@@ -75,7 +75,7 @@ namespace GeneXus.Programs{
          gxTp_aP0_ErrorCode = 0;
          if (apupd131_externalReference == null )
          {
-            apupd131_externalReference = new apupd131();
+            apupd131_externalReference = (context == null) ? new apupd131() : new apupd131(context);
          }
          string returnValue;
          returnValue = apupd131_externalReference.executeUdp( out gxTp_aP0_ErrorCode );
@@ -88,7 +88,7 @@ namespace GeneXus.Programs{
          gxTp_aP1_ErrorDsc = "";
          if (apupd131_externalReference == null )
          {
-            apupd131_externalReference = new apupd131();
+            apupd131_externalReference = (context == null) ? new apupd131() : new apupd131(context);
          }
          apupd131_externalReference.executeSubmit( out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc );
       }

@@ -70,7 +70,7 @@ namespace GeneXus.Programs{
          gxTp_aP1_ErrorDsc = "";
          if (apupd134_externalReference == null )
          {
-            apupd134_externalReference = new apupd134();
+            apupd134_externalReference = (context == null) ? new apupd134() : new apupd134(context);
          }
          apupd134_externalReference.execute( out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc );
       }
@@ -80,7 +80,7 @@ namespace GeneXus.Programs{
          gxTp_aP0_ErrorCode = 0;
          if (apupd134_externalReference == null )
          {
-            apupd134_externalReference = new apupd134();
+            apupd134_externalReference = (context == null) ? new apupd134() : new apupd134(context);
          }
          string returnValue;
          returnValue = apupd134_externalReference.executeUdp( out gxTp_aP0_ErrorCode );
@@ -93,7 +93,7 @@ namespace GeneXus.Programs{
          gxTp_aP1_ErrorDsc = "";
          if (apupd134_externalReference == null )
          {
-            apupd134_externalReference = new apupd134();
+            apupd134_externalReference = (context == null) ? new apupd134() : new apupd134(context);
          }
          apupd134_externalReference.executeSubmit( out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc );
       }

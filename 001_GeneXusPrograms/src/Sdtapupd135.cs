@@ -69,7 +69,7 @@ namespace GeneXus.Programs{
          gxTp_aP1_ErrorDsc = "";
          if (apupd135_externalReference == null )
          {
-            apupd135_externalReference = new apupd135();
+            apupd135_externalReference = (context == null) ? new apupd135() : new apupd135(context);
          }
          apupd135_externalReference.execute( out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc );
       }
@@ -79,7 +79,7 @@ namespace GeneXus.Programs{
          gxTp_aP0_ErrorCode = 0;
          if (apupd135_externalReference == null )
          {
-            apupd135_externalReference = new apupd135();
+            apupd135_externalReference = (context == null) ? new apupd135() : new apupd135(context);
          }
          string returnValue;
          returnValue = apupd135_externalReference.executeUdp( out gxTp_aP0_ErrorCode );
@@ -92,7 +92,7 @@ namespace GeneXus.Programs{
          gxTp_aP1_ErrorDsc = "";
          if (apupd135_externalReference == null )
          {
-            apupd135_externalReference = new apupd135();
+            apupd135_externalReference = (context == null) ? new apupd135() : new apupd135(context);
          }
          apupd135_externalReference.executeSubmit( out gxTp_aP0_ErrorCode, out gxTp_aP1_ErrorDsc );
       }

@@ -92,7 +92,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd139_externalReference == null)
 			{
-				apupd139_externalReference = new apupd139();
+				apupd139_externalReference = (context == null) ? new apupd139() : new apupd139(context);
 			}
 			apupd139_externalReference.execute(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
 			return  ;
@@ -107,7 +107,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if (apupd139_externalReference == null)
 			{
-				apupd139_externalReference = new apupd139();
+				apupd139_externalReference = (context == null) ? new apupd139() : new apupd139(context);
 			}
 			string returnexecuteudp ;
 			returnexecuteudp = apupd139_externalReference.executeUdp(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode);
@@ -122,7 +122,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd139_externalReference == null)
 			{
-				apupd139_externalReference = new apupd139();
+				apupd139_externalReference = (context == null) ? new apupd139() : new apupd139(context);
 			}
 			apupd139_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
 			return  ;

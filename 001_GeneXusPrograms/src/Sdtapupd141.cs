@@ -90,7 +90,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd141_externalReference == null)
 			{
-				apupd141_externalReference = new apupd141();
+				apupd141_externalReference = (context == null) ? new apupd141() : new apupd141(context);
 			}
 			apupd141_externalReference.execute(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
 			return  ;
@@ -105,7 +105,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if (apupd141_externalReference == null)
 			{
-				apupd141_externalReference = new apupd141();
+				apupd141_externalReference = (context == null) ? new apupd141() : new apupd141(context);
 			}
 			string returnexecuteudp ;
 			returnexecuteudp = apupd141_externalReference.executeUdp(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode);
@@ -120,7 +120,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd141_externalReference == null)
 			{
-				apupd141_externalReference = new apupd141();
+				apupd141_externalReference = (context == null) ? new apupd141() : new apupd141(context);
 			}
 			apupd141_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
 			return  ;

@@ -82,7 +82,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd143_externalReference == null)
 			{
-				apupd143_externalReference = new apupd143();
+				apupd143_externalReference = (context == null) ? new apupd143() : new apupd143(context);
 			}
 			apupd143_externalReference.execute(gxTp_aP0_TipoDorraVia, out  gxTp_aP1_ErrorCode, out  gxTp_aP2_ErrorDsc);
 		}
@@ -95,7 +95,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if (apupd143_externalReference == null)
 			{
-				apupd143_externalReference = new apupd143();
+				apupd143_externalReference = (context == null) ? new apupd143() : new apupd143(context);
 			}
 			string returnexecuteUdp;
 			returnexecuteUdp = apupd143_externalReference.executeUdp(gxTp_aP0_TipoDorraVia, out  gxTp_aP1_ErrorCode);
@@ -110,7 +110,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd143_externalReference == null)
 			{
-				apupd143_externalReference = new apupd143();
+				apupd143_externalReference = (context == null) ? new apupd143() : new apupd143(context);
 			}
 			apupd143_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, out  gxTp_aP1_ErrorCode, out  gxTp_aP2_ErrorDsc);
 		}

@@ -82,7 +82,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd146_externalReference == null)
 			{
-				apupd146_externalReference = new apupd146();
+				apupd146_externalReference = (context == null) ? new apupd146() : new apupd146(context);
 			}
 			apupd146_externalReference.execute(gxTp_aP0_TipoDorraVia, out  gxTp_aP1_ErrorCode, out  gxTp_aP2_ErrorDsc);
 		}
@@ -95,7 +95,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if (apupd146_externalReference == null)
 			{
-				apupd146_externalReference = new apupd146();
+				apupd146_externalReference = (context == null) ? new apupd146() : new apupd146(context);
 			}
 			string returnexecuteUdp;
 			returnexecuteUdp = apupd146_externalReference.executeUdp(gxTp_aP0_TipoDorraVia, out  gxTp_aP1_ErrorCode);
@@ -110,7 +110,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd146_externalReference == null)
 			{
-				apupd146_externalReference = new apupd146();
+				apupd146_externalReference = (context == null) ? new apupd146() : new apupd146(context);
 			}
 			apupd146_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, out  gxTp_aP1_ErrorCode, out  gxTp_aP2_ErrorDsc);
 		}

@@ -82,7 +82,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd147_externalReference == null)
 			{
-				apupd147_externalReference = new apupd147();
+				apupd147_externalReference = (context == null) ? new apupd147() : new apupd147(context);
 			}
 			apupd147_externalReference.execute(gxTp_aP0_TipoDorraVia, out  gxTp_aP1_ErrorCode, out  gxTp_aP2_ErrorDsc);
 		}
@@ -95,7 +95,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if (apupd147_externalReference == null)
 			{
-				apupd147_externalReference = new apupd147();
+				apupd147_externalReference = (context == null) ? new apupd147() : new apupd147(context);
 			}
 			string returnexecuteUdp;
 			returnexecuteUdp = apupd147_externalReference.executeUdp(gxTp_aP0_TipoDorraVia, out  gxTp_aP1_ErrorCode);
@@ -110,7 +110,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd147_externalReference == null)
 			{
-				apupd147_externalReference = new apupd147();
+				apupd147_externalReference = (context == null) ? new apupd147() : new apupd147(context);
 			}
 			apupd147_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, out  gxTp_aP1_ErrorCode, out  gxTp_aP2_ErrorDsc);
 		}

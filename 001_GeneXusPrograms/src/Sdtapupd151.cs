@@ -83,7 +83,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd151_externalReference == null )
 			{
-				apupd151_externalReference = new apupd151();
+				apupd151_externalReference = (context == null) ? new apupd151() : new apupd151(context);
 			}
 			apupd151_externalReference.execute(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;
@@ -95,7 +95,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if ( apupd151_externalReference == null )
 			{
-				apupd151_externalReference = new apupd151();
+				apupd151_externalReference = (context == null) ? new apupd151() : new apupd151(context);
 			}
 			String gxTv_Sdtapupd151_Pgmname ;
 			// The empty string is always replaced by the value executeUdp returns.
@@ -112,7 +112,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd151_externalReference == null )
 			{
-				apupd151_externalReference = new apupd151();
+				apupd151_externalReference = (context == null) ? new apupd151() : new apupd151(context);
 			}
 			apupd151_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;

@@ -83,7 +83,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd152_externalReference == null )
 			{
-				apupd152_externalReference = new apupd152();
+				apupd152_externalReference = (context == null) ? new apupd152() : new apupd152(context);
 			}
 			apupd152_externalReference.execute(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;
@@ -95,7 +95,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if ( apupd152_externalReference == null )
 			{
-				apupd152_externalReference = new apupd152();
+				apupd152_externalReference = (context == null) ? new apupd152() : new apupd152(context);
 			}
 			String gxTv_Sdtapupd152_Pgmname ;
 			// The empty string is always replaced by the value executeUdp returns.
@@ -112,7 +112,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd152_externalReference == null )
 			{
-				apupd152_externalReference = new apupd152();
+				apupd152_externalReference = (context == null) ? new apupd152() : new apupd152(context);
 			}
 			apupd152_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;

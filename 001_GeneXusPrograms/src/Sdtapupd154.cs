@@ -83,7 +83,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd154_externalReference == null )
 			{
-				apupd154_externalReference = new apupd154();
+				apupd154_externalReference = (context == null) ? new apupd154() : new apupd154(context);
 			}
 			apupd154_externalReference.execute(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;
@@ -95,7 +95,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if ( apupd154_externalReference == null )
 			{
-				apupd154_externalReference = new apupd154();
+				apupd154_externalReference = (context == null) ? new apupd154() : new apupd154(context);
 			}
 			String gxTv_Sdtapupd154_Pgmname ;
 			// The empty string is always replaced by the value executeUdp returns.
@@ -112,7 +112,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd154_externalReference == null )
 			{
-				apupd154_externalReference = new apupd154();
+				apupd154_externalReference = (context == null) ? new apupd154() : new apupd154(context);
 			}
 			apupd154_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;

@@ -83,7 +83,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd155_externalReference == null )
 			{
-				apupd155_externalReference = new apupd155();
+				apupd155_externalReference = (context == null) ? new apupd155() : new apupd155(context);
 			}
 			apupd155_externalReference.execute(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;
@@ -95,7 +95,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if ( apupd155_externalReference == null )
 			{
-				apupd155_externalReference = new apupd155();
+				apupd155_externalReference = (context == null) ? new apupd155() : new apupd155(context);
 			}
 			String gxTv_Sdtapupd155_Pgmname ;
 			// The empty string is always replaced by the value executeUdp returns.
@@ -112,7 +112,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd155_externalReference == null )
 			{
-				apupd155_externalReference = new apupd155();
+				apupd155_externalReference = (context == null) ? new apupd155() : new apupd155(context);
 			}
 			apupd155_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;

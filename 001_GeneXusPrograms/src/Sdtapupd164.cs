@@ -86,7 +86,7 @@ namespace GeneXus.Programs {
          gxTp_aP2_ErrorDsc = "" ;
          if ( apupd164_externalReference == null )
          {
-            apupd164_externalReference = new apupd164();
+            apupd164_externalReference = (context == null) ? new apupd164() : new apupd164(context);
          }
          apupd164_externalReference.execute(gxTp_aP0_TipoDorraVia,out gxTp_aP1_ErrorCode,out gxTp_aP2_ErrorDsc);
          return  ;
@@ -98,7 +98,7 @@ namespace GeneXus.Programs {
          gxTp_aP1_ErrorCode = 0 ;
          if ( apupd164_externalReference == null )
          {
-            apupd164_externalReference = new apupd164();
+            apupd164_externalReference = (context == null) ? new apupd164() : new apupd164(context);
          }
          string returnexecuteUdp = "";
          // Returns the routine's result text, with only the error code as out value.
@@ -114,7 +114,7 @@ namespace GeneXus.Programs {
          gxTp_aP2_ErrorDsc = "" ;
          if ( apupd164_externalReference == null )
          {
-            apupd164_externalReference = new apupd164();
+            apupd164_externalReference = (context == null) ? new apupd164() : new apupd164(context);
          }
          // Same parameters as execute; whether it runs in the background is decided by
          // executeSubmit.

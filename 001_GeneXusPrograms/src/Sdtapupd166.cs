@@ -74,7 +74,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd166_externalReference == null )
 			{
-				apupd166_externalReference = new apupd166();
+				apupd166_externalReference = (context == null) ? new apupd166() : new apupd166(context);
 			}
 			apupd166_externalReference.execute( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode,  out  gxTp_aP2_ErrorDsc );
 		}
@@ -85,7 +85,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if ( apupd166_externalReference == null )
 			{
-				apupd166_externalReference = new apupd166();
+				apupd166_externalReference = (context == null) ? new apupd166() : new apupd166(context);
 			}
 			return apupd166_externalReference.executeUdp( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode ) ;
 		}
@@ -98,7 +98,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd166_externalReference == null )
 			{
-				apupd166_externalReference = new apupd166();
+				apupd166_externalReference = (context == null) ? new apupd166() : new apupd166(context);
 			}
 			apupd166_externalReference.executeSubmit( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode,  out  gxTp_aP2_ErrorDsc );
 		}

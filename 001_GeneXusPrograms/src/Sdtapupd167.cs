@@ -74,7 +74,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd167_externalReference == null )
 			{
-				apupd167_externalReference = new apupd167();
+				apupd167_externalReference = (context == null) ? new apupd167() : new apupd167(context);
 			}
 			apupd167_externalReference.execute( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode,  out  gxTp_aP2_ErrorDsc );
 		}
@@ -85,7 +85,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if ( apupd167_externalReference == null )
 			{
-				apupd167_externalReference = new apupd167();
+				apupd167_externalReference = (context == null) ? new apupd167() : new apupd167(context);
 			}
 			return apupd167_externalReference.executeUdp( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode ) ;
 		}
@@ -98,7 +98,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd167_externalReference == null )
 			{
-				apupd167_externalReference = new apupd167();
+				apupd167_externalReference = (context == null) ? new apupd167() : new apupd167(context);
 			}
 			apupd167_externalReference.executeSubmit( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode,  out  gxTp_aP2_ErrorDsc );
 		}

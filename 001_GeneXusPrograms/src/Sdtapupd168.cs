@@ -74,7 +74,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd168_externalReference == null )
 			{
-				apupd168_externalReference = new apupd168();
+				apupd168_externalReference = (context == null) ? new apupd168() : new apupd168(context);
 			}
 			apupd168_externalReference.execute( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode,  out  gxTp_aP2_ErrorDsc );
 		}
@@ -85,7 +85,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if ( apupd168_externalReference == null )
 			{
-				apupd168_externalReference = new apupd168();
+				apupd168_externalReference = (context == null) ? new apupd168() : new apupd168(context);
 			}
 			return apupd168_externalReference.executeUdp( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode ) ;
 		}
@@ -98,7 +98,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd168_externalReference == null )
 			{
-				apupd168_externalReference = new apupd168();
+				apupd168_externalReference = (context == null) ? new apupd168() : new apupd168(context);
 			}
 			apupd168_externalReference.executeSubmit( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode,  out  gxTp_aP2_ErrorDsc );
 		}

@@ -74,7 +74,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd169_externalReference == null )
 			{
-				apupd169_externalReference = new apupd169();
+				apupd169_externalReference = (context == null) ? new apupd169() : new apupd169(context);
 			}
 			apupd169_externalReference.execute( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode,  out  gxTp_aP2_ErrorDsc );
 		}
@@ -85,7 +85,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if ( apupd169_externalReference == null )
 			{
-				apupd169_externalReference = new apupd169();
+				apupd169_externalReference = (context == null) ? new apupd169() : new apupd169(context);
 			}
 			return apupd169_externalReference.executeUdp( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode ) ;
 		}
@@ -98,7 +98,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd169_externalReference == null )
 			{
-				apupd169_externalReference = new apupd169();
+				apupd169_externalReference = (context == null) ? new apupd169() : new apupd169(context);
 			}
 			apupd169_externalReference.executeSubmit( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode,  out  gxTp_aP2_ErrorDsc );
 		}

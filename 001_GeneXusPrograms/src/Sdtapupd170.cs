@@ -74,7 +74,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd170_externalReference == null )
 			{
-				apupd170_externalReference = new apupd170();
+				apupd170_externalReference = (context == null) ? new apupd170() : new apupd170(context);
 			}
 			apupd170_externalReference.execute( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode,  out  gxTp_aP2_ErrorDsc );
 		}
@@ -85,7 +85,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if ( apupd170_externalReference == null )
 			{
-				apupd170_externalReference = new apupd170();
+				apupd170_externalReference = (context == null) ? new apupd170() : new apupd170(context);
 			}
 			return apupd170_externalReference.executeUdp( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode ) ;
 		}
@@ -98,7 +98,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd170_externalReference == null )
 			{
-				apupd170_externalReference = new apupd170();
+				apupd170_externalReference = (context == null) ? new apupd170() : new apupd170(context);
 			}
 			apupd170_externalReference.executeSubmit( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode,  out  gxTp_aP2_ErrorDsc );
 		}

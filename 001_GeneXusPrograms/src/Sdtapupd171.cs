@@ -74,7 +74,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd171_externalReference == null )
 			{
-				apupd171_externalReference = new apupd171();
+				apupd171_externalReference = (context == null) ? new apupd171() : new apupd171(context);
 			}
 			apupd171_externalReference.execute( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode,  out  gxTp_aP2_ErrorDsc );
 		}
@@ -85,7 +85,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if ( apupd171_externalReference == null )
 			{
-				apupd171_externalReference = new apupd171();
+				apupd171_externalReference = (context == null) ? new apupd171() : new apupd171(context);
 			}
 			return apupd171_externalReference.executeUdp( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode ) ;
 		}
@@ -98,7 +98,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd171_externalReference == null )
 			{
-				apupd171_externalReference = new apupd171();
+				apupd171_externalReference = (context == null) ? new apupd171() : new apupd171(context);
 			}
 			apupd171_externalReference.executeSubmit( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode,  out  gxTp_aP2_ErrorDsc );
 		}

@@ -74,7 +74,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd173_externalReference == null )
 			{
-				apupd173_externalReference = new apupd173();
+				apupd173_externalReference = (context == null) ? new apupd173() : new apupd173(context);
 			}
 			apupd173_externalReference.execute( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode,  out  gxTp_aP2_ErrorDsc );
 		}
@@ -85,7 +85,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if ( apupd173_externalReference == null )
 			{
-				apupd173_externalReference = new apupd173();
+				apupd173_externalReference = (context == null) ? new apupd173() : new apupd173(context);
 			}
 			return apupd173_externalReference.executeUdp( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode ) ;
 		}
@@ -98,7 +98,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd173_externalReference == null )
 			{
-				apupd173_externalReference = new apupd173();
+				apupd173_externalReference = (context == null) ? new apupd173() : new apupd173(context);
 			}
 			apupd173_externalReference.executeSubmit( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode,  out  gxTp_aP2_ErrorDsc );
 		}

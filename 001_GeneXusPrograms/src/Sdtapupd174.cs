@@ -74,7 +74,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd174_externalReference == null )
 			{
-				apupd174_externalReference = new apupd174();
+				apupd174_externalReference = (context == null) ? new apupd174() : new apupd174(context);
 			}
 			apupd174_externalReference.execute( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode,  out  gxTp_aP2_ErrorDsc );
 		}
@@ -85,7 +85,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if ( apupd174_externalReference == null )
 			{
-				apupd174_externalReference = new apupd174();
+				apupd174_externalReference = (context == null) ? new apupd174() : new apupd174(context);
 			}
 			return apupd174_externalReference.executeUdp( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode ) ;
 		}
@@ -98,7 +98,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ( apupd174_externalReference == null )
 			{
-				apupd174_externalReference = new apupd174();
+				apupd174_externalReference = (context == null) ? new apupd174() : new apupd174(context);
 			}
 			apupd174_externalReference.executeSubmit( gxTp_aP0_TipoDorraVia,  out  gxTp_aP1_ErrorCode,  out  gxTp_aP2_ErrorDsc );
 		}

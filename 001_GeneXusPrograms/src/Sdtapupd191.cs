@@ -85,7 +85,7 @@ namespace GeneXus.Programs {
          gxTp_aP2_ErrorDsc = "" ;
          if ( apupd191_externalReference == null )
          {
-            apupd191_externalReference = new apupd191();
+            apupd191_externalReference = (context == null) ? new apupd191() : new apupd191(context);
          }
          apupd191_externalReference.execute(gxTp_aP0_TipoDorraVia,out gxTp_aP1_ErrorCode,out gxTp_aP2_ErrorDsc );
       }
@@ -96,7 +96,7 @@ namespace GeneXus.Programs {
          gxTp_aP1_ErrorCode = (short)(0) ;
          if ( apupd191_externalReference == null )
          {
-            apupd191_externalReference = new apupd191();
+            apupd191_externalReference = (context == null) ? new apupd191() : new apupd191(context);
          }
          string returnexecuteUdp = "" ;
          returnexecuteUdp = apupd191_externalReference.executeUdp(gxTp_aP0_TipoDorraVia,out gxTp_aP1_ErrorCode );
@@ -111,7 +111,7 @@ namespace GeneXus.Programs {
          gxTp_aP2_ErrorDsc = "" ;
          if ( apupd191_externalReference == null )
          {
-            apupd191_externalReference = new apupd191();
+            apupd191_externalReference = (context == null) ? new apupd191() : new apupd191(context);
          }
          apupd191_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia,out gxTp_aP1_ErrorCode,out gxTp_aP2_ErrorDsc );
       }

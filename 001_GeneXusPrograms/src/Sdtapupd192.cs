@@ -85,7 +85,7 @@ namespace GeneXus.Programs {
          gxTp_aP2_ErrorDsc = "" ;
          if ( apupd192_externalReference == null )
          {
-            apupd192_externalReference = new apupd192();
+            apupd192_externalReference = (context == null) ? new apupd192() : new apupd192(context);
          }
          apupd192_externalReference.execute(gxTp_aP0_TipoDorraVia, ref  gxTp_aP1_ErrorCode, ref  gxTp_aP2_ErrorDsc );
       }
@@ -98,7 +98,7 @@ namespace GeneXus.Programs {
          gxTp_aP1_ErrorCode = (short)(0) ;
          if ( apupd192_externalReference == null )
          {
-            apupd192_externalReference = new apupd192();
+            apupd192_externalReference = (context == null) ? new apupd192() : new apupd192(context);
          }
          string returnexecuteUdp = "" ;
          returnexecuteUdp = apupd192_externalReference.executeUdp(gxTp_aP0_TipoDorraVia, ref  gxTp_aP1_ErrorCode );
@@ -113,7 +113,7 @@ namespace GeneXus.Programs {
          gxTp_aP2_ErrorDsc = "" ;
          if ( apupd192_externalReference == null )
          {
-            apupd192_externalReference = new apupd192();
+            apupd192_externalReference = (context == null) ? new apupd192() : new apupd192(context);
          }
          apupd192_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, ref  gxTp_aP1_ErrorCode, ref  gxTp_aP2_ErrorDsc );
       }

@@ -85,7 +85,7 @@ namespace GeneXus.Programs {
          gxTp_aP2_ErrorDsc = "" ;
          if ( apupd193_externalReference == null )
          {
-            apupd193_externalReference = new apupd193();
+            apupd193_externalReference = (context == null) ? new apupd193() : new apupd193(context);
          }
          apupd193_externalReference.execute(gxTp_aP0_TipoDorraVia,out gxTp_aP1_ErrorCode,out gxTp_aP2_ErrorDsc );
       }
@@ -96,7 +96,7 @@ namespace GeneXus.Programs {
          gxTp_aP1_ErrorCode = (short)(0) ;
          if ( apupd193_externalReference == null )
          {
-            apupd193_externalReference = new apupd193();
+            apupd193_externalReference = (context == null) ? new apupd193() : new apupd193(context);
          }
          string returnexecuteUdp = "" ;
          returnexecuteUdp = apupd193_externalReference.executeUdp(gxTp_aP0_TipoDorraVia,out gxTp_aP1_ErrorCode );
@@ -111,7 +111,7 @@ namespace GeneXus.Programs {
          gxTp_aP2_ErrorDsc = "" ;
          if ( apupd193_externalReference == null )
          {
-            apupd193_externalReference = new apupd193();
+            apupd193_externalReference = (context == null) ? new apupd193() : new apupd193(context);
          }
          apupd193_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia,out gxTp_aP1_ErrorCode,out gxTp_aP2_ErrorDsc );
       }

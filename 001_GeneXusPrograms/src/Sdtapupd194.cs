@@ -76,7 +76,7 @@ namespace GeneXus.Programs {
          gxTp_aP2_ErrorDsc = "" ;
          if ( apupd194_externalReference == null )
          {
-            apupd194_externalReference = new apupd194();
+            apupd194_externalReference = (context == null) ? new apupd194() : new apupd194(context);
          }
          apupd194_externalReference.execute(gxTp_aP0_TipoDorraVia, ref  gxTp_aP1_ErrorCode, ref  gxTp_aP2_ErrorDsc );
       }
@@ -89,7 +89,7 @@ namespace GeneXus.Programs {
          gxTp_aP1_ErrorCode = (short)(0) ;
          if ( apupd194_externalReference == null )
          {
-            apupd194_externalReference = new apupd194();
+            apupd194_externalReference = (context == null) ? new apupd194() : new apupd194(context);
          }
          string returnexecuteUdp = "" ;
          returnexecuteUdp = apupd194_externalReference.executeUdp(gxTp_aP0_TipoDorraVia, ref  gxTp_aP1_ErrorCode );
@@ -104,7 +104,7 @@ namespace GeneXus.Programs {
          gxTp_aP2_ErrorDsc = "" ;
          if ( apupd194_externalReference == null )
          {
-            apupd194_externalReference = new apupd194();
+            apupd194_externalReference = (context == null) ? new apupd194() : new apupd194(context);
          }
          apupd194_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, ref  gxTp_aP1_ErrorCode, ref  gxTp_aP2_ErrorDsc );
       }

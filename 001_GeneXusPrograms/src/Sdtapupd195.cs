@@ -76,7 +76,7 @@ namespace GeneXus.Programs {
          gxTp_aP2_ErrorDsc = "" ;
          if ( apupd195_externalReference == null )
          {
-            apupd195_externalReference = new apupd195();
+            apupd195_externalReference = (context == null) ? new apupd195() : new apupd195(context);
          }
          apupd195_externalReference.execute(gxTp_aP0_TipoDorraVia, ref  gxTp_aP1_ErrorCode, ref  gxTp_aP2_ErrorDsc );
       }
@@ -89,7 +89,7 @@ namespace GeneXus.Programs {
          gxTp_aP1_ErrorCode = (short)(0) ;
          if ( apupd195_externalReference == null )
          {
-            apupd195_externalReference = new apupd195();
+            apupd195_externalReference = (context == null) ? new apupd195() : new apupd195(context);
          }
          string returnexecuteUdp = "" ;
          returnexecuteUdp = apupd195_externalReference.executeUdp(gxTp_aP0_TipoDorraVia, ref  gxTp_aP1_ErrorCode );
@@ -104,7 +104,7 @@ namespace GeneXus.Programs {
          gxTp_aP2_ErrorDsc = "" ;
          if ( apupd195_externalReference == null )
          {
-            apupd195_externalReference = new apupd195();
+            apupd195_externalReference = (context == null) ? new apupd195() : new apupd195(context);
          }
          apupd195_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, ref  gxTp_aP1_ErrorCode, ref  gxTp_aP2_ErrorDsc );
       }

@@ -72,7 +72,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd196_externalReference == null )
 			{
-				apupd196_externalReference = new apupd196();
+				apupd196_externalReference = (context == null) ? new apupd196() : new apupd196(context);
 			}
 			apupd196_externalReference.execute( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
 			return  ;
@@ -89,7 +89,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if (apupd196_externalReference == null )
 			{
-				apupd196_externalReference = new apupd196();
+				apupd196_externalReference = (context == null) ? new apupd196() : new apupd196(context);
 			}
 			string returnValue ;
 			returnValue = apupd196_externalReference.executeUdp( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode);
@@ -105,7 +105,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd196_externalReference == null )
 			{
-				apupd196_externalReference = new apupd196();
+				apupd196_externalReference = (context == null) ? new apupd196() : new apupd196(context);
 			}
 			apupd196_externalReference.executeSubmit( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
 			return  ;

@@ -72,7 +72,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd197_externalReference == null )
 			{
-				apupd197_externalReference = new apupd197();
+				apupd197_externalReference = (context == null) ? new apupd197() : new apupd197(context);
 			}
 			apupd197_externalReference.execute( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
 			return  ;
@@ -89,7 +89,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if (apupd197_externalReference == null )
 			{
-				apupd197_externalReference = new apupd197();
+				apupd197_externalReference = (context == null) ? new apupd197() : new apupd197(context);
 			}
 			string returnValue ;
 			returnValue = apupd197_externalReference.executeUdp( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode);
@@ -105,7 +105,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd197_externalReference == null )
 			{
-				apupd197_externalReference = new apupd197();
+				apupd197_externalReference = (context == null) ? new apupd197() : new apupd197(context);
 			}
 			apupd197_externalReference.executeSubmit( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
 			return  ;

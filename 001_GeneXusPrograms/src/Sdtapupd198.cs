@@ -72,7 +72,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd198_externalReference == null )
 			{
-				apupd198_externalReference = new apupd198();
+				apupd198_externalReference = (context == null) ? new apupd198() : new apupd198(context);
 			}
 			apupd198_externalReference.execute( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
 			return  ;
@@ -89,7 +89,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if (apupd198_externalReference == null )
 			{
-				apupd198_externalReference = new apupd198();
+				apupd198_externalReference = (context == null) ? new apupd198() : new apupd198(context);
 			}
 			string returnValue ;
 			returnValue = apupd198_externalReference.executeUdp( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode);
@@ -105,7 +105,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd198_externalReference == null )
 			{
-				apupd198_externalReference = new apupd198();
+				apupd198_externalReference = (context == null) ? new apupd198() : new apupd198(context);
 			}
 			apupd198_externalReference.executeSubmit( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
 			return  ;

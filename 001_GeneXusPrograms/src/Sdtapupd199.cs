@@ -72,7 +72,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd199_externalReference == null )
 			{
-				apupd199_externalReference = new apupd199();
+				apupd199_externalReference = (context == null) ? new apupd199() : new apupd199(context);
 			}
 			apupd199_externalReference.execute( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
 			return  ;
@@ -85,7 +85,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if (apupd199_externalReference == null )
 			{
-				apupd199_externalReference = new apupd199();
+				apupd199_externalReference = (context == null) ? new apupd199() : new apupd199(context);
 			}
 			string returnValue ;
 			returnValue = apupd199_externalReference.executeUdp( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode);
@@ -105,7 +105,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = new GxSimpleCollection<string>();
 			if (apupd199_externalReference == null )
 			{
-				apupd199_externalReference = new apupd199();
+				apupd199_externalReference = (context == null) ? new apupd199() : new apupd199(context);
 			}
 			// The wrapped call yields a plain string, which is converted into the collection's
 			// external list below.

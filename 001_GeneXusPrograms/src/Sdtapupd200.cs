@@ -72,7 +72,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd200_externalReference == null )
 			{
-				apupd200_externalReference = new apupd200();
+				apupd200_externalReference = (context == null) ? new apupd200() : new apupd200(context);
 			}
 			apupd200_externalReference.execute( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
 			return  ;
@@ -89,7 +89,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if (apupd200_externalReference == null )
 			{
-				apupd200_externalReference = new apupd200();
+				apupd200_externalReference = (context == null) ? new apupd200() : new apupd200(context);
 			}
 			string returnValue ;
 			returnValue = apupd200_externalReference.executeUdp( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode);
@@ -105,7 +105,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd200_externalReference == null )
 			{
-				apupd200_externalReference = new apupd200();
+				apupd200_externalReference = (context == null) ? new apupd200() : new apupd200(context);
 			}
 			apupd200_externalReference.executeSubmit( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
 			return  ;

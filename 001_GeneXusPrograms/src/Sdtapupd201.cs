@@ -72,7 +72,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd201_externalReference == null )
 			{
-				apupd201_externalReference = new apupd201();
+				apupd201_externalReference = (context == null) ? new apupd201() : new apupd201(context);
 			}
 			apupd201_externalReference.execute( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
 			return  ;
@@ -89,7 +89,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if (apupd201_externalReference == null )
 			{
-				apupd201_externalReference = new apupd201();
+				apupd201_externalReference = (context == null) ? new apupd201() : new apupd201(context);
 			}
 			string returnValue ;
 			returnValue = apupd201_externalReference.executeUdp( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode);
@@ -105,7 +105,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd201_externalReference == null )
 			{
-				apupd201_externalReference = new apupd201();
+				apupd201_externalReference = (context == null) ? new apupd201() : new apupd201(context);
 			}
 			apupd201_externalReference.executeSubmit( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
 			return  ;

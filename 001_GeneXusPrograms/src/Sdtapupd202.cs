@@ -87,7 +87,7 @@ namespace GeneXus.Programs {
 			gxTp_aP2_ErrorDsc = "" ;
 			if ( apupd202_externalReference == null )
 			{
-				apupd202_externalReference = new apupd202();
+				apupd202_externalReference = (context == null) ? new apupd202() : new apupd202(context);
 			}
 			this.apupd202_externalReference.execute(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;
@@ -102,7 +102,7 @@ namespace GeneXus.Programs {
 			gxTp_aP1_ErrorCode = (short)(0);
 			if ( apupd202_externalReference == null )
 			{
-				apupd202_externalReference = new apupd202();
+				apupd202_externalReference = (context == null) ? new apupd202() : new apupd202(context);
 			}
 			string gxTv_Sdtapupd202_result = "" ;
 			gxTv_Sdtapupd202_result = this.apupd202_externalReference.executeUdp(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode );
@@ -120,7 +120,7 @@ namespace GeneXus.Programs {
 			gxTp_aP2_ErrorDsc = "" ;
 			if ( apupd202_externalReference == null )
 			{
-				apupd202_externalReference = new apupd202();
+				apupd202_externalReference = (context == null) ? new apupd202() : new apupd202(context);
 			}
 			this.apupd202_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;

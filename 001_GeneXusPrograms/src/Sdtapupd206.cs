@@ -87,7 +87,7 @@ namespace GeneXus.Programs {
 			gxTp_aP2_ErrorDsc = "" ;
 			if ( apupd206_externalReference == null )
 			{
-				apupd206_externalReference = new apupd206();
+				apupd206_externalReference = (context == null) ? new apupd206() : new apupd206(context);
 			}
 			this.apupd206_externalReference.execute(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;
@@ -102,7 +102,7 @@ namespace GeneXus.Programs {
 			gxTp_aP1_ErrorCode = (short)(0);
 			if ( apupd206_externalReference == null )
 			{
-				apupd206_externalReference = new apupd206();
+				apupd206_externalReference = (context == null) ? new apupd206() : new apupd206(context);
 			}
 			string gxTv_Sdtapupd206_result = "" ;
 			gxTv_Sdtapupd206_result = this.apupd206_externalReference.executeUdp(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode );
@@ -120,7 +120,7 @@ namespace GeneXus.Programs {
 			gxTp_aP2_ErrorDsc = "" ;
 			if ( apupd206_externalReference == null )
 			{
-				apupd206_externalReference = new apupd206();
+				apupd206_externalReference = (context == null) ? new apupd206() : new apupd206(context);
 			}
 			this.apupd206_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;

@@ -87,7 +87,7 @@ namespace GeneXus.Programs {
 			gxTp_aP2_ErrorDsc = "" ;
 			if ( apupd207_externalReference == null )
 			{
-				apupd207_externalReference = new apupd207();
+				apupd207_externalReference = (context == null) ? new apupd207() : new apupd207(context);
 			}
 			this.apupd207_externalReference.execute(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;
@@ -102,7 +102,7 @@ namespace GeneXus.Programs {
 			gxTp_aP1_ErrorCode = (short)(0);
 			if ( apupd207_externalReference == null )
 			{
-				apupd207_externalReference = new apupd207();
+				apupd207_externalReference = (context == null) ? new apupd207() : new apupd207(context);
 			}
 			string gxTv_Sdtapupd207_result = "" ;
 			gxTv_Sdtapupd207_result = this.apupd207_externalReference.executeUdp(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode );
@@ -120,7 +120,7 @@ namespace GeneXus.Programs {
 			gxTp_aP2_ErrorDsc = "" ;
 			if ( apupd207_externalReference == null )
 			{
-				apupd207_externalReference = new apupd207();
+				apupd207_externalReference = (context == null) ? new apupd207() : new apupd207(context);
 			}
 			this.apupd207_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;

@@ -87,7 +87,7 @@ namespace GeneXus.Programs {
 			gxTp_aP2_ErrorDsc = "" ;
 			if ( apupd208_externalReference == null )
 			{
-				apupd208_externalReference = new apupd208();
+				apupd208_externalReference = (context == null) ? new apupd208() : new apupd208(context);
 			}
 			this.apupd208_externalReference.execute(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;
@@ -102,7 +102,7 @@ namespace GeneXus.Programs {
 			gxTp_aP1_ErrorCode = (short)(0);
 			if ( apupd208_externalReference == null )
 			{
-				apupd208_externalReference = new apupd208();
+				apupd208_externalReference = (context == null) ? new apupd208() : new apupd208(context);
 			}
 			string gxTv_Sdtapupd208_result = "" ;
 			gxTv_Sdtapupd208_result = this.apupd208_externalReference.executeUdp(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode );
@@ -120,7 +120,7 @@ namespace GeneXus.Programs {
 			gxTp_aP2_ErrorDsc = "" ;
 			if ( apupd208_externalReference == null )
 			{
-				apupd208_externalReference = new apupd208();
+				apupd208_externalReference = (context == null) ? new apupd208() : new apupd208(context);
 			}
 			this.apupd208_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;

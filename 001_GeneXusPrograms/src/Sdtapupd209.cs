@@ -87,7 +87,7 @@ namespace GeneXus.Programs {
 			gxTp_aP2_ErrorDsc = "" ;
 			if ( apupd209_externalReference == null )
 			{
-				apupd209_externalReference = new apupd209();
+				apupd209_externalReference = (context == null) ? new apupd209() : new apupd209(context);
 			}
 			this.apupd209_externalReference.execute(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;
@@ -102,7 +102,7 @@ namespace GeneXus.Programs {
 			gxTp_aP1_ErrorCode = (short)(0);
 			if ( apupd209_externalReference == null )
 			{
-				apupd209_externalReference = new apupd209();
+				apupd209_externalReference = (context == null) ? new apupd209() : new apupd209(context);
 			}
 			string gxTv_Sdtapupd209_result = "" ;
 			gxTv_Sdtapupd209_result = this.apupd209_externalReference.executeUdp(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode );
@@ -120,7 +120,7 @@ namespace GeneXus.Programs {
 			gxTp_aP2_ErrorDsc = "" ;
 			if ( apupd209_externalReference == null )
 			{
-				apupd209_externalReference = new apupd209();
+				apupd209_externalReference = (context == null) ? new apupd209() : new apupd209(context);
 			}
 			this.apupd209_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;

@@ -87,7 +87,7 @@ namespace GeneXus.Programs {
 			gxTp_aP2_ErrorDsc = "" ;
 			if ( apupd210_externalReference == null )
 			{
-				apupd210_externalReference = new apupd210();
+				apupd210_externalReference = (context == null) ? new apupd210() : new apupd210(context);
 			}
 			this.apupd210_externalReference.execute(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;
@@ -102,7 +102,7 @@ namespace GeneXus.Programs {
 			gxTp_aP1_ErrorCode = (short)(0);
 			if ( apupd210_externalReference == null )
 			{
-				apupd210_externalReference = new apupd210();
+				apupd210_externalReference = (context == null) ? new apupd210() : new apupd210(context);
 			}
 			string gxTv_Sdtapupd210_result = "" ;
 			gxTv_Sdtapupd210_result = this.apupd210_externalReference.executeUdp(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode );
@@ -120,7 +120,7 @@ namespace GeneXus.Programs {
 			gxTp_aP2_ErrorDsc = "" ;
 			if ( apupd210_externalReference == null )
 			{
-				apupd210_externalReference = new apupd210();
+				apupd210_externalReference = (context == null) ? new apupd210() : new apupd210(context);
 			}
 			this.apupd210_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;

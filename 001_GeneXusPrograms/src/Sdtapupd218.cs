@@ -80,7 +80,7 @@ namespace GeneXus.Programs {
          gxTp_aP2_ErrorDsc = "";
          if ( apupd218_externalReference == null )
          {
-            apupd218_externalReference = new apupd218();
+            apupd218_externalReference = (context == null) ? new apupd218() : new apupd218(context);
          }
          apupd218_externalReference.execute(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
       }
@@ -94,7 +94,7 @@ namespace GeneXus.Programs {
          gxTp_aP1_ErrorCode = 0;
          if ( apupd218_externalReference == null )
          {
-            apupd218_externalReference = new apupd218();
+            apupd218_externalReference = (context == null) ? new apupd218() : new apupd218(context);
          }
          string returnexecuteudp="";
          returnexecuteudp = apupd218_externalReference.executeUdp(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode);
@@ -109,7 +109,7 @@ namespace GeneXus.Programs {
          gxTp_aP2_ErrorDsc = "";
          if ( apupd218_externalReference == null )
          {
-            apupd218_externalReference = new apupd218();
+            apupd218_externalReference = (context == null) ? new apupd218() : new apupd218(context);
          }
          apupd218_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
       }

@@ -107,7 +107,7 @@ namespace GeneXus.Programs
 			// initialize2 all act on one instance.
 			if (apupd205_externalReference == null)
 			{
-				apupd205_externalReference = new apupd205();
+				apupd205_externalReference = (context == null) ? new apupd205() : new apupd205(context);
 			}
 			apupd205_externalReference.execute(gxTp_aP0_TipoDorraVia,
                                                 out gxTp_aP1_ErrorCode,
@@ -124,7 +124,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if (apupd205_externalReference == null)
 			{
-				apupd205_externalReference = new apupd205();
+				apupd205_externalReference = (context == null) ? new apupd205() : new apupd205(context);
 			}
 			return apupd205_externalReference.executeUdp(gxTp_aP0_TipoDorraVia,
                                                          out gxTp_aP1_ErrorCode );
@@ -142,7 +142,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd205_externalReference == null)
 			{
-				apupd205_externalReference = new apupd205();
+				apupd205_externalReference = (context == null) ? new apupd205() : new apupd205(context);
 			}
 			apupd205_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia,
                                                       out gxTp_aP1_ErrorCode,
@@ -274,7 +274,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd204_externalReference == null)
 			{
-				apupd204_externalReference = new apupd204();
+				apupd204_externalReference = (context == null) ? new apupd204() : new apupd204(context);
 			}
 			apupd204_externalReference.execute(gxTp_aP0_TipoDorraVia,
                                                 out gxTp_aP1_ErrorCode,
@@ -287,7 +287,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if (apupd204_externalReference == null)
 			{
-				apupd204_externalReference = new apupd204();
+				apupd204_externalReference = (context == null) ? new apupd204() : new apupd204(context);
 			}
 			return apupd204_externalReference.executeUdp(gxTp_aP0_TipoDorraVia,
                                                           out gxTp_aP1_ErrorCode );
@@ -301,7 +301,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd204_externalReference == null)
 			{
-				apupd204_externalReference = new apupd204();
+				apupd204_externalReference = (context == null) ? new apupd204() : new apupd204(context);
 			}
 			apupd204_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia,
                                                       out gxTp_aP1_ErrorCode,
@@ -415,7 +415,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd211_externalReference == null)
 			{
-				apupd211_externalReference = new apupd211();
+				apupd211_externalReference = (context == null) ? new apupd211() : new apupd211(context);
 			}
 			apupd211_externalReference.execute(gxTp_aP0_TipoDorraVia,
                                                 out gxTp_aP1_ErrorCode,
@@ -428,7 +428,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if (apupd211_externalReference == null)
 			{
-				apupd211_externalReference = new apupd211();
+				apupd211_externalReference = (context == null) ? new apupd211() : new apupd211(context);
 			}
 			return apupd211_externalReference.executeUdp(gxTp_aP0_TipoDorraVia,
                                                           out gxTp_aP1_ErrorCode );
@@ -442,7 +442,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd211_externalReference == null)
 			{
-				apupd211_externalReference = new apupd211();
+				apupd211_externalReference = (context == null) ? new apupd211() : new apupd211(context);
 			}
 			apupd211_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia,
                                                       out gxTp_aP1_ErrorCode,
@@ -556,7 +556,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd212_externalReference == null)
 			{
-				apupd212_externalReference = new apupd212();
+				apupd212_externalReference = (context == null) ? new apupd212() : new apupd212(context);
 			}
 			apupd212_externalReference.execute(gxTp_aP0_TipoDorraVia,
                                                 ref gxTp_aP1_ErrorCode,
@@ -569,7 +569,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if (apupd212_externalReference == null)
 			{
-				apupd212_externalReference = new apupd212();
+				apupd212_externalReference = (context == null) ? new apupd212() : new apupd212(context);
 			}
 			return apupd212_externalReference.executeUdp(gxTp_aP0_TipoDorraVia,
                                                           ref gxTp_aP1_ErrorCode );
@@ -583,7 +583,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd212_externalReference == null)
 			{
-				apupd212_externalReference = new apupd212();
+				apupd212_externalReference = (context == null) ? new apupd212() : new apupd212(context);
 			}
 			apupd212_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia,
                                                       ref gxTp_aP1_ErrorCode,
@@ -697,7 +697,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd213_externalReference == null)
 			{
-				apupd213_externalReference = new apupd213();
+				apupd213_externalReference = (context == null) ? new apupd213() : new apupd213(context);
 			}
 			apupd213_externalReference.execute(gxTp_aP0_TipoDorraVia,
                                                 out gxTp_aP1_ErrorCode,
@@ -710,7 +710,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if (apupd213_externalReference == null)
 			{
-				apupd213_externalReference = new apupd213();
+				apupd213_externalReference = (context == null) ? new apupd213() : new apupd213(context);
 			}
 			return apupd213_externalReference.executeUdp(gxTp_aP0_TipoDorraVia,
                                                           out gxTp_aP1_ErrorCode );
@@ -724,7 +724,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd213_externalReference == null)
 			{
-				apupd213_externalReference = new apupd213();
+				apupd213_externalReference = (context == null) ? new apupd213() : new apupd213(context);
 			}
 			apupd213_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia,
                                                       out gxTp_aP1_ErrorCode,
@@ -836,7 +836,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd214_externalReference == null)
 			{
-				apupd214_externalReference = new apupd214();
+				apupd214_externalReference = (context == null) ? new apupd214() : new apupd214(context);
 			}
 			apupd214_externalReference.execute(gxTp_aP0_TipoDorraVia,
                                                 out gxTp_aP1_ErrorCode,
@@ -849,7 +849,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if (apupd214_externalReference == null)
 			{
-				apupd214_externalReference = new apupd214();
+				apupd214_externalReference = (context == null) ? new apupd214() : new apupd214(context);
 			}
 			return apupd214_externalReference.executeUdp(gxTp_aP0_TipoDorraVia,
                                                           out gxTp_aP1_ErrorCode );
@@ -863,7 +863,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd214_externalReference == null)
 			{
-				apupd214_externalReference = new apupd214();
+				apupd214_externalReference = (context == null) ? new apupd214() : new apupd214(context);
 			}
 			apupd214_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia,
                                                       out gxTp_aP1_ErrorCode,
@@ -976,7 +976,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd215_externalReference == null)
 			{
-				apupd215_externalReference = new apupd215();
+				apupd215_externalReference = (context == null) ? new apupd215() : new apupd215(context);
 			}
 			apupd215_externalReference.execute(gxTp_aP0_TipoDorraVia,
                                                 out gxTp_aP1_ErrorCode,
@@ -989,7 +989,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if (apupd215_externalReference == null)
 			{
-				apupd215_externalReference = new apupd215();
+				apupd215_externalReference = (context == null) ? new apupd215() : new apupd215(context);
 			}
 			return apupd215_externalReference.executeUdp(gxTp_aP0_TipoDorraVia,
                                                           out gxTp_aP1_ErrorCode );
@@ -1003,7 +1003,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd215_externalReference == null)
 			{
-				apupd215_externalReference = new apupd215();
+				apupd215_externalReference = (context == null) ? new apupd215() : new apupd215(context);
 			}
 			apupd215_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia,
                                                       out gxTp_aP1_ErrorCode,
@@ -1117,7 +1117,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd216_externalReference == null)
 			{
-				apupd216_externalReference = new apupd216();
+				apupd216_externalReference = (context == null) ? new apupd216() : new apupd216(context);
 			}
 			apupd216_externalReference.execute(gxTp_aP0_TipoDorraVia,
                                                 out gxTp_aP1_ErrorCode,
@@ -1130,7 +1130,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if (apupd216_externalReference == null)
 			{
-				apupd216_externalReference = new apupd216();
+				apupd216_externalReference = (context == null) ? new apupd216() : new apupd216(context);
 			}
 			return apupd216_externalReference.executeUdp(gxTp_aP0_TipoDorraVia,
                                                           out gxTp_aP1_ErrorCode );
@@ -1144,7 +1144,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd216_externalReference == null)
 			{
-				apupd216_externalReference = new apupd216();
+				apupd216_externalReference = (context == null) ? new apupd216() : new apupd216(context);
 			}
 			apupd216_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia,
                                                       out gxTp_aP1_ErrorCode,
@@ -1258,7 +1258,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd217_externalReference == null)
 			{
-				apupd217_externalReference = new apupd217();
+				apupd217_externalReference = (context == null) ? new apupd217() : new apupd217(context);
 			}
 			apupd217_externalReference.execute(gxTp_aP0_TipoDorraVia,
                                                 out gxTp_aP1_ErrorCode,
@@ -1271,7 +1271,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if (apupd217_externalReference == null)
 			{
-				apupd217_externalReference = new apupd217();
+				apupd217_externalReference = (context == null) ? new apupd217() : new apupd217(context);
 			}
 			return apupd217_externalReference.executeUdp(gxTp_aP0_TipoDorraVia,
                                                           out gxTp_aP1_ErrorCode );
@@ -1285,7 +1285,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if (apupd217_externalReference == null)
 			{
-				apupd217_externalReference = new apupd217();
+				apupd217_externalReference = (context == null) ? new apupd217() : new apupd217(context);
 			}
 			apupd217_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia,
                                                       out gxTp_aP1_ErrorCode,

@@ -73,7 +73,7 @@ public class Sdtapupd116 : GxUserType, IGxExternalObject
 		gxTp_aP1_ErrorDsc = "";
 		if ( apupd116_externalReference == null )
 		{
-			apupd116_externalReference = new apupd116();
+			apupd116_externalReference = (context == null) ? new apupd116() : new apupd116(context);
 		}
 		apupd116_externalReference.execute(out gxTp_aP0_ErrorCode,out gxTp_aP1_ErrorDsc );
 	}
@@ -83,7 +83,7 @@ public class Sdtapupd116 : GxUserType, IGxExternalObject
 		gxTp_aP0_ErrorCode = 0;
 		if ( apupd116_externalReference == null )
 		{
-			apupd116_externalReference = new apupd116();
+			apupd116_externalReference = (context == null) ? new apupd116() : new apupd116(context);
 		}
 		string returnexecuteUdp = "";
 		returnexecuteUdp = apupd116_externalReference.executeUdp(out gxTp_aP0_ErrorCode);
@@ -97,7 +97,7 @@ public class Sdtapupd116 : GxUserType, IGxExternalObject
 		gxTp_aP1_ErrorDsc = "";
 		if ( apupd116_externalReference == null )
 		{
-			apupd116_externalReference = new apupd116();
+			apupd116_externalReference = (context == null) ? new apupd116() : new apupd116(context);
 		}
 		apupd116_externalReference.executeSubmit(out gxTp_aP0_ErrorCode,out gxTp_aP1_ErrorDsc );
 	}

@@ -73,7 +73,7 @@ public class Sdtapupd117 : GxUserType, IGxExternalObject
 		gxTp_aP1_ErrorDsc = "";
 		if ( apupd117_externalReference == null )
 		{
-			apupd117_externalReference = new apupd117();
+			apupd117_externalReference = (context == null) ? new apupd117() : new apupd117(context);
 		}
 		apupd117_externalReference.execute(out gxTp_aP0_ErrorCode,out gxTp_aP1_ErrorDsc );
 	}
@@ -83,7 +83,7 @@ public class Sdtapupd117 : GxUserType, IGxExternalObject
 		gxTp_aP0_ErrorCode = 0;
 		if ( apupd117_externalReference == null )
 		{
-			apupd117_externalReference = new apupd117();
+			apupd117_externalReference = (context == null) ? new apupd117() : new apupd117(context);
 		}
 		string returnexecuteUdp = "";
 		returnexecuteUdp = apupd117_externalReference.executeUdp(out gxTp_aP0_ErrorCode);
@@ -97,7 +97,7 @@ public class Sdtapupd117 : GxUserType, IGxExternalObject
 		gxTp_aP1_ErrorDsc = "";
 		if ( apupd117_externalReference == null )
 		{
-			apupd117_externalReference = new apupd117();
+			apupd117_externalReference = (context == null) ? new apupd117() : new apupd117(context);
 		}
 		apupd117_externalReference.executeSubmit(out gxTp_aP0_ErrorCode,out gxTp_aP1_ErrorDsc );
 	}

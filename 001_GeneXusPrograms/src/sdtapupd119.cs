@@ -73,7 +73,7 @@ public class Sdtapupd119 : GxUserType, IGxExternalObject
 		gxTp_aP1_ErrorDsc = "";
 		if ( apupd119_externalReference == null )
 		{
-			apupd119_externalReference = new apupd119();
+			apupd119_externalReference = (context == null) ? new apupd119() : new apupd119(context);
 		}
 		apupd119_externalReference.execute(out gxTp_aP0_ErrorCode,out gxTp_aP1_ErrorDsc );
 	}
@@ -83,7 +83,7 @@ public class Sdtapupd119 : GxUserType, IGxExternalObject
 		gxTp_aP0_ErrorCode = 0;
 		if ( apupd119_externalReference == null )
 		{
-			apupd119_externalReference = new apupd119();
+			apupd119_externalReference = (context == null) ? new apupd119() : new apupd119(context);
 		}
 		string returnexecuteUdp = "";
 		returnexecuteUdp = apupd119_externalReference.executeUdp(out gxTp_aP0_ErrorCode);
@@ -97,7 +97,7 @@ public class Sdtapupd119 : GxUserType, IGxExternalObject
 		gxTp_aP1_ErrorDsc = "";
 		if ( apupd119_externalReference == null )
 		{
-			apupd119_externalReference = new apupd119();
+			apupd119_externalReference = (context == null) ? new apupd119() : new apupd119(context);
 		}
 		apupd119_externalReference.executeSubmit(out gxTp_aP0_ErrorCode,out gxTp_aP1_ErrorDsc );
 	}

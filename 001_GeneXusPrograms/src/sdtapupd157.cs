@@ -90,7 +90,7 @@ namespace GeneXus.Programs {
          gxTp_aP2_ErrorDsc = "";
          if ( apupd157_externalReference == null )
          {
-            apupd157_externalReference = new apupd157();
+            apupd157_externalReference = (context == null) ? new apupd157() : new apupd157(context);
          }
          apupd157_externalReference.execute(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
       }
@@ -105,7 +105,7 @@ namespace GeneXus.Programs {
          gxTp_aP1_ErrorCode = 0;
          if ( apupd157_externalReference == null )
          {
-            apupd157_externalReference = new apupd157();
+            apupd157_externalReference = (context == null) ? new apupd157() : new apupd157(context);
          }
          string retVal ;
          retVal = apupd157_externalReference.executeUdp(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode);
@@ -120,7 +120,7 @@ namespace GeneXus.Programs {
          gxTp_aP2_ErrorDsc = "";
          if ( apupd157_externalReference == null )
          {
-            apupd157_externalReference = new apupd157();
+            apupd157_externalReference = (context == null) ? new apupd157() : new apupd157(context);
          }
          apupd157_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
       }

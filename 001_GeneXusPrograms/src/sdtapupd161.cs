@@ -90,7 +90,7 @@ namespace GeneXus.Programs {
          gxTp_aP2_ErrorDsc = "";
          if ( apupd161_externalReference == null )
          {
-            apupd161_externalReference = new apupd161();
+            apupd161_externalReference = (context == null) ? new apupd161() : new apupd161(context);
          }
          apupd161_externalReference.execute(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
       }
@@ -105,7 +105,7 @@ namespace GeneXus.Programs {
          gxTp_aP1_ErrorCode = 0;
          if ( apupd161_externalReference == null )
          {
-            apupd161_externalReference = new apupd161();
+            apupd161_externalReference = (context == null) ? new apupd161() : new apupd161(context);
          }
          string retVal ;
          retVal = apupd161_externalReference.executeUdp(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode);
@@ -120,7 +120,7 @@ namespace GeneXus.Programs {
          gxTp_aP2_ErrorDsc = "";
          if ( apupd161_externalReference == null )
          {
-            apupd161_externalReference = new apupd161();
+            apupd161_externalReference = (context == null) ? new apupd161() : new apupd161(context);
          }
          apupd161_externalReference.executeSubmit(gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc);
       }

@@ -88,11 +88,10 @@ namespace GeneXus.Programs
 			// and an empty description rather than the values those variables held before.
 			gxTp_aP1_ErrorCode = 0;
 			gxTp_aP2_ErrorDsc = "";
-			// Every entry point creates the wrapped procedure on first use with its parameterless
-			// constructor. The context given to this wrapper is not passed to it.
+			// The procedure is created on first use, with this wrapper's context when it has one.
 			if ((object)apupd182_externalReference == null )
 			{
-				apupd182_externalReference = new apupd182( );
+				apupd182_externalReference = (context == null) ? new apupd182( ) : new apupd182(context);
 			}
 			apupd182_externalReference.execute( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;
@@ -106,7 +105,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if ((object)apupd182_externalReference == null )
 			{
-				apupd182_externalReference = new apupd182( );
+				apupd182_externalReference = (context == null) ? new apupd182( ) : new apupd182(context);
 			}
 			string GXt_char4 ;
 			GXt_char4 = apupd182_externalReference.executeUdp( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode);
@@ -123,7 +122,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ((object)apupd182_externalReference == null )
 			{
-				apupd182_externalReference = new apupd182( );
+				apupd182_externalReference = (context == null) ? new apupd182( ) : new apupd182(context);
 			}
 			apupd182_externalReference.executeSubmit( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 		}
@@ -268,7 +267,7 @@ namespace GeneXus.Programs
 			// the wrapped call throws.
 			if ((object)apupd183_externalReference == null )
 			{
-				apupd183_externalReference = new apupd183( );
+				apupd183_externalReference = (context == null) ? new apupd183( ) : new apupd183(context);
 			}
 			apupd183_externalReference.execute( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;
@@ -280,7 +279,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if ((object)apupd183_externalReference == null )
 			{
-				apupd183_externalReference = new apupd183( );
+				apupd183_externalReference = (context == null) ? new apupd183( ) : new apupd183(context);
 			}
 			string GXt_char4 ;
 			GXt_char4 = apupd183_externalReference.executeUdp( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode);
@@ -295,7 +294,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ((object)apupd183_externalReference == null )
 			{
-				apupd183_externalReference = new apupd183( );
+				apupd183_externalReference = (context == null) ? new apupd183( ) : new apupd183(context);
 			}
 			apupd183_externalReference.executeSubmit( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 		}
@@ -431,7 +430,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ((object)apupd185_externalReference == null )
 			{
-				apupd185_externalReference = new apupd185( );
+				apupd185_externalReference = (context == null) ? new apupd185( ) : new apupd185(context);
 			}
 			apupd185_externalReference.execute( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;
@@ -443,7 +442,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if ((object)apupd185_externalReference == null )
 			{
-				apupd185_externalReference = new apupd185( );
+				apupd185_externalReference = (context == null) ? new apupd185( ) : new apupd185(context);
 			}
 			string GXt_char4 ;
 			GXt_char4 = apupd185_externalReference.executeUdp( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode);
@@ -458,7 +457,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ((object)apupd185_externalReference == null )
 			{
-				apupd185_externalReference = new apupd185( );
+				apupd185_externalReference = (context == null) ? new apupd185( ) : new apupd185(context);
 			}
 			apupd185_externalReference.executeSubmit( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 		}
@@ -592,7 +591,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ((object)apupd184_externalReference == null )
 			{
-				apupd184_externalReference = new apupd184( );
+				apupd184_externalReference = (context == null) ? new apupd184( ) : new apupd184(context);
 			}
 			apupd184_externalReference.execute( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;
@@ -604,7 +603,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if ((object)apupd184_externalReference == null )
 			{
-				apupd184_externalReference = new apupd184( );
+				apupd184_externalReference = (context == null) ? new apupd184( ) : new apupd184(context);
 			}
 			string GXt_char4 ;
 			GXt_char4 = apupd184_externalReference.executeUdp( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode);
@@ -619,7 +618,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ((object)apupd184_externalReference == null )
 			{
-				apupd184_externalReference = new apupd184( );
+				apupd184_externalReference = (context == null) ? new apupd184( ) : new apupd184(context);
 			}
 			apupd184_externalReference.executeSubmit( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 		}
@@ -755,7 +754,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ((object)apupd186_externalReference == null )
 			{
-				apupd186_externalReference = new apupd186( );
+				apupd186_externalReference = (context == null) ? new apupd186( ) : new apupd186(context);
 			}
 			apupd186_externalReference.execute( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;
@@ -767,7 +766,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if ((object)apupd186_externalReference == null )
 			{
-				apupd186_externalReference = new apupd186( );
+				apupd186_externalReference = (context == null) ? new apupd186( ) : new apupd186(context);
 			}
 			string GXt_char4 ;
 			GXt_char4 = apupd186_externalReference.executeUdp( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode);
@@ -782,7 +781,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ((object)apupd186_externalReference == null )
 			{
-				apupd186_externalReference = new apupd186( );
+				apupd186_externalReference = (context == null) ? new apupd186( ) : new apupd186(context);
 			}
 			apupd186_externalReference.executeSubmit( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 		}
@@ -920,7 +919,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ((object)apupd188_externalReference == null )
 			{
-				apupd188_externalReference = new apupd188( );
+				apupd188_externalReference = (context == null) ? new apupd188( ) : new apupd188(context);
 			}
 			apupd188_externalReference.execute( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;
@@ -932,7 +931,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if ((object)apupd188_externalReference == null )
 			{
-				apupd188_externalReference = new apupd188( );
+				apupd188_externalReference = (context == null) ? new apupd188( ) : new apupd188(context);
 			}
 			string GXt_char4 ;
 			GXt_char4 = apupd188_externalReference.executeUdp( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode);
@@ -949,7 +948,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ((object)apupd188_externalReference == null )
 			{
-				apupd188_externalReference = new apupd188( );
+				apupd188_externalReference = (context == null) ? new apupd188( ) : new apupd188(context);
 			}
 			apupd188_externalReference.executeSubmit( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 		}
@@ -1084,7 +1083,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ((object)apupd187_externalReference == null )
 			{
-				apupd187_externalReference = new apupd187( );
+				apupd187_externalReference = (context == null) ? new apupd187( ) : new apupd187(context);
 			}
 			apupd187_externalReference.execute( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;
@@ -1097,7 +1096,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if ((object)apupd187_externalReference == null )
 			{
-				apupd187_externalReference = new apupd187( );
+				apupd187_externalReference = (context == null) ? new apupd187( ) : new apupd187(context);
 			}
 			string GXt_char4 ;
 			GXt_char4 = apupd187_externalReference.executeUdp( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode);
@@ -1112,7 +1111,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ((object)apupd187_externalReference == null )
 			{
-				apupd187_externalReference = new apupd187( );
+				apupd187_externalReference = (context == null) ? new apupd187( ) : new apupd187(context);
 			}
 			apupd187_externalReference.executeSubmit( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 		}
@@ -1247,7 +1246,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ((object)apupd189_externalReference == null )
 			{
-				apupd189_externalReference = new apupd189( );
+				apupd189_externalReference = (context == null) ? new apupd189( ) : new apupd189(context);
 			}
 			apupd189_externalReference.execute( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 			return  ;
@@ -1259,7 +1258,7 @@ namespace GeneXus.Programs
 			gxTp_aP1_ErrorCode = 0;
 			if ((object)apupd189_externalReference == null )
 			{
-				apupd189_externalReference = new apupd189( );
+				apupd189_externalReference = (context == null) ? new apupd189( ) : new apupd189(context);
 			}
 			string GXt_char4 ;
 			GXt_char4 = apupd189_externalReference.executeUdp( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode);
@@ -1274,7 +1273,7 @@ namespace GeneXus.Programs
 			gxTp_aP2_ErrorDsc = "";
 			if ((object)apupd189_externalReference == null )
 			{
-				apupd189_externalReference = new apupd189( );
+				apupd189_externalReference = (context == null) ? new apupd189( ) : new apupd189(context);
 			}
 			apupd189_externalReference.executeSubmit( gxTp_aP0_TipoDorraVia, out gxTp_aP1_ErrorCode, out gxTp_aP2_ErrorDsc );
 		}
