@@ -443,6 +443,14 @@ namespace GeneXus.Tests
 				Assert.Equal(1, ReplicatorHooks.After);
 				Assert.Empty(ReplicatorHooks.Failed);
 			}
+			// A business component merges what the other record changed, and only that.
+			var merged = new GeneXus.Programs.SdtTNUC007RUT_Soluciones();
+			var changed = new GeneXus.Programs.SdtTNUC007RUT_Soluciones();
+			merged.gxTpr_Solnomsoftware = "kept";
+			changed.gxTpr_Empsolstatus = "I";
+			merged.UpdateDirties(changed);
+			Assert.Equal("kept", merged.gxTpr_Solnomsoftware);
+			Assert.Equal("I", merged.gxTpr_Empsolstatus);
 		}
 
 		[Fact]
