@@ -67,10 +67,14 @@ public class Sdtcfe_dgi_gub_uyCFEDefTypeEE : GxUserType
 		stringReader.Close();
 		// Fields are copied onto this instance so existing references to it see the parsed values.
 		Sdtcfe_dgi_gub_uyCFEDefTypeEE sTmp = this;
-		sTmp.gxTpr_Etck = deserialized.gxTpr_Etck;
-		sTmp.gxTpr_Efact = deserialized.gxTpr_Efact;
-		sTmp.gxTpr_Erem = deserialized.gxTpr_Erem;
-		sTmp.gxTpr_Eresg = deserialized.gxTpr_Eresg;
+		sTmp.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_Etck = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_Etck;
+		sTmp.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_Etck_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_Etck_N;
+		sTmp.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_Efact = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_Efact;
+		sTmp.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_Efact_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_Efact_N;
+		sTmp.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_Erem = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_Erem;
+		sTmp.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_Erem_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_Erem_N;
+		sTmp.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_Eresg = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_Eresg;
+		sTmp.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_Eresg_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_Eresg_N;
 		sTmp.gxTpr_Version = deserialized.gxTpr_Version;
 	}
 
