@@ -45,7 +45,7 @@ namespace GeneXus.Programs
          // Hashtable order is arbitrary, so the keys are sorted to give callers a stable list.
          // Sort uses the default comparer, so string order follows the current culture.
          list.Sort();
-         foreach (object key in list)
+         foreach (string key in list)
          {
             gxcolvalues.Add(key);
          }

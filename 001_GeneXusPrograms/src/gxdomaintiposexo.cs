@@ -34,7 +34,7 @@ namespace GeneXus.Programs
          GxSimpleCollection<short> gxcolvalues = new GxSimpleCollection<short>();
          ArrayList list = new ArrayList(domain.Keys);
          list.Sort();
-         foreach (object key in list)
+         foreach (short key in list)
          {
             gxcolvalues.Add(key);
          }
