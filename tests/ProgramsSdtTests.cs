@@ -79,6 +79,15 @@ namespace GeneXus.Tests
 			SdtACKRepDiario_Caratula_RESTInterface back = (SdtACKRepDiario_Caratula_RESTInterface)serializer.ReadObject(new MemoryStream(Encoding.UTF8.GetBytes(json.Replace("rep.xml", "other.xml"))));
 			Assert.Equal(210000000012, back.sdt.gxTpr_Rucreceptor);
 			Assert.Equal("other.xml", back.sdt.gxTpr_Nomarch);
+			SdtCaixaContagem caixa = new SdtCaixaContagem(new GxContext());
+			caixa.gxTpr_Caixaid = 5;
+			caixa.gxTpr_Meioid = 7;
+			Assert.Equal("/rest/CaixaContagem/5,7", new SdtCaixaContagem_RESTLInterface(caixa).Uri);
+			SdtSDTDadosMiddleware_RESTInterface nulled = (SdtSDTDadosMiddleware_RESTInterface)new DataContractJsonSerializer(typeof(SdtSDTDadosMiddleware_RESTInterface)).ReadObject(new MemoryStream(Encoding.UTF8.GetBytes("{\"Parametros\":null,\"Assinatura\":\"s\"}")));
+			Assert.Equal("s", nulled.sdt.gxTpr_Assinatura);
+			stream = new MemoryStream();
+			new DataContractJsonSerializer(typeof(SdtTemplateContext_RESTInterface)).WriteObject(stream, new SdtTemplateContext_RESTInterface(new SdtTemplateContext(new GxContext())));
+			Assert.Contains("\"ParentContext\":null", Encoding.UTF8.GetString(stream.ToArray()));
 		}
 
 		[Fact]
