@@ -355,7 +355,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Dados = value.sdt;
+            if ( value != null )
+               sdt.gxTpr_Dados = value.sdt;
          }
 
       }

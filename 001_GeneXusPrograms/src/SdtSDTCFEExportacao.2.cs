@@ -359,7 +359,10 @@ namespace GeneXus.Programs {
 				return new SdtSDTCFE001Chaves_RESTInterface(sdt.gxTpr_Sdtcfe001chaves);
 			}
 			set { 
-				sdt.gxTpr_Sdtcfe001chaves = value.sdt;
+				if ( value == null )
+					sdt.gxTv_SdtSDTCFEExportacao_Sdtcfe001chaves_SetNull();
+				else
+					sdt.gxTpr_Sdtcfe001chaves = value.sdt;
 			}
 		}
 
