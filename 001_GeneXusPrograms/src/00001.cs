@@ -236,9 +236,9 @@ namespace GeneXus.Programs {
 				else
 					return null;
 			} 
-			// The value must not be null, because its sdt is read without a check.
+			// A null value is ignored and leaves the member as it is, as an absent one does.
 			set { 
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			} 
 		}
 
@@ -252,7 +252,7 @@ namespace GeneXus.Programs {
 					return null;
 			} 
 			set { 
-				sdt.gxTpr_Filtros = value.sdt;
+				if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
 			} 
 		}
 

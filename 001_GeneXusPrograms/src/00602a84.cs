@@ -287,7 +287,7 @@ namespace GeneXus.Programs
 				}
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Cfedescadi);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfedescadi);
 			}
 		}
 

@@ -473,7 +473,7 @@ namespace GeneXus.Programs {
 				return new SdtWS_eFactura_ConsultaseFacParamConsulta_RESTInterface(sdt.gxTpr_Paramconsulta) ; 
 			}
 			set { 
-				sdt.gxTpr_Paramconsulta = value.sdt;
+				if ( value != null ) sdt.gxTpr_Paramconsulta = value.sdt;
 			}
 		}
 

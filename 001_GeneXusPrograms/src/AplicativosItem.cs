@@ -587,7 +587,7 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				 sdt.gxTpr_Intervalo = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Intervalo = value.sdt;
 			}
 		}
 
@@ -603,7 +603,7 @@ namespace GeneXus.Programs
 			set { 
 				 // The incoming items are loaded into the collection returned by the sdt getter,
 				 // which creates that collection if needed.
-				 value.LoadCollection(sdt.gxTpr_Destinatarios);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Destinatarios);
 			}
 		}
 

@@ -210,7 +210,7 @@ namespace GeneXus.Programs {
          set {
             // Stores the wrapper's inner object, so this request and the wrapper share one
             // instance.
-            sdt.gxTpr_Dados = value.sdt;
+            if ( value != null ) sdt.gxTpr_Dados = value.sdt;
          }
 
       }

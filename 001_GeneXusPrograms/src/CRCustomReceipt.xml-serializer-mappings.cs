@@ -443,8 +443,8 @@ namespace GeneXus.Programs {
 			set { 
 				 // The incoming wrapper is unwrapped and its record is stored directly, so the
 				 // parent shares that instance rather than copying it. A payload with Head set to
-				 // null reaches this setter with a null value and fails on the dereference.
-				 sdt.gxTpr_Head = value.sdt;
+				 // null reaches this setter with a null value, which leaves Head as it is.
+				 if ( value != null ) sdt.gxTpr_Head = value.sdt;
 			}
 		}
 
@@ -748,7 +748,7 @@ namespace GeneXus.Programs {
 				 // Deserialized items are loaded into the collection returned by the getter, which
 				 // creates it on first access; assigning a new collection here would bypass that
 				 // and lose the owning context.
-				 value.LoadCollection((IGxCollection) sdt.gxTpr_Items);
+				 if ( value != null ) value.LoadCollection((IGxCollection) sdt.gxTpr_Items);
 			}
 		}
 

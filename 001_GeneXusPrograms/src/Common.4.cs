@@ -633,9 +633,9 @@ namespace GeneXus.Programs.sessao {
 				return null;
 			}
 			set { 
-				 // A null incoming value throws here because value.sdt is dereferenced. The member
-				 // must be absent from the payload, not sent as null.
-				 sdt.gxTpr_Usuario = value.sdt;
+				 // A null incoming value is ignored, so a member sent as null is left as it is,
+				 // the same as one that is absent from the payload.
+				 if ( value != null ) sdt.gxTpr_Usuario = value.sdt;
 			}
 		}
 
@@ -648,7 +648,7 @@ namespace GeneXus.Programs.sessao {
 				return null;
 			}
 			set { 
-				 sdt.gxTpr_Supervisor = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Supervisor = value.sdt;
 			}
 		}
 
@@ -675,7 +675,7 @@ namespace GeneXus.Programs.sessao {
 				return null;
 			}
 			set { 
-				 sdt.gxTpr_Vendapendente = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Vendapendente = value.sdt;
 			}
 		}
 
@@ -688,7 +688,7 @@ namespace GeneXus.Programs.sessao {
 				return null;
 			}
 			set { 
-				 sdt.gxTpr_Operacaocontacorrente = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Operacaocontacorrente = value.sdt;
 			}
 		}
 
@@ -703,7 +703,7 @@ namespace GeneXus.Programs.sessao {
 				return null;
 			}
 			set { 
-				 sdt.gxTpr_Autorizacao = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Autorizacao = value.sdt;
 			}
 		}
 
@@ -927,7 +927,7 @@ namespace GeneXus.Programs.sessao {
 				return null;
 			}
 			set { 
-				 sdt.gxTpr_Solicitacao = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Solicitacao = value.sdt;
 			}
 		}
 
@@ -940,7 +940,7 @@ namespace GeneXus.Programs.sessao {
 				return null;
 			}
 			set { 
-				 sdt.gxTpr_Resultado = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Resultado = value.sdt;
 			}
 		}
 

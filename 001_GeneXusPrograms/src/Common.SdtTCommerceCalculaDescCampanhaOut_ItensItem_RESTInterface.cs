@@ -116,8 +116,8 @@ namespace GeneXus.Programs
 
 			set {
 				// Copies the incoming items into the existing inner collection; a null value here
-				// would throw.
-				value.LoadCollection(sdt.gxTpr_Itenscampanha);
+				// is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Itenscampanha);
 			}
 		
 		}

@@ -795,7 +795,7 @@ namespace GeneXus.Programs {
          set {
             // Incoming items are loaded into the wrapped object's collection. Reading
             // sdt.gxTpr_Cbditem creates that collection first if it is null.
-            value.LoadCollection(sdt.gxTpr_Cbditem);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Cbditem);
          }
       }
 

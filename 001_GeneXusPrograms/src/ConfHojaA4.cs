@@ -520,10 +520,10 @@ namespace GeneXus.Programs
 					return null;
 			}
 
-			// Expects a non-null wrapper, because value.sdt is dereferenced. The inner object is
+			// A null wrapper is ignored and leaves the member as it is. The inner object is
 			// shared with the wrapper, not copied.
 			set {
-				sdt.gxTpr_Sdtregistroempresa = value.sdt;
+				if ( value != null ) sdt.gxTpr_Sdtregistroempresa = value.sdt;
 			}
 		}
 

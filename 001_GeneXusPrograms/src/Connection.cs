@@ -360,7 +360,7 @@ namespace GeneXus.Programs {
 			set { 
 				// The incoming items are loaded into the existing collection of the wrapped
 				// record.
-				value.LoadCollection(sdt.gxTpr_Properties);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Properties);
 			}
 		}
 

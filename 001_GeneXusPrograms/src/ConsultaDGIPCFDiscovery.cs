@@ -37,7 +37,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_RESTInterface(sdt.gxTpr_Iddoc) ;
 			}
 			set { 
-				sdt.gxTpr_Iddoc = value.sdt;
+				if ( value != null ) sdt.gxTpr_Iddoc = value.sdt;
 			}
 		
 		}
@@ -49,7 +49,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEnvioCFEEstruturado_CFEItem_Emisor_RESTInterface(sdt.gxTpr_Emisor) ;
 			}
 			set { 
-				sdt.gxTpr_Emisor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Emisor = value.sdt;
 			}
 		
 		}
@@ -61,7 +61,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEnvioCFEEstruturado_CFEItem_Receptor_RESTInterface(sdt.gxTpr_Receptor) ;
 			}
 			set { 
-				sdt.gxTpr_Receptor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Receptor = value.sdt;
 			}
 		
 		}
@@ -73,7 +73,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEnvioCFEEstruturado_CFEItem_Mandante_RESTInterface(sdt.gxTpr_Mandante) ;
 			}
 			set { 
-				sdt.gxTpr_Mandante = value.sdt;
+				if ( value != null ) sdt.gxTpr_Mandante = value.sdt;
 			}
 		
 		}
@@ -85,7 +85,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEnvioCFEEstruturado_CFEItem_PropietarioMercaderia_RESTInterface(sdt.gxTpr_Propietariomercaderia) ;
 			}
 			set { 
-				sdt.gxTpr_Propietariomercaderia = value.sdt;
+				if ( value != null ) sdt.gxTpr_Propietariomercaderia = value.sdt;
 			}
 		
 		}
@@ -97,7 +97,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEnvioCFEEstruturado_CFEItem_Totales_RESTInterface(sdt.gxTpr_Totales) ;
 			}
 			set { 
-				sdt.gxTpr_Totales = value.sdt;
+				if ( value != null ) sdt.gxTpr_Totales = value.sdt;
 			}
 		
 		}
@@ -109,7 +109,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_RESTInterface(sdt.gxTpr_Codbarras) ;
 			}
 			set { 
-				sdt.gxTpr_Codbarras = value.sdt;
+				if ( value != null ) sdt.gxTpr_Codbarras = value.sdt;
 			}
 		
 		}
@@ -123,7 +123,7 @@ namespace GeneXus.Programs
 			set { 
 				// Loads the posted items into the inner collection, rather than replacing the
 				// collection reference.
-				value.LoadCollection(sdt.gxTpr_Detalle);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalle);
 			}
 		
 		}
@@ -135,7 +135,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTEnvioCFEEstruturado_CFEItem_STIItem_RESTInterface>(sdt.gxTpr_Subtotinfo) ;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Subtotinfo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subtotinfo);
 			}
 		
 		}
@@ -147,7 +147,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTEnvioCFEEstruturado_CFEItem_DRGItem_RESTInterface>(sdt.gxTpr_Dscrcgglobal) ;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Dscrcgglobal);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Dscrcgglobal);
 			}
 		
 		}
@@ -159,7 +159,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTEnvioCFEEstruturado_CFEItem_MediosPagoItem_RESTInterface>(sdt.gxTpr_Mediospago) ;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Mediospago);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Mediospago);
 			}
 		
 		}
@@ -171,7 +171,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTEnvioCFEEstruturado_CFEItem_ReferenciaItem_RESTInterface>(sdt.gxTpr_Referencia) ;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Referencia);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencia);
 			}
 		
 		}
@@ -565,7 +565,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_CodBarJalvaRix_RESTInterface(sdt.gxTpr_Codbarjalvarix) ;
 			}
 			set { 
-				sdt.gxTpr_Codbarjalvarix = value.sdt;
+				if ( value != null ) sdt.gxTpr_Codbarjalvarix = value.sdt;
 			}
 		
 		}
@@ -577,7 +577,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_CodBarAbitab_RESTInterface(sdt.gxTpr_Codbarabitab) ;
 			}
 			set { 
-				sdt.gxTpr_Codbarabitab = value.sdt;
+				if ( value != null ) sdt.gxTpr_Codbarabitab = value.sdt;
 			}
 		
 		}

@@ -60,9 +60,9 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				// The setter reads value.sdt, so a null wrapper here throws instead of clearing
-				// the part.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// A null wrapper here is ignored, so it leaves the part as it is rather than
+				// clearing it.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -74,7 +74,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				sdt.gxTpr_Detalle = value.sdt;
+				if ( value != null ) sdt.gxTpr_Detalle = value.sdt;
 			}
 		}
 
@@ -86,7 +86,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				sdt.gxTpr_Subtotinfo = value.sdt;
+				if ( value != null ) sdt.gxTpr_Subtotinfo = value.sdt;
 			}
 		}
 
@@ -98,7 +98,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				sdt.gxTpr_Dscrcgglobal = value.sdt;
+				if ( value != null ) sdt.gxTpr_Dscrcgglobal = value.sdt;
 			}
 		}
 
@@ -110,7 +110,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				sdt.gxTpr_Mediospago = value.sdt;
+				if ( value != null ) sdt.gxTpr_Mediospago = value.sdt;
 			}
 		}
 
@@ -122,7 +122,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				sdt.gxTpr_Referencia = value.sdt;
+				if ( value != null ) sdt.gxTpr_Referencia = value.sdt;
 			}
 		}
 
@@ -134,7 +134,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				sdt.gxTpr_Caedata = value.sdt;
+				if ( value != null ) sdt.gxTpr_Caedata = value.sdt;
 			}
 		}
 

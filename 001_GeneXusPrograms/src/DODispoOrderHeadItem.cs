@@ -691,9 +691,9 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				// A null DealerFrom in the request would throw here, since value.sdt is read
-				// without a check.
-				sdt.gxTpr_Dealerfrom = value.sdt;
+				// A null DealerFrom in the request is ignored here and leaves the current one
+				// as it is.
+				if ( value != null ) sdt.gxTpr_Dealerfrom = value.sdt;
 			}
 		}
 
@@ -707,7 +707,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Dealerto = value.sdt;
+				if ( value != null ) sdt.gxTpr_Dealerto = value.sdt;
 			}
 		}
 
@@ -745,7 +745,7 @@ namespace GeneXus.Programs
 			set { 
 				// Loads incoming items into the wrapped object's collection, creating it first
 				// through the lazy getter.
-				value.LoadCollection(sdt.gxTpr_Activities);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Activities);
 			}
 		}
 

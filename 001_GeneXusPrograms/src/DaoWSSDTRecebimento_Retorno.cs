@@ -328,7 +328,7 @@ namespace GeneXus.Programs
 
          set { 
             // Loads the incoming items into the sdt's existing collection instead of replacing it.
-            value.LoadCollection(sdt.gxTpr_Motivosrechazo);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Motivosrechazo);
          }
 
       }

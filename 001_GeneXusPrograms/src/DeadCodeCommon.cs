@@ -599,7 +599,7 @@ namespace GeneXus.Programs {
 			set {
 				// The incoming items are loaded into the existing Result collection. Reading
 				// sdt.gxTpr_Result creates that collection first if needed.
-				value.LoadCollection(sdt.gxTpr_Result);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Result);
 			}
 		}
 

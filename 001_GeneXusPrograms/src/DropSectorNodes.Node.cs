@@ -516,7 +516,7 @@ namespace GeneXus.Programs {
 			set { 
 				// Items are loaded into the node's existing collection, which is created if it is
 				// null.
-				value.LoadCollection(sdt.gxTpr_Data);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Data);
 			}
 		}
 		#endregion

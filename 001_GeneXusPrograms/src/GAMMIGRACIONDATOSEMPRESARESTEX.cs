@@ -680,7 +680,7 @@ namespace GeneXus.Programs {
 			set {
 				// Incoming items are loaded into the wrapped object's list, which the gxTpr_Ojetos
 				// getter creates on first access.
-				value.LoadCollection(sdt.gxTpr_Ojetos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Ojetos);
 			}
 		}
 
@@ -730,7 +730,7 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Perfil);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Perfil);
 			}
 		}
 

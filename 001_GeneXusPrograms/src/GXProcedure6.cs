@@ -486,7 +486,7 @@ namespace GeneXus.Programs
 			set { 
 				// Incoming items are loaded into sdt.gxTpr_Soluciones. That getter creates the
 				// target collection if it is absent.
-				value.LoadCollection(sdt.gxTpr_Soluciones);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Soluciones);
 			}
 		}
 

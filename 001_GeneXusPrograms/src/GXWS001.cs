@@ -495,7 +495,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTENT001Selecionadas_CFE_Motivo_RESTInterface>(sdt.gxTpr_Motivosrechazo) ;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Motivosrechazo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Motivosrechazo);
 			}
 		}
 
@@ -875,8 +875,8 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				// A null incoming value throws here, because .sdt is read from it directly.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// A null incoming value is ignored here and leaves the header as it is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -888,7 +888,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Filtros = value.sdt;
+				if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
 			}
 		}
 

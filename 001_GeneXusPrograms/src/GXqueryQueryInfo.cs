@@ -501,7 +501,7 @@ namespace GeneXus.Programs
          set{
             // The setter copies the incoming items into the record's existing collection, using
             // the lazy getter.
-            value.LoadCollection(sdt.gxTpr_Parameters );
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Parameters );
          }
       }
       [DataMemberAttribute(Name = "OutputFormats", Order = 2)]
@@ -511,7 +511,7 @@ namespace GeneXus.Programs
             return new GxGenericCollection<SdtGXqueryOutputFormat_RESTInterface> (sdt.gxTpr_Outputformats );
          }
          set{
-            value.LoadCollection(sdt.gxTpr_Outputformats );
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Outputformats );
          }
       }
 

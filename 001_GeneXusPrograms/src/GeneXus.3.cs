@@ -221,8 +221,8 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				// value must not be null, because its sdt is read without a check.
-				sdt.gxTpr_Atualizabd = value.sdt;
+				// A null value is ignored and leaves the block as it is.
+				if ( value != null ) sdt.gxTpr_Atualizabd = value.sdt;
 			}
 		}
 		#endregion

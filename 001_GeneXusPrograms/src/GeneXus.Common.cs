@@ -530,7 +530,7 @@ public override string JsonMap( String value )
 			set { 
 				// Replaces the whole LicenseInfo of the wrapped object with the one inside the
 				// incoming wrapper; both then refer to that same instance.
-				sdt.gxTpr_Licenseinfo = value.sdt;
+				if ( value != null ) sdt.gxTpr_Licenseinfo = value.sdt;
 			}
 		}
 
@@ -745,7 +745,7 @@ public override string JsonMap( String value )
 			// needed and marks it dirty, so incoming items land in sdt rather than in this
 			// wrapper.
 			set {
-				value.LoadCollection(sdt.gxTpr_Licenseinfoitems);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Licenseinfoitems);
 			}
 		}
 

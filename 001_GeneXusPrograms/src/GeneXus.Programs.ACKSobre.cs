@@ -534,8 +534,8 @@ namespace GeneXus.Programs {
 				return new SdtACKSobre_Caratula_RESTInterface(sdt.gxTpr_Caratula);
 			}
 			set { 
-				 // A null value throws here, because .sdt is read without a check.
-				 sdt.gxTpr_Caratula = value.sdt;
+				 // A null value is ignored here and leaves Caratula as it is.
+				 if ( value != null ) sdt.gxTpr_Caratula = value.sdt;
 			}
 		}
 
@@ -546,7 +546,7 @@ namespace GeneXus.Programs {
 				return new SdtACKSobre_Detalle_RESTInterface(sdt.gxTpr_Detalle);
 			}
 			set { 
-				 sdt.gxTpr_Detalle = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Detalle = value.sdt;
 			}
 		}
 

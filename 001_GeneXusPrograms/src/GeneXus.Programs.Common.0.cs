@@ -193,7 +193,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 
 		}
@@ -539,7 +539,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Services);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Services);
 			}
 
 		}

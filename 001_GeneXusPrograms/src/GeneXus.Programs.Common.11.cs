@@ -449,7 +449,7 @@ namespace GeneXus.Programs {
 			set {
 				// This runs only when Paises is present in the incoming payload. The target is the
 				// existing collection, or a new one created by the getter.
-				value.LoadCollection(sdt.gxTpr_Paises);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Paises);
 			}
 		}
 
@@ -775,7 +775,7 @@ namespace GeneXus.Programs {
 			set { 
 				 // The wrapped object itself is stored, not a copy, so later changes through the
 				 // REST wrapper show up in this request.
-				 sdt.gxTpr_Dados = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Dados = value.sdt;
 			}
 		}
 

@@ -533,9 +533,9 @@ namespace GeneXus.Programs
 
          }
          set { 
-					// A null License in the request would throw here, because value.sdt is read
-					// without a check.
-					sdt.gxTpr_License = value.sdt;
+					// A null License in the request is ignored here and leaves the current License
+					// as it is.
+					if ( value != null ) sdt.gxTpr_License = value.sdt;
          }
       }
 
@@ -839,7 +839,7 @@ namespace GeneXus.Programs
 			set { 
 				// Setter loads the incoming items into the existing collection rather than
 				// replacing it.
-				value.LoadCollection(sdt.gxTpr_Licenseitems);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Licenseitems);
 			}
 		}
 		#region Wrapper methods

@@ -376,7 +376,7 @@ namespace GeneXus.Programs {
          set {
             // Incoming items are loaded into the wrapped object's collection, which the getter
             // creates if it does not exist yet.
-            value.LoadCollection(sdt.gxTpr_Modcomercial);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Modcomercial);
          }
 
       }
@@ -893,7 +893,7 @@ namespace GeneXus.Programs {
          set {
             // The wrapped object is stored by reference, so later changes made through value.sdt
             // show up in this reply.
-            sdt.gxTpr_Dadossocio = value.sdt;
+            if ( value != null ) sdt.gxTpr_Dadossocio = value.sdt;
          }
 
       }

@@ -241,16 +241,16 @@ namespace GeneXus.Programs {
          }
 
          // Incoming items are loaded into the wrapped object's own collection instead of replacing
-         // it, so the value must not be null.
+         // it; a null value is ignored, as an absent member is.
          set {
-            value.LoadCollection(sdt.gxTpr_Filtrosemision);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Filtrosemision);
 
          }
       }
 
       /// <summary>
       /// Same rule as FiltrosEmision: a null from the getter drops Campos from the payload, and the
-      /// setter needs a non-null value.
+      /// setter ignores a null value.
       /// </summary>
       [System.Runtime.Serialization.DataMemberAttribute(Name="Campos", Order=16, EmitDefaultValue=false)]
       public GxGenericCollection<SdtSDTEmiInformes_CamposItem_RESTInterface> gxTpr_Campos
@@ -263,14 +263,14 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Campos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Campos);
 
          }
       }
 
       /// <summary>
       /// Same rule as FiltrosEmision: a null from the getter drops ParametrosCalculo from the
-      /// payload, and the setter needs a non-null value.
+      /// payload, and the setter ignores a null value.
       /// </summary>
       [System.Runtime.Serialization.DataMemberAttribute(Name="ParametrosCalculo", Order=17, EmitDefaultValue=false)]
       public GxGenericCollection<SdtSDTEmiInformes_ParametrosCalculoItem_RESTInterface> gxTpr_Parametroscalculo
@@ -283,7 +283,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Parametroscalculo);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Parametroscalculo);
 
          }
       }
@@ -1219,9 +1219,9 @@ namespace GeneXus.Programs {
          }
 
          // Items are loaded into the collection returned by gxTpr_Campos, which the getter creates
-         // if it is missing; value must not be null.
+         // if it is missing; a null value is ignored.
          set {
-            value.LoadCollection(sdt.gxTpr_Campos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Campos);
 
          }
       }

@@ -296,7 +296,7 @@ namespace GeneXus.Programs {
 			set {
 				// Fills the collection returned by the gxTpr_Items getter, which creates it on
 				// first use, rather than replacing the reference.
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 
 			}
 		}
@@ -880,7 +880,7 @@ namespace GeneXus.Programs {
 			}
 			set {
 				// Takes over the wrapped Head object itself instead of copying its fields.
-				sdt.gxTpr_Head = value.sdt;
+				if ( value != null ) sdt.gxTpr_Head = value.sdt;
 
 			}
 		}

@@ -614,7 +614,7 @@ namespace GeneXus.Programs {
 			set {
 			   // Incoming items are loaded into the collection that sdt.gxTpr_Conteudodalinha
 			   // returns, which creates it if it is absent.
-			   value.LoadCollection(sdt.gxTpr_Conteudodalinha);
+			   if ( value != null ) value.LoadCollection(sdt.gxTpr_Conteudodalinha);
 			}
 		}
 

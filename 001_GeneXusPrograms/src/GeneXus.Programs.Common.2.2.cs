@@ -37,7 +37,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            sdt.gxTpr_Iddoc = value.sdt;
+            if ( value != null ) sdt.gxTpr_Iddoc = value.sdt;
          }
       }
 
@@ -49,7 +49,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            sdt.gxTpr_Emisor = value.sdt;
+            if ( value != null ) sdt.gxTpr_Emisor = value.sdt;
          }
       }
 
@@ -61,7 +61,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            sdt.gxTpr_Receptor = value.sdt;
+            if ( value != null ) sdt.gxTpr_Receptor = value.sdt;
          }
       }
 
@@ -73,7 +73,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            sdt.gxTpr_Mandante = value.sdt;
+            if ( value != null ) sdt.gxTpr_Mandante = value.sdt;
          }
       }
 
@@ -85,7 +85,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            sdt.gxTpr_Propietariomercaderia = value.sdt;
+            if ( value != null ) sdt.gxTpr_Propietariomercaderia = value.sdt;
          }
       }
 
@@ -97,7 +97,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            sdt.gxTpr_Totales = value.sdt;
+            if ( value != null ) sdt.gxTpr_Totales = value.sdt;
          }
       }
 
@@ -109,7 +109,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            sdt.gxTpr_Codbarras = value.sdt;
+            if ( value != null ) sdt.gxTpr_Codbarras = value.sdt;
          }
       }
 
@@ -122,7 +122,7 @@ namespace GeneXus.Programs {
             return new GxGenericCollection< SdtSDTValidacionCFE_CFEItem_Item_RESTInterface>(sdt.gxTpr_Detalle) ;
          }
          set {
-            value.LoadCollection(sdt.gxTpr_Detalle);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalle);
          }
       }
 
@@ -133,7 +133,7 @@ namespace GeneXus.Programs {
             return new GxGenericCollection< SdtSDTValidacionCFE_CFEItem_STIItem_RESTInterface>(sdt.gxTpr_Subtotinfo) ;
          }
          set {
-            value.LoadCollection(sdt.gxTpr_Subtotinfo);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Subtotinfo);
          }
       }
 
@@ -144,7 +144,7 @@ namespace GeneXus.Programs {
             return new GxGenericCollection< SdtSDTValidacionCFE_CFEItem_DRGItem_RESTInterface>(sdt.gxTpr_Dscrcgglobal) ;
          }
          set {
-            value.LoadCollection(sdt.gxTpr_Dscrcgglobal);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Dscrcgglobal);
          }
       }
 
@@ -155,7 +155,7 @@ namespace GeneXus.Programs {
             return new GxGenericCollection< SdtSDTValidacionCFE_CFEItem_MediosPagoItem_RESTInterface>(sdt.gxTpr_Mediospago) ;
          }
          set {
-            value.LoadCollection(sdt.gxTpr_Mediospago);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Mediospago);
          }
       }
 
@@ -166,7 +166,7 @@ namespace GeneXus.Programs {
             return new GxGenericCollection< SdtSDTValidacionCFE_CFEItem_ReferenciaItem_RESTInterface>(sdt.gxTpr_Referencia) ;
          }
          set {
-            value.LoadCollection(sdt.gxTpr_Referencia);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencia);
          }
       }
 
@@ -529,7 +529,7 @@ namespace GeneXus.Programs {
             return new SdtSDTValidacionCFE_CFEItem_CodBarras_CodBarJalvaRix_RESTInterface(sdt.gxTpr_Codbarjalvarix) ;
          }
          set {
-            sdt.gxTpr_Codbarjalvarix = value.sdt;
+            if ( value != null ) sdt.gxTpr_Codbarjalvarix = value.sdt;
          }
       }
 
@@ -540,7 +540,7 @@ namespace GeneXus.Programs {
             return new SdtSDTValidacionCFE_CFEItem_CodBarras_CodBarAbitab_RESTInterface(sdt.gxTpr_Codbarabitab) ;
          }
          set {
-            sdt.gxTpr_Codbarabitab = value.sdt;
+            if ( value != null ) sdt.gxTpr_Codbarabitab = value.sdt;
          }
       }
 

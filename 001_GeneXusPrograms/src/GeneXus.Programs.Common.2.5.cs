@@ -265,8 +265,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // A null value throws here, because value.sdt is read.
-            sdt.gxTpr_Token = value.sdt;
+            // A null value is ignored here and leaves Token as it is.
+            if ( value != null ) sdt.gxTpr_Token = value.sdt;
          }
 
       }
@@ -821,8 +821,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // A null value throws here, because value.sdt is read.
-            sdt.gxTpr_Order = value.sdt;
+            // A null value is ignored here and leaves Order as it is.
+            if ( value != null ) sdt.gxTpr_Order = value.sdt;
          }
 
       }

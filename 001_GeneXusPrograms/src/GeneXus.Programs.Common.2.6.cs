@@ -486,7 +486,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Paramconsulta = value.sdt;
+            if ( value != null ) sdt.gxTpr_Paramconsulta = value.sdt;
          }
 
       }
@@ -502,7 +502,7 @@ namespace GeneXus.Programs {
 
          set {
             // Loads the incoming items into the existing inner list rather than replacing it.
-            value.LoadCollection(sdt.gxTpr_Motivosrechazo);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Motivosrechazo);
          }
 
       }

@@ -481,7 +481,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 sdt.gxTpr_Message = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Message = value.sdt;
 			}
 		}
 		public GeneXus.Programs.SdtSdtEnviarCorreo sdt
@@ -793,7 +793,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 sdt.gxTpr_Body = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Body = value.sdt;
 			}
 		}
 
@@ -811,7 +811,7 @@ namespace GeneXus.Programs
 			set {
 				// Incoming items are loaded into the collection that the getter creates on demand,
 				// so there is always a target collection to load into.
-				value.LoadCollection(sdt.gxTpr_Torecipients);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Torecipients);
 			}
 		}
 
@@ -829,7 +829,7 @@ namespace GeneXus.Programs
 			set {
 				// Incoming items are loaded into the collection that gxTpr_Attachments creates on
 				// demand.
-				value.LoadCollection(sdt.gxTpr_Attachments);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Attachments);
 			}
 		}
 

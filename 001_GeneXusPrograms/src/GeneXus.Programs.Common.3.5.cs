@@ -545,8 +545,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // A null value throws here, because .sdt is read from it.
-            sdt.gxTpr_Pastas = value.sdt;
+            // A null value is ignored here and leaves Pastas as it is.
+            if ( value != null ) sdt.gxTpr_Pastas = value.sdt;
          }
 
       }

@@ -440,7 +440,7 @@ namespace GeneXus.Programs
          set {
             // This stores the wrapped object itself rather than a copy, so later changes made
             // through the wrapper affect this SDT.
-            sdt.gxTpr_Rsmndata = value.sdt;
+            if ( value != null ) sdt.gxTpr_Rsmndata = value.sdt;
          }
 
       }
@@ -772,7 +772,7 @@ namespace GeneXus.Programs
 
          set {
             // This keeps the incoming wrapper's SDT by reference and marks Montos as present.
-            sdt.gxTpr_Montos = value.sdt;
+            if ( value != null ) sdt.gxTpr_Montos = value.sdt;
          }
 
       }

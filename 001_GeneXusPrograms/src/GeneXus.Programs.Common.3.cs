@@ -222,7 +222,7 @@ namespace GeneXus.Programs {
 			set {
 				// Stores the wrapper's inner object by reference. Later changes through the
 				// wrapper show up in this reply.
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 		[DataMember(Name="DatosGenerales", Order=1, EmitDefaultValue=false)]
@@ -235,7 +235,7 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set {
-				sdt.gxTpr_Datosgenerales = value.sdt;
+				if ( value != null ) sdt.gxTpr_Datosgenerales = value.sdt;
 			}
 		}
 		#endregion
@@ -683,7 +683,7 @@ namespace GeneXus.Programs {
 			// LoadCollection fills the collection returned by sdt.gxTpr_Datoscae. That getter
 			// creates the collection on first use, so the target is never null.
 			set {
-				value.LoadCollection(sdt.gxTpr_Datoscae);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Datoscae);
 			}
 		}
 		[DataMember(Name="DatoCertificado", Order=1, EmitDefaultValue=false)]
@@ -696,7 +696,7 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Datocertificado);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Datocertificado);
 			}
 		}
 		#endregion

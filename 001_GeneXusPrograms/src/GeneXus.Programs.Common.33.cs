@@ -809,7 +809,7 @@ namespace GeneXus.Programs {
 				 // Items are loaded into the collection that sdt owns rather than replacing it;
 				 // reading gxTpr_Coleccionasientos creates that collection if it is null and
 				 // clears its null flag.
-				 value.LoadCollection((GeneXus.Utils.IGxCollection)(sdt.gxTpr_Coleccionasientos));
+				 if ( value != null ) value.LoadCollection((GeneXus.Utils.IGxCollection)(sdt.gxTpr_Coleccionasientos));
 			}
 		}
 		#endregion

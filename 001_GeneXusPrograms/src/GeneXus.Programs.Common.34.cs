@@ -407,9 +407,9 @@ namespace GeneXus.Programs {
 	      }
 
 	      // A missing Head in the input never reaches this setter. An explicit null does reach it
-	      // and throws on value.sdt.
+	      // and is ignored, so Head is left as it is in both cases.
 	      set {
-	         sdt.gxTpr_Head = value.sdt;
+	         if ( value != null ) sdt.gxTpr_Head = value.sdt;
 	      }
 
 	   }
@@ -527,7 +527,7 @@ namespace GeneXus.Programs {
 	      // The incoming items are loaded into the existing collection. The getter on sdt creates
 	      // that collection first if it is null.
 	      set {
-	         value.LoadCollection(sdt.gxTpr_Items);
+	         if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 	      }
 
 	   }

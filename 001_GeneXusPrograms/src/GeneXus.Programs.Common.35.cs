@@ -614,8 +614,8 @@ namespace GeneXus.Programs {
 			}
 			set {
 				// Loads entries into the existing (lazily created) collection rather than
-				// replacing it. A null value here throws.
-				value.LoadCollection(sdt.gxTpr_Aagenda);
+				// replacing it. A null value here is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aagenda);
 			}
 		}
 
@@ -883,8 +883,8 @@ namespace GeneXus.Programs {
 				if (sdt.ShouldSerializegxTpr_Aregs_GXBaseCollection_Json()) return new GxGenericCollection<SdtMZ84STUSR_RESTInterface>(sdt.gxTpr_Aregs); else return null;
 			}
 			set {
-				// Entries are appended into sdt's own list. A null value throws.
-				value.LoadCollection(sdt.gxTpr_Aregs);
+				// Entries are appended into sdt's own list. A null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aregs);
 			}
 		}
 

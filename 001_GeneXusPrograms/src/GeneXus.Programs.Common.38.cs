@@ -479,7 +479,7 @@ namespace GeneXus.Programs {
 			set { 
 				// The incoming items are loaded into the wrapped instance's collection. Reading
 				// the collection creates it first if it was null.
-				value.LoadCollection(sdt.gxTpr_Treenodecol);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Treenodecol);
 			}
 		}
 		#endregion

@@ -291,7 +291,7 @@ namespace GeneXus.Programs
 			set {
 				// The incoming items are loaded into the wrapped item's list. Reading
 				// gxTpr_Services first creates the list if it is null, so the load has a target.
-				value.LoadCollection(sdt.gxTpr_Services);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Services);
 			}
 		}
 

@@ -332,8 +332,8 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				// A null value throws here, because value.sdt is dereferenced.
-				sdt.gxTpr_Rsmndata = value.sdt;
+				// A null value is ignored here and leaves RsmnData as it is.
+				if ( value != null ) sdt.gxTpr_Rsmndata = value.sdt;
 			}
 		}
 		#endregion

@@ -436,7 +436,7 @@ namespace GeneXus.Programs {
             // The getter on sdt.gxTpr_Mensajes creates an empty collection when none exists, so
             // incoming items always have a list to load into. They go into that list rather than
             // replacing it.
-            value.LoadCollection(sdt.gxTpr_Mensajes);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Mensajes);
          }
 
       }
@@ -873,7 +873,7 @@ namespace GeneXus.Programs {
          set {
             // Incoming sections load into the collection that sdt.gxTpr_Sections returns, and that
             // getter creates one on first use.
-            value.LoadCollection(sdt.gxTpr_Sections);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Sections);
          }
 
       }

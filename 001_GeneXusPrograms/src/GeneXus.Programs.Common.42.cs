@@ -562,8 +562,8 @@ namespace GeneXus.Programs {
 				return new SdtDiretoriosTEF_RESTInterface(sdt.gxTpr_Diretoriostef);
 			}
 			set { 
-				// A null value throws here, because the member is read from it without a check.
-				sdt.gxTpr_Diretoriostef = value.sdt;
+				// A null value is ignored here, so the member keeps its current value.
+				if ( value != null ) sdt.gxTpr_Diretoriostef = value.sdt;
 			}
 		}
 
@@ -601,7 +601,7 @@ namespace GeneXus.Programs {
 				return new SdtImpressora_RESTInterface(sdt.gxTpr_Impressora);
 			}
 			set { 
-				sdt.gxTpr_Impressora = value.sdt;
+				if ( value != null ) sdt.gxTpr_Impressora = value.sdt;
 			}
 		}
 
@@ -895,7 +895,7 @@ namespace GeneXus.Programs {
 			}
 			set { 
 				// Items are loaded into the request's existing collection instead of replacing it.
-				value.LoadCollection(sdt.gxTpr_Cartoes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cartoes);
 			}
 		}
 	
@@ -920,7 +920,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtGerenciadorTEF_Bloqueio_RESTInterface>(sdt.gxTpr_Gerenciadoresbloqueados);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Gerenciadoresbloqueados);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Gerenciadoresbloqueados);
 			}
 		}
 	

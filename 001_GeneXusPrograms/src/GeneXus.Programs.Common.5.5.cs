@@ -561,8 +561,8 @@ namespace GeneXus.Programs {
 				return new SdtSDT_Rpt_Rsmn_DataBol_RsmnData_RESTInterface(sdt.gxTpr_Rsmndata) ;
 			}
 			set { 
-				// A null value throws here, since .sdt is read without a check.
-				sdt.gxTpr_Rsmndata = value.sdt;
+				// A null value is ignored here and leaves RsmnData as it is.
+				if ( value != null ) sdt.gxTpr_Rsmndata = value.sdt;
 			}
 		}
 

@@ -734,7 +734,7 @@ namespace GeneXus.Programs {
 
          set {
             // The header object is replaced by the incoming one, with no field-by-field copy.
-            sdt.gxTpr_Cabecera = value.sdt;
+            if ( value != null ) sdt.gxTpr_Cabecera = value.sdt;
          }
 
       }
@@ -758,7 +758,7 @@ namespace GeneXus.Programs {
          set {
             // Incoming items are loaded into the wrapped collection, which the getter creates if
             // needed. The collection reference itself is not swapped.
-            value.LoadCollection(sdt.gxTpr_Detalles);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalles);
          }
 
       }

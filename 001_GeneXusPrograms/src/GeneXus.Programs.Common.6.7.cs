@@ -856,8 +856,8 @@ namespace GeneXus.Programs {
 
          set {
             // Assigning value.sdt clears the null marker on the wrapped object; if value itself is
-            // null this line throws rather than clearing the header.
-            sdt.gxTpr_Cabecera = value.sdt;
+            // null nothing is assigned and the header is left as it is.
+            if ( value != null ) sdt.gxTpr_Cabecera = value.sdt;
          }
 
       }
@@ -878,7 +878,7 @@ namespace GeneXus.Programs {
             // The incoming items are loaded into the collection returned by the getter on the
             // wrapped object, which creates an empty collection first when none exists, so a
             // deserialized payload never lands in a null field.
-            value.LoadCollection(sdt.gxTpr_Detalles);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalles);
          }
 
       }

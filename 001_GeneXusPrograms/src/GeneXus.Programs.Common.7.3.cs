@@ -819,9 +819,9 @@ namespace GeneXus.Programs {
                return null;
          }
          // Items are loaded into the existing collection, which the getter creates on demand. A
-         // JSON null for "errors" makes value null, and the call would then throw.
+         // JSON null for "errors" makes value null, and the list is then left as it is.
          set {
-            value.LoadCollection(sdt.gxTpr_Errors);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Errors);
          }
       }
 
@@ -1016,10 +1016,10 @@ namespace GeneXus.Programs {
             else
                return null;
          }
-         // A JSON null for "error" leaves value null, and dereferencing value.sdt would then
-         // throw.
+         // A JSON null for "error" leaves value null, which the setter ignores, so Error is
+         // left as it is.
          set {
-            sdt.gxTpr_Error = value.sdt;
+            if ( value != null ) sdt.gxTpr_Error = value.sdt;
          }
       }
 

@@ -256,9 +256,9 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				// value.sdt is read without a null check, so this setter expects a wrapper
-				// instance.
-				sdt.gxTpr_Sdtdig001saida = value.sdt;
+				// value.sdt is read only when value is not null, so a null leaves the member
+				// as it is.
+				if ( value != null ) sdt.gxTpr_Sdtdig001saida = value.sdt;
 			}
 		}
 
@@ -272,7 +272,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Sdtdig002saida = value.sdt;
+				if ( value != null ) sdt.gxTpr_Sdtdig002saida = value.sdt;
 			}
 		}
 
@@ -651,7 +651,7 @@ namespace GeneXus.Programs
 			set {
 				// Items go into the collection returned by the getter, which is created if it is
 				// null. The setter never assigns the incoming collection object itself.
-				value.LoadCollection(sdt.gxTpr_Cferefmotivocollection);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cferefmotivocollection);
 			}
 		}
 
@@ -665,7 +665,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Sdtdig001saida = value.sdt;
+				if ( value != null ) sdt.gxTpr_Sdtdig001saida = value.sdt;
 			}
 		}
 
@@ -865,9 +865,9 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				// value.sdt is read without a null check, so this setter expects a wrapper
-				// instance.
-				sdt.gxTpr_Dados = value.sdt;
+				// value.sdt is read only when value is not null, so a null leaves the member
+				// as it is.
+				if ( value != null ) sdt.gxTpr_Dados = value.sdt;
 			}
 		}
 

@@ -214,7 +214,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Encabezado = value.sdt;
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
 
       }
@@ -231,7 +231,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Datos = value.sdt;
+            if ( value != null ) sdt.gxTpr_Datos = value.sdt;
          }
 
       }
@@ -748,7 +748,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Encabezado = value.sdt;
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
 
       }
@@ -765,7 +765,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Empresa);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Empresa);
          }
 
       }

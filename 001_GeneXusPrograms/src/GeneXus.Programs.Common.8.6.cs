@@ -722,7 +722,7 @@ namespace GeneXus.Programs {
          set {
             // Items are loaded through sdt.gxTpr_Years, so the getter supplies a collection if the
             // record has none yet.
-            value.LoadCollection(sdt.gxTpr_Years);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Years);
          }
 
       }

@@ -78,7 +78,7 @@ namespace GeneXus.Programs{
          set {
             // An incoming collection is loaded into the existing underlying list, and the list
             // reference itself is not replaced.
-            value.LoadCollection(sdt.gxTpr_Accesos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Accesos);
          }
 
       }

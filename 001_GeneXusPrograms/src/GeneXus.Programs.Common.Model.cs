@@ -47,10 +47,10 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// The setter reads value.sdt without a null check, so a null nested object on
-				// input raises NullReferenceException; the same holds for the other nested
+				// The setter reads value.sdt only after a null check, so a null nested object on
+				// input leaves the member as it is; the same holds for the other nested
 				// members.
-				sdt.gxTpr_Impostosmunicipais = value.sdt;
+				if ( value != null ) sdt.gxTpr_Impostosmunicipais = value.sdt;
 			}
 
 		}
@@ -66,7 +66,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Impostosfederais = value.sdt;
+				if ( value != null ) sdt.gxTpr_Impostosfederais = value.sdt;
 			}
 
 		}
@@ -82,7 +82,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Impiuforigem = value.sdt;
+				if ( value != null ) sdt.gxTpr_Impiuforigem = value.sdt;
 			}
 
 		}
@@ -98,7 +98,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Impiufdestino = value.sdt;
+				if ( value != null ) sdt.gxTpr_Impiufdestino = value.sdt;
 			}
 
 		}
@@ -209,7 +209,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Naturezaproduto = value.sdt;
+				if ( value != null ) sdt.gxTpr_Naturezaproduto = value.sdt;
 			}
 
 		}
@@ -251,7 +251,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Impimportacao = value.sdt;
+				if ( value != null ) sdt.gxTpr_Impimportacao = value.sdt;
 			}
 
 		}

@@ -402,7 +402,7 @@ namespace GeneXus.Programs
          // Incoming items go into the wrapped object's list through LoadCollection; this wrapper
          // keeps no list of its own.
          set {
-            value.LoadCollection(sdt.gxTpr_Retenpercep);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Retenpercep);
          }
 
       }

@@ -187,7 +187,7 @@ namespace GeneXus.Programs {
          set {
             // With EmitDefaultValue false, a missing "Dados" member leaves this setter uncalled
             // and the block null.
-            sdt.gxTpr_Dados = value.sdt;
+            if ( value != null ) sdt.gxTpr_Dados = value.sdt;
          }
 
       }

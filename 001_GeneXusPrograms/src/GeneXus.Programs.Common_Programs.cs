@@ -147,7 +147,7 @@ namespace GeneXus.Programs
 			set {
 				// The setter fills the existing list inside the record rather than replacing it,
 				// so the record keeps ownership of its collection.
-				value.LoadCollection(sdt.gxTpr_Soluciones);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Soluciones);
 			}
 		}
 
@@ -163,7 +163,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Clientes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Clientes);
 			}
 		}
 
@@ -681,7 +681,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Procesos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Procesos);
 			}
 		}
 

@@ -300,7 +300,7 @@ namespace GeneXus.Programs
 			set { 
 				// The incoming REST items are loaded into the existing SDT collection rather than
 				// replacing it.
-				value.LoadCollection(sdt.gxTpr_Drg_item);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Drg_item);
 			}
 		}
 		#endregion
@@ -586,7 +586,7 @@ namespace GeneXus.Programs
 			}
 			set { 
 				// REST input is copied into the current SDT collection.
-				value.LoadCollection(sdt.gxTpr_Mediopago);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Mediopago);
 			}
 		}
 		#endregion

@@ -155,9 +155,9 @@ namespace GeneXus.Programs
          }
 
          set {
-            // The setter dereferences value, so an incoming payload with casoOT set to null would
-            // not get past this line.
-            sdt.gxTpr_Casoot = value.sdt;
+            // An incoming payload with casoOT set to null is ignored here, so the case is left
+            // as it is.
+            if ( value != null ) sdt.gxTpr_Casoot = value.sdt;
          }
 
       }

@@ -215,7 +215,7 @@ namespace GeneXus.Programs
          {
              // The getter on sdt makes sure the target list exists before items are loaded into
              // it.
-             value.LoadCollection(sdt.gxTpr_Receptores);
+             if ( value != null ) value.LoadCollection(sdt.gxTpr_Receptores);
          }
       }
       #endregion

@@ -162,8 +162,8 @@ namespace GeneXus.Programs {
 
          set {
             // Copies the incoming items into the existing sdt.gxTpr_Procesos instead of replacing
-            // the reference; a null value throws here.
-            value.LoadCollection(sdt.gxTpr_Procesos);
+            // the reference; a null value is ignored here.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Procesos);
          }
       
       }

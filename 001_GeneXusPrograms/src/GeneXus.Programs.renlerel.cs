@@ -471,7 +471,7 @@ namespace GeneXus.Programs
 			set {
 				// Incoming items are loaded into the existing list, which gxTpr_Registros creates
 				// on first use.
-				value.LoadCollection(sdt.gxTpr_Registros); 
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Registros); 
 			}
 		}
 

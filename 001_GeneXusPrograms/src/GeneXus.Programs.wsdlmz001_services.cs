@@ -213,7 +213,7 @@ namespace GeneXus.Programs {
 				// Loads the incoming items into the collection from the gxTpr_Aregs getter, which
 				// creates it on demand and clears the null flag, so deserializing AREGS also marks
 				// the list as present.
-				value.LoadCollection(sdt.gxTpr_Aregs);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aregs);
 			}
 		}
 

@@ -169,7 +169,7 @@ namespace GeneXus.Programs {
 				return new SdtSDTDIG006Entrada_RESTInterface(sdt.gxTpr_Sdtdig006entrada);
 			}
 			set {
-				sdt.gxTpr_Sdtdig006entrada = value.sdt;
+				if ( value != null ) sdt.gxTpr_Sdtdig006entrada = value.sdt;
 			}
 		}
 

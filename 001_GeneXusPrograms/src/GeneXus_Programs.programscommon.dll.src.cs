@@ -497,7 +497,7 @@ namespace GeneXus.Programs
 			set { 
 				// Fills the record's own list through its getter, which creates the list on first
 				// use and marks it dirty.
-				value.LoadCollection(sdt.gxTpr_Faixasutilizadas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Faixasutilizadas);
 			}
 		}
 
@@ -511,7 +511,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Faixasnaoutilizadas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Faixasnaoutilizadas);
 			}
 		}
 
@@ -525,7 +525,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Numeracionesnoutilizadas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Numeracionesnoutilizadas);
 			}
 		}
 
@@ -539,7 +539,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Numeracionesutilizadas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Numeracionesutilizadas);
 			}
 		}
 

@@ -956,8 +956,8 @@ namespace GeneXus.Programs {
 				return null;
 			}
 			set {
-				// Assigning null here throws, since value.sdt is read without a check.
-				sdt.gxTpr_Head = value.sdt;
+				// Assigning null here is ignored and leaves Head as it is.
+				if ( value != null ) sdt.gxTpr_Head = value.sdt;
 			}
 		}
 

@@ -286,7 +286,7 @@ namespace GeneXus.Programs
 			set {
 				// Stores the wrapper's inner object itself, so the wrapper and this data share one
 				// Passo1 instance.
-				sdt.gxTpr_Passo1 = value.sdt;
+				if ( value != null ) sdt.gxTpr_Passo1 = value.sdt;
 			}
 		}
 
@@ -301,7 +301,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Passo2 = value.sdt;
+				if ( value != null ) sdt.gxTpr_Passo2 = value.sdt;
 			}
 		}
 
@@ -318,7 +318,7 @@ namespace GeneXus.Programs
 			set {
 				// Loads items into the collection from gxTpr_Auxiliardata, whose getter creates it
 				// first when it is null.
-				value.LoadCollection(sdt.gxTpr_Auxiliardata);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Auxiliardata);
 			}
 		}
 		#endregion

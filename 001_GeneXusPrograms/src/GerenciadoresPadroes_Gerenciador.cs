@@ -385,8 +385,8 @@ namespace GeneXus.Programs
 				return new SdtDiretoriosTEF_RESTInterface(sdt.gxTpr_Diretoriospadroes);
 			}
 			set { 
-				// A null incoming value throws here, because value.sdt is read without a check.
-				sdt.gxTpr_Diretoriospadroes = value.sdt;
+				// A null incoming value is ignored here and leaves the member as it is.
+				if ( value != null ) sdt.gxTpr_Diretoriospadroes = value.sdt;
 			}
 		}
 

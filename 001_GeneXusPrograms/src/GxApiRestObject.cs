@@ -899,7 +899,7 @@ namespace GeneXus.Programs
 			set { 
 				// Items are copied into the record's own collection, which gxTpr_Data creates on
 				// first read, rather than replacing it.
-				value.LoadCollection(sdt.gxTpr_Data);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Data);
 			}
 		}
 		

@@ -45,10 +45,10 @@ namespace GeneXus.Programs
             return new Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_RESTInterface(sdt.gxTpr_Encabezado);
 
          }
-         // The setter stores the incoming wrapper's inner object. A null value here throws instead
-         // of clearing the part.
+         // The setter stores the incoming wrapper's inner object. A null value here is ignored
+         // rather than clearing the part.
          set { 
-            sdt.gxTpr_Encabezado = value.sdt;
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
       }
 
@@ -60,7 +60,7 @@ namespace GeneXus.Programs
 
          }
          set { 
-            sdt.gxTpr_Detalle = value.sdt;
+            if ( value != null ) sdt.gxTpr_Detalle = value.sdt;
          }
       }
 
@@ -72,7 +72,7 @@ namespace GeneXus.Programs
 
          }
          set { 
-            sdt.gxTpr_Subtotinfo = value.sdt;
+            if ( value != null ) sdt.gxTpr_Subtotinfo = value.sdt;
          }
       }
 
@@ -84,7 +84,7 @@ namespace GeneXus.Programs
 
          }
          set { 
-            sdt.gxTpr_Dscrcgglobal = value.sdt;
+            if ( value != null ) sdt.gxTpr_Dscrcgglobal = value.sdt;
          }
       }
 
@@ -96,7 +96,7 @@ namespace GeneXus.Programs
 
          }
          set { 
-            sdt.gxTpr_Mediospago = value.sdt;
+            if ( value != null ) sdt.gxTpr_Mediospago = value.sdt;
          }
       }
 
@@ -108,7 +108,7 @@ namespace GeneXus.Programs
 
          }
          set { 
-            sdt.gxTpr_Referencia = value.sdt;
+            if ( value != null ) sdt.gxTpr_Referencia = value.sdt;
          }
       }
 
@@ -120,7 +120,7 @@ namespace GeneXus.Programs
 
          }
          set { 
-            sdt.gxTpr_Caedata = value.sdt;
+            if ( value != null ) sdt.gxTpr_Caedata = value.sdt;
          }
       }
 

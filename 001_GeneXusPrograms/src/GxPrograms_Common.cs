@@ -847,8 +847,8 @@ namespace GeneXus.Programs {
 
 			set {
 				// Stores the wrapper's own object, so the wrapper and this document share one
-				// instance. value must not be null.
-				sdt.gxTpr_Caratula = value.sdt;
+				// instance. A null value is ignored.
+				if ( value != null ) sdt.gxTpr_Caratula = value.sdt;
 			}
 
 		}
@@ -865,8 +865,8 @@ namespace GeneXus.Programs {
 
 			set {
 				// Loads the received items into the wrapped collection, which the getter creates
-				// if it does not exist yet. value must not be null.
-				value.LoadCollection(sdt.gxTpr_Cfeanulado);
+				// if it does not exist yet. A null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfeanulado);
 			}
 
 		}
@@ -882,9 +882,9 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				// Stores the wrapper's own object, so both share one instance. value must not be
-				// null.
-				sdt.gxTpr_Signature = value.sdt;
+				// Stores the wrapper's own object, so both share one instance. A null value is
+				// ignored.
+				if ( value != null ) sdt.gxTpr_Signature = value.sdt;
 			}
 
 		}

@@ -435,9 +435,9 @@ namespace GeneXus.Programs
 				if ( sdt.ShouldSerializegxTpr_Objetivos_GxSimpleCollection_Json()) return new GxGenericCollection<SdtSDTAnalisisEvaluacion_FuncionariosItem_ObjetivosItem_RESTInterface>(sdt.gxTpr_Objetivos); else return null;
 			}
 			set { 
-				// The value must not be null. Items go into the getter's list, which is created
+				// A null value is ignored. Items go into the getter's list, which is created
 				// first if it is missing.
-				value.LoadCollection(sdt.gxTpr_Objetivos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Objetivos);
 			}
 		}
 

@@ -172,8 +172,8 @@ public class SdtSDTMigracionRetorno_RESTInterface : GxGenericCollectionItem<SdtS
 	      }
 
 	      set { 
-	         // Throws on a JSON null header because value.sdt is read without a check.
-	         sdt.gxTpr_Encabezado = value.sdt;
+	         // A JSON null header is ignored and leaves the current header as it is.
+	         if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 	      }
    
 	}
@@ -645,7 +645,7 @@ public class SdtSDTMigracionUsuarios_RESTInterface : GxGenericCollectionItem<Sdt
 	}
 
 	/// <summary>
-	/// Omitted when there are no users; a JSON null here makes the setter throw.
+	/// Omitted when there are no users; a JSON null here is ignored by the setter.
 	/// </summary>
 	[DataMember( Name = "Usuarios" , Order = 1, EmitDefaultValue = false )]
 	public GxGenericCollection<SdtSDTMigracionUsuarios_UsuariosItem_RESTInterface> gxTpr_Usuarios
@@ -664,7 +664,7 @@ public class SdtSDTMigracionUsuarios_RESTInterface : GxGenericCollectionItem<Sdt
 	      set { 
 	         // Incoming items are loaded into the existing collection, created if needed, rather
 	         // than replacing it.
-	         value.LoadCollection(sdt.gxTpr_Usuarios);
+	         if ( value != null ) value.LoadCollection(sdt.gxTpr_Usuarios);
 	      }
    
 	}

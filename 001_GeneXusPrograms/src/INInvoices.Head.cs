@@ -101,7 +101,7 @@ namespace GeneXus.Programs {
 				// The incoming items are loaded into the collection the SDT owns, not swapped in.
 				// Reading gxTpr_Invoices creates that collection on first access, so this line
 				// never loads into null.
-				value.LoadCollection(sdt.gxTpr_Invoices);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Invoices);
 			}
 		}
 		#endregion

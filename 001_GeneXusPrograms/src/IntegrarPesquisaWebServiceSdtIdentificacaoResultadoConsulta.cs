@@ -622,7 +622,7 @@ namespace GeneXus.Programs
 				// Incoming items are loaded into the collection returned by the getter, which
 				// creates the collection on first use. The wrapped record therefore owns the items
 				// after deserialisation.
-				value.LoadCollection(sdt.gxTpr_Colecadraribex);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Colecadraribex);
 			}
 		}
 

@@ -160,8 +160,8 @@ namespace GeneXus.Programs
          }
          set {
             // Copies the incoming entries into the wrapped object's list, creating it through the
-            // getter when needed; a null value here throws.
-            value.LoadCollection(sdt.gxTpr_Items);
+            // getter when needed; a null value here is ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
          }
       }
 

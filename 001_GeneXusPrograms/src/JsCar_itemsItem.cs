@@ -333,8 +333,8 @@ namespace GeneXus.Programs
             return null;
          }
          set {
-            // A null car in the input throws here, not leaving the part unset.
-            sdt.gxTpr_Car = value.sdt;
+            // A null car in the input is ignored here and leaves the part as it is.
+            if ( value != null ) sdt.gxTpr_Car = value.sdt;
          }
       }
 
@@ -347,7 +347,7 @@ namespace GeneXus.Programs
             return null;
          }
          set {
-            sdt.gxTpr_Dealer = value.sdt;
+            if ( value != null ) sdt.gxTpr_Dealer = value.sdt;
          }
       }
 
@@ -360,7 +360,7 @@ namespace GeneXus.Programs
             return null;
          }
          set {
-            sdt.gxTpr_Customer = value.sdt;
+            if ( value != null ) sdt.gxTpr_Customer = value.sdt;
          }
       }
 
@@ -373,7 +373,7 @@ namespace GeneXus.Programs
             return null;
          }
          set {
-            sdt.gxTpr_Order = value.sdt;
+            if ( value != null ) sdt.gxTpr_Order = value.sdt;
          }
       }
 

@@ -278,8 +278,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // A null value assigned here throws, because .sdt is read from it.
-            sdt.gxTpr_Messageinfo = value.sdt;
+            // A null value assigned here is ignored and leaves the member as it is.
+            if ( value != null ) sdt.gxTpr_Messageinfo = value.sdt;
          }
 
       }

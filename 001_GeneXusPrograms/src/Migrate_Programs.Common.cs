@@ -662,9 +662,9 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				// Expects a non-null wrapper. The wrapped object itself is stored, so later
+				// A null wrapper is ignored. The wrapped object itself is stored, so later
 				// changes made through the wrapper also show up in this envelope.
-				sdt.gxTpr_Dados = value.sdt;
+				if ( value != null ) sdt.gxTpr_Dados = value.sdt;
 			}
 		}
 

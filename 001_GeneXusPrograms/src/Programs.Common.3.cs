@@ -405,7 +405,7 @@ namespace GeneXus.Programs {
 			set {
 				// On set, the incoming items are loaded into the existing collection of the
 				// wrapped instance rather than replacing it.
-				value.LoadCollection(sdt.gxTpr_Cfeadendacol);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfeadendacol);
 			}
 		}
 

@@ -65,7 +65,7 @@ namespace GeneXus.Programs {
          set {
             // The incoming items are copied into the sdt's own collection rather than replacing
             // it.
-            value.LoadCollection(sdt.gxTpr_Datositem);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Datositem);
          }
 
       }
@@ -949,7 +949,7 @@ namespace GeneXus.Programs {
             // The incoming entries are loaded into the collection the sdt already owns, and the
             // getter creates that collection when it is missing. The list object received is not
             // kept.
-            value.LoadCollection(sdt.gxTpr_Datosmandante);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Datosmandante);
          }
 
       }

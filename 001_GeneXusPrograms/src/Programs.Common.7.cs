@@ -191,7 +191,7 @@ namespace GeneXus.Programs
 			set {
 				// Incoming items are loaded into the record's collection, which the getter creates
 				// if it is missing.
-				value.LoadCollection(sdt.gxTpr_Data);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Data);
 			}
 		}
 

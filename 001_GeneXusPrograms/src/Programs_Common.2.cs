@@ -311,8 +311,8 @@ namespace GeneXus.Programs
 			set {
 				// Items are loaded into the collection returned by the getter, which is created on
 				// demand, so a missing collection on the record is not an error here. A null
-				// incoming value would throw.
-				value.LoadCollection(sdt.gxTpr_Items);
+				// incoming value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 		}
 
@@ -934,9 +934,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// A null incoming Head would throw here, because value.sdt is dereferenced without
-				// a check.
-				sdt.gxTpr_Head = value.sdt;
+				// A null incoming Head is ignored here and leaves the current Head as it is.
+				if ( value != null ) sdt.gxTpr_Head = value.sdt;
 			}
 		}
 

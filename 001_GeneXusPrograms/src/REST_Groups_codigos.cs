@@ -748,8 +748,8 @@ namespace GeneXus.Programs
          }
 
          set {
-            // The setter dereferences value, so a null range throws.
-            sdt.gxTpr_Cfesfaixa = value.sdt;
+            // A null range is ignored and leaves the current range as it is.
+            if ( value != null ) sdt.gxTpr_Cfesfaixa = value.sdt;
          }
 
       }
@@ -766,7 +766,7 @@ namespace GeneXus.Programs
          set {
             // Loads the incoming items into the filter's existing collection, so the collection
             // object itself is kept.
-            value.LoadCollection(sdt.gxTpr_Cfesespecificos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfesespecificos);
          }
 
       }
@@ -779,7 +779,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Confimpresion = value.sdt;
+            if ( value != null ) sdt.gxTpr_Confimpresion = value.sdt;
          }
 
       }

@@ -312,7 +312,7 @@ namespace GeneXus.Programs
 			set {
 				// Items are loaded into the collection returned by the getter, which creates it
 				// first if it is null.
-				value.LoadCollection(sdt.gxTpr_Sucursales);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sucursales);
 			}
 		}
 

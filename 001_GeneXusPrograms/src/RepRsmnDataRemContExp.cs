@@ -303,9 +303,8 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				// A null RsmnData in the request throws here, since value.sdt is read without a
-				// check.
-				sdt.gxTpr_Rsmndata = value.sdt;
+				// A null RsmnData in the request is ignored here, as an absent one is.
+				if ( value != null ) sdt.gxTpr_Rsmndata = value.sdt;
 			}
 		}
 

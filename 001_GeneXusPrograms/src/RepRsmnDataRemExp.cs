@@ -36,7 +36,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Rngdocsutil);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Rngdocsutil);
 			}
 		}
 
@@ -352,7 +352,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Rngdocsanulados);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Rngdocsanulados);
 			}
 		}
 

@@ -215,8 +215,8 @@ namespace GeneXus.Programs
 				if (sdt.ShouldSerializegxTpr_Encabezado_Json()) return new SdtSDTConsultaCFERetorno_Encabezado_RESTInterface(sdt.gxTpr_Encabezado); else return null; 
 			}
 			set { 
-				// A null value throws here, so a header cannot be cleared through REST.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// A null value is ignored here, so a header cannot be cleared through REST.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -229,7 +229,7 @@ namespace GeneXus.Programs
 			set { 
 				// Fills the existing list, which the getter creates if needed, rather than
 				// replacing it.
-				value.LoadCollection(sdt.gxTpr_Listacfe);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Listacfe);
 			}
 		}
 

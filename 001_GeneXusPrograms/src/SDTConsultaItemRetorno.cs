@@ -207,8 +207,8 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				// A null value here throws, because its sdt is read.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// A null value here is ignored and leaves the header as it is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 
 		}
@@ -223,7 +223,7 @@ namespace GeneXus.Programs {
 			set {
 				// Incoming items are loaded into the existing list, which the getter creates if
 				// needed.
-				value.LoadCollection(sdt.gxTpr_Listaitems);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Listaitems);
 			}
 
 		}

@@ -61,7 +61,7 @@ namespace GeneXus.Programs
 				return null;}
 			}
 			set {
-				sdt.gxTpr_Socio = value.sdt;
+				if ( value != null ) sdt.gxTpr_Socio = value.sdt;
 			}
 		
 		}
@@ -81,7 +81,7 @@ namespace GeneXus.Programs
 			// The incoming wrapper collection is loaded into the collection the SDT already holds,
 			// so the SDT keeps its own collection instance.
 			set {
-				value.LoadCollection((GeneXus.Utils.IGxCollection)(sdt.gxTpr_Modeloscomerciales));
+				if ( value != null ) value.LoadCollection((GeneXus.Utils.IGxCollection)(sdt.gxTpr_Modeloscomerciales));
 			}
 		
 		}

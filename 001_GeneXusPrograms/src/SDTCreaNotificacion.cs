@@ -253,7 +253,7 @@ namespace GeneXus.Programs
 			set {
 				// The target is reached through the getter, which creates the collection if it is
 				// still null.
-				value.LoadCollection(sdt.gxTpr_Notificaciones);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Notificaciones);
 			}
 
 

@@ -2235,9 +2235,9 @@ public class SdtSDTDIG017Saida_Campos_RESTInterface : GxGenericCollectionItem<Sd
 
       set {
          // Copies the incoming items into the collection the item already holds, rather than
-         // replacing that collection. A null value here throws, so the request must carry the
-         // array or leave the member out.
-         value.LoadCollection(sdt.gxTpr_Retperc);
+         // replacing that collection. A null value here is ignored, so sending null and
+         // leaving the member out have the same effect.
+         if ( value != null ) value.LoadCollection(sdt.gxTpr_Retperc);
       }
    }
 
@@ -2249,7 +2249,7 @@ public class SdtSDTDIG017Saida_Campos_RESTInterface : GxGenericCollectionItem<Sd
       }
 
       set {
-         value.LoadCollection(sdt.gxTpr_Itens);
+         if ( value != null ) value.LoadCollection(sdt.gxTpr_Itens);
       }
    }
 
@@ -2261,7 +2261,7 @@ public class SdtSDTDIG017Saida_Campos_RESTInterface : GxGenericCollectionItem<Sd
       }
 
       set {
-         value.LoadCollection(sdt.gxTpr_Subtot);
+         if ( value != null ) value.LoadCollection(sdt.gxTpr_Subtot);
       }
    }
 
@@ -2273,7 +2273,7 @@ public class SdtSDTDIG017Saida_Campos_RESTInterface : GxGenericCollectionItem<Sd
       }
 
       set {
-         value.LoadCollection(sdt.gxTpr_Descadi);
+         if ( value != null ) value.LoadCollection(sdt.gxTpr_Descadi);
       }
    }
 
@@ -2285,7 +2285,7 @@ public class SdtSDTDIG017Saida_Campos_RESTInterface : GxGenericCollectionItem<Sd
       }
 
       set {
-         value.LoadCollection(sdt.gxTpr_Meiopag);
+         if ( value != null ) value.LoadCollection(sdt.gxTpr_Meiopag);
       }
    }
 
@@ -2297,7 +2297,7 @@ public class SdtSDTDIG017Saida_Campos_RESTInterface : GxGenericCollectionItem<Sd
       }
 
       set {
-         value.LoadCollection(sdt.gxTpr_Refer);
+         if ( value != null ) value.LoadCollection(sdt.gxTpr_Refer);
       }
    }
 

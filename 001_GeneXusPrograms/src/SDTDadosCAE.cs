@@ -553,7 +553,7 @@ namespace GeneXus.Programs
 			}
 			// Items are loaded into the item's own collection, which the getter creates if needed.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Rangos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Rangos);
 			}
 		}
 		#endregion

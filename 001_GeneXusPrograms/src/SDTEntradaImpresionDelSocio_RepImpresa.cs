@@ -485,7 +485,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-					sdt.gxTpr_Encabezado = value.sdt;
+					if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		
 		}
@@ -502,7 +502,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-					value.LoadCollection(sdt.gxTpr_Datosrepimpresa);
+					if ( value != null ) value.LoadCollection(sdt.gxTpr_Datosrepimpresa);
 			}
 		
 		}

@@ -182,8 +182,8 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				// Expects a wrapper, because value.sdt is read without a null check.
-				sdt.gxTpr_Cfe = value.sdt;
+				// A null value is ignored, because value.sdt is read only after a null check.
+				if ( value != null ) sdt.gxTpr_Cfe = value.sdt;
 			}
 		
 		}

@@ -210,8 +210,8 @@ namespace GeneXus.Programs {
          }
          set {
             // Items go into the record's own collection, which the getter creates if needed. A
-            // null value here throws.
-            value.LoadCollection(sdt.gxTpr_Rptrepcodigocollection);
+            // null value here is ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Rptrepcodigocollection);
          }
       }
 

@@ -466,9 +466,9 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				 // value is dereferenced without a check. Its inner object is assigned by
+				 // A null value is ignored. Otherwise its inner object is assigned by
 				 // reference.
-				 sdt.gxTpr_Informacoes = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Informacoes = value.sdt;
 			}
 		}
 
@@ -481,7 +481,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				 sdt.gxTpr_Cfe = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Cfe = value.sdt;
 			}
 		}
 
@@ -494,7 +494,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				 sdt.gxTpr_Retornosenvio = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Retornosenvio = value.sdt;
 			}
 		}
 
@@ -509,7 +509,7 @@ namespace GeneXus.Programs {
 			set {
 				 // Reading sdt.gxTpr_Anexos creates the target collection if needed before the
 				 // items are loaded into it.
-				 value.LoadCollection(sdt.gxTpr_Anexos);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Anexos);
 			}
 		}
 

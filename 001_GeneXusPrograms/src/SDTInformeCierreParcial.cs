@@ -334,7 +334,7 @@ namespace GeneXus.Programs
 			set {
 				// Stores the wrapped object of the incoming wrapper itself, so the parent and the
 				// wrapper share one instance.
-				sdt.gxTpr_Datosgenerales = value.sdt;
+				if ( value != null ) sdt.gxTpr_Datosgenerales = value.sdt;
 			}
 		}
 
@@ -353,7 +353,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Datosempresasucursal = value.sdt;
+				if ( value != null ) sdt.gxTpr_Datosempresasucursal = value.sdt;
 			}
 		}
 
@@ -376,7 +376,7 @@ namespace GeneXus.Programs
 			set {
 				// Incoming items are loaded into the wrapped object's collection. Reading that
 				// collection through its getter creates it first if needed.
-				value.LoadCollection(sdt.gxTpr_Resumencfe);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Resumencfe);
 			}
 		}
 
@@ -395,7 +395,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Listaultimosemitidos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Listaultimosemitidos);
 			}
 		}
 

@@ -173,8 +173,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// A null value here throws, because value.sdt is read without a check.
-				sdt.gxTpr_Datoscae = value.sdt;
+				// A null value here is ignored and leaves DatosCAE as it is.
+				if ( value != null ) sdt.gxTpr_Datoscae = value.sdt;
 			}
 
 		}

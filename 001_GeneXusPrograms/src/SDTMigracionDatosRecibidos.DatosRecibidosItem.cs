@@ -48,9 +48,9 @@ namespace GeneXus.Programs
 
 			set {
 				// The setter stores the wrapped object of the incoming wrapper, not the wrapper
-				// itself. A null value here throws, so a client that sends "Encabezado": null
-				// fails rather than clearing the header.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// itself. A null value here is ignored, so a client that sends "Encabezado": null
+				// leaves the header as it is rather than clearing it.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 
 		}
@@ -66,7 +66,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Datoscae = value.sdt;
+				if ( value != null ) sdt.gxTpr_Datoscae = value.sdt;
 			}
 
 		}
@@ -82,7 +82,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Emisor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Emisor = value.sdt;
 			}
 
 		}
@@ -98,7 +98,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Receptor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Receptor = value.sdt;
 			}
 
 		}
@@ -114,7 +114,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Mandante = value.sdt;
+				if ( value != null ) sdt.gxTpr_Mandante = value.sdt;
 			}
 
 		}
@@ -130,7 +130,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Propietario = value.sdt;
+				if ( value != null ) sdt.gxTpr_Propietario = value.sdt;
 			}
 
 		}
@@ -146,7 +146,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Totales = value.sdt;
+				if ( value != null ) sdt.gxTpr_Totales = value.sdt;
 			}
 
 		}
@@ -168,7 +168,7 @@ namespace GeneXus.Programs
 				// This works in the opposite direction from the getter. The deserialized wrapper
 				// collection copies its entries into the existing sdt.gxTpr_Items rather than
 				// replacing that list, so the target list must already exist on sdt.
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 
 		}
@@ -184,7 +184,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Mediospago);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Mediospago);
 			}
 
 		}
@@ -200,7 +200,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Descuentosrecargos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Descuentosrecargos);
 			}
 
 		}
@@ -216,7 +216,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Retenperccredf);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Retenperccredf);
 			}
 
 		}
@@ -232,7 +232,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Subtotales);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subtotales);
 			}
 
 		}
@@ -248,7 +248,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Motivosrechazo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Motivosrechazo);
 			}
 
 		}
@@ -264,7 +264,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Referencias);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencias);
 			}
 
 		}

@@ -306,9 +306,9 @@ public class SdtSDTParmAtualizacaoDBRet_RESTInterface : GxGenericCollectionItem<
 
       set {
          // Stores the incoming wrapper's inner object by reference, so later changes through
-         // either side act on the same instance. The wrapper passed in must be non-null, since its
-         // sdt is read directly.
-         sdt.gxTpr_Verificaatualizacao = value.sdt;
+         // either side act on the same instance. A null wrapper passed in is ignored, since its
+         // sdt is read only after a null check.
+         if ( value != null ) sdt.gxTpr_Verificaatualizacao = value.sdt;
       }
 
    }
@@ -324,7 +324,7 @@ public class SdtSDTParmAtualizacaoDBRet_RESTInterface : GxGenericCollectionItem<
       }
 
       set {
-         sdt.gxTpr_Atualizabd = value.sdt;
+         if ( value != null ) sdt.gxTpr_Atualizabd = value.sdt;
       }
 
    }
@@ -340,7 +340,7 @@ public class SdtSDTParmAtualizacaoDBRet_RESTInterface : GxGenericCollectionItem<
       }
 
       set {
-         sdt.gxTpr_Mensagensretorno = value.sdt;
+         if ( value != null ) sdt.gxTpr_Mensagensretorno = value.sdt;
       }
 
    }

@@ -374,7 +374,7 @@ namespace GeneXus.Programs
 			// payload share that nested object. The setter also clears the null flag and marks the
 			// member dirty.
 			set {
-				sdt.gxTpr_Confgeneral = value.sdt;
+				if ( value != null ) sdt.gxTpr_Confgeneral = value.sdt;
 			}
 		}
 		[DataMember(Name = "ConfHoja", Order = 2, EmitDefaultValue=false)]
@@ -388,7 +388,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Confhoja = value.sdt;
+				if ( value != null ) sdt.gxTpr_Confhoja = value.sdt;
 			}
 		}
 		[DataMember(Name = "ConfRollo", Order = 3, EmitDefaultValue=false)]
@@ -402,7 +402,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Confrollo = value.sdt;
+				if ( value != null ) sdt.gxTpr_Confrollo = value.sdt;
 			}
 		}
 		[DataMember(Name = "ConfImpresion", Order = 4, EmitDefaultValue=false)]
@@ -416,7 +416,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Confimpresion = value.sdt;
+				if ( value != null ) sdt.gxTpr_Confimpresion = value.sdt;
 			}
 		}
 

@@ -325,7 +325,7 @@ namespace GeneXus.Programs
 			}
 			set {
 				// Loads the incoming items into the existing collection instead of replacing it.
-				value.LoadCollection(sdt.gxTpr_Montos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Montos);
 			}
 		}
 

@@ -199,9 +199,9 @@ namespace GeneXus.Programs
 				return null;
 			}
 			// The incoming items are loaded into the existing collection, creating it through the
-			// getter first; a null value throws here.
+			// getter first; a null value is ignored here.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Certificado);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Certificado);
 			}
 		}
 

@@ -231,7 +231,7 @@ namespace GeneXus.Programs
 			set {
 				// Incoming items are loaded into the wrapped list. The typed getter creates that
 				// list if needed and marks it dirty.
-				value.LoadCollection(sdt.gxTpr_Sdtdadosemail);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtdadosemail);
 			}
 		}
 

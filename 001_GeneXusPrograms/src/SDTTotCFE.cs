@@ -169,7 +169,7 @@ namespace GeneXus.Programs
          set {
             // Copies the incoming items into the wrapped collection. The collection is created
             // through the getter if it does not exist yet.
-            value.LoadCollection(sdt.gxTpr_Anos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Anos);
          }
 
       }

@@ -759,9 +759,9 @@ namespace GeneXus.Programs {
          }
 
          // Replaces the header with the wrapped object from the incoming value. A null value
-         // cannot be handled here.
+         // is ignored and leaves the header as it is.
          set {
-            sdt.gxTpr_Encabezado = value.sdt;
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
 
       }
@@ -779,7 +779,7 @@ namespace GeneXus.Programs {
          // The incoming rows are loaded into the existing collection instead of replacing the
          // reference.
          set {
-            value.LoadCollection(sdt.gxTpr_Tareas);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Tareas);
          }
 
       }

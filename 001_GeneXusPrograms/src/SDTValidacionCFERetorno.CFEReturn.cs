@@ -46,7 +46,7 @@ namespace GeneXus.Programs
          set {
             // The wrapper's underlying object is assigned directly, so the header is shared, not
             // copied.
-            sdt.gxTpr_Encabezado = (SdtSDTValidacionCFERetorno_Encabezado) value.sdt;
+            if ( value != null ) sdt.gxTpr_Encabezado = (SdtSDTValidacionCFERetorno_Encabezado) value.sdt;
          }
 
       }
@@ -62,7 +62,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Listacfe);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Listacfe);
          }
 
       }

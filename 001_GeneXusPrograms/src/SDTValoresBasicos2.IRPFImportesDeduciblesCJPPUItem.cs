@@ -274,8 +274,8 @@ namespace GeneXus.Programs {
 
          set {
             // Incoming items are loaded into the sdt's collection, and the getter creates that
-            // collection if it is missing. A null value here throws.
-            value.LoadCollection(sdt.gxTpr_Irpfimportesdeduciblescjppuvalores);
+            // collection if it is missing. A null value here is ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Irpfimportesdeduciblescjppuvalores);
          }
 
       }

@@ -548,8 +548,8 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            // value.sdt is dereferenced without a check, so a null wrapper passed in throws.
-            sdt.gxTpr_Promos = value.sdt;
+            // value.sdt is read only after a null check, so a null wrapper passed in is ignored.
+            if ( value != null ) sdt.gxTpr_Promos = value.sdt;
          }
 
       }
@@ -562,7 +562,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            sdt.gxTpr_Ventas = value.sdt;
+            if ( value != null ) sdt.gxTpr_Ventas = value.sdt;
          }
 
       }
@@ -575,7 +575,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            sdt.gxTpr_Cierrediario = value.sdt;
+            if ( value != null ) sdt.gxTpr_Cierrediario = value.sdt;
          }
 
       }
@@ -588,7 +588,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            sdt.gxTpr_Solicitudes = value.sdt;
+            if ( value != null ) sdt.gxTpr_Solicitudes = value.sdt;
          }
 
       }
@@ -601,7 +601,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            sdt.gxTpr_Customer = value.sdt;
+            if ( value != null ) sdt.gxTpr_Customer = value.sdt;
          }
 
       }

@@ -439,9 +439,9 @@ namespace GeneXus.Programs
 
 				}
 			// Items are loaded into the existing collection via the getter, which creates it when
-			// missing; a null value would throw here.
+			// missing; a null value is ignored here.
 			set {
-					value.LoadCollection(sdt.gxTpr_Datos);
+					if ( value != null ) value.LoadCollection(sdt.gxTpr_Datos);
 				}
 		}
 

@@ -657,7 +657,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDT_MP_ObterDispositivos_devicesItem_RESTInterface>(sdt.gxTpr_Devices); 
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Devices);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Devices);
 			}
 		}	
 
@@ -670,7 +670,7 @@ namespace GeneXus.Programs
 				return new SdtSDT_MP_ObterDispositivos_paging_RESTInterface(sdt.gxTpr_Paging); 
 			}
 			set { 
-				sdt.gxTpr_Paging = value.sdt;
+				if ( value != null ) sdt.gxTpr_Paging = value.sdt;
 			}
 		}	
 

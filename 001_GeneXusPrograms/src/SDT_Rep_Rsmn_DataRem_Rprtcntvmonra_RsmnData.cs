@@ -45,8 +45,8 @@ namespace GeneXus.Programs {
 				return new SdtSDT_Rep_Rsmn_DataRem_RsmnData_Montos_RESTInterface(sdt.gxTpr_Montos);
 			}
 			set { 
-				// Stores the inner object of the given wrapper; a null value would throw here.
-				sdt.gxTpr_Montos = value.sdt;
+				// Stores the inner object of the given wrapper; a null value is ignored here.
+				if ( value != null ) sdt.gxTpr_Montos = value.sdt;
 			}
 		}
 
@@ -103,7 +103,7 @@ namespace GeneXus.Programs {
 				return new SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_RESTInterface(sdt.gxTpr_Rngdocsutil);
 			}
 			set { 
-				sdt.gxTpr_Rngdocsutil = value.sdt;
+				if ( value != null ) sdt.gxTpr_Rngdocsutil = value.sdt;
 			}
 		}
 
@@ -114,7 +114,7 @@ namespace GeneXus.Programs {
 				return new SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsAnulados_RESTInterface(sdt.gxTpr_Rngdocsanulados);
 			}
 			set { 
-				sdt.gxTpr_Rngdocsanulados = value.sdt;
+				if ( value != null ) sdt.gxTpr_Rngdocsanulados = value.sdt;
 			}
 		}
 

@@ -70,8 +70,8 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set { 
-				// Loads the incoming items into the existing list; a null value would throw here.
-				value.LoadCollection(sdt.gxTpr_Reportes);
+				// Loads the incoming items into the existing list; a null value is ignored here.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Reportes);
 			}
 		}
 

@@ -362,9 +362,9 @@ namespace GeneXus.Programs {
 				return new SdtSDT_SkyHub_AtualizaTransporte_shipment_RESTInterface(sdt.gxTpr_Shipment);
 			}
 
-			// A null value throws here, because it reads value.sdt.
+			// A null value is ignored here and leaves Shipment as it is.
 			set { 
-				sdt.gxTpr_Shipment = value.sdt;
+				if ( value != null ) sdt.gxTpr_Shipment = value.sdt;
 			}
 
 		}

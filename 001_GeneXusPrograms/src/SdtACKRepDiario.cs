@@ -367,8 +367,8 @@ namespace GeneXus.Programs
 				return new SdtACKRepDiario_Caratula_RESTInterface(sdt.gxTpr_Caratula) ;
 			}
 			set {
-				// A null incoming value throws here, because value.sdt is read without a check.
-				sdt.gxTpr_Caratula = value.sdt;
+				// A null incoming value is ignored here and leaves Caratula as it is.
+				if ( value != null ) sdt.gxTpr_Caratula = value.sdt;
 			}
 
 		}
@@ -380,7 +380,7 @@ namespace GeneXus.Programs
 				return new SdtACKRepDiario_Detalle_RESTInterface(sdt.gxTpr_Detalle) ;
 			}
 			set {
-				sdt.gxTpr_Detalle = value.sdt;
+				if ( value != null ) sdt.gxTpr_Detalle = value.sdt;
 			}
 
 		}

@@ -388,7 +388,7 @@ namespace GeneXus.Programs
          set {
             // The setter loads the incoming items into the inner collection, which the inner
             // getter creates if it is missing.
-            value.LoadCollection(sdt.gxTpr_Motivosrechazo);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Motivosrechazo);
          }
       }
 

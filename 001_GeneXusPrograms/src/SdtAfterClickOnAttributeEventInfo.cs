@@ -555,7 +555,7 @@ namespace GeneXus.Programs
 
          set {
             // Items load into sdt's collection rather than replacing it.
-            value.LoadCollection(sdt.gxTpr_Properties);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Properties);
          }
 
       }

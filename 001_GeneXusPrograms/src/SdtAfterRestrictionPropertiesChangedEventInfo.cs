@@ -320,9 +320,9 @@ namespace GeneXus.Programs
             return new SdtAttributeRestriction_RESTInterface(sdt.gxTpr_Properties) ;
          }
 
-         // A null value throws here, since value.sdt is dereferenced.
+         // A null value is ignored here and leaves Properties as it is.
          set {
-            sdt.gxTpr_Properties = value.sdt;
+            if ( value != null ) sdt.gxTpr_Properties = value.sdt;
          }
 
       }

@@ -302,8 +302,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // A null value from the client throws here, because it dereferences value.sdt.
-            sdt.gxTpr_Gamobject = value.sdt;
+            // A null value from the client is ignored here and leaves the GAM object as it is.
+            if ( value != null ) sdt.gxTpr_Gamobject = value.sdt;
          }
 
       }

@@ -609,7 +609,7 @@ namespace GeneXus.Programs{
 			set {
 				// Incoming items are loaded into the collection of the wrapped object, which the
 				// getter creates if it is null.
-				value.LoadCollection(sdt.gxTpr_Kbobjects);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Kbobjects);
 			}
 		}
 

@@ -382,7 +382,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Range = value.sdt;
+				if ( value != null ) sdt.gxTpr_Range = value.sdt;
 			}
 
 		}

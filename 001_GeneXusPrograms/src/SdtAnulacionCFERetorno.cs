@@ -707,12 +707,12 @@ namespace GeneXus.Programs {
 		{
 			get { 
 				// Every get wraps the current header in a new REST wrapper. Setting it takes the
-				// wrapped object, and a null value throws.
+				// wrapped object, and a null value is ignored.
 				return new SdtSDTAnulacionCFERetorno_Encabezado_RESTInterface(sdt.gxTpr_Encabezado) ;
 			}
 
 			set { 
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -726,7 +726,7 @@ namespace GeneXus.Programs {
 			set { 
 				// Setting loads the incoming items into the existing collection of the wrapped
 				// object rather than swapping the collection reference.
-				value.LoadCollection(sdt.gxTpr_Respuestaanulacioncfe);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Respuestaanulacioncfe);
 			}
 		}
 

@@ -49,7 +49,7 @@ namespace GeneXus.Programs
 
          set {
             // Incoming items are loaded into the wrapped list, which its getter creates if needed.
-            value.LoadCollection(sdt.gxTpr_Suggestions);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Suggestions);
          }
       }
 

@@ -60,7 +60,7 @@ namespace GeneXus.Programs
 
          set {
             // This adopts the object inside the incoming wrapper instead of copying its fields.
-            sdt.gxTpr_Data = value.sdt;
+            if ( value != null ) sdt.gxTpr_Data = value.sdt;
          }
       }
 

@@ -282,8 +282,8 @@ namespace GeneXus.Programs
 
 			set {
 				// Incoming items are loaded into the existing collection; the getter creates it
-				// first if needed. A null value throws.
-				value.LoadCollection(sdt.gxTpr_Items);
+				// first if needed. A null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 		}
 

@@ -47,9 +47,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 // A null Head in the payload throws here, since value.sdt is read without a
-				 // check.
-				 sdt.gxTpr_Head = value.sdt;
+				 // A null Head in the payload is ignored here, as an absent Head is.
+				 if ( value != null ) sdt.gxTpr_Head = value.sdt;
 			}
 		}
 

@@ -509,7 +509,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				sdt.gxTpr_Caratula = value.sdt;
+				if ( value != null ) sdt.gxTpr_Caratula = value.sdt;
 			}
 		}
 
@@ -522,7 +522,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtCFEAnulado_RESTInterface>(sdt.gxTpr_Cfeanulado);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Cfeanulado);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfeanulado);
 			}
 		}
 		

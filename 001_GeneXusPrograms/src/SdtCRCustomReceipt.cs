@@ -211,9 +211,9 @@ namespace GeneXus.Programs {
 
            set
            {
-               // Stores the wrapped instance itself. The value must not be null, because .sdt is
-               // read from it.
-               sdt.gxTpr_Head = value.sdt;
+               // Stores the wrapped instance itself. A null value is ignored and leaves Head as
+               // it is.
+               if ( value != null ) sdt.gxTpr_Head = value.sdt;
            }
 
        }

@@ -325,9 +325,9 @@ namespace GeneXus.Programs {
          }
 
          // Items are loaded into the record's existing list, created first if needed. The incoming
-         // wrapper is not kept. A null value throws.
+         // wrapper is not kept. A null value is ignored.
          set {
-            value.LoadCollection(sdt.gxTpr_Items);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
          }
 
       }

@@ -175,8 +175,8 @@ namespace GeneXus.Programs
 
 			set {
 				 // The wrapper stores the incoming Head's inner object directly; a null Head
-				 // throws.
-				 sdt.gxTpr_Head = value.sdt;
+				 // is ignored.
+				 if ( value != null ) sdt.gxTpr_Head = value.sdt;
 			}
 		}
 

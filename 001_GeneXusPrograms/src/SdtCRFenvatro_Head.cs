@@ -324,9 +324,9 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // Incoming items are loaded into the wrapped collection, which is created lazily. The
-            // value must not be null, because the call is made on it.
-            value.LoadCollection(sdt.gxTpr_Items);
+            // Incoming items are loaded into the wrapped collection, which is created lazily. A
+            // null value is ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
          }
 
       }

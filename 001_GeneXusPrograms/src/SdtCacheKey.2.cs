@@ -636,8 +636,8 @@ namespace GeneXus.Programs
 				return new SdtQueryViewerOutputFormat_PivotAndTableOutputFormat_RESTInterface(sdt.gxTpr_Pivotandtableoutputformat);
 			}
 			set { 
-				// Setting a null wrapper throws, because .sdt is read from it.
-				sdt.gxTpr_Pivotandtableoutputformat = value.sdt;
+				// Setting a null wrapper is ignored and leaves the format as it is.
+				if ( value != null ) sdt.gxTpr_Pivotandtableoutputformat = value.sdt;
 			}
 		}
 
@@ -648,7 +648,7 @@ namespace GeneXus.Programs
 				return new SdtQueryViewerOutputFormat_ChartOutputFormat_RESTInterface(sdt.gxTpr_Chartoutputformat);
 			}
 			set { 
-				sdt.gxTpr_Chartoutputformat = value.sdt;
+				if ( value != null ) sdt.gxTpr_Chartoutputformat = value.sdt;
 			}
 		}
 

@@ -221,9 +221,9 @@ namespace GeneXus.Programs
 			}
 
 			// Incoming items are loaded into the collection of the wrapped object, creating it if
-			// needed. A null value would throw here.
+			// needed. A null value is ignored here.
 			set {
-				value.LoadCollection(sdt.gxTpr_Data);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Data);
 			}
 		}
 		#endregion

@@ -228,7 +228,7 @@ public class SdtCita_RESTInterface : GxGenericCollectionItem<SdtCita>, System.We
 
 		set {
 			// Incoming items are loaded into the existing list of sdt rather than replacing it.
-			value.LoadCollection(sdt.gxTpr_Servicios);
+			if ( value != null ) value.LoadCollection(sdt.gxTpr_Servicios);
 		}
 
 	}
@@ -241,7 +241,7 @@ public class SdtCita_RESTInterface : GxGenericCollectionItem<SdtCita>, System.We
 		}
 
 		set {
-			value.LoadCollection(sdt.gxTpr_Fotos);
+			if ( value != null ) value.LoadCollection(sdt.gxTpr_Fotos);
 		}
 
 	}

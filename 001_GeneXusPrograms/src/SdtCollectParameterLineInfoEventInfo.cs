@@ -374,8 +374,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// A null incoming Parameter throws, because value.sdt is read without a check.
-				sdt.gxTpr_Parameter = value.sdt;
+				// A null incoming Parameter is ignored and leaves the current one as it is.
+				if ( value != null ) sdt.gxTpr_Parameter = value.sdt;
 			}
 
 		}

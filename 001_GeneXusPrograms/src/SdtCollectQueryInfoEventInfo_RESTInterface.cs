@@ -196,8 +196,8 @@ namespace GeneXus.Programs
 
          set {
             // The setter passes the inner object's own list as the target of LoadCollection, so
-            // that list reference is never replaced. A null value throws NullReferenceException.
-            value.LoadCollection(sdt.gxTpr_Queryelements);
+            // that list reference is never replaced. A null value is ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Queryelements);
          }
 
       }
@@ -210,7 +210,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Filters);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Filters);
          }
 
       }
@@ -223,7 +223,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Orderbyelements);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Orderbyelements);
          }
 
       }
@@ -236,7 +236,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Formats);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Formats);
          }
 
       }
@@ -249,7 +249,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Parameters);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Parameters);
          }
 
       }

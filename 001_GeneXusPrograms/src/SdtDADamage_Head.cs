@@ -327,8 +327,8 @@ namespace GeneXus.Programs {
 			}
 			set {
 				// Fills the header's collection from the incoming value, creating it first through
-				// the getter. A null value throws here.
-				value.LoadCollection(sdt.gxTpr_Items);
+				// the getter. A null value is ignored here.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 		}
 

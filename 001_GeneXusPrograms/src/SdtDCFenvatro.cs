@@ -191,7 +191,7 @@ public class SdtDCFenvatro : GxUserType
 			}
 			set { 
 				// Stores the wrapped Head object itself rather than copying its fields.
-				sdt.gxTpr_Head = value.sdt;
+				if ( value != null ) sdt.gxTpr_Head = value.sdt;
 			}
 		}
 		#endregion

@@ -289,7 +289,7 @@ public class SdtDCFenvatro_Head : GxUserType
 			set {
 				// Loads the incoming entries into the header's own collection, creating it through
 				// the getter if needed, instead of replacing the collection object.
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 		}
 		#endregion

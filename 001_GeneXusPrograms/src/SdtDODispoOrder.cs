@@ -177,9 +177,9 @@ namespace GeneXus.Programs {
 				return null;
 			}
 			set {
-				// A REST payload without Head never calls this setter. An explicit null would
-				// throw here because of the dereference of value.
-				sdt.gxTpr_Head = value.sdt;
+				// A REST payload without Head never calls this setter. An explicit null is
+				// ignored here, so Head is left as it is in both cases.
+				if ( value != null ) sdt.gxTpr_Head = value.sdt;
 			}
 		}
 
@@ -454,7 +454,7 @@ namespace GeneXus.Programs {
 			set {
 				// Items are appended to the collection the getter returns, which the getter
 				// creates if it is absent.
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 		}
 

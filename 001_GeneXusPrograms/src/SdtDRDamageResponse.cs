@@ -211,8 +211,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // A JSON null Head throws here, because value.sdt is read without a check.
-            sdt.gxTpr_Head = value.sdt;
+            // A JSON null Head is ignored here and leaves the current Head as it is.
+            if ( value != null ) sdt.gxTpr_Head = value.sdt;
          }
 
       }

@@ -165,8 +165,8 @@ public class SdtDSDispoStorno_RESTInterface : GxGenericCollectionItem<SdtDSDispo
          return null;
       }
       set {
-         // A null Head in the request throws, because value.sdt is dereferenced without a check.
-         sdt.gxTpr_Head = value.sdt;
+         // A null Head in the request is ignored and leaves the current Head as it is.
+         if ( value != null ) sdt.gxTpr_Head = value.sdt;
       }
    }
 

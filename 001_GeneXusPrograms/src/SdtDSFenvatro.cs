@@ -176,8 +176,8 @@ public class SdtDSFenvatro_RESTInterface : GxGenericCollectionItem<SdtDSFenvatro
          return null;
       }
       set {
-         // A null value here throws, because value.sdt is read without a check.
-         sdt.gxTpr_Head = value.sdt;
+         // A null value here is ignored and leaves Head as it is.
+         if ( value != null ) sdt.gxTpr_Head = value.sdt;
       }
    }
 

@@ -259,8 +259,8 @@ public class SdtDSFenvatro_Head_RESTInterface : GxGenericCollectionItem<SdtDSFen
          return null;
       }
       set {
-         // Incoming items are loaded into the lazily created list; a null value throws.
-         value.LoadCollection(sdt.gxTpr_Items);
+         // Incoming items are loaded into the lazily created list; a null value is ignored.
+         if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
       }
    }
 

@@ -109,10 +109,10 @@ namespace GeneXus.Programs
                return null ;
          }
 
-         // Reading value.sdt throws if the incoming DadosAutenticacao is null. Callers must send
-         // an object, not null, to this property.
+         // A null incoming DadosAutenticacao is ignored, so sending null leaves the member
+         // as it is, as leaving it out does.
          set {
-            sdt.gxTpr_Dadosautenticacao = value.sdt;
+            if ( value != null ) sdt.gxTpr_Dadosautenticacao = value.sdt;
          }
 
       }

@@ -180,7 +180,7 @@ namespace GeneXus.Programs
 			}
 			set { 
 				// Only the wrapped object is kept, not the wrapper that was passed in.
-				sdt.gxTpr_Dtef_informacoesadic = value.sdt;
+				if ( value != null ) sdt.gxTpr_Dtef_informacoesadic = value.sdt;
 			}
 		}
 

@@ -295,10 +295,10 @@ namespace GeneXus.Programs
 					return null;
 			}
 
-			// Needs a non-null wrapper, because an explicit JSON null here throws. A member
+			// An explicit JSON null here is ignored and leaves the group as it is. A member
 			// missing from the input is never assigned, so absent groups keep their current value.
 			set { 
-				sdt.gxTpr_Socio = value.sdt;
+				if ( value != null ) sdt.gxTpr_Socio = value.sdt;
 			}
 
 		}
@@ -312,7 +312,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Rut = value.sdt;
+				if ( value != null ) sdt.gxTpr_Rut = value.sdt;
 			}
 
 		}
@@ -326,7 +326,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Sucursal = value.sdt;
+				if ( value != null ) sdt.gxTpr_Sucursal = value.sdt;
 			}
 
 		}
@@ -340,7 +340,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Conteos = value.sdt;
+				if ( value != null ) sdt.gxTpr_Conteos = value.sdt;
 			}
 
 		}

@@ -227,9 +227,9 @@ public override bool ShouldSerializeSdtJson()
 			}
 
 			set {
-				// value must not be null. Items are loaded into the collection that the getter
+				// A null value is ignored. Items are loaded into the collection that the getter
 				// creates on demand.
-				value.LoadCollection(sdt.gxTpr_Porestado);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Porestado);
 			}
 		}
 

@@ -254,8 +254,8 @@ public override bool ShouldSerializeSdtJson()
 			}
 
 			set {
-				// value must not be null, because its wrapped sdt is taken without a check.
-				sdt.gxTpr_Estado = value.sdt;
+				// A null value is ignored and leaves Estado as it is.
+				if ( value != null ) sdt.gxTpr_Estado = value.sdt;
 			}
 		}
 
@@ -284,9 +284,9 @@ public override bool ShouldSerializeSdtJson()
 			}
 
 			set {
-				// value must not be null. Items go into the list that the getter creates on
+				// A null value is ignored. Items go into the list that the getter creates on
 				// demand.
-				value.LoadCollection(sdt.gxTpr_Reportes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Reportes);
 			}
 		}
 

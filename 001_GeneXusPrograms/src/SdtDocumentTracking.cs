@@ -160,7 +160,7 @@ namespace GeneXus.Programs {
 			set {
 				// The incoming items are loaded into the collection the getter creates, so the
 				// wrapped object keeps the same collection instance.
-				value.LoadCollection(sdt.gxTpr_Statustrack);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Statustrack);
 			}
 		}
 

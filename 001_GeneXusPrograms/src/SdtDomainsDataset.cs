@@ -402,7 +402,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtDomainsDataset_Item_RESTInterface>(sdt.gxTpr_Items);
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 		}
 

@@ -294,7 +294,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Queryelements);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Queryelements);
          }
 
       }

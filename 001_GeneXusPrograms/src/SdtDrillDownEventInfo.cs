@@ -505,7 +505,7 @@ namespace GeneXus.Programs
 			set { 
 				// Incoming REST items are loaded into the existing collection instead of replacing
 				// it.
-				value.LoadCollection(sdt.gxTpr_Attproperties);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Attproperties);
 			}
 		}
 
@@ -517,7 +517,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Context = (SdtDrillDownContext)(value.sdt);
+				if ( value != null ) sdt.gxTpr_Context = (SdtDrillDownContext)(value.sdt);
 			}
 		}
 

@@ -304,7 +304,7 @@ namespace GeneXus.Programs
 				return new SdtDrillDownContext_RESTInterface(sdt.gxTpr_Drilldowncontext) ; 
 			}
 			set {
-				sdt.gxTpr_Drilldowncontext = value.sdt;
+				if ( value != null ) sdt.gxTpr_Drilldowncontext = value.sdt;
 			}
 		}
 

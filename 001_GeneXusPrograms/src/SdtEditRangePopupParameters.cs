@@ -679,7 +679,7 @@ namespace GeneXus.Programs {
               return new SdtFilterRange_RESTInterface(sdt.gxTpr_Range);
            }
            set { 
-              sdt.gxTpr_Range = value.sdt;
+              if ( value != null ) sdt.gxTpr_Range = value.sdt;
            }
         }
 
@@ -694,7 +694,7 @@ namespace GeneXus.Programs {
               return new GxGenericCollection<SdtGXqueryParameter_RESTInterface>(sdt.gxTpr_Validparameters);
            }
            set { 
-              value.LoadCollection(sdt.gxTpr_Validparameters);
+              if ( value != null ) value.LoadCollection(sdt.gxTpr_Validparameters);
            }
         }
 

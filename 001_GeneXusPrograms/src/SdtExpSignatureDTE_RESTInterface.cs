@@ -57,8 +57,8 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				// A null value throws here, since value.sdt is read without a check.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// A null value is ignored here and leaves Encabezado as it is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -76,7 +76,7 @@ namespace GeneXus.Programs {
 			set { 
 				// Items are loaded into the existing underlying collection rather than replacing
 				// it.
-				value.LoadCollection((IGxCollection)(sdt.gxTpr_Detalles));
+				if ( value != null ) value.LoadCollection((IGxCollection)(sdt.gxTpr_Detalles));
 			}
 		}
 		[DataMember(Name = "DscRcgGlobal", Order = 2, EmitDefaultValue=false)] 
@@ -89,7 +89,7 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Dscrcgglobal = value.sdt;
+				if ( value != null ) sdt.gxTpr_Dscrcgglobal = value.sdt;
 			}
 		}
 
@@ -103,7 +103,7 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				value.LoadCollection((IGxCollection)(sdt.gxTpr_Referencias));
+				if ( value != null ) value.LoadCollection((IGxCollection)(sdt.gxTpr_Referencias));
 			}
 		}
 

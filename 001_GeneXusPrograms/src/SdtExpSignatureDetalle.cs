@@ -489,7 +489,7 @@ namespace GeneXus.Programs
          // The incoming items are loaded into the item's own collection. A missing member in the
          // input never reaches this setter, so the existing content is kept.
          set {
-            value.LoadCollection(sdt.gxTpr_Cdgitems);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Cdgitems);
          }
 
       }
@@ -596,7 +596,7 @@ namespace GeneXus.Programs
          // Loads the incoming items into the item's own currency collection, the same way as
          // CdgItems.
          set {
-            value.LoadCollection(sdt.gxTpr_Otrmndas);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Otrmndas);
          }
 
       }

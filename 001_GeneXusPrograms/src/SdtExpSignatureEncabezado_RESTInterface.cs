@@ -53,10 +53,10 @@ namespace GeneXus.Programs {
 				else
 					return null;
 			}
-			// A null value throws, because value.sdt is read unguarded; the same applies to every
+			// A null value is ignored and leaves the member as it is; the same applies to every
 			// setter in this class.
 			set { 
-				sdt.gxTpr_Iddoc = value.sdt;
+				if ( value != null ) sdt.gxTpr_Iddoc = value.sdt;
 			}
 		}
 
@@ -70,7 +70,7 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Emisor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Emisor = value.sdt;
 			}
 		}
 
@@ -84,7 +84,7 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Receptor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Receptor = value.sdt;
 			}
 		}
 
@@ -98,7 +98,7 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Transporte = value.sdt;
+				if ( value != null ) sdt.gxTpr_Transporte = value.sdt;
 			}
 		}
 
@@ -112,7 +112,7 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Totales = value.sdt;
+				if ( value != null ) sdt.gxTpr_Totales = value.sdt;
 			}
 		}
 
@@ -126,7 +126,7 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Otramoneda = value.sdt;
+				if ( value != null ) sdt.gxTpr_Otramoneda = value.sdt;
 			}
 		}
 

@@ -54,8 +54,8 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				// A null value throws, because value.sdt is read without a check.
-				sdt.gxTpr_Setdte = value.sdt;
+				// A null value is ignored and leaves SetDTE as it is.
+				if ( value != null ) sdt.gxTpr_Setdte = value.sdt;
 			}
 		}
 

@@ -573,8 +573,8 @@ namespace GeneXus.Programs
          }
 
          set {
-            // A value is needed here; an incoming null is dereferenced.
-            sdt.gxTpr_Extranjero = value.sdt;
+            // An incoming null is ignored here and leaves the member as it is.
+            if ( value != null ) sdt.gxTpr_Extranjero = value.sdt;
          }
 
       }

@@ -81,7 +81,7 @@ namespace GeneXus.Programs
 			set { 
 					// The setter loads the incoming items into the existing Ranges collection
 					// instead of replacing the reference.
-					value.LoadCollection(sdt.gxTpr_Ranges);
+					if ( value != null ) value.LoadCollection(sdt.gxTpr_Ranges);
 				}
 			
 		}

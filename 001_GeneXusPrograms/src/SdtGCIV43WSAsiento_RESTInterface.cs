@@ -357,10 +357,10 @@ namespace GeneXus.Programs
 				return null;
 			}
 			// Copies the incoming items into the existing wrapped collection rather than replacing
-			// it; a null value here throws, so clients that omit the member rely on the serializer
-			// not calling this setter.
+			// it; a null value here is ignored, just as an omitted member never reaches this
+			// setter.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Coleccionlineascontables);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Coleccionlineascontables);
 			}
 		}
 		[DataMember(Name = @"ColeccionLineasPresupuestales", Order =25, EmitDefaultValue=false)]
@@ -372,7 +372,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Coleccionlineaspresupuestales);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Coleccionlineaspresupuestales);
 			}
 		}
 		[DataMember(Name = @"ColeccionTransaccionesSistema", Order =26, EmitDefaultValue=false)]
@@ -384,7 +384,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Colecciontransaccionessistema);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Colecciontransaccionessistema);
 			}
 		}
 

@@ -400,7 +400,7 @@ namespace GeneXus.Programs
 			set { 
 				 // Fills the wrapped object's collection, creating it through its getter if
 				 // needed.
-				 value.LoadCollection(sdt.gxTpr_Errores);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Errores);
 			}
 		
 		}

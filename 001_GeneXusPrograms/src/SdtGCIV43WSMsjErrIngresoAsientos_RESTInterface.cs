@@ -45,8 +45,8 @@ namespace GeneXus.Programs
 			}
 			set { 
 				 // Loads the incoming items into the wrapped object's existing collection instead
-				 // of replacing it; a null value here would throw.
-				 value.LoadCollection(sdt.gxTpr_Coleccionerrores);
+				 // of replacing it; a null value here is ignored.
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Coleccionerrores);
 			}
 		
 		}

@@ -600,7 +600,7 @@ namespace GeneXus.Programs
 	  set { 
           // Incoming REST items are loaded into the existing collection obtained through the
           // auto-creating getter, not assigned as a new collection.
-          value.LoadCollection(sdt.gxTpr_Getqueryparameters);
+          if ( value != null ) value.LoadCollection(sdt.gxTpr_Getqueryparameters);
 	  }
 	}
 

@@ -90,8 +90,8 @@ namespace GeneXus.Programs
 				return new SdtGXqueryField_Grouping_RESTInterface(sdt.gxTpr_Grouping) ;
 			}
 			set { 
-				// The setter dereferences value, so a null assignment throws.
-				sdt.gxTpr_Grouping =  value.sdt;
+				// A null assignment is ignored and leaves Grouping as it is.
+				if ( value != null ) sdt.gxTpr_Grouping =  value.sdt;
 			}
 		}
 
@@ -171,7 +171,7 @@ namespace GeneXus.Programs
 			set { 
 				// The setter loads the incoming items into the existing list on sdt rather than
 				// replacing the list reference.
-				value.LoadCollection(sdt.gxTpr_Conditionalstyles);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Conditionalstyles);
 			}
 		}
 
@@ -182,7 +182,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtGXqueryValueStyle_RESTInterface>(sdt.gxTpr_Valuesstyles) ;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Valuesstyles);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Valuesstyles);
 			}
 		}
 
@@ -193,7 +193,7 @@ namespace GeneXus.Programs
 				return new SdtGXqueryField_Axis_RESTInterface(sdt.gxTpr_Axis) ;
 			}
 			set { 
-				sdt.gxTpr_Axis =  value.sdt;
+				if ( value != null ) sdt.gxTpr_Axis =  value.sdt;
 			}
 		}
 
@@ -226,7 +226,7 @@ namespace GeneXus.Programs
 				return new SdtGXqueryField_ExpandCollapse_RESTInterface(sdt.gxTpr_Expandcollapse) ;
 			}
 			set { 
-				sdt.gxTpr_Expandcollapse =  value.sdt;
+				if ( value != null ) sdt.gxTpr_Expandcollapse =  value.sdt;
 			}
 		}
 
@@ -237,7 +237,7 @@ namespace GeneXus.Programs
 				return new SdtGXqueryField_Order_RESTInterface(sdt.gxTpr_Order) ;
 			}
 			set { 
-				sdt.gxTpr_Order =  value.sdt;
+				if ( value != null ) sdt.gxTpr_Order =  value.sdt;
 			}
 		}
 
@@ -248,7 +248,7 @@ namespace GeneXus.Programs
 				return new SdtGXqueryField_Filter_RESTInterface(sdt.gxTpr_Filter) ;
 			}
 			set { 
-				sdt.gxTpr_Filter =  value.sdt;
+				if ( value != null ) sdt.gxTpr_Filter =  value.sdt;
 			}
 		}
 

@@ -588,7 +588,7 @@ namespace GeneXus.Programs {
          set { 
             // The incoming REST collection is loaded into the node's existing child list instead
             // of replacing it.
-            value.LoadCollection(sdt.gxTpr_Children);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Children);
 
          }
       
@@ -602,7 +602,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            value.LoadCollection(sdt.gxTpr_Data);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Data);
 
          }
       

@@ -134,7 +134,7 @@ namespace GeneXus.Programs
             {
                 // Loads the incoming items into the record's existing movements collection instead
                 // of replacing the reference.
-                value.LoadCollection((IGxCollection)(sdt.gxTpr_Movimientos));
+                if ( value != null ) value.LoadCollection((IGxCollection)(sdt.gxTpr_Movimientos));
             }
         }
 

@@ -37,7 +37,7 @@ namespace GeneXus.Programs
 			set {
 				// Entries are loaded into the list returned by the getter, which creates the list
 				// on first use.
-				value.LoadCollection(sdt.gxTpr_Emails);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Emails);
 			}
 		}
 

@@ -114,9 +114,8 @@ namespace GeneXus.Programs
 			}
 			set {
 				
-				// A null Configs value in the input throws here, since value.sdt is read without a
-				// check.
-				sdt.gxTpr_Configs = value.sdt;
+				// A null Configs value in the input is ignored here and leaves Configs as it is.
+				if ( value != null ) sdt.gxTpr_Configs = value.sdt;
 			}
 		}
 		public bool ShouldSerializegxTpr_Configs_Json()

@@ -711,7 +711,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtGoogleChart_Series_RESTInterface>(sdt.gxTpr_Series);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Series);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Series);
 			}
 		}
 

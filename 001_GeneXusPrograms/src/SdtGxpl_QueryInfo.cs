@@ -417,7 +417,7 @@ namespace GeneXus.Programs
 			}
 			set { 
 
-					sdt.gxTpr_Connectioninfo = value.sdt;
+					if ( value != null ) sdt.gxTpr_Connectioninfo = value.sdt;
 
 			}
 		}
@@ -429,7 +429,7 @@ namespace GeneXus.Programs
 				if (sdt.ShouldSerializegxTpr_Fields_GXBaseCollection_Json()) return new GxGenericCollection<Sdtgxpl_Field_RESTInterface>(sdt.gxTpr_Fields); else return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Fields);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Fields);
 			}
 		}
 
@@ -440,7 +440,7 @@ namespace GeneXus.Programs
 				if (sdt.ShouldSerializegxTpr_Parameters_GXBaseCollection_Json()) return new GxGenericCollection<Sdtgxpl_Parameter_RESTInterface>(sdt.gxTpr_Parameters); else return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Parameters);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Parameters);
 			}
 		}
 

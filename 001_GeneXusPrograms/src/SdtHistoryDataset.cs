@@ -880,7 +880,7 @@ namespace GeneXus.Programs {
          set {
             // Incoming items are loaded into the existing collection, which the getter creates if
             // it is absent.
-            value.LoadCollection(sdt.gxTpr_Items);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
          }
       }
 

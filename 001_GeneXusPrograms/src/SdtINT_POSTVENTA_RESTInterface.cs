@@ -957,7 +957,7 @@ namespace GeneXus.Programs {
 			// The setter does not replace the wrapped collection. It loads the incoming items into
 			// the existing list of the record, so the record keeps owning its collection instance.
 			set {
-				value.LoadCollection(sdt.gxTpr_Mo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Mo);
 			}
 		}
 
@@ -969,7 +969,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Repuesto);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Repuesto);
 			}
 		}
 
@@ -981,7 +981,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Lubricante);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Lubricante);
 			}
 		}
 
@@ -993,7 +993,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Adicional);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Adicional);
 			}
 		}
 
@@ -1005,7 +1005,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Meson);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Meson);
 			}
 		}
 
@@ -1017,7 +1017,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Todos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Todos);
 			}
 		}
 
@@ -1029,7 +1029,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Cleaning);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cleaning);
 			}
 		}
 

@@ -398,7 +398,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Initializationinfo = value.sdt;
+            if ( value != null ) sdt.gxTpr_Initializationinfo = value.sdt;
          }
 
       }

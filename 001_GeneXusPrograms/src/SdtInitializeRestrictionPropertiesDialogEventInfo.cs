@@ -326,9 +326,9 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// Assigning a null wrapper throws here. Only the wrapped record is kept, not the
+				// Assigning a null wrapper is ignored. Only the wrapped record is kept, not the
 				// wrapper.
-				sdt.gxTpr_Properties = value.sdt;
+				if ( value != null ) sdt.gxTpr_Properties = value.sdt;
 			}
 		}
 

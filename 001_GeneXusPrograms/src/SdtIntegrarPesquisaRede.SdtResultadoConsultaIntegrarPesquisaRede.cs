@@ -476,10 +476,10 @@ namespace GeneXus.Programs
          get {
             if ( sdt.ShouldSerializegxTpr_Colecadraribex_Json()) { return new SdtIntegrarPesquisaRedeSdtResultadoConsultaIntegrarPesquisaRede_ColecadrariBex_RESTInterface(sdt.gxTpr_Colecadraribex) ;} else {return null;}
          }
-         // value.sdt is read without a null check, so a null collection throws here instead of
-         // clearing the field.
+         // A null collection is ignored here, so it leaves the field as it is instead of
+         // clearing it.
          set {
-            sdt.gxTpr_Colecadraribex = (SdtIntegrarPesquisaRedeSdtResultadoConsultaIntegrarPesquisaRede_ColecadrariBex)(value.sdt);
+            if ( value != null ) sdt.gxTpr_Colecadraribex = (SdtIntegrarPesquisaRedeSdtResultadoConsultaIntegrarPesquisaRede_ColecadrariBex)(value.sdt);
          }
       }
 

@@ -190,8 +190,8 @@ namespace GeneXus.Programs {
 			}
 			set {
 				// Loads the incoming items into the existing or newly created list. A null value
-				// throws here.
-				value.LoadCollection(sdt.gxTpr_Colecadraribexitems);
+				// is ignored here.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Colecadraribexitems);
 			}
 		}
 

@@ -205,9 +205,9 @@ namespace GeneXus.Programs
 				if (sdt.ShouldSerializegxTpr_Error_Json()) return new SdtJsCOResp_JsCORespItem_error_RESTInterface(sdt.gxTpr_Error); else return null;
 
 			}
-			// Assumes value is non-null; a null "error" in the incoming payload would throw here.
+			// A null "error" in the incoming payload is ignored here and leaves Error as it is.
 			set { 
-				sdt.gxTpr_Error = value.sdt;
+				if ( value != null ) sdt.gxTpr_Error = value.sdt;
 			}
 		}
 

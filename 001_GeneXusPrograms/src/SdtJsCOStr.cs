@@ -202,9 +202,9 @@ namespace GeneXus.Programs
 
 			}
 			// Copies incoming items into the existing list, which the getter creates if needed; a
-			// null value would throw.
+			// null value is ignored.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Data);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Data);
 			}
 		}
 

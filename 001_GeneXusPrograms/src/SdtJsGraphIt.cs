@@ -562,7 +562,7 @@ namespace GeneXus.Programs
 				return (GxGenericCollection<SdtJsGraphIt_RESTInterface>) (new GxGenericCollection<SdtJsGraphIt_RESTInterface>(sdt.gxTpr_Children));
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Children);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Children);
 			}
 		}
 

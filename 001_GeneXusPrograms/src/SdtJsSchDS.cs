@@ -204,9 +204,9 @@ namespace GeneXus.Programs
 				else return null;
 			}
 			set { 
-				// The setter reads value.sdt directly, so a null header in incoming data would
-				// fail here.
-				sdt.gxTpr_Cabecera = value.sdt;
+				// The setter reads value.sdt only after a null check, so a null header in incoming
+				// data is ignored here.
+				if ( value != null ) sdt.gxTpr_Cabecera = value.sdt;
 			}
 		}
 		[DataMember(Name="detalles", Order=1, EmitDefaultValue=false)]
@@ -219,7 +219,7 @@ namespace GeneXus.Programs
 			set { 
 				// Incoming lines are loaded into the collection the getter returns, which creates
 				// it first if needed.
-				value.LoadCollection(sdt.gxTpr_Detalles);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalles);
 			}
 		}
 		#endregion

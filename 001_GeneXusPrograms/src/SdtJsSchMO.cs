@@ -207,9 +207,9 @@ namespace GeneXus.Programs
                return null ;
          }
 		  
-         // A null value from the incoming JSON throws here, because .sdt is read without a check.
+         // A null value from the incoming JSON is ignored here and leaves the header as it is.
          set {
-            sdt.gxTpr_Cabecera =  value.sdt;
+            if ( value != null ) sdt.gxTpr_Cabecera =  value.sdt;
          }
       }
 
@@ -225,9 +225,9 @@ namespace GeneXus.Programs
                return null ;
          }
          // Incoming items are loaded into the existing detail collection, which the getter creates
-         // if needed. value must not be null.
+         // if needed. A null value is ignored.
          set {
-            value.LoadCollection(sdt.gxTpr_Detalles);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalles);
          }
       }
 

@@ -209,9 +209,9 @@ namespace GeneXus.Programs {
 					return null;
 				}
 			}
-			// A null value throws here because value.sdt is read without a check.
+			// A null value is ignored here and leaves the header as it is.
 			set { 
-				sdt.gxTpr_Cabecera = value.sdt;
+				if ( value != null ) sdt.gxTpr_Cabecera = value.sdt;
 			}
 		}
 
@@ -233,7 +233,7 @@ namespace GeneXus.Programs {
 			// Loads the incoming items into the existing collection instead of replacing it;
 			// reading gxTpr_Detalles creates the collection if needed.
 			set { 
-				value.LoadCollection((IGxCollection)(sdt.gxTpr_Detalles));
+				if ( value != null ) value.LoadCollection((IGxCollection)(sdt.gxTpr_Detalles));
 			}
 		}
 

@@ -110,7 +110,7 @@ namespace GeneXus.Programs {
           set {
              // The incoming entries are loaded into the existing collection; the collection object
              // itself is not replaced.
-             value.LoadCollection(sdt.gxTpr_Gtins);
+             if ( value != null ) value.LoadCollection(sdt.gxTpr_Gtins);
           }
        }
 
@@ -148,8 +148,8 @@ namespace GeneXus.Programs {
           }
 
           set {
-             // A null ncm or cest value throws rather than clearing the field.
-             sdt.gxTpr_Ncm = value.sdt;
+             // A null ncm or cest value is ignored rather than clearing the field.
+             if ( value != null ) sdt.gxTpr_Ncm = value.sdt;
           }
 
        }
@@ -162,7 +162,7 @@ namespace GeneXus.Programs {
           }
 
           set {
-             sdt.gxTpr_Cest = value.sdt;
+             if ( value != null ) sdt.gxTpr_Cest = value.sdt;
           }
 
        }

@@ -323,8 +323,8 @@ namespace GeneXus.Programs {
            }
 
            set { 
-              // A null value throws here; it is not treated as clearing the unit.
-              sdt.gxTpr_Commercial_unit = value.sdt;
+              // A null value is ignored here; it is not treated as clearing the unit.
+              if ( value != null ) sdt.gxTpr_Commercial_unit = value.sdt;
            }
 
         }

@@ -27,8 +27,8 @@ namespace GeneXus.Programs {
       }
 
       set { 
-        // The setter dereferences value, so a client sending "cabecera": null fails here.
-        sdt.gxTpr_Cabecera = value.sdt;
+        // A "cabecera": null from a client is ignored here and leaves the header as it is.
+        if ( value != null ) sdt.gxTpr_Cabecera = value.sdt;
       }
 
     }
@@ -43,7 +43,7 @@ namespace GeneXus.Programs {
       set { 
         // Loads the incoming items into the existing collection; the getter on sdt creates it
         // first if needed.
-        value.LoadCollection(sdt.gxTpr_Detalles);
+        if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalles);
       }
 
     }

@@ -53,7 +53,7 @@ namespace GeneXus.Programs
 			}
 			set { 
 				// Loads the incoming items into the wrapped SDT's attribute collection.
-				value.LoadCollection(sdt.gxTpr_Attributes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Attributes);
 			}
 		}
 

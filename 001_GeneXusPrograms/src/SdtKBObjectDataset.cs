@@ -663,7 +663,7 @@ namespace GeneXus.Programs
 			set {
 				// Setting loads the incoming wrapper items into the dataset's existing collection
 				// instead of replacing the collection object.
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 		}
 

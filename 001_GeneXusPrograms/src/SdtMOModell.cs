@@ -214,7 +214,7 @@ namespace GeneXus.Programs
 			set { 
 				// Stores the wrapped Head object itself, so later edits through that wrapper reach
 				// this model.
-				sdt.gxTpr_Head = value.sdt;
+				if ( value != null ) sdt.gxTpr_Head = value.sdt;
 			}
 		}
 		#endregion

@@ -315,7 +315,7 @@ namespace GeneXus.Programs
 			set { 
 				// Incoming items are loaded into this header's own collection, which the getter
 				// creates if needed, instead of replacing that collection.
-				value.LoadCollection((IGxCollection)sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection((IGxCollection)sdt.gxTpr_Items);
 			}
 		}
 		#endregion

@@ -153,7 +153,7 @@ namespace GeneXus.Programs {
 				return new SdtMVCMVP_MVC_RESTInterface(sdt.gxTpr_Mvc);
 			}
 			set { 
-				sdt.gxTpr_Mvc = value.sdt;
+				if ( value != null ) sdt.gxTpr_Mvc = value.sdt;
 			}
 		}
 
@@ -168,7 +168,7 @@ namespace GeneXus.Programs {
 				return new SdtMVCMVP_MVP_RESTInterface(sdt.gxTpr_Mvp);
 			}
 			set { 
-				sdt.gxTpr_Mvp = value.sdt;
+				if ( value != null ) sdt.gxTpr_Mvp = value.sdt;
 			}
 		}
 
@@ -183,7 +183,7 @@ namespace GeneXus.Programs {
 				return new SdtMVCMVP_Context_RESTInterface(sdt.gxTpr_Context);
 			}
 			set { 
-				sdt.gxTpr_Context = value.sdt;
+				if ( value != null ) sdt.gxTpr_Context = value.sdt;
 			}
 		}
 

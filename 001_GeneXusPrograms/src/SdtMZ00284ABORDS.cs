@@ -218,9 +218,9 @@ namespace GeneXus.Programs {
          }
 
          // Copies the incoming items into the wrapped list, which is created if absent. A
-         // REGISTROS value of null would make value null here.
+         // REGISTROS value of null makes value null here, and the list is then left as it is.
          set {
-            value.LoadCollection(sdt.gxTpr_Registros);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Registros);
          }
 
       }

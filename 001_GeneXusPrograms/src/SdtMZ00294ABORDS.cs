@@ -202,7 +202,7 @@ namespace GeneXus.Programs
 
 			// Loads the incoming items into the wrapped list, which the getter creates on demand.
 			set {
-				value.LoadCollection((IGxCollection)(sdt.gxTpr_Registros));
+				if ( value != null ) value.LoadCollection((IGxCollection)(sdt.gxTpr_Registros));
 			}
 		}
 

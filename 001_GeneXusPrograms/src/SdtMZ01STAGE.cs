@@ -268,9 +268,9 @@ namespace GeneXus.Programs
            return null;
          }
          // The setter loads items into the existing list obtained through the getter, which also
-         // clears its null marker. A null value would throw here.
+         // clears its null marker. A null value is ignored here.
          set {
-            value.LoadCollection( sdt.gxTpr_Aageclientes);
+            if ( value != null ) value.LoadCollection( sdt.gxTpr_Aageclientes);
          }
       }
             

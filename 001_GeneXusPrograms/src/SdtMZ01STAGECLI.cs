@@ -325,9 +325,9 @@ namespace GeneXus.Programs
               return new GxGenericCollection<SdtMZ01STCLI_RESTInterface>(sdt.gxTpr_Aclientes);
            return null;
          }
-         // Items are loaded into the list obtained through the getter. A null value would throw.
+         // Items are loaded into the list obtained through the getter. A null value is ignored.
          set {
-            value.LoadCollection( sdt.gxTpr_Aclientes);
+            if ( value != null ) value.LoadCollection( sdt.gxTpr_Aclientes);
          }
       }
             

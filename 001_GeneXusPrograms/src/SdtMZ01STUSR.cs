@@ -276,8 +276,8 @@ namespace GeneXus.Programs
 			} 
 			set { 
  				// The incoming entries are loaded into the wrapped record's list. Reading
- 				// gxTpr_Aagenda creates that list if needed. A null value throws here.
- 				value.LoadCollection(sdt.gxTpr_Aagenda);
+ 				// gxTpr_Aagenda creates that list if needed. A null value is ignored here.
+ 				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aagenda);
 			}
 		}
 

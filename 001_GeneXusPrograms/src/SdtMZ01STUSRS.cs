@@ -215,8 +215,8 @@ namespace GeneXus.Programs
 			} 
 			set { 
  				// The incoming users are loaded into the wrapped record's list, which is created
- 				// on read if needed. A null value throws here.
- 				value.LoadCollection(sdt.gxTpr_Aregs);
+ 				// on read if needed. A null value is ignored here.
+ 				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aregs);
 			}
 		}
 

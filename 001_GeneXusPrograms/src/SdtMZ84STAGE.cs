@@ -248,7 +248,7 @@ namespace GeneXus.Programs {
          set {
             // Loads the incoming items into the wrapped record's list; a request without this
             // member never calls the setter, since it is only reached when the member is present.
-            value.LoadCollection(sdt.gxTpr_Aageclientes);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Aageclientes);
          }
 
       }

@@ -305,7 +305,7 @@ namespace GeneXus.Programs {
 
          set {
             // Items are copied into the wrapped entry's list, which is created if missing.
-            value.LoadCollection(sdt.gxTpr_Aclientes);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Aclientes);
          }
 
       }

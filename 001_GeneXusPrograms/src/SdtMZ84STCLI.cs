@@ -632,7 +632,7 @@ namespace GeneXus.Programs
 				 // Incoming items are loaded into the wrapped record's own list, which the getter
 				 // of gxTpr_Acliviz creates on demand, so no list is replaced and existing entries
 				 // are not cleared here.
-				 value.LoadCollection(sdt.gxTpr_Acliviz);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Acliviz);
 			}
 		}
 
@@ -651,7 +651,7 @@ namespace GeneXus.Programs
 			set {
 				 // Loads into the record's existing contact list, created on demand by
 				 // gxTpr_Aultcon.
-				 value.LoadCollection(sdt.gxTpr_Aultcon);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Aultcon);
 			}
 		}
 

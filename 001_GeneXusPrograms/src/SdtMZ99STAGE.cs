@@ -248,9 +248,9 @@ namespace GeneXus.Programs
 			}
 
 			// This copies the incoming entries into the record's own list, created if needed,
-			// instead of replacing the list. A null value would throw here.
+			// instead of replacing the list. A null value is ignored here.
 			set { 
-				 value.LoadCollection(sdt.gxTpr_Aageclientes);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Aageclientes);
 			}
 		}
 

@@ -303,9 +303,9 @@ namespace GeneXus.Programs
 			}
 
 			// Incoming items are loaded into the list obtained through the getter, which allocates
-			// it if needed. A null value here would throw.
+			// it if needed. A null value here is ignored.
 			set { 
-				 value.LoadCollection(sdt.gxTpr_Aclientes);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Aclientes);
 			}
 		}
 

@@ -688,11 +688,11 @@ namespace GeneXus.Programs
 					return null;
 			}
 
-			// A null value here throws NullReferenceException. Reading sdt.gxTpr_Acliviz also
+			// A null value here is ignored. Otherwise reading sdt.gxTpr_Acliviz also
 			// creates the list when absent and clears its null flag, so the member reads as set
 			// after deserialization.
 			set {
-				value.LoadCollection(sdt.gxTpr_Acliviz);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Acliviz);
 			}
 		}
 
@@ -708,10 +708,10 @@ namespace GeneXus.Programs
 					return null;
 			}
 
-			// A null value throws here, and the target list is created on demand through the
-			// getter, which also clears the null flag.
+			// A null value is ignored; any other value is loaded into a target list created
+			// on demand through the getter, which also clears the null flag.
 			set {
-				value.LoadCollection(sdt.gxTpr_Aultcon);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aultcon);
 			}
 		}
 

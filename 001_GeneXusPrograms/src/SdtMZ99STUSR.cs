@@ -298,7 +298,7 @@ namespace GeneXus.Programs {
 			// Loads incoming items into the record's list. Reaching it through gxTpr_Aagenda
 			// creates the list if needed and clears the null flag.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Aagenda);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aagenda);
 			}
 
 		}

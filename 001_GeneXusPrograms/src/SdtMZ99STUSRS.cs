@@ -227,7 +227,7 @@ namespace GeneXus.Programs {
 
 			// Fills the record's own list, creating it first if it was null.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Aregs);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aregs);
 			}
 
 		}

@@ -176,8 +176,8 @@ namespace GeneXus.Programs {
          }
          set {
             // Items are loaded into the existing collection through gxTpr_Registros, which also
-            // allocates it and clears the null flag. A null incoming value throws here.
-            value.LoadCollection(sdt.gxTpr_Registros);
+            // allocates it and clears the null flag. A null incoming value is ignored here.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Registros);
          }
       }
 

@@ -203,7 +203,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtMailMensaje_Adjuntos_RESTInterface>(sdt.gxTpr_Adjuntos) ;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Adjuntos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Adjuntos);
 			}
 		}
 

@@ -134,7 +134,7 @@ namespace GeneXus.Programs {
       }
 
       set {
-        value.LoadCollection(sdt.gxTpr_Attachment);
+        if ( value != null ) value.LoadCollection(sdt.gxTpr_Attachment);
       }
     }
 

@@ -398,8 +398,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 // A null value here throws, because .sdt is read from it without a check.
-				 sdt.gxTpr_Sender = value.sdt;
+				 // A null value here is ignored and leaves Sender as it is.
+				 if ( value != null ) sdt.gxTpr_Sender = value.sdt;
 			}
 		}
 
@@ -417,7 +417,7 @@ namespace GeneXus.Programs
 			set {
 				// Loads the incoming items into the existing collection, creating it first through
 				// the getter if needed.
-				value.LoadCollection(sdt.gxTpr_Attachments);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Attachments);
 			}
 		}
 

@@ -181,8 +181,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 // A null value throws here, since .sdt is read without a check.
-				 sdt.gxTpr_Emailaddress = value.sdt;
+				 // A null value is ignored here and leaves EmailAddress as it is.
+				 if ( value != null ) sdt.gxTpr_Emailaddress = value.sdt;
 			}
 		}
 

@@ -678,7 +678,7 @@ namespace GeneXus.Programs {
 			set { 
 				// On write, the incoming items are loaded into the wrapped object's existing
 				// Parameters collection instead of replacing it.
-				value.LoadCollection(sdt.gxTpr_Parameters);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Parameters);
 			}
 		}
 

@@ -158,7 +158,7 @@ namespace GeneXus.Programs
 			set { 
 				// Incoming items are loaded into the note's existing list rather than replacing
 				// the list object.
-				value.LoadCollection(sdt.gxTpr_Producto);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Producto);
 			}
 		}
 
@@ -184,7 +184,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtNota_Abonos_RESTInterface>(sdt.gxTpr_Abonos);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Abonos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Abonos);
 			}
 		}
 
@@ -221,7 +221,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtNota_Historico_RESTInterface>(sdt.gxTpr_Historico);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Historico);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Historico);
 			}
 		}
 

@@ -88,7 +88,7 @@ using System.ServiceModel;
          set {
             // The inner collection reference is never reassigned here. Incoming items are loaded
             // into the collection the inner object already holds.
-            value.LoadCollection(sdt.gxTpr_Sdtmonedas);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtmonedas);
          }
       }
 
@@ -162,7 +162,7 @@ using System.ServiceModel;
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Sdtpolizaitemshistoricosnodocumentados);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtpolizaitemshistoricosnodocumentados);
          }
       }
 

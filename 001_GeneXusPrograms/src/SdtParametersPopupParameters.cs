@@ -429,7 +429,7 @@ namespace GeneXus.Programs
 			set { 
 				// Items from the incoming REST collection are loaded into this object's existing
 				// collection, which the getter call creates first if it is null.
-				value.LoadCollection(sdt.gxTpr_Runtimeparameters);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Runtimeparameters);
 			}
 		}
 

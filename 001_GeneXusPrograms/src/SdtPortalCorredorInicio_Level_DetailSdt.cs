@@ -214,7 +214,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Homemodulessdt);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Homemodulessdt);
          }
 
       }

@@ -248,10 +248,10 @@ namespace GeneXus.Programs
 					// creates the menu info if it is missing.
 					return new GeneXus.Programs.sdplusbaseobjects.SdtSDPMenuInfo_RESTInterface(sdt.gxTpr_Sdpmenuinfo);
 				}
-			// Assigning a null wrapper throws here, because the setter reads its inner object
-			// without checking.
+			// Assigning a null wrapper is ignored here, because the setter reads its inner object
+			// only after a null check.
 			set { 
-					sdt.gxTpr_Sdpmenuinfo = value.sdt;
+					if ( value != null ) sdt.gxTpr_Sdpmenuinfo = value.sdt;
 				}
 		}
 
@@ -264,7 +264,7 @@ namespace GeneXus.Programs
 			set {
 				// The incoming items are loaded into the existing list, which is created first if
 				// it is missing, rather than replacing it.
-				value.LoadCollection(sdt.gxTpr_Sdpmenuoptions);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdpmenuoptions);
 			}
 		}
 

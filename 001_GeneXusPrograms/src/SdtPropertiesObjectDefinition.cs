@@ -457,7 +457,7 @@ namespace GeneXus.Programs
          set {
             // The incoming items are loaded into the wrapped object's collection, which the getter
             // creates if it is missing.
-            value.LoadCollection(sdt.gxTpr_Properties);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Properties);
          }
 
       }

@@ -389,7 +389,7 @@ namespace GeneXus.Programs{
 			set { 
 				// The incoming list is loaded into the record's existing collection rather than
 				// replacing the reference.
-				value.LoadCollection(sdt.gxTpr_Properties);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Properties);
 			}
 		}
 

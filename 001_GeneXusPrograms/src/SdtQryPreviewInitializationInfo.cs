@@ -663,8 +663,8 @@ namespace GeneXus.Programs {
             return new SdtQueryInfo_RESTInterface(sdt.gxTpr_Queryviewerqueryinfo) ;
          }
          set {
-            // A null value throws here, since value.sdt is read without a check.
-            sdt.gxTpr_Queryviewerqueryinfo = value.sdt;
+            // A null value is ignored here and leaves the member as it is.
+            if ( value != null ) sdt.gxTpr_Queryviewerqueryinfo = value.sdt;
          }
       }
 
@@ -675,7 +675,7 @@ namespace GeneXus.Programs {
             return new SdtCollectQueryInfoEventInfo_RESTInterface(sdt.gxTpr_Collectqueryinfoeventinfo) ;
          }
          set {
-            sdt.gxTpr_Collectqueryinfoeventinfo = value.sdt;
+            if ( value != null ) sdt.gxTpr_Collectqueryinfoeventinfo = value.sdt;
          }
       }
 
@@ -689,7 +689,7 @@ namespace GeneXus.Programs {
          set {
             // Fills the existing collection from the incoming items instead of replacing the
             // reference.
-            value.LoadCollection(sdt.gxTpr_Appsettings);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Appsettings);
          }
       }
 

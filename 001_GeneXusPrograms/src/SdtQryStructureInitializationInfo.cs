@@ -503,8 +503,8 @@ namespace GeneXus.Programs
          }
          set {
             // The incoming items are loaded into the existing inner collection. A null value
-            // throws here.
-            value.LoadCollection(sdt.gxTpr_Elements);
+            // is ignored here.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Elements);
          }
       }
 
@@ -515,7 +515,7 @@ namespace GeneXus.Programs
             return new GxGenericCollection<GeneXus.Programs.SdtNewFilterEventInfo_RESTInterface>(sdt.gxTpr_Filters);
          }
          set {
-            value.LoadCollection(sdt.gxTpr_Filters);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Filters);
          }
       }
 
@@ -526,7 +526,7 @@ namespace GeneXus.Programs
             return new GxGenericCollection<GeneXus.Programs.SdtNewOrderByElementEventInfo_RESTInterface>(sdt.gxTpr_Orderby);
          }
          set {
-            value.LoadCollection(sdt.gxTpr_Orderby);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Orderby);
          }
       }
 

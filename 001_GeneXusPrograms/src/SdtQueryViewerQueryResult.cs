@@ -467,8 +467,8 @@ namespace GeneXus.Programs
 				return new SdtQueryViewerOutputFormat_RESTInterface(sdt.gxTpr_Executedoutput);
 			}
 			set { 
-				// A null value here throws, because .sdt is read without a check.
-				sdt.gxTpr_Executedoutput = value.sdt;
+				// A null value here is ignored and leaves the output format as it is.
+				if ( value != null ) sdt.gxTpr_Executedoutput = value.sdt;
 			}
 		}
 

@@ -28,8 +28,8 @@ namespace GeneXus.Programs{
 
 			set { 
 				// Incoming items are loaded into the lazily created collection; a null value
-				// throws here.
-				value.LoadCollection(sdt.gxTpr_Cabecera);
+				// is ignored here.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cabecera);
 			}
 		}
 
@@ -41,7 +41,7 @@ namespace GeneXus.Programs{
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Detalle);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalle);
 			}
 		}
 

@@ -78,8 +78,8 @@ namespace GeneXus.Programs{
 
 			set { 
 				// Loads into the existing collection, creating it when missing; a null value
-				// throws.
-				value.LoadCollection(sdt.gxTpr_Items);
+				// is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 		}
 

@@ -41,8 +41,8 @@ namespace GeneXus.Programs{
 
 			set { 
 				// The incoming wrapper's object is stored directly, not copied; a null value
-				// throws.
-				sdt.gxTpr_Head = value.sdt;
+				// is ignored.
+				if ( value != null ) sdt.gxTpr_Head = value.sdt;
 			}
 		}
 

@@ -180,9 +180,9 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				// A JSON null for "event" would make value null here, so the setter expects an
-				// object.
-				sdt.gxTpr_Event = value.sdt;
+				// A JSON null for "event" makes value null here, and the setter then leaves the
+				// event as it is.
+				if ( value != null ) sdt.gxTpr_Event = value.sdt;
 			}
 
 		}

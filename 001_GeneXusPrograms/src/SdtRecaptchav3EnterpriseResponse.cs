@@ -311,9 +311,9 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				// The setters dereference value, so an explicit JSON null for any of the three
-				// nested objects is not accepted.
-				sdt.gxTpr_Tokenproperties = value.sdt;
+				// The setters ignore an explicit JSON null for any of the three nested objects,
+				// as they do an absent member.
+				if ( value != null ) sdt.gxTpr_Tokenproperties = value.sdt;
 			}
 
 		}
@@ -328,7 +328,7 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Riskanalysis = value.sdt;
+				if ( value != null ) sdt.gxTpr_Riskanalysis = value.sdt;
 			}
 
 		}
@@ -343,7 +343,7 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Event = value.sdt;
+				if ( value != null ) sdt.gxTpr_Event = value.sdt;
 			}
 
 		}

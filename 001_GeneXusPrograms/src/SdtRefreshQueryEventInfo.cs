@@ -328,7 +328,7 @@ namespace GeneXus.Programs {
 			set { 
 				// The incoming items are loaded into the existing parameter collection, which is
 				// created first if it is null.
-				value.LoadCollection(sdt.gxTpr_Parameters);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Parameters);
 			}
 		}
 		#endregion

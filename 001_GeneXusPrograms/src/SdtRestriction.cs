@@ -313,8 +313,8 @@ namespace GeneXus.Programs {
 				return new SdtAttributeRestriction_RESTInterface(sdt.gxTpr_Properties);
 			}
 			set { 
-				// A null value here throws, because .sdt is read from it.
-				sdt.gxTpr_Properties = value.sdt;
+				// A null value here is ignored and leaves Properties as it is.
+				if ( value != null ) sdt.gxTpr_Properties = value.sdt;
 			}
 		}
 

@@ -241,7 +241,7 @@ namespace GeneXus.Programs {
 			set {
 				// Incoming items are loaded into the existing list, which is created on first read
 				// if missing.
-				value.LoadCollection(sdt.gxTpr_Dados);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Dados);
 			}
 		}
 
@@ -262,7 +262,7 @@ namespace GeneXus.Programs {
 			set {
 				// Replaces the error part with the incoming wrapped object, which is shared, not
 				// copied.
-				sdt.gxTpr_Erro = value.sdt;
+				if ( value != null ) sdt.gxTpr_Erro = value.sdt;
 			}
 		}
 

@@ -709,7 +709,7 @@ namespace GeneXus.Programs {
             return new GxGenericCollection<SdtResumen_BC_TipoComp_RESTInterface>(sdt.gxTpr_Tipocomp);
          }
          set { 
-            value.LoadCollection(sdt.gxTpr_Tipocomp);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Tipocomp);
          }
       }
       #pragma warning restore 618

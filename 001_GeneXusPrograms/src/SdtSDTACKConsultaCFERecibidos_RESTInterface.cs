@@ -35,7 +35,7 @@ namespace GeneXus.Programs {
          set { 
             // The setter loads the incoming items into the existing wrapped list instead of
             // replacing it.
-            value.LoadCollection(sdt.gxTpr_Colecciondatoscfe);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Colecciondatoscfe);
          }
       
       }

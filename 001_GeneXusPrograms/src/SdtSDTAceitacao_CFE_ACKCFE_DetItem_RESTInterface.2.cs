@@ -82,7 +82,7 @@ namespace GeneXus.Programs {
 
          // The items are loaded into the existing list; the list reference is not replaced.
          set { 
-             value.LoadCollection(sdt.gxTpr_Motivosrechazocf);
+             if ( value != null ) value.LoadCollection(sdt.gxTpr_Motivosrechazocf);
          }
       }
 
@@ -94,7 +94,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-             value.LoadCollection(sdt.gxTpr_Obscfc);
+             if ( value != null ) value.LoadCollection(sdt.gxTpr_Obscfc);
          }
       }
 

@@ -59,7 +59,7 @@ namespace GeneXus.Programs {
 
          // The incoming items are loaded into the existing list, not assigned as a new list.
          set { 
-             value.LoadCollection(sdt.gxTpr_Ackcfe_det);
+             if ( value != null ) value.LoadCollection(sdt.gxTpr_Ackcfe_det);
          }
       }
 

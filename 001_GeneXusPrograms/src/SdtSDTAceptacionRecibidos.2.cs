@@ -343,8 +343,8 @@ namespace GeneXus.Programs
 				return new SdtSDTAceptacionRecibidos_Encabezado_RESTInterface(sdt.gxTpr_Encabezado) ;
 			}
 			set { 
-				// A null value in the payload throws here.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// A null value in the payload is ignored here.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -356,7 +356,7 @@ namespace GeneXus.Programs
 				return new SdtSDTAceptacionRecibidos_Filtros_RESTInterface(sdt.gxTpr_Filtros) ;
 			}
 			set { 
-				sdt.gxTpr_Filtros = value.sdt;
+				if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
 			}
 		}
 	

@@ -514,7 +514,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Encabezado = value.sdt;
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
 
       }
@@ -530,7 +530,7 @@ namespace GeneXus.Programs {
          set {
             // The incoming collection is loaded into the existing list on sdt, not assigned over
             // it.
-            value.LoadCollection(sdt.gxTpr_Respuestaaceptacioncferecibidos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Respuestaaceptacioncferecibidos);
          }
 
       }

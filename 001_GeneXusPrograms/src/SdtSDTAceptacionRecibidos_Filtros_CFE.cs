@@ -356,9 +356,9 @@ namespace GeneXus.Programs
          }
 
          set {
-            // Loads the incoming reasons into the collection created by the getter. Expects value
-            // to be non-null.
-            value.LoadCollection(sdt.gxTpr_Motivosrechazo);
+            // Loads the incoming reasons into the collection created by the getter. A null value
+            // is ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Motivosrechazo);
          }
       }
 

@@ -54,7 +54,7 @@ namespace GeneXus.Programs {
 			set { 
 				 // The incoming collection is loaded into the existing sdt collection rather than
 				 // replacing it.
-				 value.LoadCollection(sdt.gxTpr_Aceptacion);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Aceptacion);
 			}
 		}
 
@@ -69,7 +69,7 @@ namespace GeneXus.Programs {
 			set { 
 				// Stores the wrapped instance itself, so later changes to the incoming wrapper's
 				// sdt are visible here.
-				sdt.gxTpr_Aceptacionnsu = value.sdt;
+				if ( value != null ) sdt.gxTpr_Aceptacionnsu = value.sdt;
 			}
 		}
 		#endregion

@@ -213,8 +213,8 @@ namespace GeneXus.Programs
 
 			set {
 				// Items are loaded into the list through its getter, so the list already exists
-				// before they arrive. A null value makes this line throw.
-				value.LoadCollection(sdt.gxTpr_Adelantos);
+				// before they arrive. A null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Adelantos);
 			}
 		}
 

@@ -266,8 +266,8 @@ public class SdtSDTAnalisisEvaluacionResultado_RESTInterface : GxGenericCollecti
 
 		set {
 			// Loads into sdt.gxTpr_Categorias, which the getter creates on first use, so incoming
-			// items land in the wrapped object's own collection. A null value would throw here.
-			value.LoadCollection((IGxCollection) sdt.gxTpr_Categorias);
+			// items land in the wrapped object's own collection. A null value is ignored here.
+			if ( value != null ) value.LoadCollection((IGxCollection) sdt.gxTpr_Categorias);
 		}
 	}
 
@@ -281,7 +281,7 @@ public class SdtSDTAnalisisEvaluacionResultado_RESTInterface : GxGenericCollecti
 		}
 
 		set {
-			value.LoadCollection((IGxCollection) sdt.gxTpr_Series);
+			if ( value != null ) value.LoadCollection((IGxCollection) sdt.gxTpr_Series);
 		}
 	}
 
@@ -562,7 +562,7 @@ public class SdtSDTAnalisisEvaluacionResultado_SeriesItem_RESTInterface : GxGene
 		}
 
 		set {
-			value.LoadCollection((IGxCollection) sdt.gxTpr_Valores);
+			if ( value != null ) value.LoadCollection((IGxCollection) sdt.gxTpr_Valores);
 		}
 	}
 

@@ -46,8 +46,8 @@ public class SdtSDTAnalisisEvaluacionResultadoPrueba_SeriesItem_RESTInterface : 
 
       set {
          // Incoming values are loaded into the existing inner collection rather than replacing it;
-         // a null value here throws.
-         value.LoadCollection( (IGxCollection) sdt.gxTpr_Valores);
+         // a null value here is ignored.
+         if ( value != null ) value.LoadCollection( (IGxCollection) sdt.gxTpr_Valores);
       }
    }
 
@@ -62,7 +62,7 @@ public class SdtSDTAnalisisEvaluacionResultadoPrueba_SeriesItem_RESTInterface : 
       }
 
       set {
-         value.LoadCollection( (IGxCollection) sdt.gxTpr_Objetivos);
+         if ( value != null ) value.LoadCollection( (IGxCollection) sdt.gxTpr_Objetivos);
       }
    }
 

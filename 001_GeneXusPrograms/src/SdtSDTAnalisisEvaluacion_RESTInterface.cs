@@ -557,7 +557,7 @@ namespace GeneXus.Programs
 			set {
 				// On input, the received items are loaded into the wrapped object's own
 				// collection; the incoming collection object itself is not kept.
-				value.LoadCollection(sdt.gxTpr_Evaluaciones);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Evaluaciones);
 			}
 		}
 
@@ -574,7 +574,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Funcionarios);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Funcionarios);
 			}
 		}
 
@@ -592,7 +592,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Competencias);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Competencias);
 			}
 		}
 

@@ -31,8 +31,8 @@ namespace GeneXus.Programs
 				return new SdtSDTAtualizaTarefaConector_Encabezado_RESTInterface(sdt.gxTpr_Encabezado);
 			}
 			set { 
-				// A null Encabezado in the request throws here.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// A null Encabezado in the request is ignored here.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -45,8 +45,8 @@ namespace GeneXus.Programs
 			}
 			set { 
 				// The incoming items are loaded into the existing task list; a null Tareas value
-				// throws.
-				value.LoadCollection(sdt.gxTpr_Tareas);
+				// is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Tareas);
 			}
 		}
 		#endregion

@@ -693,9 +693,9 @@ namespace GeneXus.Programs
 			else return null;
 			}
 			// The incoming wrapper's record is taken over directly, so the record and the client
-			// payload share one instance; a null value here fails before any assignment.
+			// payload share one instance; a null value here is ignored and nothing is assigned.
 			set {
-				sdt.gxTpr_Propietariomercaderia = value.sdt;
+				if ( value != null ) sdt.gxTpr_Propietariomercaderia = value.sdt;
 			}
 		}
 
@@ -712,10 +712,10 @@ namespace GeneXus.Programs
 			else return null;
 			}
 			// Items are loaded into the record's existing list rather than replacing it, so the
-			// record keeps ownership of its collection; a null value fails before anything is
+			// record keeps ownership of its collection; a null value is ignored and nothing is
 			// loaded.
 			set {
-				value.LoadCollection(sdt.gxTpr_Itens);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Itens);
 			}
 		}
 
@@ -730,7 +730,7 @@ namespace GeneXus.Programs
 			else return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Subtot);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subtot);
 			}
 		}
 
@@ -745,7 +745,7 @@ namespace GeneXus.Programs
 			else return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Descadi);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Descadi);
 			}
 		}
 
@@ -760,7 +760,7 @@ namespace GeneXus.Programs
 			else return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Refer);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Refer);
 			}
 		}
 

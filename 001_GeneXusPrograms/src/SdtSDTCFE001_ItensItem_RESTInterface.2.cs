@@ -253,8 +253,8 @@ namespace GeneXus.Programs
 			}
 			set { 
 				// The incoming list is loaded into the existing collection, not swapped in. The
-				// setter assumes value is non-null.
-				value.LoadCollection(sdt.gxTpr_Codi);
+				// setter ignores a null value.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Codi);
 			}
 		}
 
@@ -265,7 +265,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTCFE001_ItensItem_SubDescItem_RESTInterface>(sdt.gxTpr_Subdesc);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Subdesc);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subdesc);
 			}
 		}
 
@@ -276,7 +276,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTCFE001_ItensItem_SubAdicItem_RESTInterface>(sdt.gxTpr_Subadic);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Subadic);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subadic);
 			}
 		}
 
@@ -287,7 +287,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTCFE001_ItensItem_ItensRetPercItem_RESTInterface>(sdt.gxTpr_Itensretperc);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Itensretperc);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Itensretperc);
 			}
 		}
 

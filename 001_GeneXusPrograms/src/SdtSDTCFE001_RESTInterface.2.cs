@@ -1693,9 +1693,9 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtSDTCFE001_RetPercItem_RESTInterface>(sdt.gxTpr_Retperc);
 			}
 			set { 
-				 // The incoming collection is dereferenced directly, so a JSON null for this
-				 // member throws here instead of clearing the list.
-				 value.LoadCollection(sdt.gxTpr_Retperc);
+				 // The incoming collection is checked for null first, so a JSON null for this
+				 // member is ignored here instead of clearing the list.
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Retperc);
 			}
 		}
 
@@ -1709,7 +1709,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtSDTCFE001_ItensItem_RESTInterface>(sdt.gxTpr_Itens);
 			}
 			set { 
-				 value.LoadCollection(sdt.gxTpr_Itens);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Itens);
 			}
 		}
 
@@ -1720,7 +1720,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtSDTCFE001_SubTotItem_RESTInterface>(sdt.gxTpr_Subtot);
 			}
 			set { 
-				 value.LoadCollection(sdt.gxTpr_Subtot);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Subtot);
 			}
 		}
 
@@ -1731,7 +1731,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtSDTCFE001_DescAdiItem_RESTInterface>(sdt.gxTpr_Descadi);
 			}
 			set { 
-				 value.LoadCollection(sdt.gxTpr_Descadi);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Descadi);
 			}
 		}
 
@@ -1742,7 +1742,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtSDTCFE001_MeioPagItem_RESTInterface>(sdt.gxTpr_Meiopag);
 			}
 			set { 
-				 value.LoadCollection(sdt.gxTpr_Meiopag);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Meiopag);
 			}
 		}
 
@@ -1753,7 +1753,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtSDTCFE001_ReferItem_RESTInterface>(sdt.gxTpr_Refer);
 			}
 			set { 
-				 value.LoadCollection(sdt.gxTpr_Refer);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Refer);
 			}
 		}
 
@@ -1768,7 +1768,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtSDTCFE001_RetornosDGIItem_RESTInterface>(sdt.gxTpr_Retornosdgi);
 			}
 			set { 
-				 value.LoadCollection(sdt.gxTpr_Retornosdgi);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Retornosdgi);
 			}
 		}
 

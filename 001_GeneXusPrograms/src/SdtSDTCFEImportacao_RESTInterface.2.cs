@@ -41,7 +41,7 @@ namespace GeneXus.Programs {
          set {
             // Received items are loaded into the existing inner collection instead of replacing
             // it.
-            value.LoadCollection(sdt.gxTpr_Files);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Files);
          }
 
       }

@@ -201,7 +201,7 @@ namespace GeneXus.Programs
 
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Itensretperc);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Itensretperc);
 			}
 		}
 

@@ -93,7 +93,7 @@ namespace GeneXus.Programs
 			set {
 				// Incoming items are loaded into the existing inner collection rather than
 				// replacing the reference.
-				value.LoadCollection(sdt.gxTpr_Itens);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Itens);
 			}
 		}
 
@@ -105,7 +105,7 @@ namespace GeneXus.Programs
 
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Descadi);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Descadi);
 			}
 		}
 
@@ -117,9 +117,8 @@ namespace GeneXus.Programs
 
 			}
 			set {
-				// Takes the inner record of the incoming wrapper; value must not be null or this
-				// throws.
-				sdt.gxTpr_Valida = value.sdt;
+				// Takes the inner record of the incoming wrapper; a null value is ignored.
+				if ( value != null ) sdt.gxTpr_Valida = value.sdt;
 			}
 		}
 

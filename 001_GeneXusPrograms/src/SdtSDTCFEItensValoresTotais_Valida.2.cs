@@ -427,7 +427,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Totais = value.sdt;
+            if ( value != null ) sdt.gxTpr_Totais = value.sdt;
          }
 
       }
@@ -442,7 +442,7 @@ namespace GeneXus.Programs {
          set {
             // LoadCollection fills the existing lazily created collection from the incoming one.
             // It does not replace the reference.
-            value.LoadCollection(sdt.gxTpr_Retperc);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Retperc);
          }
 
       }

@@ -311,8 +311,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // Loads the incoming items into the record's existing list. A null value throws here.
-            value.LoadCollection(sdt.gxTpr_Retperc);
+            // Loads the incoming items into the record's existing list. A null value is ignored here.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Retperc);
          }
       }
 

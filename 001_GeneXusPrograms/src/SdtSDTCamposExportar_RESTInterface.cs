@@ -126,7 +126,7 @@ public class SdtSDTCamposExportar_RESTInterface : GxGenericCollectionItem<SdtSDT
 
       set {
          // Items are loaded into the existing inner collection rather than replacing it.
-         value.LoadCollection(sdt.gxTpr_Camposexportar);
+         if ( value != null ) value.LoadCollection(sdt.gxTpr_Camposexportar);
       }
    }
 
@@ -138,7 +138,7 @@ public class SdtSDTCamposExportar_RESTInterface : GxGenericCollectionItem<SdtSDT
       }
 
       set {
-         value.LoadCollection(sdt.gxTpr_Camposdisponiveis);
+         if ( value != null ) value.LoadCollection(sdt.gxTpr_Camposdisponiveis);
       }
    }
 

@@ -674,8 +674,8 @@ namespace GeneXus.Programs{
 				return new SdtSDTChavesTabela_TCFE001_RESTInterface(sdt.gxTpr_Tcfe001) ;
 			}
 			set {
-				// The setter reads value.sdt without a null check.
-				sdt.gxTpr_Tcfe001 = value.sdt;
+				// The setter reads value.sdt only after a null check, so a null is ignored.
+				if ( value != null ) sdt.gxTpr_Tcfe001 = value.sdt;
 			}
 		}
 		[DataMember( Name = "TENT001", Order = 3 )]
@@ -685,7 +685,7 @@ namespace GeneXus.Programs{
 				return new SdtSDTChavesTabela_TENT001_RESTInterface(sdt.gxTpr_Tent001) ;
 			}
 			set {
-				sdt.gxTpr_Tent001 = value.sdt;
+				if ( value != null ) sdt.gxTpr_Tent001 = value.sdt;
 			}
 		}
 		[DataMember( Name = "TWEB001", Order = 4 )]
@@ -695,7 +695,7 @@ namespace GeneXus.Programs{
 				return new SdtSDTChavesTabela_TWEB001_RESTInterface(sdt.gxTpr_Tweb001) ;
 			}
 			set {
-				sdt.gxTpr_Tweb001 = value.sdt;
+				if ( value != null ) sdt.gxTpr_Tweb001 = value.sdt;
 			}
 		}
 		[DataMember( Name = "TCFE004", Order = 5 )]
@@ -705,7 +705,7 @@ namespace GeneXus.Programs{
 				return new SdtSDTChavesTabela_TCFE004_RESTInterface(sdt.gxTpr_Tcfe004) ;
 			}
 			set {
-				sdt.gxTpr_Tcfe004 = value.sdt;
+				if ( value != null ) sdt.gxTpr_Tcfe004 = value.sdt;
 			}
 		}
 		#endregion

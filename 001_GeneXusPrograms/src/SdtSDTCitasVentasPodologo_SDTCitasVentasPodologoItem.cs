@@ -410,8 +410,8 @@ namespace GeneXus.Programs
 			}
 			set {
 				// The incoming items are loaded into the record's list, which the getter creates
-				// if absent; a null value throws here.
-				value.LoadCollection(sdt.gxTpr_Podologo);
+				// if absent; a null value is ignored here.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Podologo);
 			}
 		}
 		#endregion

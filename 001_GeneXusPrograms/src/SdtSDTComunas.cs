@@ -140,8 +140,8 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set {
-				// The incoming value must not be null.
-				value.LoadCollection(sdt.gxTpr_Sdtcomunas);
+				// A null incoming value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtcomunas);
 			}
 
 		}

@@ -228,7 +228,7 @@ namespace GeneXus.Programs {
          set { 
             // Stores the incoming wrapper's object itself, so later changes through either wrapper
             // affect both.
-            sdt.gxTpr_Encabezado = value.sdt;
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
       }
 
@@ -242,7 +242,7 @@ namespace GeneXus.Programs {
                return null ;
          }
          set { 
-            sdt.gxTpr_Datos = value.sdt;
+            if ( value != null ) sdt.gxTpr_Datos = value.sdt;
          }
       }
 

@@ -348,7 +348,7 @@ namespace GeneXus.Programs
 			set { 
 				// Stores the wrapped object itself, so later changes through the REST wrapper
 				// reach this object.
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 
 		}
@@ -361,7 +361,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Datos = value.sdt;
+				if ( value != null ) sdt.gxTpr_Datos = value.sdt;
 			}
 
 		}

@@ -218,9 +218,9 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				// The incoming value must not be null, because its sdt is read. The wrapped object
+				// A null incoming value is ignored and leaves the member as it is. The wrapped object
 				// itself is stored, so later changes through either reference are shared.
-				sdt.gxTpr_Dorravianuvem = value.sdt;
+				if ( value != null ) sdt.gxTpr_Dorravianuvem = value.sdt;
 			}
 		}
 
@@ -235,7 +235,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				sdt.gxTpr_Dorraviawebnuvem = value.sdt;
+				if ( value != null ) sdt.gxTpr_Dorraviawebnuvem = value.sdt;
 			}
 		}
 
@@ -253,8 +253,8 @@ namespace GeneXus.Programs {
 
 			set { 
 				// This does not assign a new list. It calls LoadCollection on the incoming wrapper
-				// collection and passes sdt's own collection. value must not be null.
-				value.LoadCollection(sdt.gxTpr_Certificadosdgi);
+				// collection and passes sdt's own collection. A null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Certificadosdgi);
 			}
 		}
 
@@ -269,7 +269,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Webservices);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Webservices);
 			}
 		}
 
@@ -284,7 +284,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Cotizacion);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cotizacion);
 			}
 		}
 
@@ -299,7 +299,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				sdt.gxTpr_Credencialesoauth = value.sdt;
+				if ( value != null ) sdt.gxTpr_Credencialesoauth = value.sdt;
 			}
 		}
 

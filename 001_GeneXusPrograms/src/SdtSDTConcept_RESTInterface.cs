@@ -43,9 +43,9 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            // Assigning null through this setter throws a NullReferenceException, because
-            // value.sdt is read without a check.
-            sdt.gxTpr_Conceptdata = value.sdt;
+            // Assigning null through this setter is ignored, because value.sdt is read only
+            // after a null check.
+            if ( value != null ) sdt.gxTpr_Conceptdata = value.sdt;
          }
       }
 

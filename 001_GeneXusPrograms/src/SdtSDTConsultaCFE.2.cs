@@ -346,8 +346,8 @@ namespace GeneXus.Programs
 			return new  SdtSDTConsultaCFE_Encabezado_RESTInterface(sdt.gxTpr_Encabezado) ;
 		}
 		set { 
-			 // A null value throws here because .sdt is read from it.
-			 sdt.gxTpr_Encabezado = value.sdt;
+			 // A null value is ignored here and leaves the header as it is.
+			 if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 		}
 	}
 
@@ -358,7 +358,7 @@ namespace GeneXus.Programs
 			return new  SdtSDTConsultaCFE_Filtros_RESTInterface(sdt.gxTpr_Filtros) ;
 		}
 		set { 
-			 sdt.gxTpr_Filtros = value.sdt;
+			 if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
 		}
 	}
 	#endregion

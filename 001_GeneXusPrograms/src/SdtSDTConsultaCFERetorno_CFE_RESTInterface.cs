@@ -230,7 +230,7 @@ namespace GeneXus.Programs
          }
 
          set { 
-            sdt.gxTpr_Cfedatosavanzados = value.sdt;
+            if ( value != null ) sdt.gxTpr_Cfedatosavanzados = value.sdt;
          }
       }
 
@@ -255,7 +255,7 @@ namespace GeneXus.Programs
          set { 
             // Items are loaded into the wrapped object's existing list; the list object itself is
             // not replaced.
-            value.LoadCollection(sdt.gxTpr_Erros);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Erros);
          }
       }
 
@@ -274,7 +274,7 @@ namespace GeneXus.Programs
          }
 
          set { 
-            value.LoadCollection(sdt.gxTpr_Errosdgi);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Errosdgi);
          }
       }
 

@@ -753,7 +753,7 @@
             }
          }
          set { 
-            sdt.gxTpr_Cfesfaixa = value.sdt;
+            if ( value != null ) sdt.gxTpr_Cfesfaixa = value.sdt;
          }
       }
 
@@ -775,7 +775,7 @@
          set { 
             // The target comes from the getter, which creates the collection if needed, so loading
             // always has somewhere to go.
-            value.LoadCollection(sdt.gxTpr_Cfesespecificos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfesespecificos);
          }
       }
 

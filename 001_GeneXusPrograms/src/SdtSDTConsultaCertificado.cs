@@ -223,7 +223,7 @@ namespace GeneXus.Programs
 				if (sdt.ShouldSerializegxTpr_Encabezado_Json()) return  new SdtSDTConsultaCertificado_Encabezado_RESTInterface(sdt.gxTpr_Encabezado); else return null;
 			}
 			set { 
-				 sdt.gxTpr_Encabezado = value.sdt ;
+				 if ( value != null ) sdt.gxTpr_Encabezado = value.sdt ;
 			}
 		}
 
@@ -237,7 +237,7 @@ namespace GeneXus.Programs
 				if (sdt.ShouldSerializegxTpr_Filtros_Json()) return  new SdtSDTConsultaCertificado_Filtros_RESTInterface(sdt.gxTpr_Filtros); else return null;
 			}
 			set { 
-				 sdt.gxTpr_Filtros = value.sdt ;
+				 if ( value != null ) sdt.gxTpr_Filtros = value.sdt ;
 			}
 		}
 

@@ -199,8 +199,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 // A null value makes this throw, because .sdt is read before assignment.
-				 sdt.gxTpr_Encabezado = value.sdt;
+				 // A null value is ignored, and nothing is assigned.
+				 if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 
 		}
@@ -214,7 +214,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 sdt.gxTpr_Filtros = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
 			}
 
 		}

@@ -188,8 +188,8 @@ namespace GeneXus.Programs
 
 			set {
 				// Incoming items are loaded into the existing collection, allocated on demand by
-				// the getter; a null value throws here.
-				value.LoadCollection(sdt.gxTpr_Itemsespecificos);
+				// the getter; a null value is ignored here.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Itemsespecificos);
 			}
 
 		}

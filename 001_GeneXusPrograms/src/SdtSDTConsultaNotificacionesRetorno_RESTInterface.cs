@@ -29,7 +29,7 @@ namespace GeneXus.Programs
 				return new SdtSDTConsultaNotificacionesRetorno_Encabezado_RESTInterface(sdt.gxTpr_Encabezado);
 			}
 			set { 
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -42,7 +42,7 @@ namespace GeneXus.Programs
 			set { 
 				// Copies the incoming items into the existing list of the wrapped structure rather
 				// than replacing it.
-				value.LoadCollection(sdt.gxTpr_Listanotificaciones);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Listanotificaciones);
 			}
 		}
 

@@ -356,7 +356,7 @@ namespace GeneXus.Programs
 				return new SdtSDTConsultaRUTRetorno_Encabezado_RESTInterface(sdt.gxTpr_Encabezado);
 			}
 			set { 
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -367,8 +367,8 @@ namespace GeneXus.Programs
 				return new SdtSDTDadosRUTDGI_RESTInterface(sdt.gxTpr_Datosrut);
 			}
 			set { 
-				// A null value from the client is not guarded here; value.sdt is read directly.
-				sdt.gxTpr_Datosrut = value.sdt;
+				// A null value from the client is ignored here and leaves DatosRUT as it is.
+				if ( value != null ) sdt.gxTpr_Datosrut = value.sdt;
 			}
 		}
 

@@ -232,7 +232,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Encabezado = value.sdt;
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
       }
 
@@ -251,7 +251,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Filtros = value.sdt;
+            if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
          }
       }
 

@@ -35,8 +35,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// The value must not be null, since its sdt is read directly.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// A null value is ignored and leaves the header as it is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -53,7 +53,7 @@ namespace GeneXus.Programs
 			set {
 				// The list of sdt is passed as the target, so incoming items load into it and the
 				// reference is kept.
-				value.LoadCollection(sdt.gxTpr_Listareportesdiarios);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Listareportesdiarios);
 			}
 		}
 

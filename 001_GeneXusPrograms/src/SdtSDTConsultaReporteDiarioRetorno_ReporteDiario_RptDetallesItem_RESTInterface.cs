@@ -38,7 +38,7 @@ public class SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_RE
 
 		}
 		set { 
-			value.LoadCollection(sdt.gxTpr_Rptdetallesmontos);
+			if ( value != null ) value.LoadCollection(sdt.gxTpr_Rptdetallesmontos);
 		}
 	
 	}
@@ -52,7 +52,7 @@ public class SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_RE
 		}
 		set { 
 			// The documents object of the incoming wrapper is stored by reference.
-			sdt.gxTpr_Rptdetallesdocs = value.sdt;
+			if ( value != null ) sdt.gxTpr_Rptdetallesdocs = value.sdt;
 		}
 	
 	}

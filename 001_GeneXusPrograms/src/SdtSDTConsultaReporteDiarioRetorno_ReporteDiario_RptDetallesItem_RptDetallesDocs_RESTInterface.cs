@@ -82,7 +82,7 @@ namespace GeneXus.Programs
 			set { 
 				// On input the incoming items are loaded into the existing model list instead of
 				// replacing it.
-				value.LoadCollection(sdt.gxTpr_Rptdetallesdocsutil);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Rptdetallesdocsutil);
 			}
 		}
 

@@ -229,7 +229,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				 sdt.gxTpr_Encabezado = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -244,7 +244,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				 sdt.gxTpr_Datos = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Datos = value.sdt;
 			}
 		}
         #endregion

@@ -29,7 +29,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				 sdt.gxTpr_Encabezado = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -44,7 +44,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				 sdt.gxTpr_Datos = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Datos = value.sdt;
 			}
 		}
 

@@ -435,7 +435,7 @@ namespace GeneXus.Programs
 			set {
 				// Incoming items are loaded into the existing list, which the getter creates if
 				// needed, and the list object itself is not replaced.
-				value.LoadCollection(sdt.gxTpr_Sistema);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sistema);
 			}
 		}
 
@@ -449,7 +449,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Documento);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Documento);
 			}
 		}
 

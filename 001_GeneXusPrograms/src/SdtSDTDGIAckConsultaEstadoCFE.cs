@@ -399,8 +399,8 @@ namespace GeneXus.Programs {
 
 			}
 			set { 
-				// Only the wrapped object is kept; assigning a null interface object throws.
-				sdt.gxTpr_Paramconsulta = value.sdt;
+				// Only the wrapped object is kept; assigning a null interface object is ignored.
+				if ( value != null ) sdt.gxTpr_Paramconsulta = value.sdt;
 			}
 		}
 

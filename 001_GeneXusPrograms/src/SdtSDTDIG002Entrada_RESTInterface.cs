@@ -59,8 +59,8 @@ namespace GeneXus.Programs
                 return new GeneXus.Programs.SdtSDTDIG002Entrada_Dados_RESTInterface(sdt.gxTpr_Dados) ;
             }
             set{ 
-                // A null Dados in the payload fails here, since value.sdt is read without a check.
-                sdt.gxTpr_Dados = value.sdt;
+                // A null Dados in the payload is ignored here and leaves Dados as it is.
+                if ( value != null ) sdt.gxTpr_Dados = value.sdt;
             }
         }
 

@@ -59,7 +59,7 @@ namespace GeneXus.Programs
          set { 
             // Loads the incoming items into the existing receipt list of sdt instead of replacing
             // the list reference.
-            value.LoadCollection(sdt.gxTpr_Cfes);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfes);
          }
       }
 

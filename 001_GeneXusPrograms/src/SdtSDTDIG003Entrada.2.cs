@@ -360,8 +360,8 @@ namespace GeneXus.Programs
             return new SdtSDTDIG003Entrada_Dados_RESTInterface(sdt.gxTpr_Dados);
          }
          set { 
-            // Reads value.sdt directly, so a request that sends Dados as null will fail here.
-            sdt.gxTpr_Dados = value.sdt;
+            // A request that sends Dados as null is ignored here and leaves Dados as it is.
+            if ( value != null ) sdt.gxTpr_Dados = value.sdt;
          }
       }
 

@@ -67,7 +67,7 @@ namespace GeneXus.Programs
          set {
             // An incoming list is loaded into the existing collection of sdt rather than replacing
             // it.
-            value.LoadCollection(sdt.gxTpr_Receptor);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Receptor);
          }
       }
 

@@ -195,7 +195,7 @@ namespace GeneXus.Programs{
 				if (sdt.ShouldSerializegxTpr_Dados_Json()) return new SdtSDTDIG006Entrada_Dados_RESTInterface(sdt.gxTpr_Dados); else return null;
 			}
 			set { 
-				sdt.gxTpr_Dados = value.sdt;
+				if ( value != null ) sdt.gxTpr_Dados = value.sdt;
 			}
 		}
 

@@ -325,8 +325,8 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				// A null value here throws, because value.sdt is dereferenced.
-				sdt.gxTpr_Dados = value.sdt;
+				// A null value here is ignored and leaves Dados as it is.
+				if ( value != null ) sdt.gxTpr_Dados = value.sdt;
 			}
 		}
 

@@ -429,8 +429,8 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				// A null wrapper throws here, because value.sdt is dereferenced.
-				sdt.gxTpr_Sdtdig006entrada = value.sdt;
+				// A null wrapper is ignored here and leaves the member as it is.
+				if ( value != null ) sdt.gxTpr_Sdtdig006entrada = value.sdt;
 			}
 		}
 

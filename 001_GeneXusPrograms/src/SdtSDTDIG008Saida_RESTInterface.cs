@@ -800,9 +800,9 @@ namespace GeneXus.Programs
             return null ;
          }
          set {
-            // The incoming wrapper must not be null, because its sdt is read to replace the
-            // record's Empresa.
-            sdt.gxTpr_Empresa = value.sdt;
+            // A null incoming wrapper is ignored; otherwise its sdt replaces the record's
+            // Empresa.
+            if ( value != null ) sdt.gxTpr_Empresa = value.sdt;
          }
       }
 
@@ -819,9 +819,9 @@ namespace GeneXus.Programs
          }
          set {
             // The record's existing RetPerc collection is handed to the incoming list to load
-            // into, and the reference on sdt is never reassigned. The incoming list must not be
-            // null.
-            value.LoadCollection(sdt.gxTpr_Retperc);
+            // into, and the reference on sdt is never reassigned. A null incoming list is
+            // ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Retperc);
          }
       }
 
@@ -836,8 +836,8 @@ namespace GeneXus.Programs
          }
          set {
             // As with RetPerc, items load into the record's own Itens collection, and a null list
-            // cannot be loaded.
-            value.LoadCollection(sdt.gxTpr_Itens);
+            // is ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Itens);
          }
       }
 
@@ -851,7 +851,7 @@ namespace GeneXus.Programs
             return null ;
          }
          set {
-            value.LoadCollection(sdt.gxTpr_Subtot);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Subtot);
          }
       }
 
@@ -865,7 +865,7 @@ namespace GeneXus.Programs
             return null ;
          }
          set {
-            value.LoadCollection(sdt.gxTpr_Descadi);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Descadi);
          }
       }
 
@@ -879,7 +879,7 @@ namespace GeneXus.Programs
             return null ;
          }
          set {
-            value.LoadCollection(sdt.gxTpr_Refer);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Refer);
          }
       }
 

@@ -46,9 +46,8 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 // A null Dados from the client throws here, because value.sdt is read without a
-				 // check.
-				 sdt.gxTpr_Dados = value.sdt;
+				 // A null Dados from the client is ignored here and leaves Dados as it is.
+				 if ( value != null ) sdt.gxTpr_Dados = value.sdt;
 			}
 		
 		}

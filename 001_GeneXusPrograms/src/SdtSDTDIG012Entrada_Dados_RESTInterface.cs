@@ -39,8 +39,8 @@ namespace GeneXus.Programs
             return new SdtSDTDig001Saida_RESTInterface(sdt.gxTpr_Sdtdig001saida) ; else return null;
          }
          set {
-            // Expects a non-null wrapper. Its inner sdt is stored by reference, not copied.
-            sdt.gxTpr_Sdtdig001saida = value.sdt;
+            // A null wrapper is ignored. Otherwise its inner sdt is stored by reference, not copied.
+            if ( value != null ) sdt.gxTpr_Sdtdig001saida = value.sdt;
          }
       }
       [DataMember( Name = "SDTDIG008SAIDA", Order = 1, EmitDefaultValue = false )]
@@ -50,7 +50,7 @@ namespace GeneXus.Programs
             return new SdtSDTDIG008Saida_RESTInterface(sdt.gxTpr_Sdtdig008saida) ; else return null;
          }
          set {
-            sdt.gxTpr_Sdtdig008saida = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sdtdig008saida = value.sdt;
          }
       }
       [DataMember( Name = "SDTDIG006ENTRADA", Order = 2, EmitDefaultValue = false )]
@@ -60,7 +60,7 @@ namespace GeneXus.Programs
             return new SdtSDTDIG006Entrada_RESTInterface(sdt.gxTpr_Sdtdig006entrada) ; else return null;
          }
          set {
-            sdt.gxTpr_Sdtdig006entrada = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sdtdig006entrada = value.sdt;
          }
       }
       /// <summary>

@@ -69,9 +69,9 @@ namespace GeneXus.Programs
             return new SdtSDTDIG012Entrada_Dados_RESTInterface(sdt.gxTpr_Dados) ; else return null;
          }
          set {
-            // Expects a non-null wrapper. The inner sdt reference is stored as it is, so the
+            // A null wrapper is ignored. The inner sdt reference is stored as it is, so the
             // payload and the wrapper share one Dados instance.
-            sdt.gxTpr_Dados = value.sdt;
+            if ( value != null ) sdt.gxTpr_Dados = value.sdt;
          }
       }
       #endregion

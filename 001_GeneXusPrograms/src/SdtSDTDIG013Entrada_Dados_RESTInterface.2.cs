@@ -42,8 +42,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // Expects a non-null wrapper, because value.sdt is read directly.
-            sdt.gxTpr_Sdtdig001saida = value.sdt;
+            // A null wrapper is ignored, because value.sdt is read only after a null check.
+            if ( value != null ) sdt.gxTpr_Sdtdig001saida = value.sdt;
          }
 
       }
@@ -59,7 +59,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Sdtdig015saida = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sdtdig015saida = value.sdt;
          }
 
       }

@@ -52,9 +52,9 @@ public class SdtSDTDIG013Entrada_RESTInterface : GxGenericCollectionItem<SdtSDTD
       }
 
       set {
-         // value must not be null. Its wrapped sdt is stored by reference, so later changes
+         // A null value is ignored. Its wrapped sdt is stored by reference, so later changes
          // through either object are seen by both.
-         sdt.gxTpr_Dados = value.sdt;
+         if ( value != null ) sdt.gxTpr_Dados = value.sdt;
       }
    }
 

@@ -258,8 +258,8 @@ namespace GeneXus.Programs {
 
          set {
             // The target collection is created on demand by the sdt getter and then filled from
-            // value. A null value throws.
-            value.LoadCollection( sdt.gxTpr_Sdtdigmeiospagamento);
+            // value. A null value is ignored.
+            if ( value != null ) value.LoadCollection( sdt.gxTpr_Sdtdigmeiospagamento);
          }
 
       }

@@ -155,7 +155,7 @@ namespace GeneXus.Programs
 				else return null;
 			}
 			set { 
-				 sdt.gxTpr_Sdtdig001saida = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Sdtdig001saida = value.sdt;
 			}
 		}
 

@@ -41,7 +41,7 @@ namespace GeneXus.Programs
 				else return null;
 			}
 			set { 
-				 sdt.gxTpr_Dados = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Dados = value.sdt;
 			}
 		}
 

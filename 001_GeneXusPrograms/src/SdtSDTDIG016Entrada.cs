@@ -192,7 +192,7 @@ namespace GeneXus.Programs
 			set { 
 				 // The setter stores the wrapped request object directly, so it is shared, not
 				 // copied into a new instance.
-				 sdt.gxTpr_Dados = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Dados = value.sdt;
 			}
 		}
 

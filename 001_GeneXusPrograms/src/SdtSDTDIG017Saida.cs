@@ -415,8 +415,8 @@ namespace GeneXus.Programs
 		  }
 
 		  set { 
-		  	// A null value throws here, because value.sdt is read without a null check.
-		  	sdt.gxTpr_Empresa = value.sdt;
+		  	// A null value is ignored here, as an absent member is.
+		  	if ( value != null ) sdt.gxTpr_Empresa = value.sdt;
                }
 	   }
 
@@ -428,7 +428,7 @@ namespace GeneXus.Programs
 		  }
 
 		  set { 
-		  	sdt.gxTpr_Campos = value.sdt;
+		  	if ( value != null ) sdt.gxTpr_Campos = value.sdt;
                }
 	   }
 

@@ -323,7 +323,7 @@ namespace GeneXus.Programs
 
 			set {
 				// Stores the wrapped object itself, not a copy.
-				sdt.gxTpr_Dados = value.sdt;
+				if ( value != null ) sdt.gxTpr_Dados = value.sdt;
 			}
 
 		}

@@ -308,8 +308,8 @@ namespace GeneXus.Programs
 			}
 		
 			set {
-				// A null value here throws, because .sdt is read from it.
-				sdt.gxTpr_Dados = value.sdt;
+				// A null value here is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Dados = value.sdt;
 			}
 		
 		}

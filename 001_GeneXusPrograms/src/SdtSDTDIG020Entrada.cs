@@ -198,7 +198,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Dados = value.sdt;
+				if ( value != null ) sdt.gxTpr_Dados = value.sdt;
 			}
 		}
 

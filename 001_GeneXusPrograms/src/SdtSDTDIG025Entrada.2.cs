@@ -714,8 +714,8 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				// Only the inner object is kept; a null value throws NullReferenceException here.
-				sdt.gxTpr_Dados = value.sdt;
+				// Only the inner object is kept; a null value leaves the member as it is.
+				if ( value != null ) sdt.gxTpr_Dados = value.sdt;
 			}
 		}
 

@@ -324,8 +324,8 @@ namespace GeneXus.Programs
 				return new SdtSDTDIG026Entrada_Dados_RESTInterface(sdt.gxTpr_Dados) ;
 			}
 			set {
-				// A null value here throws, because value.sdt is read without a check.
-				sdt.gxTpr_Dados = value.sdt;
+				// A null value here is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Dados = value.sdt;
 			}
 		}
 

@@ -77,7 +77,7 @@ namespace GeneXus.Programs
 			}
 			set { 
 				// Loads the incoming items into the existing list instead of replacing it.
-				value.LoadCollection(sdt.gxTpr_Cfemeiopag);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfemeiopag);
 			}
 		}
 

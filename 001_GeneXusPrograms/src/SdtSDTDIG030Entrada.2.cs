@@ -327,8 +327,8 @@ namespace GeneXus.Programs {
 
 			}
 			set { 
-				 // Assigning a null wrapper throws, because value.sdt is dereferenced.
-				 sdt.gxTpr_Dados = value.sdt;
+				 // Assigning a null wrapper leaves the member as it is.
+				 if ( value != null ) sdt.gxTpr_Dados = value.sdt;
 			}
 		}
 	

@@ -90,7 +90,7 @@ namespace GeneXus.Programs {
          set {
                 // Loads the items into sdt.gxTpr_Refer, which creates the collection if it is
                 // missing.
-                value.LoadCollection(sdt.gxTpr_Refer);
+                if ( value != null ) value.LoadCollection(sdt.gxTpr_Refer);
              }
       }
       #endregion

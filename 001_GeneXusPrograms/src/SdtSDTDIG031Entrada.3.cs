@@ -305,8 +305,8 @@ namespace GeneXus.Programs
 					return new GeneXus.Programs.SdtSDTDIG031Entrada_Dados_RESTInterface(sdt.gxTpr_Dados);
 				}
 			set { 
-					// A null value throws here, since .sdt is read from it.
-					sdt.gxTpr_Dados = value.sdt;
+					// A null value is ignored here, as an absent member is.
+					if ( value != null ) sdt.gxTpr_Dados = value.sdt;
 				}
 		}
 		#endregion

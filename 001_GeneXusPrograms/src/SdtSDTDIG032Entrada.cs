@@ -221,8 +221,8 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				// value must be non-null. Its wrapped object is stored itself, not copied.
-				sdt.gxTpr_Dados = value.sdt;
+				// A null value is ignored. Otherwise its wrapped object is stored itself, not copied.
+				if ( value != null ) sdt.gxTpr_Dados = value.sdt;
 			}
 
 		}

@@ -341,9 +341,9 @@ namespace GeneXus.Programs {
             return new SdtSDTDIG033Entrada_Dados_RESTInterface(sdt.gxTpr_Dados);
          }
 
-         // A null value throws here, because value.sdt is dereferenced.
+         // A null value is ignored here, as an absent member is.
          set {
-            sdt.gxTpr_Dados = value.sdt;
+            if ( value != null ) sdt.gxTpr_Dados = value.sdt;
          }
 
       }

@@ -460,8 +460,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // A null value throws here, because value.sdt is dereferenced.
-            sdt.gxTpr_Item = value.sdt;
+            // A null value is ignored here, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Item = value.sdt;
          }
 
       }

@@ -252,7 +252,7 @@ namespace GeneXus.Programs
 			set { 
 				// The incoming list is loaded into the native collection of the wrapped item
 				// instead of replacing the reference.
-				value.LoadCollection(sdt.gxTpr_Codi);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Codi);
 			}
 		}
 
@@ -263,7 +263,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTDIG033Entrada_Dados_Item_SubDescItem_RESTInterface>(sdt.gxTpr_Subdesc);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Subdesc);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subdesc);
 			}
 		}
 
@@ -274,7 +274,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTDIG033Entrada_Dados_Item_SubAdicItem_RESTInterface>(sdt.gxTpr_Subadic);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Subadic);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subadic);
 			}
 		}
 
@@ -285,7 +285,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTDIG033Entrada_Dados_Item_ItensRetPercItem_RESTInterface>(sdt.gxTpr_Itensretperc);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Itensretperc);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Itensretperc);
 			}
 		}
 

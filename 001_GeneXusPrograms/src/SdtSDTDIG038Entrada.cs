@@ -238,8 +238,8 @@ namespace GeneXus.Programs
             }
          }
          set {
-            // Expects a non-null wrapper, since value.sdt is read directly.
-            sdt.gxTpr_Dados = value.sdt;
+            // A null wrapper is ignored; otherwise value.sdt is read directly.
+            if ( value != null ) sdt.gxTpr_Dados = value.sdt;
          }
       }
       #endregion

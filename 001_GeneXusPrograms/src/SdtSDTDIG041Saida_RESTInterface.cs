@@ -78,8 +78,8 @@ namespace GeneXus.Programs
 				return new SdtSDTNUC027_RESTInterface(sdt.gxTpr_Sdtnuc027);
 			}
 			set { 
-				// A null value here throws, because value.sdt is read without a check.
-				sdt.gxTpr_Sdtnuc027 = value.sdt;
+				// A null value here is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Sdtnuc027 = value.sdt;
 			}
 		}
 		#endregion

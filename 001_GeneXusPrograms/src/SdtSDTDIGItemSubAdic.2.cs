@@ -491,7 +491,7 @@ namespace GeneXus.Programs {
          set {
             // The incoming JSON collection is loaded into the existing collection of the wrapped
             // object instead of replacing it.
-            value.LoadCollection(sdt.gxTpr_Subadi);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Subadi);
          }
 
       }

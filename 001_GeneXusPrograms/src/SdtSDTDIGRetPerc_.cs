@@ -329,7 +329,7 @@ namespace GeneXus.Programs {
          set {
             // On set, the incoming items are loaded into the collection returned by
             // sdt.gxTpr_Retperc, which that getter creates when absent.
-            value.LoadCollection(sdt.gxTpr_Retperc);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Retperc);
          }
       }
 

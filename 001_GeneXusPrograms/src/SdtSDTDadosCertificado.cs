@@ -426,7 +426,7 @@ namespace GeneXus.Programs
 			set {
 				// Stores the wrapper's inner object itself, so later changes through that wrapper
 				// affect this object.
-				sdt.gxTpr_Infogerais = value.sdt;
+				if ( value != null ) sdt.gxTpr_Infogerais = value.sdt;
 			}
 		}
 		[DataMember(Name="InfoRequerente", Order=1)]
@@ -436,7 +436,7 @@ namespace GeneXus.Programs
 				return new SdtSDTDadosCertificado_InfoRequerente_RESTInterface(sdt.gxTpr_Inforequerente) ;
 			}
 			set {
-				sdt.gxTpr_Inforequerente = value.sdt;
+				if ( value != null ) sdt.gxTpr_Inforequerente = value.sdt;
 			}
 		}
 		[DataMember(Name="InfoEmissor", Order=2)]
@@ -446,7 +446,7 @@ namespace GeneXus.Programs
 				return new SdtSDTDadosCertificado_InfoEmissor_RESTInterface(sdt.gxTpr_Infoemissor) ;
 			}
 			set {
-				sdt.gxTpr_Infoemissor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Infoemissor = value.sdt;
 			}
 		}
 		public SdtSDTDadosCertificado sdt

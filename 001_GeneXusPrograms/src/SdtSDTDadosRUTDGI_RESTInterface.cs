@@ -168,7 +168,7 @@ namespace GeneXus.Programs
 			set { 
 				// Items are loaded into the existing collection held by sdt. The wrapper keeps no
 				// list of its own.
-				value.LoadCollection(sdt.gxTpr_Contactos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Contactos);
 			}
 		}
 
@@ -183,7 +183,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Complementos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Complementos);
 			}
 		}
 
@@ -198,7 +198,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Giros);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Giros);
 			}
 		}
 
@@ -213,7 +213,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Erros);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Erros);
 			}
 		}
 

@@ -265,9 +265,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// The incoming value must not be null, since its wrapped item is read without a
-				// check.
-				sdt.gxTpr_Caratula = value.sdt;
+				// An incoming null value is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Caratula = value.sdt;
 			}
 
 		}
@@ -290,7 +289,7 @@ namespace GeneXus.Programs
 			set {
 				// Incoming items are loaded into the existing list, which the getter creates when
 				// it is missing.
-				value.LoadCollection(sdt.gxTpr_Detallesoluciones);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detallesoluciones);
 			}
 
 		}
@@ -311,7 +310,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Detalleclientes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalleclientes);
 			}
 
 		}

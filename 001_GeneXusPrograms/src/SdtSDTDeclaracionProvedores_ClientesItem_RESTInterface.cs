@@ -144,7 +144,7 @@ namespace GeneXus.Programs
          set {
             // Deserialized solution items are loaded into the wrapped item's own collection rather
             // than replacing it.
-            value.LoadCollection(sdt.gxTpr_Soluciones);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Soluciones);
          }
 
       }

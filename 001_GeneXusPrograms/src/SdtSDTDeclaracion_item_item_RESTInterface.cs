@@ -107,7 +107,7 @@ namespace GeneXus.Programs {
 				else return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Processos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Processos);
 			}
 		}
 		#endregion 

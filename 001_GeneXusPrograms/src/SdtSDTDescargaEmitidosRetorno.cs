@@ -204,8 +204,8 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				// A null value throws here, since its sdt is read without a check.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// A null value is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 
 		}
@@ -225,7 +225,7 @@ namespace GeneXus.Programs {
 			set {
 				// Items are loaded into the existing list, created on demand by the getter, rather
 				// than replacing it.
-				value.LoadCollection(sdt.gxTpr_Listacfe);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Listacfe);
 			}
 
 		}

@@ -598,8 +598,8 @@ namespace GeneXus.Programs
 			}
 			set { 
 				// Items are loaded into the getter's collection, which is created if missing. A
-				// null value throws here.
-				value.LoadCollection(sdt.gxTpr_Cfesespecificos);
+				// null value is ignored here.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfesespecificos);
 			}
 		}
 

@@ -250,9 +250,9 @@ namespace GeneXus.Programs
             }
          }
 
-         // Shares the wrapped header object rather than copying it. The value must not be null.
+         // Shares the wrapped header object rather than copying it. A null value is ignored.
          set {
-            sdt.gxTpr_Encabezado = value.sdt;
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
 
       }
@@ -274,7 +274,7 @@ namespace GeneXus.Programs
          // Reading sdt.gxTpr_Respuestadescargacferecibidos creates the list if it is absent, and
          // the items are then loaded into it.
          set {
-            value.LoadCollection(sdt.gxTpr_Respuestadescargacferecibidos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Respuestadescargacferecibidos);
          }
 
       }

@@ -147,8 +147,8 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				// A null CFE in the incoming request would throw on value.sdt.
-				sdt.gxTpr_Cfe = value.sdt;
+				// A null CFE in the incoming request is ignored, as an absent one is.
+				if ( value != null ) sdt.gxTpr_Cfe = value.sdt;
 			}
 		}
 

@@ -402,9 +402,9 @@ namespace GeneXus.Programs
          }
 
          set {
-            // The setter dereferences value, so an explicit null for this member during
-            // deserialization would throw.
-            sdt.gxTpr_Dadoscompletos = value.sdt;
+            // An explicit null for this member during deserialization is ignored, as an absent
+            // member is.
+            if ( value != null ) sdt.gxTpr_Dadoscompletos = value.sdt;
          }
 
       }
@@ -423,7 +423,7 @@ namespace GeneXus.Programs
 
          set {
             // Copies the incoming items into the existing sdt collection rather than replacing it.
-            value.LoadCollection(sdt.gxTpr_Erros);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Erros);
          }
 
       }

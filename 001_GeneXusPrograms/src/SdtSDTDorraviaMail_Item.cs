@@ -600,8 +600,8 @@ namespace GeneXus.Programs {
 			}
 			set {
 				// This adds the incoming items into the existing collection; it does not replace
-				// it. A null value throws.
-				value.LoadCollection( sdt.gxTpr_Attachments);
+				// it. A null value is ignored.
+				if ( value != null ) value.LoadCollection( sdt.gxTpr_Attachments);
 			}
 		}
 

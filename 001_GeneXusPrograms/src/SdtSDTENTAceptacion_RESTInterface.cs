@@ -95,7 +95,7 @@ namespace GeneXus.Programs
 			set { 
 				// Setting copies the incoming items into the existing inner collection rather than
 				// replacing it.
-				value.LoadCollection(sdt.gxTpr_Ackcfe);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Ackcfe);
 			}
 		}
 
@@ -240,7 +240,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Ackcfe_det);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Ackcfe_det);
 			}
 		}
 
@@ -337,7 +337,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Motivosrechazo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Motivosrechazo);
 			}
 		}
 

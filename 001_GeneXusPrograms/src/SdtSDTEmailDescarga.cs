@@ -543,8 +543,8 @@ namespace GeneXus.Programs
 			set
 			{
 				// Items are loaded into the wrapped record's collection, which its getter creates
-				// if absent. value is dereferenced without a check, so it must not be null.
-				value.LoadCollection(sdt.gxTpr_Anexos);
+				// if absent. A null value is ignored, as an absent member is.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Anexos);
 			}
 		}
 

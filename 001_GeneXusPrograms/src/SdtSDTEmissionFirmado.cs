@@ -202,7 +202,7 @@ namespace GeneXus.Programs
 			}
 			set { 
 				// Stores the inner object of the given wrapper as the header.
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 		[DataMember(Name="CFEXML", Order=1)]

@@ -336,7 +336,7 @@ namespace GeneXus.Programs {
             return new SdtSDTEmissionPDE_Encabezado_RESTInterface(sdt.gxTpr_Encabezado) ;
          }
          set {
-            sdt.gxTpr_Encabezado = value.sdt;
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
       }
 
@@ -347,7 +347,7 @@ namespace GeneXus.Programs {
             return new SdtSDTEmissionPDE_Datos_RESTInterface(sdt.gxTpr_Datos) ;
          }
          set {
-            sdt.gxTpr_Datos = value.sdt;
+            if ( value != null ) sdt.gxTpr_Datos = value.sdt;
          }
       }
 

@@ -330,10 +330,9 @@ namespace GeneXus.Programs
 			get { 
 				return new SdtSDTEmissionPDERetorno_Encabezado_RESTInterface(sdt.gxTpr_Encabezado);
 			}
-			// The setter dereferences value, so a null Encabezado in the request cannot be stored
-			// through this path.
+			// A null Encabezado in the request is ignored and leaves the stored one as it is.
 			set { 
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -344,7 +343,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEmissionPDERetorno_Datos_RESTInterface(sdt.gxTpr_Datos);
 			}
 			set { 
-				sdt.gxTpr_Datos = value.sdt;
+				if ( value != null ) sdt.gxTpr_Datos = value.sdt;
 			}
 		}
 		#endregion

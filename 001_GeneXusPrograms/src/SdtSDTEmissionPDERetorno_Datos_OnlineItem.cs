@@ -89,8 +89,8 @@ namespace GeneXus.Programs {
 			}
 			set {
 				// Loads the items into the wrapped object's collection, creating it first if
-				// absent; value must not be null.
-				value.LoadCollection(sdt.gxTpr_Cfe);
+				// absent; a null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfe);
 			}
 		}
 

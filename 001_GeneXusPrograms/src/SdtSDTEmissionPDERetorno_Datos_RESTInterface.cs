@@ -24,7 +24,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTEmissionPDERetorno_Datos_OfflineItem_RESTInterface>(sdt.gxTpr_Offline);
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Offline);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Offline);
 			}
 		}
 
@@ -35,7 +35,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTEmissionPDERetorno_Datos_OnlineItem_RESTInterface>(sdt.gxTpr_Online);
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Online);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Online);
 			}
 		}
 

@@ -97,7 +97,7 @@ namespace GeneXus.Programs
 			set {
 				// The incoming items are loaded into the existing sdt collection, and the
 				// collection itself is never replaced.
-				value.LoadCollection(sdt.gxTpr_Erros);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Erros);
 			}
 		}
 

@@ -329,9 +329,9 @@ namespace GeneXus.Programs
          }
 
          set {
-            // The incoming collection must not be null. Reading sdt.gxTpr_Offline creates the
+            // A null incoming collection is ignored. Reading sdt.gxTpr_Offline creates the
             // target list if it is missing, and marks it dirty.
-            value.LoadCollection( sdt.gxTpr_Offline);
+            if ( value != null ) value.LoadCollection( sdt.gxTpr_Offline);
          }
 
       }
@@ -351,9 +351,9 @@ namespace GeneXus.Programs
          }
 
          set {
-            // Same rules as Offline: the value must not be null, and the target list is created if
+            // Same rules as Offline: a null value is ignored, and the target list is created if
             // it is absent.
-            value.LoadCollection( sdt.gxTpr_Online);
+            if ( value != null ) value.LoadCollection( sdt.gxTpr_Online);
          }
 
       }

@@ -110,7 +110,7 @@ namespace GeneXus.Programs {
 
 			set { 
 				// Items are loaded into the record's own list, which its getter creates on demand.
-				value.LoadCollection(sdt.gxTpr_Erros);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Erros);
 			}
 		}
 		#endregion Rest Properties

@@ -272,7 +272,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -286,7 +286,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Filtros = value.sdt;
+				if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
 			}
 		}
 

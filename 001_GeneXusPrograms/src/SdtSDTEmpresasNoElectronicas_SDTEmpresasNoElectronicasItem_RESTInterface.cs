@@ -70,8 +70,8 @@ namespace GeneXus.Programs {
 
 			set {
 				// Incoming items are loaded into the wrapped item's existing collection rather
-				// than replacing it, so value must not be null.
-				value.LoadCollection(sdt.gxTpr_Email);
+				// than replacing it; a null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Email);
 			}
 
 		}

@@ -392,7 +392,7 @@ namespace GeneXus.Programs
 			set {
 				// Stores the wrapped object itself. Later changes through the wrapper reach this
 				// request.
-				sdt.gxTpr_Sdtestudiante = value.sdt;
+				if ( value != null ) sdt.gxTpr_Sdtestudiante = value.sdt;
 			}
 		}
 
@@ -404,7 +404,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set {
-				sdt.gxTpr_Sdtresponsable = value.sdt;
+				if ( value != null ) sdt.gxTpr_Sdtresponsable = value.sdt;
 			}
 		}
 
@@ -416,7 +416,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set {
-				sdt.gxTpr_Sdtfinanciero = value.sdt;
+				if ( value != null ) sdt.gxTpr_Sdtfinanciero = value.sdt;
 			}
 		}
 
@@ -432,7 +432,7 @@ namespace GeneXus.Programs
 			set {
 				// Items are loaded into the existing list, which the getter creates when absent,
 				// instead of replacing it.
-				value.LoadCollection(sdt.gxTpr_Sdtcuotas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtcuotas);
 			}
 		}
 		#endregion

@@ -364,8 +364,8 @@ namespace GeneXus.Programs {
        }
 
        set {
-          // A null incoming value makes value.sdt throw, so REST clients must send both parts.
-          sdt.gxTpr_Encabezado = value.sdt;
+          // A null incoming value is ignored, leaving that part as it is, as an absent one does.
+          if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
        }
     }
 
@@ -377,7 +377,7 @@ namespace GeneXus.Programs {
        }
 
        set {
-          sdt.gxTpr_Filtros = value.sdt;
+          if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
        }
     }
 

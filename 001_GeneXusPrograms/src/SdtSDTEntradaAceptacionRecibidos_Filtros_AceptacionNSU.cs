@@ -72,7 +72,7 @@ public class SdtSDTEntradaAceptacionRecibidos_Filtros_AceptacionNSU_RESTInterfac
 			else return null;
 		}
 		set {
-			value.LoadCollection(sdt.gxTpr_Motivosrechazo);
+			if ( value != null ) value.LoadCollection(sdt.gxTpr_Motivosrechazo);
 		}
 	}
 

@@ -476,7 +476,7 @@ public class SdtSDTEntradaAceptacionRecibidos_Filtros_CFE_RESTInterface : GxGene
 
          // Incoming items are loaded into the wrapped list, which the getter creates on demand.
          set {
-            value.LoadCollection(sdt.gxTpr_Motivosrechazo);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Motivosrechazo);
          }
       }
 

@@ -35,7 +35,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTEntradaAceptacionRecibidos_Filtros_CFE_RESTInterface>(sdt.gxTpr_Aceptacion) ;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Aceptacion);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aceptacion);
 			}
 		}
 
@@ -46,7 +46,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEntradaAceptacionRecibidos_Filtros_AceptacionNSU_RESTInterface(sdt.gxTpr_Aceptacionnsu) ;
 			}
 			set {
-				sdt.gxTpr_Aceptacionnsu = value.sdt;
+				if ( value != null ) sdt.gxTpr_Aceptacionnsu = value.sdt;
 			}
 		}
 

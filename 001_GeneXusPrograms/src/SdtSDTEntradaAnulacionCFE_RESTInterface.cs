@@ -29,7 +29,7 @@ public class SdtSDTEntradaAnulacionCFE_RESTInterface : GxGenericCollectionItem<S
 			return new SdtSDTEntradaAnulacionCFE_Encabezado_RESTInterface(sdt.gxTpr_Encabezado); 
 		}
 		set { 
-			 sdt.gxTpr_Encabezado = value.sdt; 
+			 if ( value != null ) sdt.gxTpr_Encabezado = value.sdt; 
 		}
 	}
 
@@ -42,7 +42,7 @@ public class SdtSDTEntradaAnulacionCFE_RESTInterface : GxGenericCollectionItem<S
 		set { 
 			// Setting loads the incoming items into the existing collection rather than replacing
 			// the instance.
-			value.LoadCollection(sdt.gxTpr_Anulacioncfe);
+			if ( value != null ) value.LoadCollection(sdt.gxTpr_Anulacioncfe);
 		}
 	}
 

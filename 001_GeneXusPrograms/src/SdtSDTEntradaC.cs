@@ -420,7 +420,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set {
-				sdt.gxTpr_Sdtresponsable = value.sdt;
+				if ( value != null ) sdt.gxTpr_Sdtresponsable = value.sdt;
 			}
 		}
 
@@ -432,7 +432,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set {
-				sdt.gxTpr_Sdtfinanciero = value.sdt;
+				if ( value != null ) sdt.gxTpr_Sdtfinanciero = value.sdt;
 			}
 		}
 
@@ -446,7 +446,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Sdtcuotas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtcuotas);
 			}
 		}
 
@@ -461,7 +461,7 @@ namespace GeneXus.Programs
 			set {
 				// Students are appended through LoadCollection into the list returned by
 				// gxTpr_Sdtgrupo. That getter also sets the group flag to 0.
-				value.LoadCollection(sdt.gxTpr_Sdtgrupo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtgrupo);
 			}
 		}
 		#endregion

@@ -41,7 +41,7 @@ namespace GeneXus.Programs {
 
 			// Goes through the SDT setter, which marks the child set and dirty.
 			set { 
-				 sdt.gxTpr_Datoscae = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Datoscae = value.sdt;
 			}
 
 		}
@@ -61,7 +61,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				 sdt.gxTpr_Datoscertificado = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Datoscertificado = value.sdt;
 			}
 
 		}

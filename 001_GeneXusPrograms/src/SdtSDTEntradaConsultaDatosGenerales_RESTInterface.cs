@@ -219,7 +219,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 
 		}
@@ -237,7 +237,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Filtros = value.sdt;
+				if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
 			}
 
 		}

@@ -204,8 +204,8 @@ namespace GeneXus.Programs
 			} 
 			set{ 
 				// Incoming items are loaded into the existing or lazily created list, not
-				// replaced; value must be non-null or this throws.
-				value.LoadCollection(sdt.gxTpr_Itemsespecificos);
+				// replaced; a null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Itemsespecificos);
 			}
 		
 		}

@@ -38,9 +38,9 @@ namespace GeneXus.Programs
 					return null;
 				} 
 			set { 
-				 // A JSON null for this member makes value null and throws; clients must send an
-				 // object or omit it.
-				 sdt.gxTpr_Encabezado = value.sdt;
+				 // A JSON null for this member is ignored, so it acts as if the member were
+				 // omitted.
+				 if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -56,7 +56,7 @@ namespace GeneXus.Programs
 					return null;
 				} 
 			set { 
-				 sdt.gxTpr_Filtros = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
 			}
 		}
 

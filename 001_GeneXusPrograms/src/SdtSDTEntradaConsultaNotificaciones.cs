@@ -376,8 +376,8 @@ namespace GeneXus.Programs
 				return new SdtSDTEntradaConsultaNotificaciones_Encabezado_RESTInterface(sdt.gxTpr_Encabezado) ;
 			}
 			set {
-				// A null value throws here, since value.sdt is read without a check.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// A null value is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -388,7 +388,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEntradaConsultaNotificaciones_Filtros_RESTInterface(sdt.gxTpr_Filtros) ;
 			}
 			set {
-				sdt.gxTpr_Filtros = value.sdt;
+				if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
 			}
 		}
 

@@ -38,9 +38,9 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 // Assigns the wrapped header object itself. A null value here would throw,
-				 // because value.sdt is read first.
-				 sdt.gxTpr_Encabezado = value.sdt;
+				 // Assigns the wrapped header object itself. A null value here is ignored,
+				 // as an absent member is.
+				 if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -52,7 +52,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Datosrut = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Datosrut = value.sdt;
 			}
 		}
 

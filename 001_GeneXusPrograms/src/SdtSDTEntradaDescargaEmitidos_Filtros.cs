@@ -460,10 +460,10 @@ namespace GeneXus.Programs {
 				if (sdt.ShouldSerializegxTpr_Cfesespecificos_GxSimpleCollection_Json()) return new GxGenericCollection<SdtSDTEntradaDescargaEmitidos_Filtros_CFEsEspecificosItem_RESTInterface>(sdt.gxTpr_Cfesespecificos);
 				else return null;
 			}
-			// A null value in an incoming request throws here; otherwise the items are loaded into
+			// A null value in an incoming request is ignored; otherwise the items are loaded into
 			// the existing list, which the getter creates and marks dirty.
 			set {
-				value.LoadCollection(sdt.gxTpr_Cfesespecificos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfesespecificos);
 			}
 		}
 

@@ -205,8 +205,8 @@ namespace GeneXus.Programs
 					return null;
 				} 
 			set { 
-				 // value must be non-null; a JSON null here throws while setting.
-				 sdt.gxTpr_Encabezado = value.sdt;
+				 // A JSON null here is ignored, as an absent member is.
+				 if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -222,7 +222,7 @@ namespace GeneXus.Programs
 					return null;
 				} 
 			set { 
-				 sdt.gxTpr_Filtros = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
 			}
 		}
 

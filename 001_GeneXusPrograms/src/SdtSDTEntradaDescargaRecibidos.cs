@@ -228,7 +228,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set {
-				 sdt.gxTpr_Encabezado = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -242,7 +242,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set {
-				 sdt.gxTpr_Filtros = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
 			}
 		}
 

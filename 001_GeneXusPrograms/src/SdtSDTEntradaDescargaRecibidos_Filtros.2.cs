@@ -564,7 +564,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTEntradaDescargaRecibidos_Filtros_CFEItem_RESTInterface>(sdt.gxTpr_Cfe);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Cfe);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfe);
 			}
 		}
 

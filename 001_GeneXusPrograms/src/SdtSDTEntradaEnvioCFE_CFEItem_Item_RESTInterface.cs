@@ -44,8 +44,8 @@ namespace GeneXus.Programs{
 			set { 
 				// The setter copies the incoming items into the record's existing list instead of
 				// replacing the list. A null value, such as an explicit null in the payload,
-				// throws here.
-				value.LoadCollection(sdt.gxTpr_Coditem);
+				// is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Coditem);
 			}
 		
 		}
@@ -169,7 +169,7 @@ namespace GeneXus.Programs{
 				return new GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_Item_SubDescuentoItem_RESTInterface>(sdt.gxTpr_Subdescuento); 
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Subdescuento);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subdescuento);
 			}
 		
 		}
@@ -209,7 +209,7 @@ namespace GeneXus.Programs{
 				return new GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_Item_SubRecargoItem_RESTInterface>(sdt.gxTpr_Subrecargo); 
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Subrecargo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subrecargo);
 			}
 		
 		}
@@ -225,7 +225,7 @@ namespace GeneXus.Programs{
 				return new GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem_RESTInterface>(sdt.gxTpr_Retencpercep); 
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Retencpercep);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Retencpercep);
 			}
 		
 		}

@@ -603,7 +603,7 @@ namespace GeneXus.Programs {
          set {
             // The setter loads the incoming items into the existing SDT collection rather than
             // replacing the collection reference.
-            value.LoadCollection(sdt.gxTpr_Retencperceptot);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Retencperceptot);
          }
       }
 

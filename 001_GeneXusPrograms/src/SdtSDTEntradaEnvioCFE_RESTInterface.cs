@@ -43,8 +43,8 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				// The setter keeps the inner object of the wrapper, so a null value throws here.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// The setter keeps the inner object of the wrapper; a null value is ignored.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -57,8 +57,8 @@ namespace GeneXus.Programs {
 
 			set {
 				// Loads the incoming items into the existing collection instead of replacing it. A
-				// null value throws.
-				value.LoadCollection(sdt.gxTpr_Cfe);
+				// null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfe);
 			}
 		}
 

@@ -361,8 +361,8 @@ public class SdtSDTEntradaImpresion_RESTInterface : GxGenericCollectionItem<SdtS
  			return  new SdtSDTEntradaImpresion_Encabezado_RESTInterface(sdt.gxTpr_Encabezado) ;
   		}
  		set { 
- 			// A null value from the client throws here when .sdt is read.
- 			sdt.gxTpr_Encabezado = value.sdt ;
+ 			// A null value from the client is ignored here, as an absent member is.
+ 			if ( value != null ) sdt.gxTpr_Encabezado = value.sdt ;
  		 }
  	}
 
@@ -373,7 +373,7 @@ public class SdtSDTEntradaImpresion_RESTInterface : GxGenericCollectionItem<SdtS
  			return  new SdtSDTEntradaImpresion_Filtros_RESTInterface(sdt.gxTpr_Filtros) ;
   		}
  		set { 
- 			sdt.gxTpr_Filtros = value.sdt ;
+ 			if ( value != null ) sdt.gxTpr_Filtros = value.sdt ;
  		 }
  	}
 	#endregion

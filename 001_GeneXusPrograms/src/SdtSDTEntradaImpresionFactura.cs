@@ -328,8 +328,8 @@ namespace GeneXus.Programs {
 
          set {
             // The inbound wrapper's record is attached as it is, not copied. A null wrapper
-            // throws.
-            sdt.gxTpr_Encabezado = value.sdt;
+            // is ignored.
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
 
       }
@@ -342,7 +342,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Filtros = value.sdt;
+            if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
          }
 
       }

@@ -125,7 +125,7 @@ namespace GeneXus.Programs
          set {
             // Stores the wrapped object by reference, so later changes made through the wrapper
             // reach this filter.
-            sdt.gxTpr_Cfesfaixa = value.sdt;
+            if ( value != null ) sdt.gxTpr_Cfesfaixa = value.sdt;
          }
 
       }
@@ -142,7 +142,7 @@ namespace GeneXus.Programs
          set {
             // Reading sdt.gxTpr_Cfesespecificos creates the list if it is missing, so the items
             // are loaded into an existing collection.
-            value.LoadCollection(sdt.gxTpr_Cfesespecificos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfesespecificos);
          }
 
       }
@@ -157,7 +157,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Confimpresion = value.sdt;
+            if ( value != null ) sdt.gxTpr_Confimpresion = value.sdt;
          }
 
       }

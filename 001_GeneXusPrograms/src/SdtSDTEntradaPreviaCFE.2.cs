@@ -215,8 +215,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// Setting null here throws, because value.sdt is read with no check.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// A null value here is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 
 		}
@@ -234,7 +234,7 @@ namespace GeneXus.Programs
 			set {
 				// Incoming items are loaded into the existing list through the lazy getter, which
 				// creates it when missing, rather than replacing it.
-				value.LoadCollection(sdt.gxTpr_Cfe);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfe);
 			}
 
 		}

@@ -38,8 +38,8 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				// Shares the incoming wrapper's sdt instead of copying it; a null value throws.
-				sdt.gxTpr_Codbarjalvarix = value.sdt;
+				// Shares the incoming wrapper's sdt instead of copying it; a null value is ignored.
+				if ( value != null ) sdt.gxTpr_Codbarjalvarix = value.sdt;
 			}
 		}
 
@@ -56,7 +56,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Codbarabitab = value.sdt;
+				if ( value != null ) sdt.gxTpr_Codbarabitab = value.sdt;
 			}
 		}
 

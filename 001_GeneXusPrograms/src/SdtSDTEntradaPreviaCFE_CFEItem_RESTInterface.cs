@@ -47,9 +47,8 @@ namespace GeneXus.Programs
 			 }
 
 			 set {
-				// Only the wrapped object is kept; a null value throws here because value.sdt is
-				// read without a check.
-				sdt.gxTpr_Iddoc = value.sdt;
+				// Only the wrapped object is kept; a null value leaves the member as it is.
+				if ( value != null ) sdt.gxTpr_Iddoc = value.sdt;
 			 }
 
 		}
@@ -66,7 +65,7 @@ namespace GeneXus.Programs
 			 }
 
 			 set {
-				sdt.gxTpr_Emisor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Emisor = value.sdt;
 			 }
 
 		}
@@ -83,7 +82,7 @@ namespace GeneXus.Programs
 			 }
 
 			 set {
-				sdt.gxTpr_Receptor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Receptor = value.sdt;
 			 }
 
 		}
@@ -100,7 +99,7 @@ namespace GeneXus.Programs
 			 }
 
 			 set {
-				sdt.gxTpr_Mandante = value.sdt;
+				if ( value != null ) sdt.gxTpr_Mandante = value.sdt;
 			 }
 
 		}
@@ -117,7 +116,7 @@ namespace GeneXus.Programs
 			 }
 
 			 set {
-				sdt.gxTpr_Propietariomercaderia = value.sdt;
+				if ( value != null ) sdt.gxTpr_Propietariomercaderia = value.sdt;
 			 }
 
 		}
@@ -134,7 +133,7 @@ namespace GeneXus.Programs
 			 }
 
 			 set {
-				sdt.gxTpr_Totales = value.sdt;
+				if ( value != null ) sdt.gxTpr_Totales = value.sdt;
 			 }
 
 		}
@@ -153,7 +152,7 @@ namespace GeneXus.Programs
 			 }
 
 			 set {
-				sdt.gxTpr_Codbarras = value.sdt;
+				if ( value != null ) sdt.gxTpr_Codbarras = value.sdt;
 			 }
 
 		}
@@ -174,7 +173,7 @@ namespace GeneXus.Programs
 			 set {
 				 // Incoming items are loaded into the existing list of the wrapped object rather
 				 // than replacing it, so the wrapped object keeps its own collection instance.
-				 value.LoadCollection(sdt.gxTpr_Detalle);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalle);
 			 }
 
 		}
@@ -191,7 +190,7 @@ namespace GeneXus.Programs
 			 }
 
 			 set {
-				 value.LoadCollection(sdt.gxTpr_Subtotinfo);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Subtotinfo);
 			 }
 
 		}
@@ -208,7 +207,7 @@ namespace GeneXus.Programs
 			 }
 
 			 set {
-				 value.LoadCollection(sdt.gxTpr_Dscrcgglobal);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Dscrcgglobal);
 			 }
 
 		}
@@ -225,7 +224,7 @@ namespace GeneXus.Programs
 			 }
 
 			 set {
-				 value.LoadCollection(sdt.gxTpr_Mediospago);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Mediospago);
 			 }
 
 		}
@@ -242,7 +241,7 @@ namespace GeneXus.Programs
 			 }
 
 			 set {
-				 value.LoadCollection(sdt.gxTpr_Referencia);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencia);
 			 }
 
 		}

@@ -252,9 +252,9 @@ namespace GeneXus.Programs
 			}
 
 			// Incoming items are loaded into the wrapped object's existing collection instead of
-			// replacing the reference; a null value here throws.
+			// replacing the reference; a null value here is ignored.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Retencperceptot);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Retencperceptot);
 				}
 		}
 

@@ -379,8 +379,8 @@ namespace GeneXus.Programs
 				return new SdtSDTEntradaRegistroEmpresa_Encabezado_RESTInterface(sdt.gxTpr_Encabezado) ;
 			}
 			set {
-				// A null value here throws, because value.sdt is dereferenced.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// A null value here is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -391,7 +391,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEntradaRegistroEmpresa_Empresa_RESTInterface(sdt.gxTpr_Empresa) ;
 			}
 			set {
-				sdt.gxTpr_Empresa = value.sdt;
+				if ( value != null ) sdt.gxTpr_Empresa = value.sdt;
 			}
 		}
 

@@ -38,9 +38,9 @@ namespace GeneXus.Programs
 				return new SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfHoja_ConfHojaA4_RESTInterface(sdt.gxTpr_Confhojaa4);
 
 			}
-			// A null value throws here, because value.sdt is dereferenced without a check.
+			// A null value is ignored here, as an absent member is.
 			set { 
-				 sdt.gxTpr_Confhojaa4 = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Confhojaa4 = value.sdt;
 			}
 		}
 
@@ -52,7 +52,7 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				 sdt.gxTpr_Confhojaa5 = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Confhojaa5 = value.sdt;
 			}
 		}
 

@@ -48,8 +48,8 @@ namespace GeneXus.Programs
 
          set {
             // The nested object from the incoming wrapper is stored by reference. A null value
-            // throws an exception when .sdt is read.
-            sdt.gxTpr_Confrollo80 = value.sdt;
+            // is ignored, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Confrollo80 = value.sdt;
          }
 
       }
@@ -62,7 +62,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Confrollo110 = value.sdt;
+            if ( value != null ) sdt.gxTpr_Confrollo110 = value.sdt;
          }
 
       }

@@ -39,9 +39,9 @@ namespace GeneXus.Programs
 				return new SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfGeneral_RESTInterface(sdt.gxTpr_Confgeneral);
 
 			}
-			// Only the wrapped record is kept, not the wrapper itself; a null value throws here.
+			// Only the wrapped record is kept, not the wrapper itself; a null value is ignored.
 			set { 
-				 sdt.gxTpr_Confgeneral = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Confgeneral = value.sdt;
 			}
 		}
 
@@ -53,7 +53,7 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				 sdt.gxTpr_Confhoja = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Confhoja = value.sdt;
 			}
 		}
 
@@ -65,7 +65,7 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				 sdt.gxTpr_Confrollo = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Confrollo = value.sdt;
 			}
 		}
 
@@ -77,7 +77,7 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				 sdt.gxTpr_Confimpresion = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Confimpresion = value.sdt;
 			}
 		}
 

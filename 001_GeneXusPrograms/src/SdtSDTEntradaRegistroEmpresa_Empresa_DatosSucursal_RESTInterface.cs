@@ -214,8 +214,8 @@ namespace GeneXus.Programs
 			}
 			set { 
 				// The incoming items are loaded into the sdt's existing collection instead of
-				// replacing it. The value must not be null.
-				value.LoadCollection(sdt.gxTpr_Codigossucursal);
+				// replacing it. A null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Codigossucursal);
 			}
 
 		}
@@ -233,7 +233,7 @@ namespace GeneXus.Programs
 			set { 
 				// The sdt takes the wrapper's inner object by reference, so later changes made
 				// through that wrapper also reach this sdt.
-				sdt.gxTpr_Licenciamento = value.sdt;
+				if ( value != null ) sdt.gxTpr_Licenciamento = value.sdt;
 			}
 		}
 
@@ -247,8 +247,8 @@ namespace GeneXus.Programs
 			}
 			set { 
 				// Works the same as CodigosSucursal: items are loaded into the existing
-				// collection, and the value must not be null.
-				value.LoadCollection(sdt.gxTpr_Usuarios);
+				// collection, and a null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Usuarios);
 			}
 
 		}
@@ -262,7 +262,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set { 
-				sdt.gxTpr_Confintegracion = value.sdt;
+				if ( value != null ) sdt.gxTpr_Confintegracion = value.sdt;
 			}
 		}
 
@@ -275,7 +275,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set { 
-				sdt.gxTpr_Impresion = value.sdt;
+				if ( value != null ) sdt.gxTpr_Impresion = value.sdt;
 			}
 		}
 

@@ -37,8 +37,8 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 // value is dereferenced, so a null value throws here.
-				 sdt.gxTpr_Datosempresa = value.sdt;
+				 // A null value is ignored here, as an absent member is.
+				 if ( value != null ) sdt.gxTpr_Datosempresa = value.sdt;
 			}
 		}
 
@@ -53,7 +53,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Datosenvioemail = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Datosenvioemail = value.sdt;
 			}
 		}
 
@@ -68,7 +68,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Datosdescargaemail = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Datosdescargaemail = value.sdt;
 			}
 		}
 
@@ -83,7 +83,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Tipoemision = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Tipoemision = value.sdt;
 			}
 		}
 
@@ -98,7 +98,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Certificadodigital = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Certificadodigital = value.sdt;
 			}
 		}
 
@@ -115,7 +115,7 @@ namespace GeneXus.Programs
 			set { 
 				// Items are loaded into the collection returned by the record's getter, which
 				// creates that collection if it is missing.
-				value.LoadCollection(sdt.gxTpr_Sucursales);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sucursales);
 			}
 		}
 
@@ -130,7 +130,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Soluciones);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Soluciones);
 			}
 		}
 		#endregion

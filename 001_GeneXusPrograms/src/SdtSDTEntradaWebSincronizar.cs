@@ -323,9 +323,9 @@ public class SdtSDTEntradaWebSincronizar_RESTInterface : GxGenericCollectionItem
          return new SdtSDTEntradaWebSincronizar_Encabezado_RESTInterface(sdt.gxTpr_Encabezado) ;
       }
 
-      // A null value from the client throws here, because .sdt is read from it.
+      // A null value from the client is ignored here, as an absent member is.
       set {
-         sdt.gxTpr_Encabezado = value.sdt;
+         if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
       }
 
    }
@@ -338,7 +338,7 @@ public class SdtSDTEntradaWebSincronizar_RESTInterface : GxGenericCollectionItem
       }
 
       set {
-         sdt.gxTpr_Datos = value.sdt;
+         if ( value != null ) sdt.gxTpr_Datos = value.sdt;
       }
 
    }

@@ -209,8 +209,8 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				 // A null incoming header throws here, since value.sdt is read without a check.
-				 sdt.gxTpr_Encabezado = value.sdt;
+				 // A null incoming header is ignored here, as an absent one is.
+				 if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -224,7 +224,7 @@ namespace GeneXus.Programs
 			set {
 				// Incoming items load into the list from the getter, which creates the list first
 				// if needed.
-				value.LoadCollection(sdt.gxTpr_Cfe);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfe);
 			}
 		}
 

@@ -762,10 +762,10 @@ namespace GeneXus.Programs
 				if (sdt.ShouldSerializegxTpr_Iddoc_Json()) return new SdtSDTEnvioCFEMob_CFEItem_IdDoc_RESTInterface(sdt.gxTpr_Iddoc) ; else return null;
 			}
 
-			// The incoming value must be non-null, because its sdt is read directly. The wrapped
+			// A null incoming value is ignored; otherwise its sdt is read directly. The wrapped
 			// child is assigned by reference, not copied.
 			set { 
-				sdt.gxTpr_Iddoc = value.sdt; 
+				if ( value != null ) sdt.gxTpr_Iddoc = value.sdt; 
 			}
 
 		}
@@ -778,7 +778,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Receptor = value.sdt; 
+				if ( value != null ) sdt.gxTpr_Receptor = value.sdt; 
 			}
 
 		}
@@ -791,7 +791,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Totales = value.sdt; 
+				if ( value != null ) sdt.gxTpr_Totales = value.sdt; 
 			}
 
 		}
@@ -808,9 +808,9 @@ namespace GeneXus.Programs
 
 			// Items are loaded into the record's existing collection, which the getter creates
 			// when absent. The property is never replaced, so the _N flag for Detalle is not
-			// cleared by this path. The incoming value must be non-null.
+			// cleared by this path. A null incoming value is ignored.
 			set {
-				value.LoadCollection(sdt.gxTpr_Detalle);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalle);
 			}
 
 		}
@@ -825,7 +825,7 @@ namespace GeneXus.Programs
 			set {
 				// Same loading pattern as Detalle: items go into the lazily created SubTotInfo
 				// collection on the record.
-				value.LoadCollection(sdt.gxTpr_Subtotinfo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subtotinfo);
 			}
 
 		}
@@ -840,7 +840,7 @@ namespace GeneXus.Programs
 			set {
 				// Items are loaded into the record's DscRcgGlobal collection, which is created on
 				// demand.
-				value.LoadCollection(sdt.gxTpr_Dscrcgglobal);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Dscrcgglobal);
 			}
 
 		}
@@ -855,7 +855,7 @@ namespace GeneXus.Programs
 			set {
 				// Items are loaded into the record's Referencia collection, which is created on
 				// demand.
-				value.LoadCollection(sdt.gxTpr_Referencia);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencia);
 			}
 
 		}
@@ -868,8 +868,8 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				// The incoming value must be non-null. Its record is stored by reference.
-				sdt.gxTpr_Propietariomercaderia = value.sdt; 
+				// A null incoming value is ignored. Otherwise its record is stored by reference.
+				if ( value != null ) sdt.gxTpr_Propietariomercaderia = value.sdt; 
 			}
 
 		}

@@ -238,7 +238,7 @@ namespace GeneXus.Programs
 			// The incoming items are loaded into the existing list of the wrapped object, not
 			// assigned as a new list.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Retencperceptot);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Retencperceptot);
 			}
 		}
 

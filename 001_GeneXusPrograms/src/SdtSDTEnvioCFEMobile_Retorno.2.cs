@@ -320,8 +320,8 @@ namespace GeneXus.Programs
 					return null; 
 			} 
 			set { 
-				// A null incoming value throws here because value.sdt is dereferenced.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// A null incoming value is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			} 
 		}
 
@@ -335,7 +335,7 @@ namespace GeneXus.Programs
 					return null; 
 			} 
 			set { 
-				sdt.gxTpr_Errorcamposobligatorios = value.sdt;
+				if ( value != null ) sdt.gxTpr_Errorcamposobligatorios = value.sdt;
 			} 
 		}
 
@@ -351,7 +351,7 @@ namespace GeneXus.Programs
 			set { 
 				// Copies the incoming items into the reply's collection, creating the collection
 				// through the getter if needed.
-				value.LoadCollection(sdt.gxTpr_Errorvalidaciones);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Errorvalidaciones);
 			} 
 		}
 
@@ -365,7 +365,7 @@ namespace GeneXus.Programs
 					return null; 
 			} 
 			set { 
-				sdt.gxTpr_Retornoemision = value.sdt;
+				if ( value != null ) sdt.gxTpr_Retornoemision = value.sdt;
 			} 
 		}
 		#endregion

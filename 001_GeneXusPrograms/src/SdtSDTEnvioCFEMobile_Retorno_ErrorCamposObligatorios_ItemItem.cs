@@ -374,7 +374,7 @@ namespace GeneXus.Programs {
          // Copies incoming entries into the item's own list, which the getter creates if needed.
          // The value itself is not kept.
          set {
-            value.LoadCollection(sdt.gxTpr_Retencpercep);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Retencpercep);
          }
       }
 

@@ -192,7 +192,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				sdt.gxTpr_Cfedatosavanzados =  value.sdt;
+				if ( value != null ) sdt.gxTpr_Cfedatosavanzados =  value.sdt;
 			}
 		}
 
@@ -208,7 +208,7 @@ namespace GeneXus.Programs {
 			set {
 				// The incoming list is loaded into the wrapped SDT's existing collection instead
 				// of replacing that collection.
-				value.LoadCollection(sdt.gxTpr_Erros);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Erros);
 			}
 		}
 
@@ -222,7 +222,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Errosdgi);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Errosdgi);
 			}
 		}
 

@@ -36,7 +36,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Coditem);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Coditem);
 			}
 		}
 
@@ -202,7 +202,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Subdescuento);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subdescuento);
 			}
 		}
 
@@ -239,7 +239,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Subrecargo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subrecargo);
 			}
 		}
 
@@ -252,7 +252,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Retencpercep);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Retencpercep);
 			}
 		}
 

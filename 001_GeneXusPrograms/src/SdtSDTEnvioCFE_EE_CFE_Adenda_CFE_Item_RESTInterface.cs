@@ -68,7 +68,7 @@ namespace GeneXus.Programs {
 			// The incoming wrapper collection is copied into the inner list, so setting the
 			// wrapper does not replace that list.
 			set {
-				value.LoadCollection(sdt.gxTpr_Coditem);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Coditem);
 			}
 		}
 
@@ -195,7 +195,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtSDTEnvioCFE_EE_CFE_Adenda_CFE_Item_SubDescuentoItem_RESTInterface>(sdt.gxTpr_Subdescuento);
 			 }
 			set {
-				value.LoadCollection(sdt.gxTpr_Subdescuento);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subdescuento);
 			}
 		}
 
@@ -230,7 +230,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtSDTEnvioCFE_EE_CFE_Adenda_CFE_Item_SubRecargoItem_RESTInterface>(sdt.gxTpr_Subrecargo);
 			 }
 			set {
-				value.LoadCollection(sdt.gxTpr_Subrecargo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subrecargo);
 			}
 		}
 
@@ -241,7 +241,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtSDTEnvioCFE_EE_CFE_Adenda_CFE_Item_RetencPercepItem_RESTInterface>(sdt.gxTpr_Retencpercep);
 			 }
 			set {
-				value.LoadCollection(sdt.gxTpr_Retencpercep);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Retencpercep);
 			}
 		}
 

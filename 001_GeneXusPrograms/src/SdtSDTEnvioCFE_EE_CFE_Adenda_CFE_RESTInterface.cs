@@ -70,9 +70,9 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// value must not be null. Its wrapped object becomes the receipt's header by
+				// A null value is ignored. Otherwise its wrapped object becomes the receipt's header by
 				// reference.
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 
 		}
@@ -89,7 +89,7 @@ namespace GeneXus.Programs
 			set {
 				// The receipt's own collection is handed to the incoming wrapper, and the property
 				// itself is never reassigned.
-				value.LoadCollection(sdt.gxTpr_Detalle);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalle);
 
 			}
 		}
@@ -102,7 +102,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Subtotinfo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subtotinfo);
 
 			}
 		}
@@ -115,7 +115,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Dscrcgglobal);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Dscrcgglobal);
 
 			}
 		}
@@ -128,7 +128,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Mediospago);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Mediospago);
 
 			}
 		}
@@ -141,7 +141,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Referencia);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencia);
 
 			}
 		}
@@ -154,7 +154,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Caedata = value.sdt;
+				if ( value != null ) sdt.gxTpr_Caedata = value.sdt;
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Compl_fiscal = value.sdt;
+				if ( value != null ) sdt.gxTpr_Compl_fiscal = value.sdt;
 			}
 		}
 
@@ -178,7 +178,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Signature = value.sdt;
+				if ( value != null ) sdt.gxTpr_Signature = value.sdt;
 			}
 		}
 

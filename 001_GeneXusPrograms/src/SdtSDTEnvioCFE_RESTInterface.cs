@@ -27,8 +27,8 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				// Stores the inner object of the incoming wrapper; a null value would throw here.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// Stores the inner object of the incoming wrapper; a null value is ignored here.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -41,7 +41,7 @@ namespace GeneXus.Programs
 			set { 
 				// Loads incoming items into the existing list rather than replacing the list
 				// object.
-				value.LoadCollection(sdt.gxTpr_Cfe);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfe);
 			}
 		}
 		#endregion

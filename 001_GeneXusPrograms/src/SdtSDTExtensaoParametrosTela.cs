@@ -176,8 +176,8 @@ namespace GeneXus.Programs{
 				if (sdt.ShouldSerializegxTpr_Dados_Json()) return new SdtSDTExtensaoParametrosTela_dados_RESTInterface(sdt.gxTpr_Dados) ; else return null;
 			}
 			set {
-				// A null incoming value throws here, because value.sdt is read without a check.
-				sdt.gxTpr_Dados = value.sdt;
+				// A null incoming value is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Dados = value.sdt;
 			}
 		}
 

@@ -210,10 +210,9 @@ namespace GeneXus.Programs
 					return new SdtSDTFiltrosCFERecibidos_Filtros_RESTInterface(sdt.gxTpr_Filtros);
 				else return null;
 			}
-			// The setter uses value.sdt directly, so an explicit JSON null here causes a null
-			// dereference.
+			// An explicit JSON null here is ignored, so the member stays as it is.
 			set { 
-				sdt.gxTpr_Filtros = value.sdt;
+				if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
 			}
 		
 		}
@@ -227,7 +226,7 @@ namespace GeneXus.Programs
 				else return null;
 			}
 			set { 
-				sdt.gxTpr_Outros = value.sdt;
+				if ( value != null ) sdt.gxTpr_Outros = value.sdt;
 			}
 		
 		}

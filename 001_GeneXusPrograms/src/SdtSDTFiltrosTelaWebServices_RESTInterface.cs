@@ -39,9 +39,8 @@ namespace GeneXus.Programs
             }
          }
          set { 
-            // Assigning a null wrapper throws here, because value.sdt is read before anything is
-            // checked.
-            sdt.gxTpr_Filtros = value.sdt;
+            // Assigning a null wrapper is ignored here, so the member stays as it is.
+            if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
          }
       }
 
@@ -59,7 +58,7 @@ namespace GeneXus.Programs
             }
          }
          set { 
-            sdt.gxTpr_Outros = value.sdt;
+            if ( value != null ) sdt.gxTpr_Outros = value.sdt;
          }
       }
 

@@ -61,7 +61,7 @@ namespace GeneXus.Programs {
       set {
          // Incoming items are loaded into the list the getter supplies, so the wrapped item keeps
          // its own list instance.
-         value.LoadCollection(sdt.gxTpr_Sistemas);
+         if ( value != null ) value.LoadCollection(sdt.gxTpr_Sistemas);
       }
    }
 

@@ -526,9 +526,9 @@ namespace GeneXus.Programs
 
 			set {
 				// The incoming collection is loaded into the existing list on sdt rather than
-				// replacing it; a null value here would throw, because the member is skipped when
-				// absent and the setter then never runs.
-				value.LoadCollection(sdt.gxTpr_Tipomarcacodigos);
+				// replacing it; a null value here is ignored, as is an absent member, for which
+				// the setter never runs.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Tipomarcacodigos);
 			}
 		}
 

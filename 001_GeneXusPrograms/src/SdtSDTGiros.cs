@@ -155,8 +155,8 @@ namespace GeneXus.Programs
 
          set {
             // Loads the incoming items into the wrapped collection through the lazy getter, so the
-            // target always exists; a null value throws.
-            value.LoadCollection(sdt.gxTpr_Sdtgiros);
+            // target always exists; a null value is ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtgiros);
          }
       }
 

@@ -334,8 +334,8 @@ namespace GeneXus.Programs {
 				return new SdtSDTImpresion_Encabezado_RESTInterface(sdt.gxTpr_Encabezado) ;
 			}
 			set {
-				// A null value throws here because value.sdt is read unconditionally.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// A null value is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -346,7 +346,7 @@ namespace GeneXus.Programs {
 				return new SdtSDTImpresion_Filtros_RESTInterface(sdt.gxTpr_Filtros) ;
 			}
 			set {
-				sdt.gxTpr_Filtros = value.sdt;
+				if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
 			}
 		}
 		#endregion

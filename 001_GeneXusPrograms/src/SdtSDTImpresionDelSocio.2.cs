@@ -687,7 +687,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Encabezado = value.sdt;
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
       }
 
@@ -701,7 +701,7 @@ namespace GeneXus.Programs
          set {
             // Loads items into the existing collection of the wrapped object instead of replacing
             // that collection.
-            value.LoadCollection(sdt.gxTpr_Datosrepimpresa);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Datosrepimpresa);
          }
       }
 

@@ -38,10 +38,10 @@ namespace GeneXus.Programs
                return new SdtSDTImpresionDelSocioRetorno_Encabezado_RESTInterface(sdt.gxTpr_Encabezado) ;
             return null ;
          }
-         // The value must not be null. The header it wraps is stored by reference, so later edits
+         // A null value is ignored. The header it wraps is stored by reference, so later edits
          // through either object are seen by both.
          set { 
-            sdt.gxTpr_Encabezado = value.sdt;
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
       }
 
@@ -56,7 +56,7 @@ namespace GeneXus.Programs
          set { 
             // Items are loaded into the record's own list, which the getter creates on first
             // access.
-            value.LoadCollection( sdt.gxTpr_Datosrepimpresa);
+            if ( value != null ) value.LoadCollection( sdt.gxTpr_Datosrepimpresa);
          }
       }
 

@@ -415,8 +415,8 @@ namespace GeneXus.Programs
             }
 
             set {
-                // value must not be null. Only the wrapped header is kept, not this wrapper.
-                sdt.gxTpr_Encabezado = value.sdt;
+                // A null value is ignored. Only the wrapped header is kept, not this wrapper.
+                if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
             }
 
         }
@@ -434,9 +434,9 @@ namespace GeneXus.Programs
             }
 
             set { 
-                // value must not be null. Its items are loaded into the Impresiones collection of
+                // A null value is ignored. Its items are loaded into the Impresiones collection of
                 // the wrapped result.
-                value.LoadCollection(sdt.gxTpr_Impresiones);
+                if ( value != null ) value.LoadCollection(sdt.gxTpr_Impresiones);
             }
         }
 

@@ -36,9 +36,9 @@ namespace GeneXus.Programs {
 
 			}
 			set {
-				// The incoming value must not be null. Its wrapped record is stored by reference,
+				// A null incoming value is ignored. Its wrapped record is stored by reference,
 				// not copied.
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -54,8 +54,8 @@ namespace GeneXus.Programs {
 			}
 			set {
 				// The program getter creates the list first, so loading never targets null. The
-				// incoming collection must not be null.
-				value.LoadCollection(sdt.gxTpr_Impresiones);
+				// incoming collection is ignored when it is null.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Impresiones);
 			}
 		}
 		#endregion

@@ -154,9 +154,9 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set { 
-				// Loads into the list held by sdt, which the getter creates if absent. The value
-				// must be non-null.
-				value.LoadCollection(sdt.gxTpr_Resumenporestado);
+				// Loads into the list held by sdt, which the getter creates if absent. A null
+				// value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Resumenporestado);
 			}
 		}
 
@@ -169,7 +169,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Resumenporoperacion);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Resumenporoperacion);
 			}
 		}
 		#endregion Rest Properties

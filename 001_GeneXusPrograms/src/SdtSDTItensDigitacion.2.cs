@@ -205,8 +205,8 @@ namespace GeneXus.Programs
 
 			set {
 				// The incoming items are loaded into the collection returned by the getter, which
-				// creates it if needed; a null value throws here.
-				value.LoadCollection(sdt.gxTpr_Itensdigitacion);
+				// creates it if needed; a null value is ignored here.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Itensdigitacion);
 			}
 		}
 

@@ -241,7 +241,7 @@ namespace GeneXus.Programs
 			set {
 				// Incoming items are appended into the wrapped object's own collection, not
 				// assigned by reference.
-				value.LoadCollection(sdt.gxTpr_Rangos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Rangos);
 			}
 		}
 		public SdtSDTMigracionDatosCAE_DatosCAE sdt
@@ -716,7 +716,7 @@ namespace GeneXus.Programs
 
 			set {
 				// The target collection always exists, because the getter creates it on demand.
-				value.LoadCollection(sdt.gxTpr_Rangossucursales);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Rangossucursales);
 			}
 		}
 		public SdtSDTMigracionDatosCAE_DatosCAE_RangosItem sdt

@@ -262,9 +262,9 @@ namespace GeneXus.Programs {
            }
 
            set { 
- 				// Copies the incoming items into the item's own list, creating it if needed. Value
- 				// must not be null.
- 				value.LoadCollection(sdt.gxTpr_Datosemitidos);
+ 				// Copies the incoming items into the item's own list, creating it if needed. A
+ 				// null value is ignored.
+ 				if ( value != null ) value.LoadCollection(sdt.gxTpr_Datosemitidos);
            }
         }
         

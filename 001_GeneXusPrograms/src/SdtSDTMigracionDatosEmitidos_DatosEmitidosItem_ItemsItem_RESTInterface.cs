@@ -256,10 +256,10 @@ namespace GeneXus.Programs
 					return null;
 			}
 
-			// The setter assumes a collection was supplied and copies its items into the record's
+			// When a collection is supplied, the setter copies its items into the record's
 			// existing collection instead of replacing it.
 			set {
-					value.LoadCollection(sdt.gxTpr_Itemscodigos);
+					if ( value != null ) value.LoadCollection(sdt.gxTpr_Itemscodigos);
 			}
 		}
 
@@ -274,7 +274,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-					value.LoadCollection(sdt.gxTpr_Itemsretperccredf);
+					if ( value != null ) value.LoadCollection(sdt.gxTpr_Itemsretperccredf);
 			}
 		}
 
@@ -289,7 +289,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-					value.LoadCollection(sdt.gxTpr_Itemssubdescuentos);
+					if ( value != null ) value.LoadCollection(sdt.gxTpr_Itemssubdescuentos);
 			}
 		}
 
@@ -304,7 +304,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-					value.LoadCollection(sdt.gxTpr_Itemssubrecargos);
+					if ( value != null ) value.LoadCollection(sdt.gxTpr_Itemssubrecargos);
 			}
 		}
 

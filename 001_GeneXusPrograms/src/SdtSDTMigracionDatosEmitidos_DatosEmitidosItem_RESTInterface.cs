@@ -47,8 +47,8 @@ namespace GeneXus.Programs
 
          set { 
             // The setter takes the nested record out of the incoming wrapper and stores it
-            // directly; a null value here would throw, because value.sdt is read without a check.
-            sdt.gxTpr_Encabezado = value.sdt;
+            // directly; a null value here is ignored, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
 
       }
@@ -68,7 +68,7 @@ namespace GeneXus.Programs
          }
 
          set { 
-            sdt.gxTpr_Emisor = value.sdt;
+            if ( value != null ) sdt.gxTpr_Emisor = value.sdt;
          }
 
       }
@@ -88,7 +88,7 @@ namespace GeneXus.Programs
          }
 
          set { 
-            sdt.gxTpr_Receptor = value.sdt;
+            if ( value != null ) sdt.gxTpr_Receptor = value.sdt;
          }
 
       }
@@ -108,7 +108,7 @@ namespace GeneXus.Programs
          }
 
          set { 
-            sdt.gxTpr_Mandante = value.sdt;
+            if ( value != null ) sdt.gxTpr_Mandante = value.sdt;
          }
 
       }
@@ -128,7 +128,7 @@ namespace GeneXus.Programs
          }
 
          set { 
-            sdt.gxTpr_Propietario = value.sdt;
+            if ( value != null ) sdt.gxTpr_Propietario = value.sdt;
          }
 
       }
@@ -148,7 +148,7 @@ namespace GeneXus.Programs
          }
 
          set { 
-            sdt.gxTpr_Totales = value.sdt;
+            if ( value != null ) sdt.gxTpr_Totales = value.sdt;
          }
 
       }
@@ -170,7 +170,7 @@ namespace GeneXus.Programs
          }
 
          set { 
-            sdt.gxTpr_Barcode = value.sdt;
+            if ( value != null ) sdt.gxTpr_Barcode = value.sdt;
          }
 
       }
@@ -195,7 +195,7 @@ namespace GeneXus.Programs
          set { 
             // Collections are not replaced: the incoming JSON collection is loaded into the
             // record's existing collection, so the record keeps its own collection instance.
-            value.LoadCollection(sdt.gxTpr_Items);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
          }
 
       }
@@ -217,7 +217,7 @@ namespace GeneXus.Programs
          set { 
             // Payment methods are merged into the record's existing collection in the same way as
             // the items.
-            value.LoadCollection(sdt.gxTpr_Mediospago);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Mediospago);
          }
 
       }
@@ -237,7 +237,7 @@ namespace GeneXus.Programs
          }
 
          set { 
-            value.LoadCollection(sdt.gxTpr_Descuentosrecargos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Descuentosrecargos);
          }
 
       }
@@ -257,7 +257,7 @@ namespace GeneXus.Programs
          }
 
          set { 
-            value.LoadCollection(sdt.gxTpr_Retenperccredf);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Retenperccredf);
          }
 
       }
@@ -277,7 +277,7 @@ namespace GeneXus.Programs
          }
 
          set { 
-            value.LoadCollection(sdt.gxTpr_Subtotales);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Subtotales);
          }
 
       }
@@ -297,7 +297,7 @@ namespace GeneXus.Programs
          }
 
          set { 
-            value.LoadCollection(sdt.gxTpr_Referencias);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencias);
          }
 
       }

@@ -201,9 +201,9 @@ namespace GeneXus.Programs {
 					return new SdtSDTMigracionDatosEmpresa_DatosEmpresa_RESTInterface( sdt.gxTpr_Datosempresa) ;
 				return null;
 			}
-			// The incoming wrapper is dereferenced directly, so a null value here throws.
+			// A null incoming wrapper is ignored here, as an absent member is.
 			set {
-				sdt.gxTpr_Datosempresa = value.sdt;
+				if ( value != null ) sdt.gxTpr_Datosempresa = value.sdt;
 			}
 
 		}

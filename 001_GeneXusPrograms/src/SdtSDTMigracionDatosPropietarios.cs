@@ -277,8 +277,8 @@ namespace GeneXus.Programs {
 			}
 			set {
 				// Incoming items are loaded into the record's list, creating it if needed; a null
-				// value would throw here.
-				value.LoadCollection(sdt.gxTpr_Datospropietario);
+				// value is ignored here.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Datospropietario);
 			}
 		}
 

@@ -278,8 +278,8 @@ namespace GeneXus.Programs
 
          set {
             // Incoming items are loaded into the wrapped collection, reading it first so it
-            // exists; a null value would throw here.
-            value.LoadCollection(sdt.gxTpr_Datosrecibidos);
+            // exists; a null value is ignored here.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Datosrecibidos);
          }
       }
 

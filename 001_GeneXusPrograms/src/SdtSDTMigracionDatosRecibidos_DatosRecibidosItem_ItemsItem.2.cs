@@ -233,9 +233,9 @@ namespace GeneXus.Programs
 
 			}
 			// The setter copies into the item's existing collection instead of replacing it, so
-			// the wrapped item keeps ownership of its list. A null value here throws.
+			// the wrapped item keeps ownership of its list. A null value is ignored here.
 			set {
-				value.LoadCollection(sdt.gxTpr_Itemscodigos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Itemscodigos);
 			}
 		}
 
@@ -252,7 +252,7 @@ namespace GeneXus.Programs
 
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Itemsretperccredf);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Itemsretperccredf);
 			}
 		}
 
@@ -269,7 +269,7 @@ namespace GeneXus.Programs
 
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Itemssubdescuentos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Itemssubdescuentos);
 			}
 		}
 
@@ -286,7 +286,7 @@ namespace GeneXus.Programs
 
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Itemssubrecargos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Itemssubrecargos);
 			}
 		}
 

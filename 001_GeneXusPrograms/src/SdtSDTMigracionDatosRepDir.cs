@@ -265,9 +265,9 @@ namespace GeneXus.Programs
 				if ( sdt.ShouldSerializegxTpr_Datosreporte_GxSimpleCollection_Json()) return new GxGenericCollection<SdtSDTMigracionDatosRepDir_DatosReporteItem_RESTInterface>(sdt.gxTpr_Datosreporte); else return null;
 			}
 			// Loads incoming items into the wrapped collection, creating it first if needed. A
-			// null value here would throw.
+			// null value here is ignored.
 			set {
-				value.LoadCollection(sdt.gxTpr_Datosreporte);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Datosreporte);
 			}
 		}
 	

@@ -233,8 +233,8 @@ namespace GeneXus.Programs {
 
           set {
             // Items are loaded into the record's existing collection rather than replacing it; a
-            // missing or null value here would throw.
-            value.LoadCollection(sdt.gxTpr_Codigossucursal);
+            // missing or null value here leaves it as it is.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Codigossucursal);
           }
        }
 
@@ -252,8 +252,8 @@ namespace GeneXus.Programs {
 
           set {
              // The nested record is taken by reference from the incoming wrapper; a null value
-             // would throw here.
-             sdt.gxTpr_Logotipos = value.sdt;
+             // is ignored here.
+             if ( value != null ) sdt.gxTpr_Logotipos = value.sdt;
           }
        }
 
@@ -268,7 +268,7 @@ namespace GeneXus.Programs {
           }
 
           set {
-             sdt.gxTpr_Configuraciones = value.sdt;
+             if ( value != null ) sdt.gxTpr_Configuraciones = value.sdt;
           }
        }
 
@@ -283,7 +283,7 @@ namespace GeneXus.Programs {
           }
 
           set {
-             sdt.gxTpr_Personalizaciondigitacion = value.sdt;
+             if ( value != null ) sdt.gxTpr_Personalizaciondigitacion = value.sdt;
           }
        }
 
@@ -298,7 +298,7 @@ namespace GeneXus.Programs {
           }
 
           set {
-             sdt.gxTpr_Licencia = value.sdt;
+             if ( value != null ) sdt.gxTpr_Licencia = value.sdt;
           }
        }
 

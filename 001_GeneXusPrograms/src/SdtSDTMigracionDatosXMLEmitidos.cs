@@ -270,9 +270,9 @@ namespace GeneXus.Programs {
                return null;
          }
 
-         // A null value here throws, because value.sdt is read without a check.
+         // A null value here is ignored, as an absent member is.
          set {
-            sdt.gxTpr_Encabezado = value.sdt;
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
  
       }
@@ -287,9 +287,9 @@ namespace GeneXus.Programs {
                return null;
          }
 
-         // A null value here throws, because value.sdt is read without a check.
+         // A null value here is ignored, as an absent member is.
          set {
-            sdt.gxTpr_Archivo = value.sdt;
+            if ( value != null ) sdt.gxTpr_Archivo = value.sdt;
          }
  
       }

@@ -301,10 +301,10 @@ namespace GeneXus.Programs {
 				else
 					return null;
 			}
-			// A JSON null for this member makes value null, and value.sdt then throws; the payload
-			// must carry an object or omit the member.
+			// A JSON null for this member is ignored and leaves it as it is, as omitting the
+			// member does.
 			set {
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -318,7 +318,7 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set {
-				sdt.gxTpr_Archivo = value.sdt;
+				if ( value != null ) sdt.gxTpr_Archivo = value.sdt;
 			}
 		}
 		#endregion

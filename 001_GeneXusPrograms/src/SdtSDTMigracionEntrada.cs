@@ -216,9 +216,9 @@ namespace GeneXus.Programs
 					return null; 
 			}
 			set {
-				// Setting null here throws a NullReferenceException, because value.sdt is read
-				// without a check.
-				sdt.gxTpr_Encabezado = value.sdt; 
+				// A null value here is ignored and leaves the member as it is, as an absent
+				// member does.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt; 
 			}
 		}
 
@@ -232,7 +232,7 @@ namespace GeneXus.Programs
 					return null; 
 			}
 			set {
-				sdt.gxTpr_Datos = value.sdt; 
+				if ( value != null ) sdt.gxTpr_Datos = value.sdt; 
 			}
 		}
 		#endregion

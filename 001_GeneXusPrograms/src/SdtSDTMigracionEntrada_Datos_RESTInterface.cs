@@ -40,9 +40,9 @@ namespace GeneXus.Programs
          }
 
          set {
-            // A JSON null for this member makes value null and the setter throws; senders omit
-            // sections instead of sending null.
-            sdt.gxTpr_Sdtwizardmigracion = value.sdt;
+            // A JSON null for this member is ignored, so senders may send null or omit
+            // a section alike.
+            if ( value != null ) sdt.gxTpr_Sdtwizardmigracion = value.sdt;
          }
       }
 
@@ -58,7 +58,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Sdtmigraciondatosempresa = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sdtmigraciondatosempresa = value.sdt;
          }
       }
 
@@ -70,7 +70,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Sdtmigraciondatossucursal = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sdtmigraciondatossucursal = value.sdt;
          }
       }
 
@@ -82,7 +82,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Sdtmigraciondatoscae = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sdtmigraciondatoscae = value.sdt;
          }
       }
 
@@ -94,7 +94,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Sdtmigraciondatosrepdir = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sdtmigraciondatosrepdir = value.sdt;
          }
       }
 
@@ -106,7 +106,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Sdtmigraciondatosrecibidos = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sdtmigraciondatosrecibidos = value.sdt;
          }
       }
 
@@ -118,7 +118,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Sdtmigraciondatosemitidos = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sdtmigraciondatosemitidos = value.sdt;
          }
       }
 
@@ -130,7 +130,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Sdtmigraciondatositems = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sdtmigraciondatositems = value.sdt;
          }
       }
 
@@ -142,7 +142,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Sdtmigraciondatosreceptores = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sdtmigraciondatosreceptores = value.sdt;
          }
       }
 
@@ -154,7 +154,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Sdtmigraciondatosmandantes = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sdtmigraciondatosmandantes = value.sdt;
          }
       }
 
@@ -166,7 +166,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Sdtmigraciondatospropietarios = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sdtmigraciondatospropietarios = value.sdt;
          }
       }
 
@@ -178,7 +178,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Sdtmigraciondatosxmlrepdir = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sdtmigraciondatosxmlrepdir = value.sdt;
          }
       }
 
@@ -190,7 +190,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Sdtmigraciondatosxmlrecibidos = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sdtmigraciondatosxmlrecibidos = value.sdt;
          }
       }
 
@@ -202,7 +202,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Sdtmigraciondatosxmlemitidos = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sdtmigraciondatosxmlemitidos = value.sdt;
          }
       }
 
@@ -214,7 +214,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Sdtmigraciondatospdfsocio = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sdtmigraciondatospdfsocio = value.sdt;
          }
       }
 
@@ -226,7 +226,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Sdtmigracionusuarios = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sdtmigracionusuarios = value.sdt;
          }
       }
 
@@ -241,7 +241,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Sdtpermissaomigrar = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sdtpermissaomigrar = value.sdt;
          }
       }
 

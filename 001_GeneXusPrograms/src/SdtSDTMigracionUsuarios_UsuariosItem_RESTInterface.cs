@@ -189,7 +189,7 @@ namespace GeneXus.Programs
 				set {
 						// Incoming entries are loaded into the existing sdt list, which checkSdt
 						// guarantees is present before any setter runs.
-						value.LoadCollection(sdt.gxTpr_Empresa);
+						if ( value != null ) value.LoadCollection(sdt.gxTpr_Empresa);
 				}
 			}
 
@@ -206,7 +206,7 @@ namespace GeneXus.Programs
 				}
 
 				set {
-						value.LoadCollection(sdt.gxTpr_Objetos);
+						if ( value != null ) value.LoadCollection(sdt.gxTpr_Objetos);
 				}
 			}
 

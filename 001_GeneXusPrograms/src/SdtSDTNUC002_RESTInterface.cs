@@ -207,7 +207,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Empresas);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Empresas);
          }
 
       }
@@ -223,7 +223,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Preferencias);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Preferencias);
          }
 
       }

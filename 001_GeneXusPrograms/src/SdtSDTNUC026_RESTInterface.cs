@@ -291,7 +291,7 @@ namespace GeneXus.Programs
 			set { 
 				// Incoming items are loaded into the wrapped object's existing collection rather
 				// than replacing it.
-				value.LoadCollection(sdt.gxTpr_Empresas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Empresas);
 			}
 		}
 

@@ -185,8 +185,8 @@ namespace GeneXus.Programs
 			set {
 				// The incoming REST items are loaded into the existing list from
 				// sdt.gxTpr_Sdtcontratantecorredor, which creates it if absent and clears _N. A
-				// null value throws here.
-				value.LoadCollection(sdt.gxTpr_Sdtcontratantecorredor);
+				// null value is ignored here.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtcontratantecorredor);
 			}
 		}
 

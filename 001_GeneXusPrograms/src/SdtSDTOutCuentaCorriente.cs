@@ -172,9 +172,9 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set {
-				// Items are loaded into the lazily created list behind sdt. A null value throws
-				// here.
-				value.LoadCollection(sdt.gxTpr_Sdtcuentacorriente);
+				// Items are loaded into the lazily created list behind sdt. A null value is
+				// ignored here.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtcuentacorriente);
 			}
 		}
 

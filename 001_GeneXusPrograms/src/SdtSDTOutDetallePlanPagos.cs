@@ -178,8 +178,8 @@ namespace GeneXus.Programs
 			}
 			set {
 				// Incoming items are loaded into sdt's list, which is created if needed. A null
-				// value throws here.
-				value.LoadCollection(sdt.gxTpr_Sdtdetalleplanpagos);
+				// value is ignored here.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtdetalleplanpagos);
 			}
 		}
 

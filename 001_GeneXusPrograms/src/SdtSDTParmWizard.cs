@@ -508,10 +508,10 @@ using System.ServiceModel;
             }
          }
 
-         // The incoming value must not be null, because its wrapped object is read. A missing
+         // An explicit null value is ignored and leaves the member as it is. A missing
          // member in the payload is not assigned, so this setter is not reached for it.
          set {
-            sdt.gxTpr_Cabecalho = value.sdt;
+            if ( value != null ) sdt.gxTpr_Cabecalho = value.sdt;
          }
       }
 
@@ -531,7 +531,7 @@ using System.ServiceModel;
          }
 
          set {
-            sdt.gxTpr_Configuraarquivosbd = value.sdt;
+            if ( value != null ) sdt.gxTpr_Configuraarquivosbd = value.sdt;
          }
       }
 
@@ -551,7 +551,7 @@ using System.ServiceModel;
          }
 
          set {
-            sdt.gxTpr_Criarbd = value.sdt;
+            if ( value != null ) sdt.gxTpr_Criarbd = value.sdt;
          }
       }
 
@@ -571,7 +571,7 @@ using System.ServiceModel;
          }
 
          set {
-            sdt.gxTpr_Testaconexaobanco = value.sdt;
+            if ( value != null ) sdt.gxTpr_Testaconexaobanco = value.sdt;
          }
       }
 
@@ -591,7 +591,7 @@ using System.ServiceModel;
          }
 
          set {
-            sdt.gxTpr_Criapools = value.sdt;
+            if ( value != null ) sdt.gxTpr_Criapools = value.sdt;
          }
       }
 
@@ -621,7 +621,7 @@ using System.ServiceModel;
 
          set {
 
-            sdt.gxTpr_Validadirvitualcriados = value.sdt;
+            if ( value != null ) sdt.gxTpr_Validadirvitualcriados = value.sdt;
 
          }
 
@@ -653,7 +653,7 @@ using System.ServiceModel;
 
          set {
 
-            sdt.gxTpr_Finalizainstalacao = value.sdt;
+            if ( value != null ) sdt.gxTpr_Finalizainstalacao = value.sdt;
 
          }
 

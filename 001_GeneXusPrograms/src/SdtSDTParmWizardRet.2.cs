@@ -47,9 +47,9 @@ namespace GeneXus.Programs
 		   }
 		   set {
 				 // The setter unwraps the incoming wrapper and stores its inner object. A null
-				 // group in the request makes value.sdt throw, so every group that is sent must be
-				 // an object.
-				 sdt.gxTpr_Configuraarquivosbd = value.sdt;
+				 // group in the request is ignored and leaves that group as it is, as an absent
+				 // one does.
+				 if ( value != null ) sdt.gxTpr_Configuraarquivosbd = value.sdt;
 			}
 		}
 
@@ -63,7 +63,7 @@ namespace GeneXus.Programs
 				return null;
 		   }
 		   set {
-				 sdt.gxTpr_Requisitossistema = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Requisitossistema = value.sdt;
 			}
 		}
 
@@ -77,7 +77,7 @@ namespace GeneXus.Programs
 				return null;
 		   }
 		   set {
-				 sdt.gxTpr_Modulosinstalados = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Modulosinstalados = value.sdt;
 			}
 		}
 
@@ -91,7 +91,7 @@ namespace GeneXus.Programs
 				return null;
 		   }
 		   set {
-				 sdt.gxTpr_Testaconexaobanco = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Testaconexaobanco = value.sdt;
 			}
 		}
 
@@ -105,7 +105,7 @@ namespace GeneXus.Programs
 				return null;
 		   }
 		   set {
-				 sdt.gxTpr_Tipodbms = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Tipodbms = value.sdt;
 			}
 		}
 
@@ -119,7 +119,7 @@ namespace GeneXus.Programs
 				return null;
 		   }
 		   set {
-				 sdt.gxTpr_Sitesiis = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Sitesiis = value.sdt;
 			}
 		}
 
@@ -133,7 +133,7 @@ namespace GeneXus.Programs
 				return null;
 		   }
 		   set {
-				 sdt.gxTpr_Criapools = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Criapools = value.sdt;
 			}
 		}
 
@@ -147,7 +147,7 @@ namespace GeneXus.Programs
 				return null;
 		   }
 		   set {
-				 sdt.gxTpr_Validadirvirtualcriados = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Validadirvirtualcriados = value.sdt;
 			}
 		}
 
@@ -161,7 +161,7 @@ namespace GeneXus.Programs
 				return null;
 		   }
 		   set {
-				 sdt.gxTpr_Criarbd = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Criarbd = value.sdt;
 			}
 		}
 
@@ -175,7 +175,7 @@ namespace GeneXus.Programs
 				return null;
 		   }
 		   set {
-				 sdt.gxTpr_Finalizainstalacao = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Finalizainstalacao = value.sdt;
 			}
 		}
 
@@ -189,7 +189,7 @@ namespace GeneXus.Programs
 				return null;
 		   }
 		   set {
-				 sdt.gxTpr_Mensagemretorno = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Mensagemretorno = value.sdt;
 			}
 		}
 

@@ -42,8 +42,8 @@ namespace GeneXus.Programs
 
          set {
             // Incoming items are loaded into the collection the record already holds, whose getter
-            // creates it on demand. A null value throws.
-            value.LoadCollection( sdt.gxTpr_Sites) ;
+            // creates it on demand. A null value is ignored.
+            if ( value != null ) value.LoadCollection( sdt.gxTpr_Sites) ;
          }
 
       }

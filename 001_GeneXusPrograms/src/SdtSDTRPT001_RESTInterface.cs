@@ -126,7 +126,7 @@ namespace GeneXus.Programs
 			set {
 				// Setting loads the incoming items into the existing collection instead of
 				// swapping it.
-				value.LoadCollection(sdt.gxTpr_Resumo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Resumo);
 			}
 		}
 

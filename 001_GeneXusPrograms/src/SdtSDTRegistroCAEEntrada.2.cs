@@ -319,8 +319,8 @@ namespace GeneXus.Programs
 				return (new SdtSDTRegistroCAEEntrada_Encabezado_RESTInterface(sdt.gxTpr_Encabezado)) ;
 			}
 			set {
-				// A null value here throws when .sdt is read.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// A null value here is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -331,7 +331,7 @@ namespace GeneXus.Programs
 				return (new SdtSDTRegistroCAEEntrada_CAE_RESTInterface(sdt.gxTpr_Cae)) ;
 			}
 			set {
-				sdt.gxTpr_Cae = value.sdt;
+				if ( value != null ) sdt.gxTpr_Cae = value.sdt;
 			}
 		}
 		#endregion

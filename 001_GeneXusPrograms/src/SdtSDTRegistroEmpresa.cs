@@ -40,7 +40,7 @@ namespace GeneXus.Programs
                return null ;
          }
          set {
-            sdt.gxTpr_Encabezado = value.sdt;
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
       }
 
@@ -54,7 +54,7 @@ namespace GeneXus.Programs
                return null ;
          }
          set {
-            sdt.gxTpr_Empresa = value.sdt;
+            if ( value != null ) sdt.gxTpr_Empresa = value.sdt;
          }
       }
 

@@ -105,8 +105,8 @@ namespace GeneXus.Programs
 
          set {
             // Incoming items are loaded into the collection already held by sdt; the reference is
-            // not replaced. value is used without a null check.
-            value.LoadCollection((IGxCollection)(sdt.gxTpr_Codigossucursal));
+            // not replaced. A null value is ignored.
+            if ( value != null ) value.LoadCollection((IGxCollection)(sdt.gxTpr_Codigossucursal));
          }
 
       }
@@ -131,7 +131,7 @@ namespace GeneXus.Programs
          set {
             // The nested object is shared by reference, not copied. Later changes through the
             // wrapper show up in this object.
-            sdt.gxTpr_Licenciamento = value.sdt;
+            if ( value != null ) sdt.gxTpr_Licenciamento = value.sdt;
          }
 
       }
@@ -152,8 +152,8 @@ namespace GeneXus.Programs
          }
 
          set {
-            // Loads into the existing Usuarios collection; value must be non-null.
-            value.LoadCollection((IGxCollection)(sdt.gxTpr_Usuarios));
+            // Loads into the existing Usuarios collection; a null value is ignored.
+            if ( value != null ) value.LoadCollection((IGxCollection)(sdt.gxTpr_Usuarios));
          }
 
       }
@@ -174,7 +174,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Confintegracion = value.sdt;
+            if ( value != null ) sdt.gxTpr_Confintegracion = value.sdt;
          }
 
       }
@@ -195,7 +195,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Impresion = value.sdt;
+            if ( value != null ) sdt.gxTpr_Impresion = value.sdt;
          }
 
       }
@@ -216,8 +216,8 @@ namespace GeneXus.Programs
          }
 
          set {
-            // Loads into the existing Erros collection; value must be non-null.
-            value.LoadCollection((IGxCollection)(sdt.gxTpr_Erros));
+            // Loads into the existing Erros collection; a null value is ignored.
+            if ( value != null ) value.LoadCollection((IGxCollection)(sdt.gxTpr_Erros));
          }
 
       }

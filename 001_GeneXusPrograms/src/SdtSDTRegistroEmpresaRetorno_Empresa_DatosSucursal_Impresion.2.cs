@@ -469,9 +469,9 @@ namespace GeneXus.Programs
 				return new SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfGeneral_RESTInterface(sdt.gxTpr_Confgeneral);
 			}
 			set { 
-				// Stores the wrapped object of the incoming wrapper; a null value would throw
+				// Stores the wrapped object of the incoming wrapper; a null value is ignored
 				// here.
-				sdt.gxTpr_Confgeneral = value.sdt;
+				if ( value != null ) sdt.gxTpr_Confgeneral = value.sdt;
 			}
 		}
 
@@ -482,7 +482,7 @@ namespace GeneXus.Programs
 				return new SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfHoja_RESTInterface(sdt.gxTpr_Confhoja);
 			}
 			set { 
-				sdt.gxTpr_Confhoja = value.sdt;
+				if ( value != null ) sdt.gxTpr_Confhoja = value.sdt;
 			}
 		}
 
@@ -493,7 +493,7 @@ namespace GeneXus.Programs
 				return new SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfRollo_RESTInterface(sdt.gxTpr_Confrollo);
 			}
 			set { 
-				sdt.gxTpr_Confrollo = value.sdt;
+				if ( value != null ) sdt.gxTpr_Confrollo = value.sdt;
 			}
 		}
 
@@ -504,7 +504,7 @@ namespace GeneXus.Programs
 				return new SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfImpresion_RESTInterface(sdt.gxTpr_Confimpresion);
 			}
 			set { 
-				sdt.gxTpr_Confimpresion = value.sdt;
+				if ( value != null ) sdt.gxTpr_Confimpresion = value.sdt;
 			}
 		}
 

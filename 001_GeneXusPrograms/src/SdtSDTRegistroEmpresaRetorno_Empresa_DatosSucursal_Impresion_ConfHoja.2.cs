@@ -364,7 +364,7 @@ namespace GeneXus.Programs
 			set { 
 				 // Stores the wrapped SDT by reference, so later changes through the wrapper
 				 // passed in also show up here.
-				 sdt.gxTpr_Confhojaa4 = value.sdt ;
+				 if ( value != null ) sdt.gxTpr_Confhojaa4 = value.sdt ;
 			}
 		}
 
@@ -376,7 +376,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Confhojaa5 = value.sdt ;
+				 if ( value != null ) sdt.gxTpr_Confhojaa5 = value.sdt ;
 			}
 		}
 

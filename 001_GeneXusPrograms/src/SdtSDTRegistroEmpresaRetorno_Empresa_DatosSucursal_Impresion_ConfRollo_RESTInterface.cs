@@ -57,7 +57,7 @@ public class SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfRo
       set {
          // Only the inner object is kept, not the wrapper. After assignment both sides share one
          // instance.
-         sdt.gxTpr_Confrollo80 = value.sdt;
+         if ( value != null ) sdt.gxTpr_Confrollo80 = value.sdt;
       }
    }
 
@@ -69,7 +69,7 @@ public class SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfRo
       }
 
       set {
-         sdt.gxTpr_Confrollo110 = value.sdt;
+         if ( value != null ) sdt.gxTpr_Confrollo110 = value.sdt;
       }
    }
 

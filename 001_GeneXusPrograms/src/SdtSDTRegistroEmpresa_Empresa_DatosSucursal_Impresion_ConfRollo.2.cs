@@ -445,7 +445,7 @@ namespace GeneXus.Programs
 			// Stores the wrapped object itself, so later changes through the wrapper affect this
 			// record.
 			set { 
-				sdt.gxTpr_Confrollo80 = value.sdt;
+				if ( value != null ) sdt.gxTpr_Confrollo80 = value.sdt;
 			}
 
 		}
@@ -458,7 +458,7 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				sdt.gxTpr_Confrollo110 = value.sdt;
+				if ( value != null ) sdt.gxTpr_Confrollo110 = value.sdt;
 			}
 
 		}

@@ -186,9 +186,9 @@ namespace GeneXus.Programs
 				return new SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Licenciamento_RESTInterface(sdt.gxTpr_Licenciamento) ;
 			}
 			set {
-				// The setter takes the nested sdt from the incoming wrapper, so a null wrapper
-				// throws here.
-				sdt.gxTpr_Licenciamento = value.sdt;
+				// The setter takes the nested sdt from the incoming wrapper; a null wrapper
+				// is ignored here.
+				if ( value != null ) sdt.gxTpr_Licenciamento = value.sdt;
 			}
 		}
 
@@ -203,7 +203,7 @@ namespace GeneXus.Programs
 			set { 
 				 // Incoming items are loaded into the existing sdt.gxTpr_Usuarios rather than
 				 // replacing the collection reference.
-				 value.LoadCollection(sdt.gxTpr_Usuarios);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Usuarios);
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace GeneXus.Programs
 				return new SdtSDTRegistroEmpresa_Empresa_DatosSucursal_ConfIntegracion_RESTInterface(sdt.gxTpr_Confintegracion) ;
 			}
 			set {
-				sdt.gxTpr_Confintegracion = value.sdt;
+				if ( value != null ) sdt.gxTpr_Confintegracion = value.sdt;
 			}
 		}
 
@@ -225,7 +225,7 @@ namespace GeneXus.Programs
 				return new SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion_RESTInterface(sdt.gxTpr_Impresion) ;
 			}
 			set {
-				sdt.gxTpr_Impresion = value.sdt;
+				if ( value != null ) sdt.gxTpr_Impresion = value.sdt;
 			}
 		}
 

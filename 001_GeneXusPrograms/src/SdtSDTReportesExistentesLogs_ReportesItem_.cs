@@ -480,7 +480,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Reportes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Reportes);
 			}
 		}
 

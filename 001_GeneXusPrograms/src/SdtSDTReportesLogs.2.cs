@@ -646,7 +646,7 @@ namespace GeneXus.Programs {
 
          set {
             // Loads the incoming items into the underlying list rather than replacing it.
-            value.LoadCollection(sdt.gxTpr_Reportes);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Reportes);
          }
 
       }

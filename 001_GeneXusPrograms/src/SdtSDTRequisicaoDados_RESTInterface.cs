@@ -89,8 +89,8 @@ namespace GeneXus.Programs
 		
 		}
 		/// <summary>
-		/// A new wrapper is built on every read. The setter dereferences the value, so assigning
-		/// null throws.
+		/// A new wrapper is built on every read. The setter ignores a null value, so assigning
+		/// null leaves the member as it is.
 		/// </summary>
 		[DataMember( Name = "StatusRedis", Order = 5 )]
 		public SdtSDTRequisicaoDados_StatusRedis_RESTInterface gxTpr_Statusredis
@@ -100,7 +100,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Statusredis = value.sdt;
+				if ( value != null ) sdt.gxTpr_Statusredis = value.sdt;
 			}
 
 		}
@@ -116,7 +116,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Statusgov);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Statusgov);
 			}
 
 		}
@@ -131,7 +131,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Modulos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Modulos);
 			}
 
 		}

@@ -316,8 +316,8 @@ namespace GeneXus.Programs
          }
 
          set {
-            // A null value here throws, because the wrapper's sdt is read unconditionally.
-            sdt.gxTpr_Dados = value.sdt;
+            // A null value here is ignored, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Dados = value.sdt;
          }
 
       }

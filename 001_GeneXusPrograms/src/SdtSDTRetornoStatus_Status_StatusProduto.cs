@@ -50,10 +50,10 @@ namespace GeneXus.Programs
 				 else
 				 	return null;
 			}
-			// Needs a non-null value, since value.sdt is read directly. The child is shared, not
+			// A null value is ignored; otherwise value.sdt is read directly. The child is shared, not
 			// copied.
 			set {
-				sdt.gxTpr_Statusws = value.sdt;
+				if ( value != null ) sdt.gxTpr_Statusws = value.sdt;
 			}
 		}
 
@@ -67,7 +67,7 @@ namespace GeneXus.Programs
 				 	return null;
 			}
 			set {
-				sdt.gxTpr_Statusdb = value.sdt;
+				if ( value != null ) sdt.gxTpr_Statusdb = value.sdt;
 			}
 		}
 
@@ -81,7 +81,7 @@ namespace GeneXus.Programs
 				 	return null;
 			}
 			set {
-				sdt.gxTpr_Statusredis = value.sdt;
+				if ( value != null ) sdt.gxTpr_Statusredis = value.sdt;
 			}
 		}
 
@@ -94,10 +94,10 @@ namespace GeneXus.Programs
 				 else
 				 	return null;
 			}
-			// Needs a non-null value. Reading sdt.gxTpr_Statusgov creates the target collection if
+			// A null value is ignored. Reading sdt.gxTpr_Statusgov creates the target collection if
 			// it is missing.
 			set {
-				value.LoadCollection(sdt.gxTpr_Statusgov);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Statusgov);
 			}
 		}
 

@@ -75,7 +75,7 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-					value.LoadCollection(sdt.gxTpr_Alertas);
+					if ( value != null ) value.LoadCollection(sdt.gxTpr_Alertas);
 			}
 		}
 
@@ -88,9 +88,9 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-					// value must not be null. Its items are loaded into the underlying list, which
+					// A null value is ignored. Its items are loaded into the underlying list, which
 					// the getter creates and marks dirty.
-					value.LoadCollection(sdt.gxTpr_Tamanhochaves);
+					if ( value != null ) value.LoadCollection(sdt.gxTpr_Tamanhochaves);
 			}
 		}
 
@@ -102,7 +102,7 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-					value.LoadCollection(sdt.gxTpr_Numeroitenslistas);
+					if ( value != null ) value.LoadCollection(sdt.gxTpr_Numeroitenslistas);
 			}
 		}
 

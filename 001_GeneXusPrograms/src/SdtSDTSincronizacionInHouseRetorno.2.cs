@@ -187,8 +187,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// A null value here throws, since value.sdt is read without a check.
-				sdt.gxTpr_Extensoes = value.sdt;
+				// A null value here is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Extensoes = value.sdt;
 			}
 
 		}

@@ -257,8 +257,8 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set { 
-				// Passing a null header here would throw, since value.sdt is read without a check.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// Passing a null header here is ignored; the stored header stays as it is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 
 		}
@@ -272,7 +272,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set { 
-				sdt.gxTpr_Datos = value.sdt;
+				if ( value != null ) sdt.gxTpr_Datos = value.sdt;
 			}
 
 		}
@@ -288,7 +288,7 @@ namespace GeneXus.Programs
 			set { 
 				// Items are loaded into the existing list, which the getter creates if missing,
 				// instead of replacing it.
-				value.LoadCollection(sdt.gxTpr_Errores);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Errores);
 			}
 
 		}

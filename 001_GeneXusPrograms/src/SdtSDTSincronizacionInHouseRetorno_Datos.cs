@@ -235,7 +235,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Socio);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Socio);
 			}
 
 		}

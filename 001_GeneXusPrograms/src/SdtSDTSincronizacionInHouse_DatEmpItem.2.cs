@@ -130,7 +130,7 @@ namespace GeneXus.Programs {
 			set { 
 				// Copies the incoming items into the item's existing collection instead of
 				// replacing the collection reference.
-				value.LoadCollection(sdt.gxTpr_Insempextensoes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Insempextensoes);
 			}
 		}
 		[DataMember( Name = "DatosFacturacion", Order = 8, EmitDefaultValue=false )]
@@ -147,7 +147,7 @@ namespace GeneXus.Programs {
 			set { 
 				// Loads the incoming items into the existing collection, keeping the same
 				// collection instance.
-				value.LoadCollection(sdt.gxTpr_Datosfacturacion);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Datosfacturacion);
 			}
 		}
 		[DataMember( Name = "DatosSucursal", Order = 9, EmitDefaultValue=false )]
@@ -164,7 +164,7 @@ namespace GeneXus.Programs {
 			set { 
 				// Loads the incoming items into the existing collection, keeping the same
 				// collection instance.
-				value.LoadCollection(sdt.gxTpr_Datossucursal);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Datossucursal);
 			}
 		}
 		#endregion

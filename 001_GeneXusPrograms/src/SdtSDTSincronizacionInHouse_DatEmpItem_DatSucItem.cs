@@ -204,7 +204,7 @@ namespace GeneXus.Programs {
             set {
                 // Items are loaded into the record's own collection, which its getter creates on
                 // demand, rather than replacing that collection.
-                value.LoadCollection(sdt.gxTpr_Datosfacturacionsuc);
+                if ( value != null ) value.LoadCollection(sdt.gxTpr_Datosfacturacionsuc);
             }
         }
 

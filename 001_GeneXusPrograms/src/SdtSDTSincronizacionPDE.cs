@@ -328,8 +328,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// A null value throws here, since value.sdt is read without a check.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// A null value is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -341,7 +341,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Datos = value.sdt;
+				if ( value != null ) sdt.gxTpr_Datos = value.sdt;
 			}
 		}
 

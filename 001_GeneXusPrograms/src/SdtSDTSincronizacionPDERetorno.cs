@@ -54,7 +54,7 @@ namespace GeneXus.Programs {
 			set {
 				// Only the wrapped object is kept, so later changes through either reference show
 				// in both.
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -73,7 +73,7 @@ namespace GeneXus.Programs {
 				// The items are loaded into the collection that the getter returns. The getter
 				// creates it if it is missing, so the incoming list fills the existing collection
 				// and no new one is assigned.
-				value.LoadCollection(sdt.gxTpr_Empresa);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Empresa);
 			}
 		}
 
@@ -90,7 +90,7 @@ namespace GeneXus.Programs {
 				return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Sucursal);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sucursal);
 			}
 		}
 
@@ -107,7 +107,7 @@ namespace GeneXus.Programs {
 				return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Cae);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cae);
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace GeneXus.Programs {
 				return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Cfe);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfe);
 			}
 		}
 
@@ -141,7 +141,7 @@ namespace GeneXus.Programs {
 				return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Arquivo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Arquivo);
 			}
 		}
 
@@ -158,7 +158,7 @@ namespace GeneXus.Programs {
 				return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Parametrosdinamicos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Parametrosdinamicos);
 			}
 		}
 

@@ -748,8 +748,8 @@ namespace GeneXus.Programs
 
          set {
             // The incoming items are loaded into sdt.gxTpr_Rango, which creates the collection if
-            // needed. A null value throws NullReferenceException.
-            value.LoadCollection(sdt.gxTpr_Rango);
+            // needed. A null value is ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Rango);
          }
 
       }

@@ -182,7 +182,7 @@ namespace GeneXus.Programs
 			set { 
 				// Copies the incoming items into the existing inner list rather than replacing
 				// that list.
-				value.LoadCollection(sdt.gxTpr_Empresas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Empresas);
 			}
 		}
 
@@ -193,7 +193,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTSincronizacionPDE_Datos_Sucursal_RESTInterface>(sdt.gxTpr_Sucursais);	
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Sucursais);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sucursais);
 			}
 		}
 
@@ -204,7 +204,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTSincronizacionPDE_Datos_CAE_RESTInterface>(sdt.gxTpr_Caes);	
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Caes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Caes);
 			}
 		}
 

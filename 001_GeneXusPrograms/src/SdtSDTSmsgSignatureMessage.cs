@@ -457,8 +457,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // The setter reads value.sdt with no null check.
-            sdt.gxTpr_Document = value.sdt;
+            // The setter ignores a null value, as it does an absent member.
+            if ( value != null ) sdt.gxTpr_Document = value.sdt;
          }
 
       }
@@ -478,7 +478,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Storeinfo = value.sdt;
+            if ( value != null ) sdt.gxTpr_Storeinfo = value.sdt;
          }
 
       }
@@ -498,7 +498,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Authorization = value.sdt;
+            if ( value != null ) sdt.gxTpr_Authorization = value.sdt;
          }
 
       }
@@ -518,7 +518,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Status = value.sdt;
+            if ( value != null ) sdt.gxTpr_Status = value.sdt;
          }
 
       }

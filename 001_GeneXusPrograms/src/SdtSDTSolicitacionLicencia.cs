@@ -220,9 +220,9 @@ public class SdtSDTSolicitacionLicencia_RESTInterface : GxGenericCollectionItem<
 
 		}
 		set { 
-			// A JSON null for this member makes value null here and throws; callers must send the
-			// object or leave the member out.
-			sdt.gxTpr_Encabezado = value.sdt;
+			// A JSON null for this member is ignored here, as if the member had been left
+			// out.
+			if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 		}
 	}
 
@@ -236,7 +236,7 @@ public class SdtSDTSolicitacionLicencia_RESTInterface : GxGenericCollectionItem<
 
 		}
 		set { 
-			sdt.gxTpr_Datos = value.sdt;
+			if ( value != null ) sdt.gxTpr_Datos = value.sdt;
 		}
 	}
 

@@ -41,9 +41,9 @@ namespace GeneXus.Programs {
 
          }
 
-         // A null header in incoming JSON would dereference value here.
+         // A null header in incoming JSON is ignored here.
          set {
-            sdt.gxTpr_Encabezado = value.sdt;
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 
          }
 

@@ -223,9 +223,9 @@ public class SdtSDTSolicitacionLicencia_Datos_RESTInterface : GxGenericCollectio
 
 		}
 		set { 
-			// value.sdt is read without a null check, so an explicit JSON null for DatosGenerales
-			// throws here.
-			sdt.gxTpr_Datosgenerales = value.sdt;
+			// An explicit JSON null for DatosGenerales is ignored here, as an absent member
+			// is.
+			if ( value != null ) sdt.gxTpr_Datosgenerales = value.sdt;
 		}
 	}
 
@@ -241,9 +241,9 @@ public class SdtSDTSolicitacionLicencia_Datos_RESTInterface : GxGenericCollectio
 
 		}
 		set { 
-			// As with DatosGenerales, an explicit null in the payload fails here instead of
-			// clearing the branch data.
-			sdt.gxTpr_Datossucursal = value.sdt;
+			// As with DatosGenerales, an explicit null in the payload is ignored and does not
+			// clear the branch data.
+			if ( value != null ) sdt.gxTpr_Datossucursal = value.sdt;
 		}
 	}
 

@@ -122,10 +122,10 @@ namespace GeneXus.Programs {
 
          }
 
-         // Assigning null dereferences value, so a body carrying "Nuevos": null cannot be bound
-         // through this setter.
+         // A body carrying "Nuevos": null leaves the member as it is; the setter ignores
+         // a null value.
          set {
-            sdt.gxTpr_Nuevos = value.sdt;
+            if ( value != null ) sdt.gxTpr_Nuevos = value.sdt;
 
          }
 
@@ -147,7 +147,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Antiguos = value.sdt;
+            if ( value != null ) sdt.gxTpr_Antiguos = value.sdt;
 
          }
 

@@ -362,7 +362,7 @@ namespace GeneXus.Programs
 			set {
 				// Incoming items are loaded into sdt's collection, which the getter creates if it
 				// is null.
-				value.LoadCollection(sdt.gxTpr_Socios);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Socios);
 			}
 		}
 
@@ -375,7 +375,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Processos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Processos);
 			}
 		}
 

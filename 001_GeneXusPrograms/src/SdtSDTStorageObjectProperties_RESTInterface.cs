@@ -359,9 +359,8 @@ public class SdtSDTStorageObjectProperties_RESTInterface : GxGenericCollectionIt
       }
 
       set {
-         // The setter reads value.sdt directly, so a null Metadata in the input is not guarded
-         // against here.
-         sdt.gxTpr_Metadata = value.sdt;
+         // A null Metadata in the input is ignored, as an absent member is.
+         if ( value != null ) sdt.gxTpr_Metadata = value.sdt;
       }
 
    }

@@ -542,7 +542,7 @@ namespace GeneXus.Programs
          set {
             // Loading goes through the lazy getter, so the target collection exists before items
             // are copied into it.
-            value.LoadCollection(sdt.gxTpr_Resumo);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Resumo);
          }
 
       }
@@ -559,7 +559,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Retornos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Retornos);
          }
 
       }

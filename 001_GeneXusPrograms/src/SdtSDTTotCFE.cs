@@ -44,7 +44,7 @@ namespace GeneXus.Programs
 			set {
 				// The incoming items are loaded into the existing inner collection instead of
 				// replacing it, so the wrapped object keeps the same collection instance.
-				value.LoadCollection(sdt.gxTpr_Empresas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Empresas);
 			}
 		}
 
@@ -106,7 +106,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTTotCFE_AnosItem_MesesItem_EmpresasItem_SucursalesItem_RESTInterface>(sdt.gxTpr_Sucursales) ;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Sucursales);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sucursales);
 			}
 		}
 
@@ -185,7 +185,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTTotCFE_AnosItem_MesesItem_EmpresasItem_SucursalesItem_TipoItem_RESTInterface>(sdt.gxTpr_Tipos) ;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Tipos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Tipos);
 			}
 		}
 

@@ -59,7 +59,7 @@ namespace GeneXus.Programs {
          set {
             // Incoming branch items are loaded into the existing inner collection, not assigned
             // over it.
-            value.LoadCollection(sdt.gxTpr_Sucursales);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Sucursales);
          }
 
       }

@@ -68,7 +68,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Tipos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Tipos);
 			}
 		}
 

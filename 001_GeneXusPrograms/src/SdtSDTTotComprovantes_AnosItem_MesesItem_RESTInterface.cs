@@ -43,7 +43,7 @@ namespace GeneXus.Programs {
          set {
             // Loads the incoming items into the existing inner collection instead of replacing the
             // reference held by sdt.
-            value.LoadCollection(sdt.gxTpr_Empresas);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Empresas);
          }
 
       }

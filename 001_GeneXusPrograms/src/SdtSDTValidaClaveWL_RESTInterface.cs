@@ -40,8 +40,8 @@ namespace GeneXus.Programs {
 				return null;
 			}
 			set { 
-				// A null value here throws, since value.sdt is read without a check.
-				sdt.gxTpr_Datos = value.sdt;
+				// A null value here is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Datos = value.sdt;
 			}
 		}
 		#endregion

@@ -32,7 +32,7 @@ namespace GeneXus.Programs {
 			set { 
 				 // The target list comes from sdt, so sdt must already exist when this runs, which
 				 // checkSdt guarantees during deserialization.
-				 value.LoadCollection(sdt.gxTpr_Coditem);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Coditem);
 			}
 		}
 
@@ -146,7 +146,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtSDTValidacionCFE_CFEItem_Item_SubDescuentoItem_RESTInterface>(sdt.gxTpr_Subdescuento);
 			}
 			set { 
-				 value.LoadCollection(sdt.gxTpr_Subdescuento);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Subdescuento);
 			}
 		}
 
@@ -179,7 +179,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtSDTValidacionCFE_CFEItem_Item_SubRecargoItem_RESTInterface>(sdt.gxTpr_Subrecargo);
 			}
 			set { 
-				 value.LoadCollection(sdt.gxTpr_Subrecargo);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Subrecargo);
 			}
 		}
 
@@ -190,7 +190,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtSDTValidacionCFE_CFEItem_Item_RetencPercepItem_RESTInterface>(sdt.gxTpr_Retencpercep);
 			}
 			set { 
-				 value.LoadCollection(sdt.gxTpr_Retencpercep);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Retencpercep);
 			}
 		}
 

@@ -245,9 +245,9 @@ namespace GeneXus.Programs
 
             set {
                 // Incoming items are loaded into the existing collection of the totals rather than
-                // replacing it. A null value throws NullReferenceException here, so callers must
-                // pass a collection.
-                value.LoadCollection(sdt.gxTpr_Retencperceptot);
+                // replacing it. A null value is ignored and leaves the collection as it is, as an
+                // absent member does.
+                if ( value != null ) value.LoadCollection(sdt.gxTpr_Retencperceptot);
             }
         }
         

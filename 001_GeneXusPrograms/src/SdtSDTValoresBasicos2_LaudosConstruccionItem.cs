@@ -275,9 +275,9 @@ namespace GeneXus.Programs {
 			}
 
 			// Incoming rows are loaded into the record's own list, which the getter creates if
-			// needed; a null value here throws.
+			// needed; a null value here is ignored.
 			set {
-				value.LoadCollection(sdt.gxTpr_Laudosconstruccionvalores);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Laudosconstruccionvalores);
 			}
 
 		}

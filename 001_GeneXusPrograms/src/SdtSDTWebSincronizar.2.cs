@@ -319,8 +319,8 @@ xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
 			}
 
 			set { 
-				 // A null value throws here, because value.sdt is read without a check.
-				 sdt.gxTpr_Encabezado = value.sdt;
+				 // A null value is ignored here, as an absent member is.
+				 if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -332,7 +332,7 @@ xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
 			}
 
 			set { 
-				 sdt.gxTpr_Datos = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Datos = value.sdt;
 			}
 		}
 

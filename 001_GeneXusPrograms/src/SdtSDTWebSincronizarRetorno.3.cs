@@ -331,7 +331,7 @@ namespace GeneXus.Programs
 			set {
 				// The inner object of the incoming wrapper is stored by reference and is not
 				// copied.
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -342,7 +342,7 @@ namespace GeneXus.Programs
 				return new SdtSDTWebSincronizarRetorno_Datos_RESTInterface(sdt.gxTpr_Datos) ;
 			}
 			set {
-				sdt.gxTpr_Datos = value.sdt;
+				if ( value != null ) sdt.gxTpr_Datos = value.sdt;
 			}
 		}
 

@@ -31,8 +31,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // Only the wrapped object is kept; a null value throws here.
-            sdt.gxTpr_Parametros = value.sdt;
+            // Only the wrapped object is kept; a null value is ignored here.
+            if ( value != null ) sdt.gxTpr_Parametros = value.sdt;
          }
 
       }
@@ -47,7 +47,7 @@ namespace GeneXus.Programs {
          set {
             // The incoming collection loads its items into the existing sdt collection rather than
             // replacing the reference.
-            value.LoadCollection(sdt.gxTpr_Rut);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Rut);
          }
 
       }
@@ -60,7 +60,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Empresa);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Empresa);
          }
 
       }
@@ -73,7 +73,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Usuario);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Usuario);
          }
 
       }
@@ -86,7 +86,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Cfe);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfe);
          }
 
       }
@@ -99,7 +99,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Repositorio);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Repositorio);
          }
 
       }
@@ -112,7 +112,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Recibidos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Recibidos);
          }
 
       }
@@ -125,7 +125,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Whitelabel);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Whitelabel);
          }
 
       }

@@ -41,7 +41,7 @@ namespace GeneXus.Programs
 
 			// The incoming wrapper's inner record is stored directly; it is not copied.
 			set {
-				sdt.gxTpr_Parametros = value.sdt;
+				if ( value != null ) sdt.gxTpr_Parametros = value.sdt;
 			}
 		}
 
@@ -55,7 +55,7 @@ namespace GeneXus.Programs
 			// Reading sdt.gxTpr_Rut creates the collection if needed and marks Rut dirty before
 			// LoadCollection fills it.
 			set {
-				value.LoadCollection(sdt.gxTpr_Rut);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Rut);
 			}
 		}
 
@@ -67,7 +67,7 @@ namespace GeneXus.Programs
 			}
 			// As with RUT, this creates and marks Empresa dirty before loading.
 			set {
-				value.LoadCollection(sdt.gxTpr_Empresa);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Empresa);
 			}
 		}
 
@@ -79,7 +79,7 @@ namespace GeneXus.Programs
 			}
 			// As with RUT, this creates and marks Usuario dirty before loading.
 			set {
-				value.LoadCollection(sdt.gxTpr_Usuario);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Usuario);
 			}
 		}
 
@@ -91,7 +91,7 @@ namespace GeneXus.Programs
 			}
 			// As with RUT, this creates and marks Cfe dirty before loading.
 			set {
-				value.LoadCollection(sdt.gxTpr_Cfe);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfe);
 			}
 		}
 
@@ -103,7 +103,7 @@ namespace GeneXus.Programs
 			}
 			// As with RUT, this creates and marks Repositorio dirty before loading.
 			set {
-				value.LoadCollection(sdt.gxTpr_Repositorio);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Repositorio);
 			}
 		}
 
@@ -115,7 +115,7 @@ namespace GeneXus.Programs
 			}
 			// As with RUT, this creates and marks Whitelabel dirty before loading.
 			set {
-				value.LoadCollection(sdt.gxTpr_Whitelabel);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Whitelabel);
 			}
 		}
 

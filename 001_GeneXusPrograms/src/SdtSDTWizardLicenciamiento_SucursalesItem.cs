@@ -462,7 +462,7 @@ namespace GeneXus.Programs
           set {
               // The incoming collection is loaded into the record's existing collection, not
               // swapped in by reference.
-              value.LoadCollection(sdt.gxTpr_Sucursales);
+              if ( value != null ) value.LoadCollection(sdt.gxTpr_Sucursales);
           }
       }
   
@@ -490,7 +490,7 @@ namespace GeneXus.Programs
           }
           set {
              // The nested record is taken over by reference from the incoming wrapper.
-             sdt.gxTpr_Datossolicitacion = value.sdt;
+             if ( value != null ) sdt.gxTpr_Datossolicitacion = value.sdt;
           }
       }
   

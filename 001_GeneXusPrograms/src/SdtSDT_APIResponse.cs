@@ -369,9 +369,9 @@ namespace GeneXus.Programs
                return null ;
          }
 
-         // A null incoming value throws here, because value.sdt is dereferenced without a check.
+         // A null incoming value is ignored here, as an absent member is.
          set {
-            sdt.gxTpr_Request = value.sdt;
+            if ( value != null ) sdt.gxTpr_Request = value.sdt;
          }
       }
 
@@ -387,7 +387,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Data = value.sdt;
+            if ( value != null ) sdt.gxTpr_Data = value.sdt;
          }
       }
 
@@ -403,7 +403,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Error = value.sdt;
+            if ( value != null ) sdt.gxTpr_Error = value.sdt;
          }
       }
 
@@ -419,7 +419,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Exception = value.sdt;
+            if ( value != null ) sdt.gxTpr_Exception = value.sdt;
          }
       }
 

@@ -310,7 +310,7 @@ namespace GeneXus.Programs
 			set {
 				// Loads the incoming items into the inner record's collection, creating it first
 				// through the getter.
-				value.LoadCollection(sdt.gxTpr_Docs);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Docs);
 			}
 		}
 	

@@ -166,7 +166,7 @@ namespace GeneXus.Programs {
          set {
             // The incoming items are loaded into the record's collection, which the getter creates
             // if it is missing.
-            value.LoadCollection(sdt.gxTpr_Suppressions);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Suppressions);
          }
 
       }

@@ -321,7 +321,7 @@ namespace GeneXus.Programs
 			}
 			set {
 				// Loads items into the existing collection rather than replacing it.
-				value.LoadCollection(sdt.gxTpr_Sdt_boleto);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdt_boleto);
 			}
 		}
 

@@ -206,7 +206,7 @@ namespace GeneXus.Programs
 			set {
 				// On set the incoming items are loaded into the existing inner collection instead
 				// of replacing the reference.
-				value.LoadCollection(sdt.gxTpr_Caesinstalacion);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Caesinstalacion);
 			}
 
 		}
@@ -219,7 +219,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Caesutilizado);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Caesutilizado);
 			}
 
 		}		   

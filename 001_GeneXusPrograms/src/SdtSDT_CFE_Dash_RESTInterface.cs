@@ -58,7 +58,7 @@ namespace GeneXus.Programs
 			set {
 				// The incoming items are loaded into the existing collection of the record rather
 				// than replacing it.
-				value.LoadCollection(sdt.gxTpr_Cfe);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfe);
 			}
 		}
 		#endregion

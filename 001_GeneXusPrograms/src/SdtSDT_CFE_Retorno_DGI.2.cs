@@ -476,8 +476,8 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				// A null incoming wrapper would fail here when value.sdt is dereferenced.
-				sdt.gxTpr_Caratula = value.sdt;
+				// A null incoming wrapper is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Caratula = value.sdt;
 			}
 		}
 
@@ -489,7 +489,7 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				sdt.gxTpr_Detalle = value.sdt;
+				if ( value != null ) sdt.gxTpr_Detalle = value.sdt;
 			}
 		}
 
@@ -501,7 +501,7 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				sdt.gxTpr_Paramconsulta = value.sdt;
+				if ( value != null ) sdt.gxTpr_Paramconsulta = value.sdt;
 			}
 		}
 

@@ -36,8 +36,8 @@ namespace GeneXus.Programs
          }
 
          set {
-            // A null value throws here because .sdt is read from it.
-            sdt.gxTpr_Encabezado = value.sdt;
+            // A null value is ignored here, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
 
       }
@@ -54,8 +54,8 @@ namespace GeneXus.Programs
          }
 
          set {
-            // A null value throws here because .sdt is read from it.
-            sdt.gxTpr_Socio = value.sdt;
+            // A null value is ignored here, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Socio = value.sdt;
          }
 
       }

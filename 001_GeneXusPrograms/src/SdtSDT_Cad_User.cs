@@ -242,9 +242,9 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // Value is dereferenced without a null check, so an explicit null for this member
-            // cannot be assigned.
-            sdt.gxTpr_Encabezado = value.sdt;
+            // An explicit null for this member is ignored and leaves it as it is, as an
+            // absent member does.
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
 
       }
@@ -260,7 +260,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_User = value.sdt;
+            if ( value != null ) sdt.gxTpr_User = value.sdt;
          }
 
       }

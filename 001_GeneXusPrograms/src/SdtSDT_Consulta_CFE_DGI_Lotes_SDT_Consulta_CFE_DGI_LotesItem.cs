@@ -435,7 +435,7 @@ public class SdtSDT_Consulta_CFE_DGI_Lotes_SDT_Consulta_CFE_DGI_LotesItem_RESTIn
 
       set {
          // Loads into sdt.gxTpr_Cfe, which creates the inner list if needed and marks it dirty.
-         value.LoadCollection(sdt.gxTpr_Cfe);
+         if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfe);
       }
 
    }

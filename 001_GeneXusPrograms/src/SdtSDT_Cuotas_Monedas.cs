@@ -412,7 +412,7 @@ namespace GeneXus.Programs
 			set { 
 				// The incoming items go into the wrapped list, which the sdt getter creates if it
 				// is absent.
-				value.LoadCollection(sdt.gxTpr_Vencidas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Vencidas);
 			} 
 		}
 
@@ -424,7 +424,7 @@ namespace GeneXus.Programs
  else return null;
 			} 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Encurso);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Encurso);
 			} 
 		}
 
@@ -436,7 +436,7 @@ namespace GeneXus.Programs
  else return null;
 			} 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Porvencer);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Porvencer);
 			} 
 		}
 
@@ -448,7 +448,7 @@ namespace GeneXus.Programs
  else return null;
 			} 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Pagadas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Pagadas);
 			} 
 		}
 

@@ -39,9 +39,9 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				// Stores only the wrapped inner object; a null value throws here instead of
+				// Stores only the wrapped inner object; a null value is ignored here instead of
 				// clearing the field.
-				sdt.gxTpr_Condiciones = value.sdt;
+				if ( value != null ) sdt.gxTpr_Condiciones = value.sdt;
 			}
 		}
 

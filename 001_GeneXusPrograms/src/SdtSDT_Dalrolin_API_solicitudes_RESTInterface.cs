@@ -32,7 +32,7 @@ namespace GeneXus.Programs
 			set { 
 				// Incoming items are loaded into the list the request already holds, not put in
 				// place of it.
-				value.LoadCollection(sdt.gxTpr_Movimientos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Movimientos);
 			}
 		}
 
@@ -44,7 +44,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Cierresdiario);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cierresdiario);
 			}
 		}
 

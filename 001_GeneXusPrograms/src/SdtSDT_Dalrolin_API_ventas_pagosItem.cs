@@ -566,7 +566,7 @@ namespace GeneXus.Programs
 			set { 
 				// The setter loads the incoming items into the existing detail collection of sdt,
 				// not replacing the reference.
-				value.LoadCollection(sdt.gxTpr_Detalles);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalles);
 			}
 		}
 
@@ -577,7 +577,7 @@ namespace GeneXus.Programs
 				return (GxGenericCollection<SdtSDT_Dalrolin_API_ventas_pagosItem_RESTInterface>) (new GxGenericCollection<SdtSDT_Dalrolin_API_ventas_pagosItem_RESTInterface>(sdt.gxTpr_Pagos));
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Pagos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Pagos);
 			}
 		}
 

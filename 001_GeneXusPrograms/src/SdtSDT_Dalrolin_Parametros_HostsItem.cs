@@ -276,7 +276,7 @@ namespace GeneXus.Programs
 			set { 
 				// The incoming collection is loaded into the existing inner list rather than
 				// replacing it.
-				value.LoadCollection(sdt.gxTpr_Micros);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Micros);
 			}
 		}
 
@@ -287,7 +287,7 @@ namespace GeneXus.Programs
 				return new SdtSDT_Dalrolin_Parametros_Filial_RESTInterface(sdt.gxTpr_Filial);
 			}
 			set { 
-				sdt.gxTpr_Filial = value.sdt;
+				if ( value != null ) sdt.gxTpr_Filial = value.sdt;
 			}
 
 		}
@@ -299,7 +299,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDT_Dalrolin_Parametros_HostsItem_RESTInterface>(sdt.gxTpr_Hosts);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Hosts);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Hosts);
 			}
 		}
 

@@ -46,8 +46,8 @@ namespace GeneXus.Programs
 				return new SdtSDT_Dalrolin_Parametros_MicrosItem_FechamentosItem_Vendas_RESTInterface(sdt.gxTpr_Vendas);
 			}
 			set { 
-				// Takes the record out of the incoming wrapper; a null wrapper here would throw.
-				sdt.gxTpr_Vendas = value.sdt;
+				// Takes the record out of the incoming wrapper; a null wrapper here is ignored.
+				if ( value != null ) sdt.gxTpr_Vendas = value.sdt;
 			}
 		}
 
@@ -58,7 +58,7 @@ namespace GeneXus.Programs
 				return new SdtSDT_Dalrolin_Parametros_MicrosItem_FechamentosItem_Cancelamentos_RESTInterface(sdt.gxTpr_Cancelamentos);
 			}
 			set { 
-				sdt.gxTpr_Cancelamentos = value.sdt;
+				if ( value != null ) sdt.gxTpr_Cancelamentos = value.sdt;
 			}
 		}
 

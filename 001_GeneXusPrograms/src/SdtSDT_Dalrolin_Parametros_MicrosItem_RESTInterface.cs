@@ -82,7 +82,7 @@ namespace GeneXus.Programs
 			}
 			set { 
 				// Incoming items are loaded into the existing list rather than replacing it.
-				value.LoadCollection(sdt.gxTpr_Fechamentos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Fechamentos);
 			}
 		}
 

@@ -39,7 +39,7 @@ namespace GeneXus.Programs
          set {
             // The setter stores the inner object of the incoming wrapper, sharing it rather than
             // copying it.
-            sdt.gxTpr_Parametros = value.sdt;
+            if ( value != null ) sdt.gxTpr_Parametros = value.sdt;
          }
 
       }
@@ -52,7 +52,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Operacao = value.sdt;
+            if ( value != null ) sdt.gxTpr_Operacao = value.sdt;
          }
 
       }
@@ -65,7 +65,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Api = value.sdt;
+            if ( value != null ) sdt.gxTpr_Api = value.sdt;
          }
 
       }
@@ -80,7 +80,7 @@ namespace GeneXus.Programs
          set {
             // The collection setter loads the incoming items into the existing inner collection
             // instead of replacing the reference.
-            value.LoadCollection(sdt.gxTpr_Vendas);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Vendas);
          }
 
       }
@@ -93,7 +93,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Apuracao);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Apuracao);
          }
 
       }
@@ -106,7 +106,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Sincronizacao = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sincronizacao = value.sdt;
          }
 
       }

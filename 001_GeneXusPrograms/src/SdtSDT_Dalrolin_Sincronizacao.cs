@@ -443,9 +443,9 @@ namespace GeneXus.Programs {
 			get {
 				return new SdtSDT_Dalrolin_Sincronizacao_Promocoes_RESTInterface(sdt.gxTpr_Promocoes) ;
 			}
-			// A null value throws here, because value.sdt is read without a check.
+			// A null value is ignored here, as an absent member is.
 			set {
-				sdt.gxTpr_Promocoes = value.sdt;
+				if ( value != null ) sdt.gxTpr_Promocoes = value.sdt;
 			}
 		}
 
@@ -456,7 +456,7 @@ namespace GeneXus.Programs {
 				return new SdtSDT_Dalrolin_Sincronizacao_Vendas_RESTInterface(sdt.gxTpr_Vendas) ;
 			}
 			set {
-				sdt.gxTpr_Vendas = value.sdt;
+				if ( value != null ) sdt.gxTpr_Vendas = value.sdt;
 			}
 		}
 
@@ -467,7 +467,7 @@ namespace GeneXus.Programs {
 				return new SdtSDT_Dalrolin_Sincronizacao_Fechamentos_RESTInterface(sdt.gxTpr_Fechamentos) ;
 			}
 			set {
-				sdt.gxTpr_Fechamentos = value.sdt;
+				if ( value != null ) sdt.gxTpr_Fechamentos = value.sdt;
 			}
 		}
 
@@ -478,7 +478,7 @@ namespace GeneXus.Programs {
 				return new SdtSDT_Dalrolin_Sincronizacao_Solicitacoes_RESTInterface(sdt.gxTpr_Solicitacoes) ;
 			}
 			set {
-				sdt.gxTpr_Solicitacoes = value.sdt;
+				if ( value != null ) sdt.gxTpr_Solicitacoes = value.sdt;
 			}
 		}
 

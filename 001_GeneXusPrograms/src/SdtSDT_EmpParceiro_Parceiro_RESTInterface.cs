@@ -41,8 +41,8 @@ namespace GeneXus.Programs
 			}
 			set {
 				 // Loads the incoming items into the list that sdt already holds instead of
-				 // replacing it, creating the list first if needed; a null value throws.
-				 value.LoadCollection(sdt.gxTpr_Empresas);
+				 // replacing it, creating the list first if needed; a null value is ignored.
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Empresas);
 			}
 		}
 

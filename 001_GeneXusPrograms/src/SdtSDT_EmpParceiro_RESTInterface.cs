@@ -30,9 +30,8 @@ namespace GeneXus.Programs
 				if (sdt.ShouldSerializegxTpr_Parceiro_Json()) return new SdtSDT_EmpParceiro_Parceiro_RESTInterface(sdt.gxTpr_Parceiro) ; else return null;
 			}
 			set {
-				// A null value from the client raises an exception here, since value.sdt is read
-				// with no check.
-				sdt.gxTpr_Parceiro = value.sdt;
+				// A null value from the client is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Parceiro = value.sdt;
 			}
 		}
 

@@ -216,9 +216,9 @@ namespace GeneXus.Programs {
          }
 
          // The incoming items are loaded into the collection returned by the lazy getter. A null
-         // incoming value throws here.
+         // incoming value is ignored here.
          set {
-            value.LoadCollection(sdt.gxTpr_Tipodata);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Tipodata);
          }
 
       }
@@ -234,7 +234,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Tiposbusca);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Tiposbusca);
          }
 
       }

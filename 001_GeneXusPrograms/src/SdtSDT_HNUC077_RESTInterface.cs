@@ -48,7 +48,7 @@ namespace GeneXus.Programs
 			set {
 				// Copies the incoming items into the wrapped list rather than replacing the list
 				// object.
-				value.LoadCollection(sdt.gxTpr_Itens);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Itens);
 			}
 		}
 

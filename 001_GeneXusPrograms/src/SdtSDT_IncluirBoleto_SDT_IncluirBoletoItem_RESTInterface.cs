@@ -448,8 +448,8 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				// The setter stores the incoming view's record directly. A null value throws here.
-				sdt.gxTpr_Pagador = value.sdt;
+				// The setter stores the incoming view's record directly. A null value is ignored.
+				if ( value != null ) sdt.gxTpr_Pagador = value.sdt;
 			}
 		}
 
@@ -461,7 +461,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				sdt.gxTpr_Beneficiariofinal = value.sdt;
+				if ( value != null ) sdt.gxTpr_Beneficiariofinal = value.sdt;
 			}
 		}
 
@@ -473,7 +473,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				sdt.gxTpr_Mensagensinstrucao = value.sdt;
+				if ( value != null ) sdt.gxTpr_Mensagensinstrucao = value.sdt;
 			}
 		}
 
@@ -500,7 +500,7 @@ namespace GeneXus.Programs {
 			set { 
 				// The incoming items are loaded into the existing list rather than the list being
 				// swapped, so the list instance owned by the item is kept.
-				value.LoadCollection(sdt.gxTpr_Rateiocreditos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Rateiocreditos);
 			}
 		}
 

@@ -49,7 +49,7 @@ namespace GeneXus.Programs
 			set {
 				// Setting loads the incoming items into the wrapped record's Monday collection
 				// instead of replacing that collection.
-				value.LoadCollection(sdt.gxTpr_Monday);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Monday);
 			}
 		}
 
@@ -60,7 +60,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDT_MP_CriarLoja_business_hours_tuesdayItem_RESTInterface>(sdt.gxTpr_Tuesday) ;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Tuesday);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Tuesday);
 			}
 		}
 

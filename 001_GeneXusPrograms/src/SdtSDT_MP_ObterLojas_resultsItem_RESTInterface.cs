@@ -67,8 +67,8 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				// A null location in the payload throws here.
-				sdt.gxTpr_Location = value.sdt;
+				// A null location in the payload is ignored here.
+				if ( value != null ) sdt.gxTpr_Location = value.sdt;
 			}
 		}
 

@@ -250,8 +250,8 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				// The setter reads value.sdt without a null check, so an incoming null here fails.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// An incoming null here is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -263,7 +263,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				sdt.gxTpr_Datos = value.sdt;
+				if ( value != null ) sdt.gxTpr_Datos = value.sdt;
 			}
 		}
 

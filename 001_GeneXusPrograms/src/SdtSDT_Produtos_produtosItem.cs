@@ -537,7 +537,7 @@ namespace GeneXus.Programs
 			// Loads the incoming items into the existing collection instead of replacing the
 			// reference.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Produtos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Produtos);
 			}
 		}
 
@@ -551,7 +551,7 @@ namespace GeneXus.Programs
 			// Replaces the nested object with the wrapper's underlying instance, which is shared,
 			// not copied.
 			set {
-				sdt.gxTpr_Vendas = value.sdt;
+				if ( value != null ) sdt.gxTpr_Vendas = value.sdt;
 			}
 
 		}
@@ -564,7 +564,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Retornovenda = value.sdt;
+				if ( value != null ) sdt.gxTpr_Retornovenda = value.sdt;
 			}
 
 		}

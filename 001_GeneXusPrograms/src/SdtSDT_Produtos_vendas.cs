@@ -637,7 +637,7 @@ namespace GeneXus.Programs {
          set {
             // The incoming items are loaded into the existing collection. That collection is
             // created first if it was null.
-            value.LoadCollection(sdt.gxTpr_Produtos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Produtos);
          }
 
       }

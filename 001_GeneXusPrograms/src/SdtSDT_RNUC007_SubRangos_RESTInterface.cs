@@ -27,7 +27,7 @@ namespace GeneXus.Programs
 			set { 
 				// Loads the incoming items into the existing collection instead of replacing the
 				// collection object.
-				value.LoadCollection(sdt.gxTpr_Numutilizada);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Numutilizada);
 			}
 		}
 
@@ -39,7 +39,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Numnoutilizada);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Numnoutilizada);
 			}
 		}
 
@@ -51,7 +51,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Rangosutilizados);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Rangosutilizados);
 			}
 		}
 
@@ -63,7 +63,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Rangosnoutilizados);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Rangosnoutilizados);
 			}
 		}
 

@@ -332,8 +332,8 @@ namespace GeneXus.Programs
 				return new SdtSDT_Rep_Empresa_Totales_Ref_Medios_LinhasItem_Ref_Medios_RESTInterface(sdt.gxTpr_Ref_medios) ;
 			}
 			set { 
-				// The wrapped object itself is stored, not a copy. A null value throws here.
-				sdt.gxTpr_Ref_medios = value.sdt;
+				// The wrapped object itself is stored, not a copy. A null value is ignored here.
+				if ( value != null ) sdt.gxTpr_Ref_medios = value.sdt;
 			}
 		}
 
@@ -344,7 +344,7 @@ namespace GeneXus.Programs
 				return new SdtSDT_Rep_Empresa_Totales_Ref_Medios_LinhasItem_Totales_RESTInterface(sdt.gxTpr_Totales) ;
 			}
 			set { 
-				sdt.gxTpr_Totales = value.sdt;
+				if ( value != null ) sdt.gxTpr_Totales = value.sdt;
 			}
 		}
 
@@ -392,7 +392,7 @@ namespace GeneXus.Programs
 			set { 
 				// Items from the incoming collection are loaded into the existing Linhas
 				// collection, not swapped for a new one.
-				value.LoadCollection(sdt.gxTpr_Linhas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Linhas);
 			}
 		}
 

@@ -326,8 +326,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // Only the inner object of the wrapper is kept; a null wrapper here throws.
-            sdt.gxTpr_Rsmndata = value.sdt ;
+            // Only the inner object of the wrapper is kept; a null wrapper here is ignored.
+            if ( value != null ) sdt.gxTpr_Rsmndata = value.sdt ;
          }
 
       }

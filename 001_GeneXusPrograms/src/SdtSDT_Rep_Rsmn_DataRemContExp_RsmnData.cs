@@ -366,8 +366,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // A null value here would throw, since value.sdt is dereferenced.
-            sdt.gxTpr_Montos = value.sdt;
+            // A null value here is ignored, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Montos = value.sdt;
          }
 
       }

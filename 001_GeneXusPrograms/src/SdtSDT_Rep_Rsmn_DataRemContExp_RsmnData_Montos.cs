@@ -321,7 +321,7 @@ namespace GeneXus.Programs {
          set {
             // Loads the incoming items into the existing collection, not a new one. Whether
             // existing items are cleared first depends on LoadCollection.
-            value.LoadCollection(sdt.gxTpr_Montos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Montos);
          }
 
       }

@@ -585,8 +585,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// A null value here throws, since the wrapper's sdt is read without a check.
-				sdt.gxTpr_Montos = value.sdt;
+				// A null value here is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Montos = value.sdt;
 			}
 		}
 		[DataMember( Name = "CantCFCEmi", Order = 1 )]
@@ -659,8 +659,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// A null value here throws, since the wrapper's sdt is read without a check.
-				sdt.gxTpr_Rsmndata = value.sdt;
+				// A null value here is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Rsmndata = value.sdt;
 			}
 		}
 

@@ -306,7 +306,7 @@ public class SdtSDT_Rep_Rsmn_DataRemCont_RsmnData_Montos_RESTInterface : GxGener
 		}
 		set {
 			// Incoming items are loaded into the existing list of the wrapped record.
-			value.LoadCollection(sdt.gxTpr_Montos);
+			if ( value != null ) value.LoadCollection(sdt.gxTpr_Montos);
 		}
 	}
 

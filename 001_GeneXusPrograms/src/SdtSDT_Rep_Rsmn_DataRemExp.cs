@@ -304,8 +304,8 @@ namespace GeneXus.Programs
 				return new SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_RESTInterface(sdt.gxTpr_Rsmndata);
 			}
 			set {
-				// A null value here throws, because .sdt is read without a null check.
-				sdt.gxTpr_Rsmndata = value.sdt;
+				// A null value here is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Rsmndata = value.sdt;
 			}
 		}
 		#endregion

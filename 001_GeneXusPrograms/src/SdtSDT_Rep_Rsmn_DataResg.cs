@@ -320,7 +320,7 @@ public class SdtSDT_Rep_Rsmn_DataResg_RESTInterface : GxGenericCollectionItem<Sd
 		}
 		set {
 			// The incoming wrapper's record is adopted directly, not copied.
-			sdt.gxTpr_Rsmndata = value.sdt;
+			if ( value != null ) sdt.gxTpr_Rsmndata = value.sdt;
 		}
 	}
 

@@ -36,7 +36,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Montos = value.sdt;
+				if ( value != null ) sdt.gxTpr_Montos = value.sdt;
 			}
 		}
 
@@ -88,7 +88,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Rngdocsutil = value.sdt;
+				if ( value != null ) sdt.gxTpr_Rngdocsutil = value.sdt;
 			}
 		}
 
@@ -100,7 +100,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Rngdocsanulados = value.sdt;
+				if ( value != null ) sdt.gxTpr_Rngdocsanulados = value.sdt;
 			}
 		}
 

@@ -322,7 +322,7 @@ namespace GeneXus.Programs {
          set { 
             // The incoming items are loaded into the wrapped object's own collection rather than
             // replacing it.
-            value.LoadCollection(sdt.gxTpr_Rngdocsutil);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Rngdocsutil);
          }
       }
 

@@ -389,8 +389,8 @@ namespace GeneXus.Programs {
 				return new SdtSDT_ReporteDiario_Retorno_Caratula_RESTInterface(sdt.gxTpr_Caratula);
 			}
 			set { 
-				// A null value from the client throws here, because .sdt is read on null.
-				sdt.gxTpr_Caratula = value.sdt;
+				// A null value from the client is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Caratula = value.sdt;
 			}
 		}
 
@@ -401,7 +401,7 @@ namespace GeneXus.Programs {
 				return new SdtSDT_ReporteDiario_Retorno_Detalle_RESTInterface(sdt.gxTpr_Detalle);
 			}
 			set { 
-				sdt.gxTpr_Detalle = value.sdt;
+				if ( value != null ) sdt.gxTpr_Detalle = value.sdt;
 			}
 		}
 

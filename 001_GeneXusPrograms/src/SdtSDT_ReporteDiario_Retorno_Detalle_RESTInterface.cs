@@ -44,7 +44,7 @@ namespace GeneXus.Programs {
 			set { 
 				// Loads the incoming items into the existing collection; the getter on sdt never
 				// returns null, so there is always a target.
-				value.LoadCollection(sdt.gxTpr_Motivosrechazo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Motivosrechazo);
 			}
 		}
 		#endregion

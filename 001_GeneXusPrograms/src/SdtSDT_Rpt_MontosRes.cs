@@ -549,7 +549,7 @@ namespace GeneXus.Programs
          set {
             // Fills the existing inner collection from the incoming value instead of replacing the
             // reference.
-            value.LoadCollection(sdt.gxTpr_Montos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Montos);
          }
 
       }

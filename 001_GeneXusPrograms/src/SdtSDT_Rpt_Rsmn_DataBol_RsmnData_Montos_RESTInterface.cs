@@ -29,7 +29,7 @@ namespace GeneXus.Programs {
 			set { 
 				// Loads the received items into the existing inner collection instead of replacing
 				// the reference.
-				value.LoadCollection(sdt.gxTpr_Montos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Montos);
 			}
 		}
 

@@ -32,7 +32,7 @@ namespace GeneXus.Programs {
 			set { 
 				// Stores the incoming wrapper's inner object by reference rather than copying its
 				// values.
-				sdt.gxTpr_Montos = value.sdt;
+				if ( value != null ) sdt.gxTpr_Montos = value.sdt;
 			}
 		}
 		[DataMember( Name="CantDocsUtil", Order=1)]
@@ -96,7 +96,7 @@ namespace GeneXus.Programs {
 				return new SdtSDT_Rpt_Rsmn_DataBol_RsmnData_RngDocsUtil_RESTInterface(sdt.gxTpr_Rngdocsutil) ;
 			}
 			set { 
-				sdt.gxTpr_Rngdocsutil = value.sdt;
+				if ( value != null ) sdt.gxTpr_Rngdocsutil = value.sdt;
 			}
 		}
 		[DataMember( Name="RngDocsAnulados", Order=7)]
@@ -106,7 +106,7 @@ namespace GeneXus.Programs {
 				return new SdtSDT_Rpt_Rsmn_DataBol_RsmnData_RngDocsAnulados_RESTInterface(sdt.gxTpr_Rngdocsanulados) ;
 			}
 			set { 
-				sdt.gxTpr_Rngdocsanulados = value.sdt;
+				if ( value != null ) sdt.gxTpr_Rngdocsanulados = value.sdt;
 			}
 		}
 

@@ -303,7 +303,7 @@ public class SdtSDT_Rpt_Rsmn_DataBol_RsmnData_RngDocsAnulados_RESTInterface : Gx
 		}
 		set
 		{ 
-			value.LoadCollection(sdt.gxTpr_Rngdocsanulados);
+			if ( value != null ) value.LoadCollection(sdt.gxTpr_Rngdocsanulados);
 		}			
 	}
 

@@ -33,7 +33,7 @@ namespace GeneXus.Programs
 			set { 
 				// Incoming items are loaded into the existing inner collection rather than
 				// replacing it.
-				value.LoadCollection(sdt.gxTpr_Rngdocsutil);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Rngdocsutil);
 			}	
 		}
 

@@ -31,7 +31,7 @@ public class SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_RESTInterface : GeneXus.Utils.G
       }
 
       set {
-         sdt.gxTpr_Montos = value.sdt;
+         if ( value != null ) sdt.gxTpr_Montos = value.sdt;
       }
 
    }
@@ -106,7 +106,7 @@ public class SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_RESTInterface : GeneXus.Utils.G
       }
 
       set {
-         sdt.gxTpr_Rngdocsutil = value.sdt;
+         if ( value != null ) sdt.gxTpr_Rngdocsutil = value.sdt;
       }
 
    }
@@ -119,7 +119,7 @@ public class SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_RESTInterface : GeneXus.Utils.G
       }
 
       set {
-         sdt.gxTpr_Rngdocsanulados = value.sdt;
+         if ( value != null ) sdt.gxTpr_Rngdocsanulados = value.sdt;
       }
 
    }
@@ -427,7 +427,7 @@ public class SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_Montos_RESTInterface : GeneXus.
       set {
          // The incoming items are loaded into the wrapped object's existing collection rather than
          // replacing it.
-         value.LoadCollection(sdt.gxTpr_Montos);
+         if ( value != null ) value.LoadCollection(sdt.gxTpr_Montos);
       }
 
    }

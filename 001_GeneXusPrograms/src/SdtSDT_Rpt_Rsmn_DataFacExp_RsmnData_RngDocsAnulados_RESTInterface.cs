@@ -33,7 +33,7 @@ namespace GeneXus.Programs
          set {
             // Copies items into the SDT's collection; the getter on the SDT creates that
             // collection when it is null.
-            value.LoadCollection(sdt.gxTpr_Rngdocsanulados);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Rngdocsanulados);
          }
       }
 

@@ -32,7 +32,7 @@ namespace GeneXus.Programs
 
          set {
             // Loads incoming items into the existing SDT collection rather than replacing it.
-            value.LoadCollection(sdt.gxTpr_Rngdocsutil);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Rngdocsutil);
          }
       }
 

@@ -38,7 +38,7 @@ namespace GeneXus.Programs
 			set {
 				 // Stores the wrapper's inner object, so later edits through the passed wrapper
 				 // change this record too.
-				 sdt.gxTpr_Montos = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Montos = value.sdt;
 			}
 
 		}
@@ -115,7 +115,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 sdt.gxTpr_Rngdocsutil = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rngdocsutil = value.sdt;
 			}
 
 		}
@@ -128,7 +128,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 sdt.gxTpr_Rngdocsanulados = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rngdocsanulados = value.sdt;
 			}
 
 		}

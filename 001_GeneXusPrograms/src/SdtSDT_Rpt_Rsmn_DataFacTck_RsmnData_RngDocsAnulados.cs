@@ -311,7 +311,7 @@ namespace GeneXus.Programs {
 			set {
 				// Loads the incoming items into the SDT's existing collection instead of replacing
 				// the reference.
-				value.LoadCollection(sdt.gxTpr_Rngdocsanulados);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Rngdocsanulados);
 			}
 
 		}

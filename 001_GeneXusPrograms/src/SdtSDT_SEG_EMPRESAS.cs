@@ -754,9 +754,9 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set {
-				// Expects a non-null value. Items are loaded into the record's collection, which
+				// A null value is ignored. Items are loaded into the record's collection, which
 				// the getter creates first if it is missing.
-				value.LoadCollection(sdt.gxTpr_Locales);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Locales);
 			}
 		}
 		#endregion

@@ -128,8 +128,8 @@ namespace GeneXus.Programs {
          }
          set { 
             // Loads the incoming items into the profile's existing collection rather than
-            // replacing it; a null value here throws.
-            value.LoadCollection((IGxCollection)sdt.gxTpr_Recursos);
+            // replacing it; a null value here is ignored.
+            if ( value != null ) value.LoadCollection((IGxCollection)sdt.gxTpr_Recursos);
          }
       
       }

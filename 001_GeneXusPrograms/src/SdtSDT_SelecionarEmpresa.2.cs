@@ -148,8 +148,8 @@ namespace GeneXus.Programs
 				if (sdt.ShouldSerializegxTpr_Datos_Json()) return new SdtSDT_SelecionarEmpresa_Datos_RESTInterface(sdt.gxTpr_Datos); else return null;
 			}
 			set { 
-				// A body without Datos hands null to this setter, which then throws on value.sdt.
-				sdt.gxTpr_Datos = value.sdt;
+				// An explicit null for Datos is ignored here, as an absent Datos is.
+				if ( value != null ) sdt.gxTpr_Datos = value.sdt;
 			}
 		}
 

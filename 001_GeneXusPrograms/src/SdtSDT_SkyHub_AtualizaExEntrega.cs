@@ -270,8 +270,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// A null value throws, because value.sdt is read without a check.
-				sdt.gxTpr_Shipment_exception = value.sdt;
+				// A null value is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Shipment_exception = value.sdt;
 			}
 		}
 		public SdtSDT_SkyHub_AtualizaExEntrega sdt

@@ -257,7 +257,7 @@ namespace GeneXus.Programs {
          set {
             // Stores the wrapped object itself, so later changes through that wrapper reach this
             // record.
-            sdt.gxTpr_Product = value.sdt;
+            if ( value != null ) sdt.gxTpr_Product = value.sdt;
          }
 
       }

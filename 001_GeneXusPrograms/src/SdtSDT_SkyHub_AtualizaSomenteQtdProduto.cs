@@ -251,7 +251,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Product = value.sdt;
+            if ( value != null ) sdt.gxTpr_Product = value.sdt;
          }
 
       }

@@ -241,8 +241,8 @@ namespace GeneXus.Programs
          }
 
          set { 
-            // A null value from the client throws here, because value.sdt is read without a check.
-            sdt.gxTpr_Product = value.sdt;
+            // A null value from the client is ignored here, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Product = value.sdt;
          }
       }
 

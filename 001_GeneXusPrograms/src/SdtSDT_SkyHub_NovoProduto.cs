@@ -250,9 +250,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// A null value here throws, because its inner record is dereferenced without a
-				// check.
-				sdt.gxTpr_Product = value.sdt;
+				// A null value here is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Product = value.sdt;
 			}
 		}
 

@@ -500,8 +500,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // Setting the member to null throws here, since value.sdt is read without a check.
-            sdt.gxTpr_Consultarumpedido = value.sdt;
+            // Setting the member to null is ignored here, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Consultarumpedido = value.sdt;
          }
 
       }
@@ -514,7 +514,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Insereumpedidoteste = value.sdt;
+            if ( value != null ) sdt.gxTpr_Insereumpedidoteste = value.sdt;
          }
 
       }
@@ -527,7 +527,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Faturamento = value.sdt;
+            if ( value != null ) sdt.gxTpr_Faturamento = value.sdt;
          }
 
       }
@@ -540,7 +540,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Aprovacao = value.sdt;
+            if ( value != null ) sdt.gxTpr_Aprovacao = value.sdt;
          }
 
       }

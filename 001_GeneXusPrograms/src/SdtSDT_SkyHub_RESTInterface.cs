@@ -30,8 +30,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// A null value throws here, because the setter reads value.sdt without a check.
-				sdt.gxTpr_Novoproduto = value.sdt;
+				// A null value is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Novoproduto = value.sdt;
 			}
 		}
 		[ DataMember( Name = "AtualizaStatusProduto" , Order = 1 ) ]
@@ -42,7 +42,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Atualizastatusproduto = value.sdt;
+				if ( value != null ) sdt.gxTpr_Atualizastatusproduto = value.sdt;
 			}
 		}
 		[ DataMember( Name = "AtualizaSomenteQtdProduto" , Order = 2 ) ]
@@ -53,7 +53,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Atualizasomenteqtdproduto = value.sdt;
+				if ( value != null ) sdt.gxTpr_Atualizasomenteqtdproduto = value.sdt;
 			}
 		}
 		[ DataMember( Name = "AtualizaSomentePrecoProduto" , Order = 3 ) ]
@@ -64,7 +64,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Atualizasomenteprecoproduto = value.sdt;
+				if ( value != null ) sdt.gxTpr_Atualizasomenteprecoproduto = value.sdt;
 			}
 		}
 		[ DataMember( Name = "AtualizaProduto" , Order = 4 ) ]
@@ -75,7 +75,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Atualizaproduto = value.sdt;
+				if ( value != null ) sdt.gxTpr_Atualizaproduto = value.sdt;
 			}
 		}
 		[ DataMember( Name = "AtualizaStatusPedido" , Order = 5 ) ]
@@ -86,7 +86,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Atualizastatuspedido = value.sdt;
+				if ( value != null ) sdt.gxTpr_Atualizastatuspedido = value.sdt;
 			}
 		}
 		[ DataMember( Name = "AtualizaTransporte" , Order = 6 ) ]
@@ -97,7 +97,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Atualizatransporte = value.sdt;
+				if ( value != null ) sdt.gxTpr_Atualizatransporte = value.sdt;
 			}
 		}
 		[ DataMember( Name = "AtualizaEntrega" , Order = 7 ) ]
@@ -108,7 +108,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Atualizaentrega = value.sdt;
+				if ( value != null ) sdt.gxTpr_Atualizaentrega = value.sdt;
 			}
 		}
 		[ DataMember( Name = "AtualizaExEntrega" , Order = 8 ) ]
@@ -119,7 +119,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Atualizaexentrega = value.sdt;
+				if ( value != null ) sdt.gxTpr_Atualizaexentrega = value.sdt;
 			}
 		}
 		[ DataMember( Name = "ErrosRetornados" , Order = 9 ) ]
@@ -130,7 +130,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Errosretornados = value.sdt;
+				if ( value != null ) sdt.gxTpr_Errosretornados = value.sdt;
 			}
 		}
 		[ DataMember( Name = "FilaPedidos" , Order = 10 ) ]
@@ -141,7 +141,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Filapedidos = value.sdt;
+				if ( value != null ) sdt.gxTpr_Filapedidos = value.sdt;
 			}
 		}
 		[ DataMember( Name = "Pedidos" , Order = 11 ) ]
@@ -152,7 +152,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Pedidos = value.sdt;
+				if ( value != null ) sdt.gxTpr_Pedidos = value.sdt;
 			}
 		}
 

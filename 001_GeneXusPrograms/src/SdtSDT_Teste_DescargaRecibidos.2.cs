@@ -35,9 +35,9 @@ namespace GeneXus.Programs {
 				return sdt.ShouldSerializegxTpr_Encabezado_Json() ? new SdtSDT_Teste_DescargaRecibidos_Encabezado_RESTInterface(sdt.gxTpr_Encabezado) : null;
 			}
 			set { 
-				// Stores the incoming wrapper's inner object, not a copy. A null value throws
-				// here, because value.sdt is read without a check.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// Stores the incoming wrapper's inner object, not a copy. A null value is ignored
+				// here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -52,7 +52,7 @@ namespace GeneXus.Programs {
 			set { 
 				// Loads the incoming items into the collection the SDT already holds rather than
 				// replacing it, so that collection instance survives deserialization.
-				value.LoadCollection(sdt.gxTpr_Respuestadescargacferecibidos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Respuestadescargacferecibidos);
 			}
 		}
 		#endregion

@@ -444,9 +444,9 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set {
-				// The incoming collection is loaded into the existing inner list; a request
-				// without Programas leaves value null, which this line dereferences.
-				value.LoadCollection(sdt.gxTpr_Programas);
+				// The incoming collection is loaded into the existing inner list; a null value
+				// for Programas is ignored, as an absent member is.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Programas);
 			}
 		}
 		#endregion

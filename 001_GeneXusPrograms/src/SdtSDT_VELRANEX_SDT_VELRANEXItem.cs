@@ -377,10 +377,10 @@ namespace GeneXus.Programs
 					return null;
 			}
 			// Incoming items are loaded into the list returned by the KVPS getter, which creates
-			// the list if needed and marks it dirty. A null value here would throw, and the
+			// the list if needed and marks it dirty. A null value here is ignored, and the
 			// serializer skips the setter when the member is absent.
 			set {
-				value.LoadCollection(sdt.gxTpr_Kvps);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Kvps);
 			}
 		}
 

@@ -243,7 +243,7 @@ namespace GeneXus.Programs{
          set {
             // Incoming items are loaded into the collection returned by the getter. That
             // collection is created on demand, so the target is never null.
-            value.LoadCollection( sdt.gxTpr_Datos);
+            if ( value != null ) value.LoadCollection( sdt.gxTpr_Datos);
          }
 
       }
@@ -274,7 +274,7 @@ namespace GeneXus.Programs{
          }
 
          set {
-            value.LoadCollection( sdt.gxTpr_Mensajes);
+            if ( value != null ) value.LoadCollection( sdt.gxTpr_Mensajes);
          }
 
       }

@@ -261,11 +261,11 @@ namespace GeneXus.Programs
 			get {
 				// Each read wraps the current Grupo in a new object, and the getter creates Grupo
 				// if it is null, so the REST output always contains a Grupo. Setting it to null
-				// would throw on value.sdt.
+				// is ignored and leaves Grupo as it is.
 				return new SdtSDT_WS_TesteEnvio_Grupo_RESTInterface(sdt.gxTpr_Grupo) ;
 			}
 			set {
-				sdt.gxTpr_Grupo = value.sdt;
+				if ( value != null ) sdt.gxTpr_Grupo = value.sdt;
 			}
 		}
 

@@ -206,7 +206,7 @@ namespace GeneXus.Programs
 			set {
 				// Incoming items are loaded into sdt's collection, which the getter creates if it
 				// is missing.
-				value.LoadCollection(sdt.gxTpr_Bounces);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Bounces);
 			}
 		}
 

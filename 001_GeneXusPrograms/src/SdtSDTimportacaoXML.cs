@@ -434,7 +434,7 @@ namespace GeneXus.Programs {
 			set {
 				// Items are loaded into the collection returned by gxTpr_Sdt, which creates it if
 				// absent and marks it dirty.
-				value.LoadCollection(sdt.gxTpr_Sdt);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdt);
 			}
 		}
 		#endregion

@@ -219,8 +219,8 @@ using System;
  	      }
  	
  	   set{
- 	         // Keeps only the inner object; a null value here throws when reading value.sdt.
- 	         sdt.gxTpr_Casoot = value.sdt;
+ 	         // Keeps only the inner object; a null value here is ignored.
+ 	         if ( value != null ) sdt.gxTpr_Casoot = value.sdt;
  	      }
        
  	}

@@ -275,7 +275,7 @@ namespace GeneXus.Programs {
 			}
 			set { 
 				// The setter takes the inner SDT of the incoming wrapper and stores it directly.
-				sdt.gxTpr_Calendario = value.sdt;
+				if ( value != null ) sdt.gxTpr_Calendario = value.sdt;
 			}
 		}
 
@@ -286,7 +286,7 @@ namespace GeneXus.Programs {
 				return new SdtSdtSicoobPix_devedor_RESTInterface(sdt.gxTpr_Devedor);
 			}
 			set { 
-				sdt.gxTpr_Devedor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Devedor = value.sdt;
 			}
 		}
 
@@ -297,7 +297,7 @@ namespace GeneXus.Programs {
 				return new SdtSdtSicoobPix_valor_RESTInterface(sdt.gxTpr_Valor);
 			}
 			set { 
-				sdt.gxTpr_Valor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Valor = value.sdt;
 			}
 		}
 
@@ -334,7 +334,7 @@ namespace GeneXus.Programs {
 			set { 
 				// Fills the SDT's existing collection from the posted items rather than replacing
 				// the collection object.
-				value.LoadCollection(sdt.gxTpr_Infoadicionais);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Infoadicionais);
 			}
 		}
 		#endregion

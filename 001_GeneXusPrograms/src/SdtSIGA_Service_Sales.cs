@@ -207,7 +207,7 @@ using System;
  	   set{
  		  // Copies the incoming items into the existing list, creating it through the lazy getter;
  		  // the wrapped list object itself is never replaced.
- 		  value.LoadCollection(sdt.gxTpr_Data);
+ 		  if ( value != null ) value.LoadCollection(sdt.gxTpr_Data);
  	      }
        
  	}

@@ -209,9 +209,9 @@ namespace GeneXus.Programs
 
          set {
             // The incoming items are loaded into the collection from the getter, which is created
-            // on first use, so the target is never null; a null value from the payload would throw
-            // here.
-            value.LoadCollection(sdt.gxTpr_Data);
+            // on first use, so the target is never null; a null value from the payload is
+            // ignored here.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Data);
          }
 
       }

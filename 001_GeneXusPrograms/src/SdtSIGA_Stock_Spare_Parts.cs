@@ -210,7 +210,7 @@ namespace GeneXus.Programs
 			set {
 				// Incoming items are loaded into the record's collection through the lazy getter,
 				// which creates that collection first if it is still null.
-				value.LoadCollection(sdt.gxTpr_Data);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Data);
 			}
 
 		}

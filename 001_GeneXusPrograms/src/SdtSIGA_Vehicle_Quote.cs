@@ -205,9 +205,9 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				// Loads into gxTpr_Data, which creates the list if needed; a null value would
-				// throw here.
-				value.LoadCollection(sdt.gxTpr_Data);
+				// Loads into gxTpr_Data, which creates the list if needed; a null value is
+				// ignored here.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Data);
 			}
 		}
 

@@ -300,9 +300,9 @@ namespace GeneXus.Programs {
          }
 
          // Incoming entries are loaded into the existing or newly created sdt collection rather
-         // than replacing it. value must not be null.
+         // than replacing it. A null value is ignored.
          set {
-            value.LoadCollection(sdt.gxTpr_Items);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
          }
 
       }

@@ -58,7 +58,7 @@ namespace GeneXus.Programs
 
          set { 
             // Incoming items are loaded into the existing list rather than replacing it.
-            value.LoadCollection(sdt.gxTpr_Operaciones);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Operaciones);
          }
 
       }

@@ -33,8 +33,8 @@ namespace GeneXus.Programs
 			}
 			set {
 				// Copies the incoming items into the existing parts collection rather than
-				// replacing it; a null value here throws.
-				value.LoadCollection(sdt.gxTpr_Componentes);
+				// replacing it; a null value here is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Componentes);
 			}
 		}
 
@@ -160,8 +160,8 @@ namespace GeneXus.Programs
 
 			set {
 				 // Takes the wrapped object itself, so later changes to it show in this order; a
-				 // null value throws.
-				 sdt.gxTpr_Operaciones = value.sdt;
+				 // null value is ignored.
+				 if ( value != null ) sdt.gxTpr_Operaciones = value.sdt;
 			}
 
 		}

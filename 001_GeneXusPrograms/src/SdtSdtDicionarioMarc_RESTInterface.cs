@@ -126,9 +126,9 @@ namespace GeneXus.Programs
 					return null;
 			}
 			// Items are loaded into the wrapped object's list, which the getter creates if needed;
-			// a null value will throw here.
+			// a null value is ignored here.
 			set {
-				value.LoadCollection(sdt.gxTpr_Subcampos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subcampos);
 			}
 		}
 

@@ -165,8 +165,8 @@ namespace GeneXus.Programs
          }
 
          set {
-            // A null value throws here because value.sdt is dereferenced.
-            sdt.gxTpr_Emailaddress = value.sdt;
+            // A null value is ignored, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Emailaddress = value.sdt;
          }
       }
 

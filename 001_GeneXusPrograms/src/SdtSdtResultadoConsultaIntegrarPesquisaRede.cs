@@ -478,8 +478,8 @@ namespace GeneXus.Programs
 			}
 			set { 
 					// Incoming items are loaded into the collection the property returns, creating
-					// it first if needed. A null value from the client would throw here.
-					value.LoadCollection(sdt.gxTpr_Colecadraribex);
+					// it first if needed. A null value from the client is ignored.
+					if ( value != null ) value.LoadCollection(sdt.gxTpr_Colecadraribex);
 			}
 		}
 

@@ -270,8 +270,8 @@ namespace GeneXus.Programs {
 
          set {
             // Loads the incoming items into the wrapped list, which is created if absent. A null
-            // value here throws.
-            value.LoadCollection(sdt.gxTpr_Roldocumentos);
+            // value is ignored, as an absent member is.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Roldocumentos);
          }
 
       }

@@ -80,8 +80,8 @@ namespace GeneXus.Programs
          }
 
          set {
-            // value.sdt is read directly, so a status element sent as null is not accepted here.
-            sdt.gxTpr_Status = value.sdt;
+            // A status element sent as null is ignored, as an absent one is.
+            if ( value != null ) sdt.gxTpr_Status = value.sdt;
          }
 
       }

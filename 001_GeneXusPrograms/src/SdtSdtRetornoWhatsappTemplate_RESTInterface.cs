@@ -38,7 +38,7 @@ namespace GeneXus.Programs
          set {
             // Reading sdt.gxTpr_Messages guarantees a target collection exists. The incoming items
             // are loaded into it rather than replacing it.
-            value.LoadCollection( ((IGxCollection) (sdt.gxTpr_Messages)) );
+            if ( value != null ) value.LoadCollection( ((IGxCollection) (sdt.gxTpr_Messages)) );
          }
 
       }

@@ -685,7 +685,7 @@ namespace GeneXus.Programs
 			}
 			set
 			{
-				sdt.gxTpr_Calendario = value.sdt;
+				if ( value != null ) sdt.gxTpr_Calendario = value.sdt;
 			}
 		}
 		[DataMemberAttribute(Name = "status", Order = 1)]
@@ -747,7 +747,7 @@ namespace GeneXus.Programs
 			}
 			set
 			{
-				sdt.gxTpr_Devedor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Devedor = value.sdt;
 			}
 		}
 		[DataMemberAttribute(Name = "valor", Order = 6)]
@@ -759,7 +759,7 @@ namespace GeneXus.Programs
 			}
 			set
 			{
-				sdt.gxTpr_Valor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Valor = value.sdt;
 			}
 		}
 		[DataMemberAttribute(Name = "chave", Order = 7)]

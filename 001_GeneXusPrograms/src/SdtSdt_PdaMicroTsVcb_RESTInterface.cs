@@ -405,9 +405,9 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // Stores the nested object from the incoming wrapper, so a null value here throws
-            // instead of clearing the item list.
-            sdt.gxTpr_Produto = value.sdt;
+            // Stores the nested object from the incoming wrapper; a null value is ignored and
+            // leaves the item list as it is.
+            if ( value != null ) sdt.gxTpr_Produto = value.sdt;
          }
       }
 

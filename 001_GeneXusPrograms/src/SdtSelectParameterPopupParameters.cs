@@ -349,7 +349,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtGXqueryParameter_RESTInterface>(sdt.gxTpr_Parameters);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Parameters);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Parameters);
 			}
 		}
 

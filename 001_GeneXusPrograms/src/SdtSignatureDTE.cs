@@ -356,7 +356,7 @@ namespace GeneXus.Programs
             return null ;
          }
          set {
-            sdt.gxTpr_Encabezado = value.sdt;
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
       }
 
@@ -374,7 +374,7 @@ namespace GeneXus.Programs
          set {
             // Items are loaded into the existing collection of the wrapped object. The getter
             // creates that collection if needed.
-            value.LoadCollection(sdt.gxTpr_Detalles);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalles);
          }
       }
 
@@ -389,7 +389,7 @@ namespace GeneXus.Programs
             return null ;
          }
          set {
-            sdt.gxTpr_Dscrcgglobal = value.sdt;
+            if ( value != null ) sdt.gxTpr_Dscrcgglobal = value.sdt;
          }
       }
 
@@ -404,7 +404,7 @@ namespace GeneXus.Programs
             return null ;
          }
          set {
-            value.LoadCollection(sdt.gxTpr_Referencias);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencias);
          }
       }
 

@@ -317,9 +317,9 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// A null incoming value throws here. The data contract serializer normally does
+				// A null incoming value is ignored. The data contract serializer normally does
 				// not call a setter for a member that is absent.
-				sdt.gxTpr_Iddoc = value.sdt;
+				if ( value != null ) sdt.gxTpr_Iddoc = value.sdt;
 			}
 		}
 
@@ -334,7 +334,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Emisor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Emisor = value.sdt;
 			}
 		}
 
@@ -349,7 +349,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Receptor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Receptor = value.sdt;
 			}
 		}
 
@@ -364,7 +364,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Transporte = value.sdt;
+				if ( value != null ) sdt.gxTpr_Transporte = value.sdt;
 			}
 		}
 
@@ -379,7 +379,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Totales = value.sdt;
+				if ( value != null ) sdt.gxTpr_Totales = value.sdt;
 			}
 		}
 		#endregion

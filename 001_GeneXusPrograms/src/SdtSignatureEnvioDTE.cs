@@ -121,7 +121,7 @@ namespace GeneXus.Programs
 		#region Rest Properties
 		/// <summary>
 		/// Returns null when no SetDTE exists, and EmitDefaultValue=false then drops the member.
-		/// The setter dereferences value, so null input throws.
+		/// The setter ignores a null value, so null input leaves SetDTE as it is.
 		/// </summary>
 		[DataMember(Name="SetDTE", Order=0, EmitDefaultValue=false)]
 		public SdtSignatureSetDTE_RESTInterface gxTpr_Setdte
@@ -134,7 +134,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Setdte = value.sdt;
+				if ( value != null ) sdt.gxTpr_Setdte = value.sdt;
 			}
 		}
 		#endregion

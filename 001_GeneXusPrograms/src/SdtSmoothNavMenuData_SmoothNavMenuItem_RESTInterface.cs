@@ -81,7 +81,7 @@ namespace GeneXus.Programs {
          set {
             // Loads the incoming wrapper's items into the item's own collection; reading
             // gxTpr_Items first makes sure that collection exists.
-            value.LoadCollection(sdt.gxTpr_Items);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
          }
       }
 

@@ -396,7 +396,7 @@ namespace GeneXus.Programs
 			set {
 				// The incoming items are loaded into the collection the record already holds; the
 				// list object itself is not replaced.
-				value.LoadCollection(sdt.gxTpr_Rechazo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Rechazo);
 			}
 		}
 

@@ -312,7 +312,7 @@ namespace GeneXus.Programs
 
 				}
 				set { 
-					sdt.gxTpr_Conditionalstyle = value.sdt;
+					if ( value != null ) sdt.gxTpr_Conditionalstyle = value.sdt;
 				}
 			}
 

@@ -290,10 +290,10 @@ namespace GeneXus.Programs
 					return null ;
 			}
 
-			// A null value throws here. Items are loaded into the existing collection, which is
+			// A null value is ignored. Items are loaded into the existing collection, which is
 			// created first if it is missing.
 			set {
-				value.LoadCollection(sdt.gxTpr_Subcampos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subcampos);
 			}
 		}
 

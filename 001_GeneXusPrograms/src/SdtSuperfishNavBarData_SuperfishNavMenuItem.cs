@@ -605,7 +605,7 @@ namespace GeneXus.Programs {
 			set { 
 				// Incoming REST children are loaded into the existing inner collection. The
 				// reference is not replaced.
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 		}
 

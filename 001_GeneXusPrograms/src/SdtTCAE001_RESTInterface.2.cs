@@ -274,7 +274,7 @@ namespace GeneXus.Programs
          // Incoming items are loaded into the existing inner collection rather than replacing the
          // reference, so sdt keeps the same collection object.
          set {
-            value.LoadCollection(sdt.gxTpr_Rangos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Rangos);
          }
       }
 
@@ -474,7 +474,7 @@ namespace GeneXus.Programs
 
          set {
             // Items are loaded into the existing inner branch collection instead of replacing it.
-            value.LoadCollection(sdt.gxTpr_Sucursales);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Sucursales);
          }
       }
 

@@ -103,9 +103,9 @@ namespace GeneXus.Programs
 			}
 
 			// Deserialisation copies the incoming list into the existing collection of the wrapped
-			// item; a JSON null here would make value null and the call would throw.
+			// item; a JSON null here makes value null, and the list is then left as it is.
 			set {
-				value.LoadCollection(sdt.gxTpr_Regrasproduto);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Regrasproduto);
 			}
 		}
 	
@@ -120,7 +120,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Regrascliente);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Regrascliente);
 			}
 		}
 	
@@ -135,7 +135,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Aplicacoes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aplicacoes);
 			}
 		}
 	

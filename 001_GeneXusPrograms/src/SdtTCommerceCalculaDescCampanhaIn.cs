@@ -223,7 +223,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Returns null when there is nothing to send so EmitDefaultValue drops the member; a null
-      /// value on input makes the setter throw.
+      /// value on input is ignored by the setter.
       /// </summary>
       [DataMember(Name="Documento", Order=0 , EmitDefaultValue=false)]
       public SdtTCommerceCalculaDescCampanhaIn_Documento_RESTInterface gxTpr_Documento 
@@ -236,7 +236,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Documento = value.sdt;
+            if ( value != null ) sdt.gxTpr_Documento = value.sdt;
          }
 
       }
@@ -254,7 +254,7 @@ namespace GeneXus.Programs {
          // Items are loaded into the existing list, which is created on demand, so the collection
          // object is not replaced.
          set {
-            value.LoadCollection(sdt.gxTpr_Campanhas);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Campanhas);
          }
 
       }

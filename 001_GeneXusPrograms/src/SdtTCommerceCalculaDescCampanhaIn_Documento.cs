@@ -505,8 +505,8 @@ namespace GeneXus.Programs {
 			}
 			set {
 				// Loads the incoming items into the existing, lazily created collection instead of
-				// replacing it. A null value throws here.
-				value.LoadCollection(sdt.gxTpr_Itens);
+				// replacing it. A null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Itens);
 			}
 		
 		}
@@ -522,9 +522,9 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				// Replaces the client with the deserialized one. A null value throws a
-				// NullReferenceException.
-				sdt.gxTpr_Cliente = value.sdt;
+				// Replaces the client with the deserialized one. A null value leaves the client as
+				// it is.
+				if ( value != null ) sdt.gxTpr_Cliente = value.sdt;
 			}
 			
 		}
@@ -539,7 +539,7 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Tabeladeprecos = value.sdt;
+				if ( value != null ) sdt.gxTpr_Tabeladeprecos = value.sdt;
 			}
 			
 		}

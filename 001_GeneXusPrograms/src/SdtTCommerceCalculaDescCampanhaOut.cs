@@ -327,8 +327,8 @@ namespace GeneXus.Programs
 		    set { 
 				// Setting this property copies the incoming items into the SDT's own collection
 				// through LoadCollection; nothing keeps a reference to the incoming collection. A
-				// null value throws here.
-				value.LoadCollection(sdt.gxTpr_Itens);
+				// null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Itens);
 			}
 		}
 		[DataMember(Name="CuponsUtilizados", Order=1, EmitDefaultValue=false)]
@@ -341,7 +341,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 		    set { 
-				value.LoadCollection(sdt.gxTpr_Cuponsutilizados);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cuponsutilizados);
 			}
 		}
 		[DataMember(Name="CuponsNaoUtilizados", Order=2, EmitDefaultValue=false)]
@@ -354,7 +354,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 		    set { 
-				value.LoadCollection(sdt.gxTpr_Cuponsnaoutilizados);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cuponsnaoutilizados);
 			}
 		}
 		[DataMember(Name="CampanhasFuturas", Order=3, EmitDefaultValue=false)]
@@ -367,7 +367,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 		    set { 
-				value.LoadCollection(sdt.gxTpr_Campanhasfuturas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Campanhasfuturas);
 			}
 		}
 		/// <summary>

@@ -76,8 +76,8 @@ namespace GeneXus.Programs
 			}
 			set { 
 				 // The incoming items are loaded into the existing list of sdt rather than
-				 // replacing it; a JSON null here dereferences null.
-				 value.LoadCollection(sdt.gxTpr_Itemdocumentolist);
+				 // replacing it; a JSON null here is ignored.
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Itemdocumentolist);
 			}
 
 		}
@@ -97,8 +97,8 @@ namespace GeneXus.Programs
 			}
 			set { 
 				// Stores the wrapped object of the incoming wrapper itself, so both share one
-				// instance; a JSON null for this key dereferences null.
-				sdt.gxTpr_Filial = value.sdt;
+				// instance; a JSON null for this key is ignored.
+				if ( value != null ) sdt.gxTpr_Filial = value.sdt;
 			}
 		}
 
@@ -112,7 +112,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Parceiro = value.sdt;
+				if ( value != null ) sdt.gxTpr_Parceiro = value.sdt;
 			}
 		}
 
@@ -126,7 +126,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Natureza = value.sdt;
+				if ( value != null ) sdt.gxTpr_Natureza = value.sdt;
 			}
 		}
 
@@ -140,7 +140,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Uforigem = value.sdt;
+				if ( value != null ) sdt.gxTpr_Uforigem = value.sdt;
 			}
 		}
 
@@ -154,7 +154,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Ufdestino = value.sdt;
+				if ( value != null ) sdt.gxTpr_Ufdestino = value.sdt;
 			}
 		}
 
@@ -286,7 +286,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Filialdestino = value.sdt;
+				if ( value != null ) sdt.gxTpr_Filialdestino = value.sdt;
 			}
 		}
 

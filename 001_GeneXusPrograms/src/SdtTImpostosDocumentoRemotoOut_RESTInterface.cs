@@ -49,7 +49,7 @@ namespace GeneXus.Programs
 			set {
 				// Copies the incoming items into the existing collection on sdt rather than
 				// replacing it, so the wrapped object keeps its own collection instance.
-				value.LoadCollection(sdt.gxTpr_Itemdocumentolist);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Itemdocumentolist);
 			}
 		}
 

@@ -89,11 +89,10 @@ namespace GeneXus.Programs
                     return null ;
             }
 
-            // Assigning null here throws, because the setter reads value.sdt without a check. A
-            // client that sends "ProdutoServico": null therefore fails deserialization rather than
-            // clearing the product.
+            // Assigning null here is ignored. A client that sends "ProdutoServico": null therefore
+            // leaves the product as it is rather than clearing it.
             set {
-                sdt.gxTpr_Produtoservico = value.sdt;
+                if ( value != null ) sdt.gxTpr_Produtoservico = value.sdt;
             }
 
         }
@@ -178,10 +177,10 @@ namespace GeneXus.Programs
                     return null ;
             }
 
-            // As with ProdutoServico, a null "comissao" in the incoming JSON throws here instead
+            // As with ProdutoServico, a null "comissao" in the incoming JSON is ignored instead
             // of clearing the commission.
             set {
-                sdt.gxTpr_Comissao = value.sdt;
+                if ( value != null ) sdt.gxTpr_Comissao = value.sdt;
             }
 
         }

@@ -907,10 +907,10 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtTNUC007RUT_LimitesCAE_RESTInterface>(sdt.gxTpr_Limitescae);
 			}
 			// Items are loaded into the existing SDT collection rather than replacing it.
-			// LoadCollection is called on the incoming value, so a null collection in the request
-			// throws NullReferenceException.
+			// LoadCollection is called on the incoming value only when it is not null, so a null
+			// collection in the request leaves the items as they are.
 			set{
-				value.LoadCollection(sdt.gxTpr_Limitescae);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Limitescae);
 			}
 		}
 		[DataMember(Name="TareasAgendadas", Order=79)]
@@ -920,9 +920,9 @@ namespace GeneXus.Programs
 			get{
 				return new GxGenericCollection<SdtTNUC007RUT_TareasAgendadas_RESTInterface>(sdt.gxTpr_Tareasagendadas);
 			}
-			// The value must not be null, because LoadCollection is called on it.
+			// A null value is ignored, as an absent member is.
 			set{
-				value.LoadCollection(sdt.gxTpr_Tareasagendadas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Tareasagendadas);
 			}
 		}
 		[DataMember(Name="Notificacoes", Order=80)]
@@ -932,9 +932,9 @@ namespace GeneXus.Programs
 			get{
 				return new GxGenericCollection<SdtTNUC007RUT_Notificacoes_RESTInterface>(sdt.gxTpr_Notificacoes);
 			}
-			// The value must not be null, because LoadCollection is called on it.
+			// A null value is ignored, as an absent member is.
 			set{
-				value.LoadCollection(sdt.gxTpr_Notificacoes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Notificacoes);
 			}
 		}
 		[DataMember(Name="Informes", Order=81)]
@@ -944,9 +944,9 @@ namespace GeneXus.Programs
 			get{
 				return new GxGenericCollection<SdtTNUC007RUT_Informes_RESTInterface>(sdt.gxTpr_Informes);
 			}
-			// The value must not be null, because LoadCollection is called on it.
+			// A null value is ignored, as an absent member is.
 			set{
-				value.LoadCollection(sdt.gxTpr_Informes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Informes);
 			}
 		}
 		[DataMember(Name="Soluciones", Order=82)]
@@ -956,9 +956,9 @@ namespace GeneXus.Programs
 			get{
 				return new GxGenericCollection<SdtTNUC007RUT_Soluciones_RESTInterface>(sdt.gxTpr_Soluciones);
 			}
-			// The value must not be null, because LoadCollection is called on it.
+			// A null value is ignored, as an absent member is.
 			set{
-				value.LoadCollection(sdt.gxTpr_Soluciones);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Soluciones);
 			}
 		}
 		/// <summary>

@@ -343,7 +343,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtTNUC026_Empresas_RESTInterface>(sdt.gxTpr_Empresas) ;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Empresas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Empresas);
 			}
 		}
 

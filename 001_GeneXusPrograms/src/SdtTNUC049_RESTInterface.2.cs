@@ -208,7 +208,7 @@ namespace GeneXus.Programs {
 					// Incoming items are loaded into the existing attachment collection of sdt, so
 					// sdt must exist before this runs. checkSdt ensures that during
 					// deserialization.
-					value.LoadCollection(sdt.gxTpr_Attachments);
+					if ( value != null ) value.LoadCollection(sdt.gxTpr_Attachments);
 				}
 		}
 

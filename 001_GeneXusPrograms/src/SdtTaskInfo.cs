@@ -207,7 +207,7 @@ namespace GeneXus.Programs
 				// The incoming items are loaded into the wrapped record's collection. The getter
 				// on that side creates the collection if it is missing, so the target is never
 				// null.
-				value.LoadCollection(sdt.gxTpr_Subcampos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subcampos);
 			}
 		}
 		#endregion

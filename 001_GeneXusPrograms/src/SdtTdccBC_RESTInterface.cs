@@ -258,7 +258,7 @@ namespace GeneXus.Programs
          set {
             // Incoming items are loaded into the existing line list of the record rather than
             // replacing the list object.
-            value.LoadCollection(sdt.gxTpr_Level1);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Level1);
          }
       }
 

@@ -426,7 +426,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Data);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Data);
          }
       }
 

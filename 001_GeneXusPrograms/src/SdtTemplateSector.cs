@@ -788,7 +788,7 @@ return (string)mapper[value]; ;
 			set { 
 				// Loads the incoming items into the line's existing Tags collection rather than
 				// replacing it.
-				value.LoadCollection(sdt.gxTpr_Tags);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Tags);
 			}
 		}
 
@@ -799,7 +799,7 @@ return (string)mapper[value]; ;
 				return new GxGenericCollection<SdtTemplateSector_RESTInterface>(sdt.gxTpr_Sectors);	
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Sectors);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sectors);
 			}
 		}
 
@@ -813,7 +813,7 @@ return (string)mapper[value]; ;
 			}
 
 			set {
-				sdt.gxTpr_Context = value.sdt;
+				if ( value != null ) sdt.gxTpr_Context = value.sdt;
 			}
 		}
 		#endregion

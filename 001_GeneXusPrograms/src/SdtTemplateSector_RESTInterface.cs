@@ -50,9 +50,8 @@ namespace GeneXus.Programs
 				return new SdtTemplateLine_RESTInterface(sdt.gxTpr_Header);
 			}
 			set {
-				// A null header in the input throws here, because value.sdt is read without a
-				// check.
-				sdt.gxTpr_Header = value.sdt;
+				// A null header in the input is ignored, so the section keeps its header.
+				if ( value != null ) sdt.gxTpr_Header = value.sdt;
 			}
 		}
 
@@ -103,7 +102,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Grid);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Grid);
 			}
 		}
 
@@ -116,7 +115,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Dynamictagsheader);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Dynamictagsheader);
 			}
 		}
 
@@ -129,7 +128,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Dynamictagsgrid);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Dynamictagsgrid);
 			}
 		}
 

@@ -72,8 +72,8 @@ namespace GeneXus.Programs
 			}
 			set {
 				// Items are loaded into the existing collection rather than replacing it; a null
-				// value here throws.
-				value.LoadCollection(sdt.gxTpr_Translations);
+				// value here is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Translations);
 			}
 		}
 

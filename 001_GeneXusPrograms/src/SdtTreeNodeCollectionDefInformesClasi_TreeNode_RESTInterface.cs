@@ -143,8 +143,8 @@ namespace GeneXus.Programs {
            }
 		   set{
 				 // Incoming children are loaded into the existing node collection instead of
-				 // replacing it; a null value throws here.
-				 value.LoadCollection((IGxCollection)(sdt.gxTpr_Nodes));
+				 // replacing it; a null value is ignored.
+				 if ( value != null ) value.LoadCollection((IGxCollection)(sdt.gxTpr_Nodes));
 			}
         }
 

@@ -376,9 +376,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// A null incoming value throws here, because its sdt member is read without a null
-				// check.
-				sdt.gxTpr_Parameter = value.sdt;
+				// A null incoming value is ignored and leaves the Parameter as it is.
+				if ( value != null ) sdt.gxTpr_Parameter = value.sdt;
 			}
 
 		}

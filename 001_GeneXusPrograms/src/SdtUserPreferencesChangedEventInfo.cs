@@ -310,7 +310,7 @@ namespace GeneXus.Programs
 
 			set {
 				// Stores the object held by the incoming wrapper, not a copy.
-				sdt.gxTpr_Oldvalues = value.sdt;
+				if ( value != null ) sdt.gxTpr_Oldvalues = value.sdt;
 			}
 		}
 
@@ -322,7 +322,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Newvalues = value.sdt;
+				if ( value != null ) sdt.gxTpr_Newvalues = value.sdt;
 			}
 		}
 		#endregion

@@ -530,7 +530,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Almacenperfil);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Almacenperfil);
          }
 
       }

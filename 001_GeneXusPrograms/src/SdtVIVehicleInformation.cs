@@ -206,8 +206,8 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				// A null value here throws, because value.sdt is read without a check.
-				sdt.gxTpr_Head = value.sdt;
+				// A null value here is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Head = value.sdt;
 			}
 		}
 

@@ -321,8 +321,8 @@ namespace GeneXus.Programs {
 
 			set {
 				// Incoming items are loaded into the existing collection, creating it if needed,
-				// instead of replacing it; a null value throws.
-				value.LoadCollection((IGxCollection)(sdt.gxTpr_Items));
+				// instead of replacing it; a null value is ignored.
+				if ( value != null ) value.LoadCollection((IGxCollection)(sdt.gxTpr_Items));
 			}
 		}
 

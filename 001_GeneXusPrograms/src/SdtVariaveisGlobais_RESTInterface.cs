@@ -297,9 +297,9 @@ namespace GeneXus.Programs
          }
 
          set {
-            // The incoming items are loaded into the sdt's existing list. The value must not be
-            // null, or the call throws.
-            value.LoadCollection(sdt.gxTpr_Acessosusuario);
+            // The incoming items are loaded into the sdt's existing list. A null value is
+            // ignored, as an absent member is.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Acessosusuario);
          }
       }
 
@@ -315,7 +315,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Acessosperfil);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Acessosperfil);
          }
       }
 
@@ -331,7 +331,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Empresas);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Empresas);
          }
       }
 

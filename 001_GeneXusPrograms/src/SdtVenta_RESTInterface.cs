@@ -133,7 +133,7 @@ namespace GeneXus.Programs {
     return new GxGenericCollection<SdtVenta_Producto_RESTInterface>(sdt.gxTpr_Producto);
    }
    set {
-   value.LoadCollection(sdt.gxTpr_Producto);
+   if ( value != null ) value.LoadCollection(sdt.gxTpr_Producto);
    }
   }
 

@@ -254,9 +254,9 @@ namespace GeneXus.Programs
          }
 
          set {
-            // Only the wrapped object is taken from the incoming wrapper; a null value here throws
-            // when value.sdt is read.
-            sdt.gxTpr_Viewattractions_grid_attractions_small_sdt = value.sdt;
+            // Only the wrapped object is taken from the incoming wrapper; a null value here is
+            // ignored.
+            if ( value != null ) sdt.gxTpr_Viewattractions_grid_attractions_small_sdt = value.sdt;
          }
 
       }

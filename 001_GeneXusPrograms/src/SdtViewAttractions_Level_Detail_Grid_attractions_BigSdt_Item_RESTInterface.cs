@@ -36,9 +36,8 @@ public class SdtViewAttractions_Level_Detail_Grid_attractions_BigSdt_Item_RESTIn
 			return new SdtViewAttractions_Grid_attractions_Big_SDT_RESTInterface(sdt.gxTpr_Viewattractions_grid_attractions_big_sdt);
 		}
 		set {
-			// Only the inner object is stored. A null value throws here, since value.sdt is read
-			// without a check.
-			sdt.gxTpr_Viewattractions_grid_attractions_big_sdt = value.sdt;
+			// Only the inner object is stored. A null value is ignored, as an absent member is.
+			if ( value != null ) sdt.gxTpr_Viewattractions_grid_attractions_big_sdt = value.sdt;
 		}
 	}
 

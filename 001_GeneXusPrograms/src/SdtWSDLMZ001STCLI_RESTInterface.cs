@@ -42,8 +42,8 @@ namespace GeneXus.Programs
 			}
 			set {
 				// The setter loads incoming items into the existing sdt collection instead of
-				// replacing it. A null value throws here, since the call is made on value.
-				value.LoadCollection((IGxCollection)sdt.gxTpr_Acliviz);
+				// replacing it. A null value is ignored, as an absent member is.
+				if ( value != null ) value.LoadCollection((IGxCollection)sdt.gxTpr_Acliviz);
 			}
 		}
 
@@ -61,8 +61,8 @@ namespace GeneXus.Programs
 				}
 			}
 			set {
-				// Loads into the existing sdt collection; a null value throws here.
-				value.LoadCollection((IGxCollection)sdt.gxTpr_Aultcon);
+				// Loads into the existing sdt collection; a null value is ignored.
+				if ( value != null ) value.LoadCollection((IGxCollection)sdt.gxTpr_Aultcon);
 			}
 		}
 

@@ -557,8 +557,8 @@ namespace GeneXus.Programs
 
 			set {
 				// Incoming items are loaded into the record's existing collection. A null value
-				// here would throw, because value is dereferenced directly.
-				value.LoadCollection((IGxCollection)(sdt.gxTpr_Programas));
+				// here is ignored, as an absent member is.
+				if ( value != null ) value.LoadCollection((IGxCollection)(sdt.gxTpr_Programas));
 			}
 
 		}

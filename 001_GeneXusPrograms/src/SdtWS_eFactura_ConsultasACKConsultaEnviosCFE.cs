@@ -322,7 +322,7 @@ namespace GeneXus.Programs
          set { 
              // The setter copies the incoming items into the existing collection instead of
              // replacing it.
-             value.LoadCollection(sdt.gxTpr_Colecciondatossobres);
+             if ( value != null ) value.LoadCollection(sdt.gxTpr_Colecciondatossobres);
          }
       
       }

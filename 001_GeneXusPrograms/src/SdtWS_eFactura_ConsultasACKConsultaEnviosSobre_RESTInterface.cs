@@ -27,7 +27,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<GeneXus.Programs.SdtWS_eFactura_ConsultasDatosSobre_RESTInterface>(sdt.gxTpr_Colecciondatossobre);
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Colecciondatossobre);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Colecciondatossobre);
 			}
 		}
 

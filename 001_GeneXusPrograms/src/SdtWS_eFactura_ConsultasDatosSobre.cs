@@ -542,8 +542,8 @@ namespace GeneXus.Programs
 				return new SdtWS_eFactura_ConsultaseFacParamConsulta_RESTInterface(sdt.gxTpr_Paramconsulta) ;
 			} 
 			set {
-				// A null value throws here, because value.sdt is read without a check.
-				sdt.gxTpr_Paramconsulta = value.sdt;
+				// A null value is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Paramconsulta = value.sdt;
 			}
 		}
 

@@ -468,7 +468,7 @@ namespace GeneXus.Programs
          set {
             // Incoming process items are loaded into the list obtained from the getter, which
             // creates that list if it does not exist yet.
-            value.LoadCollection(sdt.gxTpr_Processos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Processos);
          }
       }
 

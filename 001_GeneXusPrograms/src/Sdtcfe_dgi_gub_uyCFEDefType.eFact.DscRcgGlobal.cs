@@ -316,7 +316,7 @@ namespace GeneXus.Programs
 			set { 
 				// Loads the incoming items into the wrapped list rather than replacing it, so the
 				// wrapped object keeps its own collection instance.
-				value.LoadCollection(sdt.gxTpr_Drg_item);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Drg_item);
 			}
 		}
 		#endregion

@@ -296,7 +296,7 @@ namespace GeneXus.Programs
 			}
 			set { 
 				// Fills the existing wrapped list instead of replacing it.
-				value.LoadCollection(sdt.gxTpr_Mediopago);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Mediopago);
 			}
 		}
 		#endregion

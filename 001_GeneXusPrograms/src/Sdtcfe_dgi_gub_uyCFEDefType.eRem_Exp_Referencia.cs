@@ -350,7 +350,7 @@ gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Referencia_Referencia = value;
          set {
          // Reading sdt.gxTpr_Referencia creates the list if needed and marks it present before
          // loading.
-         value.LoadCollection(sdt.gxTpr_Referencia);
+         if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencia);
          }
       }
 

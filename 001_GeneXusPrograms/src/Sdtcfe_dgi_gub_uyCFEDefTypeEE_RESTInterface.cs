@@ -31,7 +31,7 @@ namespace GeneXus.Programs
 
 			set {
 				// Only the inner record is kept; the incoming wrapper itself is dropped.
-				sdt.gxTpr_Etck = value.sdt;
+				if ( value != null ) sdt.gxTpr_Etck = value.sdt;
 			}
 		}
 		[DataMember(Name = "eFact", Order = 1)]
@@ -42,7 +42,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Efact = value.sdt;
+				if ( value != null ) sdt.gxTpr_Efact = value.sdt;
 			}
 		}
 		[DataMember(Name = "eRem", Order = 2)]
@@ -53,7 +53,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Erem = value.sdt;
+				if ( value != null ) sdt.gxTpr_Erem = value.sdt;
 			}
 		}
 		[DataMember(Name = "eResg", Order = 3)]
@@ -64,7 +64,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Eresg = value.sdt;
+				if ( value != null ) sdt.gxTpr_Eresg = value.sdt;
 			}
 		}
 		[DataMember(Name = "version", Order = 4)]

@@ -294,7 +294,7 @@ namespace GeneXus.Programs
 		{
 			// Wraps the live reference list; the getter of gxTpr_Referencia creates it if absent.
 			get { return new GxGenericCollection<Sdtcfe_dgi_gub_uyReferencia_RESTInterface>(sdt.gxTpr_Referencia); } 
-			set { value.LoadCollection(sdt.gxTpr_Referencia); } 
+			set { if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencia); } 
 		}
 		#pragma warning restore 169
 

@@ -45,9 +45,9 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado_RESTInterface(sdt.gxTpr_Encabezado);
 			}
 			set { 
-				// Only the inner object of the wrapper is stored, so a null value throws here
+				// Only the inner object of the wrapper is stored; a null value is ignored
 				// instead of clearing the section.
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -58,7 +58,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Detalle_RESTInterface(sdt.gxTpr_Detalle);
 			}
 			set { 
-				sdt.gxTpr_Detalle = value.sdt;
+				if ( value != null ) sdt.gxTpr_Detalle = value.sdt;
 			}
 		}
 
@@ -69,7 +69,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_SubTotInfo_RESTInterface(sdt.gxTpr_Subtotinfo);
 			}
 			set { 
-				sdt.gxTpr_Subtotinfo = value.sdt;
+				if ( value != null ) sdt.gxTpr_Subtotinfo = value.sdt;
 			}
 		}
 
@@ -80,7 +80,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_DscRcgGlobal_RESTInterface(sdt.gxTpr_Dscrcgglobal);
 			}
 			set { 
-				sdt.gxTpr_Dscrcgglobal = value.sdt;
+				if ( value != null ) sdt.gxTpr_Dscrcgglobal = value.sdt;
 			}
 		}
 
@@ -91,7 +91,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_MediosPago_RESTInterface(sdt.gxTpr_Mediospago);
 			}
 			set { 
-				sdt.gxTpr_Mediospago = value.sdt;
+				if ( value != null ) sdt.gxTpr_Mediospago = value.sdt;
 			}
 		}
 
@@ -102,7 +102,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Referencia_RESTInterface(sdt.gxTpr_Referencia);
 			}
 			set { 
-				sdt.gxTpr_Referencia = value.sdt;
+				if ( value != null ) sdt.gxTpr_Referencia = value.sdt;
 			}
 		}
 
@@ -113,7 +113,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyCAEDataType_RESTInterface(sdt.gxTpr_Caedata);
 			}
 			set { 
-				sdt.gxTpr_Caedata = value.sdt;
+				if ( value != null ) sdt.gxTpr_Caedata = value.sdt;
 			}
 		}
 

@@ -46,7 +46,7 @@ namespace GeneXus.Programs
          set {
             // Incoming items are loaded into the existing inner collection rather than replacing
             // it, so sdt must be set before this setter runs.
-            value.LoadCollection(sdt.gxTpr_Sti_item);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Sti_item);
          }
 
       }

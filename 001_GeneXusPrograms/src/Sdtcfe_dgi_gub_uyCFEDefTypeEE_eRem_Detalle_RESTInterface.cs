@@ -275,7 +275,7 @@ namespace GeneXus.Programs
 			set { 
 				// Incoming items are loaded into the existing collection of sdt, created here if
 				// it was null, rather than replacing it.
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 		}
 

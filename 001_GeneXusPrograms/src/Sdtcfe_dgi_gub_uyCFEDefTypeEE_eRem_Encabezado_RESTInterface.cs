@@ -33,9 +33,8 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyIdDoc_Rem_RESTInterface(sdt.gxTpr_Iddoc) ;
 			}
 			set { 
-				// Only the wrapped child is stored; a null value throws here because value.sdt is
-				// read.
-				sdt.gxTpr_Iddoc = value.sdt;
+				// Only the wrapped child is stored; a null value is ignored.
+				if ( value != null ) sdt.gxTpr_Iddoc = value.sdt;
 			}
 		}
 
@@ -46,7 +45,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyEmisor_RESTInterface(sdt.gxTpr_Emisor) ;
 			}
 			set { 
-				sdt.gxTpr_Emisor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Emisor = value.sdt;
 			}
 		}
 
@@ -57,7 +56,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyReceptor_Rem_RESTInterface(sdt.gxTpr_Receptor) ;
 			}
 			set { 
-				sdt.gxTpr_Receptor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Receptor = value.sdt;
 			}
 		}
 
@@ -68,7 +67,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado_Totales_RESTInterface(sdt.gxTpr_Totales) ;
 			}
 			set { 
-				sdt.gxTpr_Totales = value.sdt;
+				if ( value != null ) sdt.gxTpr_Totales = value.sdt;
 			}
 		}
 

@@ -46,9 +46,9 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				// Only the inner object is kept; a null wrapper here throws instead of clearing
+				// Only the inner object is kept; a null wrapper here is ignored instead of clearing
 				// the header.
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 
 		}
@@ -62,7 +62,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Detalle = value.sdt;
+				if ( value != null ) sdt.gxTpr_Detalle = value.sdt;
 			}
 
 		}
@@ -76,7 +76,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Caedata = value.sdt;
+				if ( value != null ) sdt.gxTpr_Caedata = value.sdt;
 			}
 
 		}
@@ -90,7 +90,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Subtotinfo = value.sdt;
+				if ( value != null ) sdt.gxTpr_Subtotinfo = value.sdt;
 			}
 
 		}
@@ -104,7 +104,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Referencia = value.sdt;
+				if ( value != null ) sdt.gxTpr_Referencia = value.sdt;
 			}
 
 		}

@@ -34,7 +34,7 @@ namespace GeneXus.Programs
           set {
               // Incoming JSON items are copied into the existing collection rather than replacing
               // it.
-              value.LoadCollection(sdt.gxTpr_Sti_item);
+              if ( value != null ) value.LoadCollection(sdt.gxTpr_Sti_item);
           }
       }
 

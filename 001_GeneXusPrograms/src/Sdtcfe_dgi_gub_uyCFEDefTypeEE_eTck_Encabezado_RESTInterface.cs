@@ -35,8 +35,8 @@ namespace GeneXus.Programs {
 				return new Sdtcfe_dgi_gub_uyIdDoc_Tck_RESTInterface(sdt.gxTpr_Iddoc) ;
 			}
 			set { 
-				// Stores the wrapped record itself, not a copy; a null value throws here.
-				sdt.gxTpr_Iddoc = value.sdt;
+				// Stores the wrapped record itself, not a copy; a null value is ignored.
+				if ( value != null ) sdt.gxTpr_Iddoc = value.sdt;
 			}
 		}
 
@@ -47,7 +47,7 @@ namespace GeneXus.Programs {
 				return new Sdtcfe_dgi_gub_uyEmisor_RESTInterface(sdt.gxTpr_Emisor) ;
 			}
 			set { 
-				sdt.gxTpr_Emisor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Emisor = value.sdt;
 			}
 		}
 
@@ -58,7 +58,7 @@ namespace GeneXus.Programs {
 				return new Sdtcfe_dgi_gub_uyReceptor_Tck_RESTInterface(sdt.gxTpr_Receptor) ;
 			}
 			set { 
-				sdt.gxTpr_Receptor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Receptor = value.sdt;
 			}
 		}
 
@@ -69,7 +69,7 @@ namespace GeneXus.Programs {
 				return new Sdtcfe_dgi_gub_uyTotales_RESTInterface(sdt.gxTpr_Totales) ;
 			}
 			set { 
-				sdt.gxTpr_Totales = value.sdt;
+				if ( value != null ) sdt.gxTpr_Totales = value.sdt;
 			}
 		}
 

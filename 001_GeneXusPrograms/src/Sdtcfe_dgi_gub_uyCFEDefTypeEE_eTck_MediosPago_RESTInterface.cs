@@ -28,7 +28,7 @@ namespace GeneXus.Programs
 			set {
 				// The incoming items are loaded into the collection the wrapped object already
 				// holds, so the wrapper never replaces that object's collection reference.
-				value.LoadCollection(sdt.gxTpr_Mediopago);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Mediopago);
 			}
 		}
 

@@ -59,9 +59,8 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				 // Stores the wrapped child by reference, not a copy; a null value throws here
-				 // because value.sdt is dereferenced.
-				 sdt.gxTpr_Encabezado = value.sdt;
+				 // Stores the wrapped child by reference, not a copy; a null value is ignored.
+				 if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -74,7 +73,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				 sdt.gxTpr_Detalle = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Detalle = value.sdt;
 			}
 		}
 
@@ -87,7 +86,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				 sdt.gxTpr_Subtotinfo = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Subtotinfo = value.sdt;
 			}
 		}
 
@@ -100,7 +99,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				 sdt.gxTpr_Dscrcgglobal = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Dscrcgglobal = value.sdt;
 			}
 		}
 
@@ -113,7 +112,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				 sdt.gxTpr_Mediospago = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Mediospago = value.sdt;
 			}
 		}
 
@@ -126,7 +125,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				 sdt.gxTpr_Referencia = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Referencia = value.sdt;
 			}
 		}
 
@@ -139,7 +138,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				 sdt.gxTpr_Caedata = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Caedata = value.sdt;
 			}
 		}
 

@@ -308,7 +308,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<Sdtcfe_dgi_gub_uyReferencia_RESTInterface>(sdt.gxTpr_Referencia);
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Referencia);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencia);
 			}
 		}
 

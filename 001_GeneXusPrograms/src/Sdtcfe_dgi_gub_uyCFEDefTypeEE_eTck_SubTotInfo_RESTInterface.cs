@@ -36,7 +36,7 @@ namespace GeneXus.Programs {
 			set { 
 				 // Incoming items are loaded into the wrapped instance's collection rather than
 				 // replacing it, so the wrapped object keeps its own collection reference.
-				 value.LoadCollection(sdt.gxTpr_Sti_item);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Sti_item);
 			}
 		}
 

@@ -32,9 +32,9 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// Only the inner sdt of the incoming wrapper is kept; a null value here fails
-				// before anything is stored.
-				sdt.gxTpr_Etck = value.sdt;
+				// Only the inner sdt of the incoming wrapper is kept; a null value here is
+				// ignored and nothing is stored.
+				if ( value != null ) sdt.gxTpr_Etck = value.sdt;
 			}
 		}
 
@@ -46,7 +46,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Efact = value.sdt;
+				if ( value != null ) sdt.gxTpr_Efact = value.sdt;
 			}
 		}
 
@@ -58,7 +58,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Efact_exp = value.sdt;
+				if ( value != null ) sdt.gxTpr_Efact_exp = value.sdt;
 			}
 		}
 
@@ -70,7 +70,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Erem = value.sdt;
+				if ( value != null ) sdt.gxTpr_Erem = value.sdt;
 			}
 		}
 
@@ -82,7 +82,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Erem_exp = value.sdt;
+				if ( value != null ) sdt.gxTpr_Erem_exp = value.sdt;
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Eresg = value.sdt;
+				if ( value != null ) sdt.gxTpr_Eresg = value.sdt;
 			}
 		}
 
@@ -106,7 +106,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Eboleta = value.sdt;
+				if ( value != null ) sdt.gxTpr_Eboleta = value.sdt;
 			}
 		}
 

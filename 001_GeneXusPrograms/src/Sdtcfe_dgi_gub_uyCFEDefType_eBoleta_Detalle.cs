@@ -328,7 +328,7 @@ namespace GeneXus.Programs
 			set { 
 				// The setter loads the incoming entries into the existing inner collection and
 				// does not replace it.
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 				
 			}
 		}

@@ -41,7 +41,7 @@ namespace GeneXus.Programs{
 			set{
 				// The setter stores the wrapped object itself, so later changes made through the
 				// same wrapper reach this header.
-				sdt.gxTpr_Iddoc = value.sdt ;
+				if ( value != null ) sdt.gxTpr_Iddoc = value.sdt ;
 			}
 		}
 
@@ -53,7 +53,7 @@ namespace GeneXus.Programs{
 				return new Sdtcfe_dgi_gub_uyEmisor_RESTInterface(sdt.gxTpr_Emisor) ;
 			}
 			set{
-				sdt.gxTpr_Emisor = value.sdt ;
+				if ( value != null ) sdt.gxTpr_Emisor = value.sdt ;
 			}
 		}
 
@@ -65,7 +65,7 @@ namespace GeneXus.Programs{
 				return new Sdtcfe_dgi_gub_uyReceptor_Fact_RESTInterface(sdt.gxTpr_Receptor) ;
 			}
 			set{
-				sdt.gxTpr_Receptor = value.sdt ;
+				if ( value != null ) sdt.gxTpr_Receptor = value.sdt ;
 			}
 		}
 
@@ -77,7 +77,7 @@ namespace GeneXus.Programs{
 				return new Sdtcfe_dgi_gub_uyTotales_RESTInterface(sdt.gxTpr_Totales) ;
 			}
 			set{
-				sdt.gxTpr_Totales = value.sdt ;
+				if ( value != null ) sdt.gxTpr_Totales = value.sdt ;
 			}
 		}
 

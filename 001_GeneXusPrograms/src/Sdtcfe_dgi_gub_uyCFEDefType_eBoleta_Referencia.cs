@@ -308,7 +308,7 @@ namespace GeneXus.Programs
 
          set {
             // The incoming REST items are loaded into the existing list of the wrapped sdt.
-            value.LoadCollection(sdt.gxTpr_Referencia);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencia);
          }
 
       }

@@ -309,7 +309,7 @@ namespace GeneXus.Programs
 			}
 			set { 
 				// The setter loads into the existing inner collection and keeps the same instance.
-				value.LoadCollection(sdt.gxTpr_Sti_item);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sti_item);
 				
 			}
 		}

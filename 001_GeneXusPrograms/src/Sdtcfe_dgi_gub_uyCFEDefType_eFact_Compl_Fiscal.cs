@@ -320,7 +320,7 @@ namespace GeneXus.Programs
 			set { 
 				// Copies the incoming items into the wrapped object's list, which is created on
 				// demand.
-				value.LoadCollection(sdt.gxTpr_Compl_fiscal_item);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Compl_fiscal_item);
 			}
 		}
 

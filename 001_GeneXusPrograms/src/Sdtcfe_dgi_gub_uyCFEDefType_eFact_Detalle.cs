@@ -322,7 +322,7 @@ namespace GeneXus.Programs
 			set {
 				// Copies the incoming items into the wrapped list instead of replacing it, so the
 				// wrapped object keeps its own collection instance.
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 
 		}

@@ -32,9 +32,9 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// Stores the wrapped object of the incoming value, not the wrapper, so a null
-				// value throws here.
-				sdt.gxTpr_Iddoc =  value.sdt;
+				// Stores the wrapped object of the incoming value, not the wrapper; a null
+				// value is ignored.
+				if ( value != null ) sdt.gxTpr_Iddoc =  value.sdt;
 			}
 
 		}
@@ -47,7 +47,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Emisor =  value.sdt;
+				if ( value != null ) sdt.gxTpr_Emisor =  value.sdt;
 			}
 
 		}
@@ -60,7 +60,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Receptor =  value.sdt;
+				if ( value != null ) sdt.gxTpr_Receptor =  value.sdt;
 			}
 
 		}
@@ -73,7 +73,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Totales =  value.sdt;
+				if ( value != null ) sdt.gxTpr_Totales =  value.sdt;
 			}
 
 		}

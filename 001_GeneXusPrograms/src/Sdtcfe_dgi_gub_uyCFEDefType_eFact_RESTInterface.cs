@@ -40,9 +40,9 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_RESTInterface(sdt.gxTpr_Encabezado);
 			}
 			set { 
-				 // Only the inner object is stored; a null value throws here because value.sdt is
-				 // read before the assignment.
-				 sdt.gxTpr_Encabezado = value.sdt;
+				 // Only the inner object is stored; a null value is ignored and the member is
+				 // left as it is.
+				 if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -53,7 +53,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle_RESTInterface(sdt.gxTpr_Detalle);
 			}
 			set { 
-				 sdt.gxTpr_Detalle = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Detalle = value.sdt;
 			}
 		}
 
@@ -64,7 +64,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyCFEDefType_eFact_SubTotInfo_RESTInterface(sdt.gxTpr_Subtotinfo);
 			}
 			set { 
-				 sdt.gxTpr_Subtotinfo = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Subtotinfo = value.sdt;
 			}
 		}
 
@@ -75,7 +75,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyCFEDefType_eFact_DscRcgGlobal_RESTInterface(sdt.gxTpr_Dscrcgglobal);
 			}
 			set { 
-				 sdt.gxTpr_Dscrcgglobal = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Dscrcgglobal = value.sdt;
 			}
 		}
 
@@ -86,7 +86,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyCFEDefType_eFact_MediosPago_RESTInterface(sdt.gxTpr_Mediospago);
 			}
 			set { 
-				 sdt.gxTpr_Mediospago = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Mediospago = value.sdt;
 			}
 		}
 
@@ -97,7 +97,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyCFEDefType_eFact_Referencia_RESTInterface(sdt.gxTpr_Referencia);
 			}
 			set { 
-				 sdt.gxTpr_Referencia = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Referencia = value.sdt;
 			}
 		}
 
@@ -108,7 +108,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyCAEDataType_RESTInterface(sdt.gxTpr_Caedata);
 			}
 			set { 
-				 sdt.gxTpr_Caedata = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Caedata = value.sdt;
 			}
 		}
 
@@ -119,7 +119,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyCFEDefType_eFact_Compl_Fiscal_RESTInterface(sdt.gxTpr_Compl_fiscal);
 			}
 			set { 
-				 sdt.gxTpr_Compl_fiscal = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Compl_fiscal = value.sdt;
 			}
 		}
 

@@ -310,7 +310,7 @@ namespace GeneXus.Programs
 			set { 
 				// Loads the incoming items into the wrapped object's list, which is created on
 				// demand.
-				value.LoadCollection(sdt.gxTpr_Referencia);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencia);
 			}
 		}
 

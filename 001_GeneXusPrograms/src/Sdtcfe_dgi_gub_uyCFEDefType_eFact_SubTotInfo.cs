@@ -298,7 +298,7 @@ namespace GeneXus.Programs
 			set {
 				// Loads incoming entries into the existing wrapped list rather than swapping the
 				// list object.
-				value.LoadCollection(sdt.gxTpr_Sti_item);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sti_item);
 			}
 
 		}

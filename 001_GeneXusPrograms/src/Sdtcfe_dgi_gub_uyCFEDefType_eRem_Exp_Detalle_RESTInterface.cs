@@ -29,7 +29,7 @@ namespace GeneXus.Programs {
 			set { 
 				// Loads the incoming items into the existing inner collection instead of replacing
 				// it.
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 		}
 

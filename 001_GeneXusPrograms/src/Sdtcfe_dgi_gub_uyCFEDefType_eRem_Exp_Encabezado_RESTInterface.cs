@@ -27,9 +27,9 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				 // Only the inner object of the incoming wrapper is stored; a null value would
-				 // throw here.
-				 sdt.gxTpr_Iddoc = value.sdt;
+				 // Only the inner object of the incoming wrapper is stored; a null value is
+				 // ignored.
+				 if ( value != null ) sdt.gxTpr_Iddoc = value.sdt;
 			}
 		}
 
@@ -41,7 +41,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				 sdt.gxTpr_Emisor = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Emisor = value.sdt;
 			}
 		}
 
@@ -53,7 +53,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				 sdt.gxTpr_Receptor = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Receptor = value.sdt;
 			}
 		}
 
@@ -65,7 +65,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				 sdt.gxTpr_Totales = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Totales = value.sdt;
 			}
 		}
 

@@ -52,9 +52,9 @@ namespace GeneXus.Programs{
 			}
 
 			set { 
-				// A null value throws NullReferenceException here. To clear the child, the wrapped
-				// object has to be used.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// A null value is ignored and leaves the child as it is. To clear the child, the
+				// wrapped object has to be used.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		
 		}
@@ -67,7 +67,7 @@ namespace GeneXus.Programs{
 			}
 
 			set { 
-				sdt.gxTpr_Detalle = value.sdt;
+				if ( value != null ) sdt.gxTpr_Detalle = value.sdt;
 			}
 		
 		}
@@ -80,7 +80,7 @@ namespace GeneXus.Programs{
 			}
 
 			set { 
-				sdt.gxTpr_Subtotinfo = value.sdt;
+				if ( value != null ) sdt.gxTpr_Subtotinfo = value.sdt;
 			}
 		
 		}
@@ -93,7 +93,7 @@ namespace GeneXus.Programs{
 			}
 
 			set { 
-				sdt.gxTpr_Referencia = value.sdt;
+				if ( value != null ) sdt.gxTpr_Referencia = value.sdt;
 			}
 		
 		}
@@ -106,7 +106,7 @@ namespace GeneXus.Programs{
 			}
 
 			set { 
-				sdt.gxTpr_Caedata = value.sdt;
+				if ( value != null ) sdt.gxTpr_Caedata = value.sdt;
 			}
 		
 		}

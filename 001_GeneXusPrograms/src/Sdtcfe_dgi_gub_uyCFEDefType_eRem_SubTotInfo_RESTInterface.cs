@@ -291,7 +291,7 @@ namespace GeneXus.Programs
 			set { 
 				 // Loads the incoming items into the wrapped object's collection; the getter call
 				 // creates it if missing.
-				 value.LoadCollection(sdt.gxTpr_Sti_item);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Sti_item);
 			}
 		}
 

@@ -556,7 +556,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyIdDoc_Resg_RESTInterface(sdt.gxTpr_Iddoc);
 			} 
 			set {
-				sdt.gxTpr_Iddoc = value.sdt;
+				if ( value != null ) sdt.gxTpr_Iddoc = value.sdt;
 			} 
 		}
 
@@ -567,7 +567,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyEmisor_RESTInterface(sdt.gxTpr_Emisor);
 			} 
 			set {
-				sdt.gxTpr_Emisor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Emisor = value.sdt;
 			} 
 		}
 
@@ -578,7 +578,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyReceptor_Resg_RESTInterface(sdt.gxTpr_Receptor);
 			} 
 			set {
-				sdt.gxTpr_Receptor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Receptor = value.sdt;
 			} 
 		}
 
@@ -589,7 +589,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyTotales_Resg_RESTInterface(sdt.gxTpr_Totales);
 			} 
 			set {
-				sdt.gxTpr_Totales = value.sdt;
+				if ( value != null ) sdt.gxTpr_Totales = value.sdt;
 			} 
 		}
 		#endregion

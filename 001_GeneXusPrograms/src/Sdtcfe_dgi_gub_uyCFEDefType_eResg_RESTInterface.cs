@@ -51,9 +51,9 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_RESTInterface(sdt.gxTpr_Encabezado);
 			} 
 			set {
-				// This stores the wrapped object itself, not a copy. A null value throws here,
-				// because value.sdt is read before the assignment.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// This stores the wrapped object itself, not a copy. A null value is ignored,
+				// as an absent member is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			} 
 		}
 
@@ -64,7 +64,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle_RESTInterface(sdt.gxTpr_Detalle);
 			} 
 			set {
-				sdt.gxTpr_Detalle = value.sdt;
+				if ( value != null ) sdt.gxTpr_Detalle = value.sdt;
 			} 
 		}
 
@@ -75,7 +75,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyCFEDefType_eResg_SubTotInfo_RESTInterface(sdt.gxTpr_Subtotinfo);
 			} 
 			set {
-				sdt.gxTpr_Subtotinfo = value.sdt;
+				if ( value != null ) sdt.gxTpr_Subtotinfo = value.sdt;
 			} 
 		}
 
@@ -86,7 +86,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia_RESTInterface(sdt.gxTpr_Referencia);
 			} 
 			set {
-				sdt.gxTpr_Referencia = value.sdt;
+				if ( value != null ) sdt.gxTpr_Referencia = value.sdt;
 			} 
 		}
 
@@ -97,7 +97,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyCAEDataType_RESTInterface(sdt.gxTpr_Caedata);
 			} 
 			set {
-				sdt.gxTpr_Caedata = value.sdt;
+				if ( value != null ) sdt.gxTpr_Caedata = value.sdt;
 			} 
 		}
 		#endregion

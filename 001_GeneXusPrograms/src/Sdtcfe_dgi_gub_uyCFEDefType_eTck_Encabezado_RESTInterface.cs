@@ -35,8 +35,8 @@ namespace GeneXus.Programs{
 				return new GeneXus.Programs.Sdtcfe_dgi_gub_uyIdDoc_Tck_RESTInterface(sdt.gxTpr_Iddoc);
 			}
 			set { 
-				 // Assigning null throws here, since value.sdt is read without a check.
-				 sdt.gxTpr_Iddoc = value.sdt;
+				 // Assigning null is ignored here; the child is left as it is.
+				 if ( value != null ) sdt.gxTpr_Iddoc = value.sdt;
 			}
 		}
 
@@ -47,7 +47,7 @@ namespace GeneXus.Programs{
 				return new GeneXus.Programs.Sdtcfe_dgi_gub_uyEmisor_RESTInterface(sdt.gxTpr_Emisor);
 			}
 			set { 
-				 sdt.gxTpr_Emisor = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Emisor = value.sdt;
 			}
 		}
 
@@ -58,7 +58,7 @@ namespace GeneXus.Programs{
 				return new GeneXus.Programs.Sdtcfe_dgi_gub_uyReceptor_Tck_RESTInterface(sdt.gxTpr_Receptor);
 			}
 			set { 
-				 sdt.gxTpr_Receptor = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Receptor = value.sdt;
 			}
 		}
 
@@ -69,7 +69,7 @@ namespace GeneXus.Programs{
 				return new GeneXus.Programs.Sdtcfe_dgi_gub_uyTotales_RESTInterface(sdt.gxTpr_Totales);
 			}
 			set { 
-				 sdt.gxTpr_Totales = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Totales = value.sdt;
 			}
 		}
 	

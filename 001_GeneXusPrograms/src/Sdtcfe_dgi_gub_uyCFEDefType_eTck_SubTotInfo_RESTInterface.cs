@@ -43,7 +43,7 @@ namespace GeneXus.Programs
 			set { 
 				// The incoming collection is loaded into the existing inner list instead of
 				// replacing it, so sdt must already be set when this runs.
-				value.LoadCollection(sdt.gxTpr_Sti_item);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sti_item);
 			}
 		}
 

@@ -463,7 +463,7 @@ namespace GeneXus.Programs {
 			set { 
 				// On set, the incoming items are loaded into the wrapped object's collection
 				// rather than replacing the collection reference.
-				value.LoadCollection(sdt.gxTpr_Compl_fiscal_item);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Compl_fiscal_item);
 			}
 		}
 		#endregion

@@ -668,7 +668,7 @@ namespace GeneXus.Programs
 			// Incoming items are loaded into the existing underlying collection, so sdt must exist
 			// before this runs.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Drg_item);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Drg_item);
 			}
 		}
 

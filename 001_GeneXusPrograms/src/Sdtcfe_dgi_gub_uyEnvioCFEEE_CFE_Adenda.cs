@@ -459,7 +459,7 @@ namespace GeneXus.Programs {
 				return new Sdtcfe_dgi_gub_uyEnvioCFEEE_Caratula_RESTInterface(sdt.gxTpr_Caratula) ;
 			}
 			set { 
-				sdt.gxTpr_Caratula = value.sdt;
+				if ( value != null ) sdt.gxTpr_Caratula = value.sdt;
 			}
 		}
 
@@ -472,7 +472,7 @@ namespace GeneXus.Programs {
 			set { 
 				// Loads the incoming items into the existing collection instead of replacing the
 				// collection reference.
-				value.LoadCollection(sdt.gxTpr_Cfe_adenda);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfe_adenda);
 			}
 		}
 

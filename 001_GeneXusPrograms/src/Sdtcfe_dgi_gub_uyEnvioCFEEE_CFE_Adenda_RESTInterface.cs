@@ -29,8 +29,8 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				// Stores the wrapped body of the given view, so a null value throws here.
-				sdt.gxTpr_Cfe = value.sdt;
+				// Stores the wrapped body of the given view; a null value is ignored.
+				if ( value != null ) sdt.gxTpr_Cfe = value.sdt;
 			}
 		}
 

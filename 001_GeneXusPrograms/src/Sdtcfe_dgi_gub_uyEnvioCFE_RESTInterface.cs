@@ -48,7 +48,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Caratula = value.sdt;
+				if ( value != null ) sdt.gxTpr_Caratula = value.sdt;
 			}
 		}
 
@@ -62,7 +62,7 @@ namespace GeneXus.Programs
 			set { 
 				// The incoming collection is loaded into the envelope's existing list rather than
 				// replacing it.
-				value.LoadCollection(sdt.gxTpr_Cfes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfes);
 			}
 		}
 

@@ -48,7 +48,7 @@ namespace GeneXus.Programs
 			set { 
 				// Copies the incoming entries into the record's own collection, since the getter
 				// returns a new wrapper and replacing it would be lost.
-				value.LoadCollection(sdt.gxTpr_Coditems);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Coditems);
 			}
 		}
 

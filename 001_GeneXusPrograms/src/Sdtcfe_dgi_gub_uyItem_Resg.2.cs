@@ -56,7 +56,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<Sdtcfe_dgi_gub_uyRetPerc_Resg_RESTInterface>(sdt.gxTpr_Retencperceps);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Retencperceps);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Retencperceps);
 			}
 		}
 

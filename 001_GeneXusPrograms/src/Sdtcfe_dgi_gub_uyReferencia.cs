@@ -624,7 +624,7 @@ namespace GeneXus.Programs {
 			set { 
 				 // The incoming REST items are loaded into the wrapped object's own collection
 				 // rather than replacing it.
-				 value.LoadCollection(sdt.gxTpr_Referencia);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencia);
 			}
 		}
 		public Sdtcfe_dgi_gub_uyCFEDefType_eTck_Referencia sdt

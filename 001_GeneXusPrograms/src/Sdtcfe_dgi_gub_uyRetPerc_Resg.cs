@@ -527,7 +527,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<Sdtcfe_dgi_gub_uyItem_Resg_RESTInterface>(sdt.gxTpr_Items) ;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 		}
 

@@ -382,7 +382,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<Sdtcfe_dgi_gub_uyTotales_Resg_RetencPercep_RESTInterface>(sdt.gxTpr_Retencperceps);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Retencperceps);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Retencperceps);
 			}
 		}
 

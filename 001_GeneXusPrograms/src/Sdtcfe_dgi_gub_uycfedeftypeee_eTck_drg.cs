@@ -328,7 +328,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				 value.LoadCollection(sdt.gxTpr_Drg_item);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Drg_item);
 			}
 		}
 

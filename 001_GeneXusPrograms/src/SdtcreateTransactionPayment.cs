@@ -686,8 +686,8 @@ namespace GeneXus.Programs
 			}
 			set {
 				// Incoming items are loaded into the record's own list instead of replacing it,
-				// and the getter below creates that list if needed; a null value throws here.
-				value.LoadCollection(sdt.gxTpr_Paymentinfoarray);
+				// and the getter below creates that list if needed; a null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Paymentinfoarray);
 			}
 		}
 

@@ -127,7 +127,7 @@ namespace GeneXus.Programs
          set {
             // Each incoming sub-entry is a wrapper of this same class, so every nested level is
             // read the same way.
-            value.LoadCollection(sdt.gxTpr_Subitems);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Subitems);
          }
       }
 

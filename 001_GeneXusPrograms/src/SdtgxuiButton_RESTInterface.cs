@@ -198,8 +198,8 @@ namespace GeneXus.Programs {
    		    }
    		    set {
    			    // Stores the incoming wrapper's object itself, so the button and the caller then
-   			    // share one Confirmation; a null value throws here.
-   			    sdt.gxTpr_Confirmation = value.sdt;
+   			    // share one Confirmation; a null value is ignored.
+   			    if ( value != null ) sdt.gxTpr_Confirmation = value.sdt;
    		    }
    	    }
 
@@ -213,8 +213,8 @@ namespace GeneXus.Programs {
    		    }
    		    set {
    			    // Items are loaded into the existing list rather than replacing it; a null value
-   			    // throws here.
-   			    value.LoadCollection(sdt.gxTpr_Items);
+   			    // is ignored.
+   			    if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
    		    }
    	    }
 

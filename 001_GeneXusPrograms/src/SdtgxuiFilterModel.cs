@@ -700,8 +700,8 @@ namespace GeneXus.Programs
 			}
 			set { 
 				 // Loads the incoming items into the existing collection rather than replacing it.
-				 // A null value throws.
-				 value.LoadCollection(sdt.gxTpr_Values);
+				 // A null value is ignored.
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Values);
 			}
 		}
 		#endregion

@@ -107,8 +107,8 @@ namespace GeneXus.Programs
 
          set { 
             // Only the inner editor object is kept; the wrapper passed in is dropped. A null value
-            // throws here.
-            sdt.gxTpr_Editor = value.sdt;
+            // is ignored.
+            if ( value != null ) sdt.gxTpr_Editor = value.sdt;
          }
 
       }
@@ -164,7 +164,7 @@ namespace GeneXus.Programs
          set {
             // Copies the incoming items into the node's existing children collection rather than
             // replacing the collection.
-            value.LoadCollection(sdt.gxTpr_Children);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Children);
          }
       }
 

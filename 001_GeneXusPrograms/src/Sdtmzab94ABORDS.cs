@@ -188,10 +188,10 @@ namespace GeneXus.Programs {
             return null;
          }
 
-         // Incoming items are loaded into the list, which is created on demand; a null value would
-         // throw here.
+         // Incoming items are loaded into the list, which is created on demand; a null value is
+         // ignored.
          set {
-            value.LoadCollection(sdt.gxTpr_Registros); 
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Registros); 
          }
 
       }

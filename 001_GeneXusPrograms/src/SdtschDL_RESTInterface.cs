@@ -42,7 +42,7 @@ namespace GeneXus.Programs
          set {
              // Loads the incoming items through gxTpr_Cabecera, which creates the inner collection
              // and clears its null flag first.
-             value.LoadCollection(sdt.gxTpr_Cabecera);
+             if ( value != null ) value.LoadCollection(sdt.gxTpr_Cabecera);
          }
       }
 
@@ -57,7 +57,7 @@ namespace GeneXus.Programs
          set {
              // Same as Cabecera: gxTpr_Detalle creates the target collection before the items are
              // loaded.
-             value.LoadCollection(sdt.gxTpr_Detalle);
+             if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalle);
          }
       }
       #endregion

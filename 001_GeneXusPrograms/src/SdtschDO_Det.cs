@@ -883,9 +883,9 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set { 
-				// value.sdt is dereferenced, so an explicit null DealerFrom in the payload cannot
-				// be stored through this setter.
-				sdt.gxTpr_Dealerfrom = value.sdt;
+				// An explicit null DealerFrom in the payload is ignored and leaves the member as
+				// it is.
+				if ( value != null ) sdt.gxTpr_Dealerfrom = value.sdt;
 			}
 		}
 
@@ -897,7 +897,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set { 
-				sdt.gxTpr_Dealerto = value.sdt;
+				if ( value != null ) sdt.gxTpr_Dealerto = value.sdt;
 			}
 		}
 
@@ -914,7 +914,7 @@ namespace GeneXus.Programs
 				// Reading sdt.gxTpr_Activities creates the collection if needed and clears its
 				// null flag. Incoming items are then loaded into that instance rather than
 				// replacing it.
-				value.LoadCollection(sdt.gxTpr_Activities);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Activities);
 			}
 		}
 

@@ -33,9 +33,9 @@ namespace GeneXus.Programs {
 					return null ;
 			}
 			set {
-				// Copies incoming items into the wrapped collection; a null value here would
-				// throw, so the member must be present whenever the setter runs.
-				value.LoadCollection(sdt.gxTpr_Cabecera);
+				// Copies incoming items into the wrapped collection; a null value here is
+				// ignored, as an absent member is.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cabecera);
 			}
 
 		}
@@ -51,7 +51,7 @@ namespace GeneXus.Programs {
 					return null ;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Detalle);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalle);
 			}
 
 		}
@@ -106,7 +106,7 @@ namespace GeneXus.Programs {
 			set {
 				// Stores the inner object itself, so later changes through the wrapper reach this
 				// activity.
-				sdt.gxTpr_Activity = value.sdt;
+				if ( value != null ) sdt.gxTpr_Activity = value.sdt;
 			}
 
 		}

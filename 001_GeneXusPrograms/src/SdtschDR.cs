@@ -252,8 +252,8 @@ namespace GeneXus.Programs
 			}
 			set {
 				// Items are loaded into the wrapped record's list, which the getter creates when
-				// needed. A null value is not handled.
-				value.LoadCollection(sdt.gxTpr_Cabecera);
+				// needed. A null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cabecera);
 			}
 		}
 
@@ -264,7 +264,7 @@ namespace GeneXus.Programs
 				if (sdt.ShouldSerializegxTpr_Detalle_GXBaseCollection_Json()) return new GxGenericCollection<SdtschDR_Det_RESTInterface>(sdt.gxTpr_Detalle) ; else return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Detalle);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalle);
 			}
 		}
 

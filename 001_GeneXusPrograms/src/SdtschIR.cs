@@ -302,9 +302,9 @@ namespace GeneXus.Programs {
 				if (sdt.ShouldSerializegxTpr_Invoices_GXBaseCollection_Json()) return new GxGenericCollection<SdtschIR_Invs_RESTInterface>(sdt.gxTpr_Invoices); else return null;
 			}
 			set {
-				// Expects a non-null value. Items load into the existing or newly allocated
+				// A null value is ignored. Items load into the existing or newly allocated
 				// Invoices collection.
-				value.LoadCollection(sdt.gxTpr_Invoices);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Invoices);
 			}
 		}
 		public SdtschIR sdt

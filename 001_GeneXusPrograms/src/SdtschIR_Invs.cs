@@ -517,9 +517,9 @@ namespace GeneXus.Programs {
 				if (sdt.ShouldSerializegxTpr_Items_GXBaseCollection_Json()) return new GxGenericCollection<SdtschIR_Items_RESTInterface>(sdt.gxTpr_Items); else return null;
 			}
 			set {
-				// Requires a non-null value. Entries are loaded into the record's Items, which is
+				// A null value is ignored. Entries are loaded into the record's Items, which is
 				// allocated if needed.
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 		}
 

@@ -351,7 +351,7 @@ namespace GeneXus.Programs
 			set {
 				// Loads into gxTpr_Ir_services, which creates the collection if needed and clears
 				// the _N flag.
-				value.LoadCollection(sdt.gxTpr_Ir_services);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Ir_services);
 			}
 		}
 

@@ -256,7 +256,7 @@ namespace GeneXus.Programs
 			// Rows are loaded into the collection that the getter creates lazily, so an absent
 			// collection is never replaced by null.
 			set {
-				value.LoadCollection(sdt.gxTpr_Cabecera);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cabecera);
 			}
 		}
 
@@ -270,7 +270,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Detalle);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalle);
 			}
 		}
 

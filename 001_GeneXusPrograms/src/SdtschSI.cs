@@ -236,7 +236,7 @@ namespace GeneXus.Programs
 			set { 
 				// Incoming items are loaded through the typed accessor, which creates the list if
 				// it is missing.
-				value.LoadCollection(sdt.gxTpr_Cabecera);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cabecera);
 			}
 
 		}
@@ -252,7 +252,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Detalle);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalle);
 			}
 
 		}

@@ -276,7 +276,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				 value.LoadCollection(sdt.gxTpr_Cabecera);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Cabecera);
 			}
 		}
 		[DataMember(Name="Detalle", Order=1, EmitDefaultValue=false)]
@@ -289,7 +289,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				 value.LoadCollection(sdt.gxTpr_Detalle);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalle);
 			}
 		}
 

@@ -32,7 +32,7 @@ namespace GeneXus.Programs
 			set { 
 				// The incoming items are loaded into the SDT's own collection rather than
 				// replacing it.
-				value.LoadCollection(sdt.gxTpr_Cabecera);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cabecera);
 			}
 		}
 
@@ -43,7 +43,7 @@ namespace GeneXus.Programs
 				if (sdt.ShouldSerializegxTpr_Detalle_GXBaseCollection_Json()) return new GxGenericCollection<SdtschVI_Det_RESTInterface>(sdt.gxTpr_Detalle); else return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Detalle);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalle);
 			}
 		}
 		#endregion

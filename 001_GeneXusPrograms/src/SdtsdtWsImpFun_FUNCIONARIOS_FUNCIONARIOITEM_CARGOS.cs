@@ -160,8 +160,8 @@ namespace GeneXus.Programs
 			}
 			set { 
 				// Goes through the getter so a target collection always exists; a null incoming
-				// value would throw here.
-				value.LoadCollection((IGxCollection)(sdt.gxTpr_Cargo));
+				// value is ignored.
+				if ( value != null ) value.LoadCollection((IGxCollection)(sdt.gxTpr_Cargo));
 			}
 		}
 		#endregion

@@ -1353,7 +1353,7 @@ namespace GeneXus.Programs
          // If the JSON has no ATADSCARGO member, this setter is never called and the collection
          // keeps its current contents.
          set {
-            value.LoadCollection(sdt.gxTpr_Atadscargo);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Atadscargo);
          }
       }
 

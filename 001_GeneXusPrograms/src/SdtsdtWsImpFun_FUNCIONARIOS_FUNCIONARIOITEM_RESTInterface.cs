@@ -744,7 +744,7 @@ namespace GeneXus.Programs {
          // replacing the collection reference. This relies on sdt already existing, which checkSdt
          // ensures during deserialization.
          set {
-            value.LoadCollection(sdt.gxTpr_Atadsfuncionario);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Atadsfuncionario);
          }
       }
 
@@ -768,7 +768,7 @@ namespace GeneXus.Programs {
          // This setter differs from the collection above. It replaces the record's positions
          // object with the one held by the incoming wrapper, so both then share the same instance.
          set {
-            sdt.gxTpr_Cargos = value.sdt;
+            if ( value != null ) sdt.gxTpr_Cargos = value.sdt;
          }
       }
 

@@ -238,7 +238,7 @@ namespace GeneXus.Programs
 				// Items are loaded into the collection the wrapped object already holds, not
 				// swapped in as a new instance, so anything else holding that collection sees the
 				// incoming items.
-				value.LoadCollection((IGxCollection)(sdt.gxTpr_Estados));
+				if ( value != null ) value.LoadCollection((IGxCollection)(sdt.gxTpr_Estados));
 			}
 		}
 		#endregion
@@ -476,7 +476,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection((IGxCollection)(sdt.gxTpr_Tablero));
+				if ( value != null ) value.LoadCollection((IGxCollection)(sdt.gxTpr_Tablero));
 			}
 		}
 		#endregion

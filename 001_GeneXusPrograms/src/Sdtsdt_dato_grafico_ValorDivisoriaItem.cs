@@ -221,9 +221,9 @@ namespace GeneXus.Programs {
 			}
 
 			// Loads the incoming items into the existing collection, creating it on first access,
-			// instead of replacing it; a null value throws.
+			// instead of replacing it; a null value is ignored.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Etiqueta);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Etiqueta);
 			}
 		}
 

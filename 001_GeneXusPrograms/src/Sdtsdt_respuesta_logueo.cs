@@ -205,8 +205,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// A null value here throws, because the wrapper's sdt is read without a check.
-				sdt.gxTpr_Usuario = value.sdt;
+				// A null value here is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Usuario = value.sdt;
 			}
 		}
 

@@ -303,8 +303,8 @@ namespace GeneXus.Programs {
 				return new SdtSDT_SkyHub_Pedidos_Faturamento_invoice_RESTInterface(sdt.gxTpr_Invoice);
 			}
 			set { 
-				// Setting a null wrapper throws, because value.sdt is read without a check.
-				sdt.gxTpr_Invoice = value.sdt;
+				// Setting a null wrapper is ignored and leaves the invoice as it is.
+				if ( value != null ) sdt.gxTpr_Invoice = value.sdt;
 			}
 		}
 

@@ -525,8 +525,8 @@ namespace GeneXus.Programs
 					return null;	
 			}
 			set {
-				// Assumes a non-null value; a null REST attachment will throw here.
-				sdt.gxTpr_Attachment = value.sdt;
+				// A null REST attachment is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Attachment = value.sdt;
 			}
 		}
 

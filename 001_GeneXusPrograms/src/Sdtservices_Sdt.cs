@@ -728,7 +728,7 @@ namespace GeneXus.Programs
             {
                 // Incoming items are added to the collection the wrapped object already has, which
                 // is created first if needed. The collection itself is not replaced.
-                value.LoadCollection(sdt.gxTpr_Headers);
+                if ( value != null ) value.LoadCollection(sdt.gxTpr_Headers);
             }
         }
 
@@ -767,7 +767,7 @@ namespace GeneXus.Programs
 
             set
             {
-                value.LoadCollection(sdt.gxTpr_Variables);
+                if ( value != null ) value.LoadCollection(sdt.gxTpr_Variables);
             }
         }
 
@@ -1014,8 +1014,8 @@ namespace GeneXus.Programs
 
             set
             {
-                // A null value throws here instead of clearing the proxy authentication.
-                sdt.gxTpr_Authentication = value.sdt;
+                // A null value is ignored here instead of clearing the proxy authentication.
+                if ( value != null ) sdt.gxTpr_Authentication = value.sdt;
             }
         }
 

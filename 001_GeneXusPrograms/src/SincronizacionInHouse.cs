@@ -195,7 +195,7 @@ namespace GeneXus.Programs
 			set {
 				 // The nested object is taken from the wrapper's sdt property, and the setter also
 				 // clears the null flag.
-				 sdt.gxTpr_Datosinstalacion = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Datosinstalacion = value.sdt;
 			}
 		}
 
@@ -210,7 +210,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Datosempresa);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Datosempresa);
 			}
 		}
 

@@ -39,7 +39,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				sdt.gxTpr_Configuracao = value.sdt;
+				if ( value != null ) sdt.gxTpr_Configuracao = value.sdt;
 			}
 		}
 
@@ -53,7 +53,7 @@ namespace GeneXus.Programs {
 			set {
 				// sdt.gxTpr_Sending creates the target collection if it is absent, so incoming
 				// items always have somewhere to land.
-				value.LoadCollection(sdt.gxTpr_Sending);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sending);
 			}
 		}
 
@@ -65,7 +65,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				sdt.gxTpr_Retornos = value.sdt;
+				if ( value != null ) sdt.gxTpr_Retornos = value.sdt;
 			}
 		}
 

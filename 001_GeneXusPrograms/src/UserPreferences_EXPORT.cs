@@ -391,7 +391,7 @@ namespace GeneXus.Programs
          set {
             // Loads the incoming items into the wrapped object's collection. Reading that
             // collection first creates it if it is null.
-            value.LoadCollection(sdt.gxTpr_Preferences);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Preferences);
          }
       }
 

@@ -623,10 +623,10 @@ namespace GeneXus.Programs
                return null;
          }
 
-         // A null value throws here. Items are loaded into the existing collection, which the
+         // A null value is ignored. Items are loaded into the existing collection, which the
          // getter of gxTpr_Aagenda creates if needed and which clears the null flag.
          set {
-            value.LoadCollection(sdt.gxTpr_Aagenda);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Aagenda);
          }
       }
 

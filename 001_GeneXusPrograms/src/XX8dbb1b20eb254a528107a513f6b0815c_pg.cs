@@ -237,8 +237,8 @@ namespace GeneXus.Programs
 				return new SdtSDT_SkyHub_AtualizaProduto_product_RESTInterface(sdt.gxTpr_Product);
 			}
 			set { 
-				// A null value here throws, since its inner record is read without a check.
-				sdt.gxTpr_Product = value.sdt;
+				// A null value here is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Product = value.sdt;
 			}
 		}
 

@@ -778,9 +778,9 @@ namespace GeneXus.Programs
 			}
 			set {
 				// Entries are loaded into the existing list, which the getter creates if needed;
-				// the list object itself is not replaced. value must not be null, otherwise this
-				// call throws NullReferenceException.
-				value.LoadCollection(sdt.gxTpr_Colecciondatosreporte);
+				// the list object itself is not replaced. A null value is ignored, as an absent
+				// member is.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Colecciondatosreporte);
 			}
 		}
 

@@ -239,7 +239,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Encabezado = value.sdt;
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
 
       }
@@ -257,7 +257,7 @@ namespace GeneXus.Programs {
          set {
             // Items are loaded into the record's collection, which the getter creates if it is
             // missing.
-            value.LoadCollection(sdt.gxTpr_Tareas);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Tareas);
          }
 
       }

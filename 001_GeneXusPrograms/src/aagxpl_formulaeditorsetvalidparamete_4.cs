@@ -337,7 +337,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtGXqueryParameter_RESTInterface>(sdt.gxTpr_Validparameters);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Validparameters);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Validparameters);
 			}
 		}
 		[DataMember(Name="ParentComponent", Order=1)]

@@ -834,7 +834,7 @@ namespace GeneXus.Programs {
 			set {
 				// Loads the incoming items into the existing collection of the wrapped object
 				// instead of replacing the reference.
-				value.LoadCollection(sdt.gxTpr_Parameters);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Parameters);
 			}
 		}
 		#pragma warning restore CS1591

@@ -553,7 +553,7 @@ namespace GeneXus.Programs {
 			set { 
 				// Items are loaded from the incoming wrapper into the node's own collection. The
 				// collection object itself is never replaced.
-				value.LoadCollection(sdt.gxTpr_Properties);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Properties);
 			}
 		}
 

@@ -342,7 +342,7 @@ namespace GeneXus.Programs {
 			{
 				// Entries are loaded into the collection returned by gxTpr_Cfes, which creates it
 				// on first access.
-				value.LoadCollection(sdt.gxTpr_Cfes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfes);
 			}
 
 		}

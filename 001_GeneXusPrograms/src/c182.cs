@@ -433,8 +433,8 @@ namespace GeneXus.Programs
 				return new SdtSDT_Rep_Empresa_Totales_Ref_Medios_LinhasItem_Ref_Medios_Dados_Referencia_RESTInterface(sdt.gxTpr_Dados_referencia) ;
 			}
 			set { 
-				// A null value throws here, because .sdt is read from it.
-				sdt.gxTpr_Dados_referencia = value.sdt;
+				// A null value is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Dados_referencia = value.sdt;
 			}
 		}
 

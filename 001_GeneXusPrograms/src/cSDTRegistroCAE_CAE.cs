@@ -723,7 +723,7 @@ public class SdtSDTRegistroCAE_CAE_RESTInterface : GxGenericCollectionItem<SdtSD
 		set {
 			// Items are loaded into the wrapped record's collection, and the getter creates that
 			// collection if it is absent.
-			value.LoadCollection(sdt.gxTpr_Caerangosucursales);
+			if ( value != null ) value.LoadCollection(sdt.gxTpr_Caerangosucursales);
 		}
 	}
 

@@ -531,7 +531,7 @@ namespace GeneXus.Programs {
 			// Incoming items are loaded into the inner collection, which the getter creates if it
 			// does not exist yet.
 			set {
-				value.LoadCollection(sdt.gxTpr_Resumototais);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Resumototais);
 			}
 		}
 
@@ -545,7 +545,7 @@ namespace GeneXus.Programs {
 					return null; 
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Resumoutilizados);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Resumoutilizados);
 			}
 		}
 
@@ -559,7 +559,7 @@ namespace GeneXus.Programs {
 					return null; 
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Resumoanulados);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Resumoanulados);
 			}
 		}
 

@@ -638,10 +638,10 @@ namespace GeneXus.Programs
                return null ;
          }
 
-         // Reads value.sdt with no null check, so assigning null here throws. Set the field to
-         // null on the record instead, through the SetNull method.
+         // Assigning null here is ignored and leaves the child as it is. To clear it, set the
+         // field to null on the record instead, through the SetNull method.
          set {
-            sdt.gxTpr_Importadorexportador = value.sdt;
+            if ( value != null ) sdt.gxTpr_Importadorexportador = value.sdt;
          }
       }
 
@@ -656,7 +656,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Archivo = value.sdt;
+            if ( value != null ) sdt.gxTpr_Archivo = value.sdt;
          }
       }
 

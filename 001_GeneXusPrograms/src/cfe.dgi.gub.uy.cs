@@ -574,7 +574,7 @@ namespace GeneXus.Programs {
 			set {
 				// The setter loads the incoming items into the existing record collection instead
 				// of replacing it.
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 
 		}

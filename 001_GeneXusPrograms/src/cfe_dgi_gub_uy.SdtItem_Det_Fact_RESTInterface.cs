@@ -56,7 +56,7 @@ namespace GeneXus.Programs {
 			}
 			// Incoming items are loaded into the existing inner collection rather than replacing
 			// it.
-			set { value.LoadCollection(sdt.gxTpr_Coditems); }
+			set { if ( value != null ) value.LoadCollection(sdt.gxTpr_Coditems); }
 		}
 		[DataMember( Name = "IndFact" , Order = 2 )]
 		public Nullable<short> gxTpr_Indfact
@@ -192,7 +192,7 @@ namespace GeneXus.Programs {
 			get {
 				return new GxGenericCollection<Sdtcfe_dgi_gub_uyItem_Det_Fact_SubDescuento_RESTInterface>(sdt.gxTpr_Subdescuentos);
 			}
-			set { value.LoadCollection(sdt.gxTpr_Subdescuentos); }
+			set { if ( value != null ) value.LoadCollection(sdt.gxTpr_Subdescuentos); }
 		}
 		[DataMember( Name = "RecargoPct" , Order = 13 )]
 		public String gxTpr_Recargopct
@@ -224,7 +224,7 @@ namespace GeneXus.Programs {
 			get {
 				return new GxGenericCollection<Sdtcfe_dgi_gub_uyItem_Det_Fact_SubRecargo_RESTInterface>(sdt.gxTpr_Subrecargos);
 			}
-			set { value.LoadCollection(sdt.gxTpr_Subrecargos); }
+			set { if ( value != null ) value.LoadCollection(sdt.gxTpr_Subrecargos); }
 		}
 		[DataMember( Name = "RetencPerceps" , Order = 16 )]
 		public GxGenericCollection<Sdtcfe_dgi_gub_uyRetPerc_RESTInterface> gxTpr_Retencperceps
@@ -232,7 +232,7 @@ namespace GeneXus.Programs {
 			get {
 				return new GxGenericCollection<Sdtcfe_dgi_gub_uyRetPerc_RESTInterface>(sdt.gxTpr_Retencperceps);
 			}
-			set { value.LoadCollection(sdt.gxTpr_Retencperceps); }
+			set { if ( value != null ) value.LoadCollection(sdt.gxTpr_Retencperceps); }
 		}
 		[DataMember( Name = "MontoItem" , Order = 17 )]
 		public String gxTpr_Montoitem

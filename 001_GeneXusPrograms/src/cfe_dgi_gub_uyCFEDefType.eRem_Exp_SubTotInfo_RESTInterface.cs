@@ -44,7 +44,7 @@ namespace GeneXus.Programs {
          set {
          // Loads the incoming items into the wrapped collection; the getter's wrapper is not
          // stored.
-         value.LoadCollection(sdt.gxTpr_Sti_item);
+         if ( value != null ) value.LoadCollection(sdt.gxTpr_Sti_item);
          }
       }
 

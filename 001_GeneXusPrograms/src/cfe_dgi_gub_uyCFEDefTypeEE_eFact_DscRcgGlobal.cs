@@ -332,7 +332,7 @@ namespace GeneXus.Programs
          set {
             // Items are loaded into the existing inner collection, which needs sdt to be present,
             // hence checkSdt.
-            value.LoadCollection(sdt.gxTpr_Drg_item);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Drg_item);
          }
 
       }

@@ -330,7 +330,7 @@ namespace GeneXus.Programs
          set {
             // Items are loaded into the existing inner collection, which needs sdt to be present,
             // hence checkSdt.
-            value.LoadCollection(sdt.gxTpr_Mediopago);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Mediopago);
          }
 
       }

@@ -44,8 +44,8 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyIdDoc_Resg_RESTInterface(sdt.gxTpr_Iddoc) ;
 			}
 			set { 
-				// Only the wrapped object is kept; a null value throws here.
-				sdt.gxTpr_Iddoc = value.sdt;
+				// Only the wrapped object is kept; a null value is ignored.
+				if ( value != null ) sdt.gxTpr_Iddoc = value.sdt;
 			}
 		}
 
@@ -56,7 +56,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyEmisor_RESTInterface(sdt.gxTpr_Emisor) ;
 			}
 			set { 
-				sdt.gxTpr_Emisor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Emisor = value.sdt;
 			}
 		}
 
@@ -67,7 +67,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyReceptor_Resg_RESTInterface(sdt.gxTpr_Receptor) ;
 			}
 			set { 
-				sdt.gxTpr_Receptor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Receptor = value.sdt;
 			}
 		}
 
@@ -78,7 +78,7 @@ namespace GeneXus.Programs
 				return new Sdtcfe_dgi_gub_uyTotales_Resg_RESTInterface(sdt.gxTpr_Totales) ;
 			}
 			set { 
-				sdt.gxTpr_Totales = value.sdt;
+				if ( value != null ) sdt.gxTpr_Totales = value.sdt;
 			}
 		}
 		#endregion
@@ -416,7 +416,7 @@ namespace GeneXus.Programs
 			set {
 				// Items in the incoming REST collection are loaded into the existing inner
 				// collection rather than replacing its reference.
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 		}
 		#endregion

@@ -40,7 +40,7 @@ namespace GeneXus.Programs {
 			set {
 				// Stores the inner object of the incoming wrapper, not a copy, so both wrappers
 				// then share it.
-				sdt.gxTpr_Iddoc = value.sdt;
+				if ( value != null ) sdt.gxTpr_Iddoc = value.sdt;
 			}
 
 		}
@@ -53,7 +53,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				sdt.gxTpr_Emisor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Emisor = value.sdt;
 			}
 
 		}
@@ -66,7 +66,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				sdt.gxTpr_Receptor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Receptor = value.sdt;
 			}
 
 		}
@@ -79,7 +79,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				sdt.gxTpr_Totales = value.sdt;
+				if ( value != null ) sdt.gxTpr_Totales = value.sdt;
 			}
 
 		}
@@ -413,7 +413,7 @@ namespace GeneXus.Programs {
 			set {
 				// Copies the incoming items into the existing inner collection rather than
 				// replacing the reference.
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 
 		}

@@ -498,7 +498,7 @@ namespace GeneXus.Programs
 			set {
 				// Setting loads the incoming items into the existing underlying collection instead
 				// of replacing it.
-				value.LoadCollection(sdt.gxTpr_Mediopago);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Mediopago);
 			}
 		}
 

@@ -56,9 +56,8 @@ namespace GeneXus.Programs
 
 			set
 			{
-				// Assigning null here throws NullReferenceException, because value.sdt is read
-				// without a check.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// Assigning null here is ignored and leaves the child as it is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -72,7 +71,7 @@ namespace GeneXus.Programs
 
 			set
 			{
-				sdt.gxTpr_Detalle = value.sdt;
+				if ( value != null ) sdt.gxTpr_Detalle = value.sdt;
 			}
 		}
 
@@ -86,7 +85,7 @@ namespace GeneXus.Programs
 
 			set
 			{
-				sdt.gxTpr_Subtotinfo = value.sdt;
+				if ( value != null ) sdt.gxTpr_Subtotinfo = value.sdt;
 			}
 		}
 
@@ -100,7 +99,7 @@ namespace GeneXus.Programs
 
 			set
 			{
-				sdt.gxTpr_Referencia = value.sdt;
+				if ( value != null ) sdt.gxTpr_Referencia = value.sdt;
 			}
 		}
 
@@ -114,7 +113,7 @@ namespace GeneXus.Programs
 
 			set
 			{
-				sdt.gxTpr_Caedata = value.sdt;
+				if ( value != null ) sdt.gxTpr_Caedata = value.sdt;
 			}
 		}
 
@@ -693,7 +692,7 @@ namespace GeneXus.Programs
 
 			set
 			{
-				sdt.gxTpr_Iddoc = value.sdt;
+				if ( value != null ) sdt.gxTpr_Iddoc = value.sdt;
 			}
 		}
 
@@ -707,7 +706,7 @@ namespace GeneXus.Programs
 
 			set
 			{
-				sdt.gxTpr_Emisor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Emisor = value.sdt;
 			}
 		}
 
@@ -721,7 +720,7 @@ namespace GeneXus.Programs
 
 			set
 			{
-				sdt.gxTpr_Receptor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Receptor = value.sdt;
 			}
 		}
 
@@ -735,7 +734,7 @@ namespace GeneXus.Programs
 
 			set
 			{
-				sdt.gxTpr_Totales = value.sdt;
+				if ( value != null ) sdt.gxTpr_Totales = value.sdt;
 			}
 		}
 

@@ -264,7 +264,7 @@ namespace GeneXus.Programs {
          set {
             // Incoming items are loaded into the collection already held by sdt, so the wrapper's
             // own collection object is not kept.
-            value.LoadCollection(sdt.gxTpr_Caerangosucursales);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Caerangosucursales);
          }
 
       }
@@ -279,7 +279,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Erros);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Erros);
          }
 
       }

@@ -813,8 +813,8 @@ namespace GeneXus.Programs
 				
 			}
 			set { 
-				// Precondition: value must be non-null. A null value throws when .sdt is read.
-				sdt.gxTpr_Caratula = value.sdt;
+				// A null value is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Caratula = value.sdt;
 			}
 		}
 
@@ -827,9 +827,9 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set { 
-				// Precondition: value must be non-null. The target collection is created by the
+				// A null value is ignored. The target collection is created by the
 				// model getter if it does not exist yet.
-				value.LoadCollection(sdt.gxTpr_Ackcfe_det);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Ackcfe_det);
 			}
 		}
 

@@ -376,9 +376,9 @@ namespace GeneXus.Programs
 			get { 
 				return new SdtSDTEntradaConsultaRecibidos_Encabezado_RESTInterface(sdt.gxTpr_Encabezado);
 			}
-			// A null value throws here because .sdt is read on it.
+			// A null value is ignored here, as an absent member is.
 			set { 
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 		
@@ -390,7 +390,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEntradaConsultaRecibidos_Filtros_RESTInterface(sdt.gxTpr_Filtros);
 			}
 			set { 
-				sdt.gxTpr_Filtros = value.sdt;
+				if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
 			}
 		}
 		

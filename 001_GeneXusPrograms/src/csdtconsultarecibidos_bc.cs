@@ -321,7 +321,7 @@ namespace GeneXus.Programs
 			set { 
 				// The setter stores the wrapped object itself, so later changes through that REST
 				// object reach this request.
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -333,7 +333,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Filtros = value.sdt;
+				if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
 			}
 		}
 

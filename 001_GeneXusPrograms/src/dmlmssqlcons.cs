@@ -839,7 +839,7 @@ namespace GeneXus.Programs
 			set { 
 				// Incoming items are loaded into the existing collection of the wrapped object
 				// instead of replacing it.
-				value.LoadCollection(sdt.gxTpr_Motivosrechazocf);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Motivosrechazocf);
 			}
 
 		}
@@ -852,7 +852,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Obscfc);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Obscfc);
 			}
 
 		}
@@ -908,7 +908,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Caratula = value.sdt;
+				if ( value != null ) sdt.gxTpr_Caratula = value.sdt;
 			}
 
 		}
@@ -921,7 +921,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Ackcfe_det);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Ackcfe_det);
 			}
 
 		}

@@ -98,7 +98,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Envcorreo1);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Envcorreo1);
 			}
 
 		}

@@ -203,7 +203,7 @@ namespace GeneXus.Programs
 			set { 
 				// Incoming items are loaded into the collection that the wrapped line already
 				// owns; the property never replaces that collection.
-				value.LoadCollection(sdt.gxTpr_Detcoditems);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detcoditems);
 			}
 		}
 
@@ -344,7 +344,7 @@ namespace GeneXus.Programs
 			set { 
 				// Sub-discounts are loaded into the line's existing collection, and this setter
 				// dereferences sdt, which checkSdt guarantees exists during deserialization.
-				value.LoadCollection(sdt.gxTpr_Detsubdescuentos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detsubdescuentos);
 			}
 		}
 
@@ -381,7 +381,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtFacturaElectronica_Detalle_DETSubRecargos_RESTInterface>(sdt.gxTpr_Detsubrecargos);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Detsubrecargos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detsubrecargos);
 			}
 		}
 
@@ -392,7 +392,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtFacturaElectronica_Detalle_DETRetencPerceps_RESTInterface>(sdt.gxTpr_Detretencperceps);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Detretencperceps);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detretencperceps);
 			}
 		}
 

@@ -331,7 +331,7 @@ namespace GeneXus.Programs {
             }
 
          set {
-               value.LoadCollection(sdt.gxTpr_Properties);
+               if ( value != null ) value.LoadCollection(sdt.gxTpr_Properties);
             }
       }
 

@@ -311,8 +311,8 @@ namespace GeneXus.Programs {
 
 			set {
 				// LoadCollection fills the collection got from the getter, which creates it first
-				// if needed; a null value throws here.
-				value.LoadCollection(sdt.gxTpr_Dadostabela);
+				// if needed; a null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Dadostabela);
 			}
 		}
 
@@ -331,7 +331,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Sobre);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sobre);
 			}
 		}
 
@@ -350,7 +350,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Recibidos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Recibidos);
 			}
 		}
 
@@ -369,7 +369,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Reportesdiario);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Reportesdiario);
 			}
 		}
 		#endregion

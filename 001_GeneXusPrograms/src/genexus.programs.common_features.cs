@@ -1034,7 +1034,7 @@ namespace GeneXus.Programs {
 			// The incoming items are loaded into the entity's existing collection rather than
 			// replacing that collection.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Meiospagamento);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Meiospagamento);
 			}
 		}
 		[System.Runtime.Serialization.DataMemberAttribute(Name="Produtos", Order=85)]
@@ -1048,7 +1048,7 @@ namespace GeneXus.Programs {
 			// Items are loaded into the entity's existing product collection, not assigned as a
 			// new one.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Produtos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Produtos);
 			}
 		}
 		/// <summary>

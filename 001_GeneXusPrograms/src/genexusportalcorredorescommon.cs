@@ -188,7 +188,7 @@ namespace GeneXus.Programs {
 			// Incoming items are loaded into the wrapped object's own list. Going through
 			// gxTpr_Sdtentidadfacturar creates that list if needed and clears its null indicator.
 			set {
-				value.LoadCollection(sdt.gxTpr_Sdtentidadfacturar);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtentidadfacturar);
 			}
 		}
 
@@ -478,7 +478,7 @@ namespace GeneXus.Programs {
 					return null ;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Sdtplanpagocorredor);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtplanpagocorredor);
 			}
 		}
 
@@ -649,7 +649,7 @@ namespace GeneXus.Programs {
 					return null ;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Sdtpolizaendoso);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtpolizaendoso);
 			}
 		}
 

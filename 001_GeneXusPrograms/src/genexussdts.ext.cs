@@ -203,7 +203,7 @@ namespace GeneXus.Programs
             }
             // Incoming items are loaded into the SDT's existing collection. The collection
             // reference itself is not replaced.
-            set { value.LoadCollection( sdt.gxTpr_Motivosrechazo); }
+            set { if ( value != null ) value.LoadCollection( sdt.gxTpr_Motivosrechazo); }
         }
 
         [DataMember(Name = @"NombreArchivo", Order = 26)]

@@ -321,8 +321,8 @@ namespace GeneXus.Programs
          }
 
          set {
-            // A null value here throws, because the wrapper's sdt is read without a check.
-            sdt.gxTpr_Dados = value.sdt;
+            // A null value is ignored here and leaves Dados as it is, as an absent member does.
+            if ( value != null ) sdt.gxTpr_Dados = value.sdt;
          }
 
       }

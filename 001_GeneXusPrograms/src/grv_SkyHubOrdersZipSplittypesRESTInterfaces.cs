@@ -800,9 +800,9 @@ namespace GeneXus.Programs {
 				return new SdtSDT_SkyHub_Orders_order_billing_address_RESTInterface(sdt.gxTpr_Billing_address);
 			}
 
-			// A null value throws NullReferenceException here when it reads value.sdt.
+			// An explicit null is ignored here and leaves the billing address as it is.
 			set { 
-				sdt.gxTpr_Billing_address = value.sdt;
+				if ( value != null ) sdt.gxTpr_Billing_address = value.sdt;
 			}
 		}
 	
@@ -818,7 +818,7 @@ namespace GeneXus.Programs {
 			// The incoming items are loaded into the order's existing collection, which is not
 			// replaced.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Payment);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Payment);
 			}
 		}
 	
@@ -831,7 +831,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				sdt.gxTpr_Shipping_address = value.sdt;
+				if ( value != null ) sdt.gxTpr_Shipping_address = value.sdt;
 			}
 		}
 	
@@ -857,7 +857,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 		}
 	
@@ -870,7 +870,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				sdt.gxTpr_Customer = value.sdt;
+				if ( value != null ) sdt.gxTpr_Customer = value.sdt;
 			}
 		}
 	
@@ -883,7 +883,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				sdt.gxTpr_Status = value.sdt;
+				if ( value != null ) sdt.gxTpr_Status = value.sdt;
 			}
 		}
 	

@@ -714,9 +714,9 @@ namespace GeneXus.Programs
          }
 
          // On input the incoming items are loaded into sdt.gxTpr_Data, which the getter creates if
-         // it is absent. A null value would throw here.
+         // it is absent. A null value is ignored, as an absent member is.
          set {
-			 value.LoadCollection( sdt.gxTpr_Data);
+			 if ( value != null ) value.LoadCollection( sdt.gxTpr_Data);
          }
 
       }

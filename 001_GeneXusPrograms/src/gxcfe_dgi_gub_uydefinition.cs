@@ -42,7 +42,7 @@ public class Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_SubTotInfo_RESTInterface : Ge
 		set {
 			// Setting loads the incoming items into the wrapped record's existing collection
 			// rather than replacing it.
-			value.LoadCollection(sdt.gxTpr_Sti_item);
+			if ( value != null ) value.LoadCollection(sdt.gxTpr_Sti_item);
 		}
 	}
 	#endregion
@@ -369,7 +369,7 @@ public class Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_DscRcgGlobal_RESTInterface : 
 			return new GeneXus.Utils.GxGenericCollection<Sdtcfe_dgi_gub_uyDscRcgGlobal_RESTInterface>(sdt.gxTpr_Drg_item) ;
 		}
 		set {
-			value.LoadCollection(sdt.gxTpr_Drg_item);
+			if ( value != null ) value.LoadCollection(sdt.gxTpr_Drg_item);
 		}
 	}
 	#endregion

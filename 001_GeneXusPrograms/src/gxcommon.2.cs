@@ -32,7 +32,7 @@ namespace GeneXus.Programs
 			set {
 				// The incoming REST items are loaded into the existing wrapped collection rather
 				// than replacing it.
-				value.LoadCollection(sdt.gxTpr_Mediopago);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Mediopago);
 			}
 		}
 
@@ -359,7 +359,7 @@ namespace GeneXus.Programs
 			set {
 				// The incoming REST items are loaded into the existing wrapped collection rather
 				// than replacing it.
-				value.LoadCollection(sdt.gxTpr_Referencia);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencia);
 			}
 		}
 

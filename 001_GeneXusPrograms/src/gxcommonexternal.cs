@@ -292,9 +292,8 @@ namespace GeneXus.Programs {
 					return null ;
 			}
 			set { 
-				// A null value throws NullReferenceException on value.sdt. Callers must always
-				// pass a wrapper.
-				sdt.gxTpr_Datoscae = value.sdt;
+				// A null value is ignored, so DatosCAE stays as it is, as with an absent member.
+				if ( value != null ) sdt.gxTpr_Datoscae = value.sdt;
 			}
 		}
 
@@ -310,7 +309,7 @@ namespace GeneXus.Programs {
 					return null ;
 			}
 			set { 
-				sdt.gxTpr_Datoscertificado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Datoscertificado = value.sdt;
 			}
 		}
 

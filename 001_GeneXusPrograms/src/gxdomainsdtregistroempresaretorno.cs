@@ -59,7 +59,7 @@ namespace GeneXus.Programs {
          set { 
             // Only the inner object of the incoming wrapper is kept. The wrapper itself is
             // discarded.
-            sdt.gxTpr_Datosempresa = value.sdt;
+            if ( value != null ) sdt.gxTpr_Datosempresa = value.sdt;
          }
       }
 
@@ -73,7 +73,7 @@ namespace GeneXus.Programs {
                return null ;
          }
          set { 
-            sdt.gxTpr_Datosenvioemail = value.sdt;
+            if ( value != null ) sdt.gxTpr_Datosenvioemail = value.sdt;
          }
       }
 
@@ -87,7 +87,7 @@ namespace GeneXus.Programs {
                return null ;
          }
          set { 
-            sdt.gxTpr_Datosdescargaemail = value.sdt;
+            if ( value != null ) sdt.gxTpr_Datosdescargaemail = value.sdt;
          }
       }
 
@@ -101,7 +101,7 @@ namespace GeneXus.Programs {
                return null ;
          }
          set { 
-            sdt.gxTpr_Tipoemision = value.sdt;
+            if ( value != null ) sdt.gxTpr_Tipoemision = value.sdt;
          }
       }
 
@@ -115,7 +115,7 @@ namespace GeneXus.Programs {
                return null ;
          }
          set { 
-            sdt.gxTpr_Certificadodigital = value.sdt;
+            if ( value != null ) sdt.gxTpr_Certificadodigital = value.sdt;
          }
       }
 
@@ -133,7 +133,7 @@ namespace GeneXus.Programs {
          set { 
             // The existing inner collection is handed to the incoming one for loading. The
             // property's collection reference is never reassigned here.
-            value.LoadCollection(sdt.gxTpr_Sucursales);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Sucursales);
          }
       }
 
@@ -147,7 +147,7 @@ namespace GeneXus.Programs {
                return null ;
          }
          set { 
-            value.LoadCollection(sdt.gxTpr_Soluciones);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Soluciones);
          }
       }
 
@@ -161,7 +161,7 @@ namespace GeneXus.Programs {
                return null ;
          }
          set { 
-            value.LoadCollection(sdt.gxTpr_Erros);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Erros);
          }
       }
 

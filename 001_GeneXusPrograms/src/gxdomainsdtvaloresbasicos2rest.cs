@@ -513,9 +513,9 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // Items are loaded into the existing lazily created collection. A JSON null here would
-            // make value null and throw.
-            value.LoadCollection( sdt.gxTpr_Basicoshistoria);
+            // Items are loaded into the existing lazily created collection. A JSON null here is
+            // ignored, as an absent member is.
+            if ( value != null ) value.LoadCollection( sdt.gxTpr_Basicoshistoria);
          }
 
       }
@@ -589,7 +589,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection( sdt.gxTpr_Basicos);
+            if ( value != null ) value.LoadCollection( sdt.gxTpr_Basicos);
          }
 
       }
@@ -605,7 +605,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection( sdt.gxTpr_Irpfprimario);
+            if ( value != null ) value.LoadCollection( sdt.gxTpr_Irpfprimario);
          }
 
       }
@@ -621,7 +621,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection( sdt.gxTpr_Irpfdeducciones);
+            if ( value != null ) value.LoadCollection( sdt.gxTpr_Irpfdeducciones);
          }
 
       }
@@ -637,7 +637,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection( sdt.gxTpr_Irpfimportesdeduciblescjppu);
+            if ( value != null ) value.LoadCollection( sdt.gxTpr_Irpfimportesdeduciblescjppu);
          }
 
       }
@@ -653,7 +653,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection( sdt.gxTpr_Irpfincrementoimponible);
+            if ( value != null ) value.LoadCollection( sdt.gxTpr_Irpfincrementoimponible);
          }
 
       }
@@ -669,7 +669,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection( sdt.gxTpr_Excregret);
+            if ( value != null ) value.LoadCollection( sdt.gxTpr_Excregret);
          }
 
       }
@@ -685,7 +685,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection( sdt.gxTpr_Laudosconstruccion);
+            if ( value != null ) value.LoadCollection( sdt.gxTpr_Laudosconstruccion);
          }
 
       }

@@ -637,7 +637,7 @@ namespace GeneXus.Programs
 			set { 
 				// Incoming filters are loaded into the existing inner collection, not assigned
 				// over it.
-				value.LoadCollection(sdt.gxTpr_Filters);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Filters);
 			}
 		}
 

@@ -301,7 +301,7 @@ namespace GeneXus.Programs
          set { 
              // Incoming items are loaded into sdt.gxTpr_Invoices, which the getter creates if it
              // is missing.
-             value.LoadCollection(sdt.gxTpr_Invoices);
+             if ( value != null ) value.LoadCollection(sdt.gxTpr_Invoices);
          }
       }
 
@@ -373,7 +373,7 @@ namespace GeneXus.Programs
          set { 
             // Stores the wrapped header object itself, so later changes through that wrapper reach
             // this response.
-            sdt.gxTpr_Head = value.sdt;
+            if ( value != null ) sdt.gxTpr_Head = value.sdt;
          }
       }
 

@@ -227,9 +227,9 @@ namespace GeneXus.Programs
                return null;
          }
 
-         // A null value here would throw, because value.sdt is read without a check.
+         // A null value here is ignored and leaves the header as it is.
          set {
-            sdt.gxTpr_Cabecera = value.sdt;
+            if ( value != null ) sdt.gxTpr_Cabecera = value.sdt;
          }
 
       }
@@ -244,9 +244,9 @@ namespace GeneXus.Programs
          }
 
          // Loads the incoming items into the existing list, which the getter creates if needed,
-         // instead of replacing it; a null value throws.
+         // instead of replacing it; a null value is ignored.
          set {
-            value.LoadCollection(sdt.gxTpr_Detalles);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalles);
          }
 
       }

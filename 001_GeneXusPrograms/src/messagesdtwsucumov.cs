@@ -198,7 +198,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Cabezal = value.sdt;
+				if ( value != null ) sdt.gxTpr_Cabezal = value.sdt;
 			}
 		
 		}
@@ -216,7 +216,7 @@ namespace GeneXus.Programs
 			set {
 				// Incoming items are loaded into the record's own collection, which the getter
 				// creates first if needed. The incoming collection object is not kept.
-				value.LoadCollection(sdt.gxTpr_Ucumovlineas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Ucumovlineas);
 			}
 		}
 		#endregion

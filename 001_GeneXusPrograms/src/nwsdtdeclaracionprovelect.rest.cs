@@ -103,7 +103,7 @@ namespace GeneXus.Programs
 					return null ;
 			}		
 			set { 
-				value.LoadCollection(sdt.gxTpr_Solucionescontratadas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Solucionescontratadas);
 			}
 		}
 
@@ -565,7 +565,7 @@ namespace GeneXus.Programs
 			set { 
 				// Incoming items are appended to the inner collection, which the getter creates
 				// when absent.
-				value.LoadCollection(sdt.gxTpr_Procesos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Procesos);
 			}
 		}
 

@@ -300,8 +300,8 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				// Assigning a null wrapper throws here because value.sdt is read without a check.
-				sdt.gxTpr_Process = value.sdt;
+				// Assigning a null wrapper is ignored here and leaves Process as it is.
+				if ( value != null ) sdt.gxTpr_Process = value.sdt;
 			}
 		}
 
@@ -330,9 +330,9 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				// Like Process, a null wrapper cannot be assigned; Error is set to the wrapped
+				// Like Process, a null wrapper is ignored; otherwise Error is set to the wrapped
 				// instance.
-				sdt.gxTpr_Error = value.sdt;
+				if ( value != null ) sdt.gxTpr_Error = value.sdt;
 			}
 		}
 

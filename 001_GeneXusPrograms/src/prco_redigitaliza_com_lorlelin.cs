@@ -48,7 +48,7 @@ namespace GeneXus.Programs {
 
          set {
             // Only the wrapped object is kept; the passed wrapper itself is discarded.
-            sdt.gxTpr_Dados = value.sdt;
+            if ( value != null ) sdt.gxTpr_Dados = value.sdt;
          }
 
       }

@@ -377,7 +377,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -389,7 +389,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Cae = value.sdt;
+				if ( value != null ) sdt.gxTpr_Cae = value.sdt;
 			}
 		}
 

@@ -813,7 +813,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Statusproduto = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Statusproduto = value.sdt;
 			}
 		}
 
@@ -828,7 +828,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Statusservidor = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Statusservidor = value.sdt;
 			}
 		}
 
@@ -860,7 +860,7 @@ namespace GeneXus.Programs
 			// Incoming items are loaded into the collection held by sdt. The getter creates that
 			// collection first when it is null.
 			set {
-				value.LoadCollection(sdt.gxTpr_Alertas) ;
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Alertas) ;
 			}
 		}
 
@@ -875,7 +875,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Modulos) ;
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Modulos) ;
 			}
 		}
 

@@ -316,7 +316,7 @@ namespace GeneXus.Programs {
 				// The incoming items are handed to LoadCollection with the record's own list as
 				// target; reading sdt.gxTpr_Cabecera creates that list on first use and clears its
 				// null flag.
-				value.LoadCollection(sdt.gxTpr_Cabecera);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cabecera);
 			}
 		}
 
@@ -329,7 +329,7 @@ namespace GeneXus.Programs {
 				return null; 
 		   }
 			set {
-				value.LoadCollection(sdt.gxTpr_Detalle);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalle);
 			}
 		}
 

@@ -138,8 +138,8 @@ namespace GeneXus.Programs
 					return null ;
 			}
 			set { 
-				// Dereferences value, so a null Usuario in incoming data throws here.
-				sdt.gxTpr_Usuario = value.sdt;
+				// A null Usuario in incoming data is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Usuario = value.sdt;
 			}
 		}
 

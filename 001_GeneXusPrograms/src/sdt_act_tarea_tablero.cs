@@ -377,8 +377,8 @@ namespace GeneXus.Programs
 
 			set {
 				// Loads items into the existing collection rather than replacing it; a null value
-				// throws here.
-				value.LoadCollection(sdt.gxTpr_Tarea);
+				// is ignored here.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Tarea);
 			}
 		}
 

@@ -438,8 +438,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// Fills the existing sdt list; a null value throws.
-				value.LoadCollection(sdt.gxTpr_Estd);
+				// Fills the existing sdt list; a null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Estd);
 			}
 		}
 

@@ -47,7 +47,7 @@ namespace GeneXus.Programs {
          set {
             // The incoming wrapper collection is loaded into the existing sdt.gxTpr_Results, not
             // assigned over it.
-            value.LoadCollection(sdt.gxTpr_Results);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Results);
          }
 
       }
@@ -155,9 +155,9 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // The setter takes the inner sdt of the incoming wrapper. A null wrapper would throw
+            // The setter takes the inner sdt of the incoming wrapper. A null wrapper is ignored
             // here.
-            sdt.gxTpr_Autor = value.sdt;
+            if ( value != null ) sdt.gxTpr_Autor = value.sdt;
          }
 
       }
@@ -170,7 +170,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Detalles = value.sdt;
+            if ( value != null ) sdt.gxTpr_Detalles = value.sdt;
          }
 
       }

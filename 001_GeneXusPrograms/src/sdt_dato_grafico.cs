@@ -447,7 +447,7 @@ namespace GeneXus.Programs {
             set { 
                  // The incoming items are loaded into the record's own list. The getter creates
                  // that list first if needed.
-                 value.LoadCollection(sdt.gxTpr_Valordivisoria);
+                 if ( value != null ) value.LoadCollection(sdt.gxTpr_Valordivisoria);
             }
         }
 		#endregion
@@ -462,7 +462,7 @@ namespace GeneXus.Programs {
 				return null;
             }
             set { 
-                 value.LoadCollection(sdt.gxTpr_Etiqueta);
+                 if ( value != null ) value.LoadCollection(sdt.gxTpr_Etiqueta);
             }
         }
 		#endregion
@@ -477,7 +477,7 @@ namespace GeneXus.Programs {
 				return null;
             }
             set { 
-                 value.LoadCollection(sdt.gxTpr_Divisoria);
+                 if ( value != null ) value.LoadCollection(sdt.gxTpr_Divisoria);
             }
         }
 		#endregion

@@ -342,8 +342,8 @@ namespace GeneXus.Programs {
          }
          set { 
             // Writes the incoming items into the existing sdt.gxTpr_Lote through LoadCollection
-            // instead of replacing the property. A null value here throws.
-            value.LoadCollection(sdt.gxTpr_Lote);
+            // instead of replacing the property. A null value here is ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Lote);
          }
       }
 
@@ -356,8 +356,8 @@ namespace GeneXus.Programs {
             return new GxGenericCollection<Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_produtoItem_RESTInterface>(sdt.gxTpr_Produto);
          }
          set { 
-            // Loads into the existing sdt.gxTpr_Produto. A null value throws.
-            value.LoadCollection(sdt.gxTpr_Produto);
+            // Loads into the existing sdt.gxTpr_Produto. A null value is ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Produto);
          }
       }
 
@@ -448,8 +448,8 @@ namespace GeneXus.Programs {
             return new GxGenericCollection<Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_loteItem_produtoItem_RESTInterface>(sdt.gxTpr_Produto);
          }
          set { 
-            // Loads into the lot's existing product list. A null value throws.
-            value.LoadCollection(sdt.gxTpr_Produto);
+            // Loads into the lot's existing product list. A null value is ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Produto);
          }
       }
 

@@ -994,7 +994,7 @@ namespace GeneXus.Programs {
             // Incoming items are loaded into the collection returned by sdt.gxTpr_Itens. That
             // getter creates the collection if it does not exist yet, so deserialization always
             // has a target to fill.
-            value.LoadCollection(sdt.gxTpr_Itens);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Itens);
          }
 
       }

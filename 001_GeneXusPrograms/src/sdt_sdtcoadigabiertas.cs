@@ -219,10 +219,10 @@ namespace GeneXus.Programs {
                return null ;
          }
 
-         // The setter writes into sdt.gxTpr_Datos, which is created on demand. It throws
-         // NullReferenceException if a client sends "datos": null.
+         // The setter writes into sdt.gxTpr_Datos, which is created on demand. If a client
+         // sends "datos": null, the list is left as it is.
          set {
-            value.LoadCollection(sdt.gxTpr_Datos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Datos);
          }
 
       }

@@ -692,7 +692,7 @@ namespace GeneXus.Programs
 			set {
 				// The sdt getter creates the list if it is missing, so the load always has a
 				// target.
-				value.LoadCollection(sdt.gxTpr_Rptdetalles);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Rptdetalles);
 			}
 		}
 

@@ -411,9 +411,9 @@ namespace GeneXus.Programs
 				return new SdtSDTEnvioCFE_EERetorno_Caratula_RESTInterface(sdt.gxTpr_Caratula);
 
 			}
-			// A null value throws here, since value.sdt is dereferenced.
+			// A null value is ignored here and leaves Caratula as it is.
 			set { 
-				 sdt.gxTpr_Caratula = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Caratula = value.sdt;
 			}
 		}
 
@@ -425,7 +425,7 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				 sdt.gxTpr_Detalle = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Detalle = value.sdt;
 			}
 		}
 

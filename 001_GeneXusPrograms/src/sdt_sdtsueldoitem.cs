@@ -726,7 +726,7 @@ namespace GeneXus.Programs
 			// Incoming items are loaded into the item's own collection, which the getter creates
 			// on demand. The wrapper collection object itself is not kept.
 			set {
-				value.LoadCollection(sdt.gxTpr_Producto);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Producto);
 			}
 		}
 
@@ -741,7 +741,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Servicio);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Servicio);
 			}
 		}
 
@@ -756,7 +756,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Ausentismo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Ausentismo);
 			}
 		}
 		#endregion

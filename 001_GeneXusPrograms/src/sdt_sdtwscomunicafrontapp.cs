@@ -173,8 +173,8 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				// Copies the items into the record's own list; a null value would throw here.
-				value.LoadCollection(sdt.gxTpr_Empresas);
+				// Copies the items into the record's own list; a null value is ignored here.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Empresas);
 			}
 		}
 		public SdtSDTwsComunicaFrontApp sdt

@@ -139,8 +139,8 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				// Takes the wrapped record itself instead of copying it; a null value throws.
-				sdt.gxTpr_Funcionarios = value.sdt;
+				// Takes the wrapped record itself instead of copying it; a null value is ignored.
+				if ( value != null ) sdt.gxTpr_Funcionarios = value.sdt;
 			}
 		}
 		public SdtsdtWsImpFun sdt

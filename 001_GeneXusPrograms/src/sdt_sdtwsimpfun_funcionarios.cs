@@ -142,8 +142,8 @@ namespace GeneXus.Programs
 			}
 			set { 
 				// Loads the incoming items into the record's list, creating it if needed; a null
-				// value throws.
-				value.LoadCollection(sdt.gxTpr_Funcionario);
+				// value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Funcionario);
 			}
 		}
 		public SdtsdtWsImpFun_FUNCIONARIOS sdt

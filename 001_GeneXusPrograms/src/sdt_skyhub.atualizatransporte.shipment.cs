@@ -630,7 +630,7 @@ namespace GeneXus.Programs {
          set {
             // The incoming value loads its items into the shipment's existing collection rather
             // than replacing the collection object.
-            value.LoadCollection(sdt.gxTpr_Items);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
          }
 
       }
@@ -645,7 +645,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Track = value.sdt;
+            if ( value != null ) sdt.gxTpr_Track = value.sdt;
          }
 
       }

@@ -221,7 +221,7 @@ namespace GeneXus.Programs
 			set { 
 				// Incoming items are loaded into the existing or newly created collection, not
 				// swapped in as a new one.
-				value.LoadCollection(sdt.gxTpr_Datos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Datos);
 			}
 		}
 
@@ -247,7 +247,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Mensajes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Mensajes);
 			}
 		}
 

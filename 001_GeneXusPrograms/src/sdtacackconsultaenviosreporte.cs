@@ -284,7 +284,7 @@ namespace GeneXus.Programs {
          set {
             // Items arriving over REST are loaded into the existing underlying collection rather
             // than replacing the reference.
-            value.LoadCollection(sdt.gxTpr_Colecciondatosreporte);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Colecciondatosreporte);
          }
       }
 

@@ -229,10 +229,9 @@ namespace GeneXus.Programs
 				else
 				return null;
 			}
-			// A null Head in the incoming data throws here, because value.sdt is read without a
-			// check.
+			// A null Head in the incoming data is ignored here and leaves Head as it is.
 			set { 
-				sdt.gxTpr_Head = value.sdt;
+				if ( value != null ) sdt.gxTpr_Head = value.sdt;
 			}
 		}
 
@@ -571,9 +570,9 @@ namespace GeneXus.Programs
 			}
 			// Loads the incoming entries into the collection the getter creates, so items are
 			// added to whatever the header already holds rather than replacing it; a null value
-			// throws here.
+			// is ignored here.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 		}
 

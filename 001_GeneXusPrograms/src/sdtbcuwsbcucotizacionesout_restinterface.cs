@@ -29,8 +29,8 @@ namespace GeneXus.Programs
 				return new SdtBCUrespuestastatus_RESTInterface(sdt.gxTpr_Respuestastatus) ;
 			}
 			set { 
-				 // A null value throws here, because value.sdt is read without a check.
-				 sdt.gxTpr_Respuestastatus = value.sdt;
+				 // A null value is ignored here, as an absent member is.
+				 if ( value != null ) sdt.gxTpr_Respuestastatus = value.sdt;
 			}
 		}
 
@@ -43,7 +43,7 @@ namespace GeneXus.Programs
 			set { 
 				// Loads the incoming items into the existing collection of the wrapped object, not
 				// a copy.
-				value.LoadCollection(sdt.gxTpr_Datoscotizaciones);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Datoscotizaciones);
 			}
 		}
 		#endregion

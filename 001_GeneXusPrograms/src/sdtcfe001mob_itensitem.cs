@@ -746,7 +746,7 @@ namespace GeneXus.Programs
 				// The incoming wrapper collection is copied into the item's list through the lazy
 				// getter. If the member is absent, the serializer does not call this setter, and
 				// the item's list stays null.
-				value.LoadCollection(sdt.gxTpr_Itensretperc);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Itensretperc);
 			}
 		}
 

@@ -53,7 +53,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Iddoc = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Iddoc = value.sdt;
 			}
 		}
 
@@ -65,7 +65,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Emisor = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Emisor = value.sdt;
 			}
 		}
 
@@ -77,7 +77,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Receptor = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Receptor = value.sdt;
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Totales = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Totales = value.sdt;
 			}
 		}
 
@@ -439,7 +439,7 @@ namespace GeneXus.Programs
 			set {
 				// The incoming values are loaded into the existing item collection, which the
 				// getter creates when it is null, rather than replacing the collection object.
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 		}
 

@@ -323,7 +323,7 @@ namespace GeneXus.Programs
 			set { 
 				// Loads the incoming items into the wrapped object's list, which the getter
 				// creates when missing.
-				value.LoadCollection(sdt.gxTpr_Referencia);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencia);
 			}
 		}
 

@@ -292,7 +292,7 @@ namespace GeneXus.Programs
          set {
             // Copies the incoming references into the existing collection and leaves its reference
             // unchanged.
-            value.LoadCollection(sdt.gxTpr_Referencia);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencia);
          }
 
       }

@@ -297,7 +297,7 @@ namespace GeneXus.Programs
          set {
             // Loads the incoming items into the existing collection instead of replacing its
             // reference.
-            value.LoadCollection(sdt.gxTpr_Sti_item);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Sti_item);
          }
 
       }

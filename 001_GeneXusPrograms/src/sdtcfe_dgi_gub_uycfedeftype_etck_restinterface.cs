@@ -61,7 +61,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            sdt.gxTpr_Encabezado = (Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado)(value.sdt);
+            if ( value != null ) sdt.gxTpr_Encabezado = (Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado)(value.sdt);
          }
 
       }
@@ -74,7 +74,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            sdt.gxTpr_Detalle = (Sdtcfe_dgi_gub_uyCFEDefType_eTck_Detalle)(value.sdt);
+            if ( value != null ) sdt.gxTpr_Detalle = (Sdtcfe_dgi_gub_uyCFEDefType_eTck_Detalle)(value.sdt);
          }
 
       }
@@ -87,7 +87,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            sdt.gxTpr_Subtotinfo = (Sdtcfe_dgi_gub_uyCFEDefType_eTck_SubTotInfo)(value.sdt);
+            if ( value != null ) sdt.gxTpr_Subtotinfo = (Sdtcfe_dgi_gub_uyCFEDefType_eTck_SubTotInfo)(value.sdt);
          }
 
       }
@@ -100,7 +100,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            sdt.gxTpr_Dscrcgglobal = (Sdtcfe_dgi_gub_uyCFEDefType_eTck_DscRcgGlobal)(value.sdt);
+            if ( value != null ) sdt.gxTpr_Dscrcgglobal = (Sdtcfe_dgi_gub_uyCFEDefType_eTck_DscRcgGlobal)(value.sdt);
          }
 
       }
@@ -113,7 +113,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            sdt.gxTpr_Mediospago = (Sdtcfe_dgi_gub_uyCFEDefType_eTck_MediosPago)(value.sdt);
+            if ( value != null ) sdt.gxTpr_Mediospago = (Sdtcfe_dgi_gub_uyCFEDefType_eTck_MediosPago)(value.sdt);
          }
 
       }
@@ -126,7 +126,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            sdt.gxTpr_Referencia = (Sdtcfe_dgi_gub_uyCFEDefType_eTck_Referencia)(value.sdt);
+            if ( value != null ) sdt.gxTpr_Referencia = (Sdtcfe_dgi_gub_uyCFEDefType_eTck_Referencia)(value.sdt);
          }
 
       }
@@ -139,7 +139,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            sdt.gxTpr_Caedata = (Sdtcfe_dgi_gub_uyCAEDataType)(value.sdt);
+            if ( value != null ) sdt.gxTpr_Caedata = (Sdtcfe_dgi_gub_uyCAEDataType)(value.sdt);
          }
 
       }
@@ -152,7 +152,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-            sdt.gxTpr_Compl_fiscal = (Sdtcfe_dgi_gub_uyCFEDefType_eTck_Compl_Fiscal)(value.sdt);
+            if ( value != null ) sdt.gxTpr_Compl_fiscal = (Sdtcfe_dgi_gub_uyCFEDefType_eTck_Compl_Fiscal)(value.sdt);
          }
 
       }

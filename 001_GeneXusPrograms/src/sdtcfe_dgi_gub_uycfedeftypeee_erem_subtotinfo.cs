@@ -302,7 +302,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<Sdtcfe_dgi_gub_uySubTotInfo_RESTInterface>(sdt.gxTpr_Sti_item); 
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Sti_item);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sti_item);
 			}
 		}
 

@@ -55,8 +55,8 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				// Assigning null here throws, since value.sdt is dereferenced without a check.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// Assigning null here is ignored and leaves Encabezado as it is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		
 		}
@@ -69,7 +69,7 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				sdt.gxTpr_Detalle = value.sdt;
+				if ( value != null ) sdt.gxTpr_Detalle = value.sdt;
 			}
 		
 		}
@@ -82,7 +82,7 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				sdt.gxTpr_Caedata = value.sdt;
+				if ( value != null ) sdt.gxTpr_Caedata = value.sdt;
 			}
 		
 		}
@@ -95,7 +95,7 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				sdt.gxTpr_Subtotinfo = value.sdt;
+				if ( value != null ) sdt.gxTpr_Subtotinfo = value.sdt;
 			}
 		
 		}
@@ -108,7 +108,7 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				sdt.gxTpr_Referencia = value.sdt;
+				if ( value != null ) sdt.gxTpr_Referencia = value.sdt;
 			}
 		
 		}

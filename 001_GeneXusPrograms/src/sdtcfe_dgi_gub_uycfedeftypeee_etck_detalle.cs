@@ -318,7 +318,7 @@ namespace GeneXus.Programs
          }
          set {
             // Loads the incoming JSON items into the existing collection instead of replacing it.
-            value.LoadCollection(sdt.gxTpr_Items);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
          }
       }
 

@@ -604,7 +604,7 @@ namespace GeneXus.Programs {
 			set { 
 				// The incoming list is loaded into the existing collection of the totals object
 				// instead of replacing it.
-				value.LoadCollection(sdt.gxTpr_Retencperceps);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Retencperceps);
 			}
 		
 		}

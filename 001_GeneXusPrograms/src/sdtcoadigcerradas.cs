@@ -267,7 +267,7 @@ namespace GeneXus.Programs
 				// Incoming items are loaded into the collection returned by the wrapped getter,
 				// which creates it on first access, so a missing collection never needs to be
 				// created here.
-				value.LoadCollection(sdt.gxTpr_Datos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Datos);
 			}
 		}
 

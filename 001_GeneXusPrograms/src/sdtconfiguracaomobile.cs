@@ -276,9 +276,9 @@ namespace GeneXus.Programs {
 				return null;
 			}
 			set { 
-				// The wrapped child is stored as is, not copied; a null value throws here because
-				// value.sdt is read.
-				sdt.gxTpr_Server = value.sdt;
+				// The wrapped child is stored as is, not copied; a null value is ignored here and
+				// leaves the server as it is.
+				if ( value != null ) sdt.gxTpr_Server = value.sdt;
 			}
 		}
 
@@ -292,7 +292,7 @@ namespace GeneXus.Programs {
 				return null;
 			}
 			set { 
-				sdt.gxTpr_Proxy = value.sdt;
+				if ( value != null ) sdt.gxTpr_Proxy = value.sdt;
 			}
 		}
 
@@ -306,7 +306,7 @@ namespace GeneXus.Programs {
 				return null;
 			}
 			set { 
-				sdt.gxTpr_Sincronia = value.sdt;
+				if ( value != null ) sdt.gxTpr_Sincronia = value.sdt;
 			}
 		}
 
@@ -320,7 +320,7 @@ namespace GeneXus.Programs {
 				return null;
 			}
 			set { 
-				sdt.gxTpr_Conectividade = value.sdt;
+				if ( value != null ) sdt.gxTpr_Conectividade = value.sdt;
 			}
 		}
 

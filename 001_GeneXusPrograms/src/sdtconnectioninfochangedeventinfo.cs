@@ -253,8 +253,8 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				// The setter reads value.sdt, so a null value cannot be assigned.
-				sdt.gxTpr_Connectioninfo = value.sdt;
+				// The setter reads value.sdt; a null value is ignored and leaves the member as it is.
+				if ( value != null ) sdt.gxTpr_Connectioninfo = value.sdt;
 			}
 		}
 

@@ -32,7 +32,7 @@ namespace GeneXus.Programs {
 
          set {
             // The setter keeps only the wrapped object, not the interface instance passed in.
-            sdt.gxTpr_Encabezado = value.sdt;
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
 
       }
@@ -45,7 +45,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Filtros = value.sdt;
+            if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
          }
 
       }

@@ -43,9 +43,9 @@ namespace GeneXus.Programs
 				return new SdtSDTConsultaRecibidosRetorno_Encabezado_RESTInterface(sdt.gxTpr_Encabezado) ;
 			}
 			set {
-				// Stores the inner object of the incoming wrapper. A null value throws here,
-				// because value.sdt is read before any check.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// Stores the inner object of the incoming wrapper. A null value is ignored here,
+				// as an absent member is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -60,7 +60,7 @@ namespace GeneXus.Programs
 			set {
 				// Setting copies the items of the incoming collection into the existing inner list
 				// through LoadCollection, rather than replacing the list reference.
-				value.LoadCollection(sdt.gxTpr_Respuestaconsultacferecibidos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Respuestaconsultacferecibidos);
 			}
 		}
 

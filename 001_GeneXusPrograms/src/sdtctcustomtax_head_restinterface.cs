@@ -88,8 +88,8 @@ namespace GeneXus.Programs
 
 			set { 
 				// The incoming items are loaded into the existing sdt collection; a null value
-				// would fail here because the setter does not check it.
-				value.LoadCollection(sdt.gxTpr_Items);
+				// is ignored here, as an absent member is.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 		}
 

@@ -193,8 +193,8 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				// A null value throws here, because .sdt is read without a check.
-				sdt.gxTpr_Head = value.sdt;
+				// A null value is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Head = value.sdt;
 			}
 		}
 

@@ -208,9 +208,8 @@ namespace GeneXus.Programs
             }
 
             set {
-                // A request body without Head would leave value null here and the dereference
-                // would throw.
-                sdt.gxTpr_Head = value.sdt;
+                // A null Head in the request body is ignored here and leaves Head as it is.
+                if ( value != null ) sdt.gxTpr_Head = value.sdt;
             }
         }
 
@@ -520,7 +519,7 @@ namespace GeneXus.Programs
             set {
                 // The incoming items are loaded into the header's own collection, which the getter
                 // creates if needed; a body without Items would make value null.
-                value.LoadCollection(sdt.gxTpr_Items);
+                if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
             }
         }
 

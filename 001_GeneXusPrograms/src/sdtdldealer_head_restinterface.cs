@@ -80,7 +80,7 @@ namespace GeneXus.Programs
 			set { 
 				// Loads the incoming items into the record's own collection, creating it on read
 				// if needed, rather than replacing it.
-				value.LoadCollection((IGxCollection) sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection((IGxCollection) sdt.gxTpr_Items);
 			}
 		}
 

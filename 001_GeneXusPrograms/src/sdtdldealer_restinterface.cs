@@ -40,8 +40,8 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				// value.sdt is read without a check, so a null Head in the payload throws here.
-				sdt.gxTpr_Head = value.sdt;
+				// A null Head in the payload is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Head = value.sdt;
 			}
 		}
 

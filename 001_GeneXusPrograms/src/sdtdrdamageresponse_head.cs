@@ -312,7 +312,7 @@ namespace GeneXus.Programs {
             // The incoming REST items are loaded into the wrapped record's list, which the getter
             // creates if needed; a JSON body without "Items" never calls this setter, so the list
             // stays as it was.
-            value.LoadCollection(sdt.gxTpr_Items);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
          }
 
       }

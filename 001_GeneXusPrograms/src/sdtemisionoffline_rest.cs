@@ -35,9 +35,9 @@ namespace GeneXus.Programs
 
 			}
 			set {
-						// Takes the wrapped object from the incoming value; a null value throws
+						// Takes the wrapped object from the incoming value; a null value is ignored
 						// here.
-						sdt.gxTpr_Encabezado = value.sdt;
+						if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 	
@@ -52,7 +52,7 @@ namespace GeneXus.Programs
 			set {
 						 // Loads the incoming items into the existing collection instead of
 						 // replacing the reference.
-						 value.LoadCollection(sdt.gxTpr_Archivo);
+						 if ( value != null ) value.LoadCollection(sdt.gxTpr_Archivo);
 			}
 		}
 	
@@ -140,7 +140,7 @@ namespace GeneXus.Programs
 
 			}
 			set {
-						 value.LoadCollection(sdt.gxTpr_Cfe);
+						 if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfe);
 			}
 		}
 	
@@ -351,7 +351,7 @@ namespace GeneXus.Programs
 
 			}
 			set {
-						 value.LoadCollection(sdt.gxTpr_Erros);
+						 if ( value != null ) value.LoadCollection(sdt.gxTpr_Erros);
 			}
 		}
 	

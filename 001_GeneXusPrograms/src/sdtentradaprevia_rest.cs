@@ -43,8 +43,8 @@ namespace GeneXus.Programs {
 
          set {
             // Copies the incoming items into the wrapped item's existing collection. The incoming
-            // value must not be null, because LoadCollection is called on it directly.
-            value.LoadCollection(sdt.gxTpr_Coditem);
+            // value is ignored when null, as an absent member is.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Coditem);
          }
 
       }
@@ -196,9 +196,9 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // Merges into the item's existing SubDescuento collection, so the incoming value must
-            // be non-null.
-            value.LoadCollection(sdt.gxTpr_Subdescuento);
+            // Merges into the item's existing SubDescuento collection; a null incoming value is
+            // ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Subdescuento);
          }
 
       }
@@ -242,7 +242,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Subrecargo);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Subrecargo);
          }
 
       }
@@ -260,7 +260,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Retencpercep);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Retencpercep);
          }
 
       }

@@ -432,8 +432,8 @@ public class SdtSDTEntradaWSFlujoProcesamiento_RESTInterface : GxGenericCollecti
       }
 
       set { 
-         // A null value here throws.
-         sdt.gxTpr_Dados = value.sdt;
+         // A null value here is ignored.
+         if ( value != null ) sdt.gxTpr_Dados = value.sdt;
       }
 
    }

@@ -219,7 +219,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -235,7 +235,7 @@ namespace GeneXus.Programs
 			set {
 				// The incoming items are loaded into the existing list. The getter creates that
 				// list if it is missing.
-				value.LoadCollection(sdt.gxTpr_Cfe);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfe);
 			}
 		}
 

@@ -257,9 +257,9 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // value must not be null, because its sdt is read directly and assigned to the wrapped
-            // reply.
-            sdt.gxTpr_Encabezado = value.sdt;
+            // value's sdt is read directly and assigned to the wrapped reply; a null value is
+            // ignored.
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
 
       }
@@ -276,8 +276,8 @@ namespace GeneXus.Programs {
 
          set {
             // Items are loaded into sdt.gxTpr_Listacfe, whose getter creates the target collection
-            // when it is null. value must not be null.
-            value.LoadCollection(sdt.gxTpr_Listacfe);
+            // when it is null. A null value is ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Listacfe);
          }
 
       }

@@ -473,7 +473,7 @@ namespace GeneXus.Programs {
 			set {
 				// Loads the incoming items into the invoice's existing collection rather than
 				// replacing the collection object.
-				value.LoadCollection(sdt.gxTpr_Emitelefonos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Emitelefonos);
 			}
 		}
 
@@ -934,7 +934,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtFacturaElectronica_TOTRetencPerceps_RESTInterface>(sdt.gxTpr_Totretencperceps);
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Totretencperceps);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Totretencperceps);
 			}
 		}
 
@@ -969,7 +969,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtFacturaElectronica_Detalle_RESTInterface>(sdt.gxTpr_Detalle);
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Detalle);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalle);
 			}
 		}
 
@@ -980,7 +980,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtFacturaElectronica_SubTotalInfo_RESTInterface>(sdt.gxTpr_Subtotalinfo);
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Subtotalinfo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subtotalinfo);
 			}
 		}
 
@@ -991,7 +991,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtFacturaElectronica_DscRcgGlobal_RESTInterface>(sdt.gxTpr_Dscrcgglobal);
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Dscrcgglobal);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Dscrcgglobal);
 			}
 		}
 
@@ -1002,7 +1002,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtFacturaElectronica_MediosPago_RESTInterface>(sdt.gxTpr_Mediospago);
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Mediospago);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Mediospago);
 			}
 		}
 
@@ -1013,7 +1013,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtFacturaElectronica_Referencia_RESTInterface>(sdt.gxTpr_Referencia);
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Referencia);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencia);
 			}
 		}
 
@@ -1759,7 +1759,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtFacturaElectronica_MotivoDeRechazo_RESTInterface>(sdt.gxTpr_Motivoderechazo);
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Motivoderechazo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Motivoderechazo);
 			}
 		}
 
@@ -1770,7 +1770,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtFacturaElectronica_MotivoDeRechazoEE_RESTInterface>(sdt.gxTpr_Motivoderechazoee);
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Motivoderechazoee);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Motivoderechazoee);
 			}
 		}
 

@@ -327,9 +327,8 @@ namespace GeneXus.Programs
 				return new SdtSDTImpresionFactura_Encabezado_RESTInterface(sdt.gxTpr_Encabezado) ;
 			}
 			set { 
-				// Assigning null to this property throws, because value.sdt is read without a
-				// check.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// Assigning null to this property is ignored and leaves the header as it is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -340,7 +339,7 @@ namespace GeneXus.Programs
 				return new SdtSDTImpresionFactura_Filtros_RESTInterface(sdt.gxTpr_Filtros) ;
 			}
 			set { 
-				sdt.gxTpr_Filtros = value.sdt;
+				if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
 			}
 		}
 

@@ -322,8 +322,8 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				// A null value throws here because value.sdt is read without a check.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// A null value is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 
 		}
@@ -336,7 +336,7 @@ namespace GeneXus.Programs {
 			}
 
 			set {
-				sdt.gxTpr_Datos = value.sdt;
+				if ( value != null ) sdt.gxTpr_Datos = value.sdt;
 			}
 
 		}

@@ -235,9 +235,9 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				// The incoming Persistence object must not be null, because its sdt is read
+				// A null incoming Persistence object is ignored; otherwise its sdt is read
 				// directly. Only the inner object is kept, not the wrapper.
-				sdt.gxTpr_Persistence = value.sdt;
+				if ( value != null ) sdt.gxTpr_Persistence = value.sdt;
 			}
 		}
 
@@ -253,7 +253,7 @@ namespace GeneXus.Programs
 			set { 
 				// The received items are loaded into the wrapped object's existing Keyspace
 				// collection. The property is not rebound to the incoming collection instance.
-				value.LoadCollection(sdt.gxTpr_Keyspace);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Keyspace);
 			}
 		}
 
@@ -265,7 +265,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Clientlist);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Clientlist);
 			}
 		}
 

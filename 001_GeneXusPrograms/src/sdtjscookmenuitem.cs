@@ -597,7 +597,7 @@ namespace GeneXus.Programs
          set {
             // The incoming collection is loaded into the existing children collection, which the
             // getter of gxTpr_Childs creates if absent.
-            value.LoadCollection(sdt.gxTpr_Childs);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Childs);
          }
       }
 

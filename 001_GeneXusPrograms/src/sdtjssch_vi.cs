@@ -202,10 +202,10 @@ namespace GeneXus.Programs
          get {
             if (sdt.ShouldSerializegxTpr_Cabecera_Json()) { return new SdtJsSchVI_cabecera_RESTInterface(sdt.gxTpr_Cabecera) ; } else {return null;}
          }
-         // A null value throws here on value.sdt. Input JSON carrying "cabecera": null does not
+         // A null value is ignored here. Input JSON carrying "cabecera": null does not
          // clear the header.
          set {
-            sdt.gxTpr_Cabecera = value.sdt;
+            if ( value != null ) sdt.gxTpr_Cabecera = value.sdt;
          }
       }
 
@@ -216,9 +216,9 @@ namespace GeneXus.Programs
             if (sdt.ShouldSerializegxTpr_Detalles_GxSimpleCollection_Json()) { return new GxGenericCollection<SdtJsSchVI_detallesItem_RESTInterface>(sdt.gxTpr_Detalles) ;} else {return null;}
          }
          // The incoming rows are loaded into the existing lazily created collection rather than
-         // replacing it. A null value throws.
+         // replacing it. A null value is ignored.
          set {
-            value.LoadCollection(sdt.gxTpr_Detalles);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalles);
          }
       }
 

@@ -702,9 +702,9 @@ namespace GeneXus.Programs
 
 			}
 			// The REST layer hands over the wrapped object, not a copy, so later edits through
-			// either side change the same dealerFrom. A null value throws here.
+			// either side change the same dealerFrom. A null value is ignored here.
 			set { 
-				sdt.gxTpr_Dealerfrom = value.sdt;
+				if ( value != null ) sdt.gxTpr_Dealerfrom = value.sdt;
 			}
 		}
 
@@ -720,9 +720,9 @@ namespace GeneXus.Programs
 
 			}
 			// Same sharing rule as dealerFrom: the wrapped dealerTo object is assigned directly,
-			// and a null value throws.
+			// and a null value is ignored.
 			set { 
-				sdt.gxTpr_Dealerto = value.sdt;
+				if ( value != null ) sdt.gxTpr_Dealerto = value.sdt;
 			}
 		}
 
@@ -739,8 +739,8 @@ namespace GeneXus.Programs
 			set {
 				// The incoming REST items are loaded into the collection that the getter creates
 				// on demand, so this setter never replaces the collection object itself; a null
-				// value here throws.
-				value.LoadCollection(sdt.gxTpr_Actividades);
+				// value here is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Actividades);
 			}
 		}
 

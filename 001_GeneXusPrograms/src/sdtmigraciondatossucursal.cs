@@ -613,10 +613,9 @@ public class SdtSDTMigracionDatosSucursal_DatosSucursal_Configuraciones_Impresio
          if ( sdt.ShouldSerializegxTpr_Rollo110_Json()) return new SdtSDTMigracionDatosSucursal_DatosSucursal_Configuraciones_Impresion_Rollo_Rollo110_RESTInterface(sdt.gxTpr_Rollo110) ; else return null ;
       }
 
-      // value.sdt throws if the incoming Rollo110 member is null, so a payload that sets it must
-      // send an object.
+      // An incoming Rollo110 member that is null is ignored and leaves the part as it is.
       set {
-         sdt.gxTpr_Rollo110 = value.sdt;
+         if ( value != null ) sdt.gxTpr_Rollo110 = value.sdt;
       }
 
    }
@@ -630,9 +629,9 @@ public class SdtSDTMigracionDatosSucursal_DatosSucursal_Configuraciones_Impresio
          if ( sdt.ShouldSerializegxTpr_Rollo80_Json()) return new SdtSDTMigracionDatosSucursal_DatosSucursal_Configuraciones_Impresion_Rollo_Rollo80_RESTInterface(sdt.gxTpr_Rollo80) ; else return null ;
       }
 
-      // value.sdt throws when Rollo80 arrives as null.
+      // A Rollo80 that arrives as null is ignored and leaves the part as it is.
       set {
-         sdt.gxTpr_Rollo80 = value.sdt;
+         if ( value != null ) sdt.gxTpr_Rollo80 = value.sdt;
       }
 
    }

@@ -369,7 +369,7 @@ namespace GeneXus.Programs
 				} 
 			set {
 				// This stores the wrapped object held by the incoming wrapper.
-				sdt.gxTpr_General = value.sdt;
+				if ( value != null ) sdt.gxTpr_General = value.sdt;
 			}
 		}
 
@@ -383,7 +383,7 @@ namespace GeneXus.Programs
 					return  sdt.ShouldSerializegxTpr_Hojaa4_Json() ? new SdtSDTMigracionDatosSucursal_DatosSucursal_Configuraciones_Impresion_HojaA4_RESTInterface(sdt.gxTpr_Hojaa4) : null;
 				} 
 			set {
-				sdt.gxTpr_Hojaa4 = value.sdt;
+				if ( value != null ) sdt.gxTpr_Hojaa4 = value.sdt;
 			}
 		}
 
@@ -397,7 +397,7 @@ namespace GeneXus.Programs
 					return  sdt.ShouldSerializegxTpr_Hojaa5_Json() ? new SdtSDTMigracionDatosSucursal_DatosSucursal_Configuraciones_Impresion_HojaA5_RESTInterface(sdt.gxTpr_Hojaa5) : null;
 				} 
 			set {
-				sdt.gxTpr_Hojaa5 = value.sdt;
+				if ( value != null ) sdt.gxTpr_Hojaa5 = value.sdt;
 			}
 		}
 
@@ -411,7 +411,7 @@ namespace GeneXus.Programs
 					return  sdt.ShouldSerializegxTpr_Rollo_Json() ? new SdtSDTMigracionDatosSucursal_DatosSucursal_Configuraciones_Impresion_Rollo_RESTInterface(sdt.gxTpr_Rollo) : null;
 				} 
 			set {
-				sdt.gxTpr_Rollo = value.sdt;
+				if ( value != null ) sdt.gxTpr_Rollo = value.sdt;
 			}
 		}
 

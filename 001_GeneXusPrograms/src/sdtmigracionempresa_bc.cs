@@ -181,9 +181,9 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				 // The incoming value must not be null, because its record is read directly; the
+				 // A null incoming value is ignored; otherwise its record is read directly, and the
 				 // section is shared with the wrapper, not copied.
-				 sdt.gxTpr_Configuraciones = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Configuraciones = value.sdt;
 			}
 		}
 
@@ -197,7 +197,7 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				 sdt.gxTpr_Tipoemision = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Tipoemision = value.sdt;
 			}
 		}
 
@@ -211,7 +211,7 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				 sdt.gxTpr_Certificadodigital = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Certificadodigital = value.sdt;
 			}
 		}
 
@@ -225,7 +225,7 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				 sdt.gxTpr_Datossmtp = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Datossmtp = value.sdt;
 			}
 		}
 
@@ -239,7 +239,7 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				 sdt.gxTpr_Datospop3 = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Datospop3 = value.sdt;
 			}
 		}
 
@@ -253,7 +253,7 @@ namespace GeneXus.Programs {
 					return null;
 			}
 			set { 
-				 sdt.gxTpr_Datosperfil = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Datosperfil = value.sdt;
 			}
 		}
 

@@ -33,7 +33,7 @@ namespace GeneXus.Programs
 			set { 
 				// Incoming items are loaded into the wrapped list. Reading sdt.gxTpr_Aregs creates
 				// that list if needed and marks it non-null.
-				value.LoadCollection(sdt.gxTpr_Aregs);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aregs);
 			}
 		}
 

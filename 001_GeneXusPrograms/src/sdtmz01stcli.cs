@@ -701,7 +701,7 @@ namespace GeneXus.Programs
 				// Items are loaded into the collection returned by the record's getter, which
 				// creates that collection if it is absent and marks the list as not null, so REST
 				// input always lands in an existing collection.
-				value.LoadCollection((IGxCollection) sdt.gxTpr_Acliviz );
+				if ( value != null ) value.LoadCollection((IGxCollection) sdt.gxTpr_Acliviz );
 			}
 		}
 
@@ -718,7 +718,7 @@ namespace GeneXus.Programs
 			set { 
 				// Contacts are loaded through the record's getter, which creates the collection on
 				// demand before the items are added.
-				value.LoadCollection((IGxCollection) sdt.gxTpr_Aultcon );
+				if ( value != null ) value.LoadCollection((IGxCollection) sdt.gxTpr_Aultcon );
 			}
 		}
 

@@ -184,9 +184,9 @@ namespace GeneXus.Programs
 
 			set {
 				 // The incoming items are loaded into the getter's collection, which clears the
-				 // null flag. A missing member never reaches this setter, but an explicit null
-				 // would throw here.
-				 value.LoadCollection(sdt.gxTpr_Sdtpolizaitemshistoricosnodocumentados);
+				 // null flag. A missing member never reaches this setter, and an explicit null
+				 // is ignored here.
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtpolizaitemshistoricosnodocumentados);
 			}
 
 		}

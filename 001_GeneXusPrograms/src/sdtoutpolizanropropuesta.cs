@@ -162,9 +162,9 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 // Items are copied into the lazily created collection. A null value would throw,
-				 // but the serializer only calls this setter when the member is present.
-				 value.LoadCollection(sdt.gxTpr_Sdtpolizanropropuesta);
+				 // Items are copied into the lazily created collection. A null value is ignored, and
+				 // the serializer only calls this setter when the member is present.
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtpolizanropropuesta);
 			}
 
 		}

@@ -136,7 +136,7 @@ namespace GeneXus.Programs
 
 			set {
 				// Stores the inner object that the incoming wrapper holds.
-				sdt.gxTpr_Sdtrespuestafirma = value.sdt;
+				if ( value != null ) sdt.gxTpr_Sdtrespuestafirma = value.sdt;
 			}
 
 		}

@@ -477,7 +477,7 @@ namespace GeneXus.Programs
             }
 
             set {
-                value.LoadCollection(sdt.gxTpr_Parameters);
+                if ( value != null ) value.LoadCollection(sdt.gxTpr_Parameters);
             }
         }
 

@@ -588,7 +588,7 @@ namespace GeneXus.Programs {
          set {
             // Items are loaded into the record's existing list, which is created first if it is
             // null.
-            value.LoadCollection(sdt.gxTpr_Editorcfg);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Editorcfg);
          }
       }
       #endregion

@@ -656,8 +656,8 @@ namespace GeneXus.Programs {
 				return new SdtGXqueryConnectionInfo_RESTInterface(sdt.gxTpr_Connectioninfo) ;
 			}
 			set { 
-				 // A null value throws here, because .sdt is read on it.
-				 sdt.gxTpr_Connectioninfo = value.sdt;
+				 // A null value is ignored here, as an absent member is.
+				 if ( value != null ) sdt.gxTpr_Connectioninfo = value.sdt;
 			}
 		}
 
@@ -670,7 +670,7 @@ namespace GeneXus.Programs {
 			set { 
 				// Loads the incoming items into the existing collection instead of replacing the
 				// reference; the getter on the object creates that collection if it is missing.
-				value.LoadCollection(sdt.gxTpr_Fields);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Fields);
 			}
 		}
 
@@ -681,7 +681,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtGXqueryParameter_RESTInterface>(sdt.gxTpr_Parameters);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Parameters);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Parameters);
 			}
 		}
 		#endregion

@@ -218,9 +218,9 @@ namespace GeneXus.Programs {
 				
 				return null;
 			}
-			// An incoming null Head throws here on value.sdt.
+			// An incoming null Head is ignored here.
 			set { 
-				sdt.gxTpr_Head = value.sdt;
+				if ( value != null ) sdt.gxTpr_Head = value.sdt;
 			}
 		}
 
@@ -536,9 +536,9 @@ namespace GeneXus.Programs {
 				return null;
 			}
 			// Incoming items are loaded into the existing collection, creating it first; a null
-			// value throws.
+			// value is ignored.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 		}
 

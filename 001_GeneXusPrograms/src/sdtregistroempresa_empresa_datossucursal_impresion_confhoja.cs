@@ -342,8 +342,8 @@ public class SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfHoja_REST
 		}
 
 		set {
-			 // A null value throws here, because value.sdt is read without a check.
-			 sdt.gxTpr_Confhojaa4 = value.sdt;
+			 // A null value is ignored here, as an absent member is.
+			 if ( value != null ) sdt.gxTpr_Confhojaa4 = value.sdt;
 		}
 	
 	}
@@ -356,7 +356,7 @@ public class SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfHoja_REST
 		}
 
 		set {
-			 sdt.gxTpr_Confhojaa5 = value.sdt;
+			 if ( value != null ) sdt.gxTpr_Confhojaa5 = value.sdt;
 		}
 	
 	}

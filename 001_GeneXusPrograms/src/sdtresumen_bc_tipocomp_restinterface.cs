@@ -48,7 +48,7 @@ namespace GeneXus.Programs {
          set {
             // Loads the incoming items into the wrapped list rather than replacing the list
             // object, so the sdt keeps its own collection instance.
-            value.LoadCollection(sdt.gxTpr_Montos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Montos);
          }
 
       }
@@ -125,7 +125,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Rangoutil);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Rangoutil);
          }
 
       }
@@ -138,7 +138,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Rangoanul);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Rangoanul);
          }
 
       }

@@ -324,7 +324,7 @@ namespace GeneXus.Programs
 			// Items are loaded into the collection returned by the code-facing getter, which
 			// creates it if absent and marks it dirty.
 			set {
-				value.LoadCollection(sdt.gxTpr_Alertas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Alertas);
 			}
 		}
 		#endregion

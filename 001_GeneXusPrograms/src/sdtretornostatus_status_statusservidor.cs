@@ -319,7 +319,7 @@ namespace GeneXus.Programs
 			set {
 				// The object held by the incoming wrapper is assigned as is, and the null flag is
 				// cleared.
-				sdt.gxTpr_Memoria = value.sdt;
+				if ( value != null ) sdt.gxTpr_Memoria = value.sdt;
 			}
 		}
 
@@ -333,7 +333,7 @@ namespace GeneXus.Programs
 
 			// Items are appended through gxTpr_Disco, which creates the list if absent.
 			set {
-				value.LoadCollection(sdt.gxTpr_Disco);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Disco);
 			}
 		}
 
@@ -346,7 +346,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Entradasaida = value.sdt;
+				if ( value != null ) sdt.gxTpr_Entradasaida = value.sdt;
 			}
 		}
 		#endregion

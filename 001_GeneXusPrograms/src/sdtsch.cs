@@ -413,7 +413,7 @@ namespace GeneXus.Programs
 
 			set {
 				// Loads the incoming items into the wrapped list, creating that list if needed.
-				value.LoadCollection(sdt.gxTpr_Detalle); 
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalle); 
 			}
 		
 		}

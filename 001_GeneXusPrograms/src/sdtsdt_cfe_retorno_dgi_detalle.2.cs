@@ -338,7 +338,7 @@ namespace GeneXus.Programs
 			}
 			set { 
 				// Loads the posted items into the existing list instead of replacing it.
-				value.LoadCollection(sdt.gxTpr_Motivosrechazo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Motivosrechazo);
 			}
 		}
 

@@ -617,7 +617,7 @@ namespace GeneXus.Programs
          set {
             // Incoming items are loaded into the item's own collection, which the getter creates
             // on demand.
-            value.LoadCollection(sdt.gxTpr_Motivosrechazocf);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Motivosrechazocf);
          }
 
       }
@@ -632,7 +632,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Obscfc);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Obscfc);
          }
 
       }
@@ -649,7 +649,7 @@ namespace GeneXus.Programs
          set {
             // The wrapped instance is shared, so later changes through either wrapper are visible
             // in both.
-            sdt.gxTpr_Inforespori = value.sdt;
+            if ( value != null ) sdt.gxTpr_Inforespori = value.sdt;
          }
 
       }

@@ -422,9 +422,9 @@ namespace GeneXus.Programs {
          }
 
          // Items are loaded into the list that the inner getter returns, which creates it first if
-         // needed; a null value here would throw.
+         // needed; a null value here is ignored.
          set {
-            value.LoadCollection(sdt.gxTpr_Tpooperacion);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Tpooperacion);
          }
       }
 
@@ -440,7 +440,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Formapagamento);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Formapagamento);
          }
       }
 
@@ -456,7 +456,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Indmontos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Indmontos);
          }
       }
 
@@ -472,7 +472,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Pagocuentaterceros);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Pagocuentaterceros);
          }
       }
 
@@ -488,7 +488,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Secretoprofesional);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Secretoprofesional);
          }
       }
 
@@ -504,7 +504,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Tiptranslado);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Tiptranslado);
          }
       }
 

@@ -491,8 +491,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // A null value throws here, because .sdt is read from the wrapper.
-            sdt.gxTpr_Payment = value.sdt;
+            // A null value is ignored here, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Payment = value.sdt;
          }
 
       }
@@ -505,7 +505,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Additional_info = value.sdt;
+            if ( value != null ) sdt.gxTpr_Additional_info = value.sdt;
          }
 
       }

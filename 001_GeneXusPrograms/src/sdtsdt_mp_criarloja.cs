@@ -403,8 +403,8 @@ namespace GeneXus.Programs
 				return new SdtSDT_MP_CriarLoja_business_hours_RESTInterface(sdt.gxTpr_Business_hours) ;
 			}
 			set {
-				// A null value throws here, because its record is read without a check.
-				sdt.gxTpr_Business_hours = value.sdt;
+				// A null value is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Business_hours = value.sdt;
 			}
 		}
 
@@ -426,7 +426,7 @@ namespace GeneXus.Programs
 				return new SdtSDT_MP_CriarLoja_location_RESTInterface(sdt.gxTpr_Location) ;
 			}
 			set {
-				sdt.gxTpr_Location = value.sdt;
+				if ( value != null ) sdt.gxTpr_Location = value.sdt;
 			}
 		}
 

@@ -29,8 +29,8 @@ namespace GeneXus.Programs
          }
 
          set {
-            // The setter takes the inner object of the incoming wrapper. A null value throws here.
-            sdt.gxTpr_Paging = value.sdt;
+            // The setter takes the inner object of the incoming wrapper. A null value is ignored here.
+            if ( value != null ) sdt.gxTpr_Paging = value.sdt;
          }
 
       }
@@ -45,7 +45,7 @@ namespace GeneXus.Programs
          set {
             // Copies the incoming items into the existing results collection instead of replacing
             // the reference.
-            value.LoadCollection(sdt.gxTpr_Results);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Results);
          }
 
       }

@@ -107,8 +107,8 @@ namespace GeneXus.Programs
          }
 
          set {
-            // A null value throws here.
-            sdt.gxTpr_Qr = value.sdt;
+            // A null value is ignored here.
+            if ( value != null ) sdt.gxTpr_Qr = value.sdt;
          }
 
       }

@@ -173,7 +173,7 @@ namespace GeneXus.Programs
 			// Incoming items are loaded into the live collection, which the sdt getter creates
 			// first if needed.
 			set {
-				value.LoadCollection(sdt.gxTpr_Suppressions);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Suppressions);
 			}
 		}
 

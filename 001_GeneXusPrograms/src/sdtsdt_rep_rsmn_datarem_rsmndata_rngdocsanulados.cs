@@ -292,7 +292,7 @@ namespace GeneXus.Programs
          set {
             // The incoming items are loaded into the existing collection instead of replacing the
             // reference.
-            value.LoadCollection(sdt.gxTpr_Rngdocsanulados);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Rngdocsanulados);
          }
       }
       #endregion

@@ -294,7 +294,7 @@ namespace GeneXus.Programs
          set {
             // The incoming items are loaded into the existing collection instead of replacing the
             // reference.
-            value.LoadCollection(sdt.gxTpr_Rngdocsutil);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Rngdocsutil);
          }
       }
       #endregion

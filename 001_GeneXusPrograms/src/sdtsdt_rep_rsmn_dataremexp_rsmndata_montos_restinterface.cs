@@ -37,7 +37,7 @@ namespace GeneXus.Programs
 			set { 
 				// Incoming items are loaded into the existing inner collection instead of the
 				// reference being replaced.
-				value.LoadCollection(sdt.gxTpr_Montos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Montos);
 			}
 		}
 

@@ -36,7 +36,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Montos = value.sdt;
+				if ( value != null ) sdt.gxTpr_Montos = value.sdt;
 			}
 		}
 
@@ -90,7 +90,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Rngdocsutil = value.sdt;
+				if ( value != null ) sdt.gxTpr_Rngdocsutil = value.sdt;
 			}
 		}
 
@@ -102,7 +102,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				sdt.gxTpr_Rngdocsanulados = value.sdt;
+				if ( value != null ) sdt.gxTpr_Rngdocsanulados = value.sdt;
 			}
 		}
 

@@ -177,7 +177,7 @@ namespace GeneXus.Programs
 			set { 
 				// Incoming items are loaded into the existing list, which the getter creates first
 				// if needed.
-				value.LoadCollection(sdt.gxTpr_Reporteporstatus);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Reporteporstatus);
 			}
 		}
 

@@ -41,10 +41,10 @@ namespace GeneXus.Programs
 				return new SdtSDT_RsmnData_Caratula_RESTInterface(sdt.gxTpr_Caratula);
 			}
 
-			// The incoming wrapper must be non-null. A null value throws NullReferenceException at
-			// value.sdt. The report keeps the wrapper's inner object rather than a copy of it.
+			// A null incoming wrapper is ignored and leaves Caratula as it is. Otherwise
+			// the report keeps the wrapper's inner object rather than a copy of it.
 			set { 
-				 sdt.gxTpr_Caratula = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Caratula = value.sdt;
 			}
 		}
 
@@ -61,7 +61,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_tck = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_tck = value.sdt;
 			}
 		}
 
@@ -73,7 +73,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_tck_nota_credito = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_tck_nota_credito = value.sdt;
 			}
 		}
 
@@ -85,7 +85,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_tck_nota_debito = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_tck_nota_debito = value.sdt;
 			}
 		}
 
@@ -97,7 +97,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_tck_cont = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_tck_cont = value.sdt;
 			}
 		}
 
@@ -109,7 +109,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_tck_cont_nota_credito = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_tck_cont_nota_credito = value.sdt;
 			}
 		}
 
@@ -121,7 +121,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_tck_cont_nota_debito = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_tck_cont_nota_debito = value.sdt;
 			}
 		}
 
@@ -138,7 +138,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_tck_ctaaj = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_tck_ctaaj = value.sdt;
 			}
 		}
 
@@ -150,7 +150,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_tck_nota_credito_ctaaj = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_tck_nota_credito_ctaaj = value.sdt;
 			}
 		}
 
@@ -162,7 +162,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_tck_nota_debito_ctaaj = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_tck_nota_debito_ctaaj = value.sdt;
 			}
 		}
 
@@ -174,7 +174,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_tck_ctaaj_cont = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_tck_ctaaj_cont = value.sdt;
 			}
 		}
 
@@ -186,7 +186,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_tck_ctaaj_cont_nota_credito = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_tck_ctaaj_cont_nota_credito = value.sdt;
 			}
 		}
 
@@ -198,7 +198,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_tck_ctaaj_cont_nota_debito = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_tck_ctaaj_cont_nota_debito = value.sdt;
 			}
 		}
 
@@ -210,7 +210,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_fac = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_fac = value.sdt;
 			}
 		}
 
@@ -222,7 +222,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_fac_nota_credito = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_fac_nota_credito = value.sdt;
 			}
 		}
 
@@ -234,7 +234,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_fac_nota_debito = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_fac_nota_debito = value.sdt;
 			}
 		}
 
@@ -246,7 +246,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_fac_cont = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_fac_cont = value.sdt;
 			}
 		}
 
@@ -258,7 +258,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_fac_cont_nota_credito = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_fac_cont_nota_credito = value.sdt;
 			}
 		}
 
@@ -270,7 +270,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_fac_cont_nota_debito = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_fac_cont_nota_debito = value.sdt;
 			}
 		}
 
@@ -282,7 +282,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_fac_ctaaj = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_fac_ctaaj = value.sdt;
 			}
 		}
 
@@ -294,7 +294,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_fac_nota_credito_ctaaj = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_fac_nota_credito_ctaaj = value.sdt;
 			}
 		}
 
@@ -306,7 +306,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_fac_nota_debito_ctaaj = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_fac_nota_debito_ctaaj = value.sdt;
 			}
 		}
 
@@ -318,7 +318,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_fac_ctaaj_cont = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_fac_ctaaj_cont = value.sdt;
 			}
 		}
 
@@ -330,7 +330,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_fac_ctaaj_cont_nota_credito = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_fac_ctaaj_cont_nota_credito = value.sdt;
 			}
 		}
 
@@ -342,7 +342,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_fac_ctaaj_cont_nota_debito = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_fac_ctaaj_cont_nota_debito = value.sdt;
 			}
 		}
 
@@ -358,7 +358,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_fac_exp = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_fac_exp = value.sdt;
 			}
 		}
 
@@ -370,7 +370,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_fac_exp_nota_credito = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_fac_exp_nota_credito = value.sdt;
 			}
 		}
 
@@ -382,7 +382,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_fac_exp_nota_debito = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_fac_exp_nota_debito = value.sdt;
 			}
 		}
 
@@ -394,7 +394,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_fac_exp_cont = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_fac_exp_cont = value.sdt;
 			}
 		}
 
@@ -406,7 +406,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_fac_exp_cont_nota_credito = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_fac_exp_cont_nota_credito = value.sdt;
 			}
 		}
 
@@ -418,7 +418,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_fac_exp_cont_nota_debito = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_fac_exp_cont_nota_debito = value.sdt;
 			}
 		}
 
@@ -434,7 +434,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_rem = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_rem = value.sdt;
 			}
 		}
 
@@ -446,7 +446,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_rem_cont = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_rem_cont = value.sdt;
 			}
 		}
 
@@ -458,7 +458,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_rem_exp = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_rem_exp = value.sdt;
 			}
 		}
 
@@ -474,7 +474,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_rem_exp_cont = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_rem_exp_cont = value.sdt;
 			}
 		}
 
@@ -490,7 +490,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_resg = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_resg = value.sdt;
 			}
 		}
 
@@ -502,7 +502,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_resg_cont = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_resg_cont = value.sdt;
 			}
 		}
 
@@ -518,7 +518,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_bol = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_bol = value.sdt;
 			}
 		}
 
@@ -530,7 +530,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_bol_nota_credito = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_bol_nota_credito = value.sdt;
 			}
 		}
 
@@ -542,7 +542,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_bol_nota_debito = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_bol_nota_debito = value.sdt;
 			}
 		}
 
@@ -554,7 +554,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_bol_cont = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_bol_cont = value.sdt;
 			}
 		}
 
@@ -566,7 +566,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_bol_cont_nota_credito = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_bol_cont_nota_credito = value.sdt;
 			}
 		}
 
@@ -578,7 +578,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Rsmn_bol_cont_nota_debito = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmn_bol_cont_nota_debito = value.sdt;
 			}
 		}
 

@@ -318,9 +318,9 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				 // A null value throws here; send an empty object rather than null to clear
+				 // A null value is ignored here; send an empty object rather than null to clear
 				 // fields.
-				 sdt.gxTpr_Rsmndata = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Rsmndata = value.sdt;
 			}
 		}
 

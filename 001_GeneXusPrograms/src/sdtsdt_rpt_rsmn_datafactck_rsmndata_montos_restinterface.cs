@@ -30,7 +30,7 @@ namespace GeneXus.Programs
             return new GxGenericCollection<SdtSDT_Rpt_Montos_RESTInterface>(sdt.gxTpr_Montos) ;
          }
          set { 
-             value.LoadCollection(sdt.gxTpr_Montos);
+             if ( value != null ) value.LoadCollection(sdt.gxTpr_Montos);
          }
       }
 

@@ -30,7 +30,7 @@ namespace GeneXus.Programs
             return new GxGenericCollection<SdtSDT_Rpt_RD_RESTInterface>(sdt.gxTpr_Rngdocsutil) ;
          }
          set { 
-             value.LoadCollection(sdt.gxTpr_Rngdocsutil);
+             if ( value != null ) value.LoadCollection(sdt.gxTpr_Rngdocsutil);
          }
       }
 

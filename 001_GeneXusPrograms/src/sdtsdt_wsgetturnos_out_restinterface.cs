@@ -34,10 +34,10 @@ namespace GeneXus.Programs
 				else
 					return null;
 			}
-			// Copies incoming items into the wrapped list; a null value throws here, so a payload
-			// must not send "Datos" as an explicit null.
+			// Copies incoming items into the wrapped list; a null value is ignored here, so an
+			// explicit null "Datos" leaves the list as it is.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Datos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Datos);
 			}
 		}
 
@@ -68,7 +68,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Mensajes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Mensajes);
 			}
 		}
 

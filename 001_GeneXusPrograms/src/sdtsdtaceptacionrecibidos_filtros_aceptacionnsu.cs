@@ -457,7 +457,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtSDTAceptacionRecibidos_Filtros_AceptacionNSU_Motivo_RESTInterface>(sdt.gxTpr_Motivosrechazo);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Motivosrechazo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Motivosrechazo);
 			}
 		}
 		#endregion

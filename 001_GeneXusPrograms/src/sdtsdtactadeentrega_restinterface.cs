@@ -1117,8 +1117,8 @@ namespace GeneXus.Programs
 
          set {
             // Items are copied into the record's existing collection instead of replacing it.
-            // LoadCollection is called on value, so a null value cannot be passed here.
-            value.LoadCollection(sdt.gxTpr_Accesorios);
+            // A null value is ignored here, as an absent member is.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Accesorios);
          }
 
       }
@@ -1135,8 +1135,8 @@ namespace GeneXus.Programs
          }
 
          set {
-            // Copies into the record's existing image collection. value must be non-null.
-            value.LoadCollection(sdt.gxTpr_Imagenes);
+            // Copies into the record's existing image collection. A null value is ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Imagenes);
          }
 
       }

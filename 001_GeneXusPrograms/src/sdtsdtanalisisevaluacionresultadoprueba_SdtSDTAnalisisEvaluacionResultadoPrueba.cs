@@ -344,8 +344,8 @@ namespace GeneXus.Programs
 			}
 			set {
 				// Incoming items are loaded into the getter's collection, which is created if
-				// absent; a null value from the client would throw here.
-				value.LoadCollection( sdt.gxTpr_Categorias );
+				// absent; a null value from the client is ignored here.
+				if ( value != null ) value.LoadCollection( sdt.gxTpr_Categorias );
 			}
 		}
 	
@@ -359,7 +359,7 @@ namespace GeneXus.Programs
 				return null; 
 			}
 			set {
-				value.LoadCollection( sdt.gxTpr_Series );
+				if ( value != null ) value.LoadCollection( sdt.gxTpr_Series );
 			}
 		}
 	
@@ -373,7 +373,7 @@ namespace GeneXus.Programs
 				return null; 
 			}
 			set {
-				value.LoadCollection( sdt.gxTpr_Categoriasobjetivos );
+				if ( value != null ) value.LoadCollection( sdt.gxTpr_Categoriasobjetivos );
 			}
 		}
 	

@@ -367,7 +367,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Encabezado = value.sdt;
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
 
       }
@@ -382,7 +382,7 @@ namespace GeneXus.Programs
          set {
             // The incoming collection is loaded into the existing range list instead of replacing
             // the reference.
-            value.LoadCollection(sdt.gxTpr_Anulacioncfe);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Anulacioncfe);
          }
 
       }

@@ -638,8 +638,8 @@ namespace GeneXus.Programs
             return new SdtSDTAtualizaTarefaConectorRetorno_Encabezado_RESTInterface(sdt.gxTpr_Encabezado) ;
          }
          set {
-            // A null value here throws, since value.sdt is dereferenced.
-            sdt.gxTpr_Encabezado = value.sdt;
+            // A null value here is ignored, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
       }
       [DataMember(Name="TareasRetorno", Order=1)]
@@ -652,7 +652,7 @@ namespace GeneXus.Programs
          }
          set {
             // Loads incoming items into the existing row collection instead of replacing it.
-            value.LoadCollection(sdt.gxTpr_Tareasretorno);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Tareasretorno);
          }
       }
 

@@ -220,7 +220,7 @@ namespace GeneXus.Programs
 					else return null;
 				}
 			set {
-					sdt.gxTpr_Archivo = value.sdt;
+					if ( value != null ) sdt.gxTpr_Archivo = value.sdt;
 				}
 		}
 		#endregion

@@ -371,7 +371,7 @@ namespace GeneXus.Programs {
 			set {
 				// The incoming collection is loaded into the existing SDT collection instead of
 				// replacing it.
-				value.LoadCollection(sdt.gxTpr_Cfe);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfe);
 			}
 		}
 		#endregion Rest Properties

@@ -42,8 +42,8 @@ namespace GeneXus.Programs
 
 			set {
 				// Stores the inner object of the incoming wrapper rather than copying its fields.
-				// A null value throws here, because value.sdt is read without a check.
-				sdt.gxTpr_Totais = value.sdt;
+				// A null value is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Totais = value.sdt;
 			}
 		}
 
@@ -477,8 +477,8 @@ namespace GeneXus.Programs
 
 			set {
 				// The setter pushes the incoming items into the existing list instead of replacing
-				// it. A null value throws.
-				value.LoadCollection(sdt.gxTpr_Retperc);
+				// it. A null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Retperc);
 			}
 		}
 
@@ -490,7 +490,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Itens);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Itens);
 			}
 		}
 
@@ -502,7 +502,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Descadi);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Descadi);
 			}
 		}
 

@@ -225,8 +225,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // Needs a non-null value, because value.sdt is read without a check.
-            sdt.gxTpr_Encabezado = value.sdt;
+            // A null value is ignored and leaves the header as it is.
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
 
       }
@@ -241,7 +241,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Filtros = value.sdt;
+            if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
          }
 
       }

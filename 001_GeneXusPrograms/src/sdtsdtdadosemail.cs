@@ -230,7 +230,7 @@ namespace GeneXus.Programs
 			set {
 				// The incoming items are loaded into the wrapped collection, which the getter
 				// creates first if it is still null.
-				value.LoadCollection(sdt.gxTpr_Colunas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Colunas);
 			}
 		}
 
@@ -241,7 +241,7 @@ namespace GeneXus.Programs
 				if (sdt.ShouldSerializegxTpr_Linhas_GxSimpleCollection_Json()) return new GxGenericCollection<SdtSDTDadosEmail_SDTDadosEmailItem_Tabela_LinhasItem_RESTInterface>(sdt.gxTpr_Linhas); else return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Linhas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Linhas);
 			}
 		}
 		#endregion

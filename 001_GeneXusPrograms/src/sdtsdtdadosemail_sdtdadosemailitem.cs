@@ -481,7 +481,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 sdt.gxTpr_Texto = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Texto = value.sdt;
 			}
 		}
 
@@ -497,7 +497,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 sdt.gxTpr_Imagem = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Imagem = value.sdt;
 			}
 		}
 
@@ -513,7 +513,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 sdt.gxTpr_Botao = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Botao = value.sdt;
 			}
 		}
 
@@ -529,7 +529,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 sdt.gxTpr_Link = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Link = value.sdt;
 			}
 		}
 
@@ -545,7 +545,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 sdt.gxTpr_Tabela = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Tabela = value.sdt;
 			}
 		}
 

@@ -479,7 +479,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Cfeadendacol);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfeadendacol);
          }
 
       }

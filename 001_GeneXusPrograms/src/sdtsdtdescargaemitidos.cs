@@ -236,8 +236,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// A null value throws here, because value.sdt is read without a check.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// A null value is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 
 		}
@@ -253,7 +253,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Filtros = value.sdt;
+				if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
 			}
 
 		}

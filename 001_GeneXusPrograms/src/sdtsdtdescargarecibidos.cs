@@ -218,8 +218,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // Precondition: value must not be null, since its sdt is read directly.
-            sdt.gxTpr_Encabezado = value.sdt;
+            // A null value is ignored; otherwise its sdt is read directly.
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
 
       }
@@ -234,7 +234,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Filtros = value.sdt;
+            if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
          }
 
       }

@@ -502,7 +502,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTDescargaRecibidos_Filtros_CFEItem_RESTInterface>(sdt.gxTpr_Cfe);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Cfe);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfe);
 			}
 		
 		}

@@ -259,7 +259,7 @@ namespace GeneXus.Programs {
 			set { 
 				// The incoming items are loaded into the record's existing list rather than
 				// replacing it.
-				value.LoadCollection(sdt.gxTpr_Codi);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Codi);
 			}
 		}
 
@@ -270,7 +270,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtSDTDIG008Saida_Item_SubDescItem_RESTInterface>(sdt.gxTpr_Subdesc);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Subdesc);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subdesc);
 			}
 		}
 
@@ -281,7 +281,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtSDTDIG008Saida_Item_SubAdicItem_RESTInterface>(sdt.gxTpr_Subadic);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Subadic);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subadic);
 			}
 		}
 
@@ -292,7 +292,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtSDTDIG008Saida_Item_ItensRetPercItem_RESTInterface>(sdt.gxTpr_Itensretperc);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Itensretperc);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Itensretperc);
 			}
 		}
 		#endregion

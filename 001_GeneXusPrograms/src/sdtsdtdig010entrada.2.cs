@@ -49,8 +49,8 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				// The setter stores the inner object of the given wrapper. A null value throws.
-				sdt.gxTpr_Dados = value.sdt;
+				// The setter stores the inner object of the given wrapper. A null value is ignored.
+				if ( value != null ) sdt.gxTpr_Dados = value.sdt;
 			}
 		}
 

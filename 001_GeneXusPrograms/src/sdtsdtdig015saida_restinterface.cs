@@ -90,7 +90,7 @@ namespace GeneXus.Programs
          set {
             // Incoming items are loaded into the existing underlying collection, not swapped in as
             // a new one.
-            value.LoadCollection(sdt.gxTpr_Cfemeiopag);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfemeiopag);
          }
 
       }

@@ -482,7 +482,7 @@ namespace GeneXus.Programs
 			set {
 				// Deserialized entries are loaded into the SDT's existing collection rather than
 				// replacing the reference.
-				value.LoadCollection(sdt.gxTpr_Codi);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Codi);
 			}
 		}
 		[DataMember(Name=@"SubDesc", Order=36)]
@@ -494,7 +494,7 @@ namespace GeneXus.Programs
 			}
 			set {
 				// Copies the incoming subdiscount entries into the SDT's own list.
-				value.LoadCollection(sdt.gxTpr_Subdesc);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subdesc);
 			}
 		}
 		[DataMember(Name=@"SubAdic", Order=37)]
@@ -505,7 +505,7 @@ namespace GeneXus.Programs
 			}
 			set {
 				// Same load-into-existing pattern as Codi and SubDesc.
-				value.LoadCollection(sdt.gxTpr_Subadic);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subadic);
 			}
 		}
 		[DataMember(Name=@"RetPerc", Order=38)]
@@ -517,7 +517,7 @@ namespace GeneXus.Programs
 			set {
 				// Retention entries are loaded into the SDT's collection, keeping the SDT as the
 				// owner of the list.
-				value.LoadCollection(sdt.gxTpr_Retperc);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Retperc);
 			}
 		}
 		#endregion

@@ -199,7 +199,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Dados = value.sdt;
+            if ( value != null ) sdt.gxTpr_Dados = value.sdt;
          }
 
       }
@@ -507,7 +507,7 @@ namespace GeneXus.Programs
          set {
             // This fills the collection obtained through the getter, which is created first if it
             // is absent.
-            value.LoadCollection(sdt.gxTpr_Retperc);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Retperc);
          }
 
       }

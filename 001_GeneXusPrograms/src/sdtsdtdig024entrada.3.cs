@@ -330,8 +330,8 @@ namespace GeneXus.Programs
          }
 
          set {
-            // A null value here throws.
-            sdt.gxTpr_Dados = value.sdt;
+            // A null value here is ignored.
+            if ( value != null ) sdt.gxTpr_Dados = value.sdt;
          }
 
       }

@@ -99,8 +99,8 @@ namespace GeneXus.Programs {
 
          set {
             // Items are copied into the existing underlying collection rather than replacing it; a
-            // null value here throws.
-            value.LoadCollection(sdt.gxTpr_Cfesubtot);
+            // null value here is ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfesubtot);
          }
 
       }

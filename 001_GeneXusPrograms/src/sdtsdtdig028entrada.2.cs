@@ -344,8 +344,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // A null value throws here, because .sdt is read on it.
-            sdt.gxTpr_Dados = value.sdt;
+            // A null value is ignored here, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Dados = value.sdt;
          }
 
       }

@@ -109,7 +109,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Sdtnuc027 = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sdtnuc027 = value.sdt;
          }
 
       }

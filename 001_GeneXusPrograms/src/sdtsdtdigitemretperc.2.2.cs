@@ -494,7 +494,7 @@ namespace GeneXus.Programs
 			set { 
 				// Set loads the incoming items into the existing list on sdt instead of replacing
 				// that list.
-				value.LoadCollection(sdt.gxTpr_Retperc);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Retperc);
 			}
 		}
 

@@ -339,7 +339,7 @@ namespace GeneXus.Programs {
          }
          set {
             // Setting loads the incoming items into the existing list rather than replacing it.
-            value.LoadCollection(sdt.gxTpr_Subdesc); 
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Subdesc); 
          }
       }
 

@@ -720,7 +720,7 @@ namespace GeneXus.Programs {
          // The incoming items are loaded into sdt's existing Referencia collection rather than
          // replacing it. Any references already present stay next to the new ones.
          set {
-            value.LoadCollection(sdt.gxTpr_Referencia);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencia);
          }
       }
 
@@ -738,7 +738,7 @@ namespace GeneXus.Programs {
          // Like Referencia, the line items are loaded into sdt's existing collection rather than
          // replacing it.
          set {
-            value.LoadCollection(sdt.gxTpr_Item);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Item);
          }
       }
 

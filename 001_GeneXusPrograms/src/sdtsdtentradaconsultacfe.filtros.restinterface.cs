@@ -156,7 +156,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Each get returns a new wrapper around the current range object; set stores the inner
-		/// object, so a null value throws.
+		/// object, and a null value is ignored.
 		/// </summary>
 		[DataMember(Name="CFEsFaixa", Order=11)]
 		public SdtSDTEntradaConsultaCFE_Filtros_CFEsFaixa_RESTInterface gxTpr_Cfesfaixa
@@ -166,7 +166,7 @@ namespace GeneXus.Programs
 			}
 			set 
 			{ 
-				sdt.gxTpr_Cfesfaixa = value.sdt;
+				if ( value != null ) sdt.gxTpr_Cfesfaixa = value.sdt;
 			}
 		}
 
@@ -182,7 +182,7 @@ namespace GeneXus.Programs
 			}
 			set
 			{
-				value.LoadCollection(sdt.gxTpr_Cfesespecificos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfesespecificos);
 			}
 		}
 

@@ -34,7 +34,7 @@ namespace GeneXus.Programs
 			set { 
 				 // Stores the inner object of the incoming wrapper, so the two then share one
 				 // instance.
-				 sdt.gxTpr_Iddoc = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Iddoc = value.sdt;
 			}
 		}
 
@@ -45,7 +45,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEntradaEnvioCFE_CFEItem_Emisor_RESTInterface(sdt.gxTpr_Emisor) ;
 			}
 			set { 
-				 sdt.gxTpr_Emisor = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Emisor = value.sdt;
 			}
 		}
 
@@ -56,7 +56,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEntradaEnvioCFE_CFEItem_Receptor_RESTInterface(sdt.gxTpr_Receptor) ;
 			}
 			set { 
-				 sdt.gxTpr_Receptor = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Receptor = value.sdt;
 			}
 		}
 
@@ -67,7 +67,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEntradaEnvioCFE_CFEItem_Mandante_RESTInterface(sdt.gxTpr_Mandante) ;
 			}
 			set { 
-				 sdt.gxTpr_Mandante = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Mandante = value.sdt;
 			}
 		}
 
@@ -78,7 +78,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEntradaEnvioCFE_CFEItem_PropietarioMercaderia_RESTInterface(sdt.gxTpr_Propietariomercaderia) ;
 			}
 			set { 
-				 sdt.gxTpr_Propietariomercaderia = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Propietariomercaderia = value.sdt;
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEntradaEnvioCFE_CFEItem_Totales_RESTInterface(sdt.gxTpr_Totales) ;
 			}
 			set { 
-				 sdt.gxTpr_Totales = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Totales = value.sdt;
 			}
 		}
 
@@ -100,7 +100,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_RESTInterface(sdt.gxTpr_Codbarras) ;
 			}
 			set { 
-				 sdt.gxTpr_Codbarras = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Codbarras = value.sdt;
 			}
 		}
 
@@ -114,7 +114,7 @@ namespace GeneXus.Programs
 			set { 
 				// Loads the incoming items into the existing inner list instead of replacing the
 				// list reference.
-				value.LoadCollection(sdt.gxTpr_Detalle);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalle);
 			}
 		}
 
@@ -125,7 +125,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_STIItem_RESTInterface>(sdt.gxTpr_Subtotinfo);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Subtotinfo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subtotinfo);
 			}
 		}
 
@@ -136,7 +136,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_DRGItem_RESTInterface>(sdt.gxTpr_Dscrcgglobal);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Dscrcgglobal);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Dscrcgglobal);
 			}
 		}
 
@@ -147,7 +147,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem_RESTInterface>(sdt.gxTpr_Mediospago);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Mediospago);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Mediospago);
 			}
 		}
 
@@ -158,7 +158,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem_RESTInterface>(sdt.gxTpr_Referencia);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Referencia);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencia);
 			}
 		}
 
@@ -526,7 +526,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarJalvaRix_RESTInterface(sdt.gxTpr_Codbarjalvarix) ;
 			}
 			set { 
-				 sdt.gxTpr_Codbarjalvarix = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Codbarjalvarix = value.sdt;
 			}
 		}
 
@@ -537,7 +537,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarAbitab_RESTInterface(sdt.gxTpr_Codbarabitab) ;
 			}
 			set { 
-				 sdt.gxTpr_Codbarabitab = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Codbarabitab = value.sdt;
 			}
 		}
 

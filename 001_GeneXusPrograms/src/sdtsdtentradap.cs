@@ -427,9 +427,8 @@ namespace GeneXus.Programs
 	         if (sdt.ShouldSerializegxTpr_Sdtresponsable_Json() ) return new SdtSDTResponsable_RESTInterface(sdt.gxTpr_Sdtresponsable); else return null;
 	      }
 	      set { 
-	         // If the incoming member is null, this line throws, because value.sdt is read without
-	         // a null check.
-	         sdt.gxTpr_Sdtresponsable = value.sdt;
+	         // If the incoming member is null, it is ignored and the responsible stays as it is.
+	         if ( value != null ) sdt.gxTpr_Sdtresponsable = value.sdt;
 	      }
 	   }
 
@@ -441,7 +440,7 @@ namespace GeneXus.Programs
 	         if (sdt.ShouldSerializegxTpr_Sdtfinanciero_Json() ) return new SdtSDTFinancieroP_RESTInterface(sdt.gxTpr_Sdtfinanciero); else return null;
 	      }
 	      set { 
-	         sdt.gxTpr_Sdtfinanciero = value.sdt;
+	         if ( value != null ) sdt.gxTpr_Sdtfinanciero = value.sdt;
 	      }
 	   }
 
@@ -455,7 +454,7 @@ namespace GeneXus.Programs
 	      set { 
 	          // The incoming items are loaded into the collection returned by the getter, which
 	          // creates it when it is missing. They are not assigned as a new list.
-	          value.LoadCollection(sdt.gxTpr_Sdtcuotas);
+	          if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtcuotas);
 	      }
 	   }
 
@@ -467,7 +466,7 @@ namespace GeneXus.Programs
 	         if (sdt.ShouldSerializegxTpr_Sdtgrupo_GXBaseCollection_Json() ) return new GxGenericCollection<SdtSDTEstudiante_RESTInterface>(sdt.gxTpr_Sdtgrupo); else return null;
 	      }
 	      set { 
-	          value.LoadCollection(sdt.gxTpr_Sdtgrupo);
+	          if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtgrupo);
 	      }
 	   }
 

@@ -365,7 +365,7 @@ namespace GeneXus.Programs {
 				return new SdtSDTEnvioCFE_CFEItem_CodBarras_CodBarJalvaRix_RESTInterface(sdt.gxTpr_Codbarjalvarix) ;
 			}
 			set { 
-				sdt.gxTpr_Codbarjalvarix = value.sdt;
+				if ( value != null ) sdt.gxTpr_Codbarjalvarix = value.sdt;
 			}
 		}
 
@@ -376,7 +376,7 @@ namespace GeneXus.Programs {
 				return new SdtSDTEnvioCFE_CFEItem_CodBarras_CodBarAbitab_RESTInterface(sdt.gxTpr_Codbarabitab) ;
 			}
 			set { 
-				sdt.gxTpr_Codbarabitab = value.sdt;
+				if ( value != null ) sdt.gxTpr_Codbarabitab = value.sdt;
 			}
 		}
 		#endregion

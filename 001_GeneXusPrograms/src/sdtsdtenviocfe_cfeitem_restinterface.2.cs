@@ -158,8 +158,8 @@ namespace GeneXus.Programs
 				return new SdtSDTEnvioCFE_CFEItem_IdDoc_RESTInterface(sdt.gxTpr_Iddoc) ;
 			}
 			set { 
-				// Assigning a null wrapper throws here, because value.sdt is read without a check.
-				sdt.gxTpr_Iddoc = value.sdt;
+				// Assigning a null wrapper is ignored here and leaves IdDoc as it is.
+				if ( value != null ) sdt.gxTpr_Iddoc = value.sdt;
 			}
 		}
 
@@ -170,7 +170,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEnvioCFE_CFEItem_Emisor_RESTInterface(sdt.gxTpr_Emisor) ;
 			}
 			set { 
-				sdt.gxTpr_Emisor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Emisor = value.sdt;
 			}
 		}
 
@@ -181,7 +181,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEnvioCFE_CFEItem_Receptor_RESTInterface(sdt.gxTpr_Receptor) ;
 			}
 			set { 
-				sdt.gxTpr_Receptor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Receptor = value.sdt;
 			}
 		}
 
@@ -192,7 +192,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEnvioCFE_CFEItem_Mandante_RESTInterface(sdt.gxTpr_Mandante) ;
 			}
 			set { 
-				sdt.gxTpr_Mandante = value.sdt;
+				if ( value != null ) sdt.gxTpr_Mandante = value.sdt;
 			}
 		}
 
@@ -203,7 +203,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEnvioCFE_CFEItem_PropietarioMercaderia_RESTInterface(sdt.gxTpr_Propietariomercaderia) ;
 			}
 			set { 
-				sdt.gxTpr_Propietariomercaderia = value.sdt;
+				if ( value != null ) sdt.gxTpr_Propietariomercaderia = value.sdt;
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEnvioCFE_CFEItem_Totales_RESTInterface(sdt.gxTpr_Totales) ;
 			}
 			set { 
-				sdt.gxTpr_Totales = value.sdt;
+				if ( value != null ) sdt.gxTpr_Totales = value.sdt;
 			}
 		}
 
@@ -225,7 +225,7 @@ namespace GeneXus.Programs
 				return new SdtSDTEnvioCFE_CFEItem_CodBarras_RESTInterface(sdt.gxTpr_Codbarras) ;
 			}
 			set { 
-				sdt.gxTpr_Codbarras = value.sdt;
+				if ( value != null ) sdt.gxTpr_Codbarras = value.sdt;
 			}
 		}
 
@@ -238,7 +238,7 @@ namespace GeneXus.Programs
 			set {
 				// Collections are not replaced on set; the incoming items are loaded into the
 				// existing list held by the document.
-				value.LoadCollection(sdt.gxTpr_Detalle);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalle);
 			}
 		}
 
@@ -249,7 +249,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTEnvioCFE_CFEItem_STIItem_RESTInterface>(sdt.gxTpr_Subtotinfo) ;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Subtotinfo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subtotinfo);
 			}
 		}
 
@@ -260,7 +260,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTEnvioCFE_CFEItem_DRGItem_RESTInterface>(sdt.gxTpr_Dscrcgglobal) ;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Dscrcgglobal);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Dscrcgglobal);
 			}
 		}
 
@@ -271,7 +271,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTEnvioCFE_CFEItem_MediosPagoItem_RESTInterface>(sdt.gxTpr_Mediospago) ;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Mediospago);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Mediospago);
 			}
 		}
 
@@ -282,7 +282,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTEnvioCFE_CFEItem_ReferenciaItem_RESTInterface>(sdt.gxTpr_Referencia) ;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Referencia);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencia);
 			}
 		}
 
@@ -293,7 +293,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTEnvioCFE_CFEItem_ErrosItem_RESTInterface>(sdt.gxTpr_Erros) ;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Erros);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Erros);
 			}
 		}
 		#endregion

@@ -543,7 +543,7 @@ namespace GeneXus.Programs
 
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Retencperceptot);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Retencperceptot);
 			}
 		
 		}

@@ -221,8 +221,8 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set { 
-				// Expects a non-null wrapper, because value.sdt is read directly.
-				sdt.gxTpr_Caratula = value.sdt;
+				// A null wrapper is ignored; otherwise value.sdt is read directly.
+				if ( value != null ) sdt.gxTpr_Caratula = value.sdt;
 			}
 		}
 
@@ -238,7 +238,7 @@ namespace GeneXus.Programs
 			set {
 				// Items are loaded into the collection the getter returns, which is created if
 				// missing. The reference is not replaced.
-				value.LoadCollection(sdt.gxTpr_Cfe_adenda);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfe_adenda);
 			}
 		}
 

@@ -366,9 +366,9 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// value must not be null. The incoming wrapper's object is stored by reference and
+				// A null value is ignored. The incoming wrapper's object is stored by reference and
 				// marked dirty through the header's setter.
-				sdt.gxTpr_Iddoc = value.sdt;
+				if ( value != null ) sdt.gxTpr_Iddoc = value.sdt;
 			}
 		}
 
@@ -380,7 +380,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Emisor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Emisor = value.sdt;
 			}
 		}
 
@@ -392,7 +392,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Receptor = value.sdt;
+				if ( value != null ) sdt.gxTpr_Receptor = value.sdt;
 			}
 		}
 
@@ -404,7 +404,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Propietariomercaderia = value.sdt;
+				if ( value != null ) sdt.gxTpr_Propietariomercaderia = value.sdt;
 			}
 		}
 
@@ -416,7 +416,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Totales = value.sdt;
+				if ( value != null ) sdt.gxTpr_Totales = value.sdt;
 			}
 		}
 

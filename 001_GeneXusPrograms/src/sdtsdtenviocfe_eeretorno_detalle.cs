@@ -308,7 +308,7 @@ namespace GeneXus.Programs
 			set {
 				// Reading sdt.gxTpr_Motivosrechazo creates the target collection first if it is
 				// absent.
-				value.LoadCollection(sdt.gxTpr_Motivosrechazo);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Motivosrechazo);
 			}
 		}
 
@@ -323,7 +323,7 @@ namespace GeneXus.Programs
 			}
 			set {
 				// The incoming wrapper's inner object is assigned as the child by reference.
-				sdt.gxTpr_Paramconsulta = value.sdt;
+				if ( value != null ) sdt.gxTpr_Paramconsulta = value.sdt;
 			}
 		}
 

@@ -565,7 +565,7 @@ namespace GeneXus.Programs {
 			// Assigning loads the incoming items into the wrapped object's existing collection
 			// rather than replacing the collection object.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Retencperceptot);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Retencperceptot);
 			}
 		}
 

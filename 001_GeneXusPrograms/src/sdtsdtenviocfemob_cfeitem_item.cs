@@ -693,7 +693,7 @@ namespace GeneXus.Programs
 			set { 
 				// The incoming REST collection is copied into the wrapped record's own collection;
 				// the getter creates that collection first if it is null.
-				value.LoadCollection(sdt.gxTpr_Retencpercep);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Retencpercep);
 			}
 		}
 

@@ -38,10 +38,9 @@ namespace GeneXus.Programs
                return null ;
          }
 
-         // value must not be null, because value.sdt is read from it. A DatosGenerales that should
-         // stay unset is best left out of the payload.
+         // A null value is ignored and leaves DatosGenerales as it is, as an absent member does.
          set {
-            sdt.gxTpr_Datosgenerales = value.sdt;
+            if ( value != null ) sdt.gxTpr_Datosgenerales = value.sdt;
          }
 
       }
@@ -57,7 +56,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            sdt.gxTpr_Receptor = value.sdt;
+            if ( value != null ) sdt.gxTpr_Receptor = value.sdt;
          }
 
       }
@@ -75,9 +74,9 @@ namespace GeneXus.Programs
          }
 
          // Reading sdt.gxTpr_Item creates the inner collection if it is missing, so LoadCollection
-         // always gets a non-null target. value itself must not be null.
+         // always gets a non-null target. A null value itself is ignored.
          set {
-            value.LoadCollection(sdt.gxTpr_Item);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Item);
          }
 
       }
@@ -93,9 +92,9 @@ namespace GeneXus.Programs
          }
 
          // Same pattern as Item: reading the inner property creates the collection if needed, and
-         // value must not be null.
+         // a null value is ignored.
          set {
-            value.LoadCollection(sdt.gxTpr_Subtotinfo);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Subtotinfo);
          }
 
       }
@@ -111,9 +110,9 @@ namespace GeneXus.Programs
          }
 
          // Same pattern as Item: reading the inner property creates the collection if needed, and
-         // value must not be null.
+         // a null value is ignored.
          set {
-            value.LoadCollection(sdt.gxTpr_Dscrcgglobal);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Dscrcgglobal);
          }
 
       }
@@ -128,9 +127,9 @@ namespace GeneXus.Programs
                return null ;
          }
 
-         // value must not be null, because value.sdt is read from it.
+         // A null value is ignored, as an absent member is.
          set {
-            sdt.gxTpr_Totales = value.sdt;
+            if ( value != null ) sdt.gxTpr_Totales = value.sdt;
          }
 
       }

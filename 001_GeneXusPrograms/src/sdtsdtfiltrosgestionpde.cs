@@ -167,8 +167,8 @@ namespace GeneXus.Programs
          }
 
          set {
-            // A null value throws here, since .sdt is read without a check.
-            sdt.gxTpr_Filtros = value.sdt;
+            // A null value is ignored here, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
          }
 
       }

@@ -596,9 +596,9 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // Stores the header object held by the incoming wrapper; a null wrapper would throw
+            // Stores the header object held by the incoming wrapper; a null wrapper is ignored
             // here.
-            sdt.gxTpr_Encabezado = value.sdt;
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
 
       }
@@ -614,7 +614,7 @@ namespace GeneXus.Programs {
          set {
             // Loads the incoming items into the existing collection instead of replacing the
             // collection.
-            value.LoadCollection(sdt.gxTpr_Errores);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Errores);
          }
 
       }

@@ -60,8 +60,8 @@ namespace GeneXus.Programs
          }
 
          set {
-            // A null value throws here, because value.sdt is dereferenced.
-            sdt.gxTpr_Sincronizacionpderespuesta = value.sdt;
+            // A null value is ignored here, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Sincronizacionpderespuesta = value.sdt;
          }
       }
 

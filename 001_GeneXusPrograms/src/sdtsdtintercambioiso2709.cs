@@ -313,7 +313,7 @@ namespace GeneXus.Programs
 			set {
 				// Items are loaded into the existing list from sdt.gxTpr_Subcampos, which
 				// allocates it if needed.
-				value.LoadCollection(sdt.gxTpr_Subcampos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Subcampos);
 			}
 		}
 

@@ -203,7 +203,7 @@ namespace GeneXus.Programs
 			}
 			set {
 				// Loads the incoming items into the wrapped object's list, creating it if needed.
-				value.LoadCollection(sdt.gxTpr_Json);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Json);
 			}
 		}
 

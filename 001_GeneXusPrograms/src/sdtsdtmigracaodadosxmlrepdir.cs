@@ -287,9 +287,9 @@ public class SdtSDTMigracionDatosXMLRepDir_RESTInterface : GxGenericCollectionIt
       }
 
       set {
-         // A null value here throws, because value.sdt is dereferenced without a check. The
+         // A null value here is ignored and leaves the header as it is. The
          // property cannot be set to null through this path.
-         sdt.gxTpr_Encabezado = value.sdt;
+         if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
       }
 
    }
@@ -306,8 +306,8 @@ public class SdtSDTMigracionDatosXMLRepDir_RESTInterface : GxGenericCollectionIt
       }
 
       set {
-         // A null value here throws, because value.sdt is dereferenced without a check.
-         sdt.gxTpr_Archivo = value.sdt;
+         // A null value here is ignored and leaves the file part as it is.
+         if ( value != null ) sdt.gxTpr_Archivo = value.sdt;
       }
 
    }

@@ -266,7 +266,7 @@ namespace GeneXus.Programs {
 
          set {
             // The incoming wrapper is unwrapped and its inner object is stored by reference.
-            sdt.gxTpr_Integracion = value.sdt;
+            if ( value != null ) sdt.gxTpr_Integracion = value.sdt;
          }
 
       }
@@ -283,7 +283,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Impresion = value.sdt;
+            if ( value != null ) sdt.gxTpr_Impresion = value.sdt;
          }
 
       }

@@ -153,9 +153,9 @@ namespace GeneXus.Programs {
 					return null; 
 			}
 			set {
-				// A null value here throws, since value.sdt is read without a check; to clear the
+				// A null value here is ignored and leaves the file as it is; to clear the
 				// file, set the wrapped object's field directly.
-				sdt.gxTpr_Archivocertificado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Archivocertificado = value.sdt;
 			}
 		}
 		public SdtSDTMigracionDatosEmpresa_DatosEmpresa_CertificadoDigital sdt

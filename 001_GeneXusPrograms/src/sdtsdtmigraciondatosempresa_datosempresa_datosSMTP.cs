@@ -683,10 +683,10 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // A null value dereferences here and throws; a JSON body that omits
+            // A null value is ignored here; a JSON body that omits
             // PersonalizacionCorreo does not call this setter, so the existing nested object stays
             // untouched.
-            sdt.gxTpr_Personalizacioncorreo = value.sdt;
+            if ( value != null ) sdt.gxTpr_Personalizacioncorreo = value.sdt;
          }
 
       }

@@ -49,9 +49,8 @@ namespace GeneXus.Programs {
          }
 
          set { 
-             // A payload with an explicit null here throws, because value.sdt is read without a
-             // check.
-             sdt.gxTpr_Encabezado = value.sdt;
+             // A payload with an explicit null here leaves the header as it is.
+             if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
       }
 
@@ -64,7 +63,7 @@ namespace GeneXus.Programs {
          }
 
          set { 
-             sdt.gxTpr_Archivo = value.sdt;
+             if ( value != null ) sdt.gxTpr_Archivo = value.sdt;
          }
       }
 

@@ -245,8 +245,8 @@ namespace GeneXus.Programs {
          set {
                                                               // Items are loaded into the getter's collection,
                                                               // which is created on demand. A null value in the
-                                                              // incoming data would throw here.
-                                                              value.LoadCollection(sdt.gxTpr_Datosreceptor);
+                                                              // incoming data is ignored here.
+                                                              if ( value != null ) value.LoadCollection(sdt.gxTpr_Datosreceptor);
                                                               }
       }
 

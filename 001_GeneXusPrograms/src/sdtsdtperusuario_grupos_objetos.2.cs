@@ -443,7 +443,7 @@ namespace GeneXus.Programs
 			}
 			set {
 				// Loads the received items into the existing collection of the wrapped object.
-				value.LoadCollection(sdt.gxTpr_Gruposcollection);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Gruposcollection);
 			}
 		}
 		public SdtSDTPerUsuario sdt
@@ -498,7 +498,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTPerUsuario_Grupos_Objetos_RESTInterface>(sdt.gxTpr_Objetoscollection);
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Objetoscollection);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Objetoscollection);
 			}
 		}
 		public SdtSDTPerUsuario_Grupos sdt

@@ -340,7 +340,7 @@ public class SdtSDTRegistroCAE_RESTInterface : GxGenericCollectionItem<SdtSDTReg
 		set { 
 			 // Takes the wrapped object itself, so later changes through the wrapper affect this
 			 // record.
-			 sdt.gxTpr_Encabezado = value.sdt;
+			 if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 		}
 	}
 
@@ -352,7 +352,7 @@ public class SdtSDTRegistroCAE_RESTInterface : GxGenericCollectionItem<SdtSDTReg
 		}
 
 		set { 
-			 sdt.gxTpr_Cae = value.sdt;
+			 if ( value != null ) sdt.gxTpr_Cae = value.sdt;
 		}
 	}
 

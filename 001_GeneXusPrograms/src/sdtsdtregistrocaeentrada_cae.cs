@@ -227,10 +227,9 @@ namespace GeneXus.Programs
          }
 
          // The incoming items are loaded into the wrapped object's collection, which the getter
-         // creates if needed, instead of replacing it. The value is dereferenced, so it must not
-         // be null.
+         // creates if needed, instead of replacing it. A null value is ignored.
          set {
-            value.LoadCollection(sdt.gxTpr_Caerangosucursales);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Caerangosucursales);
          }
       }
 

@@ -369,8 +369,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // Assigning null here throws, because value.sdt is read without a check.
-            sdt.gxTpr_Encabezado = value.sdt;
+            // Assigning null here is ignored and leaves Encabezado as it is.
+            if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
          }
 
       }
@@ -383,7 +383,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Empresa = value.sdt;
+            if ( value != null ) sdt.gxTpr_Empresa = value.sdt;
          }
 
       }

@@ -28,7 +28,7 @@ namespace GeneXus.Programs
 				return new SdtSDTCFE001_RESTInterface(sdt.gxTpr_Sdtcfe001) ;
 			}
 			set {
-				 sdt.gxTpr_Sdtcfe001 = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Sdtcfe001 = value.sdt;
 			}
 		}
 
@@ -206,7 +206,7 @@ namespace GeneXus.Programs
 				return new SdtSDTRepImpresa_Empresa_RESTInterface(sdt.gxTpr_Empresa) ;
 			}
 			set {
-				 sdt.gxTpr_Empresa = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Empresa = value.sdt;
 			}
 		}
 		#endregion

@@ -241,8 +241,8 @@ namespace GeneXus.Programs {
 					return null ;
 			}
 			set {
-				// A null incoming header throws here, since value.sdt is read without a check.
-				sdt.gxTpr_Encabezado = value.sdt;
+				// A null incoming header is ignored here and leaves the header as it is.
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -258,7 +258,7 @@ namespace GeneXus.Programs {
 			set {
 				// Loading into the getter makes sure the target collection exists before items are
 				// added.
-				value.LoadCollection(sdt.gxTpr_Retornoconsulta);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Retornoconsulta);
 			}
 		}
 

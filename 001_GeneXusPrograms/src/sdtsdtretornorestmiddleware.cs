@@ -174,7 +174,7 @@ public class SdtSDTRetornoRestMiddleware_RESTInterface : GxGenericCollectionItem
       }
 
       set {
-         sdt.gxTpr_Result = value.sdt;
+         if ( value != null ) sdt.gxTpr_Result = value.sdt;
       }
 
    }

@@ -219,7 +219,7 @@ public class SdtSDTRetornoRestMiddleware_result_RESTInterface : GxGenericCollect
       }
 
       set {
-         sdt.gxTpr_Controle = value.sdt;
+         if ( value != null ) sdt.gxTpr_Controle = value.sdt;
       }
 
    }
@@ -236,7 +236,7 @@ public class SdtSDTRetornoRestMiddleware_result_RESTInterface : GxGenericCollect
       }
 
       set {
-         sdt.gxTpr_Conteudo = value.sdt;
+         if ( value != null ) sdt.gxTpr_Conteudo = value.sdt;
       }
 
    }

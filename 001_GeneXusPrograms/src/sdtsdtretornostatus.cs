@@ -397,8 +397,8 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				// A null value here throws, because value.sdt is read without a check.
-				sdt.gxTpr_Servidor = value.sdt;
+				// A null value here is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Servidor = value.sdt;
 			}
 		}
 		[System.Runtime.Serialization.DataMember(Name="Status", Order=2)]
@@ -409,7 +409,7 @@ namespace GeneXus.Programs {
 			}
 
 			set { 
-				sdt.gxTpr_Status = value.sdt;
+				if ( value != null ) sdt.gxTpr_Status = value.sdt;
 			}
 		}
 

@@ -352,7 +352,7 @@ namespace GeneXus.Programs
 				set { 
 					// Incoming items are loaded into the existing collection, which the getter
 					// creates if needed.
-					value.LoadCollection(sdt.gxTpr_Alertas);
+					if ( value != null ) value.LoadCollection(sdt.gxTpr_Alertas);
 				}
 			}
 	

@@ -448,7 +448,7 @@ namespace GeneXus.Programs
 			set { 
 				// Loads the incoming items into the wrapped collection; the collection reference
 				// itself is not replaced.
-				value.LoadCollection(sdt.gxTpr_Alertas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Alertas);
 			}
 		}
 		#endregion

@@ -133,10 +133,10 @@ namespace GeneXus.Programs {
 					return null ;
 			}
 
-			// Expects a non-null value. Items load into the collection that sdt.gxTpr_Totais
+			// Ignores a null value. Items load into the collection that sdt.gxTpr_Totais
 			// creates on demand, so the wrapped item never needs a list assigned first.
 			set {
-				value.LoadCollection(sdt.gxTpr_Totais);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Totais);
 			}
 		}
 
@@ -152,10 +152,10 @@ namespace GeneXus.Programs {
 					return null ;
 			}
 
-			// Same rule as Totais: value must be non-null, and items go into the collection the
+			// Same rule as Totais: a null value is ignored, and items go into the collection the
 			// getter creates on demand.
 			set {
-				value.LoadCollection(sdt.gxTpr_Utilizados);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Utilizados);
 			}
 		}
 
@@ -171,10 +171,10 @@ namespace GeneXus.Programs {
 					return null ;
 			}
 
-			// Same rule as Totais: value must be non-null, and items go into the collection the
+			// Same rule as Totais: a null value is ignored, and items go into the collection the
 			// getter creates on demand.
 			set {
-				value.LoadCollection(sdt.gxTpr_Anulados);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Anulados);
 			}
 		}
 

@@ -495,8 +495,8 @@ namespace GeneXus.Programs
 
 			set {
 				// The incoming wrapper list is loaded into the inner item's existing collection
-				// rather than replacing it, so value must not be null.
-				value.LoadCollection(sdt.gxTpr_Codigossucursaldgi);
+				// rather than replacing it; a null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Codigossucursaldgi);
 			}
 
 		}

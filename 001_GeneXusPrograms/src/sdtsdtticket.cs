@@ -143,7 +143,7 @@ namespace GeneXus.Programs {
 			set {
 				// The incoming items are loaded into the list from the getter, so a new list is
 				// created first if none existed.
-				value.LoadCollection(sdt.gxTpr_Ticket);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Ticket);
 			}
 		}
 

@@ -564,7 +564,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Anos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Anos);
 			}
 		}
 
@@ -628,7 +628,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Meses);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Meses);
 			}
 		}
 

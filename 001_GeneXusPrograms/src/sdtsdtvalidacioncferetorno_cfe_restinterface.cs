@@ -192,7 +192,7 @@ namespace GeneXus.Programs {
 
 				}
 			set { 
-					sdt.gxTpr_Cfedatosavanzados = value.sdt;
+					if ( value != null ) sdt.gxTpr_Cfedatosavanzados = value.sdt;
 				}
 		} 
 
@@ -210,7 +210,7 @@ namespace GeneXus.Programs {
 			set { 
 					// Incoming items are loaded into the wrapped object's existing list; the list
 					// instance itself is not replaced.
-					value.LoadCollection(sdt.gxTpr_Erros);
+					if ( value != null ) value.LoadCollection(sdt.gxTpr_Erros);
 				}
 		} 
 
@@ -226,7 +226,7 @@ namespace GeneXus.Programs {
 
 				}
 			set {
-					value.LoadCollection(sdt.gxTpr_Errosdgi);
+					if ( value != null ) value.LoadCollection(sdt.gxTpr_Errosdgi);
 				}
 		}
 

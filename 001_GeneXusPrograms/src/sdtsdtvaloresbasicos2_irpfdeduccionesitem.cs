@@ -246,7 +246,7 @@ namespace GeneXus.Programs
 			set {
 				 // Fills the wrapped entry's collection, which the getter creates on demand, with
 				 // the incoming items.
-				 value.LoadCollection(sdt.gxTpr_Irpfdeduccionesvalores);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Irpfdeduccionesvalores);
 			}
 
 		}

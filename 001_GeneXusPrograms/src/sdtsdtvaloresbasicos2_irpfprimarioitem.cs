@@ -253,7 +253,7 @@ namespace GeneXus.Programs
 			set {
 				 // Loads the incoming items into the wrapped entry's collection. The getter
 				 // creates that collection on demand, so it exists before loading.
-				 value.LoadCollection(sdt.gxTpr_Irpfprimariovalores);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Irpfprimariovalores);
 			}
 
 		}

@@ -787,8 +787,8 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // A null value here throws, since .sdt is read from it.
-            sdt.gxTpr_Cabecalho = value.sdt;
+            // A null value here is ignored, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Cabecalho = value.sdt;
          }
 
       }
@@ -801,7 +801,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            sdt.gxTpr_Menu = value.sdt;
+            if ( value != null ) sdt.gxTpr_Menu = value.sdt;
          }
 
       }

@@ -83,7 +83,7 @@ namespace GeneXus.Programs
 			set {
 				 // Replaces any existing resolution with the wrapped object from the incoming
 				 // value and clears its null flag.
-				 sdt.gxTpr_Resolucionautorizadora = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Resolucionautorizadora = value.sdt;
 			}
 		}
 		[DataMemberAttribute(Name="InicializarDataExecucaoTarefa", Order=5, EmitDefaultValue=false)]
@@ -97,7 +97,7 @@ namespace GeneXus.Programs
 			set {
 				 // Reading sdt.gxTpr_Inicializardataexecucaotarefa creates the target collection
 				 // if it is absent, so the items load into the wrapped object's own list.
-				 value.LoadCollection(sdt.gxTpr_Inicializardataexecucaotarefa);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Inicializardataexecucaotarefa);
 			}
 		}
 		[DataMemberAttribute(Name="LimpiarBaseDeDatos", Order=6, EmitDefaultValue=false)]
@@ -109,7 +109,7 @@ namespace GeneXus.Programs
 				return null;
 			}
 			set {
-				 sdt.gxTpr_Limpiarbasededatos = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Limpiarbasededatos = value.sdt;
 			}
 		}
 

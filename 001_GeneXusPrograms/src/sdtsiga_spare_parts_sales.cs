@@ -227,9 +227,9 @@ namespace GeneXus.Programs {
          }
 
          set {
-            // Loads incoming items into the existing collection; a null value sent for Data throws
+            // Loads incoming items into the existing collection; a null value sent for Data is ignored
             // here.
-            value.LoadCollection(sdt.gxTpr_Data);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Data);
          }
 
       }

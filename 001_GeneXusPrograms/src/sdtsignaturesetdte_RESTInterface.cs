@@ -39,8 +39,8 @@ namespace GeneXus.Programs
 				if (sdt.ShouldSerializegxTpr_Dte_Json()) return new SdtSignatureDTE_RESTInterface( sdt.gxTpr_Dte); else return null;
 			}
 			set { 
-				// A null value here throws, since value.sdt is read without a check.
-				sdt.gxTpr_Dte = value.sdt;
+				// A null value here is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Dte = value.sdt;
 			}
 		}
 

@@ -74,8 +74,8 @@ namespace GeneXus.Programs
 				if (sdt.ShouldSerializegxTpr_Chofer_Json()) return new SdtSignatureChofer_RESTInterface( sdt.gxTpr_Chofer); else return null;
 			}
 			set { 
-				// A null value here throws, since value.sdt is read without a check.
-				sdt.gxTpr_Chofer = value.sdt;
+				// A null value here is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Chofer = value.sdt;
 			}
 		}
 

@@ -798,7 +798,7 @@ namespace GeneXus.Programs
          }
 
          set { 
-            value.LoadCollection(sdt.gxTpr_Rechazo);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Rechazo);
          }
 
       }

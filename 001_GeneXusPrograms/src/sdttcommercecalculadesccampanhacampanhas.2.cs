@@ -39,9 +39,9 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 // The setter dereferences value without a null check. Assigning null here throws
-				 // instead of clearing the coupon.
-				 sdt.gxTpr_Cupom = value.sdt;
+				 // An explicit null is ignored here and leaves the coupon as it is, instead of
+				 // clearing it.
+				 if ( value != null ) sdt.gxTpr_Cupom = value.sdt;
 			}
 		}
 
@@ -61,7 +61,7 @@ namespace GeneXus.Programs
 			set { 
 				// Incoming items are loaded into the existing inner collection, not swapped in as
 				// a new list, so the collection instance the wrapped object holds is kept.
-				value.LoadCollection(sdt.gxTpr_Gatilhos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Gatilhos);
 			}
 		}
 
@@ -117,7 +117,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				 sdt.gxTpr_Tabeladeprecos = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Tabeladeprecos = value.sdt;
 			}
 		}
 

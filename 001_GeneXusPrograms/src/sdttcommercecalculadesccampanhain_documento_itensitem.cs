@@ -573,8 +573,8 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				// A null value throws here, because value.sdt is read without a check.
-				sdt.gxTpr_Produtoservico = value.sdt;
+				// A null value is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Produtoservico = value.sdt;
 			}
 
 		}

@@ -313,8 +313,8 @@ namespace GeneXus.Programs
 		}
 		set{
 			// Loads incoming items into the collection from gxTpr_Items, which is created first if
-			// it was null; a null value throws.
-			value.LoadCollection(sdt.gxTpr_Items);
+			// it was null; a null value is ignored.
+			if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 		}
 	}
 	#pragma warning restore CS1591

@@ -46,8 +46,8 @@ namespace GeneXus.Programs {
 			return null ;
 		}
 		set{
-			// A null value here throws, since value.sdt is read without a check.
-			sdt.gxTpr_Head = value.sdt;
+			// A null value here is ignored, as an absent member is.
+			if ( value != null ) sdt.gxTpr_Head = value.sdt;
 		}
 	}
 	#pragma warning restore CS1591

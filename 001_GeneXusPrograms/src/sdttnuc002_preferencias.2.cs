@@ -856,7 +856,7 @@ namespace GeneXus.Programs
 			}
 			// Loads the received items into the existing collection of the wrapped user.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Empresas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Empresas);
 			}
 		}
 
@@ -867,7 +867,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtTNUC002_Preferencias_RESTInterface>(sdt.gxTpr_Preferencias);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Preferencias);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Preferencias);
 			}
 		}
 		#endregion

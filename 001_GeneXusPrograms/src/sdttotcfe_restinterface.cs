@@ -589,7 +589,7 @@ namespace GeneXus.Programs {
 				return new GxGenericCollection<SdtSDTTotCFE_AnosItem_MesesItem_RESTInterface>(sdt.gxTpr_Meses); 
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Meses);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Meses);
 			}
 		}
 

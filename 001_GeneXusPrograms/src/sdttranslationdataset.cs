@@ -407,7 +407,7 @@ namespace GeneXus.Programs {
 			set { 
 				// Incoming items are loaded into the existing collection, which the getter creates
 				// on demand if needed.
-				value.LoadCollection(sdt.gxTpr_Items);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Items);
 			}
 		}
 

@@ -99,7 +99,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTTRPT001_ResumoItem_TotaisItem_RESTInterface>(sdt.gxTpr_Totais);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Totais);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Totais);
 			}
 		}
 
@@ -110,7 +110,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTTRPT001_ResumoItem_UtilizadosItem_RESTInterface>(sdt.gxTpr_Utilizados);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Utilizados);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Utilizados);
 			}
 		}
 
@@ -121,7 +121,7 @@ namespace GeneXus.Programs
 				return new GxGenericCollection<SdtSDTTRPT001_ResumoItem_AnuladosItem_RESTInterface>(sdt.gxTpr_Anulados);
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Anulados);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Anulados);
 			}
 		}
 

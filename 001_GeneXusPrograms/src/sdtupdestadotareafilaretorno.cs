@@ -38,7 +38,7 @@ namespace GeneXus.Programs {
 				return new GeneXus.Programs.SdtSDTUpdEstadoTareaFilaRetorno_Encabezado_RESTInterface(sdt.gxTpr_Encabezado); 
 			}
 			set { 
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -51,7 +51,7 @@ namespace GeneXus.Programs {
 			// The incoming collection loads its rows into the existing list of the underlying
 			// object rather than replacing it.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Tareasretorno);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Tareasretorno);
 			}
 		}
 

@@ -535,7 +535,7 @@ namespace GeneXus.Programs {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Perfil);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Perfil);
          }
 
       }

@@ -302,9 +302,9 @@ namespace GeneXus.Programs{
 			}
 		 	set { 
 				 // The incoming REST collection is loaded into the item's existing list rather
-				 // than replacing it. If the body carries this member as null, value is null and
-				 // the call is made on it.
-				 value.LoadCollection(sdt.gxTpr_Gastos);
+				 // than replacing it. If the body carries this member as null, the list is left as
+				 // it is.
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Gastos);
 			}
 		}
 	
@@ -318,7 +318,7 @@ namespace GeneXus.Programs{
 				return null;
 			}
 		 	set { 
-				 value.LoadCollection(sdt.gxTpr_Productos);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Productos);
 			}
 		}
 	
@@ -332,7 +332,7 @@ namespace GeneXus.Programs{
 				return null;
 			}
 		 	set { 
-				 value.LoadCollection(sdt.gxTpr_Servicios);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Servicios);
 			}
 		}
 	
@@ -346,7 +346,7 @@ namespace GeneXus.Programs{
 				return null;
 			}
 		 	set { 
-				 value.LoadCollection(sdt.gxTpr_Citas);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Citas);
 			}
 		}
 	
@@ -360,7 +360,7 @@ namespace GeneXus.Programs{
 				return null;
 			}
 		 	set { 
-				 value.LoadCollection(sdt.gxTpr_Ventas);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Ventas);
 			}
 		}
 	

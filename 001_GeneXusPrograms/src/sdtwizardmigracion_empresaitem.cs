@@ -364,7 +364,7 @@ namespace GeneXus.Programs {
 			set {
 				// Incoming items are loaded into the lazily created collection of the wrapped
 				// company.
-				value.LoadCollection(sdt.gxTpr_Sucursales);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sucursales);
 			}
 		}
 
@@ -381,7 +381,7 @@ namespace GeneXus.Programs {
 			}
 			set {
 				// Loads into the existing or newly created DatosMigracion collection.
-				value.LoadCollection(sdt.gxTpr_Datosmigracion);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Datosmigracion);
 			}
 		}
 
@@ -398,7 +398,7 @@ namespace GeneXus.Programs {
 			}
 			set {
 				// Loads into the existing or newly created ErrorValidacion collection.
-				value.LoadCollection(sdt.gxTpr_Errorvalidacion);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Errorvalidacion);
 			}
 		}
 

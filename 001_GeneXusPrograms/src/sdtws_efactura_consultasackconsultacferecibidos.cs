@@ -297,7 +297,7 @@ namespace GeneXus.Programs {
 			set { 
 				// The incoming items are loaded into the record's existing collection rather than
 				// replacing it.
-				value.LoadCollection(sdt.gxTpr_Colecciondatoscfe);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Colecciondatoscfe);
 			}
 		}
 

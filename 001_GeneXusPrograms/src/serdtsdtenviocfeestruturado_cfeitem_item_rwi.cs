@@ -53,9 +53,9 @@ namespace GeneXus.Programs
 
 			// The setter does not replace the item's list. The incoming value is passed to
 			// LoadCollection with the wrapped item's code list as the argument. A null value here
-			// throws.
+			// is ignored.
 			set {
-				 value.LoadCollection(sdt.gxTpr_Coditem);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Coditem);
 			}
 
 		}
@@ -194,7 +194,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 value.LoadCollection(sdt.gxTpr_Subdescuento);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Subdescuento);
 			}
 
 		}
@@ -236,7 +236,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 value.LoadCollection(sdt.gxTpr_Subrecargo);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Subrecargo);
 			}
 
 		}
@@ -253,7 +253,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				 value.LoadCollection(sdt.gxTpr_Retencpercep);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Retencpercep);
 			}
 
 		}

@@ -299,7 +299,7 @@ namespace GeneXus.Programs
           }
 
           set {
-              value.LoadCollection(sdt.gxTpr_Referencia);
+              if ( value != null ) value.LoadCollection(sdt.gxTpr_Referencia);
           }
       }
 

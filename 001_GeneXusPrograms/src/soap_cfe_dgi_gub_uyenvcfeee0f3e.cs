@@ -314,8 +314,8 @@ namespace GeneXus.Programs
           }
 
           set {
-              // Takes the wrapped instance of the incoming wrapper; a null value throws here.
-              sdt.gxTpr_Caratula = value.sdt;
+              // Takes the wrapped instance of the incoming wrapper; a null value is ignored here.
+              if ( value != null ) sdt.gxTpr_Caratula = value.sdt;
           }
       }
 

@@ -277,7 +277,7 @@ namespace GeneXus.Programs
 			}
 
 			set {
-				sdt.gxTpr_Sucursal = value.sdt;
+				if ( value != null ) sdt.gxTpr_Sucursal = value.sdt;
 			}
 		}
 

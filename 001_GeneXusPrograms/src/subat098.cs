@@ -232,7 +232,7 @@ namespace GeneXus.Programs
 			set { 
 				// Incoming items are copied into the wrapped collection, which the getter creates
 				// if needed.
-				value.LoadCollection(sdt.gxTpr_Data);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Data);
 			}
 
 		}

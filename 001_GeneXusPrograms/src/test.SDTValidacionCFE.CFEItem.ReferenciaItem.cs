@@ -528,10 +528,10 @@ namespace GeneXus.Programs {
 			get { 
 				return new SdtSDTValidacionCFE_Encabezado_RESTInterface(sdt.gxTpr_Encabezado) ;
 			}
-			// The setter stores the wrapped object from the incoming value, so a null value
-			// throws.
+			// The setter stores the wrapped object from the incoming value; a null value
+			// is ignored.
 			set { 
-				sdt.gxTpr_Encabezado = value.sdt;
+				if ( value != null ) sdt.gxTpr_Encabezado = value.sdt;
 			}
 		}
 
@@ -544,7 +544,7 @@ namespace GeneXus.Programs {
 			// The incoming collection is loaded into the existing inner list rather than replacing
 			// it.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Cfe);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cfe);
 			}
 		}
 

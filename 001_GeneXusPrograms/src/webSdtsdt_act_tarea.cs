@@ -831,9 +831,9 @@ namespace GeneXus.Programs
             set
             {
                 // Incoming items are loaded into the existing collection. Reading gxTpr_Etiquetas
-                // creates that collection if needed and clears its null flag. If the value were
-                // null, this line would throw.
-                value.LoadCollection(sdt.gxTpr_Etiquetas);
+                // creates that collection if needed and clears its null flag. A null value is
+                // ignored.
+                if ( value != null ) value.LoadCollection(sdt.gxTpr_Etiquetas);
             }
         }
 
@@ -849,9 +849,8 @@ namespace GeneXus.Programs
 
             set
             {
-                // Incoming users are loaded the same way. If the value were null, this line would
-                // throw.
-                value.LoadCollection(sdt.gxTpr_Sdt_act_usuario);
+                // Incoming users are loaded the same way. A null value is ignored.
+                if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdt_act_usuario);
             }
         }
         #endregion

@@ -471,7 +471,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Cdgitems);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cdgitems);
 			}
 		}
 
@@ -578,7 +578,7 @@ namespace GeneXus.Programs
 					return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Otrmndas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Otrmndas);
 			}
 		}
 

@@ -89,7 +89,7 @@ namespace GeneXus.Programs
          set {
             // Loads the incoming items into the existing collection instead of swapping the
             // reference.
-            value.LoadCollection(sdt.gxTpr_Specifications);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Specifications);
          }
 
       }

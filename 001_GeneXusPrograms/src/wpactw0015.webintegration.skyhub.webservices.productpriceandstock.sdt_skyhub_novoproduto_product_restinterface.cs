@@ -127,7 +127,7 @@ namespace GeneXus.Programs
          // The incoming collection is loaded into the wrapped product's categories rather than
          // replacing the reference.
          set {
-            value.LoadCollection(sdt.gxTpr_Categories);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Categories);
          }
 
       }
@@ -155,7 +155,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Specifications);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Specifications);
          }
 
       }
@@ -279,7 +279,7 @@ namespace GeneXus.Programs
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Variations);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Variations);
          }
 
       }

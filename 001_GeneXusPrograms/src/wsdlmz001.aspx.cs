@@ -268,7 +268,7 @@ namespace GeneXus.Programs
 				// Items are loaded into the collection that the getter of gxTpr_Aageclientes
 				// returns, so a missing collection is created first and the null flag is cleared
 				// before loading.
-				value.LoadCollection(sdt.gxTpr_Aageclientes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aageclientes);
 			} 
 		}
 
@@ -626,7 +626,7 @@ namespace GeneXus.Programs
 			set { 
 				// Loading goes through the getter of gxTpr_Aclientes, which guarantees a non-null
 				// target collection and clears the null flag.
-				value.LoadCollection(sdt.gxTpr_Aclientes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aclientes);
 			} 
 		}
 

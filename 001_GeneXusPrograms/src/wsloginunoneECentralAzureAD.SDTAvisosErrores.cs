@@ -212,9 +212,9 @@ namespace GeneXus.Programs {
 				return sdt.ShouldSerializegxTpr_Observaciones_GxSimpleCollection_Json() ? new GxGenericCollection<SdtSDTAvisosErrores_ObservacionesItem_RESTInterface>(sdt.gxTpr_Observaciones) : null;
 			}
 			// Loads incoming items into the record's list, which the get above creates if absent;
-			// a null value would throw here.
+			// a null value is ignored here.
 			set {
-				value.LoadCollection(sdt.gxTpr_Observaciones);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Observaciones);
 			}
 		}
 		[DataMember(Name="CantErrores", Order=1)]

@@ -91,7 +91,7 @@ namespace GeneXus.Programs
 			set { 
 				// Setting loads the incoming items into the existing sdt collection instead of
 				// replacing the reference.
-				value.LoadCollection(sdt.gxTpr_Cferecebido);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Cferecebido);
 			}
 		}
 

@@ -283,7 +283,7 @@ namespace GeneXus {
                // Incoming items go into the collection reached through gxTpr_Cabecera, which
                // creates it if needed and clears the null flag. The reference itself is not
                // replaced.
-               value.LoadCollection(sdt.gxTpr_Cabecera);
+               if ( value != null ) value.LoadCollection(sdt.gxTpr_Cabecera);
             }
          }
 
@@ -302,7 +302,7 @@ namespace GeneXus {
             set {
                // Items are loaded into the collection returned by gxTpr_Detalle, which is created
                // on demand; the reference is not swapped.
-               value.LoadCollection(sdt.gxTpr_Detalle);
+               if ( value != null ) value.LoadCollection(sdt.gxTpr_Detalle);
             }
          }
 

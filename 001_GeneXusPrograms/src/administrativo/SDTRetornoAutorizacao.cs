@@ -253,7 +253,7 @@ namespace GeneXus.Programs.administrativo
 
 			}
 			set {
-				sdt.gxTpr_Solicitacao = value.sdt;
+				if ( value != null ) sdt.gxTpr_Solicitacao = value.sdt;
 			}
 		}
 

@@ -49,9 +49,9 @@ namespace GeneXus.Programs.administrativo
 				}
 
 			set {
-					// The setter dereferences value, so a JSON null sent for this member would
-					// fail here rather than clear the part.
-					sdt.gxTpr_Sincroniamanual = (SdtSDTSolicitaAutorizacao_SincroniaManual)(value.sdt);
+					// A JSON null sent for this member is ignored here rather than clearing the
+					// part.
+					if ( value != null ) sdt.gxTpr_Sincroniamanual = (SdtSDTSolicitaAutorizacao_SincroniaManual)(value.sdt);
 				}
 		}
 
@@ -66,7 +66,7 @@ namespace GeneXus.Programs.administrativo
 				}
 
 			set {
-					sdt.gxTpr_Cancelaitem = (SdtSDTSolicitaAutorizacao_CancelaItem)(value.sdt);
+					if ( value != null ) sdt.gxTpr_Cancelaitem = (SdtSDTSolicitaAutorizacao_CancelaItem)(value.sdt);
 				}
 		}
 
@@ -83,7 +83,7 @@ namespace GeneXus.Programs.administrativo
 				}
 
 			set {
-					value.LoadCollection((IGxCollection)(sdt.gxTpr_Incluialiquota));
+					if ( value != null ) value.LoadCollection((IGxCollection)(sdt.gxTpr_Incluialiquota));
 				}
 		}
 
@@ -98,7 +98,7 @@ namespace GeneXus.Programs.administrativo
 				}
 
 			set {
-					sdt.gxTpr_Outras = (SdtSDTSolicitaAutorizacao_Outras)(value.sdt);
+					if ( value != null ) sdt.gxTpr_Outras = (SdtSDTSolicitaAutorizacao_Outras)(value.sdt);
 				}
 		}
 

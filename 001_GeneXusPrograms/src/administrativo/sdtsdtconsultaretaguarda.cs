@@ -294,8 +294,8 @@ namespace GeneXus.Programs.administrativo
 
          set {
             // The incoming items are loaded into sdt.gxTpr_Parametros, which creates the list if
-            // needed; a null value here throws.
-            value.LoadCollection(sdt.gxTpr_Parametros); 
+            // needed; a null value here is ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Parametros); 
          }
 
       }

@@ -333,7 +333,7 @@ namespace GeneXus.Programs.amazonaws {
 			}
 
 			set {
-				 sdt.gxTpr_S3 = value.sdt;
+				 if ( value != null ) sdt.gxTpr_S3 = value.sdt;
 			}
 		}
 
@@ -347,7 +347,7 @@ namespace GeneXus.Programs.amazonaws {
 			}
 
 			set {
-				 sdt.gxTpr_Sqs = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Sqs = value.sdt;
 			}
 		}
 

@@ -262,9 +262,9 @@ namespace GeneXus.Programs.api
 			}
 
 			// Incoming items are loaded into the existing list obtained from the lazy getter, not
-			// swapped in; a null value throws here.
+			// swapped in; a null value is ignored.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Sdtretornocsrt);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtretornocsrt);
 			}
 		}
 

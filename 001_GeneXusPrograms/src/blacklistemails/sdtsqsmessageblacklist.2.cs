@@ -164,9 +164,9 @@ namespace GeneXus.Programs.blacklistemails
 
 				return null;
 			}
-			// Throws if the incoming value is null.
+			// Ignores a null incoming value.
 			set {
-				sdt.gxTpr_Bounce = value.sdt;
+				if ( value != null ) sdt.gxTpr_Bounce = value.sdt;
 			}
 		}
 

@@ -195,9 +195,9 @@ namespace GeneXus.Programs.blacklistemails
 					return null;
 			}
 			// Loads the incoming items into the getter's list, creating that list first if needed.
-			// Throws if the incoming value is null.
+			// Ignores a null incoming value.
 			set {
-				value.LoadCollection(sdt.gxTpr_Bouncedrecipients);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Bouncedrecipients);
 			}
 		}
 

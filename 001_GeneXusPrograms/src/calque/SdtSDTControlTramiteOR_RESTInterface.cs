@@ -1728,10 +1728,9 @@ namespace GeneXus.Programs.calque
 			}
 			set { 
 				// Incoming items are loaded into the wrapped record's existing Nivel collection
-				// instead of replacing it, so the record keeps owning the list. The value is
-				// dereferenced here, so a payload that reaches this setter must carry a
-				// collection.
-				value.LoadCollection(sdt.gxTpr_Nivel);
+				// instead of replacing it, so the record keeps owning the list. A null value is
+				// ignored, as an absent member is.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Nivel);
 			}
 		}
 
@@ -1747,8 +1746,8 @@ namespace GeneXus.Programs.calque
 			}
 			set { 
 				// As with Nivel, items are loaded into the record's own requirement collection. A
-				// non-null value is required.
-				value.LoadCollection(sdt.gxTpr_Controltramiteorrequisito);
+				// null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Controltramiteorrequisito);
 			}
 		}
 

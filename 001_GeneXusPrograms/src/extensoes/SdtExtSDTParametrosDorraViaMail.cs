@@ -290,9 +290,9 @@ namespace GeneXus.Programs.extensoes
          }
 
          set {
-            // Expects a non-null wrapper. Its inner record replaces the current group rather than
+            // A null wrapper is ignored. Its inner record replaces the current group rather than
             // being merged into it.
-            sdt.gxTpr_Email = value.sdt;
+            if ( value != null ) sdt.gxTpr_Email = value.sdt;
          }
 
       }
@@ -305,7 +305,7 @@ namespace GeneXus.Programs.extensoes
          }
 
          set {
-            sdt.gxTpr_Queue = value.sdt;
+            if ( value != null ) sdt.gxTpr_Queue = value.sdt;
          }
 
       }
@@ -318,7 +318,7 @@ namespace GeneXus.Programs.extensoes
          }
 
          set {
-            sdt.gxTpr_Tarefa = value.sdt;
+            if ( value != null ) sdt.gxTpr_Tarefa = value.sdt;
          }
 
       }

@@ -232,7 +232,7 @@ namespace GeneXus.Programs.extensoes
 
          set {
             // Takes the inner record of a non-null wrapper and replaces the SQS group with it.
-            sdt.gxTpr_Sqs = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sqs = value.sdt;
          }
 
       }
@@ -245,7 +245,7 @@ namespace GeneXus.Programs.extensoes
          }
 
          set {
-            sdt.gxTpr_Buffermessages = value.sdt;
+            if ( value != null ) sdt.gxTpr_Buffermessages = value.sdt;
          }
 
       }

@@ -28,7 +28,7 @@ namespace GeneXus.Programs.extensoes
 			}
 
 			set{
-				sdt.gxTpr_Sqs = value.sdt;
+				if ( value != null ) sdt.gxTpr_Sqs = value.sdt;
 			}
 		}
 
@@ -45,7 +45,7 @@ namespace GeneXus.Programs.extensoes
 			}
 
 			set{
-				sdt.gxTpr_Buffermessages = value.sdt;
+				if ( value != null ) sdt.gxTpr_Buffermessages = value.sdt;
 			}
 		}
 

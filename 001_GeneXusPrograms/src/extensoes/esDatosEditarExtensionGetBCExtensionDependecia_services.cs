@@ -591,7 +591,7 @@ namespace GeneXus.Programs.extensoes {
          }
 
          set {
-            sdt.gxTpr_Sdtdatosextension = value.sdt;
+            if ( value != null ) sdt.gxTpr_Sdtdatosextension = value.sdt;
          }
 
       }

@@ -35,8 +35,8 @@ namespace GeneXus.Programs.extensoes
 					return null;
 			}
 			set {
-				// A null incoming value throws here, since value.sdt is read without a check.
-				sdt.gxTpr_Email = value.sdt;
+				// A null incoming value is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Email = value.sdt;
 			}
 		}
 
@@ -50,7 +50,7 @@ namespace GeneXus.Programs.extensoes
 					return null;
 			}
 			set {
-				sdt.gxTpr_Queue = value.sdt;
+				if ( value != null ) sdt.gxTpr_Queue = value.sdt;
 			}
 		}
 
@@ -64,7 +64,7 @@ namespace GeneXus.Programs.extensoes
 					return null;
 			}
 			set {
-				sdt.gxTpr_Tarefa = value.sdt;
+				if ( value != null ) sdt.gxTpr_Tarefa = value.sdt;
 			}
 		}
 

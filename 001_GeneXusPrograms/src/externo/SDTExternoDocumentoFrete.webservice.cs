@@ -165,9 +165,9 @@ namespace GeneXus.Programs.externo {
                         return null;
 				}
 			set { 
-					// The setter dereferences the incoming wrapper, so a JSON payload carrying an
-					// explicit null for Volumes would throw here rather than clear the value.
-					sdt.gxTpr_Volumes = value.sdt;
+					// A JSON payload carrying an explicit null for Volumes is ignored here rather
+					// than clearing the value.
+					if ( value != null ) sdt.gxTpr_Volumes = value.sdt;
 				}
 		}
 
@@ -557,7 +557,7 @@ namespace GeneXus.Programs.externo {
 			set { 
 					// Incoming items are loaded into the collection obtained from the getter,
 					// which creates the collection and clears its null flag before loading.
-					value.LoadCollection(sdt.gxTpr_Listavolumes);
+					if ( value != null ) value.LoadCollection(sdt.gxTpr_Listavolumes);
 				}
 		}
 

@@ -618,8 +618,8 @@ namespace GeneXus.Programs.externo {
          }
 
          set { 
-            // A null incoming value makes value.sdt throw.
-            sdt.gxTpr_Abertura = value.sdt;
+            // A null incoming value is ignored.
+            if ( value != null ) sdt.gxTpr_Abertura = value.sdt;
          }
       }
 
@@ -646,7 +646,7 @@ namespace GeneXus.Programs.externo {
          set { 
             // The incoming items are loaded into the wrapped collection, and reading it through
             // the program-facing getter creates it and clears its null flag.
-            value.LoadCollection(sdt.gxTpr_Resumos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Resumos);
          }
       }
 
@@ -658,7 +658,7 @@ namespace GeneXus.Programs.externo {
          }
 
          set { 
-            value.LoadCollection(sdt.gxTpr_Caixapendencias);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Caixapendencias);
          }
       }
 
@@ -670,7 +670,7 @@ namespace GeneXus.Programs.externo {
          }
 
          set { 
-            value.LoadCollection(sdt.gxTpr_Caixacontagens);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Caixacontagens);
          }
       }
 

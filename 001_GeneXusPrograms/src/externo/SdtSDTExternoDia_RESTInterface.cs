@@ -430,7 +430,7 @@ namespace GeneXus.Programs.externo {
 			set { 
 				// Items are loaded into the existing collection of the wrapped object rather than
 				// replacing it, so the object keeps its own instance.
-				value.LoadCollection(sdt.gxTpr_Diatotalizadores);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Diatotalizadores);
 			}
 		}
 		#endregion

@@ -2450,7 +2450,7 @@ namespace GeneXus.Programs.externo {
             // Loads the incoming items into the collection the wrapped item already holds, instead
             // of swapping in a new collection object. Any code holding a reference to
             // sdt.gxTpr_Itenscampanha keeps seeing the same instance.
-            value.LoadCollection(sdt.gxTpr_Itenscampanha);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Itenscampanha);
          }
 
       }

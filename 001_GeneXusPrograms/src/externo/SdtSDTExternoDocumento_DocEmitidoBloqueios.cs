@@ -229,8 +229,8 @@ namespace GeneXus.Programs.externo
 			}
 			set {
 				// Entries are loaded into the list that the getter creates, so they are added to
-				// any entries already there. A null value throws.
-				value.LoadCollection(sdt.gxTpr_Bloqueios);
+				// any entries already there. A null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Bloqueios);
 			}
 		}
 

@@ -220,8 +220,8 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				// Entries are appended to the current list, and a null value throws.
-				value.LoadCollection(sdt.gxTpr_Comissoes);
+				// Entries are appended to the current list, and a null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Comissoes);
 			}
 		}
 

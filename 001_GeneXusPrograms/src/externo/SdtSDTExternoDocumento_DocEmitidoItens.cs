@@ -218,8 +218,8 @@ namespace GeneXus.Programs.externo
 			}
 			set {
 				// Incoming entries are added to the existing list rather than replacing it, and a
-				// null value throws.
-				value.LoadCollection(sdt.gxTpr_Itens);
+				// null value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Itens);
 			}
 		}
 

@@ -912,9 +912,9 @@ namespace GeneXus.Programs.externo
 			}
 			set {
 				// The incoming wrapper's document object is assigned directly rather than its
-				// values being copied. A JSON null for Frete makes value null, and this line would
-				// throw on it.
-				sdt.gxTpr_Frete = value.sdt;
+				// values being copied. A JSON null for Frete makes value null, and it is then
+				// ignored.
+				if ( value != null ) sdt.gxTpr_Frete = value.sdt;
 			}
 		}
 
@@ -927,7 +927,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Emitente = value.sdt;
+				if ( value != null ) sdt.gxTpr_Emitente = value.sdt;
 			}
 		}
 
@@ -940,7 +940,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Destinatario = value.sdt;
+				if ( value != null ) sdt.gxTpr_Destinatario = value.sdt;
 			}
 		}
 
@@ -975,7 +975,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Entrega = value.sdt;
+				if ( value != null ) sdt.gxTpr_Entrega = value.sdt;
 			}
 		}
 
@@ -988,7 +988,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Os = value.sdt;
+				if ( value != null ) sdt.gxTpr_Os = value.sdt;
 			}
 		}
 
@@ -1006,8 +1006,8 @@ namespace GeneXus.Programs.externo
 			set { 
 				// Unlike the single-object members, the collection is not replaced. The incoming
 				// items are loaded into the document's existing list, so that list must already be
-				// allocated. A JSON null here throws because value is null.
-				value.LoadCollection(sdt.gxTpr_Docsreferenciados);
+				// allocated. A JSON null here is ignored, as an absent member is.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Docsreferenciados);
 			}
 		}
 
@@ -1181,7 +1181,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Docemitidobloqueios = value.sdt;
+				if ( value != null ) sdt.gxTpr_Docemitidobloqueios = value.sdt;
 			}
 		}
 
@@ -1194,7 +1194,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Docemitidoitens = value.sdt;
+				if ( value != null ) sdt.gxTpr_Docemitidoitens = value.sdt;
 			}
 		}
 
@@ -1207,7 +1207,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Docemitidocomissoes = value.sdt;
+				if ( value != null ) sdt.gxTpr_Docemitidocomissoes = value.sdt;
 			}
 		}
 		#endregion

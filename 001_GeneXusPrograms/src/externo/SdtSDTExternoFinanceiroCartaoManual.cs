@@ -596,9 +596,9 @@ namespace GeneXus.Programs.externo
          }
 
          // The incoming items are loaded into the collection returned by sdt.gxTpr_Parcelas, which
-         // is created on demand and flagged not-null. A null value here throws.
+         // is created on demand and flagged not-null. A null value here is ignored.
          set{
-            value.LoadCollection(sdt.gxTpr_Parcelas);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Parcelas);
          }
 
       }

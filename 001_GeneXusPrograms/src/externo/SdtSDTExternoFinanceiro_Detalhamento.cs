@@ -581,9 +581,8 @@ namespace GeneXus.Programs.externo
          }
 
          set {
-            // A null value from the payload is not guarded here, because the setter reads
-            // value.sdt.
-            sdt.gxTpr_Cambio = value.sdt;
+            // A null value from the payload is ignored here, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Cambio = value.sdt;
          }
 
       }
@@ -599,7 +598,7 @@ namespace GeneXus.Programs.externo
          }
 
          set {
-            sdt.gxTpr_Cartaomanual = value.sdt;
+            if ( value != null ) sdt.gxTpr_Cartaomanual = value.sdt;
          }
 
       }
@@ -618,8 +617,8 @@ namespace GeneXus.Programs.externo
 
          set {
             // The incoming REST list is loaded into the getter's collection, which also clears the
-            // null flag. A null list from the payload is not guarded and would fail here.
-            value.LoadCollection(sdt.gxTpr_Carne);
+            // null flag. A null list from the payload is ignored, as an absent one is.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Carne);
          }
 
       }
@@ -635,7 +634,7 @@ namespace GeneXus.Programs.externo
          }
 
          set {
-            sdt.gxTpr_Contacorrente = value.sdt;
+            if ( value != null ) sdt.gxTpr_Contacorrente = value.sdt;
          }
 
       }
@@ -651,7 +650,7 @@ namespace GeneXus.Programs.externo
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Cheques);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Cheques);
          }
 
       }
@@ -667,7 +666,7 @@ namespace GeneXus.Programs.externo
          }
 
          set {
-            sdt.gxTpr_Outrosmeios = value.sdt;
+            if ( value != null ) sdt.gxTpr_Outrosmeios = value.sdt;
          }
 
       }
@@ -683,7 +682,7 @@ namespace GeneXus.Programs.externo
          }
 
          set {
-            sdt.gxTpr_Tef = value.sdt;
+            if ( value != null ) sdt.gxTpr_Tef = value.sdt;
          }
 
       }
@@ -699,7 +698,7 @@ namespace GeneXus.Programs.externo
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Titulos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Titulos);
          }
 
       }

@@ -418,9 +418,9 @@ namespace GeneXus.Programs.externo
          }
 
          set {
-            // The setter reads value.sdt directly, so a payload carrying an explicit null
-            // Detalhamento would fail here rather than clear the details.
-            sdt.gxTpr_Detalhamento = value.sdt;
+            // A payload carrying an explicit null Detalhamento is ignored here rather than
+            // clearing the details.
+            if ( value != null ) sdt.gxTpr_Detalhamento = value.sdt;
          }
 
       }

@@ -199,7 +199,7 @@ namespace GeneXus.Programs.externo
 			set {
 				// The incoming items are loaded into the existing inner collection, so sdt must
 				// already exist; checkSdt guarantees that before members are set.
-				value.LoadCollection(sdt.gxTpr_Atributos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Atributos);
 			}
 		}
 
@@ -212,7 +212,7 @@ namespace GeneXus.Programs.externo
                 if (sdt.ShouldSerializegxTpr_Parcelas_GXBaseCollection_Json()) return new GxGenericCollection<SdtSDTExternoParcelaTEF_RESTInterface>(sdt.gxTpr_Parcelas); else return null; 
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Parcelas);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Parcelas);
 			}
 		}
 

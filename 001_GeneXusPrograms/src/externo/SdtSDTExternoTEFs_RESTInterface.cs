@@ -38,7 +38,7 @@ namespace GeneXus.Programs.externo
                     if (sdt.ShouldSerializegxTpr_Tefs_GXBaseCollection_Json()) return new GxGenericCollection<SdtSDTExternoTEF_RESTInterface>(sdt.gxTpr_Tefs); else return null; 
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Tefs);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Tefs);
 			}
 		}
 

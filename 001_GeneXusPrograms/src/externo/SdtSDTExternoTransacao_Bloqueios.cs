@@ -220,7 +220,7 @@ namespace GeneXus.Programs.externo
          set {
             // Reading sdt.gxTpr_Bloqueios here creates the target list if needed and clears its
             // null flag before the items are loaded.
-            value.LoadCollection(sdt.gxTpr_Bloqueios);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Bloqueios);
          }
       }
       #endregion

@@ -59,9 +59,9 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				// This setter assigns the wrapped object, so a JSON null for this member would
-				// throw here; the same holds for every single-object member below.
-				sdt.gxTpr_Abrecaixa = value.sdt;
+				// This setter assigns the wrapped object; a JSON null for this member is
+				// ignored, and the same holds for every single-object member below.
+				if ( value != null ) sdt.gxTpr_Abrecaixa = value.sdt;
 			}
 			
 		}
@@ -75,7 +75,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Cancelamento = value.sdt;
+				if ( value != null ) sdt.gxTpr_Cancelamento = value.sdt;
 			}
 			
 		}
@@ -89,7 +89,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Docemitido = value.sdt;
+				if ( value != null ) sdt.gxTpr_Docemitido = value.sdt;
 			}
 			
 		}
@@ -103,7 +103,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Fechacaixa = value.sdt;
+				if ( value != null ) sdt.gxTpr_Fechacaixa = value.sdt;
 			}
 			
 		}
@@ -117,7 +117,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Leituraz = value.sdt;
+				if ( value != null ) sdt.gxTpr_Leituraz = value.sdt;
 			}
 			
 		}
@@ -131,7 +131,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Recargatelefone = value.sdt;
+				if ( value != null ) sdt.gxTpr_Recargatelefone = value.sdt;
 			}
 			
 		}
@@ -145,7 +145,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Valegas = value.sdt;
+				if ( value != null ) sdt.gxTpr_Valegas = value.sdt;
 			}
 			
 		}
@@ -159,7 +159,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Valepresente = value.sdt;
+				if ( value != null ) sdt.gxTpr_Valepresente = value.sdt;
 			}
 			
 		}
@@ -173,7 +173,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Contacorrente = value.sdt;
+				if ( value != null ) sdt.gxTpr_Contacorrente = value.sdt;
 			}
 			
 		}
@@ -187,7 +187,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Tefadministrativo = value.sdt;
+				if ( value != null ) sdt.gxTpr_Tefadministrativo = value.sdt;
 			}
 			
 		}
@@ -205,7 +205,7 @@ namespace GeneXus.Programs.externo
 			set {
 				// The incoming entries are loaded into the existing collection on the SDT instead
 				// of replacing the reference.
-				value.LoadCollection(sdt.gxTpr_Recebimentospendencias);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Recebimentospendencias);
 			}
 			
 		}
@@ -219,7 +219,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Recebimentosdeclientes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Recebimentosdeclientes);
 			}
 			
 		}
@@ -233,7 +233,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Recebimentodeterceiro = value.sdt;
+				if ( value != null ) sdt.gxTpr_Recebimentodeterceiro = value.sdt;
 			}
 			
 		}
@@ -247,7 +247,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Retiradadecheques);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Retiradadecheques);
 			}
 			
 		}
@@ -261,7 +261,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Sangriaoureforco = value.sdt;
+				if ( value != null ) sdt.gxTpr_Sangriaoureforco = value.sdt;
 			}
 			
 		}
@@ -275,7 +275,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Trocadesenha = value.sdt;
+				if ( value != null ) sdt.gxTpr_Trocadesenha = value.sdt;
 			}
 			
 		}
@@ -289,7 +289,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Reimpressao = value.sdt;
+				if ( value != null ) sdt.gxTpr_Reimpressao = value.sdt;
 			}
 			
 		}
@@ -303,7 +303,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Formula = value.sdt;
+				if ( value != null ) sdt.gxTpr_Formula = value.sdt;
 			}
 			
 		}
@@ -317,7 +317,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				sdt.gxTpr_Solicitacredito = value.sdt;
+				if ( value != null ) sdt.gxTpr_Solicitacredito = value.sdt;
 			}
 			
 		}
@@ -331,7 +331,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Bonusdatransacao);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Bonusdatransacao);
 			}
 			
 		}
@@ -590,7 +590,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Lancamentos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Lancamentos);
 			}
 			
 		}
@@ -842,7 +842,7 @@ namespace GeneXus.Programs.externo
 				return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Autorizacoes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Autorizacoes);
 			}
 			
 		}

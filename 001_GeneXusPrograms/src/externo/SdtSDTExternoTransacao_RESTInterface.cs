@@ -458,8 +458,8 @@ namespace GeneXus.Programs.externo {
          }
 
          set { 
-            // A null value here throws, because value.sdt is read with no check.
-            sdt.gxTpr_Participante = value.sdt;
+            // A null value here is ignored, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Participante = value.sdt;
          }
       
       }
@@ -474,7 +474,7 @@ namespace GeneXus.Programs.externo {
          }
 
          set { 
-            sdt.gxTpr_Bloqueios = value.sdt;
+            if ( value != null ) sdt.gxTpr_Bloqueios = value.sdt;
          }
       
       }
@@ -491,7 +491,7 @@ namespace GeneXus.Programs.externo {
          set { 
             // The incoming items are loaded into the sdt's existing collection rather than
             // replacing it.
-            value.LoadCollection(sdt.gxTpr_Enderecos);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Enderecos);
          }
       
       }
@@ -506,7 +506,7 @@ namespace GeneXus.Programs.externo {
          }
 
          set { 
-            sdt.gxTpr_Operacao = value.sdt;
+            if ( value != null ) sdt.gxTpr_Operacao = value.sdt;
          }
       
       }
@@ -521,7 +521,7 @@ namespace GeneXus.Programs.externo {
          }
 
          set { 
-            value.LoadCollection(sdt.gxTpr_Cuponsdesconto);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Cuponsdesconto);
          }
       
       }
@@ -536,7 +536,7 @@ namespace GeneXus.Programs.externo {
          }
 
          set { 
-            sdt.gxTpr_Lancamentosfinanceiros = value.sdt;
+            if ( value != null ) sdt.gxTpr_Lancamentosfinanceiros = value.sdt;
          }
       
       }
@@ -551,7 +551,7 @@ namespace GeneXus.Programs.externo {
          }
 
          set { 
-            sdt.gxTpr_Autorizacoes = value.sdt;
+            if ( value != null ) sdt.gxTpr_Autorizacoes = value.sdt;
          }
       
       }
@@ -566,7 +566,7 @@ namespace GeneXus.Programs.externo {
          }
 
          set { 
-            sdt.gxTpr_Logs = value.sdt;
+            if ( value != null ) sdt.gxTpr_Logs = value.sdt;
          }
       
       }

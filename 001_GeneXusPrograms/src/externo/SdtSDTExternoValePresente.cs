@@ -275,9 +275,9 @@ namespace GeneXus.Programs.externo
                return null ;
          }
 
-         // A null TEFs value in a request throws here when value.sdt is read.
+         // A null TEFs value in a request is ignored, as an absent one is.
          set {
-            sdt.gxTpr_Tefs = value.sdt;
+            if ( value != null ) sdt.gxTpr_Tefs = value.sdt;
          }
 
       }

@@ -153,17 +153,16 @@ namespace GeneXus.Programs.externo
              return null   ;
          }
 
-         // The setter dereferences value without a null check, so a null assigned here throws
-         // NullReferenceException.
+         // A null assigned here is ignored and leaves the member as it is.
          set {
-            sdt.gxTpr_Certificado = value.sdt;
+            if ( value != null ) sdt.gxTpr_Certificado = value.sdt;
          }
 
       }
 
       /// <summary>
       /// Same pattern as Certificado: omitted from the output when the inner record declines JSON
-      /// serialization, and assigning null throws.
+      /// serialization, and assigning null is ignored.
       /// </summary>
       [DataMember( Name = "WebService", Order = 10, EmitDefaultValue = false)]
       public SdtSDTMiddlewareParametros_Config_ListaCfgEmpresaItem_WebService_RESTInterface gxTpr_Webservice
@@ -176,14 +175,14 @@ namespace GeneXus.Programs.externo
          }
 
          set {
-            sdt.gxTpr_Webservice = value.sdt;
+            if ( value != null ) sdt.gxTpr_Webservice = value.sdt;
          }
 
       }
 
       /// <summary>
       /// Omitted from the output when the inner record declines JSON serialization; assigning null
-      /// throws.
+      /// is ignored.
       /// </summary>
       [DataMember( Name = "WebServiceNFSe", Order = 11, EmitDefaultValue = false)]
       public SdtSDTMiddlewareParametros_Config_ListaCfgEmpresaItem_WebServiceNFSe_RESTInterface gxTpr_Webservicenfse
@@ -196,14 +195,14 @@ namespace GeneXus.Programs.externo
          }
 
          set {
-            sdt.gxTpr_Webservicenfse = value.sdt;
+            if ( value != null ) sdt.gxTpr_Webservicenfse = value.sdt;
          }
 
       }
 
       /// <summary>
       /// Omitted from the output when the inner record declines JSON serialization; assigning null
-      /// throws.
+      /// is ignored.
       /// </summary>
       [DataMember( Name = "Email", Order = 12, EmitDefaultValue = false)]
       public SdtSDTMiddlewareParametros_Config_ListaCfgEmpresaItem_Email_RESTInterface gxTpr_Email
@@ -216,14 +215,14 @@ namespace GeneXus.Programs.externo
          }
 
          set {
-            sdt.gxTpr_Email = value.sdt;
+            if ( value != null ) sdt.gxTpr_Email = value.sdt;
          }
 
       }
 
       /// <summary>
       /// Omitted from the output when the inner record declines JSON serialization; assigning null
-      /// throws.
+      /// is ignored.
       /// </summary>
       [DataMember( Name = "ImpressaoNFe", Order = 13, EmitDefaultValue = false)]
       public SdtSDTMiddlewareParametros_Config_ListaCfgEmpresaItem_ImpressaoNFe_RESTInterface gxTpr_Impressaonfe
@@ -236,14 +235,14 @@ namespace GeneXus.Programs.externo
          }
 
          set {
-            sdt.gxTpr_Impressaonfe = value.sdt;
+            if ( value != null ) sdt.gxTpr_Impressaonfe = value.sdt;
          }
 
       }
 
       /// <summary>
       /// Omitted from the output when the inner record declines JSON serialization; assigning null
-      /// throws.
+      /// is ignored.
       /// </summary>
       [DataMember( Name = "ImpressaoNFSe", Order = 14, EmitDefaultValue = false)]
       public SdtSDTMiddlewareParametros_Config_ListaCfgEmpresaItem_ImpressaoNFSe_RESTInterface gxTpr_Impressaonfse
@@ -256,14 +255,14 @@ namespace GeneXus.Programs.externo
          }
 
          set {
-            sdt.gxTpr_Impressaonfse = value.sdt;
+            if ( value != null ) sdt.gxTpr_Impressaonfse = value.sdt;
          }
 
       }
 
       /// <summary>
       /// Omitted from the output when the inner record declines JSON serialization; assigning null
-      /// throws.
+      /// is ignored.
       /// </summary>
       [DataMember( Name = "Boleto", Order = 15, EmitDefaultValue = false)]
       public SdtSDTMiddlewareParametros_Config_ListaCfgEmpresaItem_Boleto_RESTInterface gxTpr_Boleto
@@ -276,14 +275,14 @@ namespace GeneXus.Programs.externo
          }
 
          set {
-            sdt.gxTpr_Boleto = value.sdt;
+            if ( value != null ) sdt.gxTpr_Boleto = value.sdt;
          }
 
       }
 
       /// <summary>
       /// Omitted from the output when the inner record declines JSON serialization; assigning null
-      /// throws.
+      /// is ignored.
       /// </summary>
       [DataMember( Name = "DadosNFSe", Order = 16, EmitDefaultValue = false)]
       public SdtSDTMiddlewareParametros_Config_ListaCfgEmpresaItem_DadosNFSe_RESTInterface gxTpr_Dadosnfse
@@ -296,7 +295,7 @@ namespace GeneXus.Programs.externo
          }
 
          set {
-            sdt.gxTpr_Dadosnfse = value.sdt;
+            if ( value != null ) sdt.gxTpr_Dadosnfse = value.sdt;
          }
 
       }

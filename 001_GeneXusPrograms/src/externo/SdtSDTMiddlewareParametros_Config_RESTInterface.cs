@@ -51,8 +51,8 @@ namespace GeneXus.Programs.externo
 			}
 			set { 
 				// Assigns the wrapper's underlying record, not a copy, so later edits through the
-				// incoming wrapper change this Config too. A null value throws here.
-				sdt.gxTpr_Bancodedados = value.sdt;
+				// incoming wrapper change this Config too. A null value is ignored.
+				if ( value != null ) sdt.gxTpr_Bancodedados = value.sdt;
 			}
 		}
 
@@ -66,7 +66,7 @@ namespace GeneXus.Programs.externo
 					return null ;
 			}
 			set { 
-				sdt.gxTpr_Importacao = value.sdt;
+				if ( value != null ) sdt.gxTpr_Importacao = value.sdt;
 			}
 		}
 
@@ -80,7 +80,7 @@ namespace GeneXus.Programs.externo
 					return null ;
 			}
 			set { 
-				sdt.gxTpr_Impcanseg = value.sdt;
+				if ( value != null ) sdt.gxTpr_Impcanseg = value.sdt;
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace GeneXus.Programs.externo
 					return null ;
 			}
 			set { 
-				sdt.gxTpr_Replicacao = value.sdt;
+				if ( value != null ) sdt.gxTpr_Replicacao = value.sdt;
 			}
 		}
 
@@ -108,7 +108,7 @@ namespace GeneXus.Programs.externo
 					return null ;
 			}
 			set { 
-				sdt.gxTpr_Inutilizacao = value.sdt;
+				if ( value != null ) sdt.gxTpr_Inutilizacao = value.sdt;
 			}
 		}
 
@@ -122,7 +122,7 @@ namespace GeneXus.Programs.externo
 					return null ;
 			}
 			set { 
-				sdt.gxTpr_Proxy = value.sdt;
+				if ( value != null ) sdt.gxTpr_Proxy = value.sdt;
 			}
 		}
 
@@ -138,7 +138,7 @@ namespace GeneXus.Programs.externo
 			set { 
 				// Collections are loaded into the existing list rather than replaced, so the
 				// Config keeps its own collection instance.
-				value.LoadCollection(sdt.gxTpr_Listacfgempresa);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Listacfgempresa);
 			}
 		}
 
@@ -152,7 +152,7 @@ namespace GeneXus.Programs.externo
 					return null ;
 			}
 			set { 
-				sdt.gxTpr_Servicoimpressaonfe = value.sdt;
+				if ( value != null ) sdt.gxTpr_Servicoimpressaonfe = value.sdt;
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace GeneXus.Programs.externo
 					return null ;
 			}
 			set { 
-				sdt.gxTpr_Serviconfse = value.sdt;
+				if ( value != null ) sdt.gxTpr_Serviconfse = value.sdt;
 			}
 		}
 
@@ -180,7 +180,7 @@ namespace GeneXus.Programs.externo
 					return null ;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Listaimpressoralocal);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Listaimpressoralocal);
 			}
 		}
 
@@ -194,7 +194,7 @@ namespace GeneXus.Programs.externo
 					return null ;
 			}
 			set { 
-				sdt.gxTpr_Servicocancelamento = value.sdt;
+				if ( value != null ) sdt.gxTpr_Servicocancelamento = value.sdt;
 			}
 		}
 
@@ -208,7 +208,7 @@ namespace GeneXus.Programs.externo
 					return null ;
 			}
 			set { 
-				sdt.gxTpr_Integracaotabfis = value.sdt;
+				if ( value != null ) sdt.gxTpr_Integracaotabfis = value.sdt;
 			}
 		}
 

@@ -55,9 +55,8 @@ namespace GeneXus.Programs.externo {
 					return null;
 			}
 			set { 
-				// The setter reads value.sdt with no null check, so an explicit null for this
-				// member fails here instead of clearing Sobre.
-				sdt.gxTpr_Sobre = value.sdt;
+				// An explicit null for this member is ignored here instead of clearing Sobre.
+				if ( value != null ) sdt.gxTpr_Sobre = value.sdt;
 			}
 		}
 
@@ -71,7 +70,7 @@ namespace GeneXus.Programs.externo {
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Config = value.sdt;
+				if ( value != null ) sdt.gxTpr_Config = value.sdt;
 			}
 		}
 
@@ -87,7 +86,7 @@ namespace GeneXus.Programs.externo {
 			set { 
 				// The incoming items are loaded into the existing collection on sdt, which is why
 				// checkSdt must have created sdt before members are set.
-				value.LoadCollection(sdt.gxTpr_Licencacontrole);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Licencacontrole);
 			}
 		}
 

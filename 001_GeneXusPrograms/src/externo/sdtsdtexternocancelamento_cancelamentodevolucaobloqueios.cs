@@ -223,7 +223,7 @@ namespace GeneXus.Programs.externo
          set {
             // Incoming items are copied into the sdt's list, which is created on demand by the
             // gxTpr_Bloqueios getter.
-            value.LoadCollection(sdt.gxTpr_Bloqueios);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Bloqueios);
          }
 
       }

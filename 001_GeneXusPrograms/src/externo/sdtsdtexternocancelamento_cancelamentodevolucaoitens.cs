@@ -221,7 +221,7 @@ namespace GeneXus.Programs.externo
 
          set {
             // Appends the incoming items into the sdt's lazily created list.
-            value.LoadCollection(sdt.gxTpr_Itens);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Itens);
          }
 
       }

@@ -386,7 +386,7 @@ namespace GeneXus.Programs.externo
          // The setter loads the incoming items into the wrapped sdt's own collection. It does not
          // replace that collection with the incoming one.
          set {
-            value.LoadCollection(sdt.gxTpr_Cancelamentodevolucaopendencias);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Cancelamentodevolucaopendencias);
          }
 
       }
@@ -404,7 +404,7 @@ namespace GeneXus.Programs.externo
          }
 
          set {
-            sdt.gxTpr_Cancelamentodevolucaobloqueios = value.sdt;
+            if ( value != null ) sdt.gxTpr_Cancelamentodevolucaobloqueios = value.sdt;
          }
 
       }
@@ -422,7 +422,7 @@ namespace GeneXus.Programs.externo
          }
 
          set {
-            sdt.gxTpr_Cancelamentodevolucaoitens = value.sdt;
+            if ( value != null ) sdt.gxTpr_Cancelamentodevolucaoitens = value.sdt;
          }
 
       }

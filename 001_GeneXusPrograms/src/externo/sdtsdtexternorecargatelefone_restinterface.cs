@@ -97,9 +97,9 @@ namespace GeneXus.Programs.externo
 				if ( sdt.ShouldSerializegxTpr_Tefs_Json()) return new GeneXus.Programs.externo.SdtSDTExternoTEFs_RESTInterface(sdt.gxTpr_Tefs);  return null;
 			}
 
-			// If the client sends TEFs as JSON null, value is null and this line throws.
+			// If the client sends TEFs as JSON null, value is null and it is ignored.
 			set {
-				sdt.gxTpr_Tefs = value.sdt;
+				if ( value != null ) sdt.gxTpr_Tefs = value.sdt;
 			}
 		}
 

@@ -660,10 +660,9 @@ namespace GeneXus.Programs.externo
 
 			}
 
-			// A null value here throws when .sdt is read. Callers must send an object, not JSON
-			// null, to avoid that.
+			// A null value here is ignored, as an absent member is.
 			set { 
-				 sdt.gxTpr_Tefs = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Tefs = value.sdt;
 			}
 		}
 

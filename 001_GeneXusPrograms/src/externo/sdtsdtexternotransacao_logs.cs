@@ -219,7 +219,7 @@ namespace GeneXus.Programs.externo {
          set {
             // Loads the incoming items into the wrapped object's own list and does not replace it.
             // A missing LOGs key leaves the setter uncalled.
-            value.LoadCollection( sdt.gxTpr_Logs) ;
+            if ( value != null ) value.LoadCollection( sdt.gxTpr_Logs) ;
          }
 
       }

@@ -562,7 +562,7 @@ namespace GeneXus.Programs.externo {
 
          set {
             // Fills the existing wrapped list, which the getter creates and marks non-null.
-            value.LoadCollection( sdt.gxTpr_Transacoes) ;
+            if ( value != null ) value.LoadCollection( sdt.gxTpr_Transacoes) ;
          }
 
       }

@@ -391,8 +391,8 @@ namespace GeneXus.Programs.frentecaixa {
 			}
 			set {
 				// Incoming items are loaded into the collection the getter creates on demand; a
-				// null value from the client would make this call fail.
-				value.LoadCollection(sdt.gxTpr_Sdtdocumentotemporarios);
+				// null value from the client is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtdocumentotemporarios);
 			}
 		}
 
@@ -616,7 +616,7 @@ namespace GeneXus.Programs.frentecaixa {
 					return null;
 			}
 			set {
-				value.LoadCollection(sdt.gxTpr_Sdtdocumentotemporarioitens);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtdocumentotemporarioitens);
 			}
 		}
 

@@ -69,11 +69,10 @@ namespace GeneXus.Programs.frentecaixa
             return null ;
       }
 
-      // A present DocumentoTransacao is required here. If the payload gives it as an explicit
-      // null, value.sdt throws a NullReferenceException. When the key is absent, the setter is not
-      // called and the existing transaction is kept.
+      // If the payload gives DocumentoTransacao as an explicit null, it is ignored. When the key
+      // is absent, the setter is not called. Either way the existing transaction is kept.
       set {
-         sdt.gxTpr_Documentotransacao = value.sdt;
+         if ( value != null ) sdt.gxTpr_Documentotransacao = value.sdt;
       }
    }
 
@@ -148,9 +147,9 @@ namespace GeneXus.Programs.frentecaixa
             return null ;
       }
 
-      // A null DocumentoNatureza throws here. An absent key leaves the current natureza unchanged.
+      // A null DocumentoNatureza is ignored. An absent key leaves the current natureza unchanged.
       set {
-         sdt.gxTpr_Documentonatureza = value.sdt;
+         if ( value != null ) sdt.gxTpr_Documentonatureza = value.sdt;
       }
    }
 
@@ -383,7 +382,7 @@ namespace GeneXus.Programs.frentecaixa
       // replacing the reference. Because of this, sdt.gxTpr_Itens must already exist, and the list
       // cannot be cleared by sending null.
       set {
-         value.LoadCollection(sdt.gxTpr_Itens);
+         if ( value != null ) value.LoadCollection(sdt.gxTpr_Itens);
       }
    }
 
@@ -398,9 +397,9 @@ namespace GeneXus.Programs.frentecaixa
       }
 
       // This works the same way as Itens: the comissions are loaded into the existing collection,
-      // and an explicit null throws.
+      // and an explicit null is ignored.
       set {
-         value.LoadCollection(sdt.gxTpr_Comissoes);
+         if ( value != null ) value.LoadCollection(sdt.gxTpr_Comissoes);
       }
    }
 
@@ -415,9 +414,9 @@ namespace GeneXus.Programs.frentecaixa
       }
 
       // This works the same way as Itens: the payments are loaded into the existing collection,
-      // and an explicit null throws.
+      // and an explicit null is ignored.
       set {
-         value.LoadCollection(sdt.gxTpr_Financeiro);
+         if ( value != null ) value.LoadCollection(sdt.gxTpr_Financeiro);
       }
    }
 

@@ -346,8 +346,8 @@ namespace GeneXus.Programs.frentecaixa {
          }
 
          set {
-            // A null incoming value throws here because value.sdt is dereferenced.
-            sdt.gxTpr_Documento = value.sdt;
+            // A null incoming value is ignored here, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Documento = value.sdt;
          }
       
       }
@@ -360,7 +360,7 @@ namespace GeneXus.Programs.frentecaixa {
          }
 
          set {
-            sdt.gxTpr_Meio = value.sdt;
+            if ( value != null ) sdt.gxTpr_Meio = value.sdt;
          }
       
       }
@@ -373,7 +373,7 @@ namespace GeneXus.Programs.frentecaixa {
          }
 
          set {
-            sdt.gxTpr_Parcelaplano = value.sdt;
+            if ( value != null ) sdt.gxTpr_Parcelaplano = value.sdt;
          }
       
       }

@@ -210,13 +210,13 @@ namespace GeneXus.Programs.frentecaixa {
       public  SdtCondicoesPagamento_RESTInterface gxTpr_Condicoespagamento
       {
          get {
-            // Null when absent, so EmitDefaultValue=false omits the member; assigning null throws
-            // on value.sdt.
+            // Null when absent, so EmitDefaultValue=false omits the member; assigning null is
+            // ignored.
             if (sdt.ShouldSerializegxTpr_Condicoespagamento_Json()) return new SdtCondicoesPagamento_RESTInterface(sdt.gxTpr_Condicoespagamento) ; else return null;
          }
 
          set {
-            sdt.gxTpr_Condicoespagamento = value.sdt;
+            if ( value != null ) sdt.gxTpr_Condicoespagamento = value.sdt;
          }
       
       }

@@ -457,7 +457,7 @@ namespace GeneXus.Programs.frentecaixa
 			set {
 				// Reading sdt.gxTpr_Sdtenderecos creates the inner collection if it is absent and
 				// clears its null flag, so the loaded items always have a target.
-				value.LoadCollection(sdt.gxTpr_Sdtenderecos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Sdtenderecos);
 			}
 		}
 

@@ -509,9 +509,8 @@ namespace GeneXus.Programs.frentecaixa {
 				return null ;
 			}
 			set { 
-				// A null incoming value throws here, because value.sdt is dereferenced without a
-				// check.
-				sdt.gxTpr_Produto = value.sdt;
+				// A null incoming value is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Produto = value.sdt;
 			}
 		}
 
@@ -724,7 +723,7 @@ namespace GeneXus.Programs.frentecaixa {
 				return null ;
 			}
 			set { 
-				sdt.gxTpr_Produto = value.sdt;
+				if ( value != null ) sdt.gxTpr_Produto = value.sdt;
 			}
 		}
 
@@ -1014,9 +1013,9 @@ namespace GeneXus.Programs.frentecaixa {
 					return null ;
 			}
 			// Loads the incoming items into the record's own collection, creating that collection
-			// if needed, instead of replacing the reference. A null value throws.
+			// if needed, instead of replacing the reference. A null value is ignored.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Parametros);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Parametros);
 			}
 		}
 

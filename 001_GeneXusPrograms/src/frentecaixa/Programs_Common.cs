@@ -860,7 +860,7 @@ namespace GeneXus.Programs.frentecaixa {
 				// Incoming items are loaded into the collection returned by
 				// sdt.gxTpr_Outrosvendedores, and that getter creates the collection first if it
 				// is missing.
-				value.LoadCollection(sdt.gxTpr_Outrosvendedores);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Outrosvendedores);
 			}
 
 		}

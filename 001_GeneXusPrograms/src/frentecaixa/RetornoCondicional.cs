@@ -314,7 +314,7 @@ namespace GeneXus.Programs.frentecaixa
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Autorizacao = value.sdt;
+				if ( value != null ) sdt.gxTpr_Autorizacao = value.sdt;
 			}
 		}
 

@@ -280,7 +280,7 @@ namespace GeneXus.Programs.frentecaixa
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Condicoes = value.sdt;
+				if ( value != null ) sdt.gxTpr_Condicoes = value.sdt;
 			}
 		}
 
@@ -294,7 +294,7 @@ namespace GeneXus.Programs.frentecaixa
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Acrescimo = value.sdt;
+				if ( value != null ) sdt.gxTpr_Acrescimo = value.sdt;
 			}
 		}
 
@@ -308,7 +308,7 @@ namespace GeneXus.Programs.frentecaixa
 					return null;
 			}
 			set { 
-				sdt.gxTpr_Desconto = value.sdt;
+				if ( value != null ) sdt.gxTpr_Desconto = value.sdt;
 			}
 		}
 

@@ -372,9 +372,9 @@ namespace GeneXus.Programs.frentecaixa
                return null;
          }
          set {
-            // A null value here throws, because value.sdt is read without a check. A DataMember
+            // A null value here is ignored and leaves the part as it is. A DataMember
             // that is absent is simply never set.
-            sdt.gxTpr_Localizardocumento = value.sdt;
+            if ( value != null ) sdt.gxTpr_Localizardocumento = value.sdt;
          }
       }
       [DataMember(Name="SelecionarDocumento", Order=1 , EmitDefaultValue=false)]
@@ -387,7 +387,7 @@ namespace GeneXus.Programs.frentecaixa
                return null;
          }
          set {
-            sdt.gxTpr_Selecionardocumento = value.sdt;
+            if ( value != null ) sdt.gxTpr_Selecionardocumento = value.sdt;
          }
       }
       [DataMember(Name="SelecionarItem", Order=2 , EmitDefaultValue=false)]
@@ -400,7 +400,7 @@ namespace GeneXus.Programs.frentecaixa
                return null;
          }
          set {
-            sdt.gxTpr_Selecionaritem = value.sdt;
+            if ( value != null ) sdt.gxTpr_Selecionaritem = value.sdt;
          }
       }
       [DataMember(Name="DefinirComplemento", Order=3 , EmitDefaultValue=false)]
@@ -413,7 +413,7 @@ namespace GeneXus.Programs.frentecaixa
                return null;
          }
          set {
-            sdt.gxTpr_Definircomplemento = value.sdt;
+            if ( value != null ) sdt.gxTpr_Definircomplemento = value.sdt;
          }
       }
       [DataMember(Name="AuxiliarData", Order=4 , EmitDefaultValue=false)]
@@ -428,7 +428,7 @@ namespace GeneXus.Programs.frentecaixa
          set {
             // The incoming items are loaded into the existing collection through the lazy getter.
             // This clears the null flag even when the list is empty.
-            value.LoadCollection(sdt.gxTpr_Auxiliardata);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Auxiliardata);
          }
       }
       #endregion

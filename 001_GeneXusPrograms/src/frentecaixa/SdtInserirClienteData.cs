@@ -391,10 +391,9 @@ namespace GeneXus.Programs.frentecaixa
             return null;
          }
 
-         // value is read without a null check; a null part coming from the client would fail here,
-         // not be stored as null.
+         // A null part coming from the client is ignored here and not stored as null.
          set {
-            sdt.gxTpr_Dadosbasicos = value.sdt;
+            if ( value != null ) sdt.gxTpr_Dadosbasicos = value.sdt;
          }
 
       }
@@ -409,7 +408,7 @@ namespace GeneXus.Programs.frentecaixa
          }
 
          set {
-            sdt.gxTpr_Contato = value.sdt;
+            if ( value != null ) sdt.gxTpr_Contato = value.sdt;
          }
 
       }
@@ -424,7 +423,7 @@ namespace GeneXus.Programs.frentecaixa
          }
 
          set {
-            sdt.gxTpr_Listarendereco = value.sdt;
+            if ( value != null ) sdt.gxTpr_Listarendereco = value.sdt;
          }
 
       }
@@ -439,7 +438,7 @@ namespace GeneXus.Programs.frentecaixa
          }
 
          set {
-            sdt.gxTpr_Endereco = value.sdt;
+            if ( value != null ) sdt.gxTpr_Endereco = value.sdt;
          }
 
       }
@@ -456,7 +455,7 @@ namespace GeneXus.Programs.frentecaixa
          // The incoming items are loaded into the collection already held by sdt, which the getter
          // creates if missing, instead of replacing it.
          set {
-            value.LoadCollection(sdt.gxTpr_Auxiliardata);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Auxiliardata);
          }
 
       }

@@ -324,10 +324,9 @@ namespace GeneXus.Programs.frentecaixa
 				else
 					return null;
 			}
-			// This setter reads value.sdt without a null check, so the incoming step object must
-			// not be null.
+			// A null incoming step object is ignored, as an absent member is.
 			set {
-				sdt.gxTpr_Informarvaletroca = value.sdt;
+				if ( value != null ) sdt.gxTpr_Informarvaletroca = value.sdt;
 			}
 		}
 
@@ -341,7 +340,7 @@ namespace GeneXus.Programs.frentecaixa
 					return null;
 			}
 			set {
-				sdt.gxTpr_Detalhesdocumento = value.sdt;
+				if ( value != null ) sdt.gxTpr_Detalhesdocumento = value.sdt;
 			}
 		}
 
@@ -355,7 +354,7 @@ namespace GeneXus.Programs.frentecaixa
 					return null;
 			}
 			set {
-				sdt.gxTpr_Definircomplemento = value.sdt;
+				if ( value != null ) sdt.gxTpr_Definircomplemento = value.sdt;
 			}
 		}
 
@@ -371,7 +370,7 @@ namespace GeneXus.Programs.frentecaixa
 			set {
 				// Items are loaded into the existing list, which is created when missing, so the
 				// list is filled in place and not replaced.
-				value.LoadCollection(sdt.gxTpr_Auxiliardata);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Auxiliardata);
 			}
 		}
 

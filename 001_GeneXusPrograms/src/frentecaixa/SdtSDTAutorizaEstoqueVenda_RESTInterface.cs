@@ -31,8 +31,8 @@ namespace GeneXus.Programs.frentecaixa
             return sdt.ShouldSerializegxTpr_Documento_Json() ? new SdtSDTDocumento_RESTInterface(sdt.gxTpr_Documento) : null;
          }
          set {
-            // A null value throws here, because value.sdt is read without a check.
-            sdt.gxTpr_Documento = value.sdt;
+            // A null value is ignored here, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Documento = value.sdt;
          }
       }
 
@@ -43,7 +43,7 @@ namespace GeneXus.Programs.frentecaixa
             return sdt.ShouldSerializegxTpr_Solicitante_Json() ? new GeneXus.Programs.administrativo.SdtSDTUsuario_RESTInterface(sdt.gxTpr_Solicitante) : null;
          }
          set {
-            sdt.gxTpr_Solicitante = value.sdt;
+            if ( value != null ) sdt.gxTpr_Solicitante = value.sdt;
          }
       }
 
@@ -54,7 +54,7 @@ namespace GeneXus.Programs.frentecaixa
             return sdt.ShouldSerializegxTpr_Produto_Json() ? new SdtSDTProduto_RESTInterface(sdt.gxTpr_Produto) : null;
          }
          set {
-            sdt.gxTpr_Produto = value.sdt;
+            if ( value != null ) sdt.gxTpr_Produto = value.sdt;
          }
       }
 

@@ -333,8 +333,8 @@ namespace GeneXus.Programs.frentecaixa {
          }
 
          set {
-            // A null value throws here, because value.sdt is dereferenced without a check.
-            sdt.gxTpr_Documento = value.sdt;
+            // A null value is ignored here, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Documento = value.sdt;
          }
 
       }
@@ -347,7 +347,7 @@ namespace GeneXus.Programs.frentecaixa {
          }
 
          set {
-            sdt.gxTpr_Financeiro = value.sdt;
+            if ( value != null ) sdt.gxTpr_Financeiro = value.sdt;
          }
 
       }
@@ -360,7 +360,7 @@ namespace GeneXus.Programs.frentecaixa {
          }
 
          set {
-            sdt.gxTpr_Parcelaplano = value.sdt;
+            if ( value != null ) sdt.gxTpr_Parcelaplano = value.sdt;
          }
 
       }
@@ -373,7 +373,7 @@ namespace GeneXus.Programs.frentecaixa {
          }
 
          set {
-            sdt.gxTpr_Condicoesideais = value.sdt;
+            if ( value != null ) sdt.gxTpr_Condicoesideais = value.sdt;
          }
 
       }
@@ -386,7 +386,7 @@ namespace GeneXus.Programs.frentecaixa {
          }
 
          set {
-            sdt.gxTpr_Condicoessolicitadas = value.sdt;
+            if ( value != null ) sdt.gxTpr_Condicoessolicitadas = value.sdt;
          }
 
       }

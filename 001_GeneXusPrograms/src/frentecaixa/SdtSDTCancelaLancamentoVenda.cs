@@ -276,9 +276,9 @@ namespace GeneXus.Programs.frentecaixa
          }
 
          set {
-            // An incoming null element makes value null and this line throws, so a client must
-            // omit the member, not send it as null.
-            sdt.gxTpr_Atualizacaovalorvenda = value.sdt;
+            // An incoming null element makes value null and is ignored, just as an omitted
+            // member is.
+            if ( value != null ) sdt.gxTpr_Atualizacaovalorvenda = value.sdt;
          }
 
       }

@@ -186,9 +186,9 @@ namespace GeneXus.Programs.frentecaixa {
             }
 
             // Loads the incoming items into the record's own list, creating it if needed, instead
-            // of replacing the reference. A null value throws here.
+            // of replacing the reference. A null value is ignored.
             set {
-                value.LoadCollection( sdt.gxTpr_Sdtcedulas);
+                if ( value != null ) value.LoadCollection( sdt.gxTpr_Sdtcedulas);
             }
         }
 

@@ -187,9 +187,9 @@ namespace GeneXus.Programs.frentecaixa {
                 }
             }
 
-            // Copies items into the list held by the record. A null value throws.
+            // Copies items into the list held by the record. A null value is ignored.
             set {
-                value.LoadCollection( sdt.gxTpr_Meio);
+                if ( value != null ) value.LoadCollection( sdt.gxTpr_Meio);
             }
         }
 

@@ -683,7 +683,7 @@ public class SdtSDTDevolucaoTrn : GxUserType
 
       // Replaces the whole document with the one wrapped by the incoming value.
       set {
-         sdt.gxTpr_Documentotemporario = value.sdt;
+         if ( value != null ) sdt.gxTpr_Documentotemporario = value.sdt;
       }
 
    }
@@ -701,7 +701,7 @@ public class SdtSDTDevolucaoTrn : GxUserType
       // Incoming items are loaded into the wrapped collection, which the getter creates first if
       // it is null. The collection object itself is not swapped.
       set {
-         value.LoadCollection(sdt.gxTpr_Documentotemporarioitens);
+         if ( value != null ) value.LoadCollection(sdt.gxTpr_Documentotemporarioitens);
       }
 
    }

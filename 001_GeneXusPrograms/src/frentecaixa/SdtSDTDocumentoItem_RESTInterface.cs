@@ -193,7 +193,7 @@ namespace GeneXus.Programs.frentecaixa
             return null ;
          }
          set {
-            sdt.gxTpr_Documentoitemproduto = value.sdt ;
+            if ( value != null ) sdt.gxTpr_Documentoitemproduto = value.sdt ;
          }
       }
 

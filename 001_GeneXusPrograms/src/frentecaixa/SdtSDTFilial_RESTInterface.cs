@@ -96,9 +96,8 @@ namespace GeneXus.Programs.frentecaixa {
 
 			}
 			set { 
-				// The setter reads value.sdt directly, so a null address member in the input is
-				// not guarded.
-				sdt.gxTpr_Filialendereco = value.sdt;
+				// A null address member in the input is ignored, as an absent one is.
+				if ( value != null ) sdt.gxTpr_Filialendereco = value.sdt;
 
 			}
 		}

@@ -593,7 +593,7 @@ namespace GeneXus.Programs.frentecaixa {
 				}
 			}
 			set {
-				 sdt.gxTpr_Plano = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Plano = value.sdt;
 			}
 		}
 		[DataMember(Name="Participante", Order=3, EmitDefaultValue=false)]
@@ -612,7 +612,7 @@ namespace GeneXus.Programs.frentecaixa {
 				}
 			}
 			set {
-				 sdt.gxTpr_Participante = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Participante = value.sdt;
 			}
 		}
 		[DataMember(Name="TipoTrn", Order=4)]
@@ -890,7 +890,7 @@ namespace GeneXus.Programs.frentecaixa {
 				}
 			}
 			set {
-				 sdt.gxTpr_Documento = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Documento = value.sdt;
 			}
 		}
 		[DataMember(Name="Meio", Order=1, EmitDefaultValue=false)]
@@ -908,7 +908,7 @@ namespace GeneXus.Programs.frentecaixa {
 				}
 			}
 			set {
-				 sdt.gxTpr_Meio = value.sdt;
+				 if ( value != null ) sdt.gxTpr_Meio = value.sdt;
 			}
 		}
 		[DataMember(Name="PlanoParcelas", Order=2)]

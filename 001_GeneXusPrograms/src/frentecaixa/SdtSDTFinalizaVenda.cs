@@ -261,7 +261,7 @@ namespace GeneXus.Programs.frentecaixa
 			// The incoming items are loaded into the list that the getter on the wrapped object
 			// creates or returns.
 			set {
-				 value.LoadCollection(sdt.gxTpr_Outrosvendedores);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Outrosvendedores);
 			}
 		}
 

@@ -175,10 +175,9 @@ namespace GeneXus.Programs.frentecaixa
 				else
 					return null;
 			}
-			// A null value here throws NullReferenceException, since value.sdt is read without a
-			// check.
+			// A null value here is ignored, as an absent member is.
 			set { 
-				sdt.gxTpr_Condicoespagamento = value.sdt;
+				if ( value != null ) sdt.gxTpr_Condicoespagamento = value.sdt;
 			}
 		}
 

@@ -332,8 +332,8 @@ namespace GeneXus.Programs.frentecaixa
 					return null;
 			}
 			set {
-				 // A null value here throws, because value.sdt is dereferenced.
-				 sdt.gxTpr_Condicoespagamento = value.sdt;
+				 // A null value here is ignored, as an absent member is.
+				 if ( value != null ) sdt.gxTpr_Condicoespagamento = value.sdt;
 			}
 		}
 		#endregion

@@ -242,8 +242,8 @@ namespace GeneXus.Programs.frentecaixa
 				return null;
 			}
 			set { 
-				// A null value here throws, since value.sdt is read without a check.
-				sdt.gxTpr_Financeiromeio = value.sdt;
+				// A null value here is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Financeiromeio = value.sdt;
 			}
 		}
 		
@@ -259,7 +259,7 @@ namespace GeneXus.Programs.frentecaixa
 			set { 
 				// Copies the incoming items into the existing cheque collection of sdt rather than
 				// replacing the collection object.
-				value.LoadCollection(sdt.gxTpr_Financeirocheques);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Financeirocheques);
 			}
 		}
 		

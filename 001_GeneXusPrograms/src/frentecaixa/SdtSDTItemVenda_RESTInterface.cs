@@ -40,8 +40,8 @@ namespace GeneXus.Programs.frentecaixa
 			}
 
 			set { 
-				 // A null product in the payload makes value.sdt throw here.
-				 sdt.gxTpr_Produto = value.sdt;
+				 // A null product in the payload is ignored here.
+				 if ( value != null ) sdt.gxTpr_Produto = value.sdt;
 			}
 		}
 

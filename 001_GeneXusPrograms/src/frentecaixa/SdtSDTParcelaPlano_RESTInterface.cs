@@ -103,7 +103,7 @@ namespace GeneXus.Programs.frentecaixa {
          }
 
          set {
-            sdt.gxTpr_Parcelaplano = value.sdt;
+            if ( value != null ) sdt.gxTpr_Parcelaplano = value.sdt;
          }
 
       }

@@ -164,8 +164,8 @@ namespace GeneXus.Programs.frentecaixa
 
          set {
             // Takes the wrapped address from the incoming value. A null address in the payload is
-            // not guarded here, and value.sdt is read directly.
-            sdt.gxTpr_Participanteenderecoentrega = value.sdt;
+            // ignored here, as an absent one is.
+            if ( value != null ) sdt.gxTpr_Participanteenderecoentrega = value.sdt;
          }
 
       }
@@ -187,7 +187,7 @@ namespace GeneXus.Programs.frentecaixa
          }
 
          set {
-            sdt.gxTpr_Participanteenderecocobranca = value.sdt;
+            if ( value != null ) sdt.gxTpr_Participanteenderecocobranca = value.sdt;
          }
 
       }

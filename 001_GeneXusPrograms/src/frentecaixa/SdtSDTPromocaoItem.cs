@@ -416,9 +416,8 @@ namespace GeneXus.Programs.frentecaixa {
             return new SdtSDTPromocao_RESTInterface(sdt.gxTpr_Promocao) ; else return null;
          }
          set {
-            // A null value sent for Promocao throws NullReferenceException here, because value.sdt
-            // is read without a check.
-            sdt.gxTpr_Promocao = value.sdt;
+            // A null value sent for Promocao is ignored here, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Promocao = value.sdt;
          }
 
       }
@@ -435,8 +434,8 @@ namespace GeneXus.Programs.frentecaixa {
 
          set {
             // Items are loaded into the record's own collection, which the gxTpr_Campanhas getter
-            // creates if needed. A null value throws.
-            value.LoadCollection(sdt.gxTpr_Campanhas);
+            // creates if needed. A null value is ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Campanhas);
          }
 
       }

@@ -199,8 +199,8 @@ namespace GeneXus.Programs.frentecaixa
 
          set {
             // Installments are loaded into the live collection, which the getter creates on first
-            // use. A null incoming value is not guarded against here.
-            value.LoadCollection(sdt.gxTpr_Parcelasareceber) ;
+            // use. A null incoming value is ignored here.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Parcelasareceber) ;
          }
 
       }

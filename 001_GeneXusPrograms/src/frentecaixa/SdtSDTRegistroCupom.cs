@@ -229,7 +229,7 @@ namespace GeneXus.Programs.frentecaixa {
 					return null;
 			}
 			set {
-				sdt.gxTpr_Transacao = value.sdt;
+				if ( value != null ) sdt.gxTpr_Transacao = value.sdt;
 			}
 		}
 		[DataMember(Name="Impresso", Order=1)]

@@ -56,9 +56,9 @@ namespace GeneXus.Programs.frentecaixa
 				return null;
 			}
 			set {
-				// A missing or null Transacao in the JSON is not guarded here, so value.sdt is
-				// read unchecked.
-				sdt.gxTpr_Transacao = value.sdt;
+				// A missing or null Transacao in the JSON leaves the linked transaction as it
+				// is.
+				if ( value != null ) sdt.gxTpr_Transacao = value.sdt;
 			}
 		}
 

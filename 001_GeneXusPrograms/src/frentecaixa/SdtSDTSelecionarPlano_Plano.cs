@@ -371,8 +371,8 @@ namespace GeneXus.Programs.frentecaixa
 				}
 			}
 			set { 
-				// If the incoming value is null, value.sdt throws.
-				sdt.gxTpr_Condicoes = value.sdt;
+				// A null value is ignored here, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Condicoes = value.sdt;
 			}
 		}
 		#endregion

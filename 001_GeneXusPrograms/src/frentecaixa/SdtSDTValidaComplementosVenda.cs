@@ -228,9 +228,8 @@ namespace GeneXus.Programs.frentecaixa {
          }
 
          set {
-            // A null value throws NullReferenceException here, because value.sdt is dereferenced
-            // before the assignment.
-            sdt.gxTpr_Documento = (SdtSDTDocumento)value.sdt;
+            // A null value is ignored here, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Documento = (SdtSDTDocumento)value.sdt;
          }
 
       }
@@ -250,7 +249,7 @@ namespace GeneXus.Programs.frentecaixa {
          }
 
          set {
-            sdt.gxTpr_Complementos = (SdtSDTComplementosVenda)value.sdt;
+            if ( value != null ) sdt.gxTpr_Complementos = (SdtSDTComplementosVenda)value.sdt;
          }
 
       }

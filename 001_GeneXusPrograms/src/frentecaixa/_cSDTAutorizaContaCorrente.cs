@@ -268,10 +268,9 @@ namespace GeneXus.Programs.frentecaixa
             }
          }
 
-         // A null incoming value throws a NullReferenceException here, because value.sdt is read
-         // without a check.
+         // A null incoming value is ignored here, as an absent member is.
          set {
-            sdt.gxTpr_Transacao = value.sdt;
+            if ( value != null ) sdt.gxTpr_Transacao = value.sdt;
          }
 
       }
@@ -291,7 +290,7 @@ namespace GeneXus.Programs.frentecaixa
          }
 
          set {
-            sdt.gxTpr_Financeiro = value.sdt;
+            if ( value != null ) sdt.gxTpr_Financeiro = value.sdt;
          }
 
       }
@@ -311,7 +310,7 @@ namespace GeneXus.Programs.frentecaixa
          }
 
          set {
-            sdt.gxTpr_Meio = value.sdt;
+            if ( value != null ) sdt.gxTpr_Meio = value.sdt;
          }
 
       }

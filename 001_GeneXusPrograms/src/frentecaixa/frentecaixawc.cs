@@ -312,7 +312,7 @@ namespace GeneXus.Programs.frentecaixa {
                return null ;
          }
          set {
-            sdt.gxTpr_Documento = value.sdt;
+            if ( value != null ) sdt.gxTpr_Documento = value.sdt;
          }
       }
 
@@ -328,7 +328,7 @@ namespace GeneXus.Programs.frentecaixa {
                return null ;
          }
          set {
-            sdt.gxTpr_Documentoitem = value.sdt;
+            if ( value != null ) sdt.gxTpr_Documentoitem = value.sdt;
          }
       }
 
@@ -869,7 +869,7 @@ namespace GeneXus.Programs.frentecaixa {
             // Incoming REST items are loaded into the list that sdt.gxTpr_Itens returns. Reading
             // that property first creates an empty list if there was none and marks Itens as no
             // longer null.
-            value.LoadCollection(sdt.gxTpr_Itens);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Itens);
          }
       }
 

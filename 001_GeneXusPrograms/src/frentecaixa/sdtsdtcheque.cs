@@ -238,7 +238,7 @@ namespace GeneXus.Programs.frentecaixa
 			set {
 				// The incoming items are loaded into the record's own list, which is created first
 				// if it is missing.
-				value.LoadCollection(sdt.gxTpr_Financeirocheques);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Financeirocheques);
 			}
 		}
 

@@ -239,7 +239,7 @@ namespace GeneXus.Programs.frentecaixa
 			set {
 				// The incoming wrapper's record is shared, not copied, so later changes through
 				// that wrapper show up in this city.
-				sdt.gxTpr_Cidadeunidadefederativa = value.sdt;
+				if ( value != null ) sdt.gxTpr_Cidadeunidadefederativa = value.sdt;
 			}
 		}
 		#endregion

@@ -626,8 +626,8 @@ namespace GeneXus.Programs.frentecaixa
          }
 
          set {
-            // Dereferences the incoming wrapper, so a null value here throws.
-            sdt.gxTpr_Enderecocidade = value.sdt;
+            // A null incoming wrapper is ignored, as an absent member is.
+            if ( value != null ) sdt.gxTpr_Enderecocidade = value.sdt;
          }
 
       }

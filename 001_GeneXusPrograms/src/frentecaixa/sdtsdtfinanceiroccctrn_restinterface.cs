@@ -77,8 +77,8 @@ namespace GeneXus.Programs.frentecaixa
 				else return null;
 			}
 			set { 
-				// Throws if the incoming Meio is null, since value.sdt is read without a check.
-				sdt.gxTpr_Meio = value.sdt;
+				// A null incoming Meio is ignored, as an absent member is.
+				if ( value != null ) sdt.gxTpr_Meio = value.sdt;
 			}
 		
 		}

@@ -175,9 +175,8 @@ namespace GeneXus.Programs.frentecaixa
          }
 
          set {
-            // A JSON null here becomes a call on a null value, so the member is expected to be
-            // omitted rather than sent as null.
-            sdt.gxTpr_Condicoespagamento = value.sdt;
+            // A JSON null here is ignored, so it acts the same as an omitted member.
+            if ( value != null ) sdt.gxTpr_Condicoespagamento = value.sdt;
          }
 
       }

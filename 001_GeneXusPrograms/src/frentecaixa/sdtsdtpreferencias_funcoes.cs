@@ -264,9 +264,9 @@ namespace GeneXus.Programs.frentecaixa
 			}
 
 			// The setter loads incoming items into the record's collection, creating it first
-			// through gxTpr_Preferidos; a null value throws.
+			// through gxTpr_Preferidos; a null value is ignored.
 			set {
-				value.LoadCollection(sdt.gxTpr_Preferidos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Preferidos);
 			}
 		}
 

@@ -54,10 +54,9 @@ namespace GeneXus.Programs.frentecaixa
 					return null;
 			}
 
-			// The setter reads value.sdt with no null check, so a null section on input throws
-			// instead of clearing the record's section.
+			// A null section on input is ignored instead of clearing the record's section.
 			set {
-				sdt.gxTpr_Buscaparticipante = value.sdt;
+				if ( value != null ) sdt.gxTpr_Buscaparticipante = value.sdt;
 			}
 		}
 
@@ -77,7 +76,7 @@ namespace GeneXus.Programs.frentecaixa
 			}
 
 			set {
-				sdt.gxTpr_Cancelamento = value.sdt;
+				if ( value != null ) sdt.gxTpr_Cancelamento = value.sdt;
 			}
 		}
 
@@ -93,7 +92,7 @@ namespace GeneXus.Programs.frentecaixa
 			}
 
 			set {
-				sdt.gxTpr_Funcoes = value.sdt;
+				if ( value != null ) sdt.gxTpr_Funcoes = value.sdt;
 			}
 		}
 
@@ -109,7 +108,7 @@ namespace GeneXus.Programs.frentecaixa
 			}
 
 			set {
-				sdt.gxTpr_Buscaproduto = value.sdt;
+				if ( value != null ) sdt.gxTpr_Buscaproduto = value.sdt;
 			}
 		}
 
@@ -125,7 +124,7 @@ namespace GeneXus.Programs.frentecaixa
 			}
 
 			set {
-				sdt.gxTpr_Buscausuario = value.sdt;
+				if ( value != null ) sdt.gxTpr_Buscausuario = value.sdt;
 			}
 		}
 
@@ -141,7 +140,7 @@ namespace GeneXus.Programs.frentecaixa
 			}
 
 			set {
-				sdt.gxTpr_Filtros = value.sdt;
+				if ( value != null ) sdt.gxTpr_Filtros = value.sdt;
 			}
 		}
 
@@ -157,7 +156,7 @@ namespace GeneXus.Programs.frentecaixa
 			}
 
 			set {
-				sdt.gxTpr_Buscadav = value.sdt;
+				if ( value != null ) sdt.gxTpr_Buscadav = value.sdt;
 			}
 		}
 
@@ -173,7 +172,7 @@ namespace GeneXus.Programs.frentecaixa
 			}
 
 			set {
-				sdt.gxTpr_Buscaindicador = value.sdt;
+				if ( value != null ) sdt.gxTpr_Buscaindicador = value.sdt;
 			}
 		}
 
@@ -193,7 +192,7 @@ namespace GeneXus.Programs.frentecaixa
 			}
 
 			set {
-				sdt.gxTpr_Item = value.sdt;
+				if ( value != null ) sdt.gxTpr_Item = value.sdt;
 			}
 		}
 
@@ -209,7 +208,7 @@ namespace GeneXus.Programs.frentecaixa
 			}
 
 			set {
-				sdt.gxTpr_Buscatabela = value.sdt;
+				if ( value != null ) sdt.gxTpr_Buscatabela = value.sdt;
 			}
 		}
 
@@ -225,7 +224,7 @@ namespace GeneXus.Programs.frentecaixa
 			}
 
 			set {
-				sdt.gxTpr_Buscalote = value.sdt;
+				if ( value != null ) sdt.gxTpr_Buscalote = value.sdt;
 			}
 		}
 
@@ -241,7 +240,7 @@ namespace GeneXus.Programs.frentecaixa
 			}
 
 			set {
-				sdt.gxTpr_Buscatransportadora = value.sdt;
+				if ( value != null ) sdt.gxTpr_Buscatransportadora = value.sdt;
 			}
 		}
 
@@ -257,7 +256,7 @@ namespace GeneXus.Programs.frentecaixa
 			}
 
 			set {
-				sdt.gxTpr_Recebimento = value.sdt;
+				if ( value != null ) sdt.gxTpr_Recebimento = value.sdt;
 			}
 		}
 
@@ -273,7 +272,7 @@ namespace GeneXus.Programs.frentecaixa
 			}
 
 			set {
-				sdt.gxTpr_Buscaendereco = value.sdt;
+				if ( value != null ) sdt.gxTpr_Buscaendereco = value.sdt;
 			}
 		}
 

@@ -208,9 +208,9 @@ namespace GeneXus.Programs.frentecaixa {
          }
 
          set {
-            // The setter reads value.sdt without a null check, so a client that sends this member
-            // explicitly as null will fail here.
-            sdt.gxTpr_Produtomoeda = (SdtSDTMoeda)value.sdt;
+            // If a client sends this member explicitly as null, it is ignored, as an absent
+            // member is.
+            if ( value != null ) sdt.gxTpr_Produtomoeda = (SdtSDTMoeda)value.sdt;
          }
       }
 
@@ -227,7 +227,7 @@ namespace GeneXus.Programs.frentecaixa {
          }
 
          set {
-            sdt.gxTpr_Produtotipoentrega = (SdtSDTTipoEntrega)value.sdt;
+            if ( value != null ) sdt.gxTpr_Produtotipoentrega = (SdtSDTTipoEntrega)value.sdt;
          }
       }
 

@@ -264,7 +264,7 @@ namespace GeneXus.Programs.html
          // The received items are loaded into the collection sdt already holds; gxTpr_Atributos
          // itself is never reassigned.
          set { 
-          value.LoadCollection(sdt.gxTpr_Atributos);
+          if ( value != null ) value.LoadCollection(sdt.gxTpr_Atributos);
          }
       }
 
@@ -309,7 +309,7 @@ namespace GeneXus.Programs.html
          }
 
          set { 
-          value.LoadCollection(sdt.gxTpr_Descendentes);
+          if ( value != null ) value.LoadCollection(sdt.gxTpr_Descendentes);
          }
       }
 

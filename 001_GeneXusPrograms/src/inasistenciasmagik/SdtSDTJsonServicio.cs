@@ -249,7 +249,7 @@ namespace GeneXus.Programs.inasistenciasmagik
 				if (sdt.ShouldSerializegxTpr_Mapeoinasistencia_GxSimpleCollection_Json()) return new GxGenericCollection<SdtSDTJsonServicio_MapeoInasistenciaItem_RESTInterface>(sdt.gxTpr_Mapeoinasistencia); else return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Mapeoinasistencia);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Mapeoinasistencia);
 			}
 		}
 

@@ -200,9 +200,9 @@ namespace GeneXus.Programs.integracionbcu
 				if (sdt.ShouldSerializegxTpr_Respuestastatus_Json()) return new SdtSDTCotizacionDados_respuestastatus_RESTInterface(sdt.gxTpr_Respuestastatus);
 				else return null;
 			}
-			// A null value here throws, because value.sdt is read without a check.
+			// A null value is ignored here, as an absent member is.
 			set { 
-				sdt.gxTpr_Respuestastatus=value.sdt;
+				if ( value != null ) sdt.gxTpr_Respuestastatus=value.sdt;
 			}
 		}
 
@@ -217,7 +217,7 @@ namespace GeneXus.Programs.integracionbcu
 			set { 
 				// Entries are loaded into the existing list, created on demand by the getter,
 				// instead of replacing it.
-				value.LoadCollection(sdt.gxTpr_Datoscotizaciones);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Datoscotizaciones);
 			}
 		}
 		public SdtSDTCotizacionDados sdt

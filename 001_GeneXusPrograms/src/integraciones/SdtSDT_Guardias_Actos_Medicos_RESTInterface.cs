@@ -54,9 +54,9 @@ namespace GeneXus.Programs.integraciones
             }
          }
          set {
-            // Incoming items are loaded into the existing collection on the wrapped sdt, so a null
-            // value here would throw.
-            value.LoadCollection(sdt.gxTpr_Guardias);
+            // Incoming items are loaded into the existing collection on the wrapped sdt; a null
+            // value here is ignored, as an absent member is.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Guardias);
          }
       }
 
@@ -76,7 +76,7 @@ namespace GeneXus.Programs.integraciones
             }
          }
          set {
-            value.LoadCollection(sdt.gxTpr_Guardias_pool);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Guardias_pool);
          }
       }
 

@@ -318,9 +318,8 @@ namespace GeneXus.Programs.integraciones
 				return null;
 			}
 			set { 
-				// The setter reads value.sdt directly, so the JSON must not carry an explicit null
-				// for Funcionario.
-				sdt.gxTpr_Funcionario = value.sdt;
+				// An explicit null for Funcionario is ignored and leaves the member as it is.
+				if ( value != null ) sdt.gxTpr_Funcionario = value.sdt;
 			}
 		}
 

@@ -239,10 +239,10 @@ namespace GeneXus.Programs.integraciones
                return null;
          }
 
-         // A null incoming value would throw here. The wrapped details instance is shared with the
+         // A null incoming value is ignored here. The wrapped details instance is shared with the
          // wrapper, not copied.
          set {
-            sdt.gxTpr_Datos_auxiliares_func = value.sdt;
+            if ( value != null ) sdt.gxTpr_Datos_auxiliares_func = value.sdt;
          }
 
       }

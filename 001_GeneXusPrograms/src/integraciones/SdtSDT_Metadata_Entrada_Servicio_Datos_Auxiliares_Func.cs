@@ -448,9 +448,9 @@ namespace GeneXus.Programs.integraciones
          }
 
          // Items are loaded into the existing or lazily created list rather than replacing it. A
-         // null incoming value would throw here.
+         // null incoming value is ignored here, as an absent member is.
          set {
-            value.LoadCollection(sdt.gxTpr_Att_adicionales);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Att_adicionales);
          }
 
       }

@@ -189,8 +189,8 @@ namespace GeneXus.Programs.integraciones
 			}
 			set {
 				// Items are loaded into the existing list rather than replacing it; a null value
-				// here throws.
-				value.LoadCollection(sdt.gxTpr_Data);
+				// here is ignored, as an absent member is.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Data);
 			}
 		}
 		[DataMember( Name = "total", Order = 1 )]

@@ -536,7 +536,7 @@ namespace GeneXus.Programs.integraciones
          }
          set {
             // Items are appended into the getter-created collection of the wrapped shift.
-            value.LoadCollection(sdt.gxTpr_Discriminacion_horas);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Discriminacion_horas);
          }
       }
 

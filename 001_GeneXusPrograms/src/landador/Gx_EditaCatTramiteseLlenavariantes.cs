@@ -734,7 +734,7 @@ using GeneXus.Utils;
          set {
             // Incoming items go into the collection returned by sdt.gxTpr_Variante. That getter
             // creates an empty collection when none exists, so the load target is never null.
-            value.LoadCollection(sdt.gxTpr_Variante);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Variante);
          }
       }
 

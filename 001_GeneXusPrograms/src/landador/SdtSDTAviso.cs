@@ -910,7 +910,7 @@ namespace GeneXus.Programs.landador
 			set {
 				// Loads the items into the collection returned by the sdt getter, which creates
 				// that collection first if it is null.
-				value.LoadCollection(sdt.gxTpr_Temainteres);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Temainteres);
 			}
 		}
 	

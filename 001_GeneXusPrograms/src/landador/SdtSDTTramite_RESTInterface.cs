@@ -355,7 +355,7 @@ namespace GeneXus.Programs.landador {
       set {
         // Incoming items are loaded into the wrapped object's existing variant collection rather
         // than assigned over it.
-        value.LoadCollection(sdt.gxTpr_Variante);
+        if ( value != null ) value.LoadCollection(sdt.gxTpr_Variante);
       }
     }
 

@@ -213,7 +213,7 @@ namespace GeneXus.Programs.landador {
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Tipoobligacionrequisitos);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Tipoobligacionrequisitos);
 			}
 		}
 

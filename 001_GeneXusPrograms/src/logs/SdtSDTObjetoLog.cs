@@ -449,10 +449,9 @@ namespace GeneXus.Programs.logs
             }
          }
 
-         // value.sdt is dereferenced without a check, so a null value throws
-         // NullReferenceException.
+         // A null value is ignored and leaves Info as it is, as an absent member does.
          set {
-            sdt.gxTpr_Info = value.sdt;
+            if ( value != null ) sdt.gxTpr_Info = value.sdt;
          }
 
       }
@@ -472,7 +471,7 @@ namespace GeneXus.Programs.logs
          }
 
          set {
-            sdt.gxTpr_Trace = value.sdt;
+            if ( value != null ) sdt.gxTpr_Trace = value.sdt;
          }
 
       }
@@ -531,9 +530,9 @@ namespace GeneXus.Programs.logs
          }
 
          // The incoming items are loaded into sdt.gxTpr_Mensagens, which is created on demand. A
-         // null value throws.
+         // null value is ignored, as an absent member is.
          set {
-            value.LoadCollection(sdt.gxTpr_Mensagens);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Mensagens);
          }
 
       }
@@ -553,7 +552,7 @@ namespace GeneXus.Programs.logs
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Erros);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Erros);
          }
 
       }

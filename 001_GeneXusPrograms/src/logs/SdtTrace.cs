@@ -406,7 +406,7 @@ namespace GeneXus.Programs.logs
          // The incoming children are loaded into sdt.gxTpr_Descendentes. Each child is itself
          // deserialized through SdtTrace_RESTInterface, which gives recursion to any depth.
          set {
-            value.LoadCollection(sdt.gxTpr_Descendentes);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Descendentes);
          }
 
       }

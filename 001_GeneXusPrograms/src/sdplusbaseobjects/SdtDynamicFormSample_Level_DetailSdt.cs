@@ -220,7 +220,7 @@ public class SdtDynamicFormSample_Level_DetailSdt : GxUserType
          set {
             // Loads the incoming items into the wrapped record's list, which the getter creates if
             // absent, rather than swapping in a new list object.
-            value.LoadCollection(sdt.gxTpr_Dynamicformfields);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Dynamicformfields);
          }
 
       }

@@ -347,9 +347,9 @@ namespace GeneXus.Programs.sdplusbaseobjects
          }
 
          set {
-            // A null value throws here, since value.sdt is read without a check. Assigning marks
+            // A null value is ignored here and leaves Column1 as it is. Assigning marks
             // Column1 dirty in the wrapped item.
-            sdt.gxTpr_Column1 = value.sdt;
+            if ( value != null ) sdt.gxTpr_Column1 = value.sdt;
          }
 
       }
@@ -365,7 +365,7 @@ namespace GeneXus.Programs.sdplusbaseobjects
          }
 
          set {
-            sdt.gxTpr_Column2 = value.sdt;
+            if ( value != null ) sdt.gxTpr_Column2 = value.sdt;
          }
 
       }
@@ -381,7 +381,7 @@ namespace GeneXus.Programs.sdplusbaseobjects
          }
 
          set {
-            sdt.gxTpr_Column3 = value.sdt;
+            if ( value != null ) sdt.gxTpr_Column3 = value.sdt;
          }
 
       }
@@ -397,7 +397,7 @@ namespace GeneXus.Programs.sdplusbaseobjects
          }
 
          set {
-            sdt.gxTpr_Column4 = value.sdt;
+            if ( value != null ) sdt.gxTpr_Column4 = value.sdt;
          }
 
       }
@@ -413,7 +413,7 @@ namespace GeneXus.Programs.sdplusbaseobjects
          }
 
          set {
-            sdt.gxTpr_Column5 = value.sdt;
+            if ( value != null ) sdt.gxTpr_Column5 = value.sdt;
          }
 
       }

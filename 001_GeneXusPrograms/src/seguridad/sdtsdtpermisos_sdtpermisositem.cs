@@ -349,8 +349,8 @@ namespace GeneXus.Programs.seguridad
 
          set {
             // Loads the incoming items into the existing collection, creating it through the
-            // getter if needed; a null value throws here.
-            value.LoadCollection(sdt.gxTpr_Modulos);
+            // getter if needed; a null value is ignored here.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Modulos);
          }
 
       }

@@ -355,9 +355,9 @@ namespace GeneXus.Programs.servicios {
 				return null;
 			}
 			// Items are loaded into the record's list, which the getter creates if needed; a null
-			// value throws here.
+			// value is ignored here.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Percepciones);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Percepciones);
 			}
 		}
 
@@ -370,7 +370,7 @@ namespace GeneXus.Programs.servicios {
 				return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Deducciones);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Deducciones);
 			}
 		}
 

@@ -81,7 +81,7 @@ namespace GeneXus.Programs.servicios
 			set { 
 				 // Incoming items are loaded into the wrapped object's existing Pasos collection
 				 // rather than replacing it.
-				 value.LoadCollection(sdt.gxTpr_Pasos);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Pasos);
 			}
 		}
 

@@ -588,9 +588,9 @@ namespace GeneXus.Programs.webservices
 			}
 			// Loads the incoming items into the wrapped record's list through gxTpr_Acliviz. That
 			// getter creates the list when it is absent and clears the null flag, so a REST
-			// payload that carries ACLIVIZ always leaves a non-null list behind.
+			// payload that carries a non-null ACLIVIZ leaves a non-null list behind.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Acliviz);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Acliviz);
 			}
 		}
 
@@ -608,7 +608,7 @@ namespace GeneXus.Programs.webservices
 			// Loads the incoming items through gxTpr_Aultcon, which creates the list if needed and
 			// clears its null flag.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Aultcon);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aultcon);
 			}
 		}
 

@@ -244,7 +244,7 @@ namespace GeneXus.Programs.webservices {
 			}
 
 			set {
-				value.LoadCollection(sdt.gxTpr_Aregs);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aregs);
 			}
 		}
 

@@ -656,9 +656,9 @@ namespace GeneXus.Programs.webservices {
 
          // The incoming items are loaded into the collection owned by the wrapped object. The
          // getter on that object creates the collection if needed, so the target is never null,
-         // but value itself must be non-null.
+         // and a null value itself is ignored.
          set {
-            value.LoadCollection(sdt.gxTpr_Aagenda);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Aagenda);
          }
 
       }
@@ -957,10 +957,10 @@ namespace GeneXus.Programs.webservices {
             if ( sdt.ShouldSerializegxTpr_Aregs_GXBaseCollection_Json()) return new GxGenericCollection<SdtMZ0403STUSR_RESTInterface>(sdt.gxTpr_Aregs); else return null;
          }
 
-         // value must be non-null. Its items are loaded into the envelope's own list, which is
+         // A null value is ignored. Its items are loaded into the envelope's own list, which is
          // created on demand.
          set {
-            value.LoadCollection(sdt.gxTpr_Aregs);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Aregs);
          }
 
       }

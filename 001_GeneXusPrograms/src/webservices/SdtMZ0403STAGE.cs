@@ -253,8 +253,8 @@ namespace GeneXus.Programs.webservices {
          }
          set {
             // Fills the wrapped record's list through its getter, which allocates it and clears
-            // the null flag; a null value here would throw.
-            value.LoadCollection(sdt.gxTpr_Aageclientes);
+            // the null flag; a null value here is ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Aageclientes);
          }
       }
 

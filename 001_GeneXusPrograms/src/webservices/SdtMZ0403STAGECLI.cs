@@ -304,8 +304,8 @@ namespace GeneXus.Programs.webservices {
          }
          set {
             // Loads into the list the getter allocates, clearing its null flag; a null incoming
-            // value would throw.
-            value.LoadCollection(sdt.gxTpr_Aclientes);
+            // value is ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Aclientes);
          }
       }
 

@@ -216,7 +216,7 @@ namespace GeneXus.Programs.webservices
 		/// <summary>
 		/// EmitDefaultValue false, combined with a null return, drops AREGS from JSON when the list
 		/// is empty. The setter loads the incoming items into the existing collection, and a null
-		/// value throws.
+		/// value is ignored.
 		/// </summary>
 		[DataMember(Name="AREGS", Order=0, EmitDefaultValue=false)]
 		public GxGenericCollection<SdtMZ0403STCLIE_RESTInterface> gxTpr_Aregs
@@ -226,7 +226,7 @@ namespace GeneXus.Programs.webservices
 				else return null;
 			}
 			set { 
-				value.LoadCollection(sdt.gxTpr_Aregs);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aregs);
 			}
 		}
 

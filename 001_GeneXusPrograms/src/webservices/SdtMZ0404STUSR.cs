@@ -288,7 +288,7 @@ namespace GeneXus.Programs.webservices
 			// Incoming entries are loaded into the list from sdt.gxTpr_Aagenda, which creates it
 			// and clears its null flag first.
 			set {
-				 value.LoadCollection(sdt.gxTpr_Aagenda);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Aagenda);
 			}
 		}
 

@@ -218,7 +218,7 @@ namespace GeneXus.Programs.webservices
 			// Incoming users are loaded into the list obtained from sdt.gxTpr_Aregs, which creates
 			// it when missing.
 			set {
-				 value.LoadCollection(sdt.gxTpr_Aregs);
+				 if ( value != null ) value.LoadCollection(sdt.gxTpr_Aregs);
 			}
 		}
 

@@ -254,9 +254,9 @@ namespace GeneXus.Programs.webservices
 			}
 
 			// Incoming items are loaded into the wrapped list, which the getter creates if needed;
-			// a null value throws.
+			// a null value is ignored.
 			set {
-				value.LoadCollection(sdt.gxTpr_Aageclientes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aageclientes);
 			}
 
 		}

@@ -316,9 +316,9 @@ namespace GeneXus.Programs.webservices
 			}
 
 			// Items are copied into the wrapped list, which is created if absent; passing null
-			// throws.
+			// is ignored.
 			set {
-				value.LoadCollection(sdt.gxTpr_Aclientes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aclientes);
 			}
 
 		}

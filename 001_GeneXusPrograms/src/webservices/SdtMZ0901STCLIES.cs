@@ -263,7 +263,7 @@ namespace GeneXus.Programs.webservices
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Aregs);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aregs);
 			}
 		}
 

@@ -668,7 +668,7 @@ namespace GeneXus.Programs.webservices {
             // The incoming wrapper list is loaded into the record's own collection, which the
             // getter creates on demand and marks not-null, so the record keeps one collection
             // object instead of adopting the caller's.
-            value.LoadCollection(sdt.gxTpr_Acliviz);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Acliviz);
          }
       }
 
@@ -689,7 +689,7 @@ namespace GeneXus.Programs.webservices {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Aultcon);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Aultcon);
          }
       }
 

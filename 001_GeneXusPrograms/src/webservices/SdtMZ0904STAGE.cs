@@ -250,7 +250,7 @@ namespace GeneXus.Programs.webservices
 			set { 
 				// Incoming entries are loaded into the existing list obtained from the getter,
 				// which creates it if needed, rather than replacing it.
-				value.LoadCollection(sdt.gxTpr_Aageclientes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aageclientes);
 			}
 		}
 

@@ -303,7 +303,7 @@ namespace GeneXus.Programs.webservices
 			set { 
 				// Items are loaded into the list returned by the getter, which allocates one if it
 				// is null, rather than replacing the reference.
-				value.LoadCollection(sdt.gxTpr_Aclientes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aclientes);
 			}
 		}
 

@@ -297,8 +297,8 @@ namespace GeneXus.Programs.webservices
 			}
 			set {
 				// Loads incoming entries into the record's list, creating it if needed; a null
-				// value throws.
-				value.LoadCollection(sdt.gxTpr_Aagenda);
+				// value is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aagenda);
 			}
 		}
 

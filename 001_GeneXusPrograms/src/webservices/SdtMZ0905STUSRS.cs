@@ -213,9 +213,9 @@ namespace GeneXus.Programs.webservices
 				return null;
 			}
 			set {
-				// Incoming users are loaded into the existing list; a null value throws instead of
+				// Incoming users are loaded into the existing list; a null value is ignored instead of
 				// clearing it.
-				value.LoadCollection(sdt.gxTpr_Aregs);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aregs);
 			}
 		}
 

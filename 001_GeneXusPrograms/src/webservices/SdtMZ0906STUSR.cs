@@ -296,8 +296,8 @@ namespace GeneXus.Programs.webservices
 
                  set {
                      // Reading sdt.gxTpr_Aagenda creates the collection if needed, so the incoming
-                     // items always have a target. A null value throws here.
-                     value.LoadCollection(sdt.gxTpr_Aagenda);
+                     // items always have a target. A null value is ignored here.
+                     if ( value != null ) value.LoadCollection(sdt.gxTpr_Aagenda);
                  }
 
 	  }

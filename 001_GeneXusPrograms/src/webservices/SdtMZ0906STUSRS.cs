@@ -219,8 +219,8 @@ namespace GeneXus.Programs.webservices
 
                  set {
                      // Loads the incoming users into the collection that the getter creates on
-                     // demand; a null value would throw.
-                     value.LoadCollection(sdt.gxTpr_Aregs);
+                     // demand; a null value is ignored.
+                     if ( value != null ) value.LoadCollection(sdt.gxTpr_Aregs);
                  }
 
 	  }

@@ -726,7 +726,7 @@ namespace GeneXus.Programs.webservices
          // Loads the incoming items into the wrapped record's list. Reading sdt.gxTpr_Acliviz
          // first creates that list if it is missing and marks it present.
          set {
-            value.LoadCollection(sdt.gxTpr_Acliviz);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Acliviz);
          }
 
       }
@@ -751,7 +751,7 @@ namespace GeneXus.Programs.webservices
          // Items are loaded into the wrapped list, which is created on demand if it does not exist
          // yet.
          set {
-            value.LoadCollection(sdt.gxTpr_Aultcon);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Aultcon);
          }
 
       }

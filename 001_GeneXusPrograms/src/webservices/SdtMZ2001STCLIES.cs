@@ -219,8 +219,8 @@ namespace GeneXus.Programs.webservices
 
 			set {
 				// The incoming items are loaded into the reply's own list, which the getter
-				// creates when missing; a null value here throws.
-				value.LoadCollection(sdt.gxTpr_Aregs);
+				// creates when missing; a null value here is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aregs);
 			}
 		}
 

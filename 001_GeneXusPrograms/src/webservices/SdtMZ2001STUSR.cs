@@ -285,9 +285,9 @@ namespace GeneXus.Programs.webservices
 			}
 
 			// Entries are loaded into the existing list, which is created on demand. A null value
-			// throws.
+			// is ignored.
 			set {
-				value.LoadCollection(sdt.gxTpr_Aagenda);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aagenda);
 			}
 		}
 

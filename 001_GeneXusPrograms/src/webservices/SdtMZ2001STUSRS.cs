@@ -221,9 +221,9 @@ namespace GeneXus.Programs.webservices
 					return null;
 			}
 
-			// Users are appended into the existing list. A null value throws.
+			// Users are appended into the existing list. A null value is ignored.
 			set {
-				value.LoadCollection(sdt.gxTpr_Aregs);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aregs);
 			}
 		}
 

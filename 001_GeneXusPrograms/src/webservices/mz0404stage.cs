@@ -249,7 +249,7 @@ namespace GeneXus.Programs.webservices
 			set {
 				// Loads entries into the wrapped list; reading sdt.gxTpr_Aageclientes creates it
 				// first when null.
-				value.LoadCollection((IGxCollection)(sdt.gxTpr_Aageclientes));
+				if ( value != null ) value.LoadCollection((IGxCollection)(sdt.gxTpr_Aageclientes));
 			}
 		}
 		[DataMember(Name = "CMESSAGE", Order = 1)]

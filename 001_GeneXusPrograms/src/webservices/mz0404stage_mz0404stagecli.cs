@@ -315,7 +315,7 @@ namespace GeneXus.Programs.webservices
 			set {
 				// Reading sdt.gxTpr_Aclientes creates the target list when null, so incoming
 				// entries always have somewhere to go.
-				value.LoadCollection((IGxCollection)(sdt.gxTpr_Aclientes));
+				if ( value != null ) value.LoadCollection((IGxCollection)(sdt.gxTpr_Aclientes));
 			}
 		}
 		[DataMember(Name = "CMESSAGE", Order = 1)]

@@ -635,7 +635,7 @@ namespace GeneXus.Programs.webservices {
 				// Incoming items are loaded into the collection returned by sdt.gxTpr_Aagenda,
 				// which is created on first access, so deserialization never writes into a null
 				// list.
-				value.LoadCollection(sdt.gxTpr_Aagenda);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aagenda);
 			}
 		}
 	
@@ -941,7 +941,7 @@ namespace GeneXus.Programs.webservices {
 			set {
 				// Entries are loaded into the collection created on demand by sdt.gxTpr_Aregs, so
 				// a STUSRS with no prior list can still receive users.
-				value.LoadCollection(sdt.gxTpr_Aregs);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aregs);
 			}
 		}
 	

@@ -757,7 +757,7 @@ namespace GeneXus.Programs.webservices {
 				// Incoming items are loaded into the collection returned by sdt.gxTpr_Acliviz.
 				// That getter creates the collection if needed and clears the null flag, so after
 				// deserialization the list is present even when it has no items.
-				value.LoadCollection(sdt.gxTpr_Acliviz);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Acliviz);
 			}
 		}
 
@@ -776,7 +776,7 @@ namespace GeneXus.Programs.webservices {
 			set { 
 				// Items are loaded into the lazily created AULTCON collection of the wrapped
 				// record, which also clears its null flag.
-				value.LoadCollection(sdt.gxTpr_Aultcon);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aultcon);
 			}
 		}
 

@@ -232,8 +232,8 @@ namespace GeneXus.Programs.webservices
 
 			set {
 				// Loads the incoming items into the record's own collection, which the gxTpr_Aregs
-				// getter creates if needed. A null value throws here.
-				value.LoadCollection(sdt.gxTpr_Aregs);
+				// getter creates if needed. A null value is ignored here.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aregs);
 			}
 		}
 

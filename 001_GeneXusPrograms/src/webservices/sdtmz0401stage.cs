@@ -257,9 +257,9 @@ namespace GeneXus.Programs.webservices
 				return sdt.ShouldSerializegxTpr_Aageclientes_GXBaseCollection_Json()? new GxGenericCollection<SdtMZ0401STAGECLI_RESTInterface>(sdt.gxTpr_Aageclientes) : null;
 			}
 			// Loads incoming items into the wrapped object's list, which the getter creates if
-			// needed. A null value from the request throws here.
+			// needed. A null value from the request is ignored here.
 			set {
-				value.LoadCollection(sdt.gxTpr_Aageclientes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aageclientes);
 			}
 		}
 

@@ -322,9 +322,9 @@ namespace GeneXus.Programs.webservices
 				return sdt.ShouldSerializegxTpr_Aclientes_GXBaseCollection_Json()? new GxGenericCollection<SdtMZ0401STCLI_RESTInterface>(sdt.gxTpr_Aclientes) : null;
 			}
 			// Copies items into the wrapped list, creating it if needed. A JSON null for ACLIENTES
-			// makes value null and throws.
+			// is ignored, as an absent member is.
 			set {
-				value.LoadCollection(sdt.gxTpr_Aclientes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aclientes);
 			}
 		}
 

@@ -738,10 +738,10 @@ namespace GeneXus.Programs.webservices
             return null;
          }
 
-         // The incoming value must be non-null. Items are loaded into the wrapped list, which the
+         // A null incoming value is ignored. Items are loaded into the wrapped list, which the
          // getter on sdt creates first if needed.
          set {
-            value.LoadCollection(sdt.gxTpr_Acliviz);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Acliviz);
          }
 
       }
@@ -756,7 +756,7 @@ namespace GeneXus.Programs.webservices
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Aultcon);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Aultcon);
          }
 
       }

@@ -288,9 +288,9 @@ namespace GeneXus.Programs.webservices
          }
 
          // Incoming items are loaded into the record's own list, which the read of
-         // sdt.gxTpr_Aagenda creates if needed. A null value throws here.
+         // sdt.gxTpr_Aagenda creates if needed. A null value is ignored here.
          set {
-            value.LoadCollection(sdt.gxTpr_Aagenda);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Aagenda);
          }
 
       }

@@ -214,10 +214,9 @@ namespace GeneXus.Programs.webservices
             return null ;
          }
 
-         // Items are copied into the record's own list. The setter does not guard against a null
-         // value.
+         // Items are copied into the record's own list. A null value is ignored.
          set {
-            value.LoadCollection(sdt.gxTpr_Aregs);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Aregs);
          }
 
       }

@@ -668,7 +668,7 @@ namespace GeneXus.Programs.webservices {
          set {
             // sdt.gxTpr_Acliviz creates the target collection when it is absent, so the load
             // always has somewhere to go. That access also clears the null flag.
-            value.LoadCollection(sdt.gxTpr_Acliviz);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Acliviz);
          }
 
       }
@@ -690,7 +690,7 @@ namespace GeneXus.Programs.webservices {
          set {
             // As with ACLIVIZ, reading sdt.gxTpr_Aultcon guarantees a target collection and clears
             // its null flag.
-            value.LoadCollection(sdt.gxTpr_Aultcon);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Aultcon);
          }
 
       }

@@ -251,9 +251,9 @@ namespace GeneXus.Programs.webservices
 				return null;
 			}
 			// The setter loads the incoming items into the list the record already owns, creating
-			// it if needed. A null value throws here.
+			// it if needed. A null value is ignored here.
 			set { 
-				value.LoadCollection(sdt.gxTpr_Aregs);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aregs);
 			}
 		}
 

@@ -673,8 +673,8 @@ namespace GeneXus.Programs.webservices {
 
 			set { 
 				// Fills the record's own collection (created on demand by gxTpr_Acliviz) from the
-				// incoming list. A null ACLIVIZ in the request body is not guarded here.
-				value.LoadCollection(sdt.gxTpr_Acliviz);
+				// incoming list. A null ACLIVIZ in the request body is ignored here.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Acliviz);
 			}
 		}
 
@@ -691,7 +691,7 @@ namespace GeneXus.Programs.webservices {
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Aultcon);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aultcon);
 			}
 		}
 

@@ -771,7 +771,7 @@ namespace GeneXus.Programs.webservices
 			set {
 				// Loads the items into the collection returned by sdt.gxTpr_Acliviz, which that
 				// getter creates if missing and flags as non-null.
-				value.LoadCollection(sdt.gxTpr_Acliviz);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Acliviz);
 			}
 		}
 
@@ -788,7 +788,7 @@ namespace GeneXus.Programs.webservices
 			set {
 				// Fills the live collection obtained from sdt.gxTpr_Aultcon, creating it if
 				// needed.
-				value.LoadCollection(sdt.gxTpr_Aultcon);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aultcon);
 			}
 		}
 

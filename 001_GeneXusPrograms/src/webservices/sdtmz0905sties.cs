@@ -251,9 +251,9 @@ namespace GeneXus.Programs.webservices {
          }
 
          // Items are loaded into the wrapped list, and the list is created if absent. A null value
-         // here would throw.
+         // here is ignored.
          set {
-             value.LoadCollection(sdt.gxTpr_Aregs);
+             if ( value != null ) value.LoadCollection(sdt.gxTpr_Aregs);
          }
 
       }

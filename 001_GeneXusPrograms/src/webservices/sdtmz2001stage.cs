@@ -285,9 +285,9 @@ namespace GeneXus.Programs.webservices
          }
 
          // Items are loaded into the collection from the getter, which creates it if needed; a
-         // null value throws here.
+         // null value is ignored here.
          set {
-            value.LoadCollection(sdt.gxTpr_Aageclientes);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Aageclientes);
          }
 
       }

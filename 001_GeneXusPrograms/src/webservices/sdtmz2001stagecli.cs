@@ -340,10 +340,10 @@ namespace GeneXus.Programs.webservices
             return null ;
          }
 
-         // The getter builds the target list when needed; a null value causes a null reference
+         // The getter builds the target list when needed; a null value is ignored
          // here.
          set {
-            value.LoadCollection(sdt.gxTpr_Aclientes);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Aclientes);
          }
 
       }

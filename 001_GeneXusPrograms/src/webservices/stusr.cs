@@ -310,7 +310,7 @@ namespace GeneXus.Programs.webservices
 			}
 			// Entries are loaded into the wrapped record's list, which is created first if needed.
 			set{
-				value.LoadCollection(sdt.gxTpr_Aagenda);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aagenda);
 			}
 		}
 

@@ -236,7 +236,7 @@ namespace GeneXus.Programs.webservices
 			// Entries are appended through the wrapped record's getter, which creates the list if
 			// needed.
 			set{
-				value.LoadCollection(sdt.gxTpr_Aregs);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aregs);
 			}
 		}
 

@@ -263,7 +263,7 @@ namespace GeneXus.Programs.webservices {
          set {
             // The incoming items are loaded into the existing list, which the getter creates on
             // demand, rather than replacing the list object.
-            value.LoadCollection(sdt.gxTpr_Aageclientes);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Aageclientes);
          }
 
       }

@@ -334,7 +334,7 @@ namespace GeneXus.Programs.webservices {
          set {
             // Items are copied into the list obtained through the flag-clearing getter. After a
             // REST write, ACLIENTES therefore counts as set even when no items arrive.
-            value.LoadCollection(sdt.gxTpr_Aclientes);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Aclientes);
          }
 
       }

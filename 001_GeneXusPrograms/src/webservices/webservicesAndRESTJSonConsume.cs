@@ -1102,7 +1102,7 @@ namespace GeneXus.Programs.webservices
 				// Incoming items are loaded into the list returned by sdt.gxTpr_Aregs, which
 				// creates that list when it is null, so a REST payload fills the wrapped record's
 				// own collection rather than replacing it.
-				value.LoadCollection(sdt.gxTpr_Aregs) ;
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aregs) ;
 			}
 
 		}

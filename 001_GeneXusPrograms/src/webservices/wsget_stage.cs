@@ -336,9 +336,9 @@ namespace GeneXus.Programs.webservices
 			}
 
 			set {
-				// value must not be null. Items are loaded into the existing list, which the
+				// A null value is ignored. Items are loaded into the existing list, which the
 				// getter creates if it is missing.
-				value.LoadCollection(sdt.gxTpr_Aclientes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aclientes);
 			}
 		}
 
@@ -678,9 +678,9 @@ namespace GeneXus.Programs.webservices
 			}
 
 			set {
-				// value must not be null. Items are loaded into the list that the getter creates
+				// A null value is ignored. Items are loaded into the list that the getter creates
 				// on demand.
-				value.LoadCollection(sdt.gxTpr_Aageclientes);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Aageclientes);
 			}
 		}
 

@@ -41,7 +41,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// The getter wraps the collection in a new wrapper on every call. The setter loads value's
-		/// items into sdt's collection, which sdt creates if absent, so value must not be null.
+		/// items into sdt's collection, which sdt creates if absent; a null value is ignored.
 		/// </summary>
 		[DataMember( Name="Parameters" , Order=1 )]
 		public GxGenericCollection<SdtGXqueryParameter_RESTInterface> gxTpr_Parameters
@@ -51,7 +51,7 @@ namespace GeneXus.Programs
 			}
 
 			set { 
-				value.LoadCollection(sdt.gxTpr_Parameters);
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Parameters);
 			}
 
 		}

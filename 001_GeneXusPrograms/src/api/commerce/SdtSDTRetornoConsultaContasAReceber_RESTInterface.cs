@@ -29,8 +29,8 @@ namespace GeneXus.Programs.api.commerce
      
          set {
             // Copies the incoming items into the existing record collection instead of replacing
-            // it; a JSON null here would make value null and throw.
-            value.LoadCollection( sdt.gxTpr_Livre);
+            // it; a JSON null here makes value null and is ignored.
+            if ( value != null ) value.LoadCollection( sdt.gxTpr_Livre);
          }
       
       }

@@ -251,8 +251,8 @@ namespace GeneXus.Programs.api.commerce {
             }
             set {
                 // Copies the incoming items into the existing collection rather than replacing it.
-                // The value must not be null.
-                value.LoadCollection(sdt.gxTpr_Livre);
+                // A null value is ignored.
+                if ( value != null ) value.LoadCollection(sdt.gxTpr_Livre);
             }
         }
 

@@ -273,8 +273,8 @@ namespace GeneXus.Programs.api.commerce {
 
          set {
             // Loads the items into sdt.gxTpr_Livre, which may be created on the spot; a null value
-            // would throw here.
-            value.LoadCollection(sdt.gxTpr_Livre);
+            // is ignored.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Livre);
          }
 
       }

@@ -264,8 +264,8 @@ namespace GeneXus.Programs.api.commerce {
          }
 
          set {
-            // A null value throws here; otherwise the items go into sdt.gxTpr_Devolucao.
-            value.LoadCollection(sdt.gxTpr_Devolucao);
+            // A null value is ignored; otherwise the items go into sdt.gxTpr_Devolucao.
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Devolucao);
          }
 
       }

@@ -231,8 +231,8 @@ namespace GeneXus.Programs.api.commerce
 			}
 			set {
 				// Incoming items are loaded into the underlying collection, which the getter
-				// creates on demand. A null value here would throw.
-				value.LoadCollection(sdt.gxTpr_Livre);
+				// creates on demand. A null value here is ignored.
+				if ( value != null ) value.LoadCollection(sdt.gxTpr_Livre);
 			}	
 		}
 

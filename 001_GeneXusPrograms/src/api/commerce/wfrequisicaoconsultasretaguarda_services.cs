@@ -88,9 +88,9 @@ namespace GeneXus.Programs.api.commerce{
 			}
 
 			// Copies the incoming items into the wrapped object's existing collection rather than
-			// replacing it; a null value would throw here.
+			// replacing it; a null value is ignored.
 			set { 
- 				value.LoadCollection(sdt.gxTpr_Parametros);
+ 				if ( value != null ) value.LoadCollection(sdt.gxTpr_Parametros);
 			}
 		}	                        		
 	

@@ -823,7 +823,7 @@ namespace GeneXus.Programs.pqrsf_back.parametria {
          }
 
          set {
-            value.LoadCollection(sdt.gxTpr_Tipo);
+            if ( value != null ) value.LoadCollection(sdt.gxTpr_Tipo);
          }
 
       }
