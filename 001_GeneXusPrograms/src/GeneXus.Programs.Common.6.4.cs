@@ -692,8 +692,8 @@ namespace GeneXus.Programs {
 				return new GeneXus.Utils.GxDatetimeString(gxTv_SdtCampanhaPromocao_Campanhapromocaoinclusaodatahora).value ;
 			}
 
-			// This setter does not call SetDirty. A date that arrives through XML or SOAP is
-			// therefore not reported as dirty, unlike a value set through the DateTime property.
+			// This setter calls SetDirty. A date that arrives through XML or SOAP is therefore
+			// reported as dirty, like a value set through the DateTime property.
 			set {
 				sdtIsNull = 0;
 				// Both a null or empty string and the runtime's null marker map back to
@@ -702,6 +702,7 @@ namespace GeneXus.Programs {
 					gxTv_SdtCampanhaPromocao_Campanhapromocaoinclusaodatahora = (DateTime)(DateTime.MinValue);
 				else
 					gxTv_SdtCampanhaPromocao_Campanhapromocaoinclusaodatahora = DateTime.Parse( value);
+				SetDirty("Campanhapromocaoinclusaodatahora");
 			}
 
 		}
@@ -740,6 +741,7 @@ namespace GeneXus.Programs {
 					gxTv_SdtCampanhaPromocao_Campanhapromocaoalteracaodatahora = (DateTime)(DateTime.MinValue);
 				else
 					gxTv_SdtCampanhaPromocao_Campanhapromocaoalteracaodatahora = DateTime.Parse( value);
+				SetDirty("Campanhapromocaoalteracaodatahora");
 			}
 
 		}
@@ -794,6 +796,7 @@ namespace GeneXus.Programs {
 					gxTv_SdtCampanhaPromocao_Campanhapromocaodatainicio = (DateTime)(DateTime.MinValue);
 				else
 					gxTv_SdtCampanhaPromocao_Campanhapromocaodatainicio = DateTime.Parse( value);
+				SetDirty("Campanhapromocaodatainicio");
 			}
 
 		}
@@ -832,6 +835,7 @@ namespace GeneXus.Programs {
 					gxTv_SdtCampanhaPromocao_Campanhapromocaodatafim = (DateTime)(DateTime.MinValue);
 				else
 					gxTv_SdtCampanhaPromocao_Campanhapromocaodatafim = DateTime.Parse( value);
+				SetDirty("Campanhapromocaodatafim");
 			}
 
 		}

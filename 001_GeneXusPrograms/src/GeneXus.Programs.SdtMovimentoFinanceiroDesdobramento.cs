@@ -292,6 +292,7 @@ namespace GeneXus.Programs {
 					gxTv_SdtMovimentoFinanceiroDesdobramento_Movimentofinanceirodesdobramentodata = DateTime.MinValue;
 				else
 					gxTv_SdtMovimentoFinanceiroDesdobramento_Movimentofinanceirodesdobramentodata = DateTime.Parse( value);
+				SetDirty("Movimentofinanceirodesdobramentodata");
 			}
 
 		}

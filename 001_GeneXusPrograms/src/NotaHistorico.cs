@@ -239,10 +239,10 @@ namespace GeneXus.Programs
 					gxTv_SdtNota_Historico_Historicofecha = DateTime.MinValue;
 				else
 					gxTv_SdtNota_Historico_Historicofecha = DateTime.Parse( value);
-				// This setter sets Modified but, unlike the DateTime setter, does not call
-				// SetDirty. A date that arrives through XML is therefore not seen by
-				// UpdateDirties.
+				// This setter sets Modified and, like the DateTime setter, calls SetDirty. A
+				// date that arrives through XML is therefore seen by UpdateDirties.
 				gxTv_SdtNota_Historico_Modified = 1;
+				SetDirty("Historicofecha");
 			}
 
 		}

@@ -456,6 +456,7 @@ namespace GeneXus.Programs
 					gxTv_SdtTNUC002_ConfirmaEmail_Usrconfirmdathora = DateTime.Parse( value);
 				// Setting the value through its string form sets Modified to 1.
 				gxTv_SdtTNUC002_ConfirmaEmail_Modified = 1;
+				SetDirty("Usrconfirmdathora");
 			}
 
 		}

@@ -382,6 +382,7 @@ namespace GeneXus.Programs
 					gxTv_SdtAlmacenExistenciaMovimiento_Almacenmovimientofecha = DateTime.MinValue;
 				else
 					gxTv_SdtAlmacenExistenciaMovimiento_Almacenmovimientofecha = DateTime.Parse( value);
+				SetDirty("Almacenmovimientofecha");
 			}
 
 		}

@@ -462,6 +462,7 @@ namespace GeneXus.Programs {
 					gxTv_SdtAtualizacaoProgramada_Atualizacaoprogramadaagendamento = (DateTime)(DateTime.MinValue);
 				else
 					gxTv_SdtAtualizacaoProgramada_Atualizacaoprogramadaagendamento = (DateTime)(DateTime.Parse( value));
+				SetDirty("Atualizacaoprogramadaagendamento");
 			}
 
 		}

@@ -1034,6 +1034,7 @@ namespace GeneXus.Programs
 					gxTv_SdtAutorizacao_Autorizacaodatahora = DateTime.MinValue;
 				else
 					gxTv_SdtAutorizacao_Autorizacaodatahora = DateTime.Parse( value);
+				SetDirty("Autorizacaodatahora");
 			}
 		}
 

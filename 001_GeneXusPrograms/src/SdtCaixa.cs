@@ -830,6 +830,7 @@ namespace GeneXus.Programs
               gxTv_SdtCaixa_Caixadiadata = DateTime.MinValue;
            else
               gxTv_SdtCaixa_Caixadiadata = DateTime.Parse( value);
+           SetDirty("Caixadiadata");
         }
 
      }
@@ -880,6 +881,7 @@ namespace GeneXus.Programs
               gxTv_SdtCaixa_Caixadatafiscal = DateTime.MinValue;
            else
               gxTv_SdtCaixa_Caixadatafiscal = DateTime.Parse( value);
+           SetDirty("Caixadatafiscal");
         }
 
      }

@@ -506,8 +506,8 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// XML and SOAP form of CitaFecha. DateTime.MinValue is the empty date and is read as null. A
-      /// null, empty or GxDateString.NullValue string is stored back as MinValue. Unlike
-      /// gxTpr_Citafecha, this setter does not mark the field dirty.
+      /// null, empty or GxDateString.NullValue string is stored back as MinValue. Like
+      /// gxTpr_Citafecha, this setter marks the field dirty.
       /// </summary>
       [SoapElement(ElementName = "CitaFecha" )]
       [XmlElement(ElementName = "CitaFecha" , IsNullable=true )]
@@ -525,6 +525,7 @@ namespace GeneXus.Programs
                gxTv_SdtCita_Citafecha = DateTime.MinValue;
             else
                gxTv_SdtCita_Citafecha = DateTime.Parse(value);
+            SetDirty("Citafecha");
          }
 
       }
@@ -546,7 +547,7 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// XML and SOAP form of CitaHora, with the same MinValue-as-null rule and no dirty mark.
+      /// XML and SOAP form of CitaHora, with the same MinValue-as-null rule and dirty mark.
       /// </summary>
       [SoapElement(ElementName = "CitaHora" )]
       [XmlElement(ElementName = "CitaHora" , IsNullable=true )]
@@ -564,6 +565,7 @@ namespace GeneXus.Programs
                gxTv_SdtCita_Citahora = DateTime.MinValue;
             else
                gxTv_SdtCita_Citahora = DateTime.Parse(value);
+            SetDirty("Citahora");
          }
 
       }

@@ -271,8 +271,8 @@ namespace GeneXus.Programs
             return  new GxDateString(gxTv_SdtCita_Fotos_Citafotosfecha).value ;
          }
 
-         // Unlike the DateTime setter, this one marks the item modified but sets no per-field
-         // dirty flag, so a date set only through XML is not picked up by UpdateDirties.
+         // Like the DateTime setter, this one marks the item modified and sets the per-field
+         // dirty flag, so a date set only through XML is picked up by UpdateDirties.
          set {
             sdtIsNull = 0;
             // An empty string or the library's null marker stores MinValue. Any other text goes to
@@ -282,6 +282,7 @@ namespace GeneXus.Programs
             else
                gxTv_SdtCita_Fotos_Citafotosfecha = DateTime.Parse( value);
             gxTv_SdtCita_Fotos_Modified = 1;
+            SetDirty("Citafotosfecha");
          }
       }
 

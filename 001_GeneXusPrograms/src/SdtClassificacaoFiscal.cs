@@ -154,13 +154,14 @@ namespace GeneXus.Programs
 
 			// An empty string, null or GxDateString.NullValue all map back to DateTime.MinValue.
 			// Any other text goes through DateTime.Parse, which throws FormatException if the text
-			// is not a date. Unlike the DateTime property, this setter does not call SetDirty.
+			// is not a date. Like the DateTime property, this setter calls SetDirty.
 			set {
 				sdtIsNull = 0;
 				if (string.IsNullOrEmpty(value) || value == GxDateString.NullValue )
 					gxTv_SdtClassificacaoFiscal_Classificacaofiscaldatacadastro = DateTime.MinValue;
 				else
 					gxTv_SdtClassificacaoFiscal_Classificacaofiscaldatacadastro = DateTime.Parse( value);
+				SetDirty("Classificacaofiscaldatacadastro");
 			}
 
 		}
@@ -199,6 +200,7 @@ namespace GeneXus.Programs
 					gxTv_SdtClassificacaoFiscal_Classificacaofiscaldatavigenciainicial = DateTime.MinValue;
 				else
 					gxTv_SdtClassificacaoFiscal_Classificacaofiscaldatavigenciainicial = DateTime.Parse( value);
+				SetDirty("Classificacaofiscaldatavigenciainicial");
 			}
 
 		}
@@ -260,6 +262,7 @@ namespace GeneXus.Programs
 					gxTv_SdtClassificacaoFiscal_Classificacaofiscaldatavigenciafinal = DateTime.MinValue;
 				else
 					gxTv_SdtClassificacaoFiscal_Classificacaofiscaldatavigenciafinal = DateTime.Parse( value);
+				SetDirty("Classificacaofiscaldatavigenciafinal");
 			}
 
 		}

@@ -341,6 +341,7 @@ namespace GeneXus.Programs
 					gxTv_SdtClassificador_Classificadordatacadastro = DateTime.MinValue;
 				else
 					gxTv_SdtClassificador_Classificadordatacadastro = DateTime.Parse( value);
+				SetDirty("Classificadordatacadastro");
 			}
 		}
 

@@ -535,6 +535,7 @@ namespace GeneXus.Programs {
             {
                gxTv_SdtConfiguradorPoliticaPreco_Configuradorpoliticaprecodatacadastro = DateTime.Parse( value);
             }
+            SetDirty("Configuradorpoliticaprecodatacadastro");
          }
 
       }
@@ -584,6 +585,7 @@ namespace GeneXus.Programs {
             {
                gxTv_SdtConfiguradorPoliticaPreco_Configuradorpoliticaprecodatainicial = DateTime.Parse( value);
             }
+            SetDirty("Configuradorpoliticaprecodatainicial");
          }
 
       }
@@ -631,6 +633,7 @@ namespace GeneXus.Programs {
             {
                gxTv_SdtConfiguradorPoliticaPreco_Configuradorpoliticaprecodatafinal = DateTime.Parse( value);
             }
+            SetDirty("Configuradorpoliticaprecodatafinal");
          }
 
       }

@@ -611,6 +611,7 @@ namespace GeneXus.Programs
 					// rules and throws FormatException on text it cannot read.
 					gxTv_SdtConta_Contadatahoracadastro = (DateTime)(DateTime.Parse( value));
 				}
+				SetDirty("Contadatahoracadastro");
 			}
 		}
 

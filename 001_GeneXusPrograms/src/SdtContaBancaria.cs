@@ -600,7 +600,7 @@ namespace GeneXus.Programs
             return new GxDateString(gxTv_SdtContaBancaria_Contabancariadatacadastro).value ;
          }
 
-         // This setter does not call SetDirty, unlike the DateTime property below.
+         // This setter calls SetDirty, as the DateTime property below does.
          set {
             sdtIsNull = 0;
             // Null, empty or the framework's null-date text all become DateTime.MinValue. Any
@@ -610,6 +610,7 @@ namespace GeneXus.Programs
                gxTv_SdtContaBancaria_Contabancariadatacadastro = DateTime.MinValue;
             else
                gxTv_SdtContaBancaria_Contabancariadatacadastro = DateTime.Parse( value);
+            SetDirty("Contabancariadatacadastro");
          }
 
       }

@@ -1051,8 +1051,8 @@ namespace GeneXus.Programs
             return new GxDatetimeString(gxTv_SdtContaConfiguracao_Contacfgdatahoracadastro).value ;
          }
 
-         // This setter clears sdtIsNull but does not call SetDirty. A timestamp set through it
-         // reaches UpdateDirties only if the base class marks it some other way.
+         // This setter clears sdtIsNull and calls SetDirty, so a timestamp set through it
+         // reaches UpdateDirties.
          set {
             sdtIsNull = 0;
             // Three inputs count as empty. Anything else goes through DateTime.Parse, which uses
@@ -1062,6 +1062,7 @@ namespace GeneXus.Programs
                gxTv_SdtContaConfiguracao_Contacfgdatahoracadastro = DateTime.MinValue;
             else
                gxTv_SdtContaConfiguracao_Contacfgdatahoracadastro = DateTime.Parse( value);
+            SetDirty("Contacfgdatahoracadastro");
          }
 
       }
@@ -1109,6 +1110,7 @@ namespace GeneXus.Programs
                gxTv_SdtContaConfiguracao_Contacfgdatahoraatualizacao = DateTime.MinValue;
             else
                gxTv_SdtContaConfiguracao_Contacfgdatahoraatualizacao = DateTime.Parse( value);
+            SetDirty("Contacfgdatahoraatualizacao");
          }
 
       }

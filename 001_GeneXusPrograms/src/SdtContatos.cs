@@ -920,6 +920,7 @@ namespace GeneXus.Programs
 					gxTv_SdtContatos_Contatosdtaultatu = DateTime.MinValue;
 				else
 					gxTv_SdtContatos_Contatosdtaultatu = DateTime.Parse( value);
+				SetDirty("Contatosdtaultatu");
 			}
 		}
 
@@ -1031,6 +1032,7 @@ namespace GeneXus.Programs
 					gxTv_SdtContatos_Contatosultagenda = DateTime.MinValue;
 				else
 					gxTv_SdtContatos_Contatosultagenda = DateTime.Parse( value);
+				SetDirty("Contatosultagenda");
 			}
 		}
 

@@ -1186,7 +1186,7 @@ namespace GeneXus.Programs
 
 			// Empty input, or the runtime's null marker, maps back to MinValue. Other text goes
 			// through DateTime.Parse, which throws FormatException on unparseable input and uses
-			// the current culture. Unlike the DateTime property, this setter does not call
+			// the current culture. Like the DateTime property, this setter calls
 			// SetDirty.
 			set {
 				sdtIsNull = 0;
@@ -1194,6 +1194,7 @@ namespace GeneXus.Programs
 					gxTv_SdtCupom_Cupomdatahora = DateTime.MinValue;
 				else
 					gxTv_SdtCupom_Cupomdatahora = DateTime.Parse( value );
+				SetDirty("Cupomdatahora");
 			}
 
 		}
@@ -1271,6 +1272,7 @@ namespace GeneXus.Programs
 					gxTv_SdtCupom_Cupomdatahoraregistro = DateTime.MinValue;
 				else
 					gxTv_SdtCupom_Cupomdatahoraregistro = DateTime.Parse( value );
+				SetDirty("Cupomdatahoraregistro");
 			}
 
 		}

@@ -483,8 +483,8 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtCupomDescontoUso_Cupomdescontousoinclusaodatahora).value ;
 			}
 			set {
-				// This string setter stores the date but does not call SetDirty. The DateTime
-				// property below is the one that records the change.
+				// This string setter stores the date and calls SetDirty, as the DateTime
+				// property below does, so the change is recorded.
 				sdtIsNull = 0;
 				// Null, "" and GxDatetimeString.NullValue all map back to MinValue. Any other text
 				// goes through DateTime.Parse, which throws FormatException on malformed input and
@@ -493,6 +493,7 @@ namespace GeneXus.Programs
 					gxTv_SdtCupomDescontoUso_Cupomdescontousoinclusaodatahora = DateTime.MinValue;
 				else
 					gxTv_SdtCupomDescontoUso_Cupomdescontousoinclusaodatahora = DateTime.Parse(value);
+				SetDirty("Cupomdescontousoinclusaodatahora");
 			}
 
 		}
@@ -528,6 +529,7 @@ namespace GeneXus.Programs
 					gxTv_SdtCupomDescontoUso_Cupomdescontousoalteracaodatahora = DateTime.MinValue;
 				else
 					gxTv_SdtCupomDescontoUso_Cupomdescontousoalteracaodatahora = DateTime.Parse(value);
+				SetDirty("Cupomdescontousoalteracaodatahora");
 			}
 
 		}

@@ -874,6 +874,7 @@ public class SdtDocumentoFinanceiro : GxSilentTrnSdt
             // accepts throws FormatException.
             gxTv_SdtDocumentoFinanceiro_Documentofinanceirodatacriacao = DateTime.Parse( value);
          }
+         SetDirty("Documentofinanceirodatacriacao");
       }
 
    }
@@ -917,6 +918,7 @@ public class SdtDocumentoFinanceiro : GxSilentTrnSdt
          {
             gxTv_SdtDocumentoFinanceiro_Documentofinanceirodataemissao = DateTime.Parse( value);
          }
+         SetDirty("Documentofinanceirodataemissao");
       }
 
    }
@@ -956,6 +958,7 @@ public class SdtDocumentoFinanceiro : GxSilentTrnSdt
          {
             gxTv_SdtDocumentoFinanceiro_Documentofinanceirodatavencimento = DateTime.Parse( value);
          }
+         SetDirty("Documentofinanceirodatavencimento");
       }
 
    }
@@ -998,6 +1001,7 @@ public class SdtDocumentoFinanceiro : GxSilentTrnSdt
          {
             gxTv_SdtDocumentoFinanceiro_Documentofinanceirodatapagamento = DateTime.Parse( value);
          }
+         SetDirty("Documentofinanceirodatapagamento");
       }
 
    }

@@ -530,14 +530,15 @@ namespace GeneXus.Programs {
 
          // Null, empty, or GxDateString.NullValue all store DateTime.MinValue. Anything else goes
          // through DateTime.Parse, which follows the current culture and throws FormatException on
-         // text it cannot read. This setter does not call SetDirty, unlike
-         // gxTpr_Empresadatacadastro.
+         // text it cannot read. This setter calls SetDirty, as
+         // gxTpr_Empresadatacadastro does.
          set {
             sdtIsNull = 0;
             if (String.IsNullOrEmpty(value) || value == GxDateString.NullValue )
                gxTv_SdtEmpresa_Empresadatacadastro = DateTime.MinValue;
             else
                gxTv_SdtEmpresa_Empresadatacadastro = DateTime.Parse( value);
+            SetDirty("Empresadatacadastro");
          }
       }
 

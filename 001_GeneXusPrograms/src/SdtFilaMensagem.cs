@@ -332,6 +332,7 @@ namespace GeneXus.Programs
 					gxTv_SdtFilaMensagem_Filamensagemdatahoracadastro = DateTime.MinValue;
 				else
 					gxTv_SdtFilaMensagem_Filamensagemdatahoracadastro = DateTime.Parse( value);
+				SetDirty("Filamensagemdatahoracadastro");
 			}
 		}
 

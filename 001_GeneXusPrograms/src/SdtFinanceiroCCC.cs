@@ -686,6 +686,7 @@ namespace GeneXus.Programs {
                gxTv_SdtFinanceiroCCC_Financeirotransacaodatahorainicio = DateTime.MinValue;
             else
                gxTv_SdtFinanceiroCCC_Financeirotransacaodatahorainicio = DateTime.Parse( value);
+            SetDirty("Financeirotransacaodatahorainicio");
          }
 
       }

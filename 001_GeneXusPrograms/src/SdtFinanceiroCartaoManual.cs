@@ -747,14 +747,15 @@ namespace GeneXus.Programs {
             return new GxDatetimeString(gxTv_SdtFinanceiroCartaoManual_Financeirotransacaodatahorainicio).value ;
          }
 
-         // This setter does not call SetDirty, so a value that arrives through XML is not seen as
-         // changed by UpdateDirties.
+         // This setter calls SetDirty, so a value that arrives through XML is seen as changed by
+         // UpdateDirties.
          set {
             sdtIsNull = 0;
             if (String.IsNullOrEmpty(value) || value == GxDatetimeString.NullValue )
                gxTv_SdtFinanceiroCartaoManual_Financeirotransacaodatahorainicio = DateTime.MinValue;
             else
                gxTv_SdtFinanceiroCartaoManual_Financeirotransacaodatahorainicio = DateTime.Parse( value);
+            SetDirty("Financeirotransacaodatahorainicio");
          }
 
       }
@@ -922,11 +923,12 @@ namespace GeneXus.Programs {
 
          set {
             sdtIsNull = 0;
-            // Like the other _Nullable setters, this one does not call SetDirty.
+            // Like the other _Nullable setters, this one calls SetDirty.
             if (String.IsNullOrEmpty(value) || value == GxDateString.NullValue )
                gxTv_SdtFinanceiroCartaoManual_Financeirodataprimeira = DateTime.MinValue;
             else
                gxTv_SdtFinanceiroCartaoManual_Financeirodataprimeira = DateTime.Parse( value);
+            SetDirty("Financeirodataprimeira");
          }
 
       }

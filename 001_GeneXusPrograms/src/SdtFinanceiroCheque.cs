@@ -731,7 +731,7 @@ namespace GeneXus.Programs {
                 return new GxDatetimeString(gxTv_SdtFinanceiroCheque_Financeirotransacaodatahorainicio).value ;
           }
 
-          // This setter marks no field dirty, unlike the DateTime property below it.
+          // This setter marks the field dirty, as the DateTime property below it does.
           set {
              sdtIsNull = 0;
              // Both null or "" and the library's null marker clear the value to DateTime.MinValue;
@@ -742,6 +742,7 @@ namespace GeneXus.Programs {
                 gxTv_SdtFinanceiroCheque_Financeirotransacaodatahorainicio = DateTime.MinValue;
              else
                 gxTv_SdtFinanceiroCheque_Financeirotransacaodatahorainicio = DateTime.Parse(value);
+             SetDirty("Financeirotransacaodatahorainicio");
           }
 
        }
@@ -872,6 +873,7 @@ namespace GeneXus.Programs {
                 gxTv_SdtFinanceiroCheque_Financeirodataprimeira = DateTime.MinValue;
              else
                 gxTv_SdtFinanceiroCheque_Financeirodataprimeira = DateTime.Parse(value);
+             SetDirty("Financeirodataprimeira");
           }
 
        }
@@ -944,6 +946,7 @@ namespace GeneXus.Programs {
                 gxTv_SdtFinanceiroCheque_Financeirochequevencimento = DateTime.MinValue;
              else
                 gxTv_SdtFinanceiroCheque_Financeirochequevencimento = DateTime.Parse(value);
+             SetDirty("Financeirochequevencimento");
           }
 
        }

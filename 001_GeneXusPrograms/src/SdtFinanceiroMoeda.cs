@@ -437,12 +437,13 @@ namespace GeneXus.Programs {
 				sdtIsNull = 0;
 				// A null, an empty string or GxDatetimeString.NullValue all store
 				// DateTime.MinValue. Any other text goes through DateTime.Parse with the current
-				// culture, and text it cannot read throws FormatException. This setter does not
-				// call SetDirty.
+				// culture, and text it cannot read throws FormatException. This setter calls
+				// SetDirty.
 				if (string.IsNullOrEmpty(value) || value == GxDatetimeString.NullValue )
 					gxTv_SdtFinanceiroMoeda_Financeirotransacaodatahorainicio =DateTime.MinValue ;
 				else
 					gxTv_SdtFinanceiroMoeda_Financeirotransacaodatahorainicio = DateTime.Parse( value);
+				SetDirty("Financeirotransacaodatahorainicio");
 			}
 
 		}

@@ -628,6 +628,7 @@ namespace GeneXus.Programs {
 					gxTv_SdtFinanceiroPendencia_Financeirotransacaodatahorainicio = DateTime.MinValue;
 				else
 					gxTv_SdtFinanceiroPendencia_Financeirotransacaodatahorainicio = DateTime.Parse( value);
+				SetDirty("Financeirotransacaodatahorainicio");
 			}
 
 		}

@@ -245,8 +245,9 @@ namespace GeneXus.Programs
 					gxTv_SdtGastos_Movimientos_Gastosmovimientosfecha = DateTime.MinValue;
 				else
 					gxTv_SdtGastos_Movimientos_Gastosmovimientosfecha = DateTime.Parse( value);
-				// Unlike the DateTime property, this setter does not call SetDirty.
+				// Like the DateTime property, this setter calls SetDirty.
 				gxTv_SdtGastos_Movimientos_Modified = 1;
+				SetDirty("Gastosmovimientosfecha");
 			}
 		}
 

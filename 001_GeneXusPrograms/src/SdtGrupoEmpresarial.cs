@@ -363,12 +363,13 @@ namespace GeneXus.Programs {
          set {
             // Both an empty string and GxDateString.NullValue map back to MinValue, matching the
             // getter. Any other text goes through DateTime.Parse, which follows the current
-            // culture and throws FormatException on text it cannot read. This path does not call
+            // culture and throws FormatException on text it cannot read. This path calls
             // SetDirty.
             if (String.IsNullOrEmpty(value) || value == GxDateString.NullValue )
                gxTv_SdtGrupoEmpresarial_Grupoempresarialfecha = DateTime.MinValue;
             else
                gxTv_SdtGrupoEmpresarial_Grupoempresarialfecha = DateTime.Parse( value);
+            SetDirty("Grupoempresarialfecha");
          }
 
       }

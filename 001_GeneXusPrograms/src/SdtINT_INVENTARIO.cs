@@ -687,6 +687,7 @@ namespace GeneXus.Programs
 					gxTv_SdtINT_INVENTARIO_Inv_fechaenvio = DateTime.MinValue;
 				else
 					gxTv_SdtINT_INVENTARIO_Inv_fechaenvio = DateTime.Parse( value);
+				SetDirty("Inv_fechaenvio");
 			}
 		}
 
@@ -952,6 +953,7 @@ namespace GeneXus.Programs
 					gxTv_SdtINT_INVENTARIO_Inv_fechaultimacompra = DateTime.MinValue;
 				else
 					gxTv_SdtINT_INVENTARIO_Inv_fechaultimacompra = DateTime.Parse( value);
+				SetDirty("Inv_fechaultimacompra");
 			}
 		}
 
@@ -1000,6 +1002,7 @@ namespace GeneXus.Programs
 					gxTv_SdtINT_INVENTARIO_Inv_fechaultimaventa = DateTime.MinValue;
 				else
 					gxTv_SdtINT_INVENTARIO_Inv_fechaultimaventa = DateTime.Parse( value);
+				SetDirty("Inv_fechaultimaventa");
 			}
 		}
 

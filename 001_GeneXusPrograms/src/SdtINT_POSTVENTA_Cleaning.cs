@@ -482,13 +482,14 @@ namespace GeneXus.Programs
          else
             gxTv_SdtINT_POSTVENTA_Cleaning_Int_eventofecha = DateTime.Parse( value);
          gxTv_SdtINT_POSTVENTA_Cleaning_Modified = 1;
+         SetDirty("Int_eventofecha");
       }
 
    }
 
    /// <summary>
-   /// Hidden from XML and SOAP. Use this one from code, because unlike the string form it records
-   /// the change with SetDirty.
+   /// Hidden from XML and SOAP. Use this one from code; like the string form, it records the
+   /// change with SetDirty.
    /// </summary>
    [ SoapIgnore]
    [  XmlIgnore]

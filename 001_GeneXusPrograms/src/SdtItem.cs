@@ -363,8 +363,8 @@ namespace GeneXus.Programs {
             return new GxDateString(gxTv_SdtItem_Itemdatacadastro).value ;
          }
 
-         // Unlike the DateTime setter, this XML setter does not call SetDirty, so a date filled in
-         // by deserialization is not marked changed.
+         // Like the DateTime setter, this XML setter calls SetDirty, so a date filled in by
+         // deserialization is marked changed.
          set {
             sdtIsNull = 0;
             // Null, empty or the library's null-date text all map back to DateTime.MinValue, the
@@ -374,6 +374,7 @@ namespace GeneXus.Programs {
                gxTv_SdtItem_Itemdatacadastro = DateTime.MinValue;
             else
                gxTv_SdtItem_Itemdatacadastro = DateTime.Parse( value);
+            SetDirty("Itemdatacadastro");
          }
 
       }

@@ -415,14 +415,15 @@ namespace GeneXus.Programs {
 					return null;
 				return new GxDatetimeString(gxTv_SdtLog_Logdatahora).value ;
 			}
-			// Unlike the DateTime property, this setter marks no field as dirty, so a date loaded
-			// through XML does not on its own count as a change for UpdateDirties.
+			// Like the DateTime property, this setter marks the field dirty, so a date loaded
+			// through XML counts as a change for UpdateDirties.
 			set {
 				sdtIsNull = 0;
 				if (string.IsNullOrEmpty(value) || value == GxDatetimeString.NullValue )
 					gxTv_SdtLog_Logdatahora = DateTime.MinValue;
 				else
 					gxTv_SdtLog_Logdatahora = DateTime.Parse( value);
+				SetDirty("Logdatahora");
 			}
 		}
 

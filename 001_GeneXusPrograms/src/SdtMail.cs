@@ -506,11 +506,12 @@ namespace GeneXus.Programs
 				gxTv_SdtMail_Datesent_N = 0;
 				// Null, empty or the library's null marker all read back as DateTime.MinValue. Any
 				// other text goes to DateTime.Parse, which throws on text it cannot read. The null
-				// flag is cleared in every case, and no dirty mark is set here.
+				// flag is cleared in every case, and the field is marked dirty.
 				if (string.IsNullOrEmpty(value) || value == GxDatetimeString.NullValue)
 					gxTv_SdtMail_Datesent = DateTime.MinValue;
 				else
 					gxTv_SdtMail_Datesent = DateTime.Parse( value);
+				SetDirty("Datesent");
 			}
 
 		}
@@ -562,6 +563,7 @@ namespace GeneXus.Programs
 					gxTv_SdtMail_Datereceived = DateTime.MinValue;
 				else
 					gxTv_SdtMail_Datereceived = DateTime.Parse( value);
+				SetDirty("Datereceived");
 			}
 
 		}

@@ -344,6 +344,7 @@ namespace GeneXus.Programs {
 					gxTv_SdtMarcaHomologa_Marcahomofecha = DateTime.MinValue;
 				else
 					gxTv_SdtMarcaHomologa_Marcahomofecha = DateTime.Parse( value);
+				SetDirty("Marcahomofecha");
 			}
 
 		}

@@ -772,6 +772,7 @@ namespace GeneXus.Programs
 					gxTv_SdtMobileClientInformation_Ultimo_login_fecha = DateTime.MinValue;
 				else
 					gxTv_SdtMobileClientInformation_Ultimo_login_fecha = DateTime.Parse(value);
+				SetDirty("Ultimo_login_fecha");
 				return  ;
 			}
 

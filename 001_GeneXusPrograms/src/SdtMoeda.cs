@@ -653,6 +653,7 @@ namespace GeneXus.Programs
 					gxTv_SdtMoeda_Moedainclusaodatahora = DateTime.MinValue;
 				else
 					gxTv_SdtMoeda_Moedainclusaodatahora = DateTime.Parse( value);
+				SetDirty("Moedainclusaodatahora");
 			}
 		}
 
@@ -688,6 +689,7 @@ namespace GeneXus.Programs
 					gxTv_SdtMoeda_Moedaalteracaodatahora = DateTime.MinValue;
 				else
 					gxTv_SdtMoeda_Moedaalteracaodatahora = DateTime.Parse( value);
+				SetDirty("Moedaalteracaodatahora");
 			}
 		}
 

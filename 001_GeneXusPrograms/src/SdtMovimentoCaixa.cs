@@ -617,12 +617,13 @@ public class SdtMovimentoCaixa : GxSilentTrnSdt, System.Web.SessionState.IRequir
       set {
          sdtIsNull = 0;
          // Any other text goes through DateTime.Parse, which uses the current culture and throws
-         // FormatException on text it cannot read. This setter assigns the field directly and does
-         // not call SetDirty; only the DateTime property below marks TransacaoInicio dirty.
+         // FormatException on text it cannot read. This setter assigns the field directly and calls
+         // SetDirty, as the DateTime property below does, to mark TransacaoInicio dirty.
          if (String.IsNullOrEmpty(value) || value == GxDatetimeString.NullValue )
             gxTv_SdtMovimentoCaixa_Transacaoinicio = DateTime.MinValue;
          else
             gxTv_SdtMovimentoCaixa_Transacaoinicio = DateTime.Parse( value);
+         SetDirty("Transacaoinicio");
       }
 
    }

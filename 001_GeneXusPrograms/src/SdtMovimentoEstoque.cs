@@ -439,14 +439,15 @@ namespace GeneXus.Programs
             // text it cannot read and uses the current culture.
             if (string.IsNullOrEmpty(value) || value == GxDatetimeString.NullValue)
             {
-               // This XML path stores the field without calling SetDirty. Only the DateTime
-               // property on 403 marks the date as changed.
+               // This XML path stores the field and calls SetDirty, as the DateTime property
+               // on 403 does, to mark the date as changed.
                gxTv_SdtMovimentoEstoque_Movimentoestoquedata = DateTime.MinValue;
             }
             else
             {
                gxTv_SdtMovimentoEstoque_Movimentoestoquedata = DateTime.Parse( value);
             }
+            SetDirty("Movimentoestoquedata");
          }
 
       }

@@ -486,11 +486,12 @@ namespace GeneXus.Programs
 			set {
 				sdtIsNull = 0;
 				// DateTime.Parse uses the current culture and throws FormatException on text it
-				// cannot read. Unlike gxTpr_Notafecha, this path does not call SetDirty.
+				// cannot read. Like gxTpr_Notafecha, this path calls SetDirty.
 				if (String.IsNullOrEmpty(value) || value == GxDateString.NullValue  )
 					gxTv_SdtNota_Notafecha = DateTime.MinValue;
 				else
 					gxTv_SdtNota_Notafecha = DateTime.Parse(value);
+				SetDirty("Notafecha");
 			}
 
 		}

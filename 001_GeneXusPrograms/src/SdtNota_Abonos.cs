@@ -241,8 +241,9 @@ namespace GeneXus.Programs
                gxTv_SdtNota_Abonos_Notalabonosfecha = DateTime.MinValue;
             else
                gxTv_SdtNota_Abonos_Notalabonosfecha = DateTime.Parse( value);
-            // This setter does not call SetDirty, unlike the DateTime setter below.
+            // This setter calls SetDirty, as the DateTime setter below does.
             gxTv_SdtNota_Abonos_Modified = 1;
+            SetDirty("Notalabonosfecha");
          }
 
       }

@@ -324,6 +324,7 @@ namespace GeneXus.Programs {
                gxTv_SdtNotifAG_Notifecha = DateTime.MinValue;
             else
                gxTv_SdtNotifAG_Notifecha = DateTime.Parse( value);
+            SetDirty("Notifecha");
          }
 
       }
@@ -438,6 +439,7 @@ namespace GeneXus.Programs {
                gxTv_SdtNotifAG_Notifchvisto = DateTime.MinValue;
             else
                gxTv_SdtNotifAG_Notifchvisto = DateTime.Parse( value);
+            SetDirty("Notifchvisto");
          }
 
       }

@@ -895,7 +895,7 @@ namespace GeneXus.Programs {
 				return new GxDateString(gxTv_SdtParametroSistema_Parametrosistemadata).value ;
 			}
 			// The flag is cleared even when the incoming text is empty and the date falls back to
-			// MinValue. Unlike the DateTime property, this setter marks nothing dirty.
+			// MinValue. Like the DateTime property, this setter marks the field dirty.
 			set {
 				gxTv_SdtParametroSistema_Parametrosistemadata_N = 0;
 				sdtIsNull = 0;
@@ -906,6 +906,7 @@ namespace GeneXus.Programs {
 					gxTv_SdtParametroSistema_Parametrosistemadata  = DateTime.MinValue;
 				else
 					gxTv_SdtParametroSistema_Parametrosistemadata  = DateTime.Parse( value);
+				SetDirty("Parametrosistemadata");
 			}
 		}
 
@@ -1100,7 +1101,7 @@ namespace GeneXus.Programs {
 					return null;
 				return new GxDatetimeString(gxTv_SdtParametroSistema_Parametrosistemainclusaodatahora).value ;
 			}
-			// No SetDirty here, so a value received through XML is not seen as changed by
+			// SetDirty here, so a value received through XML is seen as changed by
 			// UpdateDirties.
 			set {
 				sdtIsNull = 0;
@@ -1108,6 +1109,7 @@ namespace GeneXus.Programs {
 					gxTv_SdtParametroSistema_Parametrosistemainclusaodatahora  = DateTime.MinValue;
 				else
 					gxTv_SdtParametroSistema_Parametrosistemainclusaodatahora  = DateTime.Parse( value);
+				SetDirty("Parametrosistemainclusaodatahora");
 			}
 		}
 
@@ -1140,6 +1142,7 @@ namespace GeneXus.Programs {
 					gxTv_SdtParametroSistema_Parametrosistemaalteracaodatahora  = DateTime.MinValue;
 				else
 					gxTv_SdtParametroSistema_Parametrosistemaalteracaodatahora  = DateTime.Parse( value);
+				SetDirty("Parametrosistemaalteracaodatahora");
 			}
 		}
 

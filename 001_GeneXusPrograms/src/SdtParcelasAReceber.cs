@@ -946,6 +946,7 @@ namespace GeneXus.Programs
                gxTv_SdtParcelasAReceber_Parcelasarecebervencimento = DateTime.MinValue;
             else
                gxTv_SdtParcelasAReceber_Parcelasarecebervencimento = DateTime.Parse( value);
+            SetDirty("Parcelasarecebervencimento");
          }
 
       }
@@ -989,6 +990,7 @@ namespace GeneXus.Programs
                gxTv_SdtParcelasAReceber_Parcelasareceberdatabaixa = DateTime.MinValue;
             else
                gxTv_SdtParcelasAReceber_Parcelasareceberdatabaixa = DateTime.Parse( value);
+            SetDirty("Parcelasareceberdatabaixa");
          }
 
       }
@@ -1031,6 +1033,7 @@ namespace GeneXus.Programs
                gxTv_SdtParcelasAReceber_Parcelasareceberdataoperacao = DateTime.MinValue;
             else
                gxTv_SdtParcelasAReceber_Parcelasareceberdataoperacao = DateTime.Parse( value);
+            SetDirty("Parcelasareceberdataoperacao");
          }
 
       }

@@ -586,6 +586,7 @@ namespace GeneXus.Programs {
                gxTv_SdtPerda_Perdadata = DateTime.MinValue;
             else
                gxTv_SdtPerda_Perdadata = DateTime.Parse( value);
+            SetDirty("Perdadata");
          }
 
       }

@@ -423,6 +423,7 @@ namespace GeneXus.Programs
 					gxTv_SdtPessoa_Pessoadatacadastro = DateTime.MinValue;
 				else
 					gxTv_SdtPessoa_Pessoadatacadastro = DateTime.Parse( value);
+			SetDirty("Pessoadatacadastro");
 		}
 	}
 

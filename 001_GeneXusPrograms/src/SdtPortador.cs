@@ -1425,14 +1425,15 @@ namespace GeneXus.Programs
 
 			// An empty string, null or GxDatetimeString.NullValue maps back to MinValue. Any other
 			// text goes through DateTime.Parse, which uses the current culture and throws
-			// FormatException on text it cannot read. This setter does not call SetDirty, unlike
-			// the DateTime property below.
+			// FormatException on text it cannot read. This setter calls SetDirty, as the
+			// DateTime property below does.
 			set {
 				sdtIsNull = 0;
 				if (String.IsNullOrEmpty(value) || value == GxDatetimeString.NullValue )
 					gxTv_SdtPortador_Portadorinclusaodatahora = DateTime.MinValue;
 				else
 					gxTv_SdtPortador_Portadorinclusaodatahora = DateTime.Parse( value);
+				SetDirty("Portadorinclusaodatahora");
 			}
 
 		}
@@ -1468,13 +1469,14 @@ namespace GeneXus.Programs
 				return new GxDatetimeString(gxTv_SdtPortador_Portadoralteracaodatahora).value ;
 			}
 
-			// Same parsing rules as the inclusion date setter, and again no SetDirty call.
+			// Same parsing rules as the inclusion date setter, and again SetDirty is called.
 			set {
 				sdtIsNull = 0;
 				if (String.IsNullOrEmpty(value) || value == GxDatetimeString.NullValue )
 					gxTv_SdtPortador_Portadoralteracaodatahora = DateTime.MinValue;
 				else
 					gxTv_SdtPortador_Portadoralteracaodatahora = DateTime.Parse( value);
+				SetDirty("Portadoralteracaodatahora");
 			}
 
 		}

@@ -842,6 +842,7 @@ namespace GeneXus.Programs
 					gxTv_SdtRecebimento_Transacaoinicio = (DateTime)(DateTime.MinValue);
 				else
 					gxTv_SdtRecebimento_Transacaoinicio = DateTime.Parse( value);
+				SetDirty("Transacaoinicio");
 			}
 
 		}
@@ -1077,6 +1078,7 @@ namespace GeneXus.Programs
 					gxTv_SdtRecebimento_Recebimentovencimento = (DateTime)(DateTime.MinValue);
 				else
 					gxTv_SdtRecebimento_Recebimentovencimento = DateTime.Parse( value);
+				SetDirty("Recebimentovencimento");
 			}
 
 		}
@@ -1113,6 +1115,7 @@ namespace GeneXus.Programs
 					gxTv_SdtRecebimento_Recebimentodatabaixa = (DateTime)(DateTime.MinValue);
 				else
 					gxTv_SdtRecebimento_Recebimentodatabaixa = DateTime.Parse( value);
+				SetDirty("Recebimentodatabaixa");
 			}
 
 		}
@@ -1149,6 +1152,7 @@ namespace GeneXus.Programs
 					gxTv_SdtRecebimento_Recebimentodataoperacao = (DateTime)(DateTime.MinValue);
 				else
 					gxTv_SdtRecebimento_Recebimentodataoperacao = DateTime.Parse( value);
+				SetDirty("Recebimentodataoperacao");
 			}
 
 		}

@@ -754,8 +754,8 @@ namespace GeneXus.Programs
             return new GxDatetimeString(gxTv_SdtSaldo_Saldoinclusaodatahora).value ;
          }
 
-         // This XML-facing setter neither parses the value on a change check nor calls SetDirty,
-         // so a date that comes in through serialization is not marked dirty. Text that is not a
+         // This XML-facing setter does not parse the value on a change check, but calls SetDirty,
+         // so a date that comes in through serialization is marked dirty. Text that is not a
          // valid date makes DateTime.Parse throw.
          set {
             gxTv_SdtSaldo_N = 0;
@@ -763,6 +763,7 @@ namespace GeneXus.Programs
                gxTv_SdtSaldo_Saldoinclusaodatahora = (DateTime)(DateTime.MinValue);
             else
                gxTv_SdtSaldo_Saldoinclusaodatahora = DateTime.Parse( value);
+            SetDirty("Saldoinclusaodatahora");
          }
 
       }
@@ -803,6 +804,7 @@ namespace GeneXus.Programs
                gxTv_SdtSaldo_Saldoalteracaodatahora = (DateTime)(DateTime.MinValue);
             else
                gxTv_SdtSaldo_Saldoalteracaodatahora = DateTime.Parse( value);
+            SetDirty("Saldoalteracaodatahora");
          }
 
       }

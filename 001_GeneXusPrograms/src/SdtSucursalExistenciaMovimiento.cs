@@ -357,7 +357,7 @@ namespace GeneXus.Programs {
 			}
 
 			// Unlike the typed setter below, this setter neither resets the mode nor clears the
-			// original values, and it marks nothing dirty.
+			// original values, but it marks the field dirty as that one does.
 			set {
 				gxTv_SdtSucursalExistenciaMovimiento_N = 0;
 				// An empty string, null, or the library's null marker all map to
@@ -367,6 +367,7 @@ namespace GeneXus.Programs {
 					gxTv_SdtSucursalExistenciaMovimiento_Sucursalmovimientofecha = DateTime.MinValue;
 				else
 					gxTv_SdtSucursalExistenciaMovimiento_Sucursalmovimientofecha = DateTime.Parse( value);
+				SetDirty("Sucursalmovimientofecha");
 			}
 
 		}

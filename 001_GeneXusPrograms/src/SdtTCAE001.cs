@@ -753,13 +753,14 @@ namespace GeneXus.Programs
 			// An empty string or GxDateString.NullValue stores DateTime.MinValue, which the getter
 			// turns back into null. Any other text goes through DateTime.Parse, which uses the
 			// current culture and throws on text it cannot read. Unlike gxTpr_Caedtaautorizacao,
-			// this setter neither strips the time part nor calls SetDirty.
+			// this setter does not strip the time part; like it, it calls SetDirty.
 			set {
 				sdtIsNull = 0;
 				if (string.IsNullOrEmpty(value) || value == GxDateString.NullValue)
 					gxTv_SdtTCAE001_Caedtaautorizacao= DateTime.MinValue;
 				else
 					gxTv_SdtTCAE001_Caedtaautorizacao = DateTime.Parse(value);
+				SetDirty("Caedtaautorizacao");
 			}
 		}
 		
@@ -794,6 +795,7 @@ namespace GeneXus.Programs
 					gxTv_SdtTCAE001_Caedtavencimento= DateTime.MinValue;
 				else
 					gxTv_SdtTCAE001_Caedtavencimento = DateTime.Parse(value);
+				SetDirty("Caedtavencimento");
 			}
 		}
 		
@@ -829,6 +831,7 @@ namespace GeneXus.Programs
 					gxTv_SdtTCAE001_Caedtaenvmaillimite= DateTime.MinValue;
 				else
 					gxTv_SdtTCAE001_Caedtaenvmaillimite = DateTime.Parse(value);
+				SetDirty("Caedtaenvmaillimite");
 			}
 		}
 		
@@ -881,6 +884,7 @@ namespace GeneXus.Programs
 					gxTv_SdtTCAE001_Caefchhorcambiado= DateTime.MinValue;
 				else
 					gxTv_SdtTCAE001_Caefchhorcambiado = DateTime.Parse(value);
+				SetDirty("Caefchhorcambiado");
 			}
 		}
 		

@@ -744,12 +744,13 @@ namespace GeneXus.Programs {
                gxTv_SdtTCFE003_Mdabcufecha = DateTime.MinValue;
             else
                gxTv_SdtTCFE003_Mdabcufecha = DateTime.Parse( value);
+            SetDirty("Mdabcufecha");
          }
 
       }
 
       /// <summary>
-      /// DateTime view that XML and SOAP skip; unlike the string view, its setter marks the field
+      /// DateTime view that XML and SOAP skip; like the string view, its setter marks the field
       /// dirty.
       /// </summary>
       [ SoapIgnore]

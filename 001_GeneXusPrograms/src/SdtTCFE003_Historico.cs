@@ -262,6 +262,7 @@ namespace GeneXus.Programs
             else
                gxTv_SdtTCFE003_Historico_Histmdabcufecha = DateTime.Parse( value);
             gxTv_SdtTCFE003_Historico_Modified = 1;
+            SetDirty("Histmdabcufecha");
          }
 
       }

@@ -701,6 +701,7 @@ namespace GeneXus.Programs
 					gxTv_SdtTCargoFuncionarioHistorico_Funcarhisfchhoramod = DateTime.MinValue;
 				else
 					gxTv_SdtTCargoFuncionarioHistorico_Funcarhisfchhoramod = DateTime.Parse(value);
+				SetDirty("Funcarhisfchhoramod");
 			}
 		}
 

@@ -1136,8 +1136,8 @@ namespace GeneXus.Programs
          }
 
          // Clears the _N flag even when value is null, empty or the null marker, so an XML null
-         // becomes MinValue with the flag at 0. Unlike the DateTime property, this setter does not
-         // call SetDirty. DateTime.Parse follows the current culture and throws FormatException on
+         // becomes MinValue with the flag at 0. Like the DateTime property, this setter calls
+         // SetDirty. DateTime.Parse follows the current culture and throws FormatException on
          // text it cannot read.
          set {
             gxTv_SdtTNUC002_Usremailconfirmadodata_N = 0;
@@ -1146,6 +1146,7 @@ namespace GeneXus.Programs
                gxTv_SdtTNUC002_Usremailconfirmadodata = DateTime.MinValue;
             else
                gxTv_SdtTNUC002_Usremailconfirmadodata = DateTime.Parse( value);
+            SetDirty("Usremailconfirmadodata");
          }
 
       }
@@ -1198,7 +1199,7 @@ namespace GeneXus.Programs
             return new GxDatetimeString(gxTv_SdtTNUC002_Usremaillimitelogin).value ;
          }
 
-         // Same rules as the confirmation date setter: the flag is cleared and SetDirty is not
+         // Same rules as the confirmation date setter: the flag is cleared and SetDirty is
          // called.
          set {
             gxTv_SdtTNUC002_Usremaillimitelogin_N = 0;
@@ -1207,6 +1208,7 @@ namespace GeneXus.Programs
                gxTv_SdtTNUC002_Usremaillimitelogin = DateTime.MinValue;
             else
                gxTv_SdtTNUC002_Usremaillimitelogin = DateTime.Parse( value);
+            SetDirty("Usremaillimitelogin");
          }
 
       }

@@ -959,6 +959,7 @@ namespace GeneXus.Programs
 					gxTv_SdtTNUC007Certificados_Cerfchvencimiento = DateTime.MinValue;
 				else
 					gxTv_SdtTNUC007Certificados_Cerfchvencimiento = DateTime.Parse( value);
+				SetDirty("Cerfchvencimiento");
 			}
 
 		}
@@ -1122,6 +1123,7 @@ namespace GeneXus.Programs
 					gxTv_SdtTNUC007Certificados_Cerfchhorcambiado = DateTime.MinValue;
 				else
 					gxTv_SdtTNUC007Certificados_Cerfchhorcambiado = DateTime.Parse( value);
+				SetDirty("Cerfchhorcambiado");
 			}
 
 		}

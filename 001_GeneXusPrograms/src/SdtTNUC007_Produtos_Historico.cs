@@ -371,10 +371,11 @@ namespace GeneXus.Programs
 					gxTv_SdtTNUC007_Produtos_Historico_Emphistdatahora = DateTime.MinValue;
 				else
 					gxTv_SdtTNUC007_Produtos_Historico_Emphistdatahora = DateTime.Parse( value);
-				// Unlike the DateTime setter, this setter marks the record modified but does not
-				// call SetDirty, so UpdateDirties will not pick up a timestamp set only through
-				// this string form.
+				// Like the DateTime setter, this setter marks the record modified and calls
+				// SetDirty, so UpdateDirties picks up a timestamp set only through this string
+				// form.
 				gxTv_SdtTNUC007_Produtos_Historico_Modified = 1;
+				SetDirty("Emphistdatahora");
 			}
 		}
 

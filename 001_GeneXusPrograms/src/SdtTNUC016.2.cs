@@ -1030,7 +1030,7 @@ namespace GeneXus.Programs {
          // Used by XML/SOAP deserialization. Null, empty or the GxDateString null marker becomes
          // DateTime.MinValue. Anything else goes to DateTime.Parse, which follows the current
          // culture and throws FormatException on text it cannot read. The value is not cut to the
-         // date part here, unlike in the DateTime setter, and no dirty mark is set.
+         // date part here, unlike in the DateTime setter, but the field is marked dirty.
          set {
             gxTv_SdtTNUC016_Recfchinicio_N = 0;
             sdtIsNull = 0;
@@ -1038,6 +1038,7 @@ namespace GeneXus.Programs {
                gxTv_SdtTNUC016_Recfchinicio = DateTime.MinValue;
             else
                gxTv_SdtTNUC016_Recfchinicio = DateTime.Parse( value);
+            SetDirty("Recfchinicio");
          }
 
       }
@@ -1095,6 +1096,7 @@ namespace GeneXus.Programs {
                gxTv_SdtTNUC016_Recfchfintransicion = DateTime.MinValue;
             else
                gxTv_SdtTNUC016_Recfchfintransicion = DateTime.Parse( value);
+            SetDirty("Recfchfintransicion");
          }
 
       }
@@ -1146,6 +1148,7 @@ namespace GeneXus.Programs {
                gxTv_SdtTNUC016_Recfchfin = DateTime.MinValue;
             else
                gxTv_SdtTNUC016_Recfchfin = DateTime.Parse( value);
+            SetDirty("Recfchfin");
          }
 
       }
@@ -1199,6 +1202,7 @@ namespace GeneXus.Programs {
                gxTv_SdtTNUC016_Recdathoractualizacioncorreo = DateTime.MinValue;
             else
                gxTv_SdtTNUC016_Recdathoractualizacioncorreo = DateTime.Parse( value);
+            SetDirty("Recdathoractualizacioncorreo");
          }
 
       }

@@ -890,13 +890,14 @@ namespace GeneXus.Programs
 
          // Null, empty and GxDatetimeString.NullValue all store DateTime.MinValue. Any other text
          // goes through DateTime.Parse under the current culture and throws FormatException if it
-         // cannot be read. Unlike gxTpr_Pdefchhorcreacion, this setter does not call SetDirty.
+         // cannot be read. Like gxTpr_Pdefchhorcreacion, this setter calls SetDirty.
          set {
             sdtIsNull = 0;
             if (string.IsNullOrEmpty(value) || value == GxDatetimeString.NullValue )
                gxTv_SdtTNUC026_Pdefchhorcreacion = DateTime.MinValue;
             else
                gxTv_SdtTNUC026_Pdefchhorcreacion = DateTime.Parse( value);
+            SetDirty("Pdefchhorcreacion");
          }
 
       }
@@ -941,6 +942,7 @@ namespace GeneXus.Programs
                gxTv_SdtTNUC026_Pdefchhorcambiado = DateTime.MinValue;
             else
                gxTv_SdtTNUC026_Pdefchhorcambiado = DateTime.Parse( value);
+            SetDirty("Pdefchhorcambiado");
          }
 
       }
@@ -962,7 +964,7 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Same rules as PdeFchHorCreacion: the string setter does not call SetDirty, and bad text
+      /// Same rules as PdeFchHorCreacion: the string setter calls SetDirty, and bad text
       /// throws FormatException.
       /// </summary>
       [SoapElement(ElementName="PdeFchHorComunicacion" )]
@@ -981,6 +983,7 @@ namespace GeneXus.Programs
                gxTv_SdtTNUC026_Pdefchhorcomunicacion = DateTime.MinValue;
             else
                gxTv_SdtTNUC026_Pdefchhorcomunicacion = DateTime.Parse( value);
+            SetDirty("Pdefchhorcomunicacion");
          }
 
       }
@@ -1211,6 +1214,7 @@ namespace GeneXus.Programs
                gxTv_SdtTNUC026_Pdedtahraatualizacao = DateTime.MinValue;
             else
                gxTv_SdtTNUC026_Pdedtahraatualizacao = DateTime.Parse( value);
+            SetDirty("Pdedtahraatualizacao");
          }
 
       }
@@ -1464,7 +1468,7 @@ namespace GeneXus.Programs
          }
 
          // Like PdeDtaHraAtualizacao, any assignment clears the null flag, even an empty one, and
-         // no SetDirty call is made.
+         // SetDirty is called.
          set {
             gxTv_SdtTNUC026_Pdefchhorsincoffline_N = 0;
             sdtIsNull = 0;
@@ -1472,6 +1476,7 @@ namespace GeneXus.Programs
                gxTv_SdtTNUC026_Pdefchhorsincoffline = DateTime.MinValue;
             else
                gxTv_SdtTNUC026_Pdefchhorsincoffline = DateTime.Parse( value);
+            SetDirty("Pdefchhorsincoffline");
          }
 
       }

@@ -472,6 +472,7 @@ namespace GeneXus.Programs
 					gxTv_SdtTNUC049_Mailimportdatetime = DateTime.MinValue;
 				else
 					gxTv_SdtTNUC049_Mailimportdatetime = DateTime.Parse( value);
+				SetDirty("Mailimportdatetime");
 			}
 		}
 

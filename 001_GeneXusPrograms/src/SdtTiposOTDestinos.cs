@@ -471,8 +471,8 @@ namespace GeneXus.Programs
 			}
 
 			// Setting the value, even to null or empty, clears _N, so a date read back as null is
-			// stored as MinValue with _N 0, not as null. This setter calls no SetDirty, so a date
-			// set through XML is not seen as dirty by UpdateDirties.
+			// stored as MinValue with _N 0, not as null. This setter calls SetDirty, so a date set
+			// through XML is seen as dirty by UpdateDirties.
 			set {
 				gxTv_SdtTiposOTDestinos_Otdestinosfechaproceso_N = 0;
 				gxTv_SdtTiposOTDestinos_N = 0;
@@ -480,6 +480,7 @@ namespace GeneXus.Programs
 					gxTv_SdtTiposOTDestinos_Otdestinosfechaproceso = DateTime.MinValue;
 				else
 					gxTv_SdtTiposOTDestinos_Otdestinosfechaproceso = DateTime.Parse( value );
+				SetDirty("Otdestinosfechaproceso");
 			}
 
 		}
@@ -551,7 +552,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Same rules as the process date: MinValue is written as null, incoming null or empty text
-		/// becomes MinValue with _N 0, and no SetDirty is called.
+		/// becomes MinValue with _N 0, and SetDirty is called.
 		/// </summary>
 		[ XmlElement(ElementName="OTDestinosFecha" , IsNullable=true)]
 		[ SoapElement(ElementName="OTDestinosFecha" )]
@@ -570,6 +571,7 @@ namespace GeneXus.Programs
 					gxTv_SdtTiposOTDestinos_Otdestinosfecha = DateTime.MinValue;
 				else
 					gxTv_SdtTiposOTDestinos_Otdestinosfecha = DateTime.Parse( value );
+				SetDirty("Otdestinosfecha");
 			}
 
 		}

@@ -351,8 +351,8 @@ namespace GeneXus.Programs
 
 			// An empty string, null or GxDateString.NullValue store DateTime.MinValue, which the
 			// getter turns back into null. Anything else goes to DateTime.Parse, which throws on
-			// unparseable text. Unlike the DateTime property, this setter does not call SetDirty,
-			// so a date set through XML or SOAP is not marked as changed.
+			// unparseable text. Like the DateTime property, this setter calls SetDirty, so a date
+			// set through XML or SOAP is marked as changed.
 			set {
 				gxTv_SdtTratamiento_Trafecha_N = 0;
 				gxTv_SdtTratamiento_N = 0;
@@ -360,6 +360,7 @@ namespace GeneXus.Programs
 					gxTv_SdtTratamiento_Trafecha = DateTime.MinValue;
 				else
 					gxTv_SdtTratamiento_Trafecha = DateTime.Parse( value);
+				SetDirty("Trafecha");
 			}
 
 		}

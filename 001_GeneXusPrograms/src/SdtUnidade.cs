@@ -262,6 +262,7 @@ namespace GeneXus.Programs {
 					gxTv_SdtUnidade_Unidadedatacadastro = DateTime.MinValue;
 				else
 					gxTv_SdtUnidade_Unidadedatacadastro = DateTime.Parse( value);
+				SetDirty("Unidadedatacadastro");
 			}
 		}
 

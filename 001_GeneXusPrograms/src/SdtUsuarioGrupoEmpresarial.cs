@@ -245,6 +245,7 @@ namespace GeneXus.Programs {
                gxTv_SdtUsuarioGrupoEmpresarial_Usuariofecha = DateTime.MinValue;
             else
                gxTv_SdtUsuarioGrupoEmpresarial_Usuariofecha = DateTime.Parse( value);
+            SetDirty("Usuariofecha");
          }
 
       }

@@ -673,6 +673,7 @@ namespace GeneXus.Programs {
                gxTv_SdtVELRANEX_Homologacion_Ccshomofecha = DateTime.MinValue;
             else
                gxTv_SdtVELRANEX_Homologacion_Ccshomofecha = DateTime.Parse( value);
+            SetDirty("Ccshomofecha");
          }
 
       }

@@ -722,6 +722,7 @@ namespace GeneXus.Programs {
 					gxTv_SdtVINSCARE_Vinsusadofecha = DateTime.MinValue;
 				else
 					gxTv_SdtVINSCARE_Vinsusadofecha = DateTime.Parse( value);
+				SetDirty("Vinsusadofecha");
 			}
 
 		}

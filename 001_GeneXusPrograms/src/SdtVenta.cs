@@ -423,6 +423,7 @@ namespace GeneXus.Programs {
 					gxTv_SdtVenta_Ventafecha = DateTime.MinValue;
 				else
 					gxTv_SdtVenta_Ventafecha = DateTime.Parse( value);
+				SetDirty("Ventafecha");
 			}
 
 		}

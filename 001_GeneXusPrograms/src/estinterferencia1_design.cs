@@ -326,8 +326,8 @@ namespace GeneXus.Programs {
 			}
 			set {
 				// This setter clears the null flag even when the incoming value is empty and the
-				// date is reset to MinValue. It also does not call SetDirty, unlike the DateTime
-				// setter, so UpdateDirties will not copy a change made this way.
+				// date is reset to MinValue. It also calls SetDirty, as the DateTime setter
+				// does, so UpdateDirties copies a change made this way.
 				gxTv_SdtTNUC007_CodigosSucursal_Empsucfechavigencia_N = 0;
 				sdtIsNull = 0;
 				if (string.IsNullOrEmpty(value) || value == GxDateString.NullValue )
@@ -335,6 +335,7 @@ namespace GeneXus.Programs {
 				else
 					gxTv_SdtTNUC007_CodigosSucursal_Empsucfechavigencia = DateTime.Parse( value);
 				gxTv_SdtTNUC007_CodigosSucursal_Modified = 1;
+				SetDirty("Empsucfechavigencia");
 			}
 		}
 

@@ -262,9 +262,8 @@ namespace GeneXus.Programs
 				return new GxDateString(gxTv_SdtTNUC007RUT_Soluciones_Empsoldtainativacao).value ;
 			}
 
-			// Unlike the DateTime setter below, this setter neither calls SetDirty nor strips the
-			// time. A parsed value with a time part keeps it, and the field is not reported as
-			// dirty by name.
+			// Unlike the DateTime setter below, this setter does not strip the time. A parsed value
+			// with a time part keeps it. Like that setter, it reports the field dirty by name.
 			set {
 				sdtIsNull = 0;
 				// Empty input, null input and the GeneXus null date string all map to
@@ -275,6 +274,7 @@ namespace GeneXus.Programs
 				else
 					gxTv_SdtTNUC007RUT_Soluciones_Empsoldtainativacao = DateTime.Parse( value);
 				gxTv_SdtTNUC007RUT_Soluciones_Modified = 1;
+				SetDirty("Empsoldtainativacao");
 			}
 
 		}

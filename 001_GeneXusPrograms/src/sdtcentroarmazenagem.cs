@@ -283,6 +283,7 @@ namespace GeneXus.Programs
 					gxTv_SdtCentroArmazenagem_Centroarmazenagemdatacadastro = DateTime.MinValue;
 				else
 					gxTv_SdtCentroArmazenagem_Centroarmazenagemdatacadastro = DateTime.Parse( value);
+				SetDirty("Centroarmazenagemdatacadastro");
 			}
 
 		}

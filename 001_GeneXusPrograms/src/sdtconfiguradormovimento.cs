@@ -394,13 +394,14 @@ namespace GeneXus.Programs
 			}
 			// Empty input, or GxDateString.NullValue, maps back to MinValue. Anything else goes
 			// through DateTime.Parse, which reads the text in the current culture and throws on a
-			// string that is not a date. Unlike the typed setter, this one does not call SetDirty.
+			// string that is not a date. Like the typed setter, this one calls SetDirty.
 			set {
 				sdtIsNull = 0;
 				if (string.IsNullOrEmpty(value) || value == GxDateString.NullValue )
 					gxTv_SdtConfiguradorMovimento_Configuradormovimentodatacadastro = DateTime.MinValue;
 				else
 					gxTv_SdtConfiguradorMovimento_Configuradormovimentodatacadastro = DateTime.Parse( value);
+				SetDirty("Configuradormovimentodatacadastro");
 			}
 		}
 

@@ -798,16 +798,17 @@ namespace GeneXus.Programs
 			set {
 				sdtIsNull = 0;
 				 // Any other text goes to DateTime.Parse, which throws FormatException on
-				 // unparseable input. The XML path does not call SetDirty.
+				 // unparseable input. The XML path calls SetDirty.
 				 if (String.IsNullOrEmpty(value) || value == GxDateString.NullValue )
 					 gxTv_SdtDia_Diadata = DateTime.MinValue;
 				 else
 					 gxTv_SdtDia_Diadata = DateTime.Parse( value);
+				SetDirty("Diadata");
 			}
 		}
 
 		/// <summary>
-		/// This is the typed form used in code. Unlike the XML setter, it marks the field dirty.
+		/// This is the typed form used in code. Like the XML setter, it marks the field dirty.
 		/// </summary>
 		[  XmlIgnore]
 		[  SoapIgnore]
@@ -967,6 +968,7 @@ namespace GeneXus.Programs
 					 gxTv_SdtDia_Diadatafiscal = DateTime.MinValue;
 				 else
 					 gxTv_SdtDia_Diadatafiscal = DateTime.Parse( value);
+				SetDirty("Diadatafiscal");
 			}
 		}
 
@@ -1291,6 +1293,7 @@ namespace GeneXus.Programs
 					 gxTv_SdtDia_Diaaberturainicio = DateTime.MinValue;
 				 else
 					 gxTv_SdtDia_Diaaberturainicio = DateTime.Parse( value);
+				SetDirty("Diaaberturainicio");
 			}
 		}
 
@@ -1373,6 +1376,7 @@ namespace GeneXus.Programs
 					 gxTv_SdtDia_Diafechamentofim = DateTime.MinValue;
 				 else
 					 gxTv_SdtDia_Diafechamentofim = DateTime.Parse( value);
+				SetDirty("Diafechamentofim");
 			}
 		}
 

@@ -306,13 +306,14 @@ namespace GeneXus.Programs {
             else
                gxTv_SdtEnvCorreo_EnvCorreo1_Ecofec1 = DateTime.Parse( value);
             gxTv_SdtEnvCorreo_EnvCorreo1_Modified = 1;
+            SetDirty("Ecofec1");
          }
 
       }
 
       /// <summary>
       /// This property is hidden from XML and SOAP, and gxTpr_Ecofec1_Nullable carries the value on
-      /// the wire. Code should use this typed form, and only this setter marks the field dirty.
+      /// the wire. Code should use this typed form; both setters mark the field dirty.
       /// </summary>
       [  SoapIgnore]
       [  XmlIgnore]

@@ -304,8 +304,8 @@ namespace GeneXus.Programs
 				sdtIsNull = 0;
 				// An empty string or GxDateString.NullValue maps back to DateTime.MinValue. Any
 				// other text goes through DateTime.Parse, which follows the current culture and
-				// throws FormatException on unparsable input. Unlike the DateTime property, this
-				// setter does not call SetDirty.
+				// throws FormatException on unparsable input. Like the DateTime property, this
+				// setter calls SetDirty.
 				if (string.IsNullOrEmpty(value) || value == GxDateString.NullValue )
 				{
 					gxTv_SdtFormaPagamento_Formapagamentodatacadastro = DateTime.MinValue;
@@ -314,6 +314,7 @@ namespace GeneXus.Programs
 				{
 					gxTv_SdtFormaPagamento_Formapagamentodatacadastro = DateTime.Parse( value);
 				}
+				SetDirty("Formapagamentodatacadastro");
 			}
 
 		}

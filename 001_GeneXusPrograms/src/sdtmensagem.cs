@@ -253,8 +253,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// XML form of the date. An unset date (DateTime.MinValue) is written as a null element, and
-      /// null, empty or GxDateString.NullValue read back as MinValue. Unlike the DateTime property,
-      /// this setter does not call SetDirty.
+      /// null, empty or GxDateString.NullValue read back as MinValue. Like the DateTime property,
+      /// this setter calls SetDirty.
       /// </summary>
       [SoapElement(ElementName="MensagemDataCadastro")]
       [XmlElement(ElementName="MensagemDataCadastro" , IsNullable=true)]
@@ -274,6 +274,7 @@ namespace GeneXus.Programs {
                gxTv_SdtMensagem_Mensagemdatacadastro = DateTime.MinValue;
             else
                gxTv_SdtMensagem_Mensagemdatacadastro = DateTime.Parse( value);
+            SetDirty("Mensagemdatacadastro");
          }
 
       }

@@ -432,6 +432,7 @@ namespace GeneXus.Programs
 					gxTv_SdtMovimentoFinanceiro_Movimentofinanceirodata = DateTime.MinValue;
 				else
 					gxTv_SdtMovimentoFinanceiro_Movimentofinanceirodata = DateTime.Parse( value);
+				SetDirty("Movimentofinanceirodata");
 			}
 
 		}
@@ -533,6 +534,7 @@ namespace GeneXus.Programs
 					gxTv_SdtMovimentoFinanceiro_Movimentofinanceirodatacredito = DateTime.MinValue;
 				else
 					gxTv_SdtMovimentoFinanceiro_Movimentofinanceirodatacredito = DateTime.Parse( value);
+				SetDirty("Movimentofinanceirodatacredito");
 			}
 
 		}

@@ -796,14 +796,15 @@ namespace GeneXus.Programs
 
 			set {
 				// The setter clears the null flag even when it stores the minimum date, so
-				// deserializing a nil element gives a non-null minimum date. Unlike the DateTime
-				// setter, it does not call SetDirty.
+				// deserializing a nil element gives a non-null minimum date. Like the DateTime
+				// setter, it calls SetDirty.
 				gxTv_SdtOTAbiertas_Otfechaenvio_N = 0;
 				gxTv_SdtOTAbiertas_N = 0;
 				if (String.IsNullOrEmpty(value) || value == GxDateString.NullValue )
 					gxTv_SdtOTAbiertas_Otfechaenvio = DateTime.MinValue;
 				else
 					gxTv_SdtOTAbiertas_Otfechaenvio = DateTime.Parse( value);
+				SetDirty("Otfechaenvio");
 			}
 
 		}
@@ -865,6 +866,7 @@ namespace GeneXus.Programs
 					gxTv_SdtOTAbiertas_Otfechaingreso = DateTime.MinValue;
 				else
 					gxTv_SdtOTAbiertas_Otfechaingreso = DateTime.Parse( value);
+				SetDirty("Otfechaingreso");
 			}
 
 		}
@@ -1188,6 +1190,7 @@ namespace GeneXus.Programs
 					gxTv_SdtOTAbiertas_Ot_tgt_aak = DateTime.MinValue;
 				else
 					gxTv_SdtOTAbiertas_Ot_tgt_aak = DateTime.Parse( value);
+				SetDirty("Ot_tgt_aak");
 			}
 
 		}
@@ -1470,6 +1473,7 @@ namespace GeneXus.Programs
 					gxTv_SdtOTAbiertas_Ot_fechacarga = DateTime.MinValue;
 				else
 					gxTv_SdtOTAbiertas_Ot_fechacarga = DateTime.Parse( value);
+				SetDirty("Ot_fechacarga");
 			}
 
 		}

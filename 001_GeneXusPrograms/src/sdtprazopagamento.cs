@@ -287,12 +287,13 @@ namespace GeneXus.Programs
          set {
             sdtIsNull = 0;
             // Null, empty and GxDateString.NullValue all store DateTime.MinValue. Any other text
-            // goes through DateTime.Parse, which throws on input it cannot read. This setter does
-            // not call SetDirty, unlike the DateTime property.
+            // goes through DateTime.Parse, which throws on input it cannot read. This setter calls
+            // SetDirty, as the DateTime property does.
             if (String.IsNullOrEmpty((String)(value)) ||  (value == GxDateString.NullValue) )
                gxTv_SdtPrazoPagamento_Prazopagamentodatacadastro = DateTime.MinValue;
             else
                gxTv_SdtPrazoPagamento_Prazopagamentodatacadastro = DateTime.Parse( value);
+            SetDirty("Prazopagamentodatacadastro");
          }
 
       }

@@ -394,6 +394,7 @@ namespace GeneXus.Programs {
 				else
 					gxTv_SdtTNUC002_Historico_Usrhistdata = DateTime.Parse( value);
 				gxTv_SdtTNUC002_Historico_Modified = 1;
+				SetDirty("Usrhistdata");
 			}
 		}
 		[SoapIgnore]

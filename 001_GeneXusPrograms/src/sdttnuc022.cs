@@ -547,13 +547,14 @@ namespace GeneXus.Programs
          }
 
          // DateTime.Parse uses the current culture and throws FormatException on text it cannot
-         // read. This setter calls no SetDirty.
+         // read. This setter calls SetDirty.
          set {
             sdtIsNull = 0;
             if (String.IsNullOrEmpty(value) || value == GxDatetimeString.NullValue )
                gxTv_SdtTNUC022_Tariniciarem = DateTime.MinValue;
             else
                gxTv_SdtTNUC022_Tariniciarem = DateTime.Parse( value);
+            SetDirty("Tariniciarem");
          }
 
       }
@@ -597,6 +598,7 @@ namespace GeneXus.Programs
                gxTv_SdtTNUC022_Tarultexecucao = DateTime.MinValue;
             else
                gxTv_SdtTNUC022_Tarultexecucao = DateTime.Parse( value);
+            SetDirty("Tarultexecucao");
          }
 
       }

@@ -1137,6 +1137,7 @@ namespace GeneXus.Programs
 					gxTv_SdtUsuario_Usuariosenhavalidade = DateTime.MinValue;
 				else
 					gxTv_SdtUsuario_Usuariosenhavalidade = DateTime.Parse( value);
+				SetDirty("Usuariosenhavalidade");
 			}
 
 		}
@@ -1227,6 +1228,7 @@ namespace GeneXus.Programs
 					gxTv_SdtUsuario_Usuarioinclusaodatahora = DateTime.MinValue;
 				else
 					gxTv_SdtUsuario_Usuarioinclusaodatahora = DateTime.Parse( value);
+				SetDirty("Usuarioinclusaodatahora");
 			}
 
 		}
@@ -1263,6 +1265,7 @@ namespace GeneXus.Programs
 					gxTv_SdtUsuario_Usuarioalteracaodatahora = DateTime.MinValue;
 				else
 					gxTv_SdtUsuario_Usuarioalteracaodatahora = DateTime.Parse( value);
+				SetDirty("Usuarioalteracaodatahora");
 			}
 
 		}

@@ -284,6 +284,7 @@ namespace GeneXus.Programs.frentecaixa {
 					gxTv_SdtVenda_Vendadatahorainicio = DateTime.MinValue;
 				else
 					gxTv_SdtVenda_Vendadatahorainicio = DateTime.Parse( value);
+				SetDirty("Vendadatahorainicio");
 			}
 
 		}
@@ -319,6 +320,7 @@ namespace GeneXus.Programs.frentecaixa {
 					gxTv_SdtVenda_Vendadatahorafim = DateTime.MinValue;
 				else
 					gxTv_SdtVenda_Vendadatahorafim = DateTime.Parse( value);
+				SetDirty("Vendadatahorafim");
 			}
 
 		}

@@ -835,6 +835,7 @@ namespace GeneXus.Programs.integraciones {
                gxTv_SdtTIntegracion_Integfchcretoken = DateTime.MinValue;
             else
                gxTv_SdtTIntegracion_Integfchcretoken = DateTime.Parse( value);
+            SetDirty("Integfchcretoken");
          }
 
       }
@@ -932,6 +933,7 @@ namespace GeneXus.Programs.integraciones {
                gxTv_SdtTIntegracion_Integfchmod = DateTime.MinValue;
             else
                gxTv_SdtTIntegracion_Integfchmod = DateTime.Parse( value);
+            SetDirty("Integfchmod");
          }
 
       }

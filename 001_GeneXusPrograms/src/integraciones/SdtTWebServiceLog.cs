@@ -738,8 +738,8 @@ namespace GeneXus.Programs.integraciones {
             return new GxDatetimeString(gxTv_SdtTWebServiceLog_Wslogreqfch).value ;
          }
 
-         // Unlike gxTpr_Wslogreqfch, this setter does not call SetDirty, so a value that arrives
-         // through XML deserialization is not marked changed for UpdateDirties.
+         // Like gxTpr_Wslogreqfch, this setter calls SetDirty, so a value that arrives through
+         // XML deserialization is marked changed for UpdateDirties.
          set {
             gxTv_SdtTWebServiceLog_Wslogreqfch_N = 0;
             gxTv_SdtTWebServiceLog_N = 0;
@@ -750,6 +750,7 @@ namespace GeneXus.Programs.integraciones {
                gxTv_SdtTWebServiceLog_Wslogreqfch = DateTime.MinValue;
             else
                gxTv_SdtTWebServiceLog_Wslogreqfch = DateTime.Parse( value);
+            SetDirty("Wslogreqfch");
          }
 
       }
@@ -804,6 +805,7 @@ namespace GeneXus.Programs.integraciones {
                gxTv_SdtTWebServiceLog_Wslogrespfch = DateTime.MinValue;
             else
                gxTv_SdtTWebServiceLog_Wslogrespfch = DateTime.Parse( value);
+            SetDirty("Wslogrespfch");
          }
 
       }

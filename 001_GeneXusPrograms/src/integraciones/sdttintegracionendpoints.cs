@@ -1137,7 +1137,7 @@ namespace GeneXus.Programs.integraciones
          set {
             // The _N flag is set to 0 even when the incoming value is empty, so a null element
             // read from XML gives MinValue with _N = 0, not _N = 1. SetNull is the only path to _N
-            // = 1. This setter also does not call SetDirty, unlike the DateTime setter below.
+            // = 1. This setter also calls SetDirty, as the DateTime setter below does.
             gxTv_SdtTIntegracionEndpoints_Integepfchmod_N = 0;
             gxTv_SdtTIntegracionEndpoints_N = 0;
             // An empty string and GxDatetimeString.NullValue both become DateTime.MinValue, the
@@ -1151,13 +1151,14 @@ namespace GeneXus.Programs.integraciones
             {
                gxTv_SdtTIntegracionEndpoints_Integepfchmod = DateTime.Parse( value);
             }
+            SetDirty("Integepfchmod");
          }
 
       }
 
       /// <summary>
       /// This is the typed view of the modification date. It is hidden from XML and SOAP, which use
-      /// the nullable string property above instead. Unlike that property, this setter calls
+      /// the nullable string property above instead. Like that property, this setter calls
       /// SetDirty.
       /// </summary>
       [  XmlIgnore]

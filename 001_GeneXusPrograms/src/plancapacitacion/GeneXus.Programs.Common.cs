@@ -491,6 +491,7 @@ namespace GeneXus.Programs.plancapacitacion {
 					gxTv_SdtCapaCab_Capafecini = DateTime.MinValue;
 				else
 					gxTv_SdtCapaCab_Capafecini = DateTime.Parse( value);
+				SetDirty("Capafecini");
 			}
 
 		}
@@ -554,6 +555,7 @@ namespace GeneXus.Programs.plancapacitacion {
 					gxTv_SdtCapaCab_Capafecfin = DateTime.MinValue;
 				else
 					gxTv_SdtCapaCab_Capafecfin = DateTime.Parse( value);
+				SetDirty("Capafecfin");
 			}
 
 		}
@@ -605,6 +607,7 @@ namespace GeneXus.Programs.plancapacitacion {
 					gxTv_SdtCapaCab_Capafecmax = DateTime.MinValue;
 				else
 					gxTv_SdtCapaCab_Capafecmax = DateTime.Parse( value);
+				SetDirty("Capafecmax");
 			}
 
 		}
@@ -722,6 +725,7 @@ namespace GeneXus.Programs.plancapacitacion {
 					gxTv_SdtCapaCab_Cabfeccreacion = DateTime.MinValue;
 				else
 					gxTv_SdtCapaCab_Cabfeccreacion = DateTime.Parse( value);
+				SetDirty("Cabfeccreacion");
 			}
 
 		}
@@ -773,6 +777,7 @@ namespace GeneXus.Programs.plancapacitacion {
 					gxTv_SdtCapaCab_Cabfecultmodif = DateTime.MinValue;
 				else
 					gxTv_SdtCapaCab_Cabfecultmodif = DateTime.Parse( value);
+				SetDirty("Cabfecultmodif");
 			}
 
 		}

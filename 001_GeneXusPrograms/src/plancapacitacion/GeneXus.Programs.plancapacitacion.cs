@@ -700,8 +700,8 @@ namespace GeneXus.Programs.plancapacitacion {
 				return new GxDatetimeString(gxTv_SdtCapaCurso_Curfeccreado).value ;
 			}
 			// Both an empty string and GxDatetimeString.NullValue load as DateTime.MinValue. This
-			// setter clears the null flag but does not call SetDirty, so a value arriving through
-			// XML is not recorded as changed here.
+			// setter clears the null flag and calls SetDirty, so a value arriving through XML is
+			// recorded as changed here.
 			set {
 				gxTv_SdtCapaCurso_Curfeccreado_N = 0;
 				gxTv_SdtCapaCurso_N = 0;
@@ -709,12 +709,13 @@ namespace GeneXus.Programs.plancapacitacion {
 					gxTv_SdtCapaCurso_Curfeccreado = DateTime.MinValue;
 				else
 					gxTv_SdtCapaCurso_Curfeccreado = DateTime.Parse( value);
+				SetDirty("Curfeccreado");
 			}
 
 		}
 
 		/// <summary>
-		/// DateTime view of the same field, kept out of XML and SOAP. Unlike the string form, this
+		/// DateTime view of the same field, kept out of XML and SOAP. Like the string form, this
 		/// setter marks the field dirty.
 		/// </summary>
 		[SoapIgnore]
@@ -756,7 +757,7 @@ namespace GeneXus.Programs.plancapacitacion {
 				return new GxDatetimeString(gxTv_SdtCapaCurso_Curfecultmodificado).value ;
 			}
 			// Same rules as the created-date string form: empty or NullValue maps to MinValue, the
-			// null flag is cleared, and no dirty mark is set.
+			// null flag is cleared, and the field is marked dirty.
 			set {
 				gxTv_SdtCapaCurso_Curfecultmodificado_N = 0;
 				gxTv_SdtCapaCurso_N = 0;
@@ -764,6 +765,7 @@ namespace GeneXus.Programs.plancapacitacion {
 					gxTv_SdtCapaCurso_Curfecultmodificado = DateTime.MinValue;
 				else
 					gxTv_SdtCapaCurso_Curfecultmodificado = DateTime.Parse( value);
+				SetDirty("Curfecultmodificado");
 			}
 
 		}

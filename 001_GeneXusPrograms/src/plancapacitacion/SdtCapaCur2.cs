@@ -539,8 +539,8 @@ namespace GeneXus.Programs.plancapacitacion {
             return new GxDatetimeString(gxTv_SdtCapaCur2_Cur2feccreacion).value ;
          }
 
-         // This setter clears the null flag even when it stores MinValue. It also marks nothing
-         // dirty, unlike the DateTime property below.
+         // This setter clears the null flag even when it stores MinValue. It also marks the field
+         // dirty, as the DateTime property below does.
          set {
             gxTv_SdtCapaCur2_Cur2feccreacion_N = 0;
             gxTv_SdtCapaCur2_N = 0;
@@ -548,6 +548,7 @@ namespace GeneXus.Programs.plancapacitacion {
                gxTv_SdtCapaCur2_Cur2feccreacion = DateTime.MinValue ;
             else
                gxTv_SdtCapaCur2_Cur2feccreacion = DateTime.Parse( value);
+            SetDirty("Cur2feccreacion");
          }
 
       }
@@ -610,6 +611,7 @@ namespace GeneXus.Programs.plancapacitacion {
                gxTv_SdtCapaCur2_Cur2fecultmodif = DateTime.MinValue ;
             else
                gxTv_SdtCapaCur2_Cur2fecultmodif = DateTime.Parse( value);
+            SetDirty("Cur2fecultmodif");
          }
 
       }

@@ -743,8 +743,8 @@ namespace GeneXus.Programs.plancapacitacion {
             return new GxDatetimeString(gxTv_SdtCapaLi2_Li2feccreacion).value ;
          }
 
-         // This setter does not call SetDirty, so a date that arrives through deserialization is
-         // not marked dirty. It also clears the null flag even when the incoming value is empty.
+         // This setter calls SetDirty, so a date that arrives through deserialization is marked
+         // dirty. It also clears the null flag even when the incoming value is empty.
          // DateTime.Parse uses the current culture and throws FormatException on text it cannot
          // read.
          set {
@@ -754,6 +754,7 @@ namespace GeneXus.Programs.plancapacitacion {
                gxTv_SdtCapaLi2_Li2feccreacion = DateTime.MinValue;
             else
                gxTv_SdtCapaLi2_Li2feccreacion = DateTime.Parse( value);
+            SetDirty("Li2feccreacion");
          }
 
       }
@@ -806,7 +807,7 @@ namespace GeneXus.Programs.plancapacitacion {
             return new GxDatetimeString(gxTv_SdtCapaLi2_Li2fecultmodif).value ;
          }
 
-         // Same behaviour as the creation-date string setter: no dirty mark, the null flag is
+         // Same behaviour as the creation-date string setter: a dirty mark, the null flag is
          // cleared, and DateTime.Parse uses the current culture.
          set {
             gxTv_SdtCapaLi2_Li2fecultmodif_N = 0;
@@ -815,6 +816,7 @@ namespace GeneXus.Programs.plancapacitacion {
                gxTv_SdtCapaLi2_Li2fecultmodif = DateTime.MinValue;
             else
                gxTv_SdtCapaLi2_Li2fecultmodif = DateTime.Parse( value);
+            SetDirty("Li2fecultmodif");
          }
 
       }

@@ -448,6 +448,7 @@ namespace GeneXus.Programs.plancapacitacion
 					gxTv_SdtEdFunCap_Capafecini = DateTime.MinValue;
 				else
 					gxTv_SdtEdFunCap_Capafecini = DateTime.Parse( value);
+				SetDirty("Capafecini");
 			}
 
 		}
@@ -506,6 +507,7 @@ namespace GeneXus.Programs.plancapacitacion
 					gxTv_SdtEdFunCap_Capafecfin = DateTime.MinValue;
 				else
 					gxTv_SdtEdFunCap_Capafecfin = DateTime.Parse( value);
+				SetDirty("Capafecfin");
 			}
 
 		}

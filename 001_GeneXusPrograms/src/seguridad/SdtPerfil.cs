@@ -305,12 +305,13 @@ namespace GeneXus.Programs.seguridad
                gxTv_SdtPerfil_Perfilfecha = DateTime.MinValue;
             else
                gxTv_SdtPerfil_Perfilfecha = DateTime.Parse( value);
+            SetDirty("Perfilfecha");
          }
 
       }
 
       /// <summary>
-      /// Hidden from XML; the string form above is serialized instead. Only this setter marks the
+      /// Hidden from XML; the string form above is serialized instead. Both setters mark the
       /// date dirty.
       /// </summary>
       [SoapIgnore]

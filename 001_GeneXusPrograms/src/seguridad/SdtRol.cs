@@ -304,6 +304,7 @@ namespace GeneXus.Programs.seguridad {
                gxTv_SdtRol_Rolfecha = DateTime.MinValue;
             else
                gxTv_SdtRol_Rolfecha = DateTime.Parse( value);
+            SetDirty("Rolfecha");
          }
 
       }

@@ -563,8 +563,8 @@ namespace GeneXus.Programs.seguridad {
 		/// <summary>
 		/// XML form of the date. DateTime.MinValue is emitted as a nil element, and an empty or
 		/// null-marker input maps back to MinValue. Other text goes through DateTime.Parse with the
-		/// current culture and throws FormatException if it cannot be read. This setter does not
-		/// mark the field dirty.
+		/// current culture and throws FormatException if it cannot be read. This setter marks
+		/// the field dirty.
 		/// </summary>
 		[SoapElement(ElementName="UsuarioFecha" )]
 		[XmlElement(ElementName="UsuarioFecha" , IsNullable=true )]
@@ -581,6 +581,7 @@ namespace GeneXus.Programs.seguridad {
 					gxTv_SdtUsuario_Usuariofecha = DateTime.MinValue;
 				else
 					gxTv_SdtUsuario_Usuariofecha = DateTime.Parse( value);
+				SetDirty("Usuariofecha");
 			}
 
 		}
@@ -618,6 +619,7 @@ namespace GeneXus.Programs.seguridad {
 					gxTv_SdtUsuario_Usuariofecultmod = DateTime.MinValue;
 				else
 					gxTv_SdtUsuario_Usuariofecultmod = DateTime.Parse( value);
+				SetDirty("Usuariofecultmod");
 			}
 
 		}
@@ -657,6 +659,7 @@ namespace GeneXus.Programs.seguridad {
 					gxTv_SdtUsuario_Ultimointento = DateTime.MinValue;
 				else
 					gxTv_SdtUsuario_Ultimointento = DateTime.Parse( value);
+				SetDirty("Ultimointento");
 			}
 
 		}

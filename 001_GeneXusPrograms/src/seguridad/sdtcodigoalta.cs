@@ -302,13 +302,14 @@ namespace GeneXus.Programs.seguridad
                gxTv_SdtCodigoAlta_Codigoaltafecha = DateTime.MinValue;
             else
                gxTv_SdtCodigoAlta_Codigoaltafecha = DateTime.Parse( value);
+            SetDirty("Codigoaltafecha");
          }
 
       }
 
       /// <summary>
       /// This typed view is kept out of XML and SOAP, because the nullable string property above
-      /// carries the date there. Only this setter marks the date dirty.
+      /// carries the date there. Both setters mark the date dirty.
       /// </summary>
       [XmlIgnore]
       [SoapIgnore]
