@@ -90,7 +90,7 @@ namespace GeneXus.Programs {
          // new values.
          SdtSDTWizardLicenciamiento_DatosSolicitacion_LimpiarBaseDeDatos obj = this;
          obj.gxTpr_Limpiardatos = deserialized.gxTpr_Limpiardatos;
-         obj.gxTpr_Sucursalesparalimpiar = deserialized.gxTpr_Sucursalesparalimpiar;
+         obj.gxTv_SdtSDTWizardLicenciamiento_DatosSolicitacion_LimpiarBaseDeDatos_Sucursalesparalimpiar = deserialized.gxTv_SdtSDTWizardLicenciamiento_DatosSolicitacion_LimpiarBaseDeDatos_Sucursalesparalimpiar;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -97,7 +97,7 @@ namespace GeneXus.Programs {
 			this.gxTpr_Idreceptor = obj.gxTpr_Idreceptor;
 			// ParamConsulta is copied by reference, so this object then shares the nested instance
 			// with the temporary one.
-			this.gxTpr_Paramconsulta = obj.gxTpr_Paramconsulta;
+			this.gxTv_SdtWS_eFactura_ConsultasACKConsultaEstadoCFE_Paramconsulta = obj.gxTv_SdtWS_eFactura_ConsultasACKConsultaEstadoCFE_Paramconsulta;
 		}
 
 		/// <summary>

@@ -405,7 +405,7 @@ namespace GeneXus.Programs {
          obj.gxTpr_Filestadotarea = deserialized.gxTpr_Filestadotarea ;
          // The printer collection is shared by reference with the temporary instance, not copied
          // item by item.
-         obj.gxTpr_Impresoras = deserialized.gxTpr_Impresoras ;
+         obj.gxTv_SdtSDTEntradaImpresionFactura_Filtros_Impresoras = deserialized.gxTv_SdtSDTEntradaImpresionFactura_Filtros_Impresoras ;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

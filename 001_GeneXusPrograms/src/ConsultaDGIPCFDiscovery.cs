@@ -267,8 +267,10 @@ namespace GeneXus.Programs
 			
 			gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_this = (SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras)(oSerializer.Deserialize(oStream));
 			oStream.Close();
-			this.gxTpr_Codbarjalvarix = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_this.gxTpr_Codbarjalvarix;
-			this.gxTpr_Codbarabitab = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_this.gxTpr_Codbarabitab;
+			this.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_Codbarjalvarix = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_this.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_Codbarjalvarix;
+			this.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_Codbarjalvarix_N = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_this.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_Codbarjalvarix_N;
+			this.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_Codbarabitab = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_this.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_Codbarabitab;
+			this.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_Codbarabitab_N = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_this.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_Codbarabitab_N;
 
 			return  ;
 		}

@@ -255,10 +255,14 @@ namespace GeneXus.Programs {
        deserialized = (Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado) xmlSer.Deserialize(reader);
        reader.Close();
        // Update properties.
-       this.gxTpr_Iddoc = deserialized.gxTpr_Iddoc ;
-       this.gxTpr_Emisor = deserialized.gxTpr_Emisor ;
-       this.gxTpr_Receptor = deserialized.gxTpr_Receptor ;
-       this.gxTpr_Totales = deserialized.gxTpr_Totales ;
+       this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado_Iddoc = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado_Iddoc ;
+       this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado_Iddoc_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado_Iddoc_N ;
+       this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado_Emisor = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado_Emisor ;
+       this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado_Emisor_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado_Emisor_N ;
+       this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado_Receptor = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado_Receptor ;
+       this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado_Receptor_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado_Receptor_N ;
+       this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado_Totales = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado_Totales ;
+       this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado_Totales_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado_Totales_N ;
     }
 
     /// <summary>

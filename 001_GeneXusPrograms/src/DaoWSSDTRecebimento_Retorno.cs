@@ -549,7 +549,7 @@ namespace GeneXus.Programs
 
          sdt.gxTpr_Cfeempruc = scd.gxTpr_Cfeempruc;
          sdt.gxTpr_Idreceptor = scd.gxTpr_Idreceptor;
-         sdt.gxTpr_Ackcfe_det = scd.gxTpr_Ackcfe_det;
+         sdt.gxTv_SdtSDTAceitacao_CFE_Ackcfe_det = scd.gxTv_SdtSDTAceitacao_CFE_Ackcfe_det;
       }
 
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

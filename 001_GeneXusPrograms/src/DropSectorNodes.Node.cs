@@ -89,7 +89,7 @@ namespace GeneXus.Programs {
 				d.gxTpr_Icon = currObj.gxTpr_Icon;
 				d.gxTpr_Cls = currObj.gxTpr_Cls;
 				// The collection is taken by reference from the parsed object, not copied.
-				d.gxTpr_Data = currObj.gxTpr_Data;
+				d.gxTv_SdtDropSectorNodes_Node_Data = currObj.gxTv_SdtDropSectorNodes_Node_Data;
 			}
 		}
 

@@ -723,8 +723,10 @@ namespace GeneXus.Programs
 				var obj = (SdtSDTEntradaConsultaCFE) serializer.Deserialize(reader);
 				reader.Close();
 				var sdt = this;
-				sdt.gxTpr_Encabezado = obj.gxTpr_Encabezado;
-				sdt.gxTpr_Filtros = obj.gxTpr_Filtros;
+				sdt.gxTv_SdtSDTEntradaConsultaCFE_Encabezado = obj.gxTv_SdtSDTEntradaConsultaCFE_Encabezado;
+				sdt.gxTv_SdtSDTEntradaConsultaCFE_Encabezado_N = obj.gxTv_SdtSDTEntradaConsultaCFE_Encabezado_N;
+				sdt.gxTv_SdtSDTEntradaConsultaCFE_Filtros = obj.gxTv_SdtSDTEntradaConsultaCFE_Filtros;
+				sdt.gxTv_SdtSDTEntradaConsultaCFE_Filtros_N = obj.gxTv_SdtSDTEntradaConsultaCFE_Filtros_N;
 		}
 		#endregion
 		public override short  readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -89,8 +89,8 @@ namespace GeneXus.Programs
          ObjSdt.gxTpr_Name = (string)sdtGX.gxTpr_Name;
          // The collections are taken by reference, not copied, so this object ends up sharing them
          // with the temporary instance.
-         ObjSdt.gxTpr_Parameters = sdtGX.gxTpr_Parameters;
-         ObjSdt.gxTpr_Outputformats = sdtGX.gxTpr_Outputformats;
+         ObjSdt.gxTv_SdtGXqueryQueryInfo_Parameters = sdtGX.gxTv_SdtGXqueryQueryInfo_Parameters;
+         ObjSdt.gxTv_SdtGXqueryQueryInfo_Outputformats = sdtGX.gxTv_SdtGXqueryQueryInfo_Outputformats;
 
       }
       /// <summary>

@@ -207,8 +207,10 @@ namespace GeneXus.Programs {
 				// Values are copied onto this instance rather than replacing it, so existing
 				// references to it see the deserialized data.
 				obj=this;
-				obj.gxTpr_Caratula = deserialized.gxTpr_Caratula;
-				obj.gxTpr_Detalle = deserialized.gxTpr_Detalle;
+				obj.gxTv_SdtACKSobre_Caratula = deserialized.gxTv_SdtACKSobre_Caratula;
+				obj.gxTv_SdtACKSobre_Caratula_N = deserialized.gxTv_SdtACKSobre_Caratula_N;
+				obj.gxTv_SdtACKSobre_Detalle = deserialized.gxTv_SdtACKSobre_Detalle;
+				obj.gxTv_SdtACKSobre_Detalle_N = deserialized.gxTv_SdtACKSobre_Detalle_N;
 				obj.gxTpr_Version = deserialized.gxTpr_Version;
 			}
 			public override Int16 readxml(GeneXus.XML.GXXMLReader oReader, string sName )

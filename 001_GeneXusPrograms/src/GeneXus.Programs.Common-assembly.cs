@@ -117,9 +117,9 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Blank or whitespace-only input leaves the object unchanged. Otherwise a new instance is
-		/// deserialised and copied field by field through the properties. This marks every copied
-		/// field as present, including ones that were absent from the XML. The collections are
-		/// assigned by reference from the temporary object.
+		/// deserialised and copied field by field. The scalars go through the properties, which
+		/// marks them present even when absent from the XML; the collections are taken by
+		/// reference from the temporary object's fields, with their null flags.
 		/// </summary>
 		public override void FromXml(String s, string name)
 		{
@@ -144,8 +144,9 @@ namespace GeneXus.Programs
 			current.gxTpr_Usrwebeliminar = obj.gxTpr_Usrwebeliminar;
 			current.gxTpr_Usrtipo = obj.gxTpr_Usrtipo;
 			current.gxTpr_Usrchaveparceiro = obj.gxTpr_Usrchaveparceiro;
-			current.gxTpr_Empresas = obj.gxTpr_Empresas;
-			current.gxTpr_Preferencias = obj.gxTpr_Preferencias;
+			current.gxTv_SdtSDTNUC002_Empresas = obj.gxTv_SdtSDTNUC002_Empresas;
+			current.gxTv_SdtSDTNUC002_Empresas_N = obj.gxTv_SdtSDTNUC002_Empresas_N;
+			current.gxTv_SdtSDTNUC002_Preferencias = obj.gxTv_SdtSDTNUC002_Preferencias;
 			return;
 		}
 

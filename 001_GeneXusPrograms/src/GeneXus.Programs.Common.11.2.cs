@@ -102,7 +102,7 @@ namespace GeneXus.Programs {
       reader.Close();
             SdtSDTWsFirma obj = this;
             obj.gxTpr_Ck = deserialized.gxTpr_Ck;
-            obj.gxTpr_Dados = deserialized.gxTpr_Dados;
+            obj.gxTv_SdtSDTWsFirma_Dados = deserialized.gxTv_SdtSDTWsFirma_Dados;
       return  ;
       }
 

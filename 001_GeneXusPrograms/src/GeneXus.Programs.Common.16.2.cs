@@ -142,10 +142,12 @@ namespace GeneXus.Programs {
          this.gxTpr_Cfetodoserrores = obj.gxTpr_Cfetodoserrores;
          this.gxTpr_Cferepimpresa = obj.gxTpr_Cferepimpresa;
          this.gxTpr_Cfeimpformato = obj.gxTpr_Cfeimpformato;
-         // The source getter creates a CFEsFaixa when none was parsed, so after FromXml this field
-         // is never null.
-         this.gxTpr_Cfesfaixa = obj.gxTpr_Cfesfaixa;
-         this.gxTpr_Cfesespecificos = obj.gxTpr_Cfesespecificos;
+         // CFEsFaixa is copied from the field with its null flag, so it stays null when none was
+         // parsed.
+         this.gxTv_SdtSDTEntradaConsultaCFE_Filtros_Cfesfaixa = obj.gxTv_SdtSDTEntradaConsultaCFE_Filtros_Cfesfaixa;
+         this.gxTv_SdtSDTEntradaConsultaCFE_Filtros_Cfesfaixa_N = obj.gxTv_SdtSDTEntradaConsultaCFE_Filtros_Cfesfaixa_N;
+         this.gxTv_SdtSDTEntradaConsultaCFE_Filtros_Cfesespecificos = obj.gxTv_SdtSDTEntradaConsultaCFE_Filtros_Cfesespecificos;
+         this.gxTv_SdtSDTEntradaConsultaCFE_Filtros_Cfesespecificos_N = obj.gxTv_SdtSDTEntradaConsultaCFE_Filtros_Cfesespecificos_N;
       }
 
       /// <summary>

@@ -114,7 +114,7 @@ namespace GeneXus.Programs
          this.gxTpr_Personname = obj.gxTpr_Personname;
          this.gxTpr_Personemail = obj.gxTpr_Personemail;
          this.gxTpr_Machinename = obj.gxTpr_Machinename;
-         this.gxTpr_License = obj.gxTpr_License;
+         this.gxTv_SdtPRD004SolicitaLicenca_License = obj.gxTv_SdtPRD004SolicitaLicenca_License;
 		}
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
@@ -625,7 +625,7 @@ namespace GeneXus.Programs
          SdtPRD004SolicitaLicenca_License obj;
          obj = (SdtPRD004SolicitaLicenca_License)(serializer.Deserialize(reader));
          reader.Close();
-         this.gxTpr_Licenseitems = obj.gxTpr_Licenseitems;
+         this.gxTv_SdtPRD004SolicitaLicenca_License_Licenseitems = obj.gxTv_SdtPRD004SolicitaLicenca_License_Licenseitems;
 		}
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

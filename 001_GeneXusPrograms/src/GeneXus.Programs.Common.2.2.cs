@@ -269,8 +269,10 @@ namespace GeneXus.Programs {
          sr.Close();
          // Only the two barcode members are copied from a fresh deserialized instance, so this
          // object keeps its own context.
-         this.gxTpr_Codbarjalvarix = deserialized.gxTpr_Codbarjalvarix;
-         this.gxTpr_Codbarabitab = deserialized.gxTpr_Codbarabitab;
+         this.gxTv_SdtSDTValidacionCFE_CFEItem_CodBarras_Codbarjalvarix = deserialized.gxTv_SdtSDTValidacionCFE_CFEItem_CodBarras_Codbarjalvarix;
+         this.gxTv_SdtSDTValidacionCFE_CFEItem_CodBarras_Codbarjalvarix_N = deserialized.gxTv_SdtSDTValidacionCFE_CFEItem_CodBarras_Codbarjalvarix_N;
+         this.gxTv_SdtSDTValidacionCFE_CFEItem_CodBarras_Codbarabitab = deserialized.gxTv_SdtSDTValidacionCFE_CFEItem_CodBarras_Codbarabitab;
+         this.gxTv_SdtSDTValidacionCFE_CFEItem_CodBarras_Codbarabitab_N = deserialized.gxTv_SdtSDTValidacionCFE_CFEItem_CodBarras_Codbarabitab_N;
       }
       
       [SoapElement(ElementName="CodBarJalvaRix" )]

@@ -76,10 +76,9 @@ namespace GeneXus.Programs {
          obj=(SdtSDT_Irroba)ser.Deserialize(sr);
          sr.Close();
          SdtSDT_Irroba dt=this;
-         // Copies only Token into this instance, so the context set at construction stays. The
-         // getter creates an empty Token if the parsed XML had none, so Token is never null
-         // afterwards.
-         dt.gxTpr_Token=obj.gxTpr_Token;
+         // Copies only Token into this instance, so the context set at construction stays.
+         // Token is taken from the field, so it stays null if the parsed XML had none.
+         dt.gxTv_SdtSDT_Irroba_Token=obj.gxTv_SdtSDT_Irroba_Token;
       }
      
       public override short readxml( GXXMLReader oReader ,  string sName )
@@ -647,9 +646,8 @@ namespace GeneXus.Programs {
          obj=(SdtSDT_SkyHub_Orders)ser.Deserialize(sr);
          sr.Close();
          SdtSDT_SkyHub_Orders dt=this;
-         // Replaces only the order; a missing order in the input becomes an empty one through the
-         // getter.
-         dt.gxTpr_Order=obj.gxTpr_Order;
+         // Replaces only the order; an order missing from the input leaves it null.
+         dt.gxTv_SdtSDT_SkyHub_Orders_Order=obj.gxTv_SdtSDT_SkyHub_Orders_Order;
       }
      
       public override short readxml( GXXMLReader oReader ,  string sName )

@@ -407,11 +407,13 @@ namespace GeneXus.Programs {
          obj = (SdtACKSobre_Detalle)serializer.Deserialize(sr);
          sr.Close();
          SdtACKSobre_Detalle sdtTemp = this;
-         // Values are copied through the setters, which clear each null flag. After a load, every
-         // member counts as set.
+         // Scalar values are copied through the setters, which clear each null flag; the nested
+         // parts are copied from their fields with their null flags.
          sdtTemp.gxTpr_Estado = obj.gxTpr_Estado;
-         sdtTemp.gxTpr_Paramconsulta = obj.gxTpr_Paramconsulta;
-         sdtTemp.gxTpr_Motivosrechazo = obj.gxTpr_Motivosrechazo;
+         sdtTemp.gxTv_SdtACKSobre_Detalle_Paramconsulta = obj.gxTv_SdtACKSobre_Detalle_Paramconsulta;
+         sdtTemp.gxTv_SdtACKSobre_Detalle_Paramconsulta_N = obj.gxTv_SdtACKSobre_Detalle_Paramconsulta_N;
+         sdtTemp.gxTv_SdtACKSobre_Detalle_Motivosrechazo = obj.gxTv_SdtACKSobre_Detalle_Motivosrechazo;
+         sdtTemp.gxTv_SdtACKSobre_Detalle_Motivosrechazo_N = obj.gxTv_SdtACKSobre_Detalle_Motivosrechazo_N;
       }
 
       protected short gxTv_SdtACKSobre_Detalle_Estado_N;

@@ -91,8 +91,8 @@ namespace GeneXus.Programs {
          sr.Close();
 
          // Fields are copied one by one into this instance, so callers holding a reference to it
-         // see the result. Going through the setters also marks each field as set, even one that
-         // was absent from the XML.
+         // see the result. Going through the setters also marks each scalar field as set, even
+         // one that was absent from the XML.
          Sdtcfe_dgi_gub_uyTotales_Resg sdt = this;
          sdt.gxTpr_Tpomoneda = obj.gxTpr_Tpomoneda;
          sdt.gxTpr_Tpocambio = obj.gxTpr_Tpocambio;
@@ -100,7 +100,7 @@ namespace GeneXus.Programs {
          sdt.gxTpr_Mnttotcredfisc = obj.gxTpr_Mnttotcredfisc;
          sdt.gxTpr_Cantlindet = obj.gxTpr_Cantlindet;
          // The new object's collection is taken over as it is; no copy of it is made.
-         sdt.gxTpr_Retencperceps = obj.gxTpr_Retencperceps;
+         sdt.gxTv_Sdtcfe_dgi_gub_uyTotales_Resg_Retencperceps = obj.gxTv_Sdtcfe_dgi_gub_uyTotales_Resg_Retencperceps;
       }
 
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

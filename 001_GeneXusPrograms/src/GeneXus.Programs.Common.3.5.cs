@@ -120,7 +120,7 @@ namespace GeneXus.Programs {
          obj.gxTpr_Usuario = deserialized.gxTpr_Usuario;
          obj.gxTpr_Senha = deserialized.gxTpr_Senha;
          obj.gxTpr_Authbase64 = deserialized.gxTpr_Authbase64;
-         obj.gxTpr_Pastas = deserialized.gxTpr_Pastas;
+         obj.gxTv_SdtSDT_Dalrolin_Parametros_Filial_Pastas = deserialized.gxTv_SdtSDT_Dalrolin_Parametros_Filial_Pastas;
       }
 #endregion
 

@@ -162,7 +162,7 @@ namespace GeneXus.Programs
          intermediateReader.Close();
          SdtSDT_Rep_Rsmn_DataResgCont this2 = this;
          this2.gxTpr_Tipocomp = auxSortedObject.gxTpr_Tipocomp;
-         this2.gxTpr_Rsmndata = auxSortedObject.gxTpr_Rsmndata;
+         this2.gxTv_SdtSDT_Rep_Rsmn_DataResgCont_Rsmndata = auxSortedObject.gxTv_SdtSDT_Rep_Rsmn_DataResgCont_Rsmndata;
       }
 
       public override  Int16 readxml( GeneXus.XML.GXXMLReader oReader ,
@@ -516,7 +516,8 @@ namespace GeneXus.Programs
          auxSortedObject = (SdtSDT_Rep_Rsmn_DataResgCont_RsmnData)intermediateSerializer.Deserialize(intermediateReader);
          intermediateReader.Close();
          SdtSDT_Rep_Rsmn_DataResgCont_RsmnData this2 = this;
-         this2.gxTpr_Montos = auxSortedObject.gxTpr_Montos;
+         this2.gxTv_SdtSDT_Rep_Rsmn_DataResgCont_RsmnData_Montos = auxSortedObject.gxTv_SdtSDT_Rep_Rsmn_DataResgCont_RsmnData_Montos;
+         this2.gxTv_SdtSDT_Rep_Rsmn_DataResgCont_RsmnData_Montos_N = auxSortedObject.gxTv_SdtSDT_Rep_Rsmn_DataResgCont_RsmnData_Montos_N;
          this2.gxTpr_Cantcfcemi = auxSortedObject.gxTpr_Cantcfcemi;
       }
 

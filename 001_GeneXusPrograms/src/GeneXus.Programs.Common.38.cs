@@ -99,7 +99,7 @@ namespace GeneXus.Programs {
 			// taken over by reference, not copied.
 			this.gxTpr_Folderid = deserialized.gxTpr_Folderid;
 			this.gxTpr_Foldername = deserialized.gxTpr_Foldername;
-			this.gxTpr_Treenodecol = deserialized.gxTpr_Treenodecol;
+			this.gxTv_SdtFolderTreeNode_Treenodecol = deserialized.gxTv_SdtFolderTreeNode_Treenodecol;
 		}
 
 		public override short readxml( GXXMLReader oReader ,

@@ -73,7 +73,7 @@ namespace GeneXus.Programs
 			// see the new data.
 			SdtSDT_Rpt_Rsmn_DataFacExp sdt = this;
 			sdt.gxTpr_Tipocomp = obj.gxTpr_Tipocomp;
-			sdt.gxTpr_Rsmndata = obj.gxTpr_Rsmndata;
+			sdt.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_Rsmndata = obj.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_Rsmndata;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -63,12 +63,11 @@ namespace GeneXus.Programs {
 			// Values are copied one by one from a temporary object, so this instance and its
 			// context are kept.
 			gxTpr_Gerenciadorpadrao = temp.gxTpr_Gerenciadorpadrao;
-			// Goes through the getter, which creates an empty object when the parsed one is null,
-			// so this field is never left null here.
-			gxTpr_Diretoriostef = temp.gxTpr_Diretoriostef;
+			// Copied from the field, so it stays null when the XML lacks it.
+			gxTv_SdtParametrosDoSistema_Diretoriostef = temp.gxTv_SdtParametrosDoSistema_Diretoriostef;
 			gxTpr_Cielopremia = temp.gxTpr_Cielopremia;
 			gxTpr_Retornotefdms = temp.gxTpr_Retornotefdms;
-			gxTpr_Impressora = temp.gxTpr_Impressora;
+			gxTv_SdtParametrosDoSistema_Impressora = temp.gxTv_SdtParametrosDoSistema_Impressora;
 			gxTpr_Numeropdv_dtef = temp.gxTpr_Numeropdv_dtef;
 			gxTpr_Versaodpos_dtef = temp.gxTpr_Versaodpos_dtef;
 			gxTpr_Mododesfazimento_dtef = temp.gxTpr_Mododesfazimento_dtef;

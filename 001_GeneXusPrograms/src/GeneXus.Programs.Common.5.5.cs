@@ -308,7 +308,7 @@ namespace GeneXus.Programs {
 			// Fields are copied from the deserialized object because XmlSerializer cannot fill an
 			// instance that already exists.
 			this.gxTpr_Tipocomp = deserialized.gxTpr_Tipocomp;
-			this.gxTpr_Rsmndata = deserialized.gxTpr_Rsmndata;
+			this.gxTv_SdtSDT_Rpt_Rsmn_DataBol_Rsmndata = deserialized.gxTv_SdtSDT_Rpt_Rsmn_DataBol_Rsmndata;
 		}
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

@@ -86,7 +86,8 @@ namespace GeneXus.Programs
 			sr.Close();
 			// Only the collection is taken from the deserialized copy; this instance keeps its own
 			// context.
-			this.gxTpr_Drg_item = obj.gxTpr_Drg_item;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_DscRcgGlobal_Drg_item = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_DscRcgGlobal_Drg_item;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_DscRcgGlobal_Drg_item_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_DscRcgGlobal_Drg_item_N;
 		}
 		public override short readxml(GXXMLReader oReader, string sName )
 		{
@@ -389,7 +390,8 @@ namespace GeneXus.Programs
 			StringReader sr = new StringReader(s);
 			obj = (Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_MediosPago)ser.Deserialize(sr);
 			sr.Close();
-			this.gxTpr_Mediopago = obj.gxTpr_Mediopago;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_MediosPago_Mediopago = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_MediosPago_Mediopago;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_MediosPago_Mediopago_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_MediosPago_Mediopago_N;
 		}
 		public override short readxml(GXXMLReader oReader, string sName )
 		{

@@ -81,7 +81,7 @@ namespace GeneXus.Programs
 			// XmlSerializer builds a separate instance, so its fields are copied onto this one.
 			// The collection reference is shared, not cloned.
 			this.gxTpr_Tipoinstrucao = sdt.gxTpr_Tipoinstrucao;
-			this.gxTpr_Mensagens = sdt.gxTpr_Mensagens;
+			this.gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_mensagensInstrucao_Mensagens = sdt.gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_mensagensInstrucao_Mensagens;
 		}
 
 

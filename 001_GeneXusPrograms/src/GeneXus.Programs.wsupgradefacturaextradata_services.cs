@@ -425,10 +425,10 @@ namespace GeneXus.Programs {
          oSdt = (SdtCFEs_Anulados_x_RechazoDGI)oSerializer.Deserialize(stringReader);
          stringReader.Close();
          SdtCFEs_Anulados_x_RechazoDGI oTSdt = this;
-         oTSdt.gxTpr_Caratula = oSdt.gxTpr_Caratula;
-         // Copying through the gxTpr_Cfeanulado setter also clears the null flag on the
-         // collection.
-         oTSdt.gxTpr_Cfeanulado = oSdt.gxTpr_Cfeanulado;
+         oTSdt.gxTv_SdtCFEs_Anulados_x_RechazoDGI_Caratula = oSdt.gxTv_SdtCFEs_Anulados_x_RechazoDGI_Caratula;
+         // The CFEAnulado collection is copied from its field with its null flag.
+         oTSdt.gxTv_SdtCFEs_Anulados_x_RechazoDGI_Cfeanulado = oSdt.gxTv_SdtCFEs_Anulados_x_RechazoDGI_Cfeanulado;
+         oTSdt.gxTv_SdtCFEs_Anulados_x_RechazoDGI_Cfeanulado_N = oSdt.gxTv_SdtCFEs_Anulados_x_RechazoDGI_Cfeanulado_N;
          oTSdt.gxTpr_Version = oSdt.gxTpr_Version;
          return  ;
       }

@@ -757,7 +757,7 @@ namespace GeneXus.Programs {
          SdtSDTACKConsultaCFERecibidos cloned = this;
          // The deserialized collection object itself is taken over, not its items. Any collection
          // previously held by this object is dropped.
-         cloned.gxTpr_Colecciondatoscfe = oDeserialized.gxTpr_Colecciondatoscfe ;
+         cloned.gxTv_SdtSDTACKConsultaCFERecibidos_Colecciondatoscfe = oDeserialized.gxTv_SdtSDTACKConsultaCFERecibidos_Colecciondatoscfe ;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -538,7 +538,7 @@ namespace GeneXus.Programs
          newObj.gxTpr_Caller = obj.gxTpr_Caller;
          // The collection reference itself is taken from the deserialized object, so this instance
          // and the temporary one share the same list.
-         newObj.gxTpr_Values = obj.gxTpr_Values;
+         newObj.gxTv_SdtAfterSelectValuesEventInfo_Values = obj.gxTv_SdtAfterSelectValuesEventInfo_Values;
       }
 
       /// <summary>

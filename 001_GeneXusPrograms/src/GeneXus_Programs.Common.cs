@@ -256,7 +256,7 @@ namespace GeneXus.Programs {
 			SdtSDTDIG002Saida obj = this;
 			obj.gxTpr_Msgcod = sdt.gxTpr_Msgcod;
 			obj.gxTpr_Msgdsc = sdt.gxTpr_Msgdsc;
-			obj.gxTpr_Cfes = sdt.gxTpr_Cfes;
+			obj.gxTv_SdtSDTDIG002Saida_Cfes = sdt.gxTv_SdtSDTDIG002Saida_Cfes;
 		}
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -207,7 +207,7 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// Blank input leaves the object unchanged. Otherwise it deserializes into a temporary
-		/// instance and copies both members across, which also clears both null flags.
+		/// instance and copies both members across from its fields, with their null flags.
 		/// </summary>
 		public override void FromXml(string s, string name)
 		{
@@ -217,8 +217,10 @@ namespace GeneXus.Programs {
 			StringReader st=new StringReader(s);
 			obj = (SdtSDTEntradaAceptacionRecibidos_Filtros) (xs.Deserialize(st));
 			st.Close();
-			this.gxTpr_Aceptacion = obj.gxTpr_Aceptacion;
-			this.gxTpr_Aceptacionnsu = obj.gxTpr_Aceptacionnsu;
+			this.gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_Aceptacion = obj.gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_Aceptacion;
+			this.gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_Aceptacion_N = obj.gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_Aceptacion_N;
+			this.gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_Aceptacionnsu = obj.gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_Aceptacionnsu;
+			this.gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_Aceptacionnsu_N = obj.gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_Aceptacionnsu_N;
 			return;
 		}
 

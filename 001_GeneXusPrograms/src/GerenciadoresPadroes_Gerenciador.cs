@@ -83,7 +83,7 @@ namespace GeneXus.Programs
 			// Update object properties
 			this.gxTpr_Nomegerenciador = deserialized.gxTpr_Nomegerenciador;
 			this.gxTpr_Ativo = deserialized.gxTpr_Ativo;
-			this.gxTpr_Diretoriospadroes = deserialized.gxTpr_Diretoriospadroes;
+			this.gxTv_SdtGerenciadoresPadroes_Gerenciador_Diretoriospadroes = deserialized.gxTv_SdtGerenciadoresPadroes_Gerenciador_Diretoriospadroes;
 			this.gxTpr_Cielopremia = deserialized.gxTpr_Cielopremia;
 		}
 

@@ -222,9 +222,8 @@ namespace GeneXus.Programs
 
 			   /// <summary>
 			   /// Blank input is ignored and leaves the current values unchanged. Otherwise the
-			   /// input is deserialized into a separate instance, and its four parts are copied in
-			   /// through the setters. This marks each of them not-null, even when the input lacked
-			   /// that element, because the getters on the temporary object create empty parts.
+			   /// input is deserialized into a separate instance, and its four parts are copied
+			   /// from its fields with their null flags, so a part the input lacked stays null.
 			   /// </summary>
 			   public override void FromXml(string s, string name)
 			   {
@@ -236,10 +235,14 @@ namespace GeneXus.Programs
 				   obj = (Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado)ser.Deserialize(stringReader);
 				   stringReader.Close();
 				   Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado cast = (Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado)(obj);
-				   this.gxTpr_Iddoc = (Sdtcfe_dgi_gub_uyIdDoc_Fact)(cast.gxTpr_Iddoc);
-				   this.gxTpr_Emisor = (Sdtcfe_dgi_gub_uyEmisor)(cast.gxTpr_Emisor);
-				   this.gxTpr_Receptor = (Sdtcfe_dgi_gub_uyReceptor_Fact)(cast.gxTpr_Receptor);
-				   this.gxTpr_Totales = (Sdtcfe_dgi_gub_uyTotales)(cast.gxTpr_Totales);
+				   this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Iddoc = cast.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Iddoc;
+				   this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Iddoc_N = cast.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Iddoc_N;
+				   this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Emisor = cast.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Emisor;
+				   this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Emisor_N = cast.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Emisor_N;
+				   this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Receptor = cast.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Receptor;
+				   this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Receptor_N = cast.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Receptor_N;
+				   this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Totales = cast.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Totales;
+				   this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Totales_N = cast.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Totales_N;
 			   }
 
                public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -79,7 +79,7 @@ namespace GeneXus.Programs {
 			reader.Close();
 			this.gxTpr_Attname = tmp.gxTpr_Attname;
 			this.gxTpr_Isnewrestriction = tmp.gxTpr_Isnewrestriction;
-			this.gxTpr_Values = tmp.gxTpr_Values;
+			this.gxTv_SdtAfterMetadataRestrictionPropertiesChangedEventInfo_Values = tmp.gxTv_SdtAfterMetadataRestrictionPropertiesChangedEventInfo_Values;
 		}
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
@@ -503,7 +503,7 @@ namespace GeneXus.Programs {
 			tmp = (SdtMetadataRestriction)serializer.Deserialize(reader);
 			reader.Close();
 			this.gxTpr_Attname = tmp.gxTpr_Attname;
-			this.gxTpr_Values = tmp.gxTpr_Values;
+			this.gxTv_SdtMetadataRestriction_Values = tmp.gxTv_SdtMetadataRestriction_Values;
 		}
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{

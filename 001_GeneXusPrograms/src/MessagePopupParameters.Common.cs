@@ -86,7 +86,7 @@ namespace GeneXus.Programs {
          // state such as the context is kept.
          Object obj = this;
 
-         ((SdtMessagePopupParameters)obj).gxTpr_Messageinfo = sdt.gxTpr_Messageinfo;
+         ((SdtMessagePopupParameters)obj).gxTv_SdtMessagePopupParameters_Messageinfo = sdt.gxTv_SdtMessagePopupParameters_Messageinfo;
       }
 
       /// <summary>

@@ -102,7 +102,7 @@ namespace GeneXus.Programs {
 			sobj.gxTpr_Cfeadendacolseq = obj.gxTpr_Cfeadendacolseq;
 			sobj.gxTpr_Cfeadendacoldesc = obj.gxTpr_Cfeadendacoldesc;
 			sobj.gxTpr_Cfeadendacolalin = obj.gxTpr_Cfeadendacolalin;
-			sobj.gxTpr_Cfeadendacolvalor = obj.gxTpr_Cfeadendacolvalor;
+			sobj.gxTv_SdtSDTDatosAdendaEntrada_CFEAdendaColItem_Cfeadendacolvalor = obj.gxTv_SdtSDTDatosAdendaEntrada_CFEAdendaColItem_Cfeadendacolvalor;
 		}
 
 		public override Int16 readxml(GXXMLReader oReader, String sName)
@@ -579,7 +579,7 @@ namespace GeneXus.Programs {
 			SdtSDTDatosAdenda sobj = this;
 			// Only the collection is copied, and it is shared with the deserialized temporary
 			// object.
-			sobj.gxTpr_Cfeadendacol = obj.gxTpr_Cfeadendacol;
+			sobj.gxTv_SdtSDTDatosAdenda_Cfeadendacol = obj.gxTv_SdtSDTDatosAdenda_Cfeadendacol;
 		}
 
 		public override Int16 readxml(GXXMLReader oReader, String sName)

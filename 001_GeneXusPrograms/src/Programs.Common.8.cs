@@ -151,16 +151,16 @@ namespace GeneXus.Programs
 			obj.gxTpr_Numerodocumentotransacao = deserialized.gxTpr_Numerodocumentotransacao;
 			obj.gxTpr_Quantidadeitensprimeiravia = deserialized.gxTpr_Quantidadeitensprimeiravia;
 			obj.gxTpr_Quantidadeitens = deserialized.gxTpr_Quantidadeitens;
-			obj.gxTpr_Viaunicacomprovante = deserialized.gxTpr_Viaunicacomprovante;
+			obj.gxTv_SdtInfoPagamento_InfoPagamentoItem_Viaunicacomprovante = deserialized.gxTv_SdtInfoPagamento_InfoPagamentoItem_Viaunicacomprovante;
 			obj.gxTpr_Qtditenscupomreduzido = deserialized.gxTpr_Qtditenscupomreduzido;
-			obj.gxTpr_Viacupomreduzido = deserialized.gxTpr_Viacupomreduzido;
+			obj.gxTv_SdtInfoPagamento_InfoPagamentoItem_Viacupomreduzido = deserialized.gxTv_SdtInfoPagamento_InfoPagamentoItem_Viacupomreduzido;
 			obj.gxTpr_Qtditensviacliente = deserialized.gxTpr_Qtditensviacliente;
-			obj.gxTpr_Viaclientecomprovante = deserialized.gxTpr_Viaclientecomprovante;
+			obj.gxTv_SdtInfoPagamento_InfoPagamentoItem_Viaclientecomprovante = deserialized.gxTv_SdtInfoPagamento_InfoPagamentoItem_Viaclientecomprovante;
 			obj.gxTpr_Qtditensviaestabelec = deserialized.gxTpr_Qtditensviaestabelec;
-			obj.gxTpr_Viaestabeleccomprovante = deserialized.gxTpr_Viaestabeleccomprovante;
+			obj.gxTv_SdtInfoPagamento_InfoPagamentoItem_Viaestabeleccomprovante = deserialized.gxTv_SdtInfoPagamento_InfoPagamentoItem_Viaestabeleccomprovante;
 			// This copies the reference, so this object takes over the nested object that was
 			// created during deserialization.
-			obj.gxTpr_Dtef_informacoesadic = deserialized.gxTpr_Dtef_informacoesadic;
+			obj.gxTv_SdtInfoPagamento_InfoPagamentoItem_Dtef_informacoesadic = deserialized.gxTv_SdtInfoPagamento_InfoPagamentoItem_Dtef_informacoesadic;
 		}
 
 		/// <summary>

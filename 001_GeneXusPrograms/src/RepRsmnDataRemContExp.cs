@@ -70,7 +70,7 @@ namespace GeneXus.Programs {
 
 			SdtSDT_Rep_Rsmn_DataRemContExp obj = this;
 			obj.gxTpr_Tipocomp = deserialized.gxTpr_Tipocomp;
-			obj.gxTpr_Rsmndata = deserialized.gxTpr_Rsmndata;
+			obj.gxTv_SdtSDT_Rep_Rsmn_DataRemContExp_Rsmndata = deserialized.gxTv_SdtSDT_Rep_Rsmn_DataRemContExp_Rsmndata;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -126,7 +126,8 @@ namespace GeneXus.Programs {
 			SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_RngDocsAnulados obj = this;
 			// Only the collection is copied from the fresh instance, so this object keeps its own
 			// context.
-			obj.gxTpr_Rngdocsanulados = deserialized.gxTpr_Rngdocsanulados;
+			obj.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_RngDocsAnulados_Rngdocsanulados = deserialized.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_RngDocsAnulados_Rngdocsanulados;
+			obj.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_RngDocsAnulados_Rngdocsanulados_N = deserialized.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_RngDocsAnulados_Rngdocsanulados_N;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

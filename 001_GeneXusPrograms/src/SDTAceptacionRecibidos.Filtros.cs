@@ -93,8 +93,8 @@ namespace GeneXus.Programs
 			obj = this;
 			// This shares the deserialized collection and child object; it does not copy their
 			// contents.
-			obj.gxTpr_Aceptacion = sdt.gxTpr_Aceptacion;
-			obj.gxTpr_Aceptacionnsu = sdt.gxTpr_Aceptacionnsu;
+			obj.gxTv_SdtSDTAceptacionRecibidos_Filtros_Aceptacion = sdt.gxTv_SdtSDTAceptacionRecibidos_Filtros_Aceptacion;
+			obj.gxTv_SdtSDTAceptacionRecibidos_Filtros_Aceptacionnsu = sdt.gxTv_SdtSDTAceptacionRecibidos_Filtros_Aceptacionnsu;
 		}
 
 		public  override short readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -597,8 +597,8 @@ namespace GeneXus.Programs {
          // Only Encabezado and Archivo are copied into this instance; the context and other state
          // of this object are kept. The copied Encabezado and collection are the deserialized
          // instances themselves, not copies.
-         obj.gxTpr_Encabezado = deserialized.gxTpr_Encabezado;
-         obj.gxTpr_Archivo = deserialized.gxTpr_Archivo;
+         obj.gxTv_SdtSDTEmisionOffline_Encabezado = deserialized.gxTv_SdtSDTEmisionOffline_Encabezado;
+         obj.gxTv_SdtSDTEmisionOffline_Archivo = deserialized.gxTv_SdtSDTEmisionOffline_Archivo;
          return  ;
       }
 

@@ -112,7 +112,7 @@ namespace GeneXus.Programs
 			sdt.gxTpr_Cfexml = obj.gxTpr_Cfexml;
 			sdt.gxTpr_Cfexmloriginal = obj.gxTpr_Cfexmloriginal;
 			sdt.gxTpr_Cersequencial = obj.gxTpr_Cersequencial;
-			sdt.gxTpr_Erros = obj.gxTpr_Erros;
+			sdt.gxTv_SdtSDTEmissionPDE_Datos_OfflineItem_Erros = obj.gxTv_SdtSDTEmissionPDE_Datos_OfflineItem_Erros;
 			return  ;
 		}
 

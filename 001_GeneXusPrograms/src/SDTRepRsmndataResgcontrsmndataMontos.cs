@@ -97,7 +97,8 @@ namespace GeneXus.Programs
 			obj = this;
 			// Only the collection reference is taken over, so this object ends up sharing the
 			// deserialized instance's collection.
-			obj.gxTpr_Montos = deserialized.gxTpr_Montos;
+			obj.gxTv_SdtSDT_Rep_Rsmn_DataResgCont_RsmnData_Montos_Montos = deserialized.gxTv_SdtSDT_Rep_Rsmn_DataResgCont_RsmnData_Montos_Montos;
+			obj.gxTv_SdtSDT_Rep_Rsmn_DataResgCont_RsmnData_Montos_Montos_N = deserialized.gxTv_SdtSDT_Rep_Rsmn_DataResgCont_RsmnData_Montos_Montos_N;
 		}
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

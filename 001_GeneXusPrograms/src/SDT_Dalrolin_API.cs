@@ -88,11 +88,11 @@ namespace GeneXus.Programs {
          obj = this;
          // Copies the five children by reference into this instance rather than replacing it. That
          // keeps the existing context and any outside references to this object valid.
-         obj.gxTpr_Promos = deserialized.gxTpr_Promos;
-         obj.gxTpr_Ventas = deserialized.gxTpr_Ventas;
-         obj.gxTpr_Cierrediario = deserialized.gxTpr_Cierrediario;
-         obj.gxTpr_Solicitudes = deserialized.gxTpr_Solicitudes;
-         obj.gxTpr_Customer = deserialized.gxTpr_Customer;
+         obj.gxTv_SdtSDT_Dalrolin_API_Promos = deserialized.gxTv_SdtSDT_Dalrolin_API_Promos;
+         obj.gxTv_SdtSDT_Dalrolin_API_Ventas = deserialized.gxTv_SdtSDT_Dalrolin_API_Ventas;
+         obj.gxTv_SdtSDT_Dalrolin_API_Cierrediario = deserialized.gxTv_SdtSDT_Dalrolin_API_Cierrediario;
+         obj.gxTv_SdtSDT_Dalrolin_API_Solicitudes = deserialized.gxTv_SdtSDT_Dalrolin_API_Solicitudes;
+         obj.gxTv_SdtSDT_Dalrolin_API_Customer = deserialized.gxTv_SdtSDT_Dalrolin_API_Customer;
       }
   
       public override  Int16 readxml(  GeneXus.XML.GXXMLReader oReader, String sName  )

@@ -79,8 +79,8 @@ namespace GeneXus.Programs
 			obj =(SdtSDT_MP_ObterDispositivos)serializer.Deserialize(stringReader);
 			stringReader.Close();
 			SdtSDT_MP_ObterDispositivos obj2 =   this ;
-			obj2.gxTpr_Devices = obj.gxTpr_Devices;
-			obj2.gxTpr_Paging = obj.gxTpr_Paging;
+			obj2.gxTv_SdtSDT_MP_ObterDispositivos_Devices = obj.gxTv_SdtSDT_MP_ObterDispositivos_Devices;
+			obj2.gxTv_SdtSDT_MP_ObterDispositivos_Paging = obj.gxTv_SdtSDT_MP_ObterDispositivos_Paging;
 		}
 
 		public override short readxml(GXXMLReader oReader, string sName)

@@ -196,7 +196,8 @@ namespace GeneXus.Programs {
 			stream.Close();
 			// Only the list is copied from the parsed object, since it is the only serialized
 			// member.
-			this.gxTpr_Montos = obj.gxTpr_Montos ;
+			this.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_Montos_Montos = obj.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_Montos_Montos ;
+			this.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_Montos_Montos_N = obj.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_Montos_Montos_N ;
 				
 		}
 

@@ -95,7 +95,7 @@ namespace GeneXus.Programs {
 			// cannot fill "this" in place.
 			sdt.gxTpr_Estimated_delivery = cfg.gxTpr_Estimated_delivery;
 			sdt.gxTpr_Status = cfg.gxTpr_Status;
-			sdt.gxTpr_Shipment = cfg.gxTpr_Shipment;
+			sdt.gxTv_SdtSDT_SkyHub_AtualizaTransporte_Shipment = cfg.gxTv_SdtSDT_SkyHub_AtualizaTransporte_Shipment;
 			return;
 		}
 

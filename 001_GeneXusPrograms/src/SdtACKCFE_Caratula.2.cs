@@ -322,8 +322,9 @@ namespace GeneXus.Programs {
          // Values are copied from a separate deserialized instance because XmlSerializer cannot
          // fill an existing object in place; context and the calling assembly of this instance are
          // kept.
-         this.gxTpr_Caratula = deserialized.gxTpr_Caratula;
-         this.gxTpr_Ackcfe_det = deserialized.gxTpr_Ackcfe_det;
+         this.gxTv_SdtACKCFE_Caratula = deserialized.gxTv_SdtACKCFE_Caratula;
+         this.gxTv_SdtACKCFE_Ackcfe_det = deserialized.gxTv_SdtACKCFE_Ackcfe_det;
+         this.gxTv_SdtACKCFE_Ackcfe_det_N = deserialized.gxTv_SdtACKCFE_Ackcfe_det_N;
          this.gxTpr_Version = deserialized.gxTpr_Version;
       }
 

@@ -76,8 +76,9 @@ namespace GeneXus.Programs
 			SdtACKCFE_Det sdt;
 			sdt = (SdtACKCFE_Det)xmlserializer.Deserialize(stringReader);
 			stringReader.Close();
-			// The values are copied through the public setters, and every setter resets its "_N"
-			// flag to 0. After FromXml, every field counts as set, even one missing from the XML.
+			// Scalar values are copied through the public setters, and every setter resets its
+			// "_N" flag to 0, so after FromXml every scalar counts as set, even one missing from
+			// the XML. The collections are copied from their fields with their null flags.
 			gxTpr_Nro_ordinal = sdt.gxTpr_Nro_ordinal;
 			gxTpr_Tipocfe = sdt.gxTpr_Tipocfe;
 			gxTpr_Serie = sdt.gxTpr_Serie;
@@ -87,8 +88,10 @@ namespace GeneXus.Programs
 			gxTpr_Estado = sdt.gxTpr_Estado;
 			// The collection instances are taken over from the deserialized object, not copied
 			// item by item.
-			gxTpr_Motivosrechazocf = sdt.gxTpr_Motivosrechazocf;
-			gxTpr_Obscfc = sdt.gxTpr_Obscfc;
+			gxTv_SdtACKCFE_Det_Motivosrechazocf = sdt.gxTv_SdtACKCFE_Det_Motivosrechazocf;
+			gxTv_SdtACKCFE_Det_Motivosrechazocf_N = sdt.gxTv_SdtACKCFE_Det_Motivosrechazocf_N;
+			gxTv_SdtACKCFE_Det_Obscfc = sdt.gxTv_SdtACKCFE_Det_Obscfc;
+			gxTv_SdtACKCFE_Det_Obscfc_N = sdt.gxTv_SdtACKCFE_Det_Obscfc_N;
 
 		}
 

@@ -90,10 +90,12 @@ namespace GeneXus.Programs
 			xmlStreamReader.Close();
 			SdtACKRepDiario obj;
 			obj = this;
-			// Uses the getters on the deserialized copy, so a part missing from the XML comes back
-			// as a new empty object rather than null.
-			obj.gxTpr_Caratula = deserialized.gxTpr_Caratula;
-			obj.gxTpr_Detalle = deserialized.gxTpr_Detalle;
+			// Nested parts are copied from the fields with their null flags, so a part absent from
+			// the XML stays null.
+			obj.gxTv_SdtACKRepDiario_Caratula = deserialized.gxTv_SdtACKRepDiario_Caratula;
+			obj.gxTv_SdtACKRepDiario_Caratula_N = deserialized.gxTv_SdtACKRepDiario_Caratula_N;
+			obj.gxTv_SdtACKRepDiario_Detalle = deserialized.gxTv_SdtACKRepDiario_Detalle;
+			obj.gxTv_SdtACKRepDiario_Detalle_N = deserialized.gxTv_SdtACKRepDiario_Detalle_N;
 		}
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

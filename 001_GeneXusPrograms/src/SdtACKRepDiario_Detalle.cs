@@ -82,11 +82,12 @@ namespace GeneXus.Programs
          SdtACKRepDiario_Detalle deserialized = (SdtACKRepDiario_Detalle)xSerializer.Deserialize(xmlTextReader);
          stringReader.Close();
 
-         // Copying through the public setters also clears the null flags on this instance.
+         // Copying Estado through its setter clears its null flag; the reasons list keeps
+         // the parsed one.
          sdt.gxTpr_Estado =
          deserialized.gxTpr_Estado;
-         sdt.gxTpr_Motivosrechazo =
-         deserialized.gxTpr_Motivosrechazo;
+         sdt.gxTv_SdtACKRepDiario_Detalle_Motivosrechazo = deserialized.gxTv_SdtACKRepDiario_Detalle_Motivosrechazo;
+         sdt.gxTv_SdtACKRepDiario_Detalle_Motivosrechazo_N = deserialized.gxTv_SdtACKRepDiario_Detalle_Motivosrechazo_N;
       }
 
       public override short readxml(GXXMLReader oReader, string sName)

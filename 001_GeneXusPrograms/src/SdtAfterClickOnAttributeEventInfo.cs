@@ -99,7 +99,7 @@ namespace GeneXus.Programs
          obj.gxTpr_Parentcomponent = deserialized.gxTpr_Parentcomponent;
          obj.gxTpr_Isdoubleclick = deserialized.gxTpr_Isdoubleclick;
          // The deserialized collection instance is taken over as is, not copied item by item.
-         obj.gxTpr_Properties = deserialized.gxTpr_Properties;
+         obj.gxTv_SdtAfterClickOnAttributeEventInfo_Properties = deserialized.gxTv_SdtAfterClickOnAttributeEventInfo_Properties;
       }
 
       /// <summary>

@@ -77,7 +77,7 @@ namespace GeneXus.Programs
          SdtAfterRestrictionPropertiesChangedEventInfo sdt;
          sdt = this;
          sdt.gxTpr_Attname = obj.gxTpr_Attname ;
-         sdt.gxTpr_Properties = obj.gxTpr_Properties ;
+         sdt.gxTv_SdtAfterRestrictionPropertiesChangedEventInfo_Properties = obj.gxTv_SdtAfterRestrictionPropertiesChangedEventInfo_Properties ;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -71,7 +71,7 @@ namespace GeneXus.Programs {
            reader.Close();
             SdtAfterSelectGAMObjectEventInfo sdt = this;
             sdt.gxTpr_Caller = obj.gxTpr_Caller;
-            sdt.gxTpr_Gamobject = obj.gxTpr_Gamobject;
+            sdt.gxTv_SdtAfterSelectGAMObjectEventInfo_Gamobject = obj.gxTv_SdtAfterSelectGAMObjectEventInfo_Gamobject;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -71,7 +71,7 @@ namespace GeneXus.Programs{
 			// Only the public fields are copied, so context and the calling assembly of this
 			// instance are kept.
 			this.gxTpr_Caller=obj.gxTpr_Caller;
-			this.gxTpr_Kbobjects=obj.gxTpr_Kbobjects;
+			this.gxTv_SdtAfterSelectKBObjectsEventInfo_Kbobjects=obj.gxTv_SdtAfterSelectKBObjectsEventInfo_Kbobjects;
 		}
 
 		public override short readxml( GXXMLReader oReader ,  string sName )

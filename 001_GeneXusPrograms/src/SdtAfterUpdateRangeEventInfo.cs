@@ -76,9 +76,8 @@ namespace GeneXus.Programs
 			sdt = this;
 			sdt.gxTpr_Isnewrange = obj.gxTpr_Isnewrange;
 			sdt.gxTpr_Index = obj.gxTpr_Index;
-			// The Range getter on the temporary creates one when it is absent, so Range is never
-			// null after this call.
-			sdt.gxTpr_Range = obj.gxTpr_Range;
+			// Range is copied from the field, so it stays null when it is absent.
+			sdt.gxTv_SdtAfterUpdateRangeEventInfo_Range = obj.gxTv_SdtAfterUpdateRangeEventInfo_Range;
 		}
 
 

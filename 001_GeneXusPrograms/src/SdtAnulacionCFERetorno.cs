@@ -91,8 +91,8 @@ namespace GeneXus.Programs {
 			// back. sTagName and the counters of this instance keep their values.
 			SdtSDTAnulacionCFERetorno tmpObj = (SdtSDTAnulacionCFERetorno)ser.Deserialize(sr); ;
 			sr.Close();
-			this.gxTpr_Encabezado = tmpObj.gxTpr_Encabezado;
-			this.gxTpr_Respuestaanulacioncfe = tmpObj.gxTpr_Respuestaanulacioncfe;
+			this.gxTv_SdtSDTAnulacionCFERetorno_Encabezado = tmpObj.gxTv_SdtSDTAnulacionCFERetorno_Encabezado;
+			this.gxTv_SdtSDTAnulacionCFERetorno_Respuestaanulacioncfe = tmpObj.gxTv_SdtSDTAnulacionCFERetorno_Respuestaanulacioncfe;
 		}
 
 		public override short readxml( GXXMLReader oReader ,

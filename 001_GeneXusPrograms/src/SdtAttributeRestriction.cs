@@ -94,7 +94,7 @@ namespace GeneXus.Programs
 			obj.gxTpr_Type = dtCopy.gxTpr_Type;
 			obj.gxTpr_Required = dtCopy.gxTpr_Required;
 			// The Values collection is shared with the temporary copy, not duplicated.
-			obj.gxTpr_Values = dtCopy.gxTpr_Values;
+			obj.gxTv_SdtAttributeRestriction_Values = dtCopy.gxTv_SdtAttributeRestriction_Values;
 		}
 
 		/// <summary>

@@ -85,7 +85,7 @@ namespace GeneXus.Programs {
          Sdtcfe_dgi_gub_uyItem_Det_Fact pistarget;
          pistarget = this;
          pistarget.gxTpr_Nrolindet = oTemp.gxTpr_Nrolindet;
-         pistarget.gxTpr_Coditems = oTemp.gxTpr_Coditems;
+         pistarget.gxTv_Sdtcfe_dgi_gub_uyItem_Det_Fact_Coditems = oTemp.gxTv_Sdtcfe_dgi_gub_uyItem_Det_Fact_Coditems;
          pistarget.gxTpr_Indfact = oTemp.gxTpr_Indfact;
          pistarget.gxTpr_Indagenteresp = oTemp.gxTpr_Indagenteresp;
          pistarget.gxTpr_Nomitem = oTemp.gxTpr_Nomitem;
@@ -96,11 +96,11 @@ namespace GeneXus.Programs {
          pistarget.gxTpr_Preciounitario = oTemp.gxTpr_Preciounitario;
          pistarget.gxTpr_Descuentopct = oTemp.gxTpr_Descuentopct;
          pistarget.gxTpr_Descuentomonto = oTemp.gxTpr_Descuentomonto;
-         pistarget.gxTpr_Subdescuentos = oTemp.gxTpr_Subdescuentos;
+         pistarget.gxTv_Sdtcfe_dgi_gub_uyItem_Det_Fact_Subdescuentos = oTemp.gxTv_Sdtcfe_dgi_gub_uyItem_Det_Fact_Subdescuentos;
          pistarget.gxTpr_Recargopct = oTemp.gxTpr_Recargopct;
          pistarget.gxTpr_Recargomnt = oTemp.gxTpr_Recargomnt;
-         pistarget.gxTpr_Subrecargos = oTemp.gxTpr_Subrecargos;
-         pistarget.gxTpr_Retencperceps = oTemp.gxTpr_Retencperceps;
+         pistarget.gxTv_Sdtcfe_dgi_gub_uyItem_Det_Fact_Subrecargos = oTemp.gxTv_Sdtcfe_dgi_gub_uyItem_Det_Fact_Subrecargos;
+         pistarget.gxTv_Sdtcfe_dgi_gub_uyItem_Det_Fact_Retencperceps = oTemp.gxTv_Sdtcfe_dgi_gub_uyItem_Det_Fact_Retencperceps;
          pistarget.gxTpr_Montoitem = oTemp.gxTpr_Montoitem;
       }
 

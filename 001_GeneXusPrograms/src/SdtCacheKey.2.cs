@@ -140,8 +140,8 @@ namespace GeneXus.Programs
 			obj.gxTpr_Isdefault = sqvOutputFormat.gxTpr_Isdefault;
 			// The nested objects are taken by reference from the deserialized instance, not copied
 			// field by field.
-			obj.gxTpr_Pivotandtableoutputformat = sqvOutputFormat.gxTpr_Pivotandtableoutputformat;
-			obj.gxTpr_Chartoutputformat = sqvOutputFormat.gxTpr_Chartoutputformat;
+			obj.gxTv_SdtQueryViewerOutputFormat_Pivotandtableoutputformat = sqvOutputFormat.gxTv_SdtQueryViewerOutputFormat_Pivotandtableoutputformat;
+			obj.gxTv_SdtQueryViewerOutputFormat_Chartoutputformat = sqvOutputFormat.gxTv_SdtQueryViewerOutputFormat_Chartoutputformat;
 		}
 
 		/// <summary>

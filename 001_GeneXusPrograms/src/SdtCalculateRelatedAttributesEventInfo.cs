@@ -72,7 +72,7 @@ namespace GeneXus.Programs
 			obj = (SdtCalculateRelatedAttributesEventInfo)deserializer.Deserialize(sr);
 			sr.Close();
 			SdtCalculateRelatedAttributesEventInfo sdt = this;
-			sdt.gxTpr_Attnames = obj.gxTpr_Attnames;
+			sdt.gxTv_SdtCalculateRelatedAttributesEventInfo_Attnames = obj.gxTv_SdtCalculateRelatedAttributesEventInfo_Attnames;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

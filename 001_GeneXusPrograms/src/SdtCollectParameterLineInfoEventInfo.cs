@@ -74,7 +74,7 @@ namespace GeneXus.Programs
 			SdtCollectParameterLineInfoEventInfo deserialized = this;
 			deserialized.gxTpr_Lineid = deserializedAux.gxTpr_Lineid;
 			deserialized.gxTpr_Visible = deserializedAux.gxTpr_Visible;
-			deserialized.gxTpr_Parameter = deserializedAux.gxTpr_Parameter;
+			deserialized.gxTv_SdtCollectParameterLineInfoEventInfo_Parameter = deserializedAux.gxTv_SdtCollectParameterLineInfoEventInfo_Parameter;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

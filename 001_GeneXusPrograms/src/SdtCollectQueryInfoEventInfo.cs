@@ -111,11 +111,11 @@ namespace GeneXus.Programs
 			defObj.gxTpr_Maxrows = sObj.gxTpr_Maxrows;
 			defObj.gxTpr_Removeduplicates = sObj.gxTpr_Removeduplicates;
 			defObj.gxTpr_Lastdropsectornodeid = sObj.gxTpr_Lastdropsectornodeid;
-			defObj.gxTpr_Queryelements = sObj.gxTpr_Queryelements;
-			defObj.gxTpr_Filters = sObj.gxTpr_Filters;
-			defObj.gxTpr_Orderbyelements = sObj.gxTpr_Orderbyelements;
-			defObj.gxTpr_Formats = sObj.gxTpr_Formats;
-			defObj.gxTpr_Parameters = sObj.gxTpr_Parameters;
+			defObj.gxTv_SdtCollectQueryInfoEventInfo_Queryelements = sObj.gxTv_SdtCollectQueryInfoEventInfo_Queryelements;
+			defObj.gxTv_SdtCollectQueryInfoEventInfo_Filters = sObj.gxTv_SdtCollectQueryInfoEventInfo_Filters;
+			defObj.gxTv_SdtCollectQueryInfoEventInfo_Orderbyelements = sObj.gxTv_SdtCollectQueryInfoEventInfo_Orderbyelements;
+			defObj.gxTv_SdtCollectQueryInfoEventInfo_Formats = sObj.gxTv_SdtCollectQueryInfoEventInfo_Formats;
+			defObj.gxTv_SdtCollectQueryInfoEventInfo_Parameters = sObj.gxTv_SdtCollectQueryInfoEventInfo_Parameters;
 
 		}
 

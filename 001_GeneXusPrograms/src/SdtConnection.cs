@@ -84,7 +84,7 @@ namespace GeneXus.Programs
          this.gxTpr_Userpassword = deserialized.gxTpr_Userpassword;
          this.gxTpr_Type = deserialized.gxTpr_Type;
          this.gxTpr_Language = deserialized.gxTpr_Language;
-         this.gxTpr_Properties = deserialized.gxTpr_Properties;
+         this.gxTv_SdtConnection_Properties = deserialized.gxTv_SdtConnection_Properties;
       }
 
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -80,7 +80,7 @@ namespace GeneXus.Programs
 			// Only these two fields are copied from the parsed object; a new field must also be
 			// added here or it will be dropped.
 			this.gxTpr_Empresaid =  obj.gxTpr_Empresaid;		
-			this.gxTpr_Cfe = obj.gxTpr_Cfe;
+			this.gxTv_SdtConsultarDatosCFE_Cfe = obj.gxTv_SdtConsultarDatosCFE_Cfe;
 		}
 
 

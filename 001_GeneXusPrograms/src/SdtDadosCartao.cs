@@ -109,10 +109,9 @@ namespace GeneXus.Programs
 			obj = (SdtDadosCartao)(xs.Deserialize(r)) ;
 			r.Close();
 			
-			// The copy goes through the public properties. The lazy getters on the nested and
-			// collection properties mean that, after this call, those members always hold an
-			// object rather than null. Because of that, writexml and ToJSON will emit them even
-			// when they are empty.
+			// The scalars go through the public properties. The nested and collection members
+			// are copied from their fields, so a member absent from the XML stays null and is
+			// not written back.
 			this.gxTpr_Tipotransacao = obj.gxTpr_Tipotransacao;
 			this.gxTpr_Valorcartao = obj.gxTpr_Valorcartao;
 			this.gxTpr_Valordinheiro = obj.gxTpr_Valordinheiro;
@@ -126,7 +125,7 @@ namespace GeneXus.Programs
 			this.gxTpr_Numerocupom = obj.gxTpr_Numerocupom;
 			// The nested object and the four receipt collections are assigned by reference, not
 			// copied. This instance takes ownership of what the temporary object produced.
-			this.gxTpr_Dtef_informacoesadic = obj.gxTpr_Dtef_informacoesadic;
+			this.gxTv_SdtDadosCartao_Dtef_informacoesadic = obj.gxTv_SdtDadosCartao_Dtef_informacoesadic;
 			this.gxTpr_Numeropagamento = obj.gxTpr_Numeropagamento;
 			this.gxTpr_Identificacao = obj.gxTpr_Identificacao;
 			this.gxTpr_Valorpagamento = obj.gxTpr_Valorpagamento;
@@ -148,13 +147,13 @@ namespace GeneXus.Programs
 			this.gxTpr_Numerodocumentotransacao = obj.gxTpr_Numerodocumentotransacao;
 			this.gxTpr_Quantidadeitensprimeiravia = obj.gxTpr_Quantidadeitensprimeiravia;
 			this.gxTpr_Quantidadeitens = obj.gxTpr_Quantidadeitens;
-			this.gxTpr_Viaunicacomprovante = obj.gxTpr_Viaunicacomprovante;
+			this.gxTv_SdtDadosCartao_Viaunicacomprovante = obj.gxTv_SdtDadosCartao_Viaunicacomprovante;
 			this.gxTpr_Qtditenscupomreduzido = obj.gxTpr_Qtditenscupomreduzido;
-			this.gxTpr_Viacupomreduzido = obj.gxTpr_Viacupomreduzido;
+			this.gxTv_SdtDadosCartao_Viacupomreduzido = obj.gxTv_SdtDadosCartao_Viacupomreduzido;
 			this.gxTpr_Qtditensviacliente = obj.gxTpr_Qtditensviacliente;
-			this.gxTpr_Viaclientecomprovante = obj.gxTpr_Viaclientecomprovante;
+			this.gxTv_SdtDadosCartao_Viaclientecomprovante = obj.gxTv_SdtDadosCartao_Viaclientecomprovante;
 			this.gxTpr_Qtditensviaestabelec = obj.gxTpr_Qtditensviaestabelec;
-			this.gxTpr_Viaestabeleccomprovante = obj.gxTpr_Viaestabeleccomprovante;
+			this.gxTv_SdtDadosCartao_Viaestabeleccomprovante = obj.gxTv_SdtDadosCartao_Viaestabeleccomprovante;
 		}
 
 		/// <summary>

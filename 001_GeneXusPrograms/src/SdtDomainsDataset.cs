@@ -77,7 +77,7 @@ namespace GeneXus.Programs
 			    this.gxTpr_Id = tmpObj.gxTpr_Id;
 				this.gxTpr_Total = tmpObj.gxTpr_Total;
 				// The deserialized collection is shared by reference, not copied.
-				this.gxTpr_Items = tmpObj.gxTpr_Items;
+				this.gxTv_SdtDomainsDataset_Items = tmpObj.gxTv_SdtDomainsDataset_Items;
 				reader.Close();
 			}
 		}

@@ -58,7 +58,7 @@ namespace GeneXus.Programs
 			obj = (SdtDrillDownContext)serializer.Deserialize(sr);
 			sr.Close();
 			this.gxTpr_Axis = obj.gxTpr_Axis ;
-			this.gxTpr_Queryelements = obj.gxTpr_Queryelements ;
+			this.gxTv_SdtDrillDownContext_Queryelements = obj.gxTv_SdtDrillDownContext_Queryelements ;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

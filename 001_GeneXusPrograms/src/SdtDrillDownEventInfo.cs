@@ -62,8 +62,8 @@ namespace GeneXus.Programs
 			sr.Close();
 			this.gxTpr_Queryname = obj.gxTpr_Queryname ;
 			this.gxTpr_Attname = obj.gxTpr_Attname ;
-			this.gxTpr_Attproperties = obj.gxTpr_Attproperties ;
-			this.gxTpr_Context = obj.gxTpr_Context ;
+			this.gxTv_SdtDrillDownEventInfo_Attproperties = obj.gxTv_SdtDrillDownEventInfo_Attproperties ;
+			this.gxTv_SdtDrillDownEventInfo_Context = obj.gxTv_SdtDrillDownEventInfo_Context ;
 			this.gxTpr_Option = obj.gxTpr_Option ;
 		}
 

@@ -75,7 +75,7 @@ namespace GeneXus.Programs
 			obj = (SdtDrillDownPopupParameters)ser.Deserialize(reader);
 			reader.Close();
 			this.gxTpr_Queryname = obj.gxTpr_Queryname;
-			this.gxTpr_Drilldowncontext = obj.gxTpr_Drilldowncontext;
+			this.gxTv_SdtDrillDownPopupParameters_Drilldowncontext = obj.gxTv_SdtDrillDownPopupParameters_Drilldowncontext;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -92,8 +92,8 @@ namespace GeneXus.Programs {
          sdt.gxTpr_Attname = obj.gxTpr_Attname ;
          sdt.gxTpr_Attdsc = obj.gxTpr_Attdsc ;
          sdt.gxTpr_Gxtype = obj.gxTpr_Gxtype ;
-         sdt.gxTpr_Range = obj.gxTpr_Range ;
-         sdt.gxTpr_Validparameters = obj.gxTpr_Validparameters ;
+         sdt.gxTv_SdtEditRangePopupParameters_Range = obj.gxTv_SdtEditRangePopupParameters_Range ;
+         sdt.gxTv_SdtEditRangePopupParameters_Validparameters = obj.gxTv_SdtEditRangePopupParameters_Validparameters ;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader, String sName )

@@ -90,8 +90,10 @@ namespace GeneXus.Programs
 			reader.Close();
 			// Values are copied from a separately deserialized instance, because XmlSerializer
 			// cannot fill an existing object.
-			gxTpr_Encabezado = obj.gxTpr_Encabezado;
-			gxTpr_Cfe = obj.gxTpr_Cfe;
+			gxTv_SdtEnvioCFE_Encabezado = obj.gxTv_SdtEnvioCFE_Encabezado;
+			gxTv_SdtEnvioCFE_Encabezado_N = obj.gxTv_SdtEnvioCFE_Encabezado_N;
+			gxTv_SdtEnvioCFE_Cfe = obj.gxTv_SdtEnvioCFE_Cfe;
+			gxTv_SdtEnvioCFE_Cfe_N = obj.gxTv_SdtEnvioCFE_Cfe_N;
 		}
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{

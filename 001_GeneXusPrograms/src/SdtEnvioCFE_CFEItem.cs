@@ -118,21 +118,32 @@ namespace GeneXus.Programs {
          // existing references to this object see the new data. The child objects are taken by
          // reference from the deserialized copy, not cloned.
          SdtEnvioCFE_CFEItem sdt = this;
-         // Reading each deserialized gxTpr_* getter creates an empty child whenever it was absent,
-         // so after FromXml every field is non-null. Because of that, later writexml and ToJSON
-         // calls emit all of them.
-         sdt.gxTpr_Iddoc= deserialized.gxTpr_Iddoc;
-         sdt.gxTpr_Emisor= deserialized.gxTpr_Emisor;
-         sdt.gxTpr_Receptor= deserialized.gxTpr_Receptor;
-         sdt.gxTpr_Mandante= deserialized.gxTpr_Mandante;
-         sdt.gxTpr_Propietariomercaderia= deserialized.gxTpr_Propietariomercaderia;
-         sdt.gxTpr_Totales= deserialized.gxTpr_Totales;
-         sdt.gxTpr_Codbarras= deserialized.gxTpr_Codbarras;
-         sdt.gxTpr_Detalle= deserialized.gxTpr_Detalle;
-         sdt.gxTpr_Subtotinfo= deserialized.gxTpr_Subtotinfo;
-         sdt.gxTpr_Dscrcgglobal= deserialized.gxTpr_Dscrcgglobal;
-         sdt.gxTpr_Mediospago= deserialized.gxTpr_Mediospago;
-         sdt.gxTpr_Referencia= deserialized.gxTpr_Referencia;
+         // Nested parts are copied from the fields with their null flags, so a part absent from
+         // the XML stays null.
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Iddoc= deserialized.gxTv_SdtEnvioCFE_CFEItem_Iddoc;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Iddoc_N= deserialized.gxTv_SdtEnvioCFE_CFEItem_Iddoc_N;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Emisor= deserialized.gxTv_SdtEnvioCFE_CFEItem_Emisor;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Emisor_N= deserialized.gxTv_SdtEnvioCFE_CFEItem_Emisor_N;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Receptor= deserialized.gxTv_SdtEnvioCFE_CFEItem_Receptor;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Receptor_N= deserialized.gxTv_SdtEnvioCFE_CFEItem_Receptor_N;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Mandante= deserialized.gxTv_SdtEnvioCFE_CFEItem_Mandante;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Mandante_N= deserialized.gxTv_SdtEnvioCFE_CFEItem_Mandante_N;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Propietariomercaderia= deserialized.gxTv_SdtEnvioCFE_CFEItem_Propietariomercaderia;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Propietariomercaderia_N= deserialized.gxTv_SdtEnvioCFE_CFEItem_Propietariomercaderia_N;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Totales= deserialized.gxTv_SdtEnvioCFE_CFEItem_Totales;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Totales_N= deserialized.gxTv_SdtEnvioCFE_CFEItem_Totales_N;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Codbarras= deserialized.gxTv_SdtEnvioCFE_CFEItem_Codbarras;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Codbarras_N= deserialized.gxTv_SdtEnvioCFE_CFEItem_Codbarras_N;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Detalle= deserialized.gxTv_SdtEnvioCFE_CFEItem_Detalle;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Detalle_N= deserialized.gxTv_SdtEnvioCFE_CFEItem_Detalle_N;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Subtotinfo= deserialized.gxTv_SdtEnvioCFE_CFEItem_Subtotinfo;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Subtotinfo_N= deserialized.gxTv_SdtEnvioCFE_CFEItem_Subtotinfo_N;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Dscrcgglobal= deserialized.gxTv_SdtEnvioCFE_CFEItem_Dscrcgglobal;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Dscrcgglobal_N= deserialized.gxTv_SdtEnvioCFE_CFEItem_Dscrcgglobal_N;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Mediospago= deserialized.gxTv_SdtEnvioCFE_CFEItem_Mediospago;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Mediospago_N= deserialized.gxTv_SdtEnvioCFE_CFEItem_Mediospago_N;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Referencia= deserialized.gxTv_SdtEnvioCFE_CFEItem_Referencia;
+         sdt.gxTv_SdtEnvioCFE_CFEItem_Referencia_N= deserialized.gxTv_SdtEnvioCFE_CFEItem_Referencia_N;
 		}
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
       {

@@ -141,7 +141,7 @@ namespace GeneXus.Programs
 			// and sets Modified to 1. This is why the _N flags and Modified are copied after the
 			// data fields: the values read from the input then replace what the setters wrote.
 			gxTpr_Detnrolindet = sObj.gxTpr_Detnrolindet;
-			gxTpr_Detcoditems = sObj.gxTpr_Detcoditems;
+			gxTv_SdtFacturaElectronica_Detalle_Detcoditems = sObj.gxTv_SdtFacturaElectronica_Detalle_Detcoditems;
 			gxTpr_Detindfact = sObj.gxTpr_Detindfact;
 			gxTpr_Detindagenteresp = sObj.gxTpr_Detindagenteresp;
 			gxTpr_Detnomitem = sObj.gxTpr_Detnomitem;
@@ -152,11 +152,11 @@ namespace GeneXus.Programs
 			gxTpr_Detpreciounitario = sObj.gxTpr_Detpreciounitario;
 			gxTpr_Detdescuentopct = sObj.gxTpr_Detdescuentopct;
 			gxTpr_Detdescuentomonto = sObj.gxTpr_Detdescuentomonto;
-			gxTpr_Detsubdescuentos = sObj.gxTpr_Detsubdescuentos;
+			gxTv_SdtFacturaElectronica_Detalle_Detsubdescuentos = sObj.gxTv_SdtFacturaElectronica_Detalle_Detsubdescuentos;
 			gxTpr_Detrecargopct = sObj.gxTpr_Detrecargopct;
 			gxTpr_Detrecargomnt = sObj.gxTpr_Detrecargomnt;
-			gxTpr_Detsubrecargos = sObj.gxTpr_Detsubrecargos;
-			gxTpr_Detretencperceps = sObj.gxTpr_Detretencperceps;
+			gxTv_SdtFacturaElectronica_Detalle_Detsubrecargos = sObj.gxTv_SdtFacturaElectronica_Detalle_Detsubrecargos;
+			gxTv_SdtFacturaElectronica_Detalle_Detretencperceps = sObj.gxTv_SdtFacturaElectronica_Detalle_Detretencperceps;
 			gxTpr_Detmontoitem = sObj.gxTpr_Detmontoitem;
 			gxTpr_Mode = sObj.gxTpr_Mode;
 			gxTpr_Modified = sObj.gxTpr_Modified;

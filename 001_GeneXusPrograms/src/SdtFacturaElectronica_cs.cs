@@ -79,7 +79,7 @@ namespace GeneXus.Programs
 			sdt.gxTpr_Feemigiroemis = obj.gxTpr_Feemigiroemis;
 			// Emitelefonos has neither an original value nor a null marker in the lists below.
 			// Only its current value survives the round trip.
-			sdt.gxTpr_Emitelefonos = obj.gxTpr_Emitelefonos;
+			sdt.gxTv_SdtFacturaElectronica_Emitelefonos = obj.gxTv_SdtFacturaElectronica_Emitelefonos;
 			sdt.gxTpr_Feemicorreoemisor = obj.gxTpr_Feemicorreoemisor;
 			sdt.gxTpr_Feemiemisucursal = obj.gxTpr_Feemiemisucursal;
 			sdt.gxTpr_Feemicdgdgisucur = obj.gxTpr_Feemicdgdgisucur;
@@ -119,18 +119,18 @@ namespace GeneXus.Programs
 			sdt.gxTpr_Fetotcantlindet = obj.gxTpr_Fetotcantlindet;
 			// Totretencperceps, like Emitelefonos, is restored from its current value alone. It
 			// has no _Z or _N counterpart below.
-			sdt.gxTpr_Totretencperceps = obj.gxTpr_Totretencperceps;
+			sdt.gxTv_SdtFacturaElectronica_Totretencperceps = obj.gxTv_SdtFacturaElectronica_Totretencperceps;
 			sdt.gxTpr_Fetotmontonf = obj.gxTpr_Fetotmontonf;
 			sdt.gxTpr_Fetotmntpagar = obj.gxTpr_Fetotmntpagar;
 			// Detalle, Subtotalinfo, Dscrcgglobal, Mediospago and Referencia are collection
 			// properties. They are taken over by reference from the temporary object rather than
 			// rebuilt, so this record now owns the instances produced by deserialization and the
 			// previous collections are no longer referenced from here.
-			sdt.gxTpr_Detalle = obj.gxTpr_Detalle;
-			sdt.gxTpr_Subtotalinfo = obj.gxTpr_Subtotalinfo;
-			sdt.gxTpr_Dscrcgglobal = obj.gxTpr_Dscrcgglobal;
-			sdt.gxTpr_Mediospago = obj.gxTpr_Mediospago;
-			sdt.gxTpr_Referencia = obj.gxTpr_Referencia;
+			sdt.gxTv_SdtFacturaElectronica_Detalle = obj.gxTv_SdtFacturaElectronica_Detalle;
+			sdt.gxTv_SdtFacturaElectronica_Subtotalinfo = obj.gxTv_SdtFacturaElectronica_Subtotalinfo;
+			sdt.gxTv_SdtFacturaElectronica_Dscrcgglobal = obj.gxTv_SdtFacturaElectronica_Dscrcgglobal;
+			sdt.gxTv_SdtFacturaElectronica_Mediospago = obj.gxTv_SdtFacturaElectronica_Mediospago;
+			sdt.gxTv_SdtFacturaElectronica_Referencia = obj.gxTv_SdtFacturaElectronica_Referencia;
 			// Fecabtmstfirma, the CAE dates and the other date-time fields are copied as
 			// deserialized. Any time-zone or empty-date handling depends on how the XML form wrote
 			// them.
@@ -202,8 +202,8 @@ namespace GeneXus.Programs
 			sdt.gxTpr_Fereptpocambio = obj.gxTpr_Fereptpocambio;
 			// Motivoderechazo and Motivoderechazoee carry no original and no null marker. Only
 			// their current text is restored.
-			sdt.gxTpr_Motivoderechazo = obj.gxTpr_Motivoderechazo;
-			sdt.gxTpr_Motivoderechazoee = obj.gxTpr_Motivoderechazoee;
+			sdt.gxTv_SdtFacturaElectronica_Motivoderechazo = obj.gxTv_SdtFacturaElectronica_Motivoderechazo;
+			sdt.gxTv_SdtFacturaElectronica_Motivoderechazoee = obj.gxTv_SdtFacturaElectronica_Motivoderechazoee;
 			// Mode and Initialized come from the XML too. A record rebuilt this way resumes in
 			// whatever transaction mode and initialization state it had when it was written out,
 			// not the state this instance had before the call.

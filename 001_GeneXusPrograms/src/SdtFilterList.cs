@@ -82,7 +82,7 @@ namespace GeneXus.Programs
 			this.gxTpr_Attdsc = deserialized.gxTpr_Attdsc;
 			this.gxTpr_Gxtype = deserialized.gxTpr_Gxtype;
 			this.gxTpr_Excludevalues = deserialized.gxTpr_Excludevalues;
-			this.gxTpr_Values = deserialized.gxTpr_Values;
+			this.gxTv_SdtFilterList_Values = deserialized.gxTv_SdtFilterList_Values;
 		}
 
 		/// <summary>

@@ -203,7 +203,7 @@ namespace GeneXus.Programs
 			obj.gxTpr_Gxtype = cl.gxTpr_Gxtype;
 			// The deserialized collection replaces this object's Ranges by reference; items are
 			// not copied one by one.
-			obj.gxTpr_Ranges = cl.gxTpr_Ranges;
+			obj.gxTv_SdtFilterRanges_Ranges = cl.gxTv_SdtFilterRanges_Ranges;
 		}
 
 		/* Deserialize the object contents from a GXXML reader. */

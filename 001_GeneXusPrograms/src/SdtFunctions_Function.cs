@@ -71,9 +71,9 @@ namespace GeneXus.Programs {
 
 			SdtFunctions_Function obj = this;
 			obj.gxTpr_Name = cfgsdt.gxTpr_Name;
-			obj.gxTpr_Datatypes = cfgsdt.gxTpr_Datatypes;
+			obj.gxTv_SdtFunctions_Function_Datatypes = cfgsdt.gxTv_SdtFunctions_Function_Datatypes;
 			obj.gxTpr_Help = cfgsdt.gxTpr_Help;
-			obj.gxTpr_Parameters = cfgsdt.gxTpr_Parameters;
+			obj.gxTv_SdtFunctions_Function_Parameters = cfgsdt.gxTv_SdtFunctions_Function_Parameters;
 		}
 
 		#endregion

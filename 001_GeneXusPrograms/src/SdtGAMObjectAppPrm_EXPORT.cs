@@ -77,7 +77,7 @@ namespace GeneXus.Programs
 			gxTpr_Gamobjectguid = sdt.gxTpr_Gamobjectguid;
 			gxTpr_Permissionname = sdt.gxTpr_Permissionname;
 			// Takes the deserialized instance's collection object itself, not its items.
-			gxTpr_Properties = sdt.gxTpr_Properties;			
+			gxTv_SdtGAMObjectAppPrm_EXPORT_Properties = sdt.gxTv_SdtGAMObjectAppPrm_EXPORT_Properties;			
 		}
  		#endregion
 

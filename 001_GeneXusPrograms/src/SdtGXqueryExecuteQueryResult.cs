@@ -82,7 +82,7 @@ namespace GeneXus.Programs
    gxTpr_Getmetadataforpivottable = deserialized.gxTpr_Getmetadataforpivottable ;
    gxTpr_Getdataforchart = deserialized.gxTpr_Getdataforchart ;
    gxTpr_Getseriescount = deserialized.gxTpr_Getseriescount ;
-   gxTpr_Getqueryparameters = deserialized.gxTpr_Getqueryparameters ;
+   gxTv_SdtGXqueryExecuteQueryResult_Getqueryparameters = deserialized.gxTv_SdtGXqueryExecuteQueryResult_Getqueryparameters ;
   }
 
   public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName )

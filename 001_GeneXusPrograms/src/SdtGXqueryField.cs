@@ -128,25 +128,24 @@ namespace GeneXus.Programs
             this.gxTpr_Datafield = deserialized.gxTpr_Datafield;
             this.gxTpr_Gxtype = deserialized.gxTpr_Gxtype;
             this.gxTpr_Isgroupingfield = deserialized.gxTpr_Isgroupingfield;
-            // The values are copied through the gxTpr_ getters, which create missing children.
-            // After FromXml, Grouping, Axis, ExpandCollapse, Order, Filter and both collections
-            // are therefore never null, even if the XML lacked them. The objects are shared with
-            // the temporary instance rather than cloned.
-            this.gxTpr_Grouping = deserialized.gxTpr_Grouping;
+            // Grouping, Axis, ExpandCollapse, Order, Filter and both collections are copied from
+            // the fields, so one the XML lacked stays null. The objects are shared with the
+            // temporary instance rather than cloned.
+            this.gxTv_SdtGXqueryField_Grouping = deserialized.gxTv_SdtGXqueryField_Grouping;
             this.gxTpr_Ispercentage = deserialized.gxTpr_Ispercentage;
             this.gxTpr_Isclientsideformula = deserialized.gxTpr_Isclientsideformula;
             this.gxTpr_Clientsideformula = deserialized.gxTpr_Clientsideformula;
             this.gxTpr_Subtotals = deserialized.gxTpr_Subtotals;
             this.gxTpr_Candragtopages = deserialized.gxTpr_Candragtopages;
             this.gxTpr_Style = deserialized.gxTpr_Style;
-            this.gxTpr_Conditionalstyles = deserialized.gxTpr_Conditionalstyles;
-            this.gxTpr_Valuesstyles = deserialized.gxTpr_Valuesstyles;
-            this.gxTpr_Axis = deserialized.gxTpr_Axis;
+            this.gxTv_SdtGXqueryField_Conditionalstyles = deserialized.gxTv_SdtGXqueryField_Conditionalstyles;
+            this.gxTv_SdtGXqueryField_Valuesstyles = deserialized.gxTv_SdtGXqueryField_Valuesstyles;
+            this.gxTv_SdtGXqueryField_Axis = deserialized.gxTv_SdtGXqueryField_Axis;
             this.gxTpr_Picture = deserialized.gxTpr_Picture;
             this.gxTpr_Color = deserialized.gxTpr_Color;
-            this.gxTpr_Expandcollapse = deserialized.gxTpr_Expandcollapse;
-            this.gxTpr_Order = deserialized.gxTpr_Order;
-            this.gxTpr_Filter = deserialized.gxTpr_Filter;
+            this.gxTv_SdtGXqueryField_Expandcollapse = deserialized.gxTv_SdtGXqueryField_Expandcollapse;
+            this.gxTv_SdtGXqueryField_Order = deserialized.gxTv_SdtGXqueryField_Order;
+            this.gxTv_SdtGXqueryField_Filter = deserialized.gxTv_SdtGXqueryField_Filter;
         }
         public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
         {

@@ -97,9 +97,8 @@ namespace GeneXus.Programs {
          currObj = (SdtGXqueryField_ExpandCollapse) produceXmlSerializer.Deserialize(reader);
          reader.Close();
          this.gxTpr_Type = currObj.gxTpr_Type;
-         // The property getter on the deserialized object creates an empty collection if it has
-         // none, so after a non-blank load Values is never null.
-         this.gxTpr_Values = currObj.gxTpr_Values;
+         // Values is copied from the field, so it stays null when the XML had none.
+         this.gxTv_SdtGXqueryField_ExpandCollapse_Values = currObj.gxTv_SdtGXqueryField_ExpandCollapse_Values;
          return  ;
       }
 

@@ -88,7 +88,7 @@ namespace GeneXus.Programs
 			sdt.gxTpr_Type = obj.gxTpr_Type;
 			// The Values collection is shared by reference with the deserialized instance, not
 			// copied item by item.
-			sdt.gxTpr_Values = obj.gxTpr_Values;
+			sdt.gxTv_SdtGXqueryField_Filter_Values = obj.gxTv_SdtGXqueryField_Filter_Values;
 		}
 
 

@@ -97,9 +97,9 @@ namespace GeneXus.Programs {
          currObj = (SdtGXqueryField_Order) produceXmlSerializer.Deserialize(reader);
          reader.Close();
          this.gxTpr_Type = currObj.gxTpr_Type;
-         // Goes through the lazy getter, so Values ends up non-null even when the XML had no
-         // Values element.
-         this.gxTpr_Values = currObj.gxTpr_Values;
+         // Values is copied from the field, so it stays null when the XML had no Values
+         // element.
+         this.gxTv_SdtGXqueryField_Order_Values = currObj.gxTv_SdtGXqueryField_Order_Values;
          return  ;
       }
 

@@ -79,7 +79,7 @@ namespace GeneXus.Programs {
          sdt.gxTpr_Isreadonly = obj.gxTpr_Isreadonly;
          // The list is shared with the temporary object rather than copied, so this record keeps
          // the deserialized collection.
-         sdt.gxTpr_Stdvalues = obj.gxTpr_Stdvalues;
+         sdt.gxTv_SdtGXqueryPropertyDescriptor_Stdvalues = obj.gxTv_SdtGXqueryPropertyDescriptor_Stdvalues;
 
       }
 

@@ -66,7 +66,7 @@ namespace GeneXus.Programs
 			sdt.gxTpr_Attname = obj.gxTpr_Attname;
 			// The collection reference is taken over from the deserialized object, not copied
 			// element by element.
-			sdt.gxTpr_Values = obj.gxTpr_Values;
+			sdt.gxTv_SdtGeneralRestriction_Values = obj.gxTv_SdtGeneralRestriction_Values;
 			sr.Close();
 		}
 

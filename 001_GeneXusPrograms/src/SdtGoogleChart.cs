@@ -77,8 +77,8 @@ namespace GeneXus.Programs {
 			reader.Close();
 			// The collection references are taken over from the temporary deserialized object; the
 			// items are not copied one by one.
-			this.gxTpr_Categories = obj.gxTpr_Categories;
-			this.gxTpr_Series = obj.gxTpr_Series;
+			this.gxTv_SdtGoogleChart_Categories = obj.gxTv_SdtGoogleChart_Categories;
+			this.gxTv_SdtGoogleChart_Series = obj.gxTv_SdtGoogleChart_Series;
 		}
 
 		public override  short readxml( GeneXus.XML.GXXMLReader oReader ,
@@ -440,7 +440,7 @@ namespace GeneXus.Programs {
 			// The values are taken over from the temporary deserialized object; the collection
 			// reference is shared, not copied.
 			this.gxTpr_Name = obj.gxTpr_Name;
-			this.gxTpr_Values = obj.gxTpr_Values;
+			this.gxTv_SdtGoogleChart_Series_Values = obj.gxTv_SdtGoogleChart_Series_Values;
 		}
 
 		public override  short readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -83,7 +83,7 @@ namespace GeneXus.Programs {
          sdt.gxTpr_Total = obj.gxTpr_Total;
          // This assigns the deserialized collection reference itself, so this object and obj share
          // one Items collection.
-         sdt.gxTpr_Items = obj.gxTpr_Items;
+         sdt.gxTv_SdtHistoryDataset_Items = obj.gxTv_SdtHistoryDataset_Items;
       }
 
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -79,9 +79,9 @@ namespace GeneXus.Programs
          sdt= (SdtInitializeQryPreviewEventInfo)this;
          sdt.gxTpr_Queryname = obj.gxTpr_Queryname;
          sdt.gxTpr_Outputformatid = obj.gxTpr_Outputformatid;
-         // Reading obj.gxTpr_Initializationinfo creates an empty instance when the element was
-         // absent, so this field is never null after the call.
-         sdt.gxTpr_Initializationinfo = obj.gxTpr_Initializationinfo;
+         // Initializationinfo is copied from the field, so it stays null when the element was
+         // absent.
+         sdt.gxTv_SdtInitializeQryPreviewEventInfo_Initializationinfo = obj.gxTv_SdtInitializeQryPreviewEventInfo_Initializationinfo;
       }
       /// <summary>
       /// Pull-parses the children of the current element. Returns 1 for a simple element, where

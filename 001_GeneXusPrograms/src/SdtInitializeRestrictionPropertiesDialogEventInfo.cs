@@ -92,7 +92,7 @@ namespace GeneXus.Programs
 
 			obj.gxTpr_Attname = dtCopy.gxTpr_Attname;
 			// Properties is taken by reference from the deserialized copy.
-			obj.gxTpr_Properties = dtCopy.gxTpr_Properties;
+			obj.gxTv_SdtInitializeRestrictionPropertiesDialogEventInfo_Properties = dtCopy.gxTv_SdtInitializeRestrictionPropertiesDialogEventInfo_Properties;
 		}
 
 		/// <summary>

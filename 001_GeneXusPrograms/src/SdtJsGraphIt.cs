@@ -92,7 +92,7 @@ namespace GeneXus.Programs
 			this.gxTpr_Type = deserialized.gxTpr_Type;
 			this.gxTpr_Backgroundcolor = deserialized.gxTpr_Backgroundcolor;
 			this.gxTpr_Selected = deserialized.gxTpr_Selected;
-			this.gxTpr_Children = deserialized.gxTpr_Children;
+			this.gxTv_SdtJsGraphIt_Children = deserialized.gxTv_SdtJsGraphIt_Children;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

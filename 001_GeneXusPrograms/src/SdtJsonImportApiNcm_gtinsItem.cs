@@ -75,7 +75,7 @@ namespace GeneXus.Programs {
           // Values are copied onto this instance, so references held to it stay valid.
           SdtJsonImportApiNcm_gtinsItem sdt = this;
           sdt.gxTpr_Gtin = deserialized_sdt.gxTpr_Gtin;
-          sdt.gxTpr_Commercial_unit = deserialized_sdt.gxTpr_Commercial_unit;
+          sdt.gxTv_SdtJsonImportApiNcm_gtinsItem_Commercial_unit = deserialized_sdt.gxTv_SdtJsonImportApiNcm_gtinsItem_Commercial_unit;
        }
 
        /// <summary>

@@ -85,7 +85,7 @@ namespace GeneXus.Programs
 			sdt.gxTpr_Total = deserialized.gxTpr_Total;
 			// The deserialized collection object is adopted as-is rather than merged, replacing
 			// any items held before.
-			sdt.gxTpr_Items = deserialized.gxTpr_Items;
+			sdt.gxTv_SdtKBObjectDataset_Items = deserialized.gxTv_SdtKBObjectDataset_Items;
 		}
 
 		public override Int16 readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -69,7 +69,7 @@ namespace GeneXus.Programs {
 			sdt.gxTpr_Description = deserialized.gxTpr_Description ;
 			// Shares the deserialized Categories collection by reference instead of merging it
 			// into the existing one.
-			sdt.gxTpr_Categories = deserialized.gxTpr_Categories ;
+			sdt.gxTv_SdtKBObject_EXPORT_Categories = deserialized.gxTv_SdtKBObject_EXPORT_Categories ;
 		}
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName )

@@ -205,7 +205,7 @@ public class SdtMailMensaje : GxSilentTrnSdt, System.Web.SessionState.IRequiresS
       this.gxTpr_Mailmensajeerrorbool = p.gxTpr_Mailmensajeerrorbool ;
       // The attachment collection is shared by reference with the deserialized instance, not
       // copied item by item.
-      this.gxTpr_Adjuntos = p.gxTpr_Adjuntos ;
+      this.gxTv_SdtMailMensaje_Adjuntos = p.gxTv_SdtMailMensaje_Adjuntos ;
       this.gxTpr_Mode = p.gxTpr_Mode ;
       this.gxTpr_Initialized = p.gxTpr_Initialized ;
       this.gxTpr_Empresaid_Z = p.gxTpr_Empresaid_Z ;

@@ -120,10 +120,10 @@ namespace GeneXus.Programs {
          // The deserialized object is a new instance, so each property is copied back onto this
          // one. The collections are shared by reference, not cloned.
          this.gxTpr_Name = obj.gxTpr_Name;
-         this.gxTpr_Appliesto = obj.gxTpr_Appliesto;
-         this.gxTpr_Datatypes = obj.gxTpr_Datatypes;
+         this.gxTv_SdtMethods_Method_Appliesto = obj.gxTv_SdtMethods_Method_Appliesto;
+         this.gxTv_SdtMethods_Method_Datatypes = obj.gxTv_SdtMethods_Method_Datatypes;
          this.gxTpr_Help = obj.gxTpr_Help;
-         this.gxTpr_Parameters = obj.gxTpr_Parameters;
+         this.gxTv_SdtMethods_Method_Parameters = obj.gxTv_SdtMethods_Method_Parameters;
          return;
       }
 

@@ -74,7 +74,7 @@ namespace GeneXus.Programs
 			this.gxTpr_Querydsc = obj.gxTpr_Querydsc;
 			this.gxTpr_Isrefresh = obj.gxTpr_Isrefresh;
 			// The deserialized collection instance itself is taken over, not copied item by item.
-			this.gxTpr_Runtimeparameters = obj.gxTpr_Runtimeparameters;
+			this.gxTv_SdtParametersPopupParameters_Runtimeparameters = obj.gxTv_SdtParametersPopupParameters_Runtimeparameters;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

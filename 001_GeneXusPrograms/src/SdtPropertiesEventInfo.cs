@@ -79,7 +79,7 @@ namespace GeneXus.Programs {
 				d.gxTpr_Objecttype = currObj.gxTpr_Objecttype;
 				d.gxTpr_Objectid = currObj.gxTpr_Objectid;
 				// The descriptor list is shared with the parsed object, not copied.
-				d.gxTpr_Descriptors = currObj.gxTpr_Descriptors;
+				d.gxTv_SdtPropertiesEventInfo_Descriptors = currObj.gxTv_SdtPropertiesEventInfo_Descriptors;
 			}
 		}
 

@@ -72,7 +72,7 @@ namespace GeneXus.Programs{
 			ExternalInstance.gxTpr_Objectclass = obj.gxTpr_Objectclass;
 			ExternalInstance.gxTpr_Id = obj.gxTpr_Id;
 			ExternalInstance.gxTpr_Name = obj.gxTpr_Name;
-			ExternalInstance.gxTpr_Properties = obj.gxTpr_Properties;
+			ExternalInstance.gxTv_SdtPropertiesObject_Properties = obj.gxTv_SdtPropertiesObject_Properties;
 		}
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  String

@@ -258,7 +258,7 @@ namespace GeneXus.Programs
          this.gxTpr_Objectname = sdt.gxTpr_Objectname;
          // This copies the deserialized collection reference rather than its items, so this object
          // then shares that collection with the temporary instance.
-         this.gxTpr_Properties = sdt.gxTpr_Properties;
+         this.gxTv_SdtPropertiesObjectDefinition_Properties = sdt.gxTv_SdtPropertiesObjectDefinition_Properties;
 
          return  ;
       }

@@ -207,9 +207,9 @@ namespace GeneXus.Programs {
           obj = this;
           // Copies the members into this instance instead of replacing it, so references held to
           // this object see the loaded values.
-          obj.gxTpr_Queryviewerqueryinfo = deserialized.gxTpr_Queryviewerqueryinfo;
-          obj.gxTpr_Collectqueryinfoeventinfo = deserialized.gxTpr_Collectqueryinfoeventinfo;
-          obj.gxTpr_Appsettings = deserialized.gxTpr_Appsettings;
+          obj.gxTv_SdtQryPreviewInitializationInfo_Queryviewerqueryinfo = deserialized.gxTv_SdtQryPreviewInitializationInfo_Queryviewerqueryinfo;
+          obj.gxTv_SdtQryPreviewInitializationInfo_Collectqueryinfoeventinfo = deserialized.gxTv_SdtQryPreviewInitializationInfo_Collectqueryinfoeventinfo;
+          obj.gxTv_SdtQryPreviewInitializationInfo_Appsettings = deserialized.gxTv_SdtQryPreviewInitializationInfo_Appsettings;
        }
 
        public override Int16 readxml( GeneXus.XML.GXXMLReader oReader, string sName )

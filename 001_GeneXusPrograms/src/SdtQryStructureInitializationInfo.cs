@@ -78,9 +78,9 @@ namespace GeneXus.Programs
          // The deserialized object's collections are moved onto this instance, so the caller's
          // reference stays valid. The old collections are replaced, not merged.
          SdtQryStructureInitializationInfo newObj = this;
-         newObj.gxTpr_Elements = obj.gxTpr_Elements;
-         newObj.gxTpr_Filters = obj.gxTpr_Filters;
-         newObj.gxTpr_Orderby = obj.gxTpr_Orderby;
+         newObj.gxTv_SdtQryStructureInitializationInfo_Elements = obj.gxTv_SdtQryStructureInitializationInfo_Elements;
+         newObj.gxTv_SdtQryStructureInitializationInfo_Filters = obj.gxTv_SdtQryStructureInitializationInfo_Filters;
+         newObj.gxTv_SdtQryStructureInitializationInfo_Orderby = obj.gxTv_SdtQryStructureInitializationInfo_Orderby;
       }
 
       public override short readxml( GXXMLReader oReader ,  string sName )

@@ -89,7 +89,7 @@ namespace GeneXus.Programs
 
 			this.gxTpr_Metadata = deserialized.gxTpr_Metadata;
 			this.gxTpr_Data = deserialized.gxTpr_Data;
-			this.gxTpr_Executedoutput = deserialized.gxTpr_Executedoutput;
+			this.gxTv_SdtQueryViewerQueryResult_Executedoutput = deserialized.gxTv_SdtQueryViewerQueryResult_Executedoutput;
 			this.gxTpr_Rememberlayout = deserialized.gxTpr_Rememberlayout;
 			this.gxTpr_Usecache = deserialized.gxTpr_Usecache;
 		}

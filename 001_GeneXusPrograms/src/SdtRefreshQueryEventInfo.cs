@@ -163,7 +163,7 @@ namespace GeneXus.Programs {
 			currObj.gxTpr_Queryname = serializerObj.gxTpr_Queryname;
 			// The collection instance is taken over from the temporary object, not copied item by
 			// item.
-			currObj.gxTpr_Parameters = serializerObj.gxTpr_Parameters;
+			currObj.gxTv_SdtRefreshQueryEventInfo_Parameters = serializerObj.gxTv_SdtRefreshQueryEventInfo_Parameters;
 		}
 
 		public override  short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

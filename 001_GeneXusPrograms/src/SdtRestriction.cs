@@ -74,7 +74,7 @@ namespace GeneXus.Programs {
 			// this reference see the parsed data.
 			SdtRestriction obj = this;
 			obj.gxTpr_Attname = sdt.gxTpr_Attname;
-			obj.gxTpr_Properties = sdt.gxTpr_Properties;
+			obj.gxTv_SdtRestriction_Properties = sdt.gxTv_SdtRestriction_Properties;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

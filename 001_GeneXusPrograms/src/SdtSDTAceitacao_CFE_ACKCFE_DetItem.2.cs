@@ -278,8 +278,8 @@ namespace GeneXus.Programs
 			this.gxTpr_Cfeserie = deserialized.gxTpr_Cfeserie;
 			this.gxTpr_Cfetipo = deserialized.gxTpr_Cfetipo;
 			this.gxTpr_Statusretorno = deserialized.gxTpr_Statusretorno;
-			this.gxTpr_Motivosrechazocf = deserialized.gxTpr_Motivosrechazocf;
-			this.gxTpr_Obscfc = deserialized.gxTpr_Obscfc;
+			this.gxTv_SdtSDTAceitacao_CFE_ACKCFE_DetItem_Motivosrechazocf = deserialized.gxTv_SdtSDTAceitacao_CFE_ACKCFE_DetItem_Motivosrechazocf;
+			this.gxTv_SdtSDTAceitacao_CFE_ACKCFE_DetItem_Obscfc = deserialized.gxTv_SdtSDTAceitacao_CFE_ACKCFE_DetItem_Obscfc;
 		}
 		#endregion
 		#region Xml Deserialization

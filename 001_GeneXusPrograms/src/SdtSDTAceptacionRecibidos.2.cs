@@ -88,8 +88,8 @@ namespace GeneXus.Programs
 			O = (SdtSDTAceptacionRecibidos)x.Deserialize(sr);
 			sr.Close();
 			SdtSDTAceptacionRecibidos o = this;
-			o.gxTpr_Encabezado = O.gxTpr_Encabezado;
-			o.gxTpr_Filtros = O.gxTpr_Filtros;
+			o.gxTv_SdtSDTAceptacionRecibidos_Encabezado = O.gxTv_SdtSDTAceptacionRecibidos_Encabezado;
+			o.gxTv_SdtSDTAceptacionRecibidos_Filtros = O.gxTv_SdtSDTAceptacionRecibidos_Filtros;
 		}
 
 

@@ -96,8 +96,8 @@ namespace GeneXus.Programs {
 			SdtSDTAnulacionCFE obj = this;
 			// Children are assigned by reference from the temporary, so they keep the temporary's
 			// context, not this one.
-			obj.gxTpr_Encabezado = pTemp.gxTpr_Encabezado;
-			obj.gxTpr_Anulacioncfe = pTemp.gxTpr_Anulacioncfe;
+			obj.gxTv_SdtSDTAnulacionCFE_Encabezado = pTemp.gxTv_SdtSDTAnulacionCFE_Encabezado;
+			obj.gxTv_SdtSDTAnulacionCFE_Anulacioncfe = pTemp.gxTv_SdtSDTAnulacionCFE_Anulacioncfe;
 			reader.Close();
 		}
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -47,8 +47,9 @@ namespace GeneXus.Programs {
 			// old value. A property added to the type must also be added here, or FromXml will
 			// silently skip it.
 			SdtSDTCFE001 obj = this;
-			// Each assignment goes through the gxTpr_ setter rather than the backing field. Any
-			// logic in those setters, such as marking a field as set, runs for every copied value.
+			// Scalars go through the gxTpr_ setters, so any logic in them, such as marking a field
+			// as set, runs for every copied scalar. The collections are copied from their fields
+			// with their null flags.
 			obj.gxTpr_Empcodigo = deserialized.gxTpr_Empcodigo;
 			obj.gxTpr_Cfetipo = deserialized.gxTpr_Cfetipo;
 			obj.gxTpr_Cfeserie = deserialized.gxTpr_Cfeserie;
@@ -197,18 +198,25 @@ namespace GeneXus.Programs {
 			// objects from the deserialized instance instead of refilling the ones it already
 			// held. Previously held items are not merged in, and references to the old collections
 			// no longer reflect this receipt.
-			obj.gxTpr_Retperc = deserialized.gxTpr_Retperc;
+			obj.gxTv_SdtSDTCFE001_Retperc = deserialized.gxTv_SdtSDTCFE001_Retperc;
+			obj.gxTv_SdtSDTCFE001_Retperc_N = deserialized.gxTv_SdtSDTCFE001_Retperc_N;
 			// Line items are taken over as a whole. An XML document with no item elements can
 			// leave this collection empty or at whatever value the serializer produced.
-			obj.gxTpr_Itens = deserialized.gxTpr_Itens;
-			obj.gxTpr_Subtot = deserialized.gxTpr_Subtot;
-			obj.gxTpr_Descadi = deserialized.gxTpr_Descadi;
-			obj.gxTpr_Meiopag = deserialized.gxTpr_Meiopag;
-			obj.gxTpr_Refer = deserialized.gxTpr_Refer;
+			obj.gxTv_SdtSDTCFE001_Itens = deserialized.gxTv_SdtSDTCFE001_Itens;
+			obj.gxTv_SdtSDTCFE001_Itens_N = deserialized.gxTv_SdtSDTCFE001_Itens_N;
+			obj.gxTv_SdtSDTCFE001_Subtot = deserialized.gxTv_SdtSDTCFE001_Subtot;
+			obj.gxTv_SdtSDTCFE001_Subtot_N = deserialized.gxTv_SdtSDTCFE001_Subtot_N;
+			obj.gxTv_SdtSDTCFE001_Descadi = deserialized.gxTv_SdtSDTCFE001_Descadi;
+			obj.gxTv_SdtSDTCFE001_Descadi_N = deserialized.gxTv_SdtSDTCFE001_Descadi_N;
+			obj.gxTv_SdtSDTCFE001_Meiopag = deserialized.gxTv_SdtSDTCFE001_Meiopag;
+			obj.gxTv_SdtSDTCFE001_Meiopag_N = deserialized.gxTv_SdtSDTCFE001_Meiopag_N;
+			obj.gxTv_SdtSDTCFE001_Refer = deserialized.gxTv_SdtSDTCFE001_Refer;
+			obj.gxTv_SdtSDTCFE001_Refer_N = deserialized.gxTv_SdtSDTCFE001_Refer_N;
 			// Tax-authority responses are copied last, like the other collections. Their order
 			// relative to the scalar fields does not matter, because no assignment here reads
 			// another property.
-			obj.gxTpr_Retornosdgi = deserialized.gxTpr_Retornosdgi;
+			obj.gxTv_SdtSDTCFE001_Retornosdgi = deserialized.gxTv_SdtSDTCFE001_Retornosdgi;
+			obj.gxTv_SdtSDTCFE001_Retornosdgi_N = deserialized.gxTv_SdtSDTCFE001_Retornosdgi_N;
 		}
 	}
 }

@@ -85,7 +85,7 @@ namespace GeneXus.Programs
 	        sr.Close();
 			// Only the collection is copied across; the reference from the new object is adopted,
 			// not its items.
-			this.gxTpr_Cfe = sObj.gxTpr_Cfe;
+			this.gxTv_SdtSDTCFE001Chaves_Cfe = sObj.gxTv_SdtSDTCFE001Chaves_Cfe;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

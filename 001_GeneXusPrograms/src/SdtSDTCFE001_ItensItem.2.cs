@@ -173,10 +173,14 @@ public class SdtSDTCFE001_ItensItem : GxUserType
 		this.gxTpr_Cfeiteimesi = sDt.gxTpr_Cfeiteimesi;
 		// The collections are taken over by reference from the temporary object, not copied item
 		// by item.
-		this.gxTpr_Codi = sDt.gxTpr_Codi;
-		this.gxTpr_Subdesc = sDt.gxTpr_Subdesc;
-		this.gxTpr_Subadic = sDt.gxTpr_Subadic;
-		this.gxTpr_Itensretperc = sDt.gxTpr_Itensretperc;
+		this.gxTv_SdtSDTCFE001_ItensItem_Codi = sDt.gxTv_SdtSDTCFE001_ItensItem_Codi;
+		this.gxTv_SdtSDTCFE001_ItensItem_Codi_N = sDt.gxTv_SdtSDTCFE001_ItensItem_Codi_N;
+		this.gxTv_SdtSDTCFE001_ItensItem_Subdesc = sDt.gxTv_SdtSDTCFE001_ItensItem_Subdesc;
+		this.gxTv_SdtSDTCFE001_ItensItem_Subdesc_N = sDt.gxTv_SdtSDTCFE001_ItensItem_Subdesc_N;
+		this.gxTv_SdtSDTCFE001_ItensItem_Subadic = sDt.gxTv_SdtSDTCFE001_ItensItem_Subadic;
+		this.gxTv_SdtSDTCFE001_ItensItem_Subadic_N = sDt.gxTv_SdtSDTCFE001_ItensItem_Subadic_N;
+		this.gxTv_SdtSDTCFE001_ItensItem_Itensretperc = sDt.gxTv_SdtSDTCFE001_ItensItem_Itensretperc;
+		this.gxTv_SdtSDTCFE001_ItensItem_Itensretperc_N = sDt.gxTv_SdtSDTCFE001_ItensItem_Itensretperc_N;
 	}
 	/// <summary>
 	/// Reads child elements until the matching end tag. It returns a positive value on success. On

@@ -95,7 +95,7 @@ namespace GeneXus.Programs {
 			SdtSDTCFEExportacao genericSdt = this;
 			genericSdt.gxTpr_Email = sdt.gxTpr_Email;
 			genericSdt.gxTpr_Arquivoexportacao = sdt.gxTpr_Arquivoexportacao;
-			genericSdt.gxTpr_Sdtcfe001chaves = sdt.gxTpr_Sdtcfe001chaves;
+			genericSdt.gxTv_SdtSDTCFEExportacao_Sdtcfe001chaves = sdt.gxTv_SdtSDTCFEExportacao_Sdtcfe001chaves;
 		}
 
 		/// <summary>

@@ -389,11 +389,10 @@ namespace GeneXus.Programs
      this.gxTpr_Cfeanulacao = sdt.gxTpr_Cfeanulacao;
      this.gxTpr_Cfeorigem = sdt.gxTpr_Cfeorigem;
      this.gxTpr_Cfetotivaoutra = sdt.gxTpr_Cfetotivaoutra;
-     // Reading sdt.gxTpr_Itens allocates the collection when the XML had none, so this object
-     // always ends up with non-null collections.
-     this.gxTpr_Itens=sdt.gxTpr_Itens;
-     this.gxTpr_Descadi=sdt.gxTpr_Descadi;
-     this.gxTpr_Valida = sdt.gxTpr_Valida;
+     // The collections are copied from the fields, so one the XML had none of stays null.
+     this.gxTv_SdtSDTCFEItensValoresTotais_Itens=sdt.gxTv_SdtSDTCFEItensValoresTotais_Itens;
+     this.gxTv_SdtSDTCFEItensValoresTotais_Descadi=sdt.gxTv_SdtSDTCFEItensValoresTotais_Descadi;
+     this.gxTv_SdtSDTCFEItensValoresTotais_Valida = sdt.gxTv_SdtSDTCFEItensValoresTotais_Valida;
      return ;
   }
   public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName )

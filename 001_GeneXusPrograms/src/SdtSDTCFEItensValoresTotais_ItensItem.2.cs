@@ -144,7 +144,7 @@ namespace GeneXus.Programs {
 
 			// The collection reference is taken over from the temporary object, not copied entry
 			// by entry.
-			obj.gxTpr_Itensretperc = sObj.gxTpr_Itensretperc;
+			obj.gxTv_SdtSDTCFEItensValoresTotais_ItensItem_Itensretperc = sObj.gxTv_SdtSDTCFEItensValoresTotais_ItensItem_Itensretperc;
 
 
 		}

@@ -72,8 +72,8 @@ namespace GeneXus.Programs {
          deserialized =(SdtSDTCFEItensValoresTotais_Valida) ( xs.Deserialize(sr));
          sr.Close();
          this.gxTpr_Empvalidardadosv15 = deserialized.gxTpr_Empvalidardadosv15;
-         this.gxTpr_Totais = deserialized.gxTpr_Totais;
-         this.gxTpr_Retperc = deserialized.gxTpr_Retperc;
+         this.gxTv_SdtSDTCFEItensValoresTotais_Valida_Totais = deserialized.gxTv_SdtSDTCFEItensValoresTotais_Valida_Totais;
+         this.gxTv_SdtSDTCFEItensValoresTotais_Valida_Retperc = deserialized.gxTv_SdtSDTCFEItensValoresTotais_Valida_Retperc;
       }
       public class gxTv_SdtSDTCFEItensValoresTotais_Valida_Retperc_SdtSDTCFEItensValoresTotais_Valida_RetPercItem_80compatibility:SdtSDTCFEItensValoresTotais_Valida_RetPercItem {}
       /// <summary>

@@ -121,7 +121,7 @@ namespace GeneXus.Programs
          sdtTarget.gxTpr_Cfetotmnttotretanulacao = sdt.gxTpr_Cfetotmnttotretanulacao;
          // The RetPerc collection is taken over by reference, not copied. From here on, this
          // object and the temporary instance share the same list.
-         sdtTarget.gxTpr_Retperc = sdt.gxTpr_Retperc;
+         sdtTarget.gxTv_SdtSDTCFETotais_Retperc = sdt.gxTv_SdtSDTCFETotais_Retperc;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

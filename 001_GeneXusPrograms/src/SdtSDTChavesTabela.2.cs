@@ -85,16 +85,20 @@ namespace GeneXus.Programs{
 
 				SdtSDTChavesTabela obj ;
 				obj = this;
-				// The copy goes through the property setters, so every field is marked present,
-				// even one that was absent in the XML.
+				// The scalars go through the property setters, so each is marked present, even
+				// one that was absent in the XML.
 				obj.gxTpr_Tabela = deserialized.gxTpr_Tabela;
 				obj.gxTpr_Empcodigo = deserialized.gxTpr_Empcodigo;
-				// The deserialized getter creates an empty group when the XML had none, so after
-				// FromXml all four groups are always non-null.
-				obj.gxTpr_Tcfe001 = deserialized.gxTpr_Tcfe001;
-				obj.gxTpr_Tent001 = deserialized.gxTpr_Tent001;
-				obj.gxTpr_Tweb001 = deserialized.gxTpr_Tweb001;
-				obj.gxTpr_Tcfe004 = deserialized.gxTpr_Tcfe004;
+				// The groups are copied from the fields with their null flags, so a group the
+				// XML had none of stays null.
+				obj.gxTv_SdtSDTChavesTabela_Tcfe001 = deserialized.gxTv_SdtSDTChavesTabela_Tcfe001;
+				obj.gxTv_SdtSDTChavesTabela_Tcfe001_N = deserialized.gxTv_SdtSDTChavesTabela_Tcfe001_N;
+				obj.gxTv_SdtSDTChavesTabela_Tent001 = deserialized.gxTv_SdtSDTChavesTabela_Tent001;
+				obj.gxTv_SdtSDTChavesTabela_Tent001_N = deserialized.gxTv_SdtSDTChavesTabela_Tent001_N;
+				obj.gxTv_SdtSDTChavesTabela_Tweb001 = deserialized.gxTv_SdtSDTChavesTabela_Tweb001;
+				obj.gxTv_SdtSDTChavesTabela_Tweb001_N = deserialized.gxTv_SdtSDTChavesTabela_Tweb001_N;
+				obj.gxTv_SdtSDTChavesTabela_Tcfe004 = deserialized.gxTv_SdtSDTChavesTabela_Tcfe004;
+				obj.gxTv_SdtSDTChavesTabela_Tcfe004_N = deserialized.gxTv_SdtSDTChavesTabela_Tcfe004_N;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -97,8 +97,8 @@ namespace GeneXus.Programs
 			stringReader.Close();
 			// Only the two child objects are copied from the deserialized instance; this object
 			// keeps its own context.
-			this.gxTpr_Encabezado = sdtItem.gxTpr_Encabezado;
-			this.gxTpr_Datos = sdtItem.gxTpr_Datos;
+			this.gxTv_SdtSDTComunicacionMigrateRetorno_Encabezado = sdtItem.gxTv_SdtSDTComunicacionMigrateRetorno_Encabezado;
+			this.gxTv_SdtSDTComunicacionMigrateRetorno_Datos = sdtItem.gxTv_SdtSDTComunicacionMigrateRetorno_Datos;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

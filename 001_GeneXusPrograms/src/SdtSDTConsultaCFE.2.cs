@@ -89,7 +89,7 @@ namespace GeneXus.Programs
 		stringReader.Close();
 		// Only the two child references are copied, so this object shares the deserialized
 		// children rather than copying their fields.
-		this.gxTpr_Encabezado = deserialized.gxTpr_Encabezado;this.gxTpr_Filtros = deserialized.gxTpr_Filtros;}
+		this.gxTv_SdtSDTConsultaCFE_Encabezado = deserialized.gxTv_SdtSDTConsultaCFE_Encabezado;this.gxTv_SdtSDTConsultaCFE_Filtros = deserialized.gxTv_SdtSDTConsultaCFE_Filtros;}
 
 	/// <summary>
 	/// Returns a positive code on success; on an unrecognised child it appends to

@@ -75,8 +75,8 @@ namespace GeneXus.Programs
 			obj = this;
 			// These are reference assignments: this object takes the header and filter instances
 			// that were deserialized.
-			obj.gxTpr_Encabezado = sdt.gxTpr_Encabezado;
-			obj.gxTpr_Filtros = sdt.gxTpr_Filtros;
+			obj.gxTv_SdtSDTConsultaNotificaciones_Encabezado = sdt.gxTv_SdtSDTConsultaNotificaciones_Encabezado;
+			obj.gxTv_SdtSDTConsultaNotificaciones_Filtros = sdt.gxTv_SdtSDTConsultaNotificaciones_Filtros;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

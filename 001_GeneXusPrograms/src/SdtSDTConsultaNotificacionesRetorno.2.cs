@@ -67,10 +67,12 @@ namespace GeneXus.Programs {
          System.IO.StringReader sr = new System.IO.StringReader(s);
          deserialized = (SdtSDTConsultaNotificacionesRetorno)xmlSer.Deserialize(sr);
          sr.Close();
-         // Copies through the public properties, so both members are marked not null afterwards
-         // even when the parsed document lacked them.
-         this.gxTpr_Encabezado = deserialized.gxTpr_Encabezado;
-         this.gxTpr_Listanotificaciones = deserialized.gxTpr_Listanotificaciones;
+         // Copies both members from the fields with their null flags, so a member the parsed
+         // document lacked stays null.
+         this.gxTv_SdtSDTConsultaNotificacionesRetorno_Encabezado = deserialized.gxTv_SdtSDTConsultaNotificacionesRetorno_Encabezado;
+         this.gxTv_SdtSDTConsultaNotificacionesRetorno_Encabezado_N = deserialized.gxTv_SdtSDTConsultaNotificacionesRetorno_Encabezado_N;
+         this.gxTv_SdtSDTConsultaNotificacionesRetorno_Listanotificaciones = deserialized.gxTv_SdtSDTConsultaNotificacionesRetorno_Listanotificaciones;
+         this.gxTv_SdtSDTConsultaNotificacionesRetorno_Listanotificaciones_N = deserialized.gxTv_SdtSDTConsultaNotificacionesRetorno_Listanotificaciones_N;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName ) {

@@ -84,8 +84,9 @@ namespace GeneXus.Programs
 			sr.Close();
 			// Assigns the deserialized child objects themselves; this instance and the temporary
 			// object end up holding the same header and data objects.
-			this.gxTpr_Encabezado = obj.gxTpr_Encabezado;
-			this.gxTpr_Datosrut = obj.gxTpr_Datosrut;
+			this.gxTv_SdtSDTConsultaRUTRetorno_Encabezado = obj.gxTv_SdtSDTConsultaRUTRetorno_Encabezado;
+			this.gxTv_SdtSDTConsultaRUTRetorno_Datosrut = obj.gxTv_SdtSDTConsultaRUTRetorno_Datosrut;
+			this.gxTv_SdtSDTConsultaRUTRetorno_Datosrut_N = obj.gxTv_SdtSDTConsultaRUTRetorno_Datosrut_N;
 		}
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{

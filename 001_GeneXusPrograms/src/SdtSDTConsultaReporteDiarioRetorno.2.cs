@@ -199,8 +199,9 @@ namespace GeneXus.Programs
 			// Deserialization builds a separate instance; its header and list are then copied into
 			// this one so existing references to this object see the new data.
 			SdtSDTConsultaReporteDiarioRetorno obj = this;
-			obj.gxTpr_Encabezado = deserialized.gxTpr_Encabezado;
-			obj.gxTpr_Listareportesdiarios = deserialized.gxTpr_Listareportesdiarios;
+			obj.gxTv_SdtSDTConsultaReporteDiarioRetorno_Encabezado = deserialized.gxTv_SdtSDTConsultaReporteDiarioRetorno_Encabezado;
+			obj.gxTv_SdtSDTConsultaReporteDiarioRetorno_Listareportesdiarios = deserialized.gxTv_SdtSDTConsultaReporteDiarioRetorno_Listareportesdiarios;
+			obj.gxTv_SdtSDTConsultaReporteDiarioRetorno_Listareportesdiarios_N = deserialized.gxTv_SdtSDTConsultaReporteDiarioRetorno_Listareportesdiarios_N;
 		}
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,string sName)
 		{

@@ -100,9 +100,10 @@ namespace GeneXus.Programs
 			this.gxTpr_Rptcantdocsutil = obj.gxTpr_Rptcantdocsutil ;
 			this.gxTpr_Rptcantdocsanulados = obj.gxTpr_Rptcantdocsanulados ;
 			this.gxTpr_Rptcantdocsemi = obj.gxTpr_Rptcantdocsemi ;
-			// The source getter always creates a collection, so this list is never null
-			// afterwards.
-			this.gxTpr_Rptdetallesdocsutil = obj.gxTpr_Rptdetallesdocsutil ;
+			// The list is copied from the field with its null flag, so it stays null when
+			// the XML had none.
+			this.gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_RptDetallesDocs_Rptdetallesdocsutil = obj.gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_RptDetallesDocs_Rptdetallesdocsutil ;
+			this.gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_RptDetallesDocs_Rptdetallesdocsutil_N = obj.gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_RptDetallesDocs_Rptdetallesdocsutil_N ;
 		}
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -240,7 +240,7 @@ namespace GeneXus.Programs
 			sdt.gxTpr_Usrtipo =  obj.gxTpr_Usrtipo;
 			// Copies the deserialized list reference rather than its items, so this object shares
 			// it with obj.
-			sdt.gxTpr_Usuempcodigo =  obj.gxTpr_Usuempcodigo;
+			sdt.gxTv_SdtSDTContagemEmpresasLicenciamento_Usuempcodigo =  obj.gxTv_SdtSDTContagemEmpresasLicenciamento_Usuempcodigo;
 		}
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{

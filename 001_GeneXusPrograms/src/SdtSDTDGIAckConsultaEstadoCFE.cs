@@ -80,7 +80,7 @@ namespace GeneXus.Programs {
 			sdt.gxTpr_Estadocfe = deserialized.gxTpr_Estadocfe;
 			sdt.gxTpr_Idemisor = deserialized.gxTpr_Idemisor;
 			sdt.gxTpr_Idreceptor = deserialized.gxTpr_Idreceptor;
-			sdt.gxTpr_Paramconsulta = deserialized.gxTpr_Paramconsulta;
+			sdt.gxTv_SdtSDTDGIAckConsultaEstadoCFE_Paramconsulta = deserialized.gxTv_SdtSDTDGIAckConsultaEstadoCFE_Paramconsulta;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -86,7 +86,7 @@ namespace GeneXus.Programs
          sdt = this;
          sdt.gxTpr_Empcodigo = deserialized.gxTpr_Empcodigo;
          sdt.gxTpr_Ck = deserialized.gxTpr_Ck;
-         sdt.gxTpr_Dados = deserialized.gxTpr_Dados;
+         sdt.gxTv_SdtSDTDIG002Entrada_Dados = deserialized.gxTv_SdtSDTDIG002Entrada_Dados;
       }
       /// <summary>
       /// Reads child elements until the matching end tag. Returns a positive value on success; when

@@ -124,9 +124,8 @@ namespace GeneXus.Programs
 			gxTpr_Digcfenumero = deserialized.gxTpr_Digcfenumero;
 			gxTpr_Orgiemcomprovante = deserialized.gxTpr_Orgiemcomprovante;
 			gxTpr_Entestrespuesta = deserialized.gxTpr_Entestrespuesta;
-			// Reading gxTpr_Sdtdig006entrada from the deserialized copy creates a nested record if
-			// none was present, so this instance always ends up with a non-null one.
-			gxTpr_Sdtdig006entrada = deserialized.gxTpr_Sdtdig006entrada;
+			// Sdtdig006entrada is copied from the field, so it stays null when none was present.
+			gxTv_SdtSDTDIG002Entrada_Dados_Sdtdig006entrada = deserialized.gxTv_SdtSDTDIG002Entrada_Dados_Sdtdig006entrada;
 			return;
 		}
 

@@ -306,7 +306,7 @@ namespace GeneXus.Programs
          this.gxTpr_Ck = obj.gxTpr_Ck;
          this.gxTpr_Usrcodigo = obj.gxTpr_Usrcodigo;
          // Dados is taken over by reference from the temporary object, not copied.
-         this.gxTpr_Dados = obj.gxTpr_Dados;
+         this.gxTv_SdtSDTDIG003Entrada_Dados = obj.gxTv_SdtSDTDIG003Entrada_Dados;
 			  return;
       }
    }

@@ -136,7 +136,7 @@ namespace GeneXus.Programs {
          obj1.gxTpr_Ck = obj.gxTpr_Ck;
          // Shares the deserialized Dados instance instead of copying it, so it carries the
          // temporary object's context, not this one's.
-         obj1.gxTpr_Dados = obj.gxTpr_Dados;
+         obj1.gxTv_SdtSDTDIG005Entrada_Dados = obj.gxTv_SdtSDTDIG005Entrada_Dados;
       }
 
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

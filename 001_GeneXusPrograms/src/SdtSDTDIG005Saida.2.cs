@@ -70,7 +70,7 @@ namespace GeneXus.Programs
 			// its own context.
 			sobj.gxTpr_Empcodigo = deserialized.gxTpr_Empcodigo;
 			sobj.gxTpr_Empruc = deserialized.gxTpr_Empruc;
-			sobj.gxTpr_Receptor = deserialized.gxTpr_Receptor;
+			sobj.gxTv_SdtSDTDIG005Saida_Receptor = deserialized.gxTv_SdtSDTDIG005Saida_Receptor;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -90,7 +90,7 @@ namespace GeneXus.Programs
 			// The fields are copied from a deserialized copy, so this instance keeps its own
 			// context.
 			this.gxTpr_Ck = cloned.gxTpr_Ck;
-			this.gxTpr_Dados = cloned.gxTpr_Dados;
+			this.gxTv_SdtSDTDIG008Entrada_Dados = cloned.gxTv_SdtSDTDIG008Entrada_Dados;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

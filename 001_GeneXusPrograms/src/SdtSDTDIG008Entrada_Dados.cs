@@ -79,7 +79,7 @@ namespace GeneXus.Programs
 			this.gxTpr_Cfetipo = cloned.gxTpr_Cfetipo;
 			this.gxTpr_Cfeserie = cloned.gxTpr_Cfeserie;
 			this.gxTpr_Cfenumero = cloned.gxTpr_Cfenumero;
-			this.gxTpr_Sdtdig006entrada = cloned.gxTpr_Sdtdig006entrada;
+			this.gxTv_SdtSDTDIG008Entrada_Dados_Sdtdig006entrada = cloned.gxTv_SdtSDTDIG008Entrada_Dados_Sdtdig006entrada;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -115,12 +115,12 @@ namespace GeneXus.Programs {
 			obj.gxTpr_Cfeitevalitem = outObj.gxTpr_Cfeitevalitem;
 			obj.gxTpr_Cfeiteimesi = outObj.gxTpr_Cfeiteimesi;
 			obj.gxTpr_Cfeiteqtddecimais = outObj.gxTpr_Cfeiteqtddecimais;
-			// This goes through the lazy getter, so collections missing from the input come back
-			// as new empty collections, never null.
-			obj.gxTpr_Codi = outObj.gxTpr_Codi;
-			obj.gxTpr_Subdesc = outObj.gxTpr_Subdesc;
-			obj.gxTpr_Subadic = outObj.gxTpr_Subadic;
-			obj.gxTpr_Itensretperc = outObj.gxTpr_Itensretperc;
+			// The collections are copied from the fields, so one missing from the input stays
+			// null.
+			obj.gxTv_SdtSDTDIG008Saida_Item_Codi = outObj.gxTv_SdtSDTDIG008Saida_Item_Codi;
+			obj.gxTv_SdtSDTDIG008Saida_Item_Subdesc = outObj.gxTv_SdtSDTDIG008Saida_Item_Subdesc;
+			obj.gxTv_SdtSDTDIG008Saida_Item_Subadic = outObj.gxTv_SdtSDTDIG008Saida_Item_Subadic;
+			obj.gxTv_SdtSDTDIG008Saida_Item_Itensretperc = outObj.gxTv_SdtSDTDIG008Saida_Item_Itensretperc;
 		}
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{

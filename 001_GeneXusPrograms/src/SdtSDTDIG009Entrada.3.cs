@@ -131,7 +131,7 @@ namespace GeneXus.Programs {
 			// Copies the fields onto this instance instead of replacing it, so this object keeps
 			// its own context.
 			obj1.gxTpr_Ck = obj.gxTpr_Ck;
-			obj1.gxTpr_Dados = obj.gxTpr_Dados;
+			obj1.gxTv_SdtSDTDIG009Entrada_Dados = obj.gxTv_SdtSDTDIG009Entrada_Dados;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -94,7 +94,7 @@ namespace GeneXus.Programs {
 			mr.Close();
 			SdtSDTDIG014Entrada obj = this;
 			obj.gxTpr_Ck = deserialized.gxTpr_Ck;
-			obj.gxTpr_Dados = deserialized.gxTpr_Dados;
+			obj.gxTv_SdtSDTDIG014Entrada_Dados = deserialized.gxTv_SdtSDTDIG014Entrada_Dados;
 		}
 
 		/// <summary>

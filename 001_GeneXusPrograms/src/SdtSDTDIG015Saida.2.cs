@@ -96,7 +96,7 @@ namespace GeneXus.Programs {
          obj.gxTpr_Msgdsc = deserialized.gxTpr_Msgdsc;
          obj.gxTpr_Cfefmapagamento = deserialized.gxTpr_Cfefmapagamento;
          obj.gxTpr_Cfedtavencimento = deserialized.gxTpr_Cfedtavencimento;
-         obj.gxTpr_Cfemeiopag = deserialized.gxTpr_Cfemeiopag;
+         obj.gxTv_SdtSDTDIG015Saida_Cfemeiopag = deserialized.gxTv_SdtSDTDIG015Saida_Cfemeiopag;
       }
 
       /// <summary>

@@ -84,8 +84,8 @@ namespace GeneXus.Programs
 			// context.
 			gxTpr_Msgcod = sdt.gxTpr_Msgcod;
 			gxTpr_Msddsc = sdt.gxTpr_Msddsc;
-			gxTpr_Empresa = sdt.gxTpr_Empresa;
-			gxTpr_Campos = sdt.gxTpr_Campos;
+			gxTv_SdtSDTDIG017Saida_Empresa = sdt.gxTv_SdtSDTDIG017Saida_Empresa;
+			gxTv_SdtSDTDIG017Saida_Campos = sdt.gxTv_SdtSDTDIG017Saida_Campos;
 		}
 
 

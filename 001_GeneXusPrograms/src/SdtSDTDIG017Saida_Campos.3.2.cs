@@ -245,16 +245,16 @@ namespace GeneXus.Programs
          // deserializer. A list missing from the XML replaces the current one with whatever the
          // deserializer left in that property.
          this.gxTpr_Cfeadenda = deserialized_sdt.gxTpr_Cfeadenda;
-         this.gxTpr_Retperc = deserialized_sdt.gxTpr_Retperc;
-         this.gxTpr_Itens = deserialized_sdt.gxTpr_Itens;
-         this.gxTpr_Subtot = deserialized_sdt.gxTpr_Subtot;
-         this.gxTpr_Descadi = deserialized_sdt.gxTpr_Descadi;
-         this.gxTpr_Meiopag = deserialized_sdt.gxTpr_Meiopag;
-         this.gxTpr_Refer = deserialized_sdt.gxTpr_Refer;
+         this.gxTv_SdtSDTDIG017Saida_Campos_Retperc = deserialized_sdt.gxTv_SdtSDTDIG017Saida_Campos_Retperc;
+         this.gxTv_SdtSDTDIG017Saida_Campos_Itens = deserialized_sdt.gxTv_SdtSDTDIG017Saida_Campos_Itens;
+         this.gxTv_SdtSDTDIG017Saida_Campos_Subtot = deserialized_sdt.gxTv_SdtSDTDIG017Saida_Campos_Subtot;
+         this.gxTv_SdtSDTDIG017Saida_Campos_Descadi = deserialized_sdt.gxTv_SdtSDTDIG017Saida_Campos_Descadi;
+         this.gxTv_SdtSDTDIG017Saida_Campos_Meiopag = deserialized_sdt.gxTv_SdtSDTDIG017Saida_Campos_Meiopag;
+         this.gxTv_SdtSDTDIG017Saida_Campos_Refer = deserialized_sdt.gxTv_SdtSDTDIG017Saida_Campos_Refer;
          // The overall validation list is copied last. Because the whole copy is a plain
          // assignment sequence, no step depends on the order of those before it. A field added to
          // the type but left out of this list keeps its previous value after FromXml.
-         this.gxTpr_Validamsg = deserialized_sdt.gxTpr_Validamsg;
+         this.gxTv_SdtSDTDIG017Saida_Campos_Validamsg = deserialized_sdt.gxTv_SdtSDTDIG017Saida_Campos_Validamsg;
       }
    }
 }

@@ -88,7 +88,7 @@ namespace GeneXus.Programs
 			// Only CK and Dados are copied from the deserialized entity; Dados is shared by
 			// reference, not cloned.
 			gxTpr_Ck = entity.gxTpr_Ck;
-			gxTpr_Dados = entity.gxTpr_Dados;
+			gxTv_SdtSDTDIG018Entrada_Dados = entity.gxTv_SdtSDTDIG018Entrada_Dados;
 		}
 		#endregion
 		public override short readxml( GXXMLReader oReader ,  string sName )

@@ -86,7 +86,7 @@ namespace GeneXus.Programs
 			// Values are copied from a separately deserialized instance because XmlSerializer
 			// cannot fill an existing object.
 			this.gxTpr_Ck = obj.gxTpr_Ck;
-			this.gxTpr_Dados = obj.gxTpr_Dados;
+			this.gxTv_SdtSDTDIG019Entrada_Dados = obj.gxTv_SdtSDTDIG019Entrada_Dados;
        }
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {

@@ -87,7 +87,7 @@ namespace GeneXus.Programs {
 			obj.gxTpr_Cfenumero = deserialized.gxTpr_Cfenumero;
 			obj.gxTpr_Cfeserie = deserialized.gxTpr_Cfeserie;
 			obj.gxTpr_Cfetipo = deserialized.gxTpr_Cfetipo;
-			obj.gxTpr_Cfesubtot = deserialized.gxTpr_Cfesubtot;
+			obj.gxTv_SdtSDTDIG025Entrada_Dados_Cfesubtot = deserialized.gxTv_SdtSDTDIG025Entrada_Dados_Cfesubtot;
 			return  ;
 		}
 

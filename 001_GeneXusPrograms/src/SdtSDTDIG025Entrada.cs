@@ -72,7 +72,7 @@ namespace GeneXus.Programs
 			ob = (SdtSDTDIG025Entrada)ser.Deserialize(sr);
 			sr.Close();
 			this.gxTpr_Ck = ob.gxTpr_Ck;
-			this.gxTpr_Dados = ob.gxTpr_Dados;
+			this.gxTv_SdtSDTDIG025Entrada_Dados = ob.gxTv_SdtSDTDIG025Entrada_Dados;
 		}
 
 		/// <summary>

@@ -91,9 +91,9 @@ namespace GeneXus.Programs
 			/* Copying object */
 			this.gxTpr_Ck = deserialized.gxTpr_Ck;
 			// Only CK and Dados are copied; the parsed object is then dropped. The Dados reference
-			// is shared, not cloned, and when the input has no Dados element the getter on the
-			// parsed object creates an empty one, so this object's Dados is never left null.
-			this.gxTpr_Dados = deserialized.gxTpr_Dados;
+			// is shared, not cloned, and is copied from the field, so it stays null when the input
+			// has no Dados element.
+			this.gxTv_SdtSDTDIG026Entrada_Dados = deserialized.gxTv_SdtSDTDIG026Entrada_Dados;
 			}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -89,7 +89,7 @@ namespace GeneXus.Programs
 			this.gxTpr_Cfenumero = deserialized.gxTpr_Cfenumero;
 			this.gxTpr_Cfeserie = deserialized.gxTpr_Cfeserie;
 			this.gxTpr_Cfetipo = deserialized.gxTpr_Cfetipo;
-			this.gxTpr_Cfemeiopag = deserialized.gxTpr_Cfemeiopag;
+			this.gxTv_SdtSDTDIG026Entrada_Dados_Cfemeiopag = deserialized.gxTv_SdtSDTDIG026Entrada_Dados_Cfemeiopag;
 			}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

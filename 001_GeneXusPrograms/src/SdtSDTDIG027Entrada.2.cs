@@ -99,7 +99,7 @@ namespace GeneXus.Programs {
         // Dados is taken by reference from the parsed object, not cloned.
         SdtSDTDIG027Entrada obj1 = (SdtSDTDIG027Entrada)this;
         obj1.gxTpr_Ck = obj.gxTpr_Ck;
-        obj1.gxTpr_Dados = obj.gxTpr_Dados;
+        obj1.gxTv_SdtSDTDIG027Entrada_Dados = obj.gxTv_SdtSDTDIG027Entrada_Dados;
       }
 
       /// <summary>

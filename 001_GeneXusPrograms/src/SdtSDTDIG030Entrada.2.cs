@@ -94,7 +94,7 @@ namespace GeneXus.Programs {
 			// values. Dados is shared with the temporary object rather than cloned.
 			SdtSDTDIG030Entrada sdt = this;
 			sdt.gxTpr_Ck = deserialized.gxTpr_Ck;
-			sdt.gxTpr_Dados = deserialized.gxTpr_Dados;
+			sdt.gxTv_SdtSDTDIG030Entrada_Dados = deserialized.gxTv_SdtSDTDIG030Entrada_Dados;
 		}
 
 		/// <summary>

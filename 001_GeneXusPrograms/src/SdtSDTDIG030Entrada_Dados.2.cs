@@ -77,7 +77,7 @@ namespace GeneXus.Programs {
 			sdt.gxTpr_Cfenumero = deserialized.gxTpr_Cfenumero;
 			sdt.gxTpr_Cfeserie = deserialized.gxTpr_Cfeserie;
 			sdt.gxTpr_Cfetipo = deserialized.gxTpr_Cfetipo;
-			sdt.gxTpr_Refer = deserialized.gxTpr_Refer;
+			sdt.gxTv_SdtSDTDIG030Entrada_Dados_Refer = deserialized.gxTv_SdtSDTDIG030Entrada_Dados_Refer;
 		}
 
 		/// <summary>

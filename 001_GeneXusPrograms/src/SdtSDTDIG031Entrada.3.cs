@@ -89,7 +89,7 @@ namespace GeneXus.Programs
 			// callers stay valid.
 			SdtSDTDIG031Entrada sdt = this;
 			sdt.gxTpr_Ck=deserialized.gxTpr_Ck;
-			sdt.gxTpr_Dados=deserialized.gxTpr_Dados;
+			sdt.gxTv_SdtSDTDIG031Entrada_Dados=deserialized.gxTv_SdtSDTDIG031Entrada_Dados;
 			return;
 		}
 

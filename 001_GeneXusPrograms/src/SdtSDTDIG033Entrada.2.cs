@@ -93,7 +93,7 @@ namespace GeneXus.Programs {
          SdtSDTDIG033Entrada inst = this;
          inst.gxTpr_Ck = obj.gxTpr_Ck;
          // The Dados reference is taken from the deserialized object itself, not cloned.
-         inst.gxTpr_Dados = obj.gxTpr_Dados;
+         inst.gxTv_SdtSDTDIG033Entrada_Dados = obj.gxTv_SdtSDTDIG033Entrada_Dados;
       }
 
       /// <summary>

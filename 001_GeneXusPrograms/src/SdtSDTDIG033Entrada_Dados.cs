@@ -85,7 +85,7 @@ namespace GeneXus.Programs {
          inst.gxTpr_Cfenumero = obj.gxTpr_Cfenumero;
          inst.gxTpr_Cfetipo = obj.gxTpr_Cfetipo;
          inst.gxTpr_Cfeserie = obj.gxTpr_Cfeserie;
-         inst.gxTpr_Item = obj.gxTpr_Item;
+         inst.gxTv_SdtSDTDIG033Entrada_Dados_Item = obj.gxTv_SdtSDTDIG033Entrada_Dados_Item;
       }
 
       /// <summary>

@@ -126,10 +126,10 @@ namespace GeneXus.Programs {
       	sdt.gxTpr_Cfeiteimesi = deserialized.gxTpr_Cfeiteimesi;
       	// The lists are taken over by reference from the deserialized copy, not copied item by
       	// item.
-      	sdt.gxTpr_Codi = deserialized.gxTpr_Codi;
-      	sdt.gxTpr_Subdesc = deserialized.gxTpr_Subdesc;
-      	sdt.gxTpr_Subadic = deserialized.gxTpr_Subadic;
-      	sdt.gxTpr_Itensretperc = deserialized.gxTpr_Itensretperc;
+      	sdt.gxTv_SdtSDTDIG033Entrada_Dados_Item_Codi = deserialized.gxTv_SdtSDTDIG033Entrada_Dados_Item_Codi;
+      	sdt.gxTv_SdtSDTDIG033Entrada_Dados_Item_Subdesc = deserialized.gxTv_SdtSDTDIG033Entrada_Dados_Item_Subdesc;
+      	sdt.gxTv_SdtSDTDIG033Entrada_Dados_Item_Subadic = deserialized.gxTv_SdtSDTDIG033Entrada_Dados_Item_Subadic;
+      	sdt.gxTv_SdtSDTDIG033Entrada_Dados_Item_Itensretperc = deserialized.gxTv_SdtSDTDIG033Entrada_Dados_Item_Itensretperc;
       }
 
       /// <summary>

@@ -101,7 +101,7 @@ namespace GeneXus.Programs {
 			obj.gxTpr_Errordsc = tmp.gxTpr_Errordsc;
 			// The nested record is taken by reference from the temporary object, not copied field
 			// by field.
-			obj.gxTpr_Sdtnuc027 = tmp.gxTpr_Sdtnuc027;
+			obj.gxTv_SdtSDTDIG041Saida_Sdtnuc027 = tmp.gxTv_SdtSDTDIG041Saida_Sdtnuc027;
 			return  ;
 		}
 

@@ -80,7 +80,7 @@ namespace GeneXus.Programs {
          obj = this;
          // Only the collection reference is copied; the target then shares the deserialized
          // collection.
-         obj.gxTpr_Retperc = def.gxTpr_Retperc;
+         obj.gxTv_SdtSDTDIGItemRetPerc_Retperc = def.gxTv_SdtSDTDIGItemRetPerc_Retperc;
          return  ;
       }
 

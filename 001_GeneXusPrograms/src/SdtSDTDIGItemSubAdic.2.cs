@@ -72,7 +72,7 @@ namespace GeneXus.Programs {
          objSdt = this ;
          // Only the collection is copied from the freshly deserialized object, so this instance
          // keeps its own context; the input must use the "KB_DorraViaUY" namespace.
-         objSdt.gxTpr_Subadi = deserialized.gxTpr_Subadi;
+         objSdt.gxTv_SdtSDTDIGItemSubAdic_Subadi = deserialized.gxTv_SdtSDTDIGItemSubAdic_Subadi;
       }
 
       public  override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

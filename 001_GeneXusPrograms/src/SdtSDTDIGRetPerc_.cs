@@ -91,7 +91,7 @@ namespace GeneXus.Programs {
          sdt = this ;
          // Only the list reference is copied, so this object ends up sharing the collection
          // instance of the temporary deserialised object.
-         sdt.gxTpr_Retperc =  deserialized.gxTpr_Retperc ;
+         sdt.gxTv_SdtSDTDIGRetPerc_Retperc =  deserialized.gxTv_SdtSDTDIGRetPerc_Retperc ;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -94,9 +94,9 @@ namespace GeneXus.Programs
 			deserialized = (SdtSDTDadosCertificado) ser.Deserialize(sr);
 			sr.Close();
 			SdtSDTDadosCertificado obj = this;
-			obj.gxTpr_Infogerais = deserialized.gxTpr_Infogerais;
-			obj.gxTpr_Inforequerente = deserialized.gxTpr_Inforequerente;
-			obj.gxTpr_Infoemissor = deserialized.gxTpr_Infoemissor;
+			obj.gxTv_SdtSDTDadosCertificado_Infogerais = deserialized.gxTv_SdtSDTDadosCertificado_Infogerais;
+			obj.gxTv_SdtSDTDadosCertificado_Inforequerente = deserialized.gxTv_SdtSDTDadosCertificado_Inforequerente;
+			obj.gxTv_SdtSDTDadosCertificado_Infoemissor = deserialized.gxTv_SdtSDTDadosCertificado_Infoemissor;
 			return  ;
 		}
 

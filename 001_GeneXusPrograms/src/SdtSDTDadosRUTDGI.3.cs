@@ -109,8 +109,9 @@ namespace GeneXus.Programs {
 			sDt = (SdtSDTDadosRUTDGI)oXmlDes.Deserialize(stringReader);
 			stringReader.Close();
 
-			// Values are copied through the public properties, so each copied field gets its _N
-			// flag cleared even when the source left it unset.
+			// Scalars are copied through the public properties, so each gets its _N flag
+			// cleared even when the source left it unset; the collections are copied with their
+			// null flags.
 			this.gxTpr_Rcprut = sDt.gxTpr_Rcprut;
 			this.gxTpr_Rcprazsocial = sDt.gxTpr_Rcprazsocial;
 			this.gxTpr_Rcpnombrefantasia = sDt.gxTpr_Rcpnombrefantasia;
@@ -121,10 +122,14 @@ namespace GeneXus.Programs {
 			this.gxTpr_Rcpdirnumero = sDt.gxTpr_Rcpdirnumero;
 			this.gxTpr_Rcpciudad = sDt.gxTpr_Rcpciudad;
 			this.gxTpr_Rcpdepartamento = sDt.gxTpr_Rcpdepartamento;
-			this.gxTpr_Contactos = sDt.gxTpr_Contactos;
-			this.gxTpr_Complementos = sDt.gxTpr_Complementos;
-			this.gxTpr_Giros = sDt.gxTpr_Giros;
-			this.gxTpr_Erros = sDt.gxTpr_Erros;
+			this.gxTv_SdtSDTDadosRUTDGI_Contactos = sDt.gxTv_SdtSDTDadosRUTDGI_Contactos;
+			this.gxTv_SdtSDTDadosRUTDGI_Contactos_N = sDt.gxTv_SdtSDTDadosRUTDGI_Contactos_N;
+			this.gxTv_SdtSDTDadosRUTDGI_Complementos = sDt.gxTv_SdtSDTDadosRUTDGI_Complementos;
+			this.gxTv_SdtSDTDadosRUTDGI_Complementos_N = sDt.gxTv_SdtSDTDadosRUTDGI_Complementos_N;
+			this.gxTv_SdtSDTDadosRUTDGI_Giros = sDt.gxTv_SdtSDTDadosRUTDGI_Giros;
+			this.gxTv_SdtSDTDadosRUTDGI_Giros_N = sDt.gxTv_SdtSDTDadosRUTDGI_Giros_N;
+			this.gxTv_SdtSDTDadosRUTDGI_Erros = sDt.gxTv_SdtSDTDadosRUTDGI_Erros;
+			this.gxTv_SdtSDTDadosRUTDGI_Erros_N = sDt.gxTv_SdtSDTDadosRUTDGI_Erros_N;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

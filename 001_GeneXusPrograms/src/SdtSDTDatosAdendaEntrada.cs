@@ -72,7 +72,7 @@ namespace GeneXus.Programs
 			sr.Close();
 			SdtSDTDatosAdendaEntrada def = this;
 			// The deserialized collection instance is adopted as is, not copied item by item.
-			def.gxTpr_Cfeadendacol = obj.gxTpr_Cfeadendacol;
+			def.gxTv_SdtSDTDatosAdendaEntrada_Cfeadendacol = obj.gxTv_SdtSDTDatosAdendaEntrada_Cfeadendacol;
 			return;
 		}
 

@@ -148,7 +148,7 @@ namespace GeneXus.Programs
 			this.gxTpr_Entemiemail = deserialized.gxTpr_Entemiemail;
 			this.gxTpr_Entemirazsocial = deserialized.gxTpr_Entemirazsocial;
 			this.gxTpr_Statusaceptacionusuario = deserialized.gxTpr_Statusaceptacionusuario;
-			this.gxTpr_Motivosrechazo = deserialized.gxTpr_Motivosrechazo;
+			this.gxTv_SdtSDTENT001Selecionadas_CFE_Motivosrechazo = deserialized.gxTv_SdtSDTENT001Selecionadas_CFE_Motivosrechazo;
 		}
 		#endregion
 

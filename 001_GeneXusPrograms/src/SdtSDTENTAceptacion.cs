@@ -95,7 +95,7 @@ namespace GeneXus.Programs
          sobj.gxTpr_Ck = obj.gxTpr_Ck;
          sobj.gxTpr_Mensagemprocessamento = obj.gxTpr_Mensagemprocessamento;
          sobj.gxTpr_Mensagemtipo = obj.gxTpr_Mensagemtipo;
-         sobj.gxTpr_Ackcfe = obj.gxTpr_Ackcfe;
+         sobj.gxTv_SdtSDTENTAceptacion_Ackcfe = obj.gxTv_SdtSDTENTAceptacion_Ackcfe;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -118,7 +118,7 @@ namespace GeneXus.Programs
 			obj.gxTpr_Entemirazsocial=deserialized.gxTpr_Entemirazsocial;
 			obj.gxTpr_Mensagemprocessamento=deserialized.gxTpr_Mensagemprocessamento;
 			obj.gxTpr_Mensagemtipo=deserialized.gxTpr_Mensagemtipo;
-			obj.gxTpr_Ackcfe_det=deserialized.gxTpr_Ackcfe_det;
+			obj.gxTv_SdtSDTENTAceptacion_ACKCFEItem_Ackcfe_det=deserialized.gxTv_SdtSDTENTAceptacion_ACKCFEItem_Ackcfe_det;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

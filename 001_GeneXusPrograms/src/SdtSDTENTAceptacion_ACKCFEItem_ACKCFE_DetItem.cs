@@ -130,7 +130,7 @@ namespace GeneXus.Programs
 			obj.gxTpr_Entserie = deserialized.gxTpr_Entserie;
 			obj.gxTpr_Entnumero = deserialized.gxTpr_Entnumero;
 			obj.gxTpr_Statusaceptacionusuario = deserialized.gxTpr_Statusaceptacionusuario;
-			obj.gxTpr_Motivosrechazo = deserialized.gxTpr_Motivosrechazo;
+			obj.gxTv_SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivosrechazo = deserialized.gxTv_SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivosrechazo;
 			return;
 		}
 

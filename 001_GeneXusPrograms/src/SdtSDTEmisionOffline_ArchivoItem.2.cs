@@ -100,7 +100,7 @@ namespace GeneXus.Programs
 			sdt.gxTpr_Arqrespuesta = obj.gxTpr_Arqrespuesta;
 			sdt.gxTpr_Arqprocesado = obj.gxTpr_Arqprocesado;
 			// The collection reference is shared with the temporary object rather than copied.
-			sdt.gxTpr_Cfe = obj.gxTpr_Cfe;
+			sdt.gxTv_SdtSDTEmisionOffline_ArchivoItem_Cfe = obj.gxTv_SdtSDTEmisionOffline_ArchivoItem_Cfe;
 		}
 		#endregion Streams 
 

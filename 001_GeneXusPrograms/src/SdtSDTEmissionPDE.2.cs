@@ -79,8 +79,8 @@ namespace GeneXus.Programs {
          sr.Close();
          // Only the two members are copied from the parsed instance. This object keeps its own
          // context.
-         this.gxTpr_Encabezado = sdt.gxTpr_Encabezado ;
-         this.gxTpr_Datos = sdt.gxTpr_Datos ;
+         this.gxTv_SdtSDTEmissionPDE_Encabezado = sdt.gxTv_SdtSDTEmissionPDE_Encabezado ;
+         this.gxTv_SdtSDTEmissionPDE_Datos = sdt.gxTv_SdtSDTEmissionPDE_Datos ;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -74,8 +74,8 @@ namespace GeneXus.Programs
 			sr.Close();
 			SdtSDTEmissionPDERetorno sdt;
 			sdt = this;
-			sdt.gxTpr_Encabezado = desserialized.gxTpr_Encabezado;
-			sdt.gxTpr_Datos = desserialized.gxTpr_Datos;
+			sdt.gxTv_SdtSDTEmissionPDERetorno_Encabezado = desserialized.gxTv_SdtSDTEmissionPDERetorno_Encabezado;
+			sdt.gxTv_SdtSDTEmissionPDERetorno_Datos = desserialized.gxTv_SdtSDTEmissionPDERetorno_Datos;
 		}
 		#region Object Properties
 

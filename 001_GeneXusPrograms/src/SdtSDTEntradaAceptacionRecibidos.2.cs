@@ -79,10 +79,12 @@ namespace GeneXus.Programs {
        // Values are copied onto this instance rather than replacing it, so existing references to
        // this object see the new parts.
        SdtSDTEntradaAceptacionRecibidos sObj = this;
-       // Going through the property setters marks both parts as present, even when the parsed
-       // document lacked them and they were created empty.
-       sObj.gxTpr_Encabezado = deserialized.gxTpr_Encabezado ;
-       sObj.gxTpr_Filtros = deserialized.gxTpr_Filtros ;
+       // Both parts are copied from the fields with their null flags, so a part the parsed
+       // document lacked stays null.
+       sObj.gxTv_SdtSDTEntradaAceptacionRecibidos_Encabezado = deserialized.gxTv_SdtSDTEntradaAceptacionRecibidos_Encabezado ;
+       sObj.gxTv_SdtSDTEntradaAceptacionRecibidos_Encabezado_N = deserialized.gxTv_SdtSDTEntradaAceptacionRecibidos_Encabezado_N ;
+       sObj.gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros = deserialized.gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros ;
+       sObj.gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_N = deserialized.gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_N ;
     }
 
     public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string  sName )

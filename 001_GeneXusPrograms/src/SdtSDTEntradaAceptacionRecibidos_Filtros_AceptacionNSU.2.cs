@@ -108,7 +108,8 @@ namespace GeneXus.Programs {
          obj.gxTpr_Nsuinicial = deserialized.gxTpr_Nsuinicial ;
          obj.gxTpr_Nsufinal = deserialized.gxTpr_Nsufinal ;
          obj.gxTpr_Estadorespuesta = deserialized.gxTpr_Estadorespuesta ;
-         obj.gxTpr_Motivosrechazo = deserialized.gxTpr_Motivosrechazo ;
+         obj.gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_AceptacionNSU_Motivosrechazo = deserialized.gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_AceptacionNSU_Motivosrechazo ;
+         obj.gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_AceptacionNSU_Motivosrechazo_N = deserialized.gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_AceptacionNSU_Motivosrechazo_N ;
       }
 
       /// <summary>

@@ -84,8 +84,10 @@ namespace GeneXus.Programs
 			SdtSDTEntradaAnulacionCFE obj = this;
 			// The header object and the collection are taken over by reference from the
 			// deserialized copy, so their items are not copied.
-			obj.gxTpr_Encabezado = sObj.gxTpr_Encabezado;
-			obj.gxTpr_Anulacioncfe = sObj.gxTpr_Anulacioncfe;
+			obj.gxTv_SdtSDTEntradaAnulacionCFE_Encabezado = sObj.gxTv_SdtSDTEntradaAnulacionCFE_Encabezado;
+			obj.gxTv_SdtSDTEntradaAnulacionCFE_Encabezado_N = sObj.gxTv_SdtSDTEntradaAnulacionCFE_Encabezado_N;
+			obj.gxTv_SdtSDTEntradaAnulacionCFE_Anulacioncfe = sObj.gxTv_SdtSDTEntradaAnulacionCFE_Anulacioncfe;
+			obj.gxTv_SdtSDTEntradaAnulacionCFE_Anulacioncfe_N = sObj.gxTv_SdtSDTEntradaAnulacionCFE_Anulacioncfe_N;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)

@@ -84,10 +84,12 @@ namespace GeneXus.Programs
 			deserialized = (SdtSDTEntradaConsultaNotificaciones)xmlSerializer.Deserialize(reader);
 			reader.Close();
 			SdtSDTEntradaConsultaNotificaciones obj = this;
-			// Going through the setters marks both parts as present, even when the parsed document
-			// lacked them and the getter of the parsed copy built empty ones.
-			obj.gxTpr_Encabezado = deserialized.gxTpr_Encabezado;
-			obj.gxTpr_Filtros = deserialized.gxTpr_Filtros;
+			// Both parts are copied from the fields with their null flags, so a part the parsed
+			// document lacked stays null.
+			obj.gxTv_SdtSDTEntradaConsultaNotificaciones_Encabezado = deserialized.gxTv_SdtSDTEntradaConsultaNotificaciones_Encabezado;
+			obj.gxTv_SdtSDTEntradaConsultaNotificaciones_Encabezado_N = deserialized.gxTv_SdtSDTEntradaConsultaNotificaciones_Encabezado_N;
+			obj.gxTv_SdtSDTEntradaConsultaNotificaciones_Filtros = deserialized.gxTv_SdtSDTEntradaConsultaNotificaciones_Filtros;
+			obj.gxTv_SdtSDTEntradaConsultaNotificaciones_Filtros_N = deserialized.gxTv_SdtSDTEntradaConsultaNotificaciones_Filtros_N;
 
 		}
 

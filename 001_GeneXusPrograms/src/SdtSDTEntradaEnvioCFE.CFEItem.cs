@@ -93,21 +93,32 @@ namespace GeneXus.Programs
 			SdtSDTEntradaEnvioCFE_CFEItem obj;
 			obj = (SdtSDTEntradaEnvioCFE_CFEItem)serializer.Deserialize(stream);
 			stream.Close();
-			// The copies go through the property getters of the deserialized object, and those
-			// getters create missing members. So after this method every member is non-null, and
-			// each _N flag is 0 because of the setters.
-			this.gxTpr_Iddoc= obj.gxTpr_Iddoc;
-			this.gxTpr_Emisor= obj.gxTpr_Emisor;
-			this.gxTpr_Receptor= obj.gxTpr_Receptor;
-			this.gxTpr_Mandante= obj.gxTpr_Mandante;
-			this.gxTpr_Propietariomercaderia= obj.gxTpr_Propietariomercaderia;
-			this.gxTpr_Totales= obj.gxTpr_Totales;
-			this.gxTpr_Codbarras= obj.gxTpr_Codbarras;
-			this.gxTpr_Detalle= obj.gxTpr_Detalle;
-			this.gxTpr_Subtotinfo= obj.gxTpr_Subtotinfo;
-			this.gxTpr_Dscrcgglobal= obj.gxTpr_Dscrcgglobal;
-			this.gxTpr_Mediospago= obj.gxTpr_Mediospago;
-			this.gxTpr_Referencia= obj.gxTpr_Referencia;
+			// Nested parts are copied from the fields with their null flags, so a part absent
+			// from the XML stays null.
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Iddoc= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Iddoc;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Iddoc_N= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Iddoc_N;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_N= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_N;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_N= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_N;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mandante= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mandante;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mandante_N= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mandante_N;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia_N= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia_N;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales_N= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales_N;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_N= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_N;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Detalle= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Detalle;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Detalle_N= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Detalle_N;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Subtotinfo= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Subtotinfo;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Subtotinfo_N= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Subtotinfo_N;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Dscrcgglobal= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Dscrcgglobal;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Dscrcgglobal_N= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Dscrcgglobal_N;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mediospago= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mediospago;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mediospago_N= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mediospago_N;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Referencia= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Referencia;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Referencia_N= obj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Referencia_N;
 		}
 
 

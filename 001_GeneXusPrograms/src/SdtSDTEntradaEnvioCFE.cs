@@ -97,8 +97,9 @@ namespace GeneXus.Programs
          // Only the two public members are copied from the deserialized instance, so context and
          // the null flag on this object are kept.
          SdtSDTEntradaEnvioCFE entity4Asign = (SdtSDTEntradaEnvioCFE) this;
-         entity4Asign.gxTpr_Encabezado = sdt.gxTpr_Encabezado;
-         entity4Asign.gxTpr_Cfe = sdt.gxTpr_Cfe;
+         entity4Asign.gxTv_SdtSDTEntradaEnvioCFE_Encabezado = sdt.gxTv_SdtSDTEntradaEnvioCFE_Encabezado;
+         entity4Asign.gxTv_SdtSDTEntradaEnvioCFE_Cfe = sdt.gxTv_SdtSDTEntradaEnvioCFE_Cfe;
+         entity4Asign.gxTv_SdtSDTEntradaEnvioCFE_Cfe_N = sdt.gxTv_SdtSDTEntradaEnvioCFE_Cfe_N;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -127,13 +127,13 @@ namespace GeneXus.Programs {
 			System.IO.StringReader sr = new System.IO.StringReader(s);
 			deserialized = (SdtSDTEntradaEnvioCFE_CFEItem_Item)ser.Deserialize(sr);
 			sr.Close();
-			// Every assignment below goes through a setter, and each setter clears the _N flag. So
-			// after this method every field counts as assigned, even one that was missing from the
+			// Every scalar assignment below goes through a setter, and each setter clears the _N flag.
+			// So after this method every scalar counts as assigned, even one that was missing from the
 			// input and is only an empty string. writexml will then emit an empty element for it.
 			SdtSDTEntradaEnvioCFE_CFEItem_Item sobj=this;
-			// Reading gxTpr_Coditem on the deserialized copy creates an empty collection if it was
-			// null. The collection properties therefore end up non-null here.
-			sobj.gxTpr_Coditem=deserialized.gxTpr_Coditem;
+			// The collections are copied from the fields, so one the input lacked stays null.
+			sobj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_Coditem=deserialized.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_Coditem;
+			sobj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_Coditem_N=deserialized.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_Coditem_N;
 			sobj.gxTpr_Iteindfact=deserialized.gxTpr_Iteindfact;
 			sobj.gxTpr_Iteindagenteresp=deserialized.gxTpr_Iteindagenteresp;
 			sobj.gxTpr_Itenomitem=deserialized.gxTpr_Itenomitem;
@@ -143,11 +143,14 @@ namespace GeneXus.Programs {
 			sobj.gxTpr_Itepreciounitario=deserialized.gxTpr_Itepreciounitario;
 			sobj.gxTpr_Itedescuentopct=deserialized.gxTpr_Itedescuentopct;
 			sobj.gxTpr_Itedescuentomonto=deserialized.gxTpr_Itedescuentomonto;
-			sobj.gxTpr_Subdescuento=deserialized.gxTpr_Subdescuento;
+			sobj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_Subdescuento=deserialized.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_Subdescuento;
+			sobj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_Subdescuento_N=deserialized.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_Subdescuento_N;
 			sobj.gxTpr_Iterecargopct=deserialized.gxTpr_Iterecargopct;
 			sobj.gxTpr_Iterecargomnt=deserialized.gxTpr_Iterecargomnt;
-			sobj.gxTpr_Subrecargo=deserialized.gxTpr_Subrecargo;
-			sobj.gxTpr_Retencpercep=deserialized.gxTpr_Retencpercep;
+			sobj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_Subrecargo=deserialized.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_Subrecargo;
+			sobj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_Subrecargo_N=deserialized.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_Subrecargo_N;
+			sobj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_Retencpercep=deserialized.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_Retencpercep;
+			sobj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_Retencpercep_N=deserialized.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_Retencpercep_N;
 			sobj.gxTpr_Itemontoitem=deserialized.gxTpr_Itemontoitem;
 		}
 

@@ -90,8 +90,10 @@ public class SdtSDTEntradaImpresion : GxUserType
 		obj = (SdtSDTEntradaImpresion) s2.Deserialize( rdr);
 		rdr.Close();
 		SdtSDTEntradaImpresion ttmp = this;
-		ttmp.gxTpr_Encabezado = obj.gxTpr_Encabezado;
-		ttmp.gxTpr_Filtros = obj.gxTpr_Filtros;
+		ttmp.gxTv_SdtSDTEntradaImpresion_Encabezado = obj.gxTv_SdtSDTEntradaImpresion_Encabezado;
+		ttmp.gxTv_SdtSDTEntradaImpresion_Encabezado_N = obj.gxTv_SdtSDTEntradaImpresion_Encabezado_N;
+		ttmp.gxTv_SdtSDTEntradaImpresion_Filtros = obj.gxTv_SdtSDTEntradaImpresion_Filtros;
+		ttmp.gxTv_SdtSDTEntradaImpresion_Filtros_N = obj.gxTv_SdtSDTEntradaImpresion_Filtros_N;
 	}
 
 	/// <summary>

@@ -71,8 +71,10 @@ namespace GeneXus.Programs {
          sdt = this;
          // Both parts are copied as references from the freshly deserialized object, so this
          // instance shares them with it.
-         sdt.gxTpr_Encabezado = deserialized.gxTpr_Encabezado;
-         sdt.gxTpr_Datosrepimpresa = deserialized.gxTpr_Datosrepimpresa;
+         sdt.gxTv_SdtSDTEntradaImpresionDelSocio_Encabezado = deserialized.gxTv_SdtSDTEntradaImpresionDelSocio_Encabezado;
+         sdt.gxTv_SdtSDTEntradaImpresionDelSocio_Encabezado_N = deserialized.gxTv_SdtSDTEntradaImpresionDelSocio_Encabezado_N;
+         sdt.gxTv_SdtSDTEntradaImpresionDelSocio_Datosrepimpresa = deserialized.gxTv_SdtSDTEntradaImpresionDelSocio_Datosrepimpresa;
+         sdt.gxTv_SdtSDTEntradaImpresionDelSocio_Datosrepimpresa_N = deserialized.gxTv_SdtSDTEntradaImpresionDelSocio_Datosrepimpresa_N;
       }
 
    public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName )

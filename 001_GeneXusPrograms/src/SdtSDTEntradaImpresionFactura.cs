@@ -81,8 +81,8 @@ namespace GeneXus.Programs {
 
          // The child references are taken from the parsed copy, not cloned, so this instance
          // shares them with it.
-         this.gxTpr_Encabezado = new_ctr.gxTpr_Encabezado;
-         this.gxTpr_Filtros = new_ctr.gxTpr_Filtros;
+         this.gxTv_SdtSDTEntradaImpresionFactura_Encabezado = new_ctr.gxTv_SdtSDTEntradaImpresionFactura_Encabezado;
+         this.gxTv_SdtSDTEntradaImpresionFactura_Filtros = new_ctr.gxTv_SdtSDTEntradaImpresionFactura_Filtros;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

@@ -117,9 +117,12 @@ namespace GeneXus.Programs
 			this.gxTpr_Cfefechaini=deserialized.gxTpr_Cfefechaini;
 			this.gxTpr_Cfefechafin=deserialized.gxTpr_Cfefechafin;
 			this.gxTpr_Cfestatus=deserialized.gxTpr_Cfestatus;
-			this.gxTpr_Cfesfaixa=deserialized.gxTpr_Cfesfaixa;
-			this.gxTpr_Cfesespecificos=deserialized.gxTpr_Cfesespecificos;
-			this.gxTpr_Confimpresion=deserialized.gxTpr_Confimpresion;
+			this.gxTv_SdtSDTEntradaImpresion_Filtros_Cfesfaixa=deserialized.gxTv_SdtSDTEntradaImpresion_Filtros_Cfesfaixa;
+			this.gxTv_SdtSDTEntradaImpresion_Filtros_Cfesfaixa_N=deserialized.gxTv_SdtSDTEntradaImpresion_Filtros_Cfesfaixa_N;
+			this.gxTv_SdtSDTEntradaImpresion_Filtros_Cfesespecificos=deserialized.gxTv_SdtSDTEntradaImpresion_Filtros_Cfesespecificos;
+			this.gxTv_SdtSDTEntradaImpresion_Filtros_Cfesespecificos_N=deserialized.gxTv_SdtSDTEntradaImpresion_Filtros_Cfesespecificos_N;
+			this.gxTv_SdtSDTEntradaImpresion_Filtros_Confimpresion=deserialized.gxTv_SdtSDTEntradaImpresion_Filtros_Confimpresion;
+			this.gxTv_SdtSDTEntradaImpresion_Filtros_Confimpresion_N=deserialized.gxTv_SdtSDTEntradaImpresion_Filtros_Confimpresion_N;
 		}
 
 		/// <summary>

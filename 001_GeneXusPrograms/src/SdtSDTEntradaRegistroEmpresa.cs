@@ -87,8 +87,10 @@ namespace GeneXus.Programs
 			SdtSDTEntradaRegistroEmpresa obj;
 			obj = (SdtSDTEntradaRegistroEmpresa)deserializer.Deserialize(sr);
 			sr.Close();
-			this.gxTpr_Encabezado = obj.gxTpr_Encabezado;
-			this.gxTpr_Empresa = obj.gxTpr_Empresa;
+			this.gxTv_SdtSDTEntradaRegistroEmpresa_Encabezado = obj.gxTv_SdtSDTEntradaRegistroEmpresa_Encabezado;
+			this.gxTv_SdtSDTEntradaRegistroEmpresa_Encabezado_N = obj.gxTv_SdtSDTEntradaRegistroEmpresa_Encabezado_N;
+			this.gxTv_SdtSDTEntradaRegistroEmpresa_Empresa = obj.gxTv_SdtSDTEntradaRegistroEmpresa_Empresa;
+			this.gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_N = obj.gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_N;
 		}
 
 		/// <summary>

@@ -98,8 +98,8 @@ namespace GeneXus.Programs
 			// callers holding this reference see the new values.
 			SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfHoja gxTv_ = this;
 
-			gxTv_.gxTpr_Confhojaa4 = attr.gxTpr_Confhojaa4;
-			gxTv_.gxTpr_Confhojaa5 = attr.gxTpr_Confhojaa5;
+			gxTv_.gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfHoja_Confhojaa4 = attr.gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfHoja_Confhojaa4;
+			gxTv_.gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfHoja_Confhojaa5 = attr.gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfHoja_Confhojaa5;
 		}
 
 		/// <summary>

@@ -104,10 +104,9 @@ namespace GeneXus.Programs {
 
 			// The text has no set/unset flag, so a missing element copies "".
 			this.gxTpr_Impadendadebajototales = sdt.gxTpr_Impadendadebajototales;
-			// Reading the getters of the deserialized copy creates empty layouts if the XML lacked
-			// them, so after this call both layouts are never null.
-			this.gxTpr_Confrollo80 = sdt.gxTpr_Confrollo80;
-			this.gxTpr_Confrollo110 = sdt.gxTpr_Confrollo110;
+			// The layouts are copied from the fields, so a layout the XML lacked stays null.
+			this.gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfRollo_Confrollo80 = sdt.gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfRollo_Confrollo80;
+			this.gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfRollo_Confrollo110 = sdt.gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfRollo_Confrollo110;
 		}
 
 		/// <summary>

@@ -78,8 +78,8 @@ public class SdtSDTEntradaWebSincronizar : GxUserType
       deserializer = new XmlSerializer(this.GetType(),"KB_DorraViaUY");
       aux = (SdtSDTEntradaWebSincronizar)(deserializer.Deserialize(_sreader));
       _sreader.Close();
-      gxTpr_Encabezado = aux.gxTpr_Encabezado;
-      gxTpr_Datos = aux.gxTpr_Datos;
+      gxTv_SdtSDTEntradaWebSincronizar_Encabezado = aux.gxTv_SdtSDTEntradaWebSincronizar_Encabezado;
+      gxTv_SdtSDTEntradaWebSincronizar_Datos = aux.gxTv_SdtSDTEntradaWebSincronizar_Datos;
    }
 
    /// <summary>

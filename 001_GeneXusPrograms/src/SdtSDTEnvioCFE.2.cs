@@ -84,8 +84,8 @@ namespace GeneXus.Programs {
          stream.Close();
          SdtSDTEnvioCFE externalInstance;
          externalInstance = this;
-         externalInstance.gxTpr_Encabezado = obj.gxTpr_Encabezado;
-         externalInstance.gxTpr_Cfe = obj.gxTpr_Cfe;
+         externalInstance.gxTv_SdtSDTEnvioCFE_Encabezado = obj.gxTv_SdtSDTEnvioCFE_Encabezado;
+         externalInstance.gxTv_SdtSDTEnvioCFE_Cfe = obj.gxTv_SdtSDTEnvioCFE_Cfe;
       }
       public override short readxml( GeneXus.XML.GXXMLReader oReader, String sName)
       {

@@ -109,21 +109,32 @@ namespace GeneXus.Programs {
 			stream.Close();
 			SdtSDTEnvioCFEEstruturado_CFEItem obj ;
 			obj = this;
-			// These copies go through the deserialized instance's getters, which create an empty
-			// member wherever the XML had none. After this, every member of this object is
-			// non-null and marked as present.
-			obj.gxTpr_Iddoc = deserialized.gxTpr_Iddoc;
-			obj.gxTpr_Emisor = deserialized.gxTpr_Emisor;
-			obj.gxTpr_Receptor = deserialized.gxTpr_Receptor;
-			obj.gxTpr_Mandante = deserialized.gxTpr_Mandante;
-			obj.gxTpr_Propietariomercaderia = deserialized.gxTpr_Propietariomercaderia;
-			obj.gxTpr_Totales = deserialized.gxTpr_Totales;
-			obj.gxTpr_Codbarras = deserialized.gxTpr_Codbarras;
-			obj.gxTpr_Detalle = deserialized.gxTpr_Detalle;
-			obj.gxTpr_Subtotinfo = deserialized.gxTpr_Subtotinfo;
-			obj.gxTpr_Dscrcgglobal = deserialized.gxTpr_Dscrcgglobal;
-			obj.gxTpr_Mediospago = deserialized.gxTpr_Mediospago;
-			obj.gxTpr_Referencia = deserialized.gxTpr_Referencia;
+			// Nested parts are copied from the fields with their null flags, so a part absent
+			// from the XML stays null.
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Iddoc = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Iddoc;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Iddoc_N = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Iddoc_N;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Emisor = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Emisor;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Emisor_N = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Emisor_N;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Receptor = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Receptor;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Receptor_N = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Receptor_N;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Mandante = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Mandante;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Mandante_N = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Mandante_N;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Propietariomercaderia = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Propietariomercaderia;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Propietariomercaderia_N = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Propietariomercaderia_N;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Totales = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Totales;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Totales_N = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Totales_N;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Codbarras = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Codbarras;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Codbarras_N = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Codbarras_N;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Detalle = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Detalle;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Detalle_N = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Detalle_N;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Subtotinfo = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Subtotinfo;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Subtotinfo_N = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Subtotinfo_N;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Dscrcgglobal = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Dscrcgglobal;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Dscrcgglobal_N = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Dscrcgglobal_N;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Mediospago = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Mediospago;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Mediospago_N = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Mediospago_N;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Referencia = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Referencia;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Referencia_N = deserialized.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Referencia_N;
 		}
 
 		/// <summary>

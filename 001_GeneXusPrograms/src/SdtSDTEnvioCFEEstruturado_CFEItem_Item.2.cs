@@ -125,9 +125,10 @@ namespace GeneXus.Programs
 			SdtSDTEnvioCFEEstruturado_CFEItem_Item obj = (SdtSDTEnvioCFEEstruturado_CFEItem_Item)serializer.Deserialize(reader);
 			reader.Close();
 			SdtSDTEnvioCFEEstruturado_CFEItem_Item sdt = this;
-			// Assigning through the public setters marks every field as present (null flag 0),
+			// Assigning through the public setters marks every scalar field as present (null flag 0),
 			// even fields the XML did not contain, so a later writexml emits their empty values.
-			sdt.gxTpr_Coditem = obj.gxTpr_Coditem;
+			sdt.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Coditem = obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Coditem;
+			sdt.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Coditem_N = obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Coditem_N;
 			sdt.gxTpr_Iteindfact = obj.gxTpr_Iteindfact;
 			sdt.gxTpr_Iteindagenteresp = obj.gxTpr_Iteindagenteresp;
 			sdt.gxTpr_Itenomitem = obj.gxTpr_Itenomitem;
@@ -137,11 +138,14 @@ namespace GeneXus.Programs
 			sdt.gxTpr_Itepreciounitario = obj.gxTpr_Itepreciounitario;
 			sdt.gxTpr_Itedescuentopct = obj.gxTpr_Itedescuentopct;
 			sdt.gxTpr_Itedescuentomonto = obj.gxTpr_Itedescuentomonto;
-			sdt.gxTpr_Subdescuento = obj.gxTpr_Subdescuento;
+			sdt.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Subdescuento = obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Subdescuento;
+			sdt.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Subdescuento_N = obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Subdescuento_N;
 			sdt.gxTpr_Iterecargopct = obj.gxTpr_Iterecargopct;
 			sdt.gxTpr_Iterecargomnt = obj.gxTpr_Iterecargomnt;
-			sdt.gxTpr_Subrecargo = obj.gxTpr_Subrecargo;
-			sdt.gxTpr_Retencpercep = obj.gxTpr_Retencpercep;
+			sdt.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Subrecargo = obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Subrecargo;
+			sdt.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Subrecargo_N = obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Subrecargo_N;
+			sdt.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Retencpercep = obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Retencpercep;
+			sdt.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Retencpercep_N = obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Retencpercep_N;
 			sdt.gxTpr_Itemontoitem = obj.gxTpr_Itemontoitem;
 
 		}

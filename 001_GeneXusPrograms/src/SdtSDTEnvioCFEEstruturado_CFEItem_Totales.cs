@@ -130,7 +130,7 @@ namespace GeneXus.Programs
 			sObj = (SdtSDTEnvioCFEEstruturado_CFEItem_Totales) s1.Deserialize(sr) ;
 			sr.Close() ;
 			// Values are copied through the public setters, so each one clears its _N flag. After
-			// a successful FromXml every field counts as set, even an element absent from the XML,
+			// a successful FromXml every scalar counts as set, even an element absent from the XML,
 			// which then appears as an empty element in writexml.
 			SdtSDTEnvioCFEEstruturado_CFEItem_Totales obj = this;
 			obj.gxTpr_Tottpomoneda = sObj.gxTpr_Tottpomoneda;
@@ -150,9 +150,10 @@ namespace GeneXus.Programs
 			obj.gxTpr_Totmnttotal = sObj.gxTpr_Totmnttotal;
 			obj.gxTpr_Totmnttotretenido = sObj.gxTpr_Totmnttotretenido;
 			obj.gxTpr_Totmntcreditofiscal = sObj.gxTpr_Totmntcreditofiscal;
-			// Reading gxTpr_Retencperceptot on the deserialized object creates an empty collection
-			// if it had none, so this object always ends up with a non-null collection.
-			obj.gxTpr_Retencperceptot = sObj.gxTpr_Retencperceptot;
+			// The collection is copied from the field with its null flag, so it stays null when
+			// the XML had none.
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Totales_Retencperceptot = sObj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Totales_Retencperceptot;
+			obj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Totales_Retencperceptot_N = sObj.gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Totales_Retencperceptot_N;
 			obj.gxTpr_Totmontonf = sObj.gxTpr_Totmontonf;
 			obj.gxTpr_Totmntpagar = sObj.gxTpr_Totmntpagar;
 		}

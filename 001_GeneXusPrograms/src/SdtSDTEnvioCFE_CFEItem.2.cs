@@ -113,24 +113,25 @@ namespace GeneXus.Programs
 			objsdt.gxTpr_Cfegravarbanco = obj.gxTpr_Cfegravarbanco ;
 			objsdt.gxTpr_Cfestatusacuse = obj.gxTpr_Cfestatusacuse ;
 			objsdt.gxTpr_Cfecersequencial = obj.gxTpr_Cfecersequencial ;
-			objsdt.gxTpr_Iddoc = obj.gxTpr_Iddoc ;
-			// Reading through obj's getters creates any missing child, so after FromXml every
-			// nested object and collection on this instance is non-null, even if the XML omitted
-			// it.
-			objsdt.gxTpr_Emisor = obj.gxTpr_Emisor ;
-			objsdt.gxTpr_Receptor = obj.gxTpr_Receptor ;
-			// The Mandante getter and setter both clear Mandante_N, so after FromXml it is marked
-			// present even when the source had no Mandante.
-			objsdt.gxTpr_Mandante = obj.gxTpr_Mandante ;
-			objsdt.gxTpr_Propietariomercaderia = obj.gxTpr_Propietariomercaderia ;
-			objsdt.gxTpr_Totales = obj.gxTpr_Totales ;
-			objsdt.gxTpr_Codbarras = obj.gxTpr_Codbarras ;
-			objsdt.gxTpr_Detalle = obj.gxTpr_Detalle ;
-			objsdt.gxTpr_Subtotinfo = obj.gxTpr_Subtotinfo ;
-			objsdt.gxTpr_Dscrcgglobal = obj.gxTpr_Dscrcgglobal ;
-			objsdt.gxTpr_Mediospago = obj.gxTpr_Mediospago ;
-			objsdt.gxTpr_Referencia = obj.gxTpr_Referencia ;
-			objsdt.gxTpr_Erros = obj.gxTpr_Erros ;
+			objsdt.gxTv_SdtSDTEnvioCFE_CFEItem_Iddoc = obj.gxTv_SdtSDTEnvioCFE_CFEItem_Iddoc ;
+			// Nested parts are copied from the fields with their null flags, so a part absent
+			// from the XML stays null.
+			objsdt.gxTv_SdtSDTEnvioCFE_CFEItem_Emisor = obj.gxTv_SdtSDTEnvioCFE_CFEItem_Emisor ;
+			objsdt.gxTv_SdtSDTEnvioCFE_CFEItem_Receptor = obj.gxTv_SdtSDTEnvioCFE_CFEItem_Receptor ;
+			// Mandante is copied from the field with its null flag, so it stays unset when the
+			// source had none.
+			objsdt.gxTv_SdtSDTEnvioCFE_CFEItem_Mandante = obj.gxTv_SdtSDTEnvioCFE_CFEItem_Mandante ;
+			objsdt.gxTv_SdtSDTEnvioCFE_CFEItem_Mandante_N = obj.gxTv_SdtSDTEnvioCFE_CFEItem_Mandante_N ;
+			objsdt.gxTv_SdtSDTEnvioCFE_CFEItem_Propietariomercaderia = obj.gxTv_SdtSDTEnvioCFE_CFEItem_Propietariomercaderia ;
+			objsdt.gxTv_SdtSDTEnvioCFE_CFEItem_Totales = obj.gxTv_SdtSDTEnvioCFE_CFEItem_Totales ;
+			objsdt.gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras = obj.gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras ;
+			objsdt.gxTv_SdtSDTEnvioCFE_CFEItem_Detalle = obj.gxTv_SdtSDTEnvioCFE_CFEItem_Detalle ;
+			objsdt.gxTv_SdtSDTEnvioCFE_CFEItem_Subtotinfo = obj.gxTv_SdtSDTEnvioCFE_CFEItem_Subtotinfo ;
+			objsdt.gxTv_SdtSDTEnvioCFE_CFEItem_Dscrcgglobal = obj.gxTv_SdtSDTEnvioCFE_CFEItem_Dscrcgglobal ;
+			objsdt.gxTv_SdtSDTEnvioCFE_CFEItem_Mediospago = obj.gxTv_SdtSDTEnvioCFE_CFEItem_Mediospago ;
+			objsdt.gxTv_SdtSDTEnvioCFE_CFEItem_Referencia = obj.gxTv_SdtSDTEnvioCFE_CFEItem_Referencia ;
+			objsdt.gxTv_SdtSDTEnvioCFE_CFEItem_Erros = obj.gxTv_SdtSDTEnvioCFE_CFEItem_Erros ;
+			objsdt.gxTv_SdtSDTEnvioCFE_CFEItem_Erros_N = obj.gxTv_SdtSDTEnvioCFE_CFEItem_Erros_N ;
 		}
 
 		/// <summary>

@@ -108,7 +108,7 @@ namespace GeneXus.Programs
 			oDummy = (SdtSDTEnvioCFE_CFEItem_Totales)(s1.Deserialize(sr));
 			sr.Close();
 			// All values are copied through the public setters, and each setter sets its "_N" flag
-			// to 0. After this call every field counts as assigned, even when its element was
+			// to 0. After this call every scalar counts as assigned, even when its element was
 			// missing from the input and the copied value is only the default zero or empty
 			// string.
 			this.gxTpr_Tottpomoneda = oDummy.gxTpr_Tottpomoneda;
@@ -128,9 +128,10 @@ namespace GeneXus.Programs
 			this.gxTpr_Totmnttotal = oDummy.gxTpr_Totmnttotal;
 			this.gxTpr_Totmnttotretenido = oDummy.gxTpr_Totmnttotretenido;
 			this.gxTpr_Totmntcreditofiscal = oDummy.gxTpr_Totmntcreditofiscal;
-			// Reading the source collection through its getter creates an empty one if it was
-			// null, so this instance always ends up with a non-null collection.
-			this.gxTpr_Retencperceptot = oDummy.gxTpr_Retencperceptot;
+			// The collection is copied from the field with its null flag, so it stays null
+			// when the XML had none.
+			this.gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Retencperceptot = oDummy.gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Retencperceptot;
+			this.gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Retencperceptot_N = oDummy.gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Retencperceptot_N;
 			this.gxTpr_Totmontonf = oDummy.gxTpr_Totmontonf;
 			this.gxTpr_Totmntpagar = oDummy.gxTpr_Totmntpagar;
 		}

@@ -92,7 +92,7 @@ public class SdtSDTExpCFERecebido : GxUserType
 		sobj.gxTpr_Arquivoexportacao = obj.gxTpr_Arquivoexportacao;
 		// The receipt list is taken by reference from the temporary object, not copied item by
 		// item.
-		sobj.gxTpr_Cferecebido = obj.gxTpr_Cferecebido;
+		sobj.gxTv_SdtSDTExpCFERecebido_Cferecebido = obj.gxTv_SdtSDTExpCFERecebido_Cferecebido;
 	}
 
 	/// <summary>

@@ -101,7 +101,7 @@ namespace GeneXus.Programs
 			obj.gxTpr_Empnomsucursal = sDt.gxTpr_Empnomsucursal;
 			obj.gxTpr_Empcaeqtdnrodisponiveis = sDt.gxTpr_Empcaeqtdnrodisponiveis;
 			obj.gxTpr_Empcaetpoemissao = sDt.gxTpr_Empcaetpoemissao;
-			obj.gxTpr_Fsuempcodigocollection = sDt.gxTpr_Fsuempcodigocollection;
+			obj.gxTv_SdtSDTFaixas_Fsuempcodigocollection = sDt.gxTv_SdtSDTFaixas_Fsuempcodigocollection;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, String sName, String sNameSpace)

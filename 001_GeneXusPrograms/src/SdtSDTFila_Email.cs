@@ -91,9 +91,9 @@ namespace GeneXus.Programs {
          SdtSDTFila_Email genericObj = (SdtSDTFila_Email)(serializer.Deserialize( reader));
          reader.Close();
          SdtSDTFila_Email obj = this;
-         obj.gxTpr_Configuracao = genericObj.gxTpr_Configuracao;
-         obj.gxTpr_Sending = genericObj.gxTpr_Sending;
-         obj.gxTpr_Retornos = genericObj.gxTpr_Retornos;
+         obj.gxTv_SdtSDTFila_Email_Configuracao = genericObj.gxTv_SdtSDTFila_Email_Configuracao;
+         obj.gxTv_SdtSDTFila_Email_Sending = genericObj.gxTv_SdtSDTFila_Email_Sending;
+         obj.gxTv_SdtSDTFila_Email_Retornos = genericObj.gxTv_SdtSDTFila_Email_Retornos;
          return  ;
       }
 

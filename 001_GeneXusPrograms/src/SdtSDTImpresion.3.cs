@@ -78,8 +78,8 @@ namespace GeneXus.Programs {
 			obj = (SdtSDTImpresion) deserializer.Deserialize(reader);
 			reader.Close();
 			SdtSDTImpresion r = this;
-			r.gxTpr_Encabezado = obj.gxTpr_Encabezado;
-			r.gxTpr_Filtros = obj.gxTpr_Filtros;
+			r.gxTv_SdtSDTImpresion_Encabezado = obj.gxTv_SdtSDTImpresion_Encabezado;
+			r.gxTv_SdtSDTImpresion_Filtros = obj.gxTv_SdtSDTImpresion_Filtros;
 		}
 		#endregion
 

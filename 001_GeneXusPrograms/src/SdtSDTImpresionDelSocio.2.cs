@@ -90,8 +90,8 @@ namespace GeneXus.Programs
          // Copies properties into this instance instead of replacing it, so references held by
          // callers stay valid.
          SdtSDTImpresionDelSocio current = this;
-         current.gxTpr_Encabezado = temp.gxTpr_Encabezado;
-         current.gxTpr_Datosrepimpresa = temp.gxTpr_Datosrepimpresa;
+         current.gxTv_SdtSDTImpresionDelSocio_Encabezado = temp.gxTv_SdtSDTImpresionDelSocio_Encabezado;
+         current.gxTv_SdtSDTImpresionDelSocio_Datosrepimpresa = temp.gxTv_SdtSDTImpresionDelSocio_Datosrepimpresa;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName )

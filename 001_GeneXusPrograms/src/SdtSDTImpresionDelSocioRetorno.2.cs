@@ -65,9 +65,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Blank or whitespace-only input leaves the object unchanged. Only the two public properties
-      /// are copied from the deserialized instance; the null flags are reset by the property
-      /// setters.
+      /// Blank or whitespace-only input leaves the object unchanged. Only the two public members
+      /// are copied from the deserialized instance's fields, with their null flags.
       /// </summary>
       public override void FromXml( string s ,  string name )
       {
@@ -80,8 +79,10 @@ namespace GeneXus.Programs {
          // has no context.
          SdtSDTImpresionDelSocioRetorno deserialized = (SdtSDTImpresionDelSocioRetorno) xmlSerializer.Deserialize(sr);
          sr.Close();
-         this.gxTpr_Encabezado = deserialized.gxTpr_Encabezado;
-         this.gxTpr_Datosrepimpresa = deserialized.gxTpr_Datosrepimpresa;
+         this.gxTv_SdtSDTImpresionDelSocioRetorno_Encabezado = deserialized.gxTv_SdtSDTImpresionDelSocioRetorno_Encabezado;
+         this.gxTv_SdtSDTImpresionDelSocioRetorno_Encabezado_N = deserialized.gxTv_SdtSDTImpresionDelSocioRetorno_Encabezado_N;
+         this.gxTv_SdtSDTImpresionDelSocioRetorno_Datosrepimpresa = deserialized.gxTv_SdtSDTImpresionDelSocioRetorno_Datosrepimpresa;
+         this.gxTv_SdtSDTImpresionDelSocioRetorno_Datosrepimpresa_N = deserialized.gxTv_SdtSDTImpresionDelSocioRetorno_Datosrepimpresa_N;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

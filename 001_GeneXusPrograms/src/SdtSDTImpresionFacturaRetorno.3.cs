@@ -72,8 +72,8 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// Blank or whitespace-only input leaves the object unchanged. Otherwise both members are
-      /// replaced by those of the deserialized copy, so a member missing from the XML comes back
-      /// lazily created rather than keeping its old value.
+      /// replaced by the fields of the deserialized copy, so a member missing from the XML
+      /// becomes null rather than keeping its old value.
       /// </summary>
       public override void FromXml(string s, string name)
       {
@@ -84,8 +84,8 @@ namespace GeneXus.Programs
          obj = (SdtSDTImpresionFacturaRetorno)s1.Deserialize(data)                          ;
          data.Close();
          SdtSDTImpresionFacturaRetorno  newObj = this;
-         newObj.gxTpr_Encabezado = obj.gxTpr_Encabezado;
-         newObj.gxTpr_Impresiones = obj.gxTpr_Impresiones;
+         newObj.gxTv_SdtSDTImpresionFacturaRetorno_Encabezado = obj.gxTv_SdtSDTImpresionFacturaRetorno_Encabezado;
+         newObj.gxTv_SdtSDTImpresionFacturaRetorno_Impresiones = obj.gxTv_SdtSDTImpresionFacturaRetorno_Impresiones;
          return  ;
       }
 

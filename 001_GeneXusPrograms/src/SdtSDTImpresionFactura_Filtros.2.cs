@@ -102,7 +102,7 @@ public class SdtSDTImpresionFactura_Filtros : GxUserType
     // Impresoras collection is shared with the temporary object, not copied item by item.
     this.gxTpr_Procesartareas = obj.gxTpr_Procesartareas ;
     this.gxTpr_Filestadotarea = obj.gxTpr_Filestadotarea ;
-    this.gxTpr_Impresoras = obj.gxTpr_Impresoras ;
+    this.gxTv_SdtSDTImpresionFactura_Filtros_Impresoras = obj.gxTv_SdtSDTImpresionFactura_Filtros_Impresoras ;
   }
 
   public override short readxml( GeneXus.XML.GXXMLReader oReader,     string sName  )

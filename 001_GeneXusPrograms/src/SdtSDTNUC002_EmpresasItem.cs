@@ -78,7 +78,8 @@ namespace GeneXus.Programs {
          SdtSDTNUC002_EmpresasItem sdtTipoEmpresa = this;
             sdtTipoEmpresa.gxTpr_Empcodigo = obj.gxTpr_Empcodigo;
             sdtTipoEmpresa.gxTpr_Empwebcodigo = obj.gxTpr_Empwebcodigo;
-            sdtTipoEmpresa.gxTpr_Accesos = obj.gxTpr_Accesos;
+            sdtTipoEmpresa.gxTv_SdtSDTNUC002_EmpresasItem_Accesos = obj.gxTv_SdtSDTNUC002_EmpresasItem_Accesos;
+            sdtTipoEmpresa.gxTv_SdtSDTNUC002_EmpresasItem_Accesos_N = obj.gxTv_SdtSDTNUC002_EmpresasItem_Accesos_N;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

@@ -116,7 +116,7 @@ namespace GeneXus.Programs {
       desSDT.gxTpr_Acao = sdtObj.gxTpr_Acao;
       desSDT.gxTpr_Modo = sdtObj.gxTpr_Modo;
       // The collection is shared by reference with the temporary object, not copied item by item.
-      desSDT.gxTpr_Gruposcollection = sdtObj.gxTpr_Gruposcollection;
+      desSDT.gxTv_SdtSDTPerUsuario_Gruposcollection = sdtObj.gxTv_SdtSDTPerUsuario_Gruposcollection;
     }
 
     public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
@@ -647,7 +647,7 @@ namespace GeneXus.Programs {
       reader.Close();
       SdtSDTPerUsuario_Grupos desSDT = this;
       desSDT.gxTpr_Sisobjgrupo = sdtObj.gxTpr_Sisobjgrupo;
-      desSDT.gxTpr_Objetoscollection = sdtObj.gxTpr_Objetoscollection;
+      desSDT.gxTv_SdtSDTPerUsuario_Grupos_Objetoscollection = sdtObj.gxTv_SdtSDTPerUsuario_Grupos_Objetoscollection;
     }
 
     public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

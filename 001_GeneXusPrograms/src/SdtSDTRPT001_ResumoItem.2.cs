@@ -95,9 +95,12 @@ namespace GeneXus.Programs
 			this.gxTpr_Resxmlorden = sdt.gxTpr_Resxmlorden;                       
 			// The collections are taken over by reference from the deserialized object, not copied
 			// item by item.
-			this.gxTpr_Totais = sdt.gxTpr_Totais;                           
-			this.gxTpr_Utilizados = sdt.gxTpr_Utilizados;                           
-			this.gxTpr_Anulados = sdt.gxTpr_Anulados;                           					  
+			this.gxTv_SdtSDTRPT001_ResumoItem_Totais = sdt.gxTv_SdtSDTRPT001_ResumoItem_Totais;
+			this.gxTv_SdtSDTRPT001_ResumoItem_Totais_N = sdt.gxTv_SdtSDTRPT001_ResumoItem_Totais_N;                           
+			this.gxTv_SdtSDTRPT001_ResumoItem_Utilizados = sdt.gxTv_SdtSDTRPT001_ResumoItem_Utilizados;
+			this.gxTv_SdtSDTRPT001_ResumoItem_Utilizados_N = sdt.gxTv_SdtSDTRPT001_ResumoItem_Utilizados_N;                           
+			this.gxTv_SdtSDTRPT001_ResumoItem_Anulados = sdt.gxTv_SdtSDTRPT001_ResumoItem_Anulados;
+			this.gxTv_SdtSDTRPT001_ResumoItem_Anulados_N = sdt.gxTv_SdtSDTRPT001_ResumoItem_Anulados_N;                           					  
 			this.gxTpr_Rescontutilizados = sdt.gxTpr_Rescontutilizados;                       					  
 			this.gxTpr_Rescontanulados = sdt.gxTpr_Rescontanulados;                       					  
 			this.gxTpr_Rescontefetivados = sdt.gxTpr_Rescontefetivados;                       			

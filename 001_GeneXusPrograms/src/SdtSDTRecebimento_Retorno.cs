@@ -72,7 +72,7 @@ namespace GeneXus.Programs {
 			sdt.gxTpr_Cfeempruc=deserialized.gxTpr_Cfeempruc;
 			sdt.gxTpr_Cfeidemissor=deserialized.gxTpr_Cfeidemissor;
 			sdt.gxTpr_Statusretornado=deserialized.gxTpr_Statusretornado;
-			sdt.gxTpr_Motivosrechazo=deserialized.gxTpr_Motivosrechazo;
+			sdt.gxTv_SdtSDTRecebimento_Retorno_Motivosrechazo=deserialized.gxTv_SdtSDTRecebimento_Retorno_Motivosrechazo;
 		}
 
 		public override Int16 readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -70,8 +70,8 @@ namespace GeneXus.Programs
 			sobj = this;
 			// The nested objects are shared by reference with the instance that was just
 			// deserialized; they are not copied.
-			sobj.gxTpr_Encabezado = obj.gxTpr_Encabezado;
-			sobj.gxTpr_Cae = obj.gxTpr_Cae;
+			sobj.gxTv_SdtSDTRegistroCAEEntrada_Encabezado = obj.gxTv_SdtSDTRegistroCAEEntrada_Encabezado;
+			sobj.gxTv_SdtSDTRegistroCAEEntrada_Cae = obj.gxTv_SdtSDTRegistroCAEEntrada_Cae;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -145,7 +145,7 @@ namespace GeneXus.Programs
 			this.gxTpr_Caecodcausal = sdt.gxTpr_Caecodcausal;
 			this.gxTpr_Caevinculacion = sdt.gxTpr_Caevinculacion;
 			this.gxTpr_Caerangoauto = sdt.gxTpr_Caerangoauto;
-			this.gxTpr_Caerangosucursales = sdt.gxTpr_Caerangosucursales;
+			this.gxTv_SdtSDTRegistroCAEEntrada_CAE_Caerangosucursales = sdt.gxTv_SdtSDTRegistroCAEEntrada_CAE_Caerangosucursales;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -132,9 +132,9 @@ namespace GeneXus.Programs {
 			obj = (SdtSDTRegistroCAERetorno_CAE)xserializer.Deserialize(sreader);
 			sreader.Close();
 
-			// Copies through the property setters, so every flag it touches ends up 0 (set), even
-			// for fields that were absent from the input. The collection getters on obj also
-			// create empty collections when none were read.
+			// Scalars are copied through the property setters, so every flag they touch ends up 0
+			// (set), even for fields that were absent from the input. The collections are copied
+			// from the fields with their null flags.
 			SdtSDTRegistroCAERetorno_CAE sdt = this;
 			sdt.gxTpr_Caerut = obj.gxTpr_Caerut;
 			sdt.gxTpr_Caetipo = obj.gxTpr_Caetipo;
@@ -152,8 +152,10 @@ namespace GeneXus.Programs {
 			sdt.gxTpr_Caetipoespecial = obj.gxTpr_Caetipoespecial;
 			sdt.gxTpr_Caenormaexoneracion = obj.gxTpr_Caenormaexoneracion;
 			sdt.gxTpr_Caerangoautotpoemissao = obj.gxTpr_Caerangoautotpoemissao;
-			sdt.gxTpr_Caerangosucursales = obj.gxTpr_Caerangosucursales;
-			sdt.gxTpr_Erros = obj.gxTpr_Erros;
+			sdt.gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangosucursales = obj.gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangosucursales;
+			sdt.gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangosucursales_N = obj.gxTv_SdtSDTRegistroCAERetorno_CAE_Caerangosucursales_N;
+			sdt.gxTv_SdtSDTRegistroCAERetorno_CAE_Erros = obj.gxTv_SdtSDTRegistroCAERetorno_CAE_Erros;
+			sdt.gxTv_SdtSDTRegistroCAERetorno_CAE_Erros_N = obj.gxTv_SdtSDTRegistroCAERetorno_CAE_Erros_N;
 		}
 
 		/// <summary>

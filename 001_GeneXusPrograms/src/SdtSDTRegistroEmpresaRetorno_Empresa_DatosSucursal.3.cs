@@ -140,16 +140,20 @@ namespace GeneXus.Programs {
 			this.gxTpr_Sucnomcomercial = new_sdt.gxTpr_Sucnomcomercial;
 			this.gxTpr_Sucapodo = new_sdt.gxTpr_Sucapodo;
 			this.gxTpr_Succlaveacceso = new_sdt.gxTpr_Succlaveacceso;
-			// Reading a nested object or collection getter on the temporary instance creates it
-			// when it is null. After this copy, Licenciamento, Usuarios, ConfIntegracion,
-			// Impresion and Erros are therefore never null, even when the XML lacked those
-			// elements.
-			this.gxTpr_Codigossucursal = new_sdt.gxTpr_Codigossucursal;
-			this.gxTpr_Licenciamento = new_sdt.gxTpr_Licenciamento;
-			this.gxTpr_Usuarios = new_sdt.gxTpr_Usuarios;
-			this.gxTpr_Confintegracion = new_sdt.gxTpr_Confintegracion;
-			this.gxTpr_Impresion = new_sdt.gxTpr_Impresion;
-			this.gxTpr_Erros = new_sdt.gxTpr_Erros;
+			// Licenciamento, Usuarios, ConfIntegracion, Impresion and Erros are copied from the
+			// fields with their null flags, so one the XML lacked stays null.
+			this.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal = new_sdt.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal;
+			this.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal_N = new_sdt.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Codigossucursal_N;
+			this.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Licenciamento = new_sdt.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Licenciamento;
+			this.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Licenciamento_N = new_sdt.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Licenciamento_N;
+			this.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Usuarios = new_sdt.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Usuarios;
+			this.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Usuarios_N = new_sdt.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Usuarios_N;
+			this.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Confintegracion = new_sdt.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Confintegracion;
+			this.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Confintegracion_N = new_sdt.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Confintegracion_N;
+			this.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion = new_sdt.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion;
+			this.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_N = new_sdt.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_N;
+			this.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Erros = new_sdt.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Erros;
+			this.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Erros_N = new_sdt.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Erros_N;
 		}
 
 		/// <summary>

@@ -100,10 +100,10 @@ namespace GeneXus.Programs
 			obj=this;
 			// Copies only the four child references from the freshly deserialized instance, so
 			// this object keeps its own context.
-			obj.gxTpr_Confgeneral = psdt.gxTpr_Confgeneral;
-			obj.gxTpr_Confhoja = psdt.gxTpr_Confhoja;
-			obj.gxTpr_Confrollo = psdt.gxTpr_Confrollo;
-			obj.gxTpr_Confimpresion = psdt.gxTpr_Confimpresion;
+			obj.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_Confgeneral = psdt.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_Confgeneral;
+			obj.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_Confhoja = psdt.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_Confhoja;
+			obj.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_Confrollo = psdt.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_Confrollo;
+			obj.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_Confimpresion = psdt.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_Confimpresion;
 			tr.Close();
 		}
 

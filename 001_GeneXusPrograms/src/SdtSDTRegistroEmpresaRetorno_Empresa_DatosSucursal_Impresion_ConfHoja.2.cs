@@ -85,10 +85,10 @@ namespace GeneXus.Programs
 			// The deserializer builds a new instance, so its children are copied into this object.
 			// This keeps the existing context and identity.
 			SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfHoja value = this;
-			// Going through the property getters means a child missing from the XML arrives as a
-			// new empty object, not null.
-			value.gxTpr_Confhojaa4 = deserialized.gxTpr_Confhojaa4;
-			value.gxTpr_Confhojaa5 = deserialized.gxTpr_Confhojaa5;
+			// The children are copied from the fields, so a child missing from the XML stays
+			// null.
+			value.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfHoja_Confhojaa4 = deserialized.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfHoja_Confhojaa4;
+			value.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfHoja_Confhojaa5 = deserialized.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfHoja_Confhojaa5;
 
 		}
 

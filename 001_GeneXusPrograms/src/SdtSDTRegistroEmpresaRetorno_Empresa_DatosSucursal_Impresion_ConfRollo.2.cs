@@ -72,9 +72,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The nested roll objects are taken by reference from the parsed temporary, not copied. If
-      /// the XML has no roll element, the getter used on that temporary creates an empty one, so
-      /// after FromXml both rolls are always non-null.
+      /// The nested roll objects are taken by reference from the parsed temporary's fields, not
+      /// copied, so a roll the XML lacks stays null.
       /// </summary>
       public  override void FromXml( string s ,  string name )
       {
@@ -90,8 +89,8 @@ namespace GeneXus.Programs {
          sreader.Close();
          SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfRollo newObj = this;
          newObj.gxTpr_Impadendadebajototales = obj.gxTpr_Impadendadebajototales;
-         newObj.gxTpr_Confrollo80 = obj.gxTpr_Confrollo80;
-         newObj.gxTpr_Confrollo110 = obj.gxTpr_Confrollo110;
+         newObj.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfRollo_Confrollo80 = obj.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfRollo_Confrollo80;
+         newObj.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfRollo_Confrollo110 = obj.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfRollo_Confrollo110;
       }
 
       /// <summary>

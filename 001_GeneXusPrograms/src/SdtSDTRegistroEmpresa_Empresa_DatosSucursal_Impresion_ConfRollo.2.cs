@@ -106,8 +106,8 @@ namespace GeneXus.Programs
 			oReader.Close();
 			SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfRollo gx8 = this;
 			gx8.gxTpr_Impadendadebajototales = er.gxTpr_Impadendadebajototales ;
-			gx8.gxTpr_Confrollo80 = er.gxTpr_Confrollo80 ;
-			gx8.gxTpr_Confrollo110 = er.gxTpr_Confrollo110 ;
+			gx8.gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfRollo_Confrollo80 = er.gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfRollo_Confrollo80 ;
+			gx8.gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfRollo_Confrollo110 = er.gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfRollo_Confrollo110 ;
 		}
 
 		/// <summary>

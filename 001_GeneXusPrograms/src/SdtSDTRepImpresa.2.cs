@@ -105,9 +105,10 @@ namespace GeneXus.Programs
 			StringReader reader = new StringReader(s);
 			SdtSDTRepImpresa obj = ((SdtSDTRepImpresa)(xmlserializer.Deserialize(reader)));
 			reader.Close();
-			// Reading gxTpr_Sdtcfe001 and gxTpr_Empresa on the source creates empty nested objects
-			// when absent, so after the copy both are never null here.
-			gxTpr_Sdtcfe001 = obj.gxTpr_Sdtcfe001;
+			// Sdtcfe001 and Empresa are copied from the fields with their null flags, so one
+			// absent from the XML stays null.
+			gxTv_SdtSDTRepImpresa_Sdtcfe001 = obj.gxTv_SdtSDTRepImpresa_Sdtcfe001;
+			gxTv_SdtSDTRepImpresa_Sdtcfe001_N = obj.gxTv_SdtSDTRepImpresa_Sdtcfe001_N;
 			gxTpr_Tabela = obj.gxTpr_Tabela;
 			gxTpr_Filename = obj.gxTpr_Filename;
 			gxTpr_Filenameqrcode = obj.gxTpr_Filenameqrcode;
@@ -121,7 +122,8 @@ namespace GeneXus.Programs
 			gxTpr_Qtdlinhasadenda = obj.gxTpr_Qtdlinhasadenda;
 			gxTpr_Isqrcodefinal = obj.gxTpr_Isqrcodefinal;
 			gxTpr_Paruicotizacion = obj.gxTpr_Paruicotizacion;
-			gxTpr_Empresa = obj.gxTpr_Empresa;
+			gxTv_SdtSDTRepImpresa_Empresa = obj.gxTv_SdtSDTRepImpresa_Empresa;
+			gxTv_SdtSDTRepImpresa_Empresa_N = obj.gxTv_SdtSDTRepImpresa_Empresa_N;
 		}
 		/// <summary>
 		/// Returns a positive value on success or the negated count of the failing child; error

@@ -85,7 +85,7 @@ namespace GeneXus.Programs
 			SdtSDTReportesExistentesLogs sdt = this;
 			// Only the Reportes list is copied from the parsed instance; this object keeps its own
 			// context.
-			sdt.gxTpr_Reportes = oSdt.gxTpr_Reportes;
+			sdt.gxTv_SdtSDTReportesExistentesLogs_Reportes = oSdt.gxTv_SdtSDTReportesExistentesLogs_Reportes;
 		}
 
 		#endregion

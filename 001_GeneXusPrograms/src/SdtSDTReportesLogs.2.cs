@@ -67,7 +67,7 @@ namespace GeneXus.Programs {
          sr.Close();
          // Only the list is copied over from the deserialized instance, so this object keeps its
          // own context.
-         gxTpr_Reportes = deserialized.gxTpr_Reportes;
+         gxTv_SdtSDTReportesLogs_Reportes = deserialized.gxTv_SdtSDTReportesLogs_Reportes;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

@@ -95,8 +95,8 @@ namespace GeneXus.Programs {
 			sobj.gxTpr_Saidakbseg = obj.gxTpr_Saidakbseg;
 			// The collection is copied by reference, so this object and the temporary one share
 			// the same instance.
-			sobj.gxTpr_Numeroitenslista = obj.gxTpr_Numeroitenslista;
-			sobj.gxTpr_Numerocaractereschave = obj.gxTpr_Numerocaractereschave;
+			sobj.gxTv_SdtSDTRequisicaoDados_StatusRedis_Numeroitenslista = obj.gxTv_SdtSDTRequisicaoDados_StatusRedis_Numeroitenslista;
+			sobj.gxTv_SdtSDTRequisicaoDados_StatusRedis_Numerocaractereschave = obj.gxTv_SdtSDTRequisicaoDados_StatusRedis_Numerocaractereschave;
 		}
 
 

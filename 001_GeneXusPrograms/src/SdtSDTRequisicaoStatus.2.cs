@@ -82,7 +82,7 @@ namespace GeneXus.Programs
          // Copies only the two public values into this instance, so the context and reader state
          // stay as they were.
          this.gxTpr_Ck = sdt.gxTpr_Ck;
-         this.gxTpr_Dados = sdt.gxTpr_Dados;
+         this.gxTv_SdtSDTRequisicaoStatus_Dados = sdt.gxTv_SdtSDTRequisicaoStatus_Dados;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -109,9 +109,9 @@ namespace GeneXus.Programs {
 			this.gxTpr_Status = oXmlObject.gxTpr_Status;
 			this.gxTpr_Ip = oXmlObject.gxTpr_Ip;
 			this.gxTpr_Info = oXmlObject.gxTpr_Info;
-			this.gxTpr_Alertas = oXmlObject.gxTpr_Alertas;
-			this.gxTpr_Tamanhochaves = oXmlObject.gxTpr_Tamanhochaves;
-			this.gxTpr_Numeroitenslistas = oXmlObject.gxTpr_Numeroitenslistas;
+			this.gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusRedis_Alertas = oXmlObject.gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusRedis_Alertas;
+			this.gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusRedis_Tamanhochaves = oXmlObject.gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusRedis_Tamanhochaves;
+			this.gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusRedis_Numeroitenslistas = oXmlObject.gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusRedis_Numeroitenslistas;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

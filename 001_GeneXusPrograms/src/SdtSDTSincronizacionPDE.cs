@@ -80,8 +80,8 @@ namespace GeneXus.Programs
 			System.IO.StringReader reader = new System.IO.StringReader(s);
 			sdt = (SdtSDTSincronizacionPDE)ser.Deserialize(reader);
 			SdtSDTSincronizacionPDE obj = this;
-			obj.gxTpr_Encabezado = sdt.gxTpr_Encabezado;
-			obj.gxTpr_Datos = sdt.gxTpr_Datos;
+			obj.gxTv_SdtSDTSincronizacionPDE_Encabezado = sdt.gxTv_SdtSDTSincronizacionPDE_Encabezado;
+			obj.gxTv_SdtSDTSincronizacionPDE_Datos = sdt.gxTv_SdtSDTSincronizacionPDE_Datos;
 			reader.Close();
 		}
 

@@ -103,13 +103,18 @@ namespace GeneXus.Programs {
          streamReader.Close();
          // References are taken over from the temporary object rather than copied item by item.
          // The temporary is not used again.
-         this.gxTpr_Encabezado = obj.gxTpr_Encabezado;
-         this.gxTpr_Empresa = obj.gxTpr_Empresa;
-         this.gxTpr_Sucursal = obj.gxTpr_Sucursal;
-         this.gxTpr_Cae = obj.gxTpr_Cae;
-         this.gxTpr_Cfe = obj.gxTpr_Cfe;
-         this.gxTpr_Arquivo = obj.gxTpr_Arquivo;
-         this.gxTpr_Parametrosdinamicos = obj.gxTpr_Parametrosdinamicos;
+         this.gxTv_SdtSDTSincronizacionPDERetorno_Encabezado = obj.gxTv_SdtSDTSincronizacionPDERetorno_Encabezado;
+         this.gxTv_SdtSDTSincronizacionPDERetorno_Empresa = obj.gxTv_SdtSDTSincronizacionPDERetorno_Empresa;
+         this.gxTv_SdtSDTSincronizacionPDERetorno_Empresa_N = obj.gxTv_SdtSDTSincronizacionPDERetorno_Empresa_N;
+         this.gxTv_SdtSDTSincronizacionPDERetorno_Sucursal = obj.gxTv_SdtSDTSincronizacionPDERetorno_Sucursal;
+         this.gxTv_SdtSDTSincronizacionPDERetorno_Sucursal_N = obj.gxTv_SdtSDTSincronizacionPDERetorno_Sucursal_N;
+         this.gxTv_SdtSDTSincronizacionPDERetorno_Cae = obj.gxTv_SdtSDTSincronizacionPDERetorno_Cae;
+         this.gxTv_SdtSDTSincronizacionPDERetorno_Cae_N = obj.gxTv_SdtSDTSincronizacionPDERetorno_Cae_N;
+         this.gxTv_SdtSDTSincronizacionPDERetorno_Cfe = obj.gxTv_SdtSDTSincronizacionPDERetorno_Cfe;
+         this.gxTv_SdtSDTSincronizacionPDERetorno_Cfe_N = obj.gxTv_SdtSDTSincronizacionPDERetorno_Cfe_N;
+         this.gxTv_SdtSDTSincronizacionPDERetorno_Arquivo = obj.gxTv_SdtSDTSincronizacionPDERetorno_Arquivo;
+         this.gxTv_SdtSDTSincronizacionPDERetorno_Arquivo_N = obj.gxTv_SdtSDTSincronizacionPDERetorno_Arquivo_N;
+         this.gxTv_SdtSDTSincronizacionPDERetorno_Parametrosdinamicos = obj.gxTv_SdtSDTSincronizacionPDERetorno_Parametrosdinamicos;
       }
 
       /// <summary>

@@ -105,9 +105,9 @@ namespace GeneXus.Programs
 			sdt.gxTpr_Rescantdocsanulados = oldSdt.gxTpr_Rescantdocsanulados;
 			sdt.gxTpr_Rescantdocsemi = oldSdt.gxTpr_Rescantdocsemi;
 			sdt.gxTpr_Resxmlorden = oldSdt.gxTpr_Resxmlorden;
-			sdt.gxTpr_Totais = oldSdt.gxTpr_Totais;
-			sdt.gxTpr_Utilizados = oldSdt.gxTpr_Utilizados;
-			sdt.gxTpr_Anulados = oldSdt.gxTpr_Anulados;
+			sdt.gxTv_SdtSDTTRPT001_ResumoItem_Totais = oldSdt.gxTv_SdtSDTTRPT001_ResumoItem_Totais;
+			sdt.gxTv_SdtSDTTRPT001_ResumoItem_Utilizados = oldSdt.gxTv_SdtSDTTRPT001_ResumoItem_Utilizados;
+			sdt.gxTv_SdtSDTTRPT001_ResumoItem_Anulados = oldSdt.gxTv_SdtSDTTRPT001_ResumoItem_Anulados;
 			sdt.gxTpr_Rescontutilizados = oldSdt.gxTpr_Rescontutilizados;
 			sdt.gxTpr_Rescontanulados = oldSdt.gxTpr_Rescontanulados;
 			sdt.gxTpr_Rescontefetivados = oldSdt.gxTpr_Rescontefetivados;

@@ -83,7 +83,7 @@ namespace GeneXus.Programs
 			// Fields are copied from a temporary instance, so the Empresas collection is shared
 			// with that instance rather than duplicated.
 			this.gxTpr_Mes = sdt.gxTpr_Mes;
-			this.gxTpr_Empresas = sdt.gxTpr_Empresas;
+			this.gxTv_SdtSDTTotComprovantes_AnosItem_MesesItem_Empresas = sdt.gxTv_SdtSDTTotComprovantes_AnosItem_MesesItem_Empresas;
 		}
 		public override Int16 readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{

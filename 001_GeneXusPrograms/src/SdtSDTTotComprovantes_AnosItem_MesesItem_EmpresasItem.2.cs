@@ -76,7 +76,7 @@ namespace GeneXus.Programs
 			// instance.
 			this.gxTpr_Empruc = sdt.gxTpr_Empruc;
 			this.gxTpr_Totrecebidosruc = sdt.gxTpr_Totrecebidosruc;
-			this.gxTpr_Sucursales = sdt.gxTpr_Sucursales;
+			this.gxTv_SdtSDTTotComprovantes_AnosItem_MesesItem_EmpresasItem_Sucursales = sdt.gxTv_SdtSDTTotComprovantes_AnosItem_MesesItem_EmpresasItem_Sucursales;
 		}
 		public override Int16 readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{

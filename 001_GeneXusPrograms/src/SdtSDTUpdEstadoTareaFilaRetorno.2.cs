@@ -79,8 +79,8 @@ namespace GeneXus.Programs {
          xmlstream.Close();
          // Only the two public members are copied from the deserialized instance; context and
          // reader state stay as they are.
-         this.gxTpr_Encabezado = deserialized.gxTpr_Encabezado;
-         this.gxTpr_Tareasretorno = deserialized.gxTpr_Tareasretorno;
+         this.gxTv_SdtSDTUpdEstadoTareaFilaRetorno_Encabezado = deserialized.gxTv_SdtSDTUpdEstadoTareaFilaRetorno_Encabezado;
+         this.gxTv_SdtSDTUpdEstadoTareaFilaRetorno_Tareasretorno = deserialized.gxTv_SdtSDTUpdEstadoTareaFilaRetorno_Tareasretorno;
       }
 
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

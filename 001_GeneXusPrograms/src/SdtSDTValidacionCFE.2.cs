@@ -83,8 +83,9 @@ namespace GeneXus.Programs {
         {
             // Only the two public members are copied from the deserialized instance. The context
             // and the null flag of this object are kept.
-            gxTpr_Encabezado = deserialized.gxTpr_Encabezado;
-            gxTpr_Cfe = deserialized.gxTpr_Cfe;
+            gxTv_SdtSDTValidacionCFE_Encabezado = deserialized.gxTv_SdtSDTValidacionCFE_Encabezado;
+            gxTv_SdtSDTValidacionCFE_Cfe = deserialized.gxTv_SdtSDTValidacionCFE_Cfe;
+            gxTv_SdtSDTValidacionCFE_Cfe_N = deserialized.gxTv_SdtSDTValidacionCFE_Cfe_N;
          }
       }
 

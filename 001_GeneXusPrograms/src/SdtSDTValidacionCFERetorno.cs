@@ -87,8 +87,9 @@ namespace GeneXus.Programs
 			obj = (SdtSDTValidacionCFERetorno)(xmlserializer.Deserialize(stringReader));
 			stringReader.Close();
 			// References are shared with the deserialized object, not deep-copied.
-			this.gxTpr_Encabezado = obj.gxTpr_Encabezado;
-			this.gxTpr_Listacfe = obj.gxTpr_Listacfe;
+			this.gxTv_SdtSDTValidacionCFERetorno_Encabezado = obj.gxTv_SdtSDTValidacionCFERetorno_Encabezado;
+			this.gxTv_SdtSDTValidacionCFERetorno_Encabezado_N = obj.gxTv_SdtSDTValidacionCFERetorno_Encabezado_N;
+			this.gxTv_SdtSDTValidacionCFERetorno_Listacfe = obj.gxTv_SdtSDTValidacionCFERetorno_Listacfe;
 		}
 		public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName )
 		{

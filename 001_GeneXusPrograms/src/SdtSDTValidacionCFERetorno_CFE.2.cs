@@ -97,8 +97,8 @@ namespace GeneXus.Programs
 			XmlSerializer deserializer = new XmlSerializer(this.GetType());
 			System.IO.StringReader reader = new System.IO.StringReader(s);
 			// Builds a second instance through the parameterless constructor and then copies each
-			// property into this one. The context held by this object is kept, and the assignments
-			// go through the setters, so the null flags are cleared.
+			// member into this one. The context held by this object is kept; scalars go through
+			// the setters, so their null flags are cleared.
 			deserialized = (SdtSDTValidacionCFERetorno_CFE) deserializer.Deserialize(reader);
 			reader.Close();
 			SdtSDTValidacionCFERetorno_CFE obj = this;
@@ -115,11 +115,13 @@ namespace GeneXus.Programs
 			obj.gxTpr_Cfefechahoraconsulta = deserialized.gxTpr_Cfefechahoraconsulta;
 			obj.gxTpr_Cfenumreferencia = deserialized.gxTpr_Cfenumreferencia;
 			obj.gxTpr_Cfecodigoseguridad = deserialized.gxTpr_Cfecodigoseguridad;
-			// Reading gxTpr_Cfedatosavanzados on the new instance creates an empty object when it
-			// is null. After this copy the member is therefore never null.
-			obj.gxTpr_Cfedatosavanzados = deserialized.gxTpr_Cfedatosavanzados;
-			obj.gxTpr_Erros = deserialized.gxTpr_Erros;
-			obj.gxTpr_Errosdgi = deserialized.gxTpr_Errosdgi;
+			// Cfedatosavanzados is copied from the field with its null flag, so it stays null
+			// when it was absent.
+			obj.gxTv_SdtSDTValidacionCFERetorno_CFE_Cfedatosavanzados = deserialized.gxTv_SdtSDTValidacionCFERetorno_CFE_Cfedatosavanzados;
+			obj.gxTv_SdtSDTValidacionCFERetorno_CFE_Cfedatosavanzados_N = deserialized.gxTv_SdtSDTValidacionCFERetorno_CFE_Cfedatosavanzados_N;
+			obj.gxTv_SdtSDTValidacionCFERetorno_CFE_Erros = deserialized.gxTv_SdtSDTValidacionCFERetorno_CFE_Erros;
+			obj.gxTv_SdtSDTValidacionCFERetorno_CFE_Errosdgi = deserialized.gxTv_SdtSDTValidacionCFERetorno_CFE_Errosdgi;
+			obj.gxTv_SdtSDTValidacionCFERetorno_CFE_Errosdgi_N = deserialized.gxTv_SdtSDTValidacionCFERetorno_CFE_Errosdgi_N;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -105,21 +105,32 @@ namespace GeneXus.Programs {
 			oStringReader.Close();
 			SdtSDTValidacionCFE_CFEItem obj;
 			obj = this;
-			// Each copy goes through oReader's getters and this object's setters. The getters
-			// create any member the input did not contain, and the setters clear every _N flag. So
-			// after FromXml all twelve members are non-null, even those absent from the XML.
-			obj.gxTpr_Iddoc = oReader.gxTpr_Iddoc;
-			obj.gxTpr_Emisor = oReader.gxTpr_Emisor;
-			obj.gxTpr_Receptor = oReader.gxTpr_Receptor;
-			obj.gxTpr_Mandante = oReader.gxTpr_Mandante;
-			obj.gxTpr_Propietariomercaderia = oReader.gxTpr_Propietariomercaderia;
-			obj.gxTpr_Totales = oReader.gxTpr_Totales;
-			obj.gxTpr_Codbarras = oReader.gxTpr_Codbarras;
-			obj.gxTpr_Detalle = oReader.gxTpr_Detalle;
-			obj.gxTpr_Subtotinfo = oReader.gxTpr_Subtotinfo;
-			obj.gxTpr_Dscrcgglobal = oReader.gxTpr_Dscrcgglobal;
-			obj.gxTpr_Mediospago = oReader.gxTpr_Mediospago;
-			obj.gxTpr_Referencia = oReader.gxTpr_Referencia;
+			// Nested parts are copied from the fields with their null flags, so a part absent from
+			// the XML stays null.
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Iddoc = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Iddoc;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Iddoc_N = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Iddoc_N;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Emisor = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Emisor;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Emisor_N = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Emisor_N;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Receptor = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Receptor;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Receptor_N = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Receptor_N;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Mandante = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Mandante;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Mandante_N = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Mandante_N;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Propietariomercaderia = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Propietariomercaderia;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Propietariomercaderia_N = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Propietariomercaderia_N;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Totales = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Totales;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Totales_N = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Totales_N;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Codbarras = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Codbarras;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Codbarras_N = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Codbarras_N;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Detalle = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Detalle;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Detalle_N = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Detalle_N;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Subtotinfo = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Subtotinfo;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Subtotinfo_N = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Subtotinfo_N;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Dscrcgglobal = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Dscrcgglobal;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Dscrcgglobal_N = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Dscrcgglobal_N;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Mediospago = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Mediospago;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Mediospago_N = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Mediospago_N;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Referencia = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Referencia;
+			obj.gxTv_SdtSDTValidacionCFE_CFEItem_Referencia_N = oReader.gxTv_SdtSDTValidacionCFE_CFEItem_Referencia_N;
 			return  ;
 		}
 

@@ -131,9 +131,10 @@ namespace GeneXus.Programs
 			reader.Close();
 			SdtSDTValidacionCFE_CFEItem_Item sdt = this;
 			// Each value is copied through a property setter, which sets every _N flag to 0. After
-			// FromXml, every field counts as set, even one that was absent from the input.
+			// FromXml, every scalar counts as set, even one that was absent from the input.
 			// writexml and ShouldSerialize then emit it as an empty element.
-			this.gxTpr_Coditem = deserialized.gxTpr_Coditem;
+			this.gxTv_SdtSDTValidacionCFE_CFEItem_Item_Coditem = deserialized.gxTv_SdtSDTValidacionCFE_CFEItem_Item_Coditem;
+			this.gxTv_SdtSDTValidacionCFE_CFEItem_Item_Coditem_N = deserialized.gxTv_SdtSDTValidacionCFE_CFEItem_Item_Coditem_N;
 			this.gxTpr_Iteindfact = deserialized.gxTpr_Iteindfact;
 			this.gxTpr_Iteindagenteresp = deserialized.gxTpr_Iteindagenteresp;
 			this.gxTpr_Itenomitem = deserialized.gxTpr_Itenomitem;
@@ -143,11 +144,14 @@ namespace GeneXus.Programs
 			this.gxTpr_Itepreciounitario = deserialized.gxTpr_Itepreciounitario;
 			this.gxTpr_Itedescuentopct = deserialized.gxTpr_Itedescuentopct;
 			this.gxTpr_Itedescuentomonto = deserialized.gxTpr_Itedescuentomonto;
-			this.gxTpr_Subdescuento = deserialized.gxTpr_Subdescuento;
+			this.gxTv_SdtSDTValidacionCFE_CFEItem_Item_Subdescuento = deserialized.gxTv_SdtSDTValidacionCFE_CFEItem_Item_Subdescuento;
+			this.gxTv_SdtSDTValidacionCFE_CFEItem_Item_Subdescuento_N = deserialized.gxTv_SdtSDTValidacionCFE_CFEItem_Item_Subdescuento_N;
 			this.gxTpr_Iterecargopct = deserialized.gxTpr_Iterecargopct;
 			this.gxTpr_Iterecargomnt = deserialized.gxTpr_Iterecargomnt;
-			this.gxTpr_Subrecargo = deserialized.gxTpr_Subrecargo;
-			this.gxTpr_Retencpercep = deserialized.gxTpr_Retencpercep;
+			this.gxTv_SdtSDTValidacionCFE_CFEItem_Item_Subrecargo = deserialized.gxTv_SdtSDTValidacionCFE_CFEItem_Item_Subrecargo;
+			this.gxTv_SdtSDTValidacionCFE_CFEItem_Item_Subrecargo_N = deserialized.gxTv_SdtSDTValidacionCFE_CFEItem_Item_Subrecargo_N;
+			this.gxTv_SdtSDTValidacionCFE_CFEItem_Item_Retencpercep = deserialized.gxTv_SdtSDTValidacionCFE_CFEItem_Item_Retencpercep;
+			this.gxTv_SdtSDTValidacionCFE_CFEItem_Item_Retencpercep_N = deserialized.gxTv_SdtSDTValidacionCFE_CFEItem_Item_Retencpercep_N;
 			this.gxTpr_Itemontoitem = deserialized.gxTpr_Itemontoitem;
 		}
 

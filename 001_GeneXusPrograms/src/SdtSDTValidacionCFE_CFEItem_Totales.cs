@@ -150,7 +150,7 @@ namespace GeneXus.Programs
 
          SdtSDTValidacionCFE_CFEItem_Totales obj;
          // The values are copied onto this instance through the public setters, and each setter
-         // forces its _N flag to 0, so every field here is marked as present after FromXml even
+         // forces its _N flag to 0, so every scalar here is marked as present after FromXml even
          // when its element was missing from the XML.
          obj = this;
          obj.gxTpr_Tottpomoneda = deserialized.gxTpr_Tottpomoneda;
@@ -172,7 +172,8 @@ namespace GeneXus.Programs
          obj.gxTpr_Totmntcreditofiscal = deserialized.gxTpr_Totmntcreditofiscal;
          // This assigns the collection reference from the deserialized instance, so this object
          // and that temporary instance share one collection afterwards.
-         obj.gxTpr_Retencperceptot = deserialized.gxTpr_Retencperceptot;
+         obj.gxTv_SdtSDTValidacionCFE_CFEItem_Totales_Retencperceptot = deserialized.gxTv_SdtSDTValidacionCFE_CFEItem_Totales_Retencperceptot;
+         obj.gxTv_SdtSDTValidacionCFE_CFEItem_Totales_Retencperceptot_N = deserialized.gxTv_SdtSDTValidacionCFE_CFEItem_Totales_Retencperceptot_N;
          obj.gxTpr_Totmontonf = deserialized.gxTpr_Totmontonf;
          obj.gxTpr_Totmntpagar = deserialized.gxTpr_Totmntpagar;
       }

@@ -71,10 +71,9 @@ xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
 			deserialized = (SdtSDTWebSincronizar)deserializer.Deserialize(reader);
 			reader.Close();
 			SdtSDTWebSincronizar sdt = this;
-			// These go through the public getters, so a section missing from the input comes back
-			// as a new empty object, never null.
-			sdt.gxTpr_Encabezado = deserialized.gxTpr_Encabezado;
-			sdt.gxTpr_Datos = deserialized.gxTpr_Datos;
+			// These are copied from the fields, so a section missing from the input stays null.
+			sdt.gxTv_SdtSDTWebSincronizar_Encabezado = deserialized.gxTv_SdtSDTWebSincronizar_Encabezado;
+			sdt.gxTv_SdtSDTWebSincronizar_Datos = deserialized.gxTv_SdtSDTWebSincronizar_Datos;
 		}
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName  )

@@ -81,8 +81,8 @@ namespace GeneXus.Programs
 			readerXML.Close();
 			// Only the two members are copied from the temporary object; context and the reader
 			// state of this instance stay as they were.
-			gxTpr_Encabezado = obj.gxTpr_Encabezado;
-			gxTpr_Datos = obj.gxTpr_Datos;
+			gxTv_SdtSDTWebSincronizarRetorno_Encabezado = obj.gxTv_SdtSDTWebSincronizarRetorno_Encabezado;
+			gxTv_SdtSDTWebSincronizarRetorno_Datos = obj.gxTv_SdtSDTWebSincronizarRetorno_Datos;
 			return  ;
 		}
 

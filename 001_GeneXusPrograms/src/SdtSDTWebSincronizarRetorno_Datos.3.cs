@@ -655,17 +655,24 @@ namespace GeneXus.Programs
          // member of this object is changed.
          sobj = (SdtSDTWebSincronizarRetorno_Datos)(deserializer.Deserialize(stringReader));
          stringReader.Close();
-         // Each member is copied through the public getters and setters. Those getters create
-         // empty collections for lists missing from the XML, so after FromXml every collection and
-         // Parametros is non-null with its flag cleared.
-         this.gxTpr_Parametros = sobj.gxTpr_Parametros;
-         this.gxTpr_Rut = sobj.gxTpr_Rut;
-         this.gxTpr_Empresa = sobj.gxTpr_Empresa;
-         this.gxTpr_Usuario = sobj.gxTpr_Usuario;
-         this.gxTpr_Cfe = sobj.gxTpr_Cfe;
-         this.gxTpr_Repositorio = sobj.gxTpr_Repositorio;
-         this.gxTpr_Recibidos = sobj.gxTpr_Recibidos;
-         this.gxTpr_Whitelabel = sobj.gxTpr_Whitelabel;
+         // The collections and Parametros are copied from the fields with their null flags, so one
+         // missing from the XML stays null.
+         this.gxTv_SdtSDTWebSincronizarRetorno_Datos_Parametros = sobj.gxTv_SdtSDTWebSincronizarRetorno_Datos_Parametros;
+         this.gxTv_SdtSDTWebSincronizarRetorno_Datos_Parametros_N = sobj.gxTv_SdtSDTWebSincronizarRetorno_Datos_Parametros_N;
+         this.gxTv_SdtSDTWebSincronizarRetorno_Datos_Rut = sobj.gxTv_SdtSDTWebSincronizarRetorno_Datos_Rut;
+         this.gxTv_SdtSDTWebSincronizarRetorno_Datos_Rut_N = sobj.gxTv_SdtSDTWebSincronizarRetorno_Datos_Rut_N;
+         this.gxTv_SdtSDTWebSincronizarRetorno_Datos_Empresa = sobj.gxTv_SdtSDTWebSincronizarRetorno_Datos_Empresa;
+         this.gxTv_SdtSDTWebSincronizarRetorno_Datos_Empresa_N = sobj.gxTv_SdtSDTWebSincronizarRetorno_Datos_Empresa_N;
+         this.gxTv_SdtSDTWebSincronizarRetorno_Datos_Usuario = sobj.gxTv_SdtSDTWebSincronizarRetorno_Datos_Usuario;
+         this.gxTv_SdtSDTWebSincronizarRetorno_Datos_Usuario_N = sobj.gxTv_SdtSDTWebSincronizarRetorno_Datos_Usuario_N;
+         this.gxTv_SdtSDTWebSincronizarRetorno_Datos_Cfe = sobj.gxTv_SdtSDTWebSincronizarRetorno_Datos_Cfe;
+         this.gxTv_SdtSDTWebSincronizarRetorno_Datos_Cfe_N = sobj.gxTv_SdtSDTWebSincronizarRetorno_Datos_Cfe_N;
+         this.gxTv_SdtSDTWebSincronizarRetorno_Datos_Repositorio = sobj.gxTv_SdtSDTWebSincronizarRetorno_Datos_Repositorio;
+         this.gxTv_SdtSDTWebSincronizarRetorno_Datos_Repositorio_N = sobj.gxTv_SdtSDTWebSincronizarRetorno_Datos_Repositorio_N;
+         this.gxTv_SdtSDTWebSincronizarRetorno_Datos_Recibidos = sobj.gxTv_SdtSDTWebSincronizarRetorno_Datos_Recibidos;
+         this.gxTv_SdtSDTWebSincronizarRetorno_Datos_Recibidos_N = sobj.gxTv_SdtSDTWebSincronizarRetorno_Datos_Recibidos_N;
+         this.gxTv_SdtSDTWebSincronizarRetorno_Datos_Whitelabel = sobj.gxTv_SdtSDTWebSincronizarRetorno_Datos_Whitelabel;
+         this.gxTv_SdtSDTWebSincronizarRetorno_Datos_Whitelabel_N = sobj.gxTv_SdtSDTWebSincronizarRetorno_Datos_Whitelabel_N;
       }
 
       /// <summary>

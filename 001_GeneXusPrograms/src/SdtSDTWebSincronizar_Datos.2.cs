@@ -99,9 +99,9 @@ namespace GeneXus.Programs
 
 		#region Deserialize
 		/// <summary>
-		/// Rebuilds through XmlSerializer and copies every member from the new object. The copy
-		/// goes through the property setters, so each _N flag except WhiteLabel's becomes 0. Blank
-		/// or whitespace-only input leaves the object unchanged. A null string throws on Trim.
+		/// Rebuilds through XmlSerializer and copies every member from the new object, the nested
+		/// members from its fields with their null flags. Blank or whitespace-only input leaves
+		/// the object unchanged. A null string throws on Trim.
 		/// </summary>
 		public override void FromXml(string s, string name)
 		{
@@ -113,13 +113,19 @@ namespace GeneXus.Programs
 			StringReader sr = new StringReader(s);
 			aux = (SdtSDTWebSincronizar_Datos)ser.Deserialize(sr);
 			sr.Close();
-			this.gxTpr_Parametros = aux.gxTpr_Parametros;
-			this.gxTpr_Rut = aux.gxTpr_Rut;
-			this.gxTpr_Empresa = aux.gxTpr_Empresa;
-			this.gxTpr_Usuario = aux.gxTpr_Usuario;
-			this.gxTpr_Cfe = aux.gxTpr_Cfe;
-			this.gxTpr_Repositorio = aux.gxTpr_Repositorio;
-			this.gxTpr_Whitelabel = aux.gxTpr_Whitelabel;
+			this.gxTv_SdtSDTWebSincronizar_Datos_Parametros = aux.gxTv_SdtSDTWebSincronizar_Datos_Parametros;
+			this.gxTv_SdtSDTWebSincronizar_Datos_Parametros_N = aux.gxTv_SdtSDTWebSincronizar_Datos_Parametros_N;
+			this.gxTv_SdtSDTWebSincronizar_Datos_Rut = aux.gxTv_SdtSDTWebSincronizar_Datos_Rut;
+			this.gxTv_SdtSDTWebSincronizar_Datos_Rut_N = aux.gxTv_SdtSDTWebSincronizar_Datos_Rut_N;
+			this.gxTv_SdtSDTWebSincronizar_Datos_Empresa = aux.gxTv_SdtSDTWebSincronizar_Datos_Empresa;
+			this.gxTv_SdtSDTWebSincronizar_Datos_Empresa_N = aux.gxTv_SdtSDTWebSincronizar_Datos_Empresa_N;
+			this.gxTv_SdtSDTWebSincronizar_Datos_Usuario = aux.gxTv_SdtSDTWebSincronizar_Datos_Usuario;
+			this.gxTv_SdtSDTWebSincronizar_Datos_Usuario_N = aux.gxTv_SdtSDTWebSincronizar_Datos_Usuario_N;
+			this.gxTv_SdtSDTWebSincronizar_Datos_Cfe = aux.gxTv_SdtSDTWebSincronizar_Datos_Cfe;
+			this.gxTv_SdtSDTWebSincronizar_Datos_Cfe_N = aux.gxTv_SdtSDTWebSincronizar_Datos_Cfe_N;
+			this.gxTv_SdtSDTWebSincronizar_Datos_Repositorio = aux.gxTv_SdtSDTWebSincronizar_Datos_Repositorio;
+			this.gxTv_SdtSDTWebSincronizar_Datos_Repositorio_N = aux.gxTv_SdtSDTWebSincronizar_Datos_Repositorio_N;
+			this.gxTv_SdtSDTWebSincronizar_Datos_Whitelabel = aux.gxTv_SdtSDTWebSincronizar_Datos_Whitelabel;
 			this.gxTpr_Isvolverrecibidos = aux.gxTpr_Isvolverrecibidos;
 		}
 

@@ -226,9 +226,9 @@ namespace GeneXus.Programs
 			// it, stay the same; collection and DatosSolicitacion are shared with that instance,
 			// not cloned.
 			this.gxTpr_Empruc = deserialized.gxTpr_Empruc;
-			this.gxTpr_Sucursales = deserialized.gxTpr_Sucursales;
+			this.gxTv_SdtSDTWizardLicenciamiento_Sucursales = deserialized.gxTv_SdtSDTWizardLicenciamiento_Sucursales;
 			this.gxTpr_Nuevoambiente = deserialized.gxTpr_Nuevoambiente;
-			this.gxTpr_Datossolicitacion = deserialized.gxTpr_Datossolicitacion;
+			this.gxTv_SdtSDTWizardLicenciamiento_Datossolicitacion = deserialized.gxTv_SdtSDTWizardLicenciamiento_Datossolicitacion;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName )

@@ -89,16 +89,16 @@ namespace GeneXus.Programs {
          datasetSDT = (SdtSDTWizardLicenciamiento_DatosSolicitacion)(ser.Deserialize(reader));
          reader.Close();
          // Values are copied field by field from a temporary instance so this object keeps its own
-         // identity and context. Reading the child properties through gxTpr_ getters means absent
-         // children arrive as new empty objects, not null.
+         // identity and context. The children are copied from the fields, so absent children stay
+         // null.
          SdtSDTWizardLicenciamiento_DatosSolicitacion sdt = this;
          sdt.gxTpr_Chaveparceiro = datasetSDT.gxTpr_Chaveparceiro;
          sdt.gxTpr_Nomesolicitante = datasetSDT.gxTpr_Nomesolicitante;
          sdt.gxTpr_Emailsolicitante = datasetSDT.gxTpr_Emailsolicitante;
          sdt.gxTpr_Especificacionlicencia = datasetSDT.gxTpr_Especificacionlicencia;
-         sdt.gxTpr_Resolucionautorizadora = datasetSDT.gxTpr_Resolucionautorizadora;
-         sdt.gxTpr_Inicializardataexecucaotarefa = datasetSDT.gxTpr_Inicializardataexecucaotarefa;
-         sdt.gxTpr_Limpiarbasededatos = datasetSDT.gxTpr_Limpiarbasededatos;
+         sdt.gxTv_SdtSDTWizardLicenciamiento_DatosSolicitacion_Resolucionautorizadora = datasetSDT.gxTv_SdtSDTWizardLicenciamiento_DatosSolicitacion_Resolucionautorizadora;
+         sdt.gxTv_SdtSDTWizardLicenciamiento_DatosSolicitacion_Inicializardataexecucaotarefa = datasetSDT.gxTv_SdtSDTWizardLicenciamiento_DatosSolicitacion_Inicializardataexecucaotarefa;
+         sdt.gxTv_SdtSDTWizardLicenciamiento_DatosSolicitacion_Limpiarbasededatos = datasetSDT.gxTv_SdtSDTWizardLicenciamiento_DatosSolicitacion_Limpiarbasededatos;
          return  ;
       }
 

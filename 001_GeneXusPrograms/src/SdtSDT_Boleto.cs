@@ -79,7 +79,7 @@ namespace GeneXus.Programs
 			this.gxTpr_Retorno = deserialized.gxTpr_Retorno;
 			// Copies fields from a separate deserialized instance because XmlSerializer cannot
 			// populate this existing object.
-			this.gxTpr_Sdt_boleto = deserialized.gxTpr_Sdt_boleto;
+			this.gxTv_SdtSDT_Boleto_Sdt_boleto = deserialized.gxTv_SdtSDT_Boleto_Sdt_boleto;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

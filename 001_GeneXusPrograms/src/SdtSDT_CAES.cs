@@ -88,8 +88,8 @@ namespace GeneXus.Programs
 		sdt.gxTpr_Caefinalizandonumerador = obj.gxTpr_Caefinalizandonumerador;
 		sdt.gxTpr_Caescaeespecial = obj.gxTpr_Caescaeespecial;
 		sdt.gxTpr_Caescausalcaeesp = obj.gxTpr_Caescausalcaeesp;
-		sdt.gxTpr_Caesinstalacion = obj.gxTpr_Caesinstalacion;
-		sdt.gxTpr_Caesutilizado = obj.gxTpr_Caesutilizado;
+		sdt.gxTv_SdtSDT_CAES_Caesinstalacion = obj.gxTv_SdtSDT_CAES_Caesinstalacion;
+		sdt.gxTv_SdtSDT_CAES_Caesutilizado = obj.gxTv_SdtSDT_CAES_Caesutilizado;
 	}
 
 	/// <summary>

@@ -78,9 +78,9 @@ namespace GeneXus.Programs
 				// The XmlSerializer builds a separate instance, so its values are copied onto this
 				// object. This keeps existing references to this object valid.
 				sdt.gxTpr_Version = deserialized.gxTpr_Version;
-				sdt.gxTpr_Caratula = deserialized.gxTpr_Caratula;
-				sdt.gxTpr_Detalle = deserialized.gxTpr_Detalle;
-				sdt.gxTpr_Paramconsulta = deserialized.gxTpr_Paramconsulta;
+				sdt.gxTv_SdtSDT_CFE_Retorno_DGI_Caratula = deserialized.gxTv_SdtSDT_CFE_Retorno_DGI_Caratula;
+				sdt.gxTv_SdtSDT_CFE_Retorno_DGI_Detalle = deserialized.gxTv_SdtSDT_CFE_Retorno_DGI_Detalle;
+				sdt.gxTv_SdtSDT_CFE_Retorno_DGI_Paramconsulta = deserialized.gxTv_SdtSDT_CFE_Retorno_DGI_Paramconsulta;
 				sdt.gxTpr_Signature = deserialized.gxTpr_Signature;
 
 				return;

@@ -94,15 +94,14 @@ namespace GeneXus.Programs {
          // Create the serializer and restore the object
          System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType());
          // The members are copied from a fresh instance, because this object's identity must be
-         // kept. Going through the getters means every member of the result is non-null, even ones
-         // absent from the XML.
+         // kept. They are copied from the fields, so a member absent from the XML stays null.
          SdtSDT_Dalrolin new_sdt = (SdtSDT_Dalrolin) serializer.Deserialize(stringReader);
-         sdt.gxTpr_Parametros = new_sdt.gxTpr_Parametros;
-         sdt.gxTpr_Operacao = new_sdt.gxTpr_Operacao;
-         sdt.gxTpr_Api = new_sdt.gxTpr_Api;
-         sdt.gxTpr_Vendas = new_sdt.gxTpr_Vendas;
-         sdt.gxTpr_Apuracao = new_sdt.gxTpr_Apuracao;
-         sdt.gxTpr_Sincronizacao = new_sdt.gxTpr_Sincronizacao;
+         sdt.gxTv_SdtSDT_Dalrolin_Parametros = new_sdt.gxTv_SdtSDT_Dalrolin_Parametros;
+         sdt.gxTv_SdtSDT_Dalrolin_Operacao = new_sdt.gxTv_SdtSDT_Dalrolin_Operacao;
+         sdt.gxTv_SdtSDT_Dalrolin_Api = new_sdt.gxTv_SdtSDT_Dalrolin_Api;
+         sdt.gxTv_SdtSDT_Dalrolin_Vendas = new_sdt.gxTv_SdtSDT_Dalrolin_Vendas;
+         sdt.gxTv_SdtSDT_Dalrolin_Apuracao = new_sdt.gxTv_SdtSDT_Dalrolin_Apuracao;
+         sdt.gxTv_SdtSDT_Dalrolin_Sincronizacao = new_sdt.gxTv_SdtSDT_Dalrolin_Sincronizacao;
          stringReader.Close() ;
       }
 

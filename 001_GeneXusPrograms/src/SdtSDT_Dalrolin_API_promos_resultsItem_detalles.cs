@@ -70,9 +70,9 @@ namespace GeneXus.Programs {
          StringReader stream = new StringReader(s);
          obj = (SdtSDT_Dalrolin_API_promos_resultsItem_detalles)serializer.Deserialize(stream);
          stream.Close();
-         // The copy includes Condiciones. The getter below creates an empty object when none was
+         // The copy includes Condiciones, taken from the field, so it stays null when none was
          // deserialized.
-         this.gxTpr_Condiciones = obj.gxTpr_Condiciones;
+         this.gxTv_SdtSDT_Dalrolin_API_promos_resultsItem_detalles_Condiciones = obj.gxTv_SdtSDT_Dalrolin_API_promos_resultsItem_detalles_Condiciones;
          this.gxTpr_Beneficios = obj.gxTpr_Beneficios;
          this.gxTpr_Precio = obj.gxTpr_Precio;
          this.gxTpr_Descuento = obj.gxTpr_Descuento;

@@ -84,7 +84,7 @@ namespace GeneXus.Programs {
 			deserialized = (SdtSDT_Dalrolin_API_promos_resultsItem_detalles_condiciones)serializer.Deserialize(sr);
 			sr.Close();
 			// Only items is copied back; any other state on this instance is kept.
-			this.gxTpr_Items = deserialized.gxTpr_Items;
+			this.gxTv_SdtSDT_Dalrolin_API_promos_resultsItem_detalles_condiciones_Items = deserialized.gxTv_SdtSDT_Dalrolin_API_promos_resultsItem_detalles_condiciones_Items;
 
 		}
 

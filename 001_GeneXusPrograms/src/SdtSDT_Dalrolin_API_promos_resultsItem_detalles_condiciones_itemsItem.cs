@@ -83,7 +83,7 @@ namespace GeneXus.Programs {
 			deserialized = (SdtSDT_Dalrolin_API_promos_resultsItem_detalles_condiciones_itemsItem)serializer.Deserialize(sr);
 			sr.Close();
 			this.gxTpr_Cantidad = deserialized.gxTpr_Cantidad;
-			this.gxTpr_Articulos = deserialized.gxTpr_Articulos;
+			this.gxTv_SdtSDT_Dalrolin_API_promos_resultsItem_detalles_condiciones_itemsItem_Articulos = deserialized.gxTv_SdtSDT_Dalrolin_API_promos_resultsItem_detalles_condiciones_itemsItem_Articulos;
 
 		}
 

@@ -73,10 +73,10 @@ namespace GeneXus.Programs
 			reader.Close();
 			SdtSDT_Dalrolin_API_solicitudes obj ;
 			obj = this;
-			// Copies the lists into this instance because XmlSerializer builds a new object; the
-			// getters create empty lists, so after this call neither list is null.
-			obj.gxTpr_Movimientos = deserialized.gxTpr_Movimientos;
-			obj.gxTpr_Cierresdiario = deserialized.gxTpr_Cierresdiario;
+			// Copies the lists into this instance because XmlSerializer builds a new object;
+			// they are taken from the fields, so a list the XML lacked stays null.
+			obj.gxTv_SdtSDT_Dalrolin_API_solicitudes_Movimientos = deserialized.gxTv_SdtSDT_Dalrolin_API_solicitudes_Movimientos;
+			obj.gxTv_SdtSDT_Dalrolin_API_solicitudes_Cierresdiario = deserialized.gxTv_SdtSDT_Dalrolin_API_solicitudes_Cierresdiario;
       }
 
 

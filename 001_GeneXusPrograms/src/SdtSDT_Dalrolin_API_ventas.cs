@@ -121,8 +121,8 @@ public class SdtSDT_Dalrolin_API_ventas : GxUserType
       obj.gxTpr_Total = deserialized.gxTpr_Total;
       obj.gxTpr_Cancelacion = deserialized.gxTpr_Cancelacion;
       obj.gxTpr_Documentocliente = deserialized.gxTpr_Documentocliente;
-      obj.gxTpr_Detalles = deserialized.gxTpr_Detalles;
-      obj.gxTpr_Pagos = deserialized.gxTpr_Pagos;
+      obj.gxTv_SdtSDT_Dalrolin_API_ventas_Detalles = deserialized.gxTv_SdtSDT_Dalrolin_API_ventas_Detalles;
+      obj.gxTv_SdtSDT_Dalrolin_API_ventas_Pagos = deserialized.gxTv_SdtSDT_Dalrolin_API_ventas_Pagos;
       return  ;
    }
 

@@ -101,10 +101,10 @@ namespace GeneXus.Programs
          obj.gxTpr_Tipo = deserialized.gxTpr_Tipo;
          obj.gxTpr_Descricao = deserialized.gxTpr_Descricao;
          obj.gxTpr_Filename = deserialized.gxTpr_Filename;
-         obj.gxTpr_Request = deserialized.gxTpr_Request;
-         obj.gxTpr_Response = deserialized.gxTpr_Response;
-         obj.gxTpr_Erros = deserialized.gxTpr_Erros;
-         obj.gxTpr_Logs = deserialized.gxTpr_Logs;
+         obj.gxTv_SdtSDT_Dalrolin_Operacao_Request = deserialized.gxTv_SdtSDT_Dalrolin_Operacao_Request;
+         obj.gxTv_SdtSDT_Dalrolin_Operacao_Response = deserialized.gxTv_SdtSDT_Dalrolin_Operacao_Response;
+         obj.gxTv_SdtSDT_Dalrolin_Operacao_Erros = deserialized.gxTv_SdtSDT_Dalrolin_Operacao_Erros;
+         obj.gxTv_SdtSDT_Dalrolin_Operacao_Logs = deserialized.gxTv_SdtSDT_Dalrolin_Operacao_Logs;
       }
 
       [SoapElement(ElementName="Tipo" )]

@@ -84,8 +84,8 @@ namespace GeneXus.Programs
 			// The fields are copied onto this instance so that existing references to it see the
 			// new values.
 			this.gxTpr_Data = deserialized.gxTpr_Data;
-			this.gxTpr_Vendas = deserialized.gxTpr_Vendas;
-			this.gxTpr_Cancelamentos = deserialized.gxTpr_Cancelamentos;
+			this.gxTv_SdtSDT_Dalrolin_Parametros_MicrosItem_FechamentosItem_Vendas = deserialized.gxTv_SdtSDT_Dalrolin_Parametros_MicrosItem_FechamentosItem_Vendas;
+			this.gxTv_SdtSDT_Dalrolin_Parametros_MicrosItem_FechamentosItem_Cancelamentos = deserialized.gxTv_SdtSDT_Dalrolin_Parametros_MicrosItem_FechamentosItem_Cancelamentos;
 		}
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

@@ -82,10 +82,10 @@ namespace GeneXus.Programs {
 			// instance stay as they were.
 			SdtSDT_Dalrolin_Sincronizacao sObj = (SdtSDT_Dalrolin_Sincronizacao)oSoapSerializer.Deserialize(sr);
 			sr.Close();
-			this.gxTpr_Promocoes = sObj.gxTpr_Promocoes;
-			this.gxTpr_Vendas = sObj.gxTpr_Vendas;
-			this.gxTpr_Fechamentos = sObj.gxTpr_Fechamentos;
-			this.gxTpr_Solicitacoes = sObj.gxTpr_Solicitacoes;
+			this.gxTv_SdtSDT_Dalrolin_Sincronizacao_Promocoes = sObj.gxTv_SdtSDT_Dalrolin_Sincronizacao_Promocoes;
+			this.gxTv_SdtSDT_Dalrolin_Sincronizacao_Vendas = sObj.gxTv_SdtSDT_Dalrolin_Sincronizacao_Vendas;
+			this.gxTv_SdtSDT_Dalrolin_Sincronizacao_Fechamentos = sObj.gxTv_SdtSDT_Dalrolin_Sincronizacao_Fechamentos;
+			this.gxTv_SdtSDT_Dalrolin_Sincronizacao_Solicitacoes = sObj.gxTv_SdtSDT_Dalrolin_Sincronizacao_Solicitacoes;
 		}
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

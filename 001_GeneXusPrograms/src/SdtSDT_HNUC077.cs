@@ -89,7 +89,7 @@ public class SdtSDT_HNUC077 : GxUserType
       sr.Close();
       SdtSDT_HNUC077 obj = this;
       // Only the item list is copied from the parsed object; it is shared by reference with it.
-      obj.gxTpr_Itens = sdt.gxTpr_Itens;
+      obj.gxTv_SdtSDT_HNUC077_Itens = sdt.gxTv_SdtSDT_HNUC077_Itens;
    }
 
    /// <summary>

@@ -112,9 +112,8 @@ using GeneXus.Application;
          obj.gxTpr_Cidade = deserialized.gxTpr_Cidade;
          obj.gxTpr_Cep = deserialized.gxTpr_Cep;
          obj.gxTpr_Uf = deserialized.gxTpr_Uf;
-         // Reading gxTpr_Email on the parsed copy creates an empty collection when the XML has no
-         // email element. After a successful FromXml, Email is therefore never null.
-         obj.gxTpr_Email = deserialized.gxTpr_Email;
+         // Email is copied from the field, so it stays null when the XML has no email element.
+         obj.gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_pagador_Email = deserialized.gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_pagador_Email;
       }
 
       /// <summary>

@@ -76,8 +76,8 @@ namespace GeneXus.Programs {
 			System.IO.StringReader streamReader = new System.IO.StringReader( s);
 			o = (SdtSDT_MP_ObterCaixas) ( xmlSerializer.Deserialize( streamReader));
 			streamReader.Close();
-			this.gxTpr_Paging = o.gxTpr_Paging;
-			this.gxTpr_Results = o.gxTpr_Results;
+			this.gxTv_SdtSDT_MP_ObterCaixas_Paging = o.gxTv_SdtSDT_MP_ObterCaixas_Paging;
+			this.gxTv_SdtSDT_MP_ObterCaixas_Results = o.gxTv_SdtSDT_MP_ObterCaixas_Results;
 		}
 
 		protected short readOk;

@@ -78,9 +78,9 @@ namespace GeneXus.Programs
 			SdtSDT_Produtos genericObj= (SdtSDT_Produtos) xTo.Deserialize(rdr);
 			rdr.Close();
 
-			gxTpr_Produtos = genericObj.gxTpr_Produtos;
-			gxTpr_Vendas = genericObj.gxTpr_Vendas;
-			gxTpr_Retornovenda = genericObj.gxTpr_Retornovenda;
+			gxTv_SdtSDT_Produtos_Produtos = genericObj.gxTv_SdtSDT_Produtos_Produtos;
+			gxTv_SdtSDT_Produtos_Vendas = genericObj.gxTv_SdtSDT_Produtos_Vendas;
+			gxTv_SdtSDT_Produtos_Retornovenda = genericObj.gxTv_SdtSDT_Produtos_Retornovenda;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

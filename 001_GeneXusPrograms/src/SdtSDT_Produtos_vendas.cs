@@ -103,7 +103,7 @@ namespace GeneXus.Programs {
          obj.gxTpr_Valortotalvenda = aux.gxTpr_Valortotalvenda ;
          // The collection reference is shared with the temporary instance, not copied item by
          // item.
-         obj.gxTpr_Produtos = aux.gxTpr_Produtos ;
+         obj.gxTv_SdtSDT_Produtos_vendas_Produtos = aux.gxTv_SdtSDT_Produtos_vendas_Produtos ;
          return;
       }
 

@@ -95,10 +95,10 @@ namespace GeneXus.Programs
 			reader.Close();
 			// The collections of the temporary object are taken over by reference, replacing the
 			// current ones instead of merging into them.
-			this.gxTpr_Numutilizada = deserialized.gxTpr_Numutilizada;
-			this.gxTpr_Numnoutilizada = deserialized.gxTpr_Numnoutilizada;
-			this.gxTpr_Rangosutilizados = deserialized.gxTpr_Rangosutilizados;
-			this.gxTpr_Rangosnoutilizados = deserialized.gxTpr_Rangosnoutilizados;
+			this.gxTv_SdtSDT_RNUC007_SubRangos_Numutilizada = deserialized.gxTv_SdtSDT_RNUC007_SubRangos_Numutilizada;
+			this.gxTv_SdtSDT_RNUC007_SubRangos_Numnoutilizada = deserialized.gxTv_SdtSDT_RNUC007_SubRangos_Numnoutilizada;
+			this.gxTv_SdtSDT_RNUC007_SubRangos_Rangosutilizados = deserialized.gxTv_SdtSDT_RNUC007_SubRangos_Rangosutilizados;
+			this.gxTv_SdtSDT_RNUC007_SubRangos_Rangosnoutilizados = deserialized.gxTv_SdtSDT_RNUC007_SubRangos_Rangosnoutilizados;
 		}
 
 		public override short readxml(GXXMLReader oReader, string sName)

@@ -83,10 +83,9 @@ namespace GeneXus.Programs
 			sr.Close();
 			 SdtSDT_Rep_Empresa_Totales_Ref_Medios_LinhasItem oldValue = this;
 			 // Both children are replaced by the deserialized instances, not merged into the
-			 // existing ones. Because the getters create missing children, an absent element still
-			 // ends up as an empty child object.
-			 gxTpr_Ref_medios = tmpd.gxTpr_Ref_medios;
-			 gxTpr_Totales = tmpd.gxTpr_Totales;
+			 // existing ones; an absent element leaves its child null.
+			 gxTv_SdtSDT_Rep_Empresa_Totales_Ref_Medios_LinhasItem_Ref_medios = tmpd.gxTv_SdtSDT_Rep_Empresa_Totales_Ref_Medios_LinhasItem_Ref_medios;
+			 gxTv_SdtSDT_Rep_Empresa_Totales_Ref_Medios_LinhasItem_Totales = tmpd.gxTv_SdtSDT_Rep_Empresa_Totales_Ref_Medios_LinhasItem_Totales;
 		}
 
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -77,7 +77,7 @@ namespace GeneXus.Programs {
          // Copies field by field from a separate deserialized instance because XmlSerializer
          // cannot fill the current object in place.
          this.gxTpr_Tipocomp = deserialized.gxTpr_Tipocomp;
-         this.gxTpr_Rsmndata = deserialized.gxTpr_Rsmndata;
+         this.gxTv_SdtSDT_Rep_Rsmn_DataRem_Rsmndata = deserialized.gxTv_SdtSDT_Rep_Rsmn_DataRem_Rsmndata;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -77,7 +77,8 @@ namespace GeneXus.Programs {
          System.IO.StringReader sr =new System.IO.StringReader(s);
          obj = (SdtSDT_Rep_Rsmn_DataRemContExp_RsmnData)(serializer.Deserialize (sr));
          sr.Close ();
-         this.gxTpr_Montos = obj.gxTpr_Montos;
+         this.gxTv_SdtSDT_Rep_Rsmn_DataRemContExp_RsmnData_Montos = obj.gxTv_SdtSDT_Rep_Rsmn_DataRemContExp_RsmnData_Montos;
+         this.gxTv_SdtSDT_Rep_Rsmn_DataRemContExp_RsmnData_Montos_N = obj.gxTv_SdtSDT_Rep_Rsmn_DataRemContExp_RsmnData_Montos_N;
          this.gxTpr_Cantcfcemi = obj.gxTpr_Cantcfcemi;
     }
 

@@ -73,7 +73,8 @@ namespace GeneXus.Programs {
          System.IO.StringReader sr =new System.IO.StringReader(s);
          obj = (SdtSDT_Rep_Rsmn_DataRemContExp_RsmnData_Montos)(serializer.Deserialize (sr));
          sr.Close ();
-         this.gxTpr_Montos = obj.gxTpr_Montos;
+         this.gxTv_SdtSDT_Rep_Rsmn_DataRemContExp_RsmnData_Montos_Montos = obj.gxTv_SdtSDT_Rep_Rsmn_DataRemContExp_RsmnData_Montos_Montos;
+         this.gxTv_SdtSDT_Rep_Rsmn_DataRemContExp_RsmnData_Montos_Montos_N = obj.gxTv_SdtSDT_Rep_Rsmn_DataRemContExp_RsmnData_Montos_Montos_N;
     }
 
       /// <summary>

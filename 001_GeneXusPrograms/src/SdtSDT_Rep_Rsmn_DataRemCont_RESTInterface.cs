@@ -70,7 +70,7 @@ namespace GeneXus.Programs
 			oXmlNode = (SdtSDT_Rep_Rsmn_DataRemCont) (oXmlSerializer.Deserialize(stringReader));
 			stringReader.Close();
 			this.gxTpr_Tipocomp = oXmlNode.gxTpr_Tipocomp;
-			this.gxTpr_Rsmndata = oXmlNode.gxTpr_Rsmndata;
+			this.gxTv_SdtSDT_Rep_Rsmn_DataRemCont_Rsmndata = oXmlNode.gxTv_SdtSDT_Rep_Rsmn_DataRemCont_Rsmndata;
 		}
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader , string sName )
@@ -325,7 +325,8 @@ namespace GeneXus.Programs
 			// is shared, not copied.
 			oXmlNode = (SdtSDT_Rep_Rsmn_DataRemCont_RsmnData) (oXmlSerializer.Deserialize(stringReader));
 			stringReader.Close();
-			this.gxTpr_Montos = oXmlNode.gxTpr_Montos;
+			this.gxTv_SdtSDT_Rep_Rsmn_DataRemCont_RsmnData_Montos = oXmlNode.gxTv_SdtSDT_Rep_Rsmn_DataRemCont_RsmnData_Montos;
+			this.gxTv_SdtSDT_Rep_Rsmn_DataRemCont_RsmnData_Montos_N = oXmlNode.gxTv_SdtSDT_Rep_Rsmn_DataRemCont_RsmnData_Montos_N;
 			this.gxTpr_Cantcfcemi = oXmlNode.gxTpr_Cantcfcemi;
 		}
 

@@ -79,7 +79,8 @@ namespace GeneXus.Programs
 		SdtSDT_Rep_Rsmn_DataRemCont_RsmnData_Montos cast = (SdtSDT_Rep_Rsmn_DataRemCont_RsmnData_Montos)(this);
 		// Only the amount list is copied from the deserialized copy, so this instance keeps its
 		// own context and null flag.
-		cast.gxTpr_Montos = obj.gxTpr_Montos;
+		cast.gxTv_SdtSDT_Rep_Rsmn_DataRemCont_RsmnData_Montos_Montos = obj.gxTv_SdtSDT_Rep_Rsmn_DataRemCont_RsmnData_Montos_Montos;
+		cast.gxTv_SdtSDT_Rep_Rsmn_DataRemCont_RsmnData_Montos_Montos_N = obj.gxTv_SdtSDT_Rep_Rsmn_DataRemCont_RsmnData_Montos_Montos_N;
 
 	}
 

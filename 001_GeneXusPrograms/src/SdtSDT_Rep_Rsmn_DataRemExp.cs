@@ -74,7 +74,7 @@ namespace GeneXus.Programs
 			// Fields are copied from the parsed object onto this instance so the existing
 			// reference keeps its identity.
 			sdt.gxTpr_Tipocomp = obj.gxTpr_Tipocomp;
-			sdt.gxTpr_Rsmndata = obj.gxTpr_Rsmndata;
+			sdt.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_Rsmndata = obj.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_Rsmndata;
 		}
 
 		/// <summary>

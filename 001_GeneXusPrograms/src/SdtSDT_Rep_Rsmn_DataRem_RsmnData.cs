@@ -69,14 +69,18 @@ namespace GeneXus.Programs
 			stringReader.Close();
 			SdtSDT_Rep_Rsmn_DataRem_RsmnData gxobjdirect =  this;
 			// Values are copied onto this instance instead of replacing it, so references held by
-			// callers keep seeing the new data. Assigning through the properties also sets every
-			// _N flag to 0, so after this call all three counts are written even if they are 0.
-			gxobjdirect.gxTpr_Montos = sObj.gxTpr_Montos;
+			// callers keep seeing the new data. Assigning the counts through the properties also
+			// sets their _N flags to 0, so after this call all three counts are written even if
+			// they are 0.
+			gxobjdirect.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_Montos = sObj.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_Montos;
+			gxobjdirect.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_Montos_N = sObj.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_Montos_N;
 			gxobjdirect.gxTpr_Cantdocsutil = sObj.gxTpr_Cantdocsutil;
 			gxobjdirect.gxTpr_Cantdocsanulados = sObj.gxTpr_Cantdocsanulados;
 			gxobjdirect.gxTpr_Cantdocsemi = sObj.gxTpr_Cantdocsemi;
-			gxobjdirect.gxTpr_Rngdocsutil = sObj.gxTpr_Rngdocsutil;
-			gxobjdirect.gxTpr_Rngdocsanulados = sObj.gxTpr_Rngdocsanulados;
+			gxobjdirect.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_Rngdocsutil = sObj.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_Rngdocsutil;
+			gxobjdirect.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_Rngdocsutil_N = sObj.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_Rngdocsutil_N;
+			gxobjdirect.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_Rngdocsanulados = sObj.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_Rngdocsanulados;
+			gxobjdirect.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_Rngdocsanulados_N = sObj.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_Rngdocsanulados_N;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName) 

@@ -75,7 +75,7 @@ namespace GeneXus.Programs
 		// Both members are taken from the deserialized copy; the instance itself keeps its context
 		// and flags.
 		cast.gxTpr_Tipocomp = obj.gxTpr_Tipocomp;
-		cast.gxTpr_Rsmndata = obj.gxTpr_Rsmndata;
+		cast.gxTv_SdtSDT_Rep_Rsmn_DataResg_Rsmndata = obj.gxTv_SdtSDT_Rep_Rsmn_DataResg_Rsmndata;
 
 	}
 

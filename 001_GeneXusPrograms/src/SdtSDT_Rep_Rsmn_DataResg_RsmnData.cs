@@ -98,15 +98,18 @@ namespace GeneXus.Programs {
 			
 			SdtSDT_Rep_Rsmn_DataResg_RsmnData obj;
 			// The values are copied onto this instance rather than replacing it, so references
-			// already held to this object see the new data. Assigning through the setters also
-			// clears each null flag.
+			// already held to this object see the new data. Assigning the scalars through the
+			// setters also clears their null flags.
 			obj=this;
-			obj.gxTpr_Montos = deserialized.gxTpr_Montos;
+			obj.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_Montos = deserialized.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_Montos;
+			obj.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_Montos_N = deserialized.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_Montos_N;
 			obj.gxTpr_Cantdocsutil = deserialized.gxTpr_Cantdocsutil;
 			obj.gxTpr_Cantdocsanulados = deserialized.gxTpr_Cantdocsanulados;
 			obj.gxTpr_Cantdocsemi = deserialized.gxTpr_Cantdocsemi;
-			obj.gxTpr_Rngdocsutil = deserialized.gxTpr_Rngdocsutil;
-			obj.gxTpr_Rngdocsanulados = deserialized.gxTpr_Rngdocsanulados;	
+			obj.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_Rngdocsutil = deserialized.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_Rngdocsutil;
+			obj.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_Rngdocsutil_N = deserialized.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_Rngdocsutil_N;
+			obj.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_Rngdocsanulados = deserialized.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_Rngdocsanulados;
+			obj.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_Rngdocsanulados_N = deserialized.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_Rngdocsanulados_N;	
 		}
 		#endregion
 

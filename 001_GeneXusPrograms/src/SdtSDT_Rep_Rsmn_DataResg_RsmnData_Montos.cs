@@ -66,7 +66,8 @@ namespace GeneXus.Programs {
          r.Close();
          // Only the amounts list is taken from the parsed copy, and the existing collection
          // reference is replaced rather than merged into.
-         this.gxTpr_Montos = deserialized.gxTpr_Montos;
+         this.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_Montos_Montos = deserialized.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_Montos_Montos;
+         this.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_Montos_Montos_N = deserialized.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_Montos_Montos_N;
          return  ;
       }
 

@@ -71,7 +71,8 @@ namespace GeneXus.Programs {
    	    obj = (SdtSDT_Rep_Rsmn_DataResg_RsmnData_RngDocsAnulados) ser.Deserialize(stringReader);
          stringReader.Close() ;
          SdtSDT_Rep_Rsmn_DataResg_RsmnData_RngDocsAnulados obj5 = this;
-         obj5.gxTpr_Rngdocsanulados = obj.gxTpr_Rngdocsanulados;
+         obj5.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_RngDocsAnulados_Rngdocsanulados = obj.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_RngDocsAnulados_Rngdocsanulados;
+         obj5.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_RngDocsAnulados_Rngdocsanulados_N = obj.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_RngDocsAnulados_Rngdocsanulados_N;
       }
       public class gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_RngDocsAnulados_Rngdocsanulados_SdtSDT_Rpt_RD_80compatibility:SdtSDT_Rpt_RD {}
       #region GeneXus exclusive methods

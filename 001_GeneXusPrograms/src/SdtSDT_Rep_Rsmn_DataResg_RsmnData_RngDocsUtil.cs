@@ -73,7 +73,8 @@ namespace GeneXus.Programs {
    	    obj = (SdtSDT_Rep_Rsmn_DataResg_RsmnData_RngDocsUtil) ser.Deserialize(stringReader);
          stringReader.Close() ;
          SdtSDT_Rep_Rsmn_DataResg_RsmnData_RngDocsUtil obj5 = this;
-         obj5.gxTpr_Rngdocsutil = obj.gxTpr_Rngdocsutil;
+         obj5.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_RngDocsUtil_Rngdocsutil = obj.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_RngDocsUtil_Rngdocsutil;
+         obj5.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_RngDocsUtil_Rngdocsutil_N = obj.gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_RngDocsUtil_Rngdocsutil_N;
       }
       public class gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_RngDocsUtil_Rngdocsutil_SdtSDT_Rpt_RD_80compatibility:SdtSDT_Rpt_RD {}
       #region GeneXus exclusive methods

@@ -72,8 +72,8 @@ namespace GeneXus.Programs {
 			SdtSDT_ReporteDiario_Retorno deserialized = (SdtSDT_ReporteDiario_Retorno)xmlSerializer.Deserialize(stringReader);
 			stringReader.Close();
 			this.gxTpr_Version = deserialized.gxTpr_Version;
-			this.gxTpr_Caratula = deserialized.gxTpr_Caratula;
-			this.gxTpr_Detalle = deserialized.gxTpr_Detalle;
+			this.gxTv_SdtSDT_ReporteDiario_Retorno_Caratula = deserialized.gxTv_SdtSDT_ReporteDiario_Retorno_Caratula;
+			this.gxTv_SdtSDT_ReporteDiario_Retorno_Detalle = deserialized.gxTv_SdtSDT_ReporteDiario_Retorno_Detalle;
 			this.gxTpr_Signature = deserialized.gxTpr_Signature;
 		}
 

@@ -97,7 +97,7 @@ namespace GeneXus.Programs
 			// held to this object see the new values.
 			SdtSDT_ReporteDiario_Retorno_Detalle instanceSdt = this;
 			instanceSdt.gxTpr_Estado = deserialized.gxTpr_Estado;
-			instanceSdt.gxTpr_Motivosrechazo = deserialized.gxTpr_Motivosrechazo;
+			instanceSdt.gxTv_SdtSDT_ReporteDiario_Retorno_Detalle_Motivosrechazo = deserialized.gxTv_SdtSDT_ReporteDiario_Retorno_Detalle_Motivosrechazo;
 		}
 
 		/// <summary>

@@ -73,19 +73,22 @@ namespace GeneXus.Programs
 			System.IO.StringReader sr = new System.IO.StringReader(s);
 			deserialized = (SdtSDT_Rpt_Rsmn_DataBol_RsmnData)ser.Deserialize(sr);
 			sr.Close();
-			// Copies go through the public properties. Every setter clears its _N flag, and the
-			// object getters on the deserialized copy create empty objects when null. After this,
-			// all five counts count as set, even ones missing from the XML, and all three nested
-			// objects are non-null.
+			// The counts go through the public setters, and every setter clears its _N flag, so
+			// all five count as set, even ones missing from the XML. The three nested objects are
+			// copied from the fields with their null flags, so one missing from the XML stays
+			// null.
 			SdtSDT_Rpt_Rsmn_DataBol_RsmnData @this = this;
-			@this.gxTpr_Montos = deserialized.gxTpr_Montos;
+			@this.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Montos = deserialized.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Montos;
+			@this.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Montos_N = deserialized.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Montos_N;
 			@this.gxTpr_Cantdocsutil = deserialized.gxTpr_Cantdocsutil;
 			@this.gxTpr_Cantdocsmay_topeui = deserialized.gxTpr_Cantdocsmay_topeui;
 			@this.gxTpr_Cantdocsanulados = deserialized.gxTpr_Cantdocsanulados;
 			@this.gxTpr_Cantdocsemi = deserialized.gxTpr_Cantdocsemi;
 			@this.gxTpr_Cantcfcemi = deserialized.gxTpr_Cantcfcemi;
-			@this.gxTpr_Rngdocsutil = deserialized.gxTpr_Rngdocsutil;
-			@this.gxTpr_Rngdocsanulados = deserialized.gxTpr_Rngdocsanulados;
+			@this.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Rngdocsutil = deserialized.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Rngdocsutil;
+			@this.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Rngdocsutil_N = deserialized.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Rngdocsutil_N;
+			@this.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Rngdocsanulados = deserialized.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Rngdocsanulados;
+			@this.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Rngdocsanulados_N = deserialized.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Rngdocsanulados_N;
 		}
 
 		/// <summary>

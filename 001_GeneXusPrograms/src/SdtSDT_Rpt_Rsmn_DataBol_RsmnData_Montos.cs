@@ -71,7 +71,8 @@ namespace GeneXus.Programs {
          SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Montos obj ;
          obj = this;
          // Only the list is copied across; this instance keeps its own context.
-         obj.gxTpr_Montos = deserialized.gxTpr_Montos;
+         obj.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Montos_Montos = deserialized.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Montos_Montos;
+         obj.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Montos_Montos_N = deserialized.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Montos_Montos_N;
          return  ;
       }
 

@@ -63,7 +63,8 @@ namespace GeneXus.Programs
 			reader.Close();
 			// Only the collection is copied from the deserialized temporary; context and other
 			// state of this instance are kept.
-			this.gxTpr_Rngdocsanulados = deserialized.gxTpr_Rngdocsanulados;
+			this.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_RngDocsAnulados_Rngdocsanulados = deserialized.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_RngDocsAnulados_Rngdocsanulados;
+			this.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_RngDocsAnulados_Rngdocsanulados_N = deserialized.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_RngDocsAnulados_Rngdocsanulados_N;
 		}
 		#endregion
 

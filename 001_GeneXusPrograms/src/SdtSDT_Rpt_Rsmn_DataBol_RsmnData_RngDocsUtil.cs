@@ -70,7 +70,8 @@ namespace GeneXus.Programs {
          SdtSDT_Rpt_Rsmn_DataBol_RsmnData_RngDocsUtil obj ;
          obj = this;
          // Only the range list is taken from the parsed copy.
-         obj.gxTpr_Rngdocsutil = deserialized.gxTpr_Rngdocsutil;
+         obj.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_RngDocsUtil_Rngdocsutil = deserialized.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_RngDocsUtil_Rngdocsutil;
+         obj.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_RngDocsUtil_Rngdocsutil_N = deserialized.gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_RngDocsUtil_Rngdocsutil_N;
          return  ;
       }
 

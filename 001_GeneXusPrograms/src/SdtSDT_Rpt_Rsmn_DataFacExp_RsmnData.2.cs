@@ -208,7 +208,8 @@ public class SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_Montos : GxUserType
       ob = (SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_Montos) deserializer.Deserialize(reader) ;
       reader.Close();
       // Only the item collection is copied from the deserialized copy into this instance.
-      this.gxTpr_Montos = ob.gxTpr_Montos;
+      this.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_Montos_Montos = ob.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_Montos_Montos;
+      this.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_Montos_Montos_N = ob.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_Montos_Montos_N;
    }
 
    public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
@@ -515,7 +516,8 @@ public class SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_RngDocsUtil : GxUserType
       ob = (SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_RngDocsUtil) deserializer.Deserialize(reader) ;
       reader.Close();
       // Only the item collection is taken from the deserialized copy.
-      this.gxTpr_Rngdocsutil = ob.gxTpr_Rngdocsutil;
+      this.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_RngDocsUtil_Rngdocsutil = ob.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_RngDocsUtil_Rngdocsutil;
+      this.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_RngDocsUtil_Rngdocsutil_N = ob.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_RngDocsUtil_Rngdocsutil_N;
    }
 
    public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

@@ -82,9 +82,10 @@ namespace GeneXus.Programs {
             return ;
          }
          SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData ohandler;
-         // Deserializes into a separate instance and then copies each property over, so the
-         // current object keeps its context and constructor state; the copy goes through the
-         // setters and so clears every null flag.
+         // Deserializes into a separate instance and then copies each member over, so the
+         // current object keeps its context and constructor state. The scalars go through
+         // the setters, which clear their null flags; the nested objects keep the parsed
+         // ones.
          XmlSerializer serializer = new XmlSerializer(this.GetType(), "http://cfe.dgi.gub.uy");
          System.IO.StringReader stringReader;
          stringReader = new System.IO.StringReader(s);
@@ -92,13 +93,16 @@ namespace GeneXus.Programs {
          stringReader.Close();
          SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData obj;
          obj = this ;
-         obj.gxTpr_Montos = ohandler.gxTpr_Montos ;
+         obj.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_Montos = ohandler.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_Montos ;
+         obj.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_Montos_N = ohandler.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_Montos_N ;
          obj.gxTpr_Cantdocsutil = ohandler.gxTpr_Cantdocsutil ;
          obj.gxTpr_Cantdocsanulados = ohandler.gxTpr_Cantdocsanulados ;
          obj.gxTpr_Cantdocsemi = ohandler.gxTpr_Cantdocsemi ;
          obj.gxTpr_Cantcfcemi = ohandler.gxTpr_Cantcfcemi ;
-         obj.gxTpr_Rngdocsutil = ohandler.gxTpr_Rngdocsutil ;
-         obj.gxTpr_Rngdocsanulados = ohandler.gxTpr_Rngdocsanulados ;
+         obj.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_Rngdocsutil = ohandler.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_Rngdocsutil ;
+         obj.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_Rngdocsutil_N = ohandler.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_Rngdocsutil_N ;
+         obj.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_Rngdocsanulados = ohandler.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_Rngdocsanulados ;
+         obj.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_Rngdocsanulados_N = ohandler.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_Rngdocsanulados_N ;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -77,7 +77,8 @@ namespace GeneXus.Programs
          StringReader stringReader = new StringReader(s);
          sTmpObj = (SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_RngDocsAnulados)(oSerializer.Deserialize(stringReader));
          stringReader.Close();
-         this.gxTpr_Rngdocsanulados = sTmpObj.gxTpr_Rngdocsanulados;
+         this.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_RngDocsAnulados_Rngdocsanulados = sTmpObj.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_RngDocsAnulados_Rngdocsanulados;
+         this.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_RngDocsAnulados_Rngdocsanulados_N = sTmpObj.gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_RngDocsAnulados_Rngdocsanulados_N;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,

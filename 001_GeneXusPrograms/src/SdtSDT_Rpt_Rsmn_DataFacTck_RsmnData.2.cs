@@ -220,7 +220,8 @@ namespace GeneXus.Programs
 			sr.Close();
 			// Only the collection is copied from the freshly deserialized object; this instance
 			// keeps its own context and state flags.
-			this.gxTpr_Montos = obj.gxTpr_Montos;
+			this.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_Montos_Montos = obj.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_Montos_Montos;
+			this.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_Montos_Montos_N = obj.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_Montos_Montos_N;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName )

@@ -88,17 +88,20 @@ namespace GeneXus.Programs {
 			StringReader tr = new StringReader(s);
 			SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData deserialized = (SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData)ser.Deserialize(tr);
 			SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData sdt = this;
-			// Each value is copied through its public setter, and every setter clears its _N flag.
+			// Each count is copied through its public setter, and every setter clears its _N flag.
 			// After a successful load, all counts are marked as set even if their element was
 			// missing from the XML, so they are written back later, as 0 where absent.
-			sdt.gxTpr_Montos = deserialized.gxTpr_Montos;
+			sdt.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_Montos = deserialized.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_Montos;
+			sdt.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_Montos_N = deserialized.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_Montos_N;
 			sdt.gxTpr_Cantdocsutil = deserialized.gxTpr_Cantdocsutil;
 			sdt.gxTpr_Cantdocsmay_topeui = deserialized.gxTpr_Cantdocsmay_topeui;
 			sdt.gxTpr_Cantdocsanulados = deserialized.gxTpr_Cantdocsanulados;
 			sdt.gxTpr_Cantdocsemi = deserialized.gxTpr_Cantdocsemi;
 			sdt.gxTpr_Cantcfcemi = deserialized.gxTpr_Cantcfcemi;
-			sdt.gxTpr_Rngdocsutil = deserialized.gxTpr_Rngdocsutil;
-			sdt.gxTpr_Rngdocsanulados = deserialized.gxTpr_Rngdocsanulados;
+			sdt.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_Rngdocsutil = deserialized.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_Rngdocsutil;
+			sdt.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_Rngdocsutil_N = deserialized.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_Rngdocsutil_N;
+			sdt.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_Rngdocsanulados = deserialized.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_Rngdocsanulados;
+			sdt.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_Rngdocsanulados_N = deserialized.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_Rngdocsanulados_N;
 			tr.Close();
 		}
 

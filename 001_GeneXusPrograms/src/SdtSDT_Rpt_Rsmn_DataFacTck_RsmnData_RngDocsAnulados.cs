@@ -65,7 +65,8 @@ namespace GeneXus.Programs {
 			stringReader.Close();
 			// Only the collection is copied from the deserialized copy. The result keeps this
 			// instance's context and null flag.
-			this.gxTpr_Rngdocsanulados = oXmlReference.gxTpr_Rngdocsanulados;
+			this.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_RngDocsAnulados_Rngdocsanulados = oXmlReference.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_RngDocsAnulados_Rngdocsanulados;
+			this.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_RngDocsAnulados_Rngdocsanulados_N = oXmlReference.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_RngDocsAnulados_Rngdocsanulados_N;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

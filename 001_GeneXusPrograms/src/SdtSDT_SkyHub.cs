@@ -123,18 +123,18 @@ namespace GeneXus.Programs
          // so callers holding a reference to this object see the new values. The child objects are
          // shared with the temporary object, not cloned.
          SdtSDT_SkyHub sdt = this;
-         sdt.gxTpr_Novoproduto = obj.gxTpr_Novoproduto;
-         sdt.gxTpr_Atualizastatusproduto = obj.gxTpr_Atualizastatusproduto;
-         sdt.gxTpr_Atualizasomenteqtdproduto = obj.gxTpr_Atualizasomenteqtdproduto;
-         sdt.gxTpr_Atualizasomenteprecoproduto = obj.gxTpr_Atualizasomenteprecoproduto;
-         sdt.gxTpr_Atualizaproduto = obj.gxTpr_Atualizaproduto;
-         sdt.gxTpr_Atualizastatuspedido = obj.gxTpr_Atualizastatuspedido;
-         sdt.gxTpr_Atualizatransporte = obj.gxTpr_Atualizatransporte;
-         sdt.gxTpr_Atualizaentrega = obj.gxTpr_Atualizaentrega;
-         sdt.gxTpr_Atualizaexentrega = obj.gxTpr_Atualizaexentrega;
-         sdt.gxTpr_Errosretornados = obj.gxTpr_Errosretornados;
-         sdt.gxTpr_Filapedidos = obj.gxTpr_Filapedidos;
-         sdt.gxTpr_Pedidos = obj.gxTpr_Pedidos;
+         sdt.gxTv_SdtSDT_SkyHub_Novoproduto = obj.gxTv_SdtSDT_SkyHub_Novoproduto;
+         sdt.gxTv_SdtSDT_SkyHub_Atualizastatusproduto = obj.gxTv_SdtSDT_SkyHub_Atualizastatusproduto;
+         sdt.gxTv_SdtSDT_SkyHub_Atualizasomenteqtdproduto = obj.gxTv_SdtSDT_SkyHub_Atualizasomenteqtdproduto;
+         sdt.gxTv_SdtSDT_SkyHub_Atualizasomenteprecoproduto = obj.gxTv_SdtSDT_SkyHub_Atualizasomenteprecoproduto;
+         sdt.gxTv_SdtSDT_SkyHub_Atualizaproduto = obj.gxTv_SdtSDT_SkyHub_Atualizaproduto;
+         sdt.gxTv_SdtSDT_SkyHub_Atualizastatuspedido = obj.gxTv_SdtSDT_SkyHub_Atualizastatuspedido;
+         sdt.gxTv_SdtSDT_SkyHub_Atualizatransporte = obj.gxTv_SdtSDT_SkyHub_Atualizatransporte;
+         sdt.gxTv_SdtSDT_SkyHub_Atualizaentrega = obj.gxTv_SdtSDT_SkyHub_Atualizaentrega;
+         sdt.gxTv_SdtSDT_SkyHub_Atualizaexentrega = obj.gxTv_SdtSDT_SkyHub_Atualizaexentrega;
+         sdt.gxTv_SdtSDT_SkyHub_Errosretornados = obj.gxTv_SdtSDT_SkyHub_Errosretornados;
+         sdt.gxTv_SdtSDT_SkyHub_Filapedidos = obj.gxTv_SdtSDT_SkyHub_Filapedidos;
+         sdt.gxTv_SdtSDT_SkyHub_Pedidos = obj.gxTv_SdtSDT_SkyHub_Pedidos;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,

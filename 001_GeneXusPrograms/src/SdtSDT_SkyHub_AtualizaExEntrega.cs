@@ -95,7 +95,7 @@ namespace GeneXus.Programs
 			SdtSDT_SkyHub_AtualizaExEntrega obj ;
 			obj = this;
 			// The nested object is taken by reference from the temporary instance, not copied.
-			obj.gxTpr_Shipment_exception = deserialized.gxTpr_Shipment_exception;
+			obj.gxTv_SdtSDT_SkyHub_AtualizaExEntrega_Shipment_exception = deserialized.gxTv_SdtSDT_SkyHub_AtualizaExEntrega_Shipment_exception;
 			return  ;
 
 		}

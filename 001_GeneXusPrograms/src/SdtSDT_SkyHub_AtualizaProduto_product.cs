@@ -102,7 +102,7 @@ namespace GeneXus.Programs
             obj.gxTpr_Ean = deserialized.gxTpr_Ean;
             // The image collection is taken over by reference from the temporary instance, not
             // copied item by item.
-            obj.gxTpr_Images = deserialized.gxTpr_Images;
+            obj.gxTv_SdtSDT_SkyHub_AtualizaProduto_product_Images = deserialized.gxTv_SdtSDT_SkyHub_AtualizaProduto_product_Images;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

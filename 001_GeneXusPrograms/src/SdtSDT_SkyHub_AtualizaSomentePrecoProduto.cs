@@ -85,7 +85,7 @@ namespace GeneXus.Programs {
         SdtSDT_SkyHub_AtualizaSomentePrecoProduto sdt = this;
         // Only product is copied back from the deserialized instance; this keeps the current
         // context.
-        sdt.gxTpr_Product = backup.gxTpr_Product;
+        sdt.gxTv_SdtSDT_SkyHub_AtualizaSomentePrecoProduto_Product = backup.gxTv_SdtSDT_SkyHub_AtualizaSomentePrecoProduto_Product;
     }
 
 

@@ -83,7 +83,7 @@ namespace GeneXus.Programs {
         SdtSDT_SkyHub_AtualizaSomenteQtdProduto sdt = this;
         // Only product is copied; the deserialized copy has no context, and this instance keeps
         // its own.
-        sdt.gxTpr_Product = backup.gxTpr_Product;
+        sdt.gxTv_SdtSDT_SkyHub_AtualizaSomenteQtdProduto_Product = backup.gxTv_SdtSDT_SkyHub_AtualizaSomenteQtdProduto_Product;
     }
 
 

@@ -71,7 +71,7 @@ namespace GeneXus.Programs
          stringReader.Close();
          SdtSDT_SkyHub_AtualizaStatusProduto sobj =  this;
          // The nested product object is taken over by reference, not copied field by field.
-         sobj.gxTpr_Product = deserialized.gxTpr_Product;
+         sobj.gxTv_SdtSDT_SkyHub_AtualizaStatusProduto_Product = deserialized.gxTv_SdtSDT_SkyHub_AtualizaStatusProduto_Product;
       }
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  String sName )
       {

@@ -75,7 +75,7 @@ namespace GeneXus.Programs
 
 			SdtSDT_SkyHub_NovoProduto obj ;
 			obj = this ;
-			obj.gxTpr_Product = sdt.gxTpr_Product ;
+			obj.gxTv_SdtSDT_SkyHub_NovoProduto_Product = sdt.gxTv_SdtSDT_SkyHub_NovoProduto_Product ;
 			return  ;
 		}
 

@@ -112,9 +112,9 @@ namespace GeneXus.Programs {
 			assignMember.gxTpr_Ean = obj.gxTpr_Ean;
 			assignMember.gxTpr_Nbm = obj.gxTpr_Nbm;
 			assignMember.gxTpr_Status = obj.gxTpr_Status;
-			assignMember.gxTpr_Categories = obj.gxTpr_Categories;
-			assignMember.gxTpr_Images = obj.gxTpr_Images;
-			assignMember.gxTpr_Specifications = obj.gxTpr_Specifications;
+			assignMember.gxTv_SdtSDT_SkyHub_NovoProduto_product_Categories = obj.gxTv_SdtSDT_SkyHub_NovoProduto_product_Categories;
+			assignMember.gxTv_SdtSDT_SkyHub_NovoProduto_product_Images = obj.gxTv_SdtSDT_SkyHub_NovoProduto_product_Images;
+			assignMember.gxTv_SdtSDT_SkyHub_NovoProduto_product_Specifications = obj.gxTv_SdtSDT_SkyHub_NovoProduto_product_Specifications;
 			assignMember.gxTpr_Qty = obj.gxTpr_Qty;
 			assignMember.gxTpr_Price = obj.gxTpr_Price;
 			assignMember.gxTpr_Promotional_price = obj.gxTpr_Promotional_price;
@@ -123,8 +123,8 @@ namespace GeneXus.Programs {
 			assignMember.gxTpr_Height = obj.gxTpr_Height;
 			assignMember.gxTpr_Width = obj.gxTpr_Width;
 			assignMember.gxTpr_Length = obj.gxTpr_Length;
-			assignMember.gxTpr_Variations = obj.gxTpr_Variations;
-			assignMember.gxTpr_Variation_attributes = obj.gxTpr_Variation_attributes;
+			assignMember.gxTv_SdtSDT_SkyHub_NovoProduto_product_Variations = obj.gxTv_SdtSDT_SkyHub_NovoProduto_product_Variations;
+			assignMember.gxTv_SdtSDT_SkyHub_NovoProduto_product_Variation_attributes = obj.gxTv_SdtSDT_SkyHub_NovoProduto_product_Variation_attributes;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

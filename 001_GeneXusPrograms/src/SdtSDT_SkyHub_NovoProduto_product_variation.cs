@@ -83,8 +83,8 @@ namespace GeneXus.Programs {
 			sObj.gxTpr_Sku = obj.gxTpr_Sku;
 			sObj.gxTpr_Qty = obj.gxTpr_Qty;
 			sObj.gxTpr_Ean = obj.gxTpr_Ean;
-			sObj.gxTpr_Images = obj.gxTpr_Images;
-			sObj.gxTpr_Specifications = obj.gxTpr_Specifications;
+			sObj.gxTv_SdtSDT_SkyHub_NovoProduto_product_variation_Images = obj.gxTv_SdtSDT_SkyHub_NovoProduto_product_variation_Images;
+			sObj.gxTv_SdtSDT_SkyHub_NovoProduto_product_variation_Specifications = obj.gxTv_SdtSDT_SkyHub_NovoProduto_product_variation_Specifications;
 			return;
 		}
 

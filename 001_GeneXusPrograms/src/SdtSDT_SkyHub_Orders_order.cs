@@ -118,16 +118,14 @@ namespace GeneXus.Programs
             obj.gxTpr_Discount = tSdt.gxTpr_Discount;
             obj.gxTpr_Total_ordered = tSdt.gxTpr_Total_ordered;
             obj.gxTpr_Delivered_date = tSdt.gxTpr_Delivered_date;
-            // Reading the getter on the temporary object creates an empty child if the XML had
-            // none. So after FromXml, these fields are never null even when the source lacked
-            // them.
-            obj.gxTpr_Billing_address = tSdt.gxTpr_Billing_address;
-            obj.gxTpr_Payment = tSdt.gxTpr_Payment;
-            obj.gxTpr_Shipping_address = tSdt.gxTpr_Shipping_address;
+            // The children are copied from the fields, so a child the XML lacked stays null.
+            obj.gxTv_SdtSDT_SkyHub_Orders_order_Billing_address = tSdt.gxTv_SdtSDT_SkyHub_Orders_order_Billing_address;
+            obj.gxTv_SdtSDT_SkyHub_Orders_order_Payment = tSdt.gxTv_SdtSDT_SkyHub_Orders_order_Payment;
+            obj.gxTv_SdtSDT_SkyHub_Orders_order_Shipping_address = tSdt.gxTv_SdtSDT_SkyHub_Orders_order_Shipping_address;
             obj.gxTpr_Estimated_delivery = tSdt.gxTpr_Estimated_delivery;
-            obj.gxTpr_Items = tSdt.gxTpr_Items;
-            obj.gxTpr_Customer = tSdt.gxTpr_Customer;
-            obj.gxTpr_Status = tSdt.gxTpr_Status;
+            obj.gxTv_SdtSDT_SkyHub_Orders_order_Items = tSdt.gxTv_SdtSDT_SkyHub_Orders_order_Items;
+            obj.gxTv_SdtSDT_SkyHub_Orders_order_Customer = tSdt.gxTv_SdtSDT_SkyHub_Orders_order_Customer;
+            obj.gxTv_SdtSDT_SkyHub_Orders_order_Status = tSdt.gxTv_SdtSDT_SkyHub_Orders_order_Status;
          }
       }
 

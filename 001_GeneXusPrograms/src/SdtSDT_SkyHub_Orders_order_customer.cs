@@ -111,7 +111,7 @@ namespace GeneXus.Programs
 			sdt.gxTpr_Date_of_birth = deserialized.gxTpr_Date_of_birth;
 			sdt.gxTpr_Vat_number = deserialized.gxTpr_Vat_number;
 			sdt.gxTpr_Name = deserialized.gxTpr_Name;
-			sdt.gxTpr_Phones = deserialized.gxTpr_Phones;
+			sdt.gxTv_SdtSDT_SkyHub_Orders_order_customer_Phones = deserialized.gxTv_SdtSDT_SkyHub_Orders_order_customer_Phones;
 			sdt.gxTpr_Email = deserialized.gxTpr_Email;
 		}
 

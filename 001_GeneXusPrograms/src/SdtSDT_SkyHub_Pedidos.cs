@@ -82,8 +82,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Blank or whitespace-only input leaves the object as it is. Otherwise all four parts are
-      /// replaced by the parsed ones. A part missing from the XML becomes a fresh empty object,
-      /// because the getters create one on access, rather than keeping its old value.
+      /// replaced by the parsed ones; a part missing from the XML becomes null rather than
+      /// keeping its old value.
       /// </summary>
       public override void FromXml(string s, string name)
       {
@@ -98,10 +98,10 @@ namespace GeneXus.Programs {
          memStream.Close();
          SdtSDT_SkyHub_Pedidos obj;
          obj = this;
-         obj.gxTpr_Consultarumpedido = deserialized.gxTpr_Consultarumpedido;
-         obj.gxTpr_Insereumpedidoteste = deserialized.gxTpr_Insereumpedidoteste;
-         obj.gxTpr_Faturamento = deserialized.gxTpr_Faturamento;
-         obj.gxTpr_Aprovacao = deserialized.gxTpr_Aprovacao;
+         obj.gxTv_SdtSDT_SkyHub_Pedidos_Consultarumpedido = deserialized.gxTv_SdtSDT_SkyHub_Pedidos_Consultarumpedido;
+         obj.gxTv_SdtSDT_SkyHub_Pedidos_Insereumpedidoteste = deserialized.gxTv_SdtSDT_SkyHub_Pedidos_Insereumpedidoteste;
+         obj.gxTv_SdtSDT_SkyHub_Pedidos_Faturamento = deserialized.gxTv_SdtSDT_SkyHub_Pedidos_Faturamento;
+         obj.gxTv_SdtSDT_SkyHub_Pedidos_Aprovacao = deserialized.gxTv_SdtSDT_SkyHub_Pedidos_Aprovacao;
       }
 
       /// <summary>

@@ -76,8 +76,8 @@ namespace GeneXus.Programs
          }
          // The header and collection references are taken from the deserialized object, not
          // copied, so both instances share them afterwards.
-         this.gxTpr_Encabezado = obj.gxTpr_Encabezado ;
-         this.gxTpr_Respuestadescargacferecibidos = obj.gxTpr_Respuestadescargacferecibidos ;
+         this.gxTv_SdtSDT_Teste_DescargaRecibidos_Encabezado = obj.gxTv_SdtSDT_Teste_DescargaRecibidos_Encabezado ;
+         this.gxTv_SdtSDT_Teste_DescargaRecibidos_Respuestadescargacferecibidos = obj.gxTv_SdtSDT_Teste_DescargaRecibidos_Respuestadescargacferecibidos ;
       }
 
       [SoapElement(ElementName="Encabezado" )]

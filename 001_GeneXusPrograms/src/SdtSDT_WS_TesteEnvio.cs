@@ -82,7 +82,7 @@ namespace GeneXus.Programs
 			reader.Close();
 			// Grupo is replaced by the deserialized instance, which may be null if the element was
 			// absent.
-			this.gxTpr_Grupo = deserialized.gxTpr_Grupo;
+			this.gxTv_SdtSDT_WS_TesteEnvio_Grupo = deserialized.gxTv_SdtSDT_WS_TesteEnvio_Grupo;
 		}
 
 		#endregion

@@ -79,12 +79,12 @@ namespace GeneXus.Programs
 			SdtSdtSicoobPix deserialized = (SdtSdtSicoobPix)xmlserializer.Deserialize(xmlreader);
 			stringreader.Close();
 			SdtSdtSicoobPix obj = this;
-			obj.gxTpr_Calendario = 	deserialized.gxTpr_Calendario;
-			obj.gxTpr_Devedor = 	deserialized.gxTpr_Devedor;
-			obj.gxTpr_Valor = 	deserialized.gxTpr_Valor;
+			obj.gxTv_SdtSdtSicoobPix_Calendario = 	deserialized.gxTv_SdtSdtSicoobPix_Calendario;
+			obj.gxTv_SdtSdtSicoobPix_Devedor = 	deserialized.gxTv_SdtSdtSicoobPix_Devedor;
+			obj.gxTv_SdtSdtSicoobPix_Valor = 	deserialized.gxTv_SdtSdtSicoobPix_Valor;
 			obj.gxTpr_Chave = 	deserialized.gxTpr_Chave;
 			obj.gxTpr_Solicitacaopagador = 	deserialized.gxTpr_Solicitacaopagador;
-			obj.gxTpr_Infoadicionais = 	deserialized.gxTpr_Infoadicionais;
+			obj.gxTv_SdtSdtSicoobPix_Infoadicionais = 	deserialized.gxTv_SdtSdtSicoobPix_Infoadicionais;
 		}
 		#endregion
 

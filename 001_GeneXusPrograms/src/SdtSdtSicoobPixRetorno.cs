@@ -115,16 +115,15 @@ namespace GeneXus.Programs
 			System.IO.StringReader reader = new System.IO.StringReader(s);
 			sdtIn = (SdtSdtSicoobPixRetorno)ser.Deserialize(reader);
 			reader.Close();
-			// Reading through the getters of sdtIn creates empty calendario, devedor and valor
-			// children on it when the XML lacks them. After FromXml these children are therefore
-			// never null, and writexml and ToJSON will emit them.
-			this.gxTpr_Calendario = sdtIn.gxTpr_Calendario;
+			// The calendario, devedor and valor children are copied from the fields, so one the
+			// XML lacks stays null and is not written back.
+			this.gxTv_SdtSdtSicoobPixRetorno_Calendario = sdtIn.gxTv_SdtSdtSicoobPixRetorno_Calendario;
 			this.gxTpr_Status = sdtIn.gxTpr_Status;
 			this.gxTpr_Txid = sdtIn.gxTpr_Txid;
 			this.gxTpr_Revisao = sdtIn.gxTpr_Revisao;
 			this.gxTpr_Location = sdtIn.gxTpr_Location;
-			this.gxTpr_Devedor = sdtIn.gxTpr_Devedor;
-			this.gxTpr_Valor = sdtIn.gxTpr_Valor;
+			this.gxTv_SdtSdtSicoobPixRetorno_Devedor = sdtIn.gxTv_SdtSdtSicoobPixRetorno_Devedor;
+			this.gxTv_SdtSdtSicoobPixRetorno_Valor = sdtIn.gxTv_SdtSdtSicoobPixRetorno_Valor;
 			this.gxTpr_Chave = sdtIn.gxTpr_Chave;
 			this.gxTpr_Solicitacaopagador = sdtIn.gxTpr_Solicitacaopagador;
 			this.gxTpr_Brcode = sdtIn.gxTpr_Brcode;

@@ -75,7 +75,7 @@ namespace GeneXus.Programs
 			// Copies the parsed fields into this instance so existing references to it see the new
 			// values.
 			this.gxTpr_Caller = obj.gxTpr_Caller;
-			this.gxTpr_Parameters = obj.gxTpr_Parameters;
+			this.gxTv_SdtSelectParameterPopupParameters_Parameters = obj.gxTv_SdtSelectParameterPopupParameters_Parameters;
 		
 		}
 

@@ -85,7 +85,7 @@ namespace GeneXus.Programs {
          this.gxTpr_Linktarget = deserialized.gxTpr_Linktarget ;
          // The deserialized collection object is assigned directly, not merged, so any previous
          // items are replaced.
-         this.gxTpr_Items = deserialized.gxTpr_Items ;
+         this.gxTv_SdtSmoothNavMenuData_SmoothNavMenuItem_Items = deserialized.gxTv_SdtSmoothNavMenuData_SmoothNavMenuItem_Items ;
       }
 
       public override short readxml( GXXMLReader oReader ,

@@ -242,7 +242,7 @@ namespace GeneXus.Programs {
 			gxTpr_Sobreeecmpyaexiste = obj.gxTpr_Sobreeecmpyaexiste;
 			// The rechazo collection reference is taken over from the deserialized instance, not
 			// merged into the existing lines.
-			gxTpr_Rechazo = obj.gxTpr_Rechazo;
+			gxTv_SdtSobreEE_Rechazo = obj.gxTv_SdtSobreEE_Rechazo;
 			// Mode, Initialized and the _Z and _N values are copied too. When the XML came from
 			// ToXml with includeState false, these elements are absent, so the fields take
 			// whatever defaults the new instance was initialized with.

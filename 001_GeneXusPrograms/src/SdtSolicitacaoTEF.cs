@@ -124,9 +124,9 @@ namespace GeneXus.Programs
          sdt.gxTpr_Datadebito = deserialized.gxTpr_Datadebito;
          // The collections are taken over by reference from the temporary instance, not copied
          // item by item.
-         sdt.gxTpr_Cartoes = deserialized.gxTpr_Cartoes;
-         sdt.gxTpr_Gerenciadorestef = deserialized.gxTpr_Gerenciadorestef;
-         sdt.gxTpr_Gerenciadoresbloqueados = deserialized.gxTpr_Gerenciadoresbloqueados;
+         sdt.gxTv_SdtSolicitacaoTEF_Cartoes = deserialized.gxTv_SdtSolicitacaoTEF_Cartoes;
+         sdt.gxTv_SdtSolicitacaoTEF_Gerenciadorestef = deserialized.gxTv_SdtSolicitacaoTEF_Gerenciadorestef;
+         sdt.gxTv_SdtSolicitacaoTEF_Gerenciadoresbloqueados = deserialized.gxTv_SdtSolicitacaoTEF_Gerenciadoresbloqueados;
       }
 
       /// <summary>

@@ -73,7 +73,7 @@ namespace GeneXus.Programs
 			// Copies the properties out of the deserialized instance so this object keeps its own
 			// context and identity.
 			this.gxTpr_Ruleselected = tmp.gxTpr_Ruleselected;
-			this.gxTpr_Conditionalstyle = tmp.gxTpr_Conditionalstyle;
+			this.gxTv_SdtStyleRule_Conditionalstyle = tmp.gxTv_SdtStyleRule_Conditionalstyle;
 			return;
 		}
 

@@ -78,7 +78,7 @@ namespace GeneXus.Programs {
 			me.gxTpr_Link = deserialized.gxTpr_Link;
 			me.gxTpr_Linktarget = deserialized.gxTpr_Linktarget;
 			// The child collection is shared with the temporary instance, not copied item by item.
-			me.gxTpr_Items = deserialized.gxTpr_Items;
+			me.gxTv_SdtSuperfishNavBarData_SuperfishNavMenuItem_Items = deserialized.gxTv_SdtSuperfishNavBarData_SuperfishNavMenuItem_Items;
 		}
 		 public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		 {

@@ -119,8 +119,8 @@ namespace GeneXus.Programs
          // The payment-method and product collections are taken over by reference from the
          // deserialized object, not copied item by item. That object is discarded when this method
          // returns, so this instance becomes their only holder.
-         sdt.gxTpr_Meiospagamento = deserialized.gxTpr_Meiospagamento ;
-         sdt.gxTpr_Produtos = deserialized.gxTpr_Produtos ;
+         sdt.gxTv_SdtTNUC007_Meiospagamento = deserialized.gxTv_SdtTNUC007_Meiospagamento ;
+         sdt.gxTv_SdtTNUC007_Produtos = deserialized.gxTv_SdtTNUC007_Produtos ;
          // Mode and Initialized are restored too, so the reloaded object resumes the same
          // transaction state it was serialized in.
          sdt.gxTpr_Mode = deserialized.gxTpr_Mode ;

@@ -100,7 +100,7 @@ namespace GeneXus.Programs {
          System.IO.StringReader         stringReader       =                      new System.IO.StringReader( s )                 ;
          sdt = (SdtTemplateContext)ser.Deserialize(stringReader);
          stringReader.Close();
-         this.gxTpr_Data = sdt.gxTpr_Data ;
+         this.gxTv_SdtTemplateContext_Data = sdt.gxTv_SdtTemplateContext_Data ;
          this.gxTpr_Parentcontext = sdt.gxTv_SdtTemplateContext_Parentcontext ;
          this.gxTpr_Hasparent = sdt.gxTpr_Hasparent ;
       }

@@ -74,9 +74,9 @@ namespace GeneXus.Programs
          StringReader sr = new StringReader(s);
          theSDT = (SdtTemplateLine)(deserializer.Deserialize(sr));
          sr.Close();
-         gxTpr_Tags = theSDT.gxTpr_Tags;
-         gxTpr_Sectors = theSDT.gxTpr_Sectors;
-         gxTpr_Context = theSDT.gxTpr_Context;
+         gxTv_SdtTemplateLine_Tags = theSDT.gxTv_SdtTemplateLine_Tags;
+         gxTv_SdtTemplateLine_Sectors = theSDT.gxTv_SdtTemplateLine_Sectors;
+         gxTv_SdtTemplateLine_Context = theSDT.gxTv_SdtTemplateLine_Context;
       }
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -72,13 +72,13 @@ namespace GeneXus.Programs
 			obj = this;
 			obj.gxTpr_Name = deserialized.gxTpr_Name;
 			obj.gxTpr_Deleted = deserialized.gxTpr_Deleted;
-			obj.gxTpr_Header = deserialized.gxTpr_Header;
+			obj.gxTv_SdtTemplateSector_Header = deserialized.gxTv_SdtTemplateSector_Header;
 			obj.gxTpr_Hasgrid = deserialized.gxTpr_Hasgrid;
 			obj.gxTpr_Reverse = deserialized.gxTpr_Reverse;
 			obj.gxTpr_Workingin = deserialized.gxTpr_Workingin;
-			obj.gxTpr_Grid = deserialized.gxTpr_Grid;
-			obj.gxTpr_Dynamictagsheader = deserialized.gxTpr_Dynamictagsheader;
-			obj.gxTpr_Dynamictagsgrid = deserialized.gxTpr_Dynamictagsgrid;
+			obj.gxTv_SdtTemplateSector_Grid = deserialized.gxTv_SdtTemplateSector_Grid;
+			obj.gxTv_SdtTemplateSector_Dynamictagsheader = deserialized.gxTv_SdtTemplateSector_Dynamictagsheader;
+			obj.gxTv_SdtTemplateSector_Dynamictagsgrid = deserialized.gxTv_SdtTemplateSector_Dynamictagsgrid;
 			obj.gxTpr_Generator = deserialized.gxTpr_Generator;
 			return;
 		}

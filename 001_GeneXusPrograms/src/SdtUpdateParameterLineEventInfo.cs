@@ -75,7 +75,7 @@ namespace GeneXus.Programs
 			SdtUpdateParameterLineEventInfo deserialized = this;
 			deserialized.gxTpr_Lineid = deserializedAux.gxTpr_Lineid;
 			deserialized.gxTpr_Visible = deserializedAux.gxTpr_Visible;
-			deserialized.gxTpr_Parameter = deserializedAux.gxTpr_Parameter;
+			deserialized.gxTv_SdtUpdateParameterLineEventInfo_Parameter = deserializedAux.gxTv_SdtUpdateParameterLineEventInfo_Parameter;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -59,8 +59,8 @@ namespace GeneXus.Programs
 			SdtUserPreferencesChangedEventInfo sdt = this;
 			// Copies references to the nested objects of the temporary instance; they are not
 			// cloned.
-			sdt.gxTpr_Oldvalues = obj.gxTpr_Oldvalues ;
-			sdt.gxTpr_Newvalues = obj.gxTpr_Newvalues ;
+			sdt.gxTv_SdtUserPreferencesChangedEventInfo_Oldvalues = obj.gxTv_SdtUserPreferencesChangedEventInfo_Oldvalues ;
+			sdt.gxTv_SdtUserPreferencesChangedEventInfo_Newvalues = obj.gxTv_SdtUserPreferencesChangedEventInfo_Newvalues ;
 		}
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,

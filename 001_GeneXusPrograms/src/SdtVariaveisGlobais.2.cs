@@ -138,9 +138,9 @@ namespace GeneXus.Programs
 			currObj.gxTpr_Usremailconfirmado = obj.gxTpr_Usremailconfirmado;
 			currObj.gxTpr_Usremaillimitelogin = obj.gxTpr_Usremaillimitelogin;
 			currObj.gxTpr_Tipologin = obj.gxTpr_Tipologin;
-			currObj.gxTpr_Acessosusuario = obj.gxTpr_Acessosusuario;
-			currObj.gxTpr_Acessosperfil = obj.gxTpr_Acessosperfil;
-			currObj.gxTpr_Empresas = obj.gxTpr_Empresas;
+			currObj.gxTv_SdtVariaveisGlobais_Acessosusuario = obj.gxTv_SdtVariaveisGlobais_Acessosusuario;
+			currObj.gxTv_SdtVariaveisGlobais_Acessosperfil = obj.gxTv_SdtVariaveisGlobais_Acessosperfil;
+			currObj.gxTv_SdtVariaveisGlobais_Empresas = obj.gxTv_SdtVariaveisGlobais_Empresas;
 			return;
 		}
 

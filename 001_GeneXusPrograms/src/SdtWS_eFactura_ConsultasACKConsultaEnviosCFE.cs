@@ -81,7 +81,7 @@ namespace GeneXus.Programs
          stringReader.Close();
          // Only the collection is copied from the parsed instance; this object keeps its own
          // context.
-         this.gxTpr_Colecciondatossobres = sdt.gxTpr_Colecciondatossobres;
+         this.gxTv_SdtWS_eFactura_ConsultasACKConsultaEnviosCFE_Colecciondatossobres = sdt.gxTv_SdtWS_eFactura_ConsultasACKConsultaEnviosCFE_Colecciondatossobres;
       }
 
       public override short readxml( GXXMLReader oReader ,

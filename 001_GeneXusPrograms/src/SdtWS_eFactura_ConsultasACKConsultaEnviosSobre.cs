@@ -66,7 +66,7 @@ namespace GeneXus.Programs {
 			SdtWS_eFactura_ConsultasACKConsultaEnviosSobre cloned = (SdtWS_eFactura_ConsultasACKConsultaEnviosSobre) ser.Deserialize(sr);
 			sr.Close();
 			SdtWS_eFactura_ConsultasACKConsultaEnviosSobre sdt =this;
-			sdt.gxTpr_Colecciondatossobre = cloned.gxTpr_Colecciondatossobre;
+			sdt.gxTv_SdtWS_eFactura_ConsultasACKConsultaEnviosSobre_Colecciondatossobre = cloned.gxTv_SdtWS_eFactura_ConsultasACKConsultaEnviosSobre_Colecciondatossobre;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -76,7 +76,7 @@ namespace GeneXus.Programs
 			obj.gxTpr_Fechahorasobre = theDeserialized.gxTpr_Fechahorasobre;
 			obj.gxTpr_Idemisor = theDeserialized.gxTpr_Idemisor;
 			obj.gxTpr_Idreceptor = theDeserialized.gxTpr_Idreceptor;
-			obj.gxTpr_Paramconsulta = theDeserialized.gxTpr_Paramconsulta;
+			obj.gxTv_SdtWS_eFactura_ConsultasDatosSobre_Paramconsulta = theDeserialized.gxTv_SdtWS_eFactura_ConsultasDatosSobre_Paramconsulta;
 		}
 
 		/// <summary>

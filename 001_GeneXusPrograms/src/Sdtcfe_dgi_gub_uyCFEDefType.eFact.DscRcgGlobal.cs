@@ -82,7 +82,8 @@ namespace GeneXus.Programs
 			Sdtcfe_dgi_gub_uyCFEDefType_eFact_DscRcgGlobal obj = this;
 			// Only the item list is copied from the parsed copy; this instance keeps its own
 			// context.
-			obj.gxTpr_Drg_item=aux.gxTpr_Drg_item;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_DscRcgGlobal_Drg_item=aux.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_DscRcgGlobal_Drg_item;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_DscRcgGlobal_Drg_item_N=aux.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_DscRcgGlobal_Drg_item_N;
 		}
 
 		/// <summary>

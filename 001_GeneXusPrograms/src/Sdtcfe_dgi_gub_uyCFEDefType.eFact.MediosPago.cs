@@ -79,7 +79,8 @@ namespace GeneXus.Programs
 			Sdtcfe_dgi_gub_uyCFEDefType_eFact_MediosPago obj = this;
 			// Only the payment list is copied from the parsed copy; this instance keeps its own
 			// context.
-			obj.gxTpr_Mediopago=aux.gxTpr_Mediopago;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_MediosPago_Mediopago=aux.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_MediosPago_Mediopago;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_MediosPago_Mediopago_N=aux.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_MediosPago_Mediopago_N;
 		}
 
 		/// <summary>

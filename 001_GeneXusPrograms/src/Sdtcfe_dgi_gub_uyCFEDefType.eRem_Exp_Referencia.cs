@@ -90,7 +90,8 @@ namespace GeneXus.Programs
          stringReader.Close();
          // Only the Referencia list is copied from the deserialized object; the new object is then
          // dropped.
-         this.gxTpr_Referencia = obj.gxTpr_Referencia;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Referencia_Referencia = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Referencia_Referencia;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Referencia_Referencia_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Referencia_Referencia_N;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,

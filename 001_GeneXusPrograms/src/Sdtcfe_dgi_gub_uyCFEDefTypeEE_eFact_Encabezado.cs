@@ -78,10 +78,14 @@ namespace GeneXus.Programs
 			 Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado obj = this;
 			 // The parsed values are copied onto this instance because the object that called
 			 // FromXml has to keep its identity.
-			 obj.gxTpr_Iddoc = objFromSdt.gxTpr_Iddoc;
-			 obj.gxTpr_Emisor = objFromSdt.gxTpr_Emisor;
-			 obj.gxTpr_Receptor = objFromSdt.gxTpr_Receptor;
-			 obj.gxTpr_Totales = objFromSdt.gxTpr_Totales;
+			 obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado_Iddoc = objFromSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado_Iddoc;
+			 obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado_Iddoc_N = objFromSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado_Iddoc_N;
+			 obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado_Emisor = objFromSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado_Emisor;
+			 obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado_Emisor_N = objFromSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado_Emisor_N;
+			 obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado_Receptor = objFromSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado_Receptor;
+			 obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado_Receptor_N = objFromSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado_Receptor_N;
+			 obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado_Totales = objFromSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado_Totales;
+			 obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado_Totales_N = objFromSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado_Totales_N;
 
 			return  ;
 		}

@@ -71,7 +71,8 @@ namespace GeneXus.Programs
 			Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Referencia localthis = this;
 			// Only the reference list is copied from the parsed instance; this object keeps its
 			// own context and state.
-			localthis.gxTpr_Referencia = sdt.gxTpr_Referencia;
+			localthis.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Referencia_Referencia = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Referencia_Referencia;
+			localthis.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Referencia_Referencia_N = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Referencia_Referencia_N;
 		}
 
 		public override short readxml(  GeneXus.XML.GXXMLReader oReader ,  string sName )

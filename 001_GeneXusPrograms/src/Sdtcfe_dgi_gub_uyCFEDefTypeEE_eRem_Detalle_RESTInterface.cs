@@ -66,7 +66,8 @@ namespace GeneXus.Programs
 			obj = this;
 			// The parsed collection itself is taken over, replacing this object's collection
 			// rather than merging into it.
-			obj.gxTpr_Items = currObj.gxTpr_Items;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Detalle_Items = currObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Detalle_Items;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Detalle_Items_N = currObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Detalle_Items_N;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -70,10 +70,14 @@ namespace GeneXus.Programs
 			stream.Close();
 			Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado obj;
 			obj = this;
-			obj.gxTpr_Iddoc = currObj.gxTpr_Iddoc;
-			obj.gxTpr_Emisor = currObj.gxTpr_Emisor;
-			obj.gxTpr_Receptor = currObj.gxTpr_Receptor;
-			obj.gxTpr_Totales = currObj.gxTpr_Totales;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado_Iddoc = currObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado_Iddoc;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado_Iddoc_N = currObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado_Iddoc_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado_Emisor = currObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado_Emisor;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado_Emisor_N = currObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado_Emisor_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado_Receptor = currObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado_Receptor;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado_Receptor_N = currObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado_Receptor_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado_Totales = currObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado_Totales;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado_Totales_N = currObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado_Totales_N;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)

@@ -91,15 +91,22 @@ namespace GeneXus.Programs
 			// Through the setters, every copied member is marked present, even when the copied
 			// value is null.
 			obj.gxTpr_Tmstfirma = deserialized.gxTpr_Tmstfirma;
-			// The getter creates an empty child when the deserialized one is missing. Encabezado
-			// and the other object members are never null after FromXml.
-			obj.gxTpr_Encabezado = deserialized.gxTpr_Encabezado;
-			obj.gxTpr_Detalle = deserialized.gxTpr_Detalle;
-			obj.gxTpr_Subtotinfo = deserialized.gxTpr_Subtotinfo;
-			obj.gxTpr_Dscrcgglobal = deserialized.gxTpr_Dscrcgglobal;
-			obj.gxTpr_Mediospago = deserialized.gxTpr_Mediospago;
-			obj.gxTpr_Referencia = deserialized.gxTpr_Referencia;
-			obj.gxTpr_Caedata = deserialized.gxTpr_Caedata;
+			// Nested parts are copied from the fields with their null flags, so a part absent
+			// from the XML stays null.
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Detalle = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Detalle;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Detalle_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Detalle_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Subtotinfo = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Subtotinfo;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Subtotinfo_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Subtotinfo_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Dscrcgglobal = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Dscrcgglobal;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Dscrcgglobal_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Dscrcgglobal_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Mediospago = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Mediospago;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Mediospago_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Mediospago_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Referencia = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Referencia;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Referencia_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Referencia_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Caedata = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Caedata;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Caedata_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Caedata_N;
 			return;
 		}
 

@@ -87,12 +87,15 @@ namespace GeneXus.Programs {
 			stringReader.Close();
 			Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado obj ;
 			obj = this;
-			// Only these four children are copied onto this instance; the null markers are set to
-			// zero by the setters even when the input lacked an element.
-			obj.gxTpr_Iddoc = deserialized.gxTpr_Iddoc;
-			obj.gxTpr_Emisor = deserialized.gxTpr_Emisor;
-			obj.gxTpr_Receptor = deserialized.gxTpr_Receptor;
-			obj.gxTpr_Totales = deserialized.gxTpr_Totales;
+			// Only these four children are copied onto this instance, with their null flags.
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Iddoc = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Iddoc;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Iddoc_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Iddoc_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Emisor = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Emisor;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Emisor_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Emisor_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Receptor = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Receptor;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Receptor_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Receptor_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Totales = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Totales;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Totales_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Totales_N;
 		}
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  String sName )

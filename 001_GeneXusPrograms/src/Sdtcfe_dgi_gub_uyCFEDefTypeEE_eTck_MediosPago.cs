@@ -79,7 +79,8 @@ namespace GeneXus.Programs {
 			oSdt = (Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_MediosPago)( serializer.Deserialize( sr ));
 			sr.Close();
 			Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_MediosPago tmpThis = this;
-			tmpThis.gxTpr_Mediopago = oSdt.gxTpr_Mediopago;
+			tmpThis.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_MediosPago_Mediopago = oSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_MediosPago_Mediopago;
+			tmpThis.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_MediosPago_Mediopago_N = oSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_MediosPago_Mediopago_N;
 		}
 
 		public override Int16 readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -74,7 +74,8 @@ namespace GeneXus.Programs
 			Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Referencia obj;
 			obj=this;
 			// Only the collection is copied from the parsed instance into this one.
-			obj.gxTpr_Referencia=sdt.gxTpr_Referencia;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Referencia_Referencia=sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Referencia_Referencia;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Referencia_Referencia_N=sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Referencia_Referencia_N;
 		}
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName  )

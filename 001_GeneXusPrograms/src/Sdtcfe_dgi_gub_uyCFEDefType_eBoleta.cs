@@ -89,17 +89,23 @@ namespace GeneXus.Programs {
          obj = (Sdtcfe_dgi_gub_uyCFEDefType_eBoleta) ser.Deserialize(sr);
          sr.Close();
 
-         // The fields are copied from a freshly deserialized instance, and each assignment goes
-         // through the property setter. That clears every null flag, including for children absent
-         // from the input, whose values are null.
+         // The fields are copied from a freshly deserialized instance, the children with their
+         // null flags, so a child absent from the input stays null.
          this.gxTpr_Tmstfirma = (string)(obj.gxTpr_Tmstfirma );
-         this.gxTpr_Encabezado = (Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado)(obj.gxTpr_Encabezado );
-         this.gxTpr_Detalle = (Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Detalle)(obj.gxTpr_Detalle );
-         this.gxTpr_Subtotinfo = (Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_SubTotInfo)(obj.gxTpr_Subtotinfo );
-         this.gxTpr_Dscrcgglobal = (Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_DscRcgGlobal)(obj.gxTpr_Dscrcgglobal );
-         this.gxTpr_Mediospago = (Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_MediosPago)(obj.gxTpr_Mediospago );
-         this.gxTpr_Referencia = (Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Referencia)(obj.gxTpr_Referencia );
-         this.gxTpr_Caedata = (Sdtcfe_dgi_gub_uyCAEDataType)(obj.gxTpr_Caedata );
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado_N;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Detalle = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Detalle;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Detalle_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Detalle_N;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Subtotinfo = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Subtotinfo;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Subtotinfo_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Subtotinfo_N;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Dscrcgglobal = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Dscrcgglobal;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Dscrcgglobal_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Dscrcgglobal_N;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Mediospago = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Mediospago;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Mediospago_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Mediospago_N;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Referencia = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Referencia;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Referencia_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Referencia_N;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Caedata = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Caedata;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Caedata_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Caedata_N;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

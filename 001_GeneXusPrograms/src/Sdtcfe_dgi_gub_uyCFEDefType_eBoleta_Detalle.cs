@@ -87,7 +87,8 @@ namespace GeneXus.Programs
 			obj = this;
 			// The collection is replaced by reference, not merged, so any items held before are
 			// dropped.
-			obj.gxTpr_Items = tmp.gxTpr_Items;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Detalle_Items = tmp.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Detalle_Items;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Detalle_Items_N = tmp.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Detalle_Items_N;
 		}
 
 		public override short readxml(GXXMLReader oReader, string sName)

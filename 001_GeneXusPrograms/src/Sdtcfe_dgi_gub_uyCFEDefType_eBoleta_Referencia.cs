@@ -69,7 +69,8 @@ namespace GeneXus.Programs
          sr.Close();
          // Only the list is copied from the deserialized object; the context and other state of
          // this instance are kept.
-         this.gxTpr_Referencia = obj.gxTpr_Referencia;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Referencia_Referencia = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Referencia_Referencia;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Referencia_Referencia_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Referencia_Referencia_N;
          return  ;
       }
 

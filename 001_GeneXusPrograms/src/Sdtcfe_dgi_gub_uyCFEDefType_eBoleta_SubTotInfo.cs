@@ -85,7 +85,8 @@ namespace GeneXus.Programs
 			obj = this;
 			// The subtotal collection is replaced by reference, so any entries held before are
 			// dropped.
-			obj.gxTpr_Sti_item = tmp.gxTpr_Sti_item;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_SubTotInfo_Sti_item = tmp.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_SubTotInfo_Sti_item;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_SubTotInfo_Sti_item_N = tmp.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_SubTotInfo_Sti_item_N;
 		}
 
 		public override short readxml(GXXMLReader oReader, string sName)

@@ -112,18 +112,25 @@ namespace GeneXus.Programs
 			Sdtcfe_dgi_gub_uyCFEDefType_eFact deserialized = (Sdtcfe_dgi_gub_uyCFEDefType_eFact)xs.Deserialize(reader);
 			reader.Close();
 
-			// Copies each member through its property. The getters on the deserialized object
-			// create empty children for elements the XML did not contain. As a result, every child
-			// is non-null afterwards and will be serialized.
+			// Nested parts are copied from the fields with their null flags, so a part absent from
+			// the XML stays null.
 			this.gxTpr_Tmstfirma = deserialized.gxTpr_Tmstfirma;
-			this.gxTpr_Encabezado = deserialized.gxTpr_Encabezado;
-			this.gxTpr_Detalle = deserialized.gxTpr_Detalle;
-			this.gxTpr_Subtotinfo = deserialized.gxTpr_Subtotinfo;
-			this.gxTpr_Dscrcgglobal = deserialized.gxTpr_Dscrcgglobal;
-			this.gxTpr_Mediospago = deserialized.gxTpr_Mediospago;
-			this.gxTpr_Referencia = deserialized.gxTpr_Referencia;
-			this.gxTpr_Caedata = deserialized.gxTpr_Caedata;
-			this.gxTpr_Compl_fiscal = deserialized.gxTpr_Compl_fiscal;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_N;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle_N;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Subtotinfo = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Subtotinfo;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Subtotinfo_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Subtotinfo_N;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Dscrcgglobal = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Dscrcgglobal;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Dscrcgglobal_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Dscrcgglobal_N;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Mediospago = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Mediospago;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Mediospago_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Mediospago_N;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Referencia = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Referencia;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Referencia_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Referencia_N;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Caedata = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Caedata;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Caedata_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Caedata_N;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Compl_fiscal = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Compl_fiscal;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Compl_fiscal_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Compl_fiscal_N;
 		}
 
 		/// <summary>

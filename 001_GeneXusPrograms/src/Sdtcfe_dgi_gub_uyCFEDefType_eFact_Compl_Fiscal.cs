@@ -71,7 +71,8 @@ namespace GeneXus.Programs
 			Sdtcfe_dgi_gub_uyCFEDefType_eFact_Compl_Fiscal sdt = this;
 			// Takes over the deserialized list object by reference; existing items are replaced,
 			// not merged.
-			sdt.gxTpr_Compl_fiscal_item = cloneSdt.gxTpr_Compl_fiscal_item;
+			sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Compl_Fiscal_Compl_fiscal_item = cloneSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Compl_Fiscal_Compl_fiscal_item;
+			sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Compl_Fiscal_Compl_fiscal_item_N = cloneSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Compl_Fiscal_Compl_fiscal_item_N;
 		}
 
 

@@ -76,7 +76,8 @@ namespace GeneXus.Programs
 			Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle sdt = this;
 			// Only the item list is copied from the parsed instance; this object keeps its own
 			// context.
-			sdt.gxTpr_Items = deserialized.gxTpr_Items ;
+			sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle_Items = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle_Items ;
+			sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle_Items_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle_Items_N ;
 		}
 
 		/// <summary>

@@ -76,10 +76,14 @@ namespace GeneXus.Programs
 			// Fields are copied onto this instance so that references held by callers stay valid
 			// after the load.
 			Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado obj = this;
-			obj.gxTpr_Iddoc = deserialized.gxTpr_Iddoc;
-			obj.gxTpr_Emisor = deserialized.gxTpr_Emisor;
-			obj.gxTpr_Receptor = deserialized.gxTpr_Receptor;
-			obj.gxTpr_Totales = deserialized.gxTpr_Totales;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Iddoc = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Iddoc;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Iddoc_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Iddoc_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Emisor = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Emisor;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Emisor_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Emisor_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Receptor = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Receptor;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Receptor_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Receptor_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Totales = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Totales;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Totales_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Totales_N;
 			return  ;
 		}
 

@@ -72,9 +72,9 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Blank or whitespace-only input leaves the object unchanged. Otherwise every property is
+      /// Blank or whitespace-only input leaves the object unchanged. Otherwise every member is
       /// replaced by the deserialized values, including children that were absent, which arrive as
-      /// null or empty.
+      /// null.
       /// </summary>
       public override void FromXml(string s, string name)
       {
@@ -87,17 +87,25 @@ namespace GeneXus.Programs
          StringReader st = new StringReader(s);
          Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp objSDT = (Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp)(xmlSerial.Deserialize(st));
          st.Close();
-          // Assigning through the properties marks every field present (its _N flag becomes 0),
-          // even when the incoming value was missing.
+          // Scalars are assigned through the properties, which marks them present (its _N flag
+          // becomes 0), even when the incoming value was missing; the children keep their
+          // parsed null flags.
           Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp obj = this;
          obj.gxTpr_Tmstfirma = objSDT.gxTpr_Tmstfirma;
-         obj.gxTpr_Encabezado = objSDT.gxTpr_Encabezado;
-         obj.gxTpr_Detalle = objSDT.gxTpr_Detalle;
-         obj.gxTpr_Subtotinfo = objSDT.gxTpr_Subtotinfo;
-         obj.gxTpr_Dscrcgglobal = objSDT.gxTpr_Dscrcgglobal;
-         obj.gxTpr_Mediospago = objSDT.gxTpr_Mediospago;
-         obj.gxTpr_Referencia = objSDT.gxTpr_Referencia;
-         obj.gxTpr_Caedata = objSDT.gxTpr_Caedata;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado = objSDT.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_N = objSDT.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_N;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Detalle = objSDT.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Detalle;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Detalle_N = objSDT.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Detalle_N;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Subtotinfo = objSDT.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Subtotinfo;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Subtotinfo_N = objSDT.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Subtotinfo_N;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Dscrcgglobal = objSDT.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Dscrcgglobal;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Dscrcgglobal_N = objSDT.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Dscrcgglobal_N;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Mediospago = objSDT.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Mediospago;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Mediospago_N = objSDT.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Mediospago_N;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Referencia = objSDT.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Referencia;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Referencia_N = objSDT.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Referencia_N;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Caedata = objSDT.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Caedata;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Caedata_N = objSDT.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Caedata_N;
          return  ;
       }
 

@@ -71,7 +71,8 @@ namespace GeneXus.Programs
 			Sdtcfe_dgi_gub_uyCFEDefType_eFact_Referencia sdt = this;
 			// Takes over the deserialized list object by reference; the old list is dropped, not
 			// merged into.
-			sdt.gxTpr_Referencia = cloneSdt.gxTpr_Referencia;
+			sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Referencia_Referencia = cloneSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Referencia_Referencia;
+			sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Referencia_Referencia_N = cloneSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Referencia_Referencia_N;
 		}
 
 

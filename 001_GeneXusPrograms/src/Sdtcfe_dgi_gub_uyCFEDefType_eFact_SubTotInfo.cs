@@ -72,7 +72,8 @@ namespace GeneXus.Programs
 			stream.Close();
 			Sdtcfe_dgi_gub_uyCFEDefType_eFact_SubTotInfo sdt = this;
 			// Only the entry list is taken from the parsed instance.
-			sdt.gxTpr_Sti_item = deserialized.gxTpr_Sti_item ;
+			sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_SubTotInfo_Sti_item = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_SubTotInfo_Sti_item ;
+			sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_SubTotInfo_Sti_item_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_SubTotInfo_Sti_item_N ;
 		}
 
 		/// <summary>

@@ -95,16 +95,20 @@ namespace GeneXus.Programs {
          System.IO.StringReader intReader = new System.IO.StringReader(s);
          dvalue = (Sdtcfe_dgi_gub_uyCFEDefType_eRem)(serializer.Deserialize(intReader));
          intReader.Close();
-         // Values are copied onto this instance through the properties, which also clears every
-         // null flag. Because the getters create empty children when none exist, sections missing
-         // from the input end up as empty objects, not null.
+         // Values are copied onto this instance, the sections from the fields with their null
+         // flags, so sections missing from the input stay null.
          Sdtcfe_dgi_gub_uyCFEDefType_eRem this2copy = this;
          this2copy.gxTpr_Tmstfirma = dvalue.gxTpr_Tmstfirma;
-         this2copy.gxTpr_Encabezado = dvalue.gxTpr_Encabezado;
-         this2copy.gxTpr_Detalle = dvalue.gxTpr_Detalle;
-         this2copy.gxTpr_Subtotinfo = dvalue.gxTpr_Subtotinfo;
-         this2copy.gxTpr_Referencia = dvalue.gxTpr_Referencia;
-         this2copy.gxTpr_Caedata = dvalue.gxTpr_Caedata;
+         this2copy.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado = dvalue.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado;
+         this2copy.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_N = dvalue.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_N;
+         this2copy.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Detalle = dvalue.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Detalle;
+         this2copy.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Detalle_N = dvalue.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Detalle_N;
+         this2copy.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Subtotinfo = dvalue.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Subtotinfo;
+         this2copy.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Subtotinfo_N = dvalue.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Subtotinfo_N;
+         this2copy.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Referencia = dvalue.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Referencia;
+         this2copy.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Referencia_N = dvalue.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Referencia_N;
+         this2copy.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Caedata = dvalue.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Caedata;
+         this2copy.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Caedata_N = dvalue.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Caedata_N;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

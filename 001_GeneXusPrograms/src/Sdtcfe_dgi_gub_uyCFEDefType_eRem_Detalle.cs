@@ -85,7 +85,8 @@ namespace GeneXus.Programs {
 			obj = (Sdtcfe_dgi_gub_uyCFEDefType_eRem_Detalle)deserializer.Deserialize(sr);
 
 			sr.Close();
-			this.gxTpr_Items= obj.gxTpr_Items;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Detalle_Items= obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Detalle_Items;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Detalle_Items_N= obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Detalle_Items_N;
 		
 
 			return  ;

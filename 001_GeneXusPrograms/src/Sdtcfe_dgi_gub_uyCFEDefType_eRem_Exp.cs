@@ -100,14 +100,18 @@ namespace GeneXus.Programs
 			reader.Close();
 			
 			// The deserialized copy's references are taken over, not cloned, so the child objects
-			// are shared with the temporary instance. Each setter also marks its field as present,
-			// even when the incoming value is null.
+			// are shared with the temporary instance. Their null flags are copied with them.
 			this.gxTpr_Tmstfirma = obj.gxTpr_Tmstfirma;
-			this.gxTpr_Encabezado = obj.gxTpr_Encabezado;
-			this.gxTpr_Detalle = obj.gxTpr_Detalle;
-			this.gxTpr_Subtotinfo = obj.gxTpr_Subtotinfo;
-			this.gxTpr_Referencia = obj.gxTpr_Referencia;
-			this.gxTpr_Caedata = obj.gxTpr_Caedata;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_N;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Detalle = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Detalle;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Detalle_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Detalle_N;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Subtotinfo = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Subtotinfo;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Subtotinfo_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Subtotinfo_N;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Referencia = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Referencia;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Referencia_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Referencia_N;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Caedata = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Caedata;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Caedata_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Caedata_N;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

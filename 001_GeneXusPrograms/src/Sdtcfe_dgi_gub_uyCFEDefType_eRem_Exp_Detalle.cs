@@ -70,7 +70,8 @@ namespace GeneXus.Programs {
 			mem.Close();
  			// Only the item collection is copied from the parsed object; the wrapped instance
  			// itself is not replaced.
- 			this.gxTpr_Items = obj.gxTpr_Items;
+ 			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Detalle_Items = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Detalle_Items;
+ 			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Detalle_Items_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Detalle_Items_N;
 		}
 
 

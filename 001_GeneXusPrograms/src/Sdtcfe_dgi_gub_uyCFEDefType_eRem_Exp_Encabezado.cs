@@ -82,13 +82,16 @@ namespace GeneXus.Programs {
 			Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado obj;
 			obj = this;
 
-			// Copying through the property setters clears each _N flag, so all four children count
-			// as present afterwards, even ones absent from the XML. Those are created empty by the
-			// deserializer.
-			obj.gxTpr_Iddoc = dtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado.gxTpr_Iddoc;
-			obj.gxTpr_Emisor = dtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado.gxTpr_Emisor;
-			obj.gxTpr_Receptor = dtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado.gxTpr_Receptor;
-			obj.gxTpr_Totales = dtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado.gxTpr_Totales;
+			// The four children are copied from the fields with their null flags, so one absent
+			// from the XML stays null.
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Iddoc = dtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Iddoc;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Iddoc_N = dtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Iddoc_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Emisor = dtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Emisor;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Emisor_N = dtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Emisor_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Receptor = dtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Receptor;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Receptor_N = dtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Receptor_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Totales = dtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Totales;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Totales_N = dtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Totales_N;
 
 		}
 

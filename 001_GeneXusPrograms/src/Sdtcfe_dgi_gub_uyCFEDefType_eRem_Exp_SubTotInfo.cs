@@ -67,7 +67,8 @@ namespace GeneXus.Programs {
 			obj = (Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_SubTotInfo)ser.Deserialize(mem);
 			mem.Close();
  			// Only the subtotal collection is taken from the parsed copy.
- 			this.gxTpr_Sti_item = obj.gxTpr_Sti_item;
+ 			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_SubTotInfo_Sti_item = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_SubTotInfo_Sti_item;
+ 			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_SubTotInfo_Sti_item_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_SubTotInfo_Sti_item_N;
 		}
 
 

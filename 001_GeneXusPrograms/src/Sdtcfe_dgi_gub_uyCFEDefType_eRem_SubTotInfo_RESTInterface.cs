@@ -76,7 +76,8 @@ namespace GeneXus.Programs
          StringReader oStringReader = new StringReader(s) ;
          oXMLObject = (Sdtcfe_dgi_gub_uyCFEDefType_eRem_SubTotInfo)(oXmlSerializer.Deserialize(oStringReader)) ;
          oStringReader.Close() ;
-         this.gxTpr_Sti_item = oXMLObject.gxTpr_Sti_item;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_SubTotInfo_Sti_item = oXMLObject.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_SubTotInfo_Sti_item;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_SubTotInfo_Sti_item_N = oXMLObject.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_SubTotInfo_Sti_item_N;
       }
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{

@@ -150,16 +150,20 @@ namespace GeneXus.Programs {
 			Sdtcfe_dgi_gub_uyCFEDefType_eResg ElementValue= (Sdtcfe_dgi_gub_uyCFEDefType_eResg)obj;
 			Sdtcfe_dgi_gub_uyCFEDefType_eResg currObj ;
 			currObj = this;
-			// These assignments go through the setters, so every null flag here becomes 0, even
-			// for TmstFirma when the XML lacked it. Reading the child properties from ElementValue
-			// also creates empty children where none were parsed, so after this every child
-			// reference is non-null.
+			// TmstFirma goes through its setter, so its null flag becomes 0 even when the XML
+			// lacked it. The children are copied from the fields of ElementValue with their null
+			// flags, so one that was not parsed stays null.
 			currObj.gxTpr_Tmstfirma = ElementValue.gxTpr_Tmstfirma;
-			currObj.gxTpr_Encabezado = ElementValue.gxTpr_Encabezado;
-			currObj.gxTpr_Detalle = ElementValue.gxTpr_Detalle;
-			currObj.gxTpr_Subtotinfo = ElementValue.gxTpr_Subtotinfo;
-			currObj.gxTpr_Referencia = ElementValue.gxTpr_Referencia;
-			currObj.gxTpr_Caedata = ElementValue.gxTpr_Caedata;
+			currObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado = ElementValue.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado;
+			currObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_N = ElementValue.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_N;
+			currObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle = ElementValue.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle;
+			currObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle_N = ElementValue.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle_N;
+			currObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Subtotinfo = ElementValue.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Subtotinfo;
+			currObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Subtotinfo_N = ElementValue.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Subtotinfo_N;
+			currObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia = ElementValue.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia;
+			currObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia_N = ElementValue.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia_N;
+			currObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Caedata = ElementValue.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Caedata;
+			currObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Caedata_N = ElementValue.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Caedata_N;
 		}
 
 

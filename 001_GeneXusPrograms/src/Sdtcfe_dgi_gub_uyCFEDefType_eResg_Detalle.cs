@@ -62,7 +62,8 @@ namespace GeneXus.Programs {
 			obj = this;
 			// Only the item collection is copied onto this instance. The deserialized temporary is
 			// then discarded.
-			obj.gxTpr_Items = objSdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle.gxTpr_Items;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle_Items = objSdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle_Items;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle_Items_N = objSdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle_Items_N;
 		}
 		public override short readxml(XML.GXXMLReader oReader, string sName)
 		{

@@ -306,12 +306,15 @@ namespace GeneXus.Programs
 			rdr.Close();
 				 Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado obj;
 				obj = this;
-				// The parsed children are assigned through the setters, so each _N flag becomes 0
-				// even when the source lacked the element; the field stays null in that case.
-				obj.gxTpr_Iddoc = oSdt.gxTpr_Iddoc;
-				obj.gxTpr_Emisor = oSdt.gxTpr_Emisor;
-				obj.gxTpr_Receptor = oSdt.gxTpr_Receptor;
-				obj.gxTpr_Totales = oSdt.gxTpr_Totales;
+				// The parsed children are copied from the fields with their null flags.
+				obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Iddoc = oSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Iddoc;
+				obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Iddoc_N = oSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Iddoc_N;
+				obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Emisor = oSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Emisor;
+				obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Emisor_N = oSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Emisor_N;
+				obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Receptor = oSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Receptor;
+				obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Receptor_N = oSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Receptor_N;
+				obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Totales = oSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Totales;
+				obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Totales_N = oSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Totales_N;
 		}
 
 

@@ -87,17 +87,25 @@ public class Sdtcfe_dgi_gub_uyCFEDefType_eTck : GxUserType
          StringReader sr = new StringReader(s);
          deserialized = (Sdtcfe_dgi_gub_uyCFEDefType_eTck) ser.Deserialize(sr);
          sr.Close();
-         // The property setters are used, so each assignment also clears that part's null flag
-         // even when the deserialized value is empty or null.
+         // The parts are copied from the fields with their null flags, so a part missing from
+         // the input stays null.
          this.gxTpr_Tmstfirma = deserialized.gxTpr_Tmstfirma;
-         this.gxTpr_Encabezado = deserialized.gxTpr_Encabezado;
-         this.gxTpr_Detalle = deserialized.gxTpr_Detalle;
-         this.gxTpr_Subtotinfo = deserialized.gxTpr_Subtotinfo;
-         this.gxTpr_Dscrcgglobal = deserialized.gxTpr_Dscrcgglobal;
-         this.gxTpr_Mediospago = deserialized.gxTpr_Mediospago;
-         this.gxTpr_Referencia = deserialized.gxTpr_Referencia;
-         this.gxTpr_Caedata = deserialized.gxTpr_Caedata;
-         this.gxTpr_Compl_fiscal = deserialized.gxTpr_Compl_fiscal;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado_N;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Detalle = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Detalle;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Detalle_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Detalle_N;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Subtotinfo = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Subtotinfo;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Subtotinfo_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Subtotinfo_N;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Dscrcgglobal = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Dscrcgglobal;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Dscrcgglobal_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Dscrcgglobal_N;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Mediospago = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Mediospago;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Mediospago_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Mediospago_N;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Referencia = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Referencia;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Referencia_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Referencia_N;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Caedata = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Caedata;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Caedata_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Caedata_N;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Compl_fiscal = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Compl_fiscal;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Compl_fiscal_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Compl_fiscal_N;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

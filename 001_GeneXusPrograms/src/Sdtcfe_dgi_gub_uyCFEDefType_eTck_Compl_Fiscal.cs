@@ -61,7 +61,8 @@ namespace GeneXus.Programs {
          Sdtcfe_dgi_gub_uyCFEDefType_eTck_Compl_Fiscal sobj = this;
          // Only the item list is copied from the deserialized object, so this instance keeps its
          // own context.
-         sobj.gxTpr_Compl_fiscal_item = obj.gxTpr_Compl_fiscal_item;
+         sobj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Compl_Fiscal_Compl_fiscal_item = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Compl_Fiscal_Compl_fiscal_item;
+         sobj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Compl_Fiscal_Compl_fiscal_item_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Compl_Fiscal_Compl_fiscal_item_N;
       }
 
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName )

@@ -67,7 +67,8 @@ namespace GeneXus.Programs
 			Sdtcfe_dgi_gub_uyCFEDefType_eTck_Detalle cfe_dgi_gub_uyCFEDefType_eTck_Detalle1 = this;
 
 			// Only the item collection is copied; the deserialized object is dropped after this.
-			cfe_dgi_gub_uyCFEDefType_eTck_Detalle1.gxTpr_Items = obj.gxTpr_Items;
+			cfe_dgi_gub_uyCFEDefType_eTck_Detalle1.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Detalle_Items = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Detalle_Items;
+			cfe_dgi_gub_uyCFEDefType_eTck_Detalle1.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Detalle_Items_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Detalle_Items_N;
 
 		}
 

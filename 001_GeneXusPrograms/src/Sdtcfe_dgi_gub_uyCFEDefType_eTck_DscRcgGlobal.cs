@@ -78,7 +78,8 @@ namespace GeneXus.Programs
 			Sdtcfe_dgi_gub_uyCFEDefType_eTck_DscRcgGlobal cfe_dgi_gub_uyCFEDefType_eTck_DscRcgGlobal = this;
 			// Only the item collection is copied from the deserialized object; this instance's
 			// context and other fields are kept.
-			cfe_dgi_gub_uyCFEDefType_eTck_DscRcgGlobal.gxTpr_Drg_item = obj.gxTpr_Drg_item;
+			cfe_dgi_gub_uyCFEDefType_eTck_DscRcgGlobal.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_DscRcgGlobal_Drg_item = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_DscRcgGlobal_Drg_item;
+			cfe_dgi_gub_uyCFEDefType_eTck_DscRcgGlobal.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_DscRcgGlobal_Drg_item_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_DscRcgGlobal_Drg_item_N;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

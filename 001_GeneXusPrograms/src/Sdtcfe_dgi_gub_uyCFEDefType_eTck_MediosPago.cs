@@ -76,7 +76,8 @@ namespace GeneXus.Programs
 			// Only the collection is copied from the deserialized instance, so this object keeps
 			// its own context.
 			Sdtcfe_dgi_gub_uyCFEDefType_eTck_MediosPago genericInstance = this;
-			genericInstance.gxTpr_Mediopago = obj.gxTpr_Mediopago;
+			genericInstance.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_MediosPago_Mediopago = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_MediosPago_Mediopago;
+			genericInstance.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_MediosPago_Mediopago_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_MediosPago_Mediopago_N;
 		}
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -75,7 +75,8 @@ namespace GeneXus.Programs
          obj = this;
          // Only the list is copied from the freshly deserialized object into this instance, so the
          // context and calling assembly of this instance are kept.
-         obj.gxTpr_Referencia = deserialized.gxTpr_Referencia;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Referencia_Referencia = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Referencia_Referencia;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Referencia_Referencia_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Referencia_Referencia_N;
          return  ;
       }
 

@@ -135,7 +135,7 @@ namespace GeneXus.Programs {
          this.gxTpr_Giroemis = obj.gxTpr_Giroemis;
          // The phone collection is taken by reference from the temporary object, not copied item
          // by item.
-         this.gxTpr_Telefonos = obj.gxTpr_Telefonos;
+         this.gxTv_Sdtcfe_dgi_gub_uyEmisor_Telefonos = obj.gxTv_Sdtcfe_dgi_gub_uyEmisor_Telefonos;
          this.gxTpr_Correoemisor = obj.gxTpr_Correoemisor;
          this.gxTpr_Emisucursal = obj.gxTpr_Emisucursal;
          this.gxTpr_Cdgdgisucur = obj.gxTpr_Cdgdgisucur;

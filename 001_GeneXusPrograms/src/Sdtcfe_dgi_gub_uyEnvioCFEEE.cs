@@ -91,8 +91,10 @@ namespace GeneXus.Programs {
 
          // Only the three data members are copied; context and the calling assembly of this
          // instance are kept.
-         gxTpr_Caratula = deserialized.gxTpr_Caratula ;
-         gxTpr_Cfe_adenda = deserialized.gxTpr_Cfe_adenda ;
+         gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_Caratula = deserialized.gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_Caratula ;
+         gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_Caratula_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_Caratula_N ;
+         gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_Cfe_adenda = deserialized.gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_Cfe_adenda ;
+         gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_Cfe_adenda_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_Cfe_adenda_N ;
          gxTpr_Version = deserialized.gxTpr_Version ;
       }
 

@@ -85,7 +85,8 @@ namespace GeneXus.Programs {
 			// Values are copied onto this instance rather than replacing it, so callers that hold
 			// this reference see the parsed data. The context set at construction is kept.
 			Sdtcfe_dgi_gub_uyEnvioCFEEE_CFE_Adenda obj2 = this;
-			obj2.gxTpr_Cfe = obj.gxTpr_Cfe;
+			obj2.gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_CFE_Adenda_Cfe = obj.gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_CFE_Adenda_Cfe;
+			obj2.gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_CFE_Adenda_Cfe_N = obj.gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_CFE_Adenda_Cfe_N;
 			obj2.gxTpr_Adenda = obj.gxTpr_Adenda;
 			obj2.gxTpr_Correoreceptor = obj.gxTpr_Correoreceptor;
 			obj2.gxTpr_Idunico = obj.gxTpr_Idunico;

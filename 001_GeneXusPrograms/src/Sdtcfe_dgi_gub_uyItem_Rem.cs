@@ -76,7 +76,7 @@ namespace GeneXus.Programs {
 			// parsed data; the property setters also clear each null flag.
 			obj = this;
 			obj.gxTpr_Nrolindet = sdt.gxTpr_Nrolindet;
-			obj.gxTpr_Coditems = sdt.gxTpr_Coditems;
+			obj.gxTv_Sdtcfe_dgi_gub_uyItem_Rem_Coditems = sdt.gxTv_Sdtcfe_dgi_gub_uyItem_Rem_Coditems;
 			obj.gxTpr_Indfact = sdt.gxTpr_Indfact;
 			obj.gxTpr_Nomitem = sdt.gxTpr_Nomitem;
 			obj.gxTpr_Ncm = sdt.gxTpr_Ncm;

@@ -67,7 +67,7 @@ namespace GeneXus.Programs {
 			// flags, even for fields absent from the parsed XML.
 			obj.gxTpr_Nrolindet = objSdtcfe_dgi_gub_uyItem_Resg.gxTpr_Nrolindet;
 			obj.gxTpr_Indfact = objSdtcfe_dgi_gub_uyItem_Resg.gxTpr_Indfact;
-			obj.gxTpr_Retencperceps = objSdtcfe_dgi_gub_uyItem_Resg.gxTpr_Retencperceps;
+			obj.gxTv_Sdtcfe_dgi_gub_uyItem_Resg_Retencperceps = objSdtcfe_dgi_gub_uyItem_Resg.gxTv_Sdtcfe_dgi_gub_uyItem_Resg_Retencperceps;
 		}
 		public override short readxml(XML.GXXMLReader oReader, string sName)
 		{

@@ -91,7 +91,8 @@ namespace GeneXus.Programs {
 			Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_DscRcgGlobal tmpThis = this;
 			// Only the collection is copied over, and the deserialized temporary's collection
 			// object is shared, not duplicated.
-			tmpThis.gxTpr_Drg_item = oSdt.gxTpr_Drg_item;
+			tmpThis.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_DscRcgGlobal_Drg_item = oSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_DscRcgGlobal_Drg_item;
+			tmpThis.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_DscRcgGlobal_Drg_item_N = oSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_DscRcgGlobal_Drg_item_N;
 		}
 
 		public override Int16 readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -114,11 +114,10 @@ namespace GeneXus.Programs
 			this.gxTpr_Refreshdata= dcObj.gxTpr_Refreshdata;
 			this.gxTpr_Hidden= dcObj.gxTpr_Hidden;
 			this.gxTpr_Askconfirmation= dcObj.gxTpr_Askconfirmation;
-			// Confirmation and Items take the deserialized object's references as they are.
-			// Reading gxTpr_Confirmation on the temporary object creates an empty one if the XML
-			// had none, so after this call Confirmation is never null.
-			this.gxTpr_Confirmation= dcObj.gxTpr_Confirmation;
-			this.gxTpr_Items= dcObj.gxTpr_Items;
+			// Confirmation and Items take the deserialized object's references from its fields,
+			// so Confirmation stays null when the XML had none.
+			this.gxTv_SdtgxuiButton_Confirmation= dcObj.gxTv_SdtgxuiButton_Confirmation;
+			this.gxTv_SdtgxuiButton_Items= dcObj.gxTv_SdtgxuiButton_Items;
 		}
 
 		/// <summary>

@@ -84,9 +84,9 @@ namespace GeneXus.Programs
 		  obj.gxTpr_Type = deserialized.gxTpr_Type;
 		  obj.gxTpr_Dateformat = deserialized.gxTpr_Dateformat;
 		  obj.gxTpr_Value = deserialized.gxTpr_Value;
-		  obj.gxTpr_Options = deserialized.gxTpr_Options;
+		  obj.gxTv_SdtgxuiFilterModel_Options = deserialized.gxTv_SdtgxuiFilterModel_Options;
 			obj.gxTpr_Single = deserialized.gxTpr_Single;
-		  obj.gxTpr_Values = deserialized.gxTpr_Values;
+		  obj.gxTv_SdtgxuiFilterModel_Values = deserialized.gxTv_SdtgxuiFilterModel_Values;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader,  String sName)

@@ -104,15 +104,13 @@ namespace GeneXus.Programs {
          obj.gxTpr_Propval = deserialized.gxTpr_Propval;
          obj.gxTpr_Propdef = deserialized.gxTpr_Propdef;
          obj.gxTpr_Leaf = deserialized.gxTpr_Leaf;
-         // Reading gxTpr_Editor on the deserialized node creates an editor if none came in. After
-         // FromXml this node therefore always has a non-null editor.
-         obj.gxTpr_Editor = deserialized.gxTpr_Editor;
+         // Editor is copied from the field, so it stays null when none came in.
+         obj.gxTv_SdtgxuiPropertiesTree_PropertyNode_Editor = deserialized.gxTv_SdtgxuiPropertiesTree_PropertyNode_Editor;
          obj.gxTpr_Uiprovider = deserialized.gxTpr_Uiprovider;
          obj.gxTpr_Cls = deserialized.gxTpr_Cls;
          obj.gxTpr_Expanded = deserialized.gxTpr_Expanded;
-         // gxTpr_Children likewise creates an empty collection when none came in, so Children is
-         // never null after FromXml.
-         obj.gxTpr_Children = deserialized.gxTpr_Children;
+         // Children is copied from the field too, so it stays null when none came in.
+         obj.gxTv_SdtgxuiPropertiesTree_PropertyNode_Children = deserialized.gxTv_SdtgxuiPropertiesTree_PropertyNode_Children;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,

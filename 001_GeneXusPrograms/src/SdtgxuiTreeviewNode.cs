@@ -108,8 +108,8 @@ namespace GeneXus.Programs
 			obj.gxTpr_Qtip = ser.gxTpr_Qtip ;
 			obj.gxTpr_Leaf = ser.gxTpr_Leaf ;
 			obj.gxTpr_Checked = ser.gxTpr_Checked ;
-			obj.gxTpr_Children = ser.gxTpr_Children ;
-			obj.gxTpr_Data = ser.gxTpr_Data ;
+			obj.gxTv_SdtgxuiTreeviewNode_Children = ser.gxTv_SdtgxuiTreeviewNode_Children ;
+			obj.gxTv_SdtgxuiTreeviewNode_Data = ser.gxTv_SdtgxuiTreeviewNode_Data ;
 			obj.gxTpr_Expanded = ser.gxTpr_Expanded ;
 			obj.gxTpr_Allowdrop = ser.gxTpr_Allowdrop ;
 			obj.gxTpr_Allowdrag = ser.gxTpr_Allowdrag ;

@@ -97,9 +97,9 @@ namespace GeneXus.Programs {
 		obj.gxTpr_Microatual = deserialized.gxTpr_Microatual;
 		obj.gxTpr_Microindex = deserialized.gxTpr_Microindex;
 		obj.gxTpr_Maiorprioridadehost = deserialized.gxTpr_Maiorprioridadehost;
-		obj.gxTpr_Micros = deserialized.gxTpr_Micros;
-		obj.gxTpr_Filial = deserialized.gxTpr_Filial;
-		obj.gxTpr_Hosts = deserialized.gxTpr_Hosts;
+		obj.gxTv_SdtSDT_Dalrolin_Parametros_Micros = deserialized.gxTv_SdtSDT_Dalrolin_Parametros_Micros;
+		obj.gxTv_SdtSDT_Dalrolin_Parametros_Filial = deserialized.gxTv_SdtSDT_Dalrolin_Parametros_Filial;
+		obj.gxTv_SdtSDT_Dalrolin_Parametros_Hosts = deserialized.gxTv_SdtSDT_Dalrolin_Parametros_Hosts;
 	}
 
 	public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)

@@ -122,8 +122,8 @@ namespace GeneXus.Programs {
          sdt.gxTpr_Licit_processo_compra_agrupa_item = obj.gxTpr_Licit_processo_compra_agrupa_item ;
          // The lot and product lists are taken over by reference, not copied item by item. This
          // object and the temporary instance share the same collection objects afterwards.
-         sdt.gxTpr_Lote = obj.gxTpr_Lote ;
-         sdt.gxTpr_Produto = obj.gxTpr_Produto ;
+         sdt.gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_Lote = obj.gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_Lote ;
+         sdt.gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_Produto = obj.gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_Produto ;
       }
 
       /// <summary>

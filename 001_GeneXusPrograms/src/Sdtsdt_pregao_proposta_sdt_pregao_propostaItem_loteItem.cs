@@ -70,7 +70,7 @@ namespace GeneXus.Programs
 				this.gxTpr_Licitacao_lote_descricao = obj.gxTpr_Licitacao_lote_descricao;
 				// Assigns the deserialized collection by reference, so this object and the
 				// temporary one share the same product list.
-				this.gxTpr_Produto = obj.gxTpr_Produto;
+				this.gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_loteItem_Produto = obj.gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_loteItem_Produto;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -90,7 +90,7 @@ namespace GeneXus.Programs {
 
 			SdtSDT_SkyHub_Pedidos_Faturamento obj = this;
 			obj.gxTpr_Status = sObj.gxTpr_Status;
-			obj.gxTpr_Invoice = sObj.gxTpr_Invoice;
+			obj.gxTv_SdtSDT_SkyHub_Pedidos_Faturamento_Invoice = sObj.gxTv_SdtSDT_SkyHub_Pedidos_Faturamento_Invoice;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

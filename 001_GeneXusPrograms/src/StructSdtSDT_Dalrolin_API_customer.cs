@@ -100,7 +100,7 @@ namespace GeneXus.Programs {
          this.gxTpr_Type = obj.gxTpr_Type;
          this.gxTpr_Name = obj.gxTpr_Name;
          // The contacts object is shared by reference with the deserialized copy, not cloned.
-         this.gxTpr_Contacts = obj.gxTpr_Contacts;
+         this.gxTv_SdtSDT_Dalrolin_API_customer_Contacts = obj.gxTv_SdtSDT_Dalrolin_API_customer_Contacts;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

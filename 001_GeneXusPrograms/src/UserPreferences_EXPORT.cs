@@ -76,7 +76,7 @@ namespace GeneXus.Programs
          SdtUserPreferences_EXPORT sdtToCopy = this;
          sdtToCopy.gxTpr_Userguid = sdt.gxTpr_Userguid;
          // Assigns the deserialized collection reference in place of the current one.
-         sdtToCopy.gxTpr_Preferences = sdt.gxTpr_Preferences;
+         sdtToCopy.gxTv_SdtUserPreferences_EXPORT_Preferences = sdt.gxTv_SdtUserPreferences_EXPORT_Preferences;
       }
 
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName )

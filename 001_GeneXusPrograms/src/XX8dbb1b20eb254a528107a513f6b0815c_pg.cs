@@ -74,7 +74,7 @@ namespace GeneXus.Programs
 			rdr.Close();
 			SdtSDT_SkyHub_AtualizaProduto obj ;
 			obj = this;
-			obj.gxTpr_Product = deserialized.gxTpr_Product;
+			obj.gxTv_SdtSDT_SkyHub_AtualizaProduto_Product = deserialized.gxTv_SdtSDT_SkyHub_AtualizaProduto_Product;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -76,7 +76,7 @@ namespace GeneXus.Programs {
 			reader.Close();
 			// Only the two properties are copied across, so this instance keeps its own context.
 			SdtFormulaEditorSetValidParametersEventInfo obj = this;
-			obj.gxTpr_Validparameters = deserialized.gxTpr_Validparameters;
+			obj.gxTv_SdtFormulaEditorSetValidParametersEventInfo_Validparameters = deserialized.gxTv_SdtFormulaEditorSetValidParametersEventInfo_Validparameters;
 			obj.gxTpr_Parentcomponent = deserialized.gxTpr_Parentcomponent;
 		}
 

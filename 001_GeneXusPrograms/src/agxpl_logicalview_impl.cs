@@ -461,7 +461,7 @@ namespace GeneXus.Programs {
 			gxTpr_Querydsc = obj.gxTpr_Querydsc;
 			gxTpr_Verifyparameters = obj.gxTpr_Verifyparameters;
 			// The deserialized collection object is shared, not copied into the existing one.
-			gxTpr_Parameters = obj.gxTpr_Parameters;
+			gxTv_SdtOpenQueryEventInfo_Parameters = obj.gxTv_SdtOpenQueryEventInfo_Parameters;
 
 		}
 

@@ -96,7 +96,7 @@ namespace GeneXus.Programs {
 			gxTpr_Hasmodifypermission = tmpObj.gxTpr_Hasmodifypermission;
 			// The deserialized collection is taken over as it is. The items are not copied one by
 			// one.
-			gxTpr_Properties = tmpObj.gxTpr_Properties;
+			gxTv_SdtGXQueryQueriesTreeNode_Properties = tmpObj.gxTv_SdtGXQueryQueriesTreeNode_Properties;
 		}
 
 		/// <summary>

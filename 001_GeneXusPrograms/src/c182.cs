@@ -99,9 +99,9 @@ namespace GeneXus.Programs
 			this.gxTpr_Text_ref_medios = sdt.gxTpr_Text_ref_medios;
 			this.gxTpr_Isreferencia = sdt.gxTpr_Isreferencia;
 			this.gxTpr_Isespacobranco = sdt.gxTpr_Isespacobranco;
-			// This reads through the lazy getter of the parsed copy, so Dados_referencia is never
-			// null after FromXml, even when the XML had no such element.
-			this.gxTpr_Dados_referencia = sdt.gxTpr_Dados_referencia;
+			// Dados_referencia is copied from the field, so it stays null when the XML had no
+			// such element.
+			this.gxTv_SdtSDT_Rep_Empresa_Totales_Ref_Medios_LinhasItem_Ref_Medios_Dados_referencia = sdt.gxTv_SdtSDT_Rep_Empresa_Totales_Ref_Medios_LinhasItem_Ref_Medios_Dados_referencia;
 		}
  		#endregion
 		#region  Common method used when importing files with GXXMLReader

@@ -101,17 +101,24 @@ namespace GeneXus.Programs
 			stringReader.Close();
 
 			// Members are copied one by one into this instance because XmlSerializer can only
-			// return a new object, while callers keep a reference to this one. The property
-			// setters also clear each null flag, so after a load every member counts as present.
+			// return a new object, while callers keep a reference to this one. They are copied
+			// from the fields with their null flags.
 			Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact obj = this;
 			obj.gxTpr_Tmstfirma = deserialized.gxTpr_Tmstfirma;
-			obj.gxTpr_Encabezado = deserialized.gxTpr_Encabezado;
-			obj.gxTpr_Detalle = deserialized.gxTpr_Detalle;
-			obj.gxTpr_Subtotinfo = deserialized.gxTpr_Subtotinfo;
-			obj.gxTpr_Dscrcgglobal = deserialized.gxTpr_Dscrcgglobal;
-			obj.gxTpr_Mediospago = deserialized.gxTpr_Mediospago;
-			obj.gxTpr_Referencia = deserialized.gxTpr_Referencia;
-			obj.gxTpr_Caedata = deserialized.gxTpr_Caedata;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Detalle = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Detalle;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Detalle_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Detalle_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Subtotinfo = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Subtotinfo;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Subtotinfo_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Subtotinfo_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Dscrcgglobal = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Dscrcgglobal;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Dscrcgglobal_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Dscrcgglobal_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Mediospago = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Mediospago;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Mediospago_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Mediospago_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Referencia = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Referencia;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Referencia_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Referencia_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Caedata = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Caedata;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Caedata_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Caedata_N;
 		}
 		#endregion Deserialize
 

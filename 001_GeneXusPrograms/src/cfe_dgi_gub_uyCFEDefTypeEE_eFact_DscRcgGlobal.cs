@@ -84,7 +84,8 @@ namespace GeneXus.Programs
          Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_DscRcgGlobal obj ;
          obj = this;
          // Only the item collection is copied; the deserialized instance is then discarded.
-         obj.gxTpr_Drg_item = sdt.gxTpr_Drg_item;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_DscRcgGlobal_Drg_item = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_DscRcgGlobal_Drg_item;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_DscRcgGlobal_Drg_item_N = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_DscRcgGlobal_Drg_item_N;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,

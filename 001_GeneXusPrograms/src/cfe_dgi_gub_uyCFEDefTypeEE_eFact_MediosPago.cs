@@ -84,7 +84,8 @@ namespace GeneXus.Programs
          obj = this;
          // Only the payment collection is copied over; the deserialized instance is then
          // discarded.
-         obj.gxTpr_Mediopago = sdt.gxTpr_Mediopago;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_MediosPago_Mediopago = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_MediosPago_Mediopago;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_MediosPago_Mediopago_N = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_MediosPago_Mediopago_N;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,

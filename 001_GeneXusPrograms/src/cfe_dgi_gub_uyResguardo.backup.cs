@@ -169,7 +169,8 @@ namespace GeneXus.Programs
 			theObj = this;
 			// Only the collection reference is taken from the freshly deserialized copy. The
 			// object this call runs on keeps its own identity and context.
-			theObj.gxTpr_Items = obj.gxTpr_Items;
+			theObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Detalle_Items = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Detalle_Items;
+			theObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Detalle_Items_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Detalle_Items_N;
 		}
 
 		public override short readxml(GXXMLReader oReader, string sName)
@@ -498,7 +499,8 @@ namespace GeneXus.Programs
 			reader.Close( );
 			Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_SubTotInfo theObj;
 			theObj = this;
-			theObj.gxTpr_Sti_item = obj.gxTpr_Sti_item;
+			theObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_SubTotInfo_Sti_item = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_SubTotInfo_Sti_item;
+			theObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_SubTotInfo_Sti_item_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_SubTotInfo_Sti_item_N;
 		}
 
 		public override short readxml(GXXMLReader oReader, string sName)

@@ -183,7 +183,8 @@ namespace GeneXus.Programs {
 			obj = this;
 			// Only the item collection is taken from the parsed copy; this instance keeps its
 			// context.
-			obj.gxTpr_Items = deserialized.gxTpr_Items;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Detalle_Items = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Detalle_Items;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Detalle_Items_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Detalle_Items_N;
 		}
 
 		public override short readxml( GXXMLReader oReader, String sName )
@@ -508,7 +509,8 @@ namespace GeneXus.Programs {
 			obj = this;
 			// Only the subtotal items are taken from the parsed copy; this instance keeps its
 			// context.
-			obj.gxTpr_Sti_item = deserialized.gxTpr_Sti_item;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_SubTotInfo_Sti_item = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_SubTotInfo_Sti_item;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_SubTotInfo_Sti_item_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_SubTotInfo_Sti_item_N;
 		}
 
 		public override short readxml( GXXMLReader oReader, String sName )

@@ -232,10 +232,14 @@ namespace GeneXus.Programs
 			// Copies the child references from the parsed object into this instance rather than
 			// replacing it, so callers that hold this object see the new values. The children are
 			// shared with the temporary object, not copied.
-			sdt.gxTpr_Iddoc = obj.gxTpr_Iddoc;
-			sdt.gxTpr_Emisor = obj.gxTpr_Emisor;
-			sdt.gxTpr_Receptor = obj.gxTpr_Receptor;
-			sdt.gxTpr_Totales = obj.gxTpr_Totales;
+			sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Iddoc = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Iddoc;
+			sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Iddoc_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Iddoc_N;
+			sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Emisor = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Emisor;
+			sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Emisor_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Emisor_N;
+			sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Receptor = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Receptor;
+			sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Receptor_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Receptor_N;
+			sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Totales = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Totales;
+			sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Totales_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Totales_N;
 		}
 
 		public override short readxml(GXXMLReader oReader, string sName)

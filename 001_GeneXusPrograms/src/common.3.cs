@@ -67,7 +67,7 @@ namespace GeneXus.Programs {
 			}
 			SdtSDTRUTSucursais obj = this;
 			obj.gxTpr_Rut = deserialized.gxTpr_Rut;
-			obj.gxTpr_Coddgisucursalcollection = deserialized.gxTpr_Coddgisucursalcollection;
+			obj.gxTv_SdtSDTRUTSucursais_Coddgisucursalcollection = deserialized.gxTv_SdtSDTRUTSucursais_Coddgisucursalcollection;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

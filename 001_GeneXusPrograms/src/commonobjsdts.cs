@@ -285,7 +285,7 @@ namespace GeneXus.Programs {
 			oStringReader.Close();
 			SdtBeforeNewQueryEventInfo sdt;
 			sdt = this;
-			sdt.gxTpr_Unsavedqueries = deserialized.gxTpr_Unsavedqueries;
+			sdt.gxTv_SdtBeforeNewQueryEventInfo_Unsavedqueries = deserialized.gxTv_SdtBeforeNewQueryEventInfo_Unsavedqueries;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

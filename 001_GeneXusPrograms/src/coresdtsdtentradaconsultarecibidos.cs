@@ -82,8 +82,10 @@ namespace GeneXus.Programs
 		  reader.Close();
 		  SdtSDTEntradaConsultaRecibidos tmp = this;
 		  
-		  tmp.gxTpr_Encabezado = obj.gxTpr_Encabezado;
-		  tmp.gxTpr_Filtros = obj.gxTpr_Filtros;
+		  tmp.gxTv_SdtSDTEntradaConsultaRecibidos_Encabezado = obj.gxTv_SdtSDTEntradaConsultaRecibidos_Encabezado;
+		  tmp.gxTv_SdtSDTEntradaConsultaRecibidos_Encabezado_N = obj.gxTv_SdtSDTEntradaConsultaRecibidos_Encabezado_N;
+		  tmp.gxTv_SdtSDTEntradaConsultaRecibidos_Filtros = obj.gxTv_SdtSDTEntradaConsultaRecibidos_Filtros;
+		  tmp.gxTv_SdtSDTEntradaConsultaRecibidos_Filtros_N = obj.gxTv_SdtSDTEntradaConsultaRecibidos_Filtros_N;
 		}
 		
 		/// <summary>

@@ -94,9 +94,9 @@ namespace GeneXus.Programs
 			reader.Close();
 			Sdtcfe_dgi_gub_uyCFEDefType_eTck_SubTotInfo obj;
 			obj = this;
-			// Only the list reference is taken from the temporary object; the setter also marks
-			// the list as present.
-			obj.gxTpr_Sti_item = deserialized.gxTpr_Sti_item;
+			// Only the list reference is taken from the temporary object, with its null flag.
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_SubTotInfo_Sti_item = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_SubTotInfo_Sti_item;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_SubTotInfo_Sti_item_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_SubTotInfo_Sti_item_N;
 		}
 
 		public override short readxml( GXXMLReader oReader ,

@@ -79,8 +79,8 @@ namespace GeneXus.Programs
 			obj= (SdtSDTConsultaRecibidos) serializer.Deserialize( stringReader ) ;
 			stringReader.Close();
 			SdtSDTConsultaRecibidos obj1 = this ;
-			obj1.gxTpr_Encabezado = obj.gxTpr_Encabezado ;
-			obj1.gxTpr_Filtros = obj.gxTpr_Filtros ;
+			obj1.gxTv_SdtSDTConsultaRecibidos_Encabezado = obj.gxTv_SdtSDTConsultaRecibidos_Encabezado ;
+			obj1.gxTv_SdtSDTConsultaRecibidos_Filtros = obj.gxTv_SdtSDTConsultaRecibidos_Filtros ;
 		}
 
 		public  override short readxml( GeneXus.XML.GXXMLReader oReader ,

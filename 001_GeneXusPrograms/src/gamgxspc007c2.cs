@@ -492,7 +492,7 @@ namespace GeneXus.Programs {
          // even when the parsed document had no Roles.
          sdt = this;
          sdt.gxTpr_Userguid = obj.gxTpr_Userguid ;
-         sdt.gxTpr_Roles = obj.gxTpr_Roles ;
+         sdt.gxTv_SdtUserMemRole_EXPORT_Roles = obj.gxTv_SdtUserMemRole_EXPORT_Roles ;
          return  ;
       }
 

@@ -137,7 +137,7 @@ namespace GeneXus.Programs
             gxTpr_Ck = obj.gxTpr_Ck ;
             // This assigns the deserialized Dados object itself, so the two instances share it
             // afterwards.
-            gxTpr_Dados = obj.gxTpr_Dados ;
+            gxTv_SdtSDTDIG011Entrada_Dados = obj.gxTv_SdtSDTDIG011Entrada_Dados ;
          }
          reader.Close();
       }
@@ -781,7 +781,7 @@ namespace GeneXus.Programs
             SdtSDTDIG010Entrada obj;
             obj = (SdtSDTDIG010Entrada)xmlSerializer.Deserialize(reader);
             gxTpr_Ck = obj.gxTpr_Ck ;
-            gxTpr_Dados = obj.gxTpr_Dados ;
+            gxTv_SdtSDTDIG010Entrada_Dados = obj.gxTv_SdtSDTDIG010Entrada_Dados ;
          }
          reader.Close();
       }

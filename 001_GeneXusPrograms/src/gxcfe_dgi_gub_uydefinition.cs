@@ -130,7 +130,8 @@ public class Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_DscRcgGlobal : GxUserType
 		stringReader.Close();
 		// Only the item collection is copied from the freshly deserialized instance; this object's
 		// context and other state stay as they are.
-		this.gxTpr_Drg_item = l.gxTpr_Drg_item;
+		this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_DscRcgGlobal_Drg_item = l.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_DscRcgGlobal_Drg_item;
+		this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_DscRcgGlobal_Drg_item_N = l.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_DscRcgGlobal_Drg_item_N;
 	}
 
 	public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
@@ -450,7 +451,8 @@ public class Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_MediosPago : GxUserType
 		l = (Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_MediosPago)serializer.Deserialize(stringReader) ;
 		stringReader.Close();
 		// Copies just the payment collection from the deserialized copy into this instance.
-		this.gxTpr_Mediopago = l.gxTpr_Mediopago;
+		this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_MediosPago_Mediopago = l.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_MediosPago_Mediopago;
+		this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_MediosPago_Mediopago_N = l.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_MediosPago_Mediopago_N;
 	}
 
 	public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

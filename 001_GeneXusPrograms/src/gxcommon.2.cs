@@ -125,7 +125,8 @@ namespace GeneXus.Programs
 			Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Referencia newST = this;
 			// Only the collection is copied from the deserialized object; this instance, its
 			// context and its other state are kept.
-			newST.gxTpr_Referencia = sObj.gxTpr_Referencia;
+			newST.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Referencia_Referencia = sObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Referencia_Referencia;
+			newST.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Referencia_Referencia_N = sObj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Referencia_Referencia_N;
 
 		}
 

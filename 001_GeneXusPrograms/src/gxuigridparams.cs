@@ -84,7 +84,7 @@ namespace GeneXus.Programs
 			_this.gxTpr_Sort = deserialized.gxTpr_Sort;
 			_this.gxTpr_Dir = deserialized.gxTpr_Dir;
 			_this.gxTpr_Query = deserialized.gxTpr_Query;
-			_this.gxTpr_Filters = deserialized.gxTpr_Filters;
+			_this.gxTv_SdtgxuiGridParams_Filters = deserialized.gxTv_SdtgxuiGridParams_Filters;
 		}
 
 		public override short readxml(GXXMLReader oReader, string sName)

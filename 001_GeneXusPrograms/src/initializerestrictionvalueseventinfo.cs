@@ -74,7 +74,7 @@ namespace GeneXus.Programs
 			obj.gxTpr_Parentcomponent = sdt.gxTpr_Parentcomponent ;
 			obj.gxTpr_Metaid = sdt.gxTpr_Metaid ;
 			obj.gxTpr_Attname = sdt.gxTpr_Attname ;
-			obj.gxTpr_Values = sdt.gxTpr_Values ;
+			obj.gxTv_SdtInitializeRestrictionValuesEventInfo_Values = sdt.gxTv_SdtInitializeRestrictionValuesEventInfo_Values ;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -96,8 +96,10 @@ namespace GeneXus.Programs
 			// The serializer builds a new instance, so its children are copied into this one so
 			// that existing references to this object see the result.
 			SdtSDTRegistroCAERetorno tmp = this;
-			tmp.gxTpr_Encabezado = a.gxTpr_Encabezado;
-			tmp.gxTpr_Cae = a.gxTpr_Cae;
+			tmp.gxTv_SdtSDTRegistroCAERetorno_Encabezado = a.gxTv_SdtSDTRegistroCAERetorno_Encabezado;
+			tmp.gxTv_SdtSDTRegistroCAERetorno_Encabezado_N = a.gxTv_SdtSDTRegistroCAERetorno_Encabezado_N;
+			tmp.gxTv_SdtSDTRegistroCAERetorno_Cae = a.gxTv_SdtSDTRegistroCAERetorno_Cae;
+			tmp.gxTv_SdtSDTRegistroCAERetorno_Cae_N = a.gxTv_SdtSDTRegistroCAERetorno_Cae_N;
 			return ;
 		}
 

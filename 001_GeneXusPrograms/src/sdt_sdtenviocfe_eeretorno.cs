@@ -87,8 +87,8 @@ namespace GeneXus.Programs
 			// stay valid.
 			SdtSDTEnvioCFE_EERetorno d = this;
 			d.gxTpr_Version = deserialized.gxTpr_Version;
-			d.gxTpr_Caratula = deserialized.gxTpr_Caratula;
-			d.gxTpr_Detalle = deserialized.gxTpr_Detalle;
+			d.gxTv_SdtSDTEnvioCFE_EERetorno_Caratula = deserialized.gxTv_SdtSDTEnvioCFE_EERetorno_Caratula;
+			d.gxTv_SdtSDTEnvioCFE_EERetorno_Detalle = deserialized.gxTv_SdtSDTEnvioCFE_EERetorno_Detalle;
 			d.gxTpr_Signature = deserialized.gxTpr_Signature;
 		}
 		#endregion

@@ -91,8 +91,8 @@ namespace GeneXus.Programs {
          SdtSDT_SkyHub_AtualizaTransporte_shipment obj ;
          obj = this;
          obj.gxTpr_Code = gxTv_SdtSDT_SkyHub_AtualizaTransporte_shipment_aux.gxTpr_Code;
-         obj.gxTpr_Items = gxTv_SdtSDT_SkyHub_AtualizaTransporte_shipment_aux.gxTpr_Items;
-         obj.gxTpr_Track = gxTv_SdtSDT_SkyHub_AtualizaTransporte_shipment_aux.gxTpr_Track;
+         obj.gxTv_SdtSDT_SkyHub_AtualizaTransporte_shipment_Items = gxTv_SdtSDT_SkyHub_AtualizaTransporte_shipment_aux.gxTv_SdtSDT_SkyHub_AtualizaTransporte_shipment_Items;
+         obj.gxTv_SdtSDT_SkyHub_AtualizaTransporte_shipment_Track = gxTv_SdtSDT_SkyHub_AtualizaTransporte_shipment_aux.gxTv_SdtSDT_SkyHub_AtualizaTransporte_shipment_Track;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,

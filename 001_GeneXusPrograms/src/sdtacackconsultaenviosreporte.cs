@@ -68,7 +68,7 @@ namespace GeneXus.Programs {
          SdtWS_eFactura_ConsultasACKConsultaEnviosReporte local = this;
          // Only the collection is copied, so this instance keeps its own context rather than
          // taking the deserialized copy's.
-         local.gxTpr_Colecciondatosreporte = deserialized.gxTpr_Colecciondatosreporte;
+         local.gxTv_SdtWS_eFactura_ConsultasACKConsultaEnviosReporte_Colecciondatosreporte = deserialized.gxTv_SdtWS_eFactura_ConsultasACKConsultaEnviosReporte_Colecciondatosreporte;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

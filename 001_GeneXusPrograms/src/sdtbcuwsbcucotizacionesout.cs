@@ -84,8 +84,8 @@ namespace GeneXus.Programs
 			// Copies the parsed members into this instance, so callers holding this reference see
 			// the new values.
 			SdtBCUwsbcucotizacionesout obj = this;
-			obj.gxTpr_Respuestastatus = intern.gxTpr_Respuestastatus;
-			obj.gxTpr_Datoscotizaciones = intern.gxTpr_Datoscotizaciones;
+			obj.gxTv_SdtBCUwsbcucotizacionesout_Respuestastatus = intern.gxTv_SdtBCUwsbcucotizacionesout_Respuestastatus;
+			obj.gxTv_SdtBCUwsbcucotizacionesout_Datoscotizaciones = intern.gxTv_SdtBCUwsbcucotizacionesout_Datoscotizaciones;
 		}
 
 		public override short readxml(GXXMLReader oReader, string sName)

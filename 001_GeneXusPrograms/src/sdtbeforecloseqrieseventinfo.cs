@@ -99,7 +99,7 @@ namespace GeneXus.Programs
 			stringReader.Close();
 			SdtBeforeCloseQueriesEventInfo Obj = this;
 			Obj.gxTpr_Queryname = def.gxTpr_Queryname;
-			Obj.gxTpr_Dirtynames = def.gxTpr_Dirtynames;
+			Obj.gxTv_SdtBeforeCloseQueriesEventInfo_Dirtynames = def.gxTv_SdtBeforeCloseQueriesEventInfo_Dirtynames;
 		}
 		/// <summary>
 		/// Reads child elements until the closing tag of the start element. Returns a positive

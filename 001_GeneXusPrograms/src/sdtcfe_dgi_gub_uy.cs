@@ -179,7 +179,8 @@ namespace GeneXus.Programs
 			Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Detalle ldSdt = this;
 			// Only the item collection is taken from the deserialized copy; this object keeps its
 			// own context and tag name.
-			ldSdt.gxTpr_Items = dSdt.gxTpr_Items;
+			ldSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Detalle_Items = dSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Detalle_Items;
+			ldSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Detalle_Items_N = dSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Detalle_Items_N;
 		}
 
 		/// <summary>
@@ -532,7 +533,8 @@ namespace GeneXus.Programs
 			dSdt = (Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_SubTotInfo)xmlSerializer.Deserialize(dStringReader);
 			dStringReader.Close();
 			Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_SubTotInfo ldSdt = this;
-			ldSdt.gxTpr_Sti_item = dSdt.gxTpr_Sti_item;
+			ldSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_SubTotInfo_Sti_item = dSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_SubTotInfo_Sti_item;
+			ldSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_SubTotInfo_Sti_item_N = dSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_SubTotInfo_Sti_item_N;
 		}
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -76,7 +76,8 @@ namespace GeneXus.Programs
 			Sdtcfe_dgi_gub_uyCFEDefType_eRem_Referencia GXt_SdtSdt0 = this;
 			// Only the list is taken from the deserialized copy; context and other state of this
 			// instance are kept.
-			GXt_SdtSdt0.gxTpr_Referencia = tmp.gxTpr_Referencia;
+			GXt_SdtSdt0.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Referencia_Referencia = tmp.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Referencia_Referencia;
+			GXt_SdtSdt0.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Referencia_Referencia_N = tmp.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Referencia_Referencia_N;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -60,7 +60,8 @@ namespace GeneXus.Programs
          stringReader.Close();
          Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia  sdt  = this ;
          // Takes only the collection reference from the parsed copy and does not copy its items.
-         sdt.gxTpr_Referencia = obj.gxTpr_Referencia;
+         sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia_Referencia = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia_Referencia;
+         sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia_Referencia_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia_Referencia_N;
       }
 
       /// <summary>

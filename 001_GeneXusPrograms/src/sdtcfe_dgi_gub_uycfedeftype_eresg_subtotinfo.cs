@@ -63,7 +63,8 @@ namespace GeneXus.Programs
          Sdtcfe_dgi_gub_uyCFEDefType_eResg_SubTotInfo  sdt  = this ;
          // Only the item collection is taken from the parsed copy. The reference is shared, so it
          // is not cloned.
-         sdt.gxTpr_Sti_item = obj.gxTpr_Sti_item;
+         sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_SubTotInfo_Sti_item = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_SubTotInfo_Sti_item;
+         sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_SubTotInfo_Sti_item_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_SubTotInfo_Sti_item_N;
       }
 
       /// <summary>

@@ -97,10 +97,14 @@ namespace GeneXus.Programs {
             obj = (Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado)deserializer.Deserialize(reader);
          }
          Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado sTmpInstance = this;
-        sTmpInstance.gxTpr_Iddoc = obj.gxTpr_Iddoc;
-        sTmpInstance.gxTpr_Emisor = obj.gxTpr_Emisor;
-        sTmpInstance.gxTpr_Receptor = obj.gxTpr_Receptor;
-        sTmpInstance.gxTpr_Totales = obj.gxTpr_Totales;
+        sTmpInstance.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado_Iddoc = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado_Iddoc;
+        sTmpInstance.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado_Iddoc_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado_Iddoc_N;
+        sTmpInstance.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado_Emisor = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado_Emisor;
+        sTmpInstance.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado_Emisor_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado_Emisor_N;
+        sTmpInstance.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado_Receptor = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado_Receptor;
+        sTmpInstance.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado_Receptor_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado_Receptor_N;
+        sTmpInstance.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado_Totales = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado_Totales;
+        sTmpInstance.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado_Totales_N = obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Encabezado_Totales_N;
       }
 
       [SoapElement(ElementName="IdDoc")]

@@ -66,7 +66,8 @@ namespace GeneXus.Programs
 			// Only the list is copied from the parsed instance, so this object now shares the list
 			// with the temporary instance; its context stays as it was.
 			Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Referencia cloneSdt = (Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Referencia)this;
-			cloneSdt.gxTpr_Referencia = sdt.gxTpr_Referencia;
+			cloneSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Referencia_Referencia = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Referencia_Referencia;
+			cloneSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Referencia_Referencia_N = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Referencia_Referencia_N;
 
 		}
 

@@ -69,7 +69,8 @@ namespace GeneXus.Programs
 			// Only the list is copied from the parsed instance; this object keeps its own context
 			// and null flag, but it now shares the list with the temporary instance.
 			Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_SubTotInfo cloneSdt = (Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_SubTotInfo)this;
-			cloneSdt.gxTpr_Sti_item = sdt.gxTpr_Sti_item;
+			cloneSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_SubTotInfo_Sti_item = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_SubTotInfo_Sti_item;
+			cloneSdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_SubTotInfo_Sti_item_N = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_SubTotInfo_Sti_item_N;
 
 		}
 

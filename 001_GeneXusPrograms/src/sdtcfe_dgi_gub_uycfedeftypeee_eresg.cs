@@ -60,9 +60,8 @@ namespace GeneXus.Programs {
 		}
 		/// <summary>
 		/// Blank or whitespace-only input leaves the object unchanged. Otherwise the text is
-		/// deserialized into a new instance and each property is copied across; going through the
-		/// setters marks every field non-null, and reading the child getters creates empty children
-		/// where the XML had none.
+		/// deserialized into a new instance and each member is copied across; the children are
+		/// copied from its fields with their null flags, so a child the XML lacked stays null.
 		/// </summary>
 		public override void FromXml(string s, string name)
 		{
@@ -77,11 +76,16 @@ namespace GeneXus.Programs {
 			deserialized = (Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg)xs.Deserialize(sr);
 			sr.Close();
 			this.gxTpr_Tmstfirma = deserialized.gxTpr_Tmstfirma;
-			this.gxTpr_Encabezado = deserialized.gxTpr_Encabezado;
-			this.gxTpr_Detalle = deserialized.gxTpr_Detalle;
-			this.gxTpr_Caedata = deserialized.gxTpr_Caedata;
-			this.gxTpr_Subtotinfo = deserialized.gxTpr_Subtotinfo;
-			this.gxTpr_Referencia = deserialized.gxTpr_Referencia;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_N;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Detalle = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Detalle;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Detalle_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Detalle_N;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Caedata = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Caedata;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Caedata_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Caedata_N;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Subtotinfo = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Subtotinfo;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Subtotinfo_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Subtotinfo_N;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Referencia = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Referencia;
+			this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Referencia_N = deserialized.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Referencia_N;
 		}
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName )

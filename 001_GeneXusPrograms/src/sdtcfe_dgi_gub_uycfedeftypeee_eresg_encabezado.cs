@@ -78,10 +78,14 @@ namespace GeneXus.Programs {
 			obj = this;
 			// The parsed sections are copied onto this instance, so existing references to it see
 			// the new content.
-			obj.gxTpr_Iddoc = new_obj.gxTpr_Iddoc;
-			obj.gxTpr_Emisor = new_obj.gxTpr_Emisor;
-			obj.gxTpr_Receptor = new_obj.gxTpr_Receptor;
-			obj.gxTpr_Totales = new_obj.gxTpr_Totales;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Iddoc = new_obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Iddoc;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Iddoc_N = new_obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Iddoc_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Emisor = new_obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Emisor;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Emisor_N = new_obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Emisor_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Receptor = new_obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Receptor;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Receptor_N = new_obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Receptor_N;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Totales = new_obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Totales;
+			obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Totales_N = new_obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Totales_N;
 		}
 
 		/// <summary>

@@ -70,7 +70,8 @@ namespace GeneXus.Programs
          StringReader sr = new StringReader(s);
          sdt = (Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Detalle) ser.Deserialize(sr);
          sr.Close();
-         this.gxTpr_Items = sdt.gxTpr_Items ;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Detalle_Items = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Detalle_Items ;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Detalle_Items_N = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Detalle_Items_N ;
       }
 
       /// <summary>

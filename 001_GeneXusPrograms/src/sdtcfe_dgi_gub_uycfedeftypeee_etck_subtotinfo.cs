@@ -70,7 +70,8 @@ namespace GeneXus.Programs
          StringReader sr = new StringReader(s);
          sdt = (Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_SubTotInfo) ser.Deserialize(sr);
          sr.Close();
-         this.gxTpr_Sti_item = sdt.gxTpr_Sti_item ;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_SubTotInfo_Sti_item = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_SubTotInfo_Sti_item ;
+         this.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_SubTotInfo_Sti_item_N = sdt.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_SubTotInfo_Sti_item_N ;
       }
 
       /// <summary>

@@ -119,10 +119,9 @@ namespace GeneXus.Programs
 			gxTpr_Mnttotretenido = sdt.gxTpr_Mnttotretenido;
 			gxTpr_Mnttotcredfisc = sdt.gxTpr_Mnttotcredfisc;
 			gxTpr_Cantlindet = sdt.gxTpr_Cantlindet;
-			// The source getter creates an empty collection when it had none, so after this copy
-			// the collection here is never null. This instance and the temporary one share the
-			// same collection object.
-			gxTpr_Retencperceps = sdt.gxTpr_Retencperceps;
+			// The collection is copied from the field, so it stays null when the XML had none.
+			// This instance and the temporary one share the same collection object.
+			gxTv_Sdtcfe_dgi_gub_uyTotales_Retencperceps = sdt.gxTv_Sdtcfe_dgi_gub_uyTotales_Retencperceps;
 			gxTpr_Montonf = sdt.gxTpr_Montonf;
 			gxTpr_Mntpagar = sdt.gxTpr_Mntpagar;
 		}

@@ -76,7 +76,7 @@ namespace GeneXus.Programs
 			SdtConnectionInfoChangedEventInfo theSdt = this;
 			// The copy assigns the nested object itself, so this instance and the deserialized one
 			// share a single ConnectionInfo.
-			theSdt.gxTpr_Connectioninfo = obj.gxTpr_Connectioninfo;
+			theSdt.gxTv_SdtConnectionInfoChangedEventInfo_Connectioninfo = obj.gxTv_SdtConnectionInfoChangedEventInfo_Connectioninfo;
 		}
 
 		public override Int16 readxml(GXXMLReader oReader, string sName)

@@ -94,7 +94,7 @@ namespace GeneXus.Programs {
       sDt.gxTpr_Origemprocesso = deserialized.gxTpr_Origemprocesso;
       // This copies the Dados reference, it does not clone it. The child built by XmlSerializer
       // has a null context.
-      sDt.gxTpr_Dados = deserialized.gxTpr_Dados;
+      sDt.gxTv_SdtSDTEntradaWSFlujoProcesamiento_Dados = deserialized.gxTv_SdtSDTEntradaWSFlujoProcesamiento_Dados;
    }
 
    public override short readxml( GeneXus.XML.GXXMLReader oReader ,

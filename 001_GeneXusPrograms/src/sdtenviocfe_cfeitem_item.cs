@@ -87,7 +87,8 @@ namespace GeneXus.Programs {
 			reader.Close();
 			SdtEnvioCFE_CFEItem_Item obj;
 			obj = this;
-			obj.gxTpr_Coditem = sObj.gxTpr_Coditem;
+			obj.gxTv_SdtEnvioCFE_CFEItem_Item_Coditem = sObj.gxTv_SdtEnvioCFE_CFEItem_Item_Coditem;
+			obj.gxTv_SdtEnvioCFE_CFEItem_Item_Coditem_N = sObj.gxTv_SdtEnvioCFE_CFEItem_Item_Coditem_N;
 			obj.gxTpr_Iteindfact = sObj.gxTpr_Iteindfact;
 			obj.gxTpr_Iteindagenteresp = sObj.gxTpr_Iteindagenteresp;
 			obj.gxTpr_Itenomitem = sObj.gxTpr_Itenomitem;
@@ -97,11 +98,14 @@ namespace GeneXus.Programs {
 			obj.gxTpr_Itepreciounitario = sObj.gxTpr_Itepreciounitario;
 			obj.gxTpr_Itedescuentopct = sObj.gxTpr_Itedescuentopct;
 			obj.gxTpr_Itedescuentomonto = sObj.gxTpr_Itedescuentomonto;
-			obj.gxTpr_Subdescuento = sObj.gxTpr_Subdescuento;
+			obj.gxTv_SdtEnvioCFE_CFEItem_Item_Subdescuento = sObj.gxTv_SdtEnvioCFE_CFEItem_Item_Subdescuento;
+			obj.gxTv_SdtEnvioCFE_CFEItem_Item_Subdescuento_N = sObj.gxTv_SdtEnvioCFE_CFEItem_Item_Subdescuento_N;
 			obj.gxTpr_Iterecargopct = sObj.gxTpr_Iterecargopct;
 			obj.gxTpr_Iterecargomnt = sObj.gxTpr_Iterecargomnt;
-			obj.gxTpr_Subrecargo = sObj.gxTpr_Subrecargo;
-			obj.gxTpr_Retencpercep = sObj.gxTpr_Retencpercep;
+			obj.gxTv_SdtEnvioCFE_CFEItem_Item_Subrecargo = sObj.gxTv_SdtEnvioCFE_CFEItem_Item_Subrecargo;
+			obj.gxTv_SdtEnvioCFE_CFEItem_Item_Subrecargo_N = sObj.gxTv_SdtEnvioCFE_CFEItem_Item_Subrecargo_N;
+			obj.gxTv_SdtEnvioCFE_CFEItem_Item_Retencpercep = sObj.gxTv_SdtEnvioCFE_CFEItem_Item_Retencpercep;
+			obj.gxTv_SdtEnvioCFE_CFEItem_Item_Retencpercep_N = sObj.gxTv_SdtEnvioCFE_CFEItem_Item_Retencpercep_N;
 			obj.gxTpr_Itemontoitem = sObj.gxTpr_Itemontoitem;
 		}
 

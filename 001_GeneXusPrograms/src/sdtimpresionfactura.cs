@@ -77,8 +77,8 @@ namespace GeneXus.Programs
 			re.Close();
 
 			// The parsed copy's children are shared with this instance, not cloned.
-			this.gxTpr_Encabezado = obj.gxTpr_Encabezado;
-			this.gxTpr_Filtros = obj.gxTpr_Filtros;
+			this.gxTv_SdtSDTImpresionFactura_Encabezado = obj.gxTv_SdtSDTImpresionFactura_Encabezado;
+			this.gxTv_SdtSDTImpresionFactura_Filtros = obj.gxTv_SdtSDTImpresionFactura_Filtros;
 		}
 
 		public override short readxml( GXXMLReader oReader, string sName )

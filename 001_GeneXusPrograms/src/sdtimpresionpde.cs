@@ -71,8 +71,8 @@ namespace GeneXus.Programs {
 			d = (SdtSDTImpresionPDE)xmlSerializer1.Deserialize(stream);
 			stream.Close();
 			SdtSDTImpresionPDE obj = this;
-			obj.gxTpr_Encabezado = d.gxTpr_Encabezado;
-			obj.gxTpr_Datos = d.gxTpr_Datos;
+			obj.gxTv_SdtSDTImpresionPDE_Encabezado = d.gxTv_SdtSDTImpresionPDE_Encabezado;
+			obj.gxTv_SdtSDTImpresionPDE_Datos = d.gxTv_SdtSDTImpresionPDE_Datos;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName )

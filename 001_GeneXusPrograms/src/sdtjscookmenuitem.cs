@@ -80,7 +80,7 @@ namespace GeneXus.Programs
          sdt.gxTpr_Url= deserialized.gxTpr_Url;
          sdt.gxTpr_Target= deserialized.gxTpr_Target;
          sdt.gxTpr_Description= deserialized.gxTpr_Description;
-         sdt.gxTpr_Childs = deserialized.gxTpr_Childs;
+         sdt.gxTv_SdtJSCookMenuItem_Childs = deserialized.gxTv_SdtJSCookMenuItem_Childs;
       }
 
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -85,7 +85,7 @@ namespace GeneXus.Programs
 			dObj.gxTpr_Attname = obj.gxTpr_Attname;
 			// The collection reference is shared with the temporary object, not copied item by
 			// item.
-			dObj.gxTpr_Attvalues = obj.gxTpr_Attvalues;
+			dObj.gxTv_SdtMetadataRestriction_EXPORT_Attvalues = obj.gxTv_SdtMetadataRestriction_EXPORT_Attvalues;
 		}
 
 		/// <summary>

@@ -90,7 +90,7 @@ namespace GeneXus.Programs
             sr.Close();
             SdtParameter obj = this;
             obj.gxTpr_Name = deserialized.gxTpr_Name;
-            obj.gxTpr_Datatypes = deserialized.gxTpr_Datatypes;
+            obj.gxTv_SdtParameter_Datatypes = deserialized.gxTv_SdtParameter_Datatypes;
             obj.gxTpr_Optional = deserialized.gxTpr_Optional;
             obj.gxTpr_Help = deserialized.gxTpr_Help;
          }

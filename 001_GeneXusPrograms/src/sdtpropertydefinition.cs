@@ -86,7 +86,7 @@ namespace GeneXus.Programs {
          obj.gxTpr_Editor = deserialized.gxTpr_Editor;
          // The deserialized list is shared as-is, not copied, so later changes to it show up in
          // both objects.
-         obj.gxTpr_Editorcfg = deserialized.gxTpr_Editorcfg;
+         obj.gxTv_SdtPropertyDefinition_Editorcfg = deserialized.gxTv_SdtPropertyDefinition_Editorcfg;
       }
 
       /// <summary>

@@ -103,9 +103,9 @@ namespace GeneXus.Programs {
 			this.gxTpr_Name = generatedSdt.gxTpr_Name; 
 			this.gxTpr_Sqlsentence = generatedSdt.gxTpr_Sqlsentence; 
 			this.gxTpr_Datastore = generatedSdt.gxTpr_Datastore; 
-			this.gxTpr_Connectioninfo = generatedSdt.gxTpr_Connectioninfo; 
-			this.gxTpr_Fields = generatedSdt.gxTpr_Fields; 
-			this.gxTpr_Parameters = generatedSdt.gxTpr_Parameters; 
+			this.gxTv_SdtQueryInfo_Connectioninfo = generatedSdt.gxTv_SdtQueryInfo_Connectioninfo; 
+			this.gxTv_SdtQueryInfo_Fields = generatedSdt.gxTv_SdtQueryInfo_Fields; 
+			this.gxTv_SdtQueryInfo_Parameters = generatedSdt.gxTv_SdtQueryInfo_Parameters; 
 		}
 
 		public  override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

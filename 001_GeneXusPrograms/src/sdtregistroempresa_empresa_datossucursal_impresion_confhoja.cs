@@ -85,8 +85,8 @@ public class SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfHoja : Gx
 		stringreader.Close();
 		// Only the two sheet configurations are copied from the deserialized copy. This object's
 		// context and read state are kept.
-		this.gxTpr_Confhojaa4 = deserialized.gxTpr_Confhojaa4 ;
-		this.gxTpr_Confhojaa5 = deserialized.gxTpr_Confhojaa5 ;
+		this.gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfHoja_Confhojaa4 = deserialized.gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfHoja_Confhojaa4 ;
+		this.gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfHoja_Confhojaa5 = deserialized.gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfHoja_Confhojaa5 ;
 	}
 
 	public override Int16 readxml( GeneXus.XML.GXXMLReader oReader ,  string sName)

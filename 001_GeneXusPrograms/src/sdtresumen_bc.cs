@@ -203,7 +203,7 @@ public class SdtResumen_BC : GxSilentTrnSdt, System.Web.SessionState.IRequiresSe
 		obj.gxTpr_Repfechafirma = deserialized.gxTpr_Repfechafirma;
 		obj.gxTpr_Repcantidadcomprobantes = deserialized.gxTpr_Repcantidadcomprobantes;
 		// The lines collection from the parsed copy is assigned by reference.
-		obj.gxTpr_Tipocomp = deserialized.gxTpr_Tipocomp;
+		obj.gxTv_SdtResumen_BC_Tipocomp = deserialized.gxTv_SdtResumen_BC_Tipocomp;
 		obj.gxTpr_Mode = deserialized.gxTpr_Mode;
 		obj.gxTpr_Initialized = deserialized.gxTpr_Initialized;
 		obj.gxTpr_Empresaid_Z = deserialized.gxTpr_Empresaid_Z;

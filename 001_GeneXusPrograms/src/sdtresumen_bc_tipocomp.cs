@@ -120,13 +120,13 @@ namespace GeneXus.Programs
          // copied item by item.
          SdtResumen_BC_TipoComp obj2 = (SdtResumen_BC_TipoComp)this;
          obj2.gxTpr_Reptpocmp = obj.gxTpr_Reptpocmp;
-         obj2.gxTpr_Montos = obj.gxTpr_Montos;
+         obj2.gxTv_SdtResumen_BC_TipoComp_Montos = obj.gxTv_SdtResumen_BC_TipoComp_Montos;
          obj2.gxTpr_Repcantdocsutil = obj.gxTpr_Repcantdocsutil;
          obj2.gxTpr_Repcantdocsmay_topeui = obj.gxTpr_Repcantdocsmay_topeui;
          obj2.gxTpr_Repcantdocsanulados = obj.gxTpr_Repcantdocsanulados;
          obj2.gxTpr_Repcantdocsemi = obj.gxTpr_Repcantdocsemi;
-         obj2.gxTpr_Rangoutil = obj.gxTpr_Rangoutil;
-         obj2.gxTpr_Rangoanul = obj.gxTpr_Rangoanul;
+         obj2.gxTv_SdtResumen_BC_TipoComp_Rangoutil = obj.gxTv_SdtResumen_BC_TipoComp_Rangoutil;
+         obj2.gxTv_SdtResumen_BC_TipoComp_Rangoanul = obj.gxTv_SdtResumen_BC_TipoComp_Rangoanul;
          obj2.gxTpr_Mode = obj.gxTpr_Mode;
          // Modified is copied only after the setters above, each of which sets it to 1. The
          // setters that follow (Initialized and the _Z values) set it to 1 again, so once FromXml

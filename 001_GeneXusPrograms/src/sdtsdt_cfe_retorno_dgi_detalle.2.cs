@@ -81,7 +81,7 @@ namespace GeneXus.Programs
 			stringReader.Close();
 			this.gxTpr_Estado = deserialized.gxTpr_Estado;
 			// The reasons list is copied by reference from the parsed object, not item by item.
-			gxTv_SdtSDT_CFE_Retorno_DGI_Detalle_Motivosrechazo = deserialized.gxTpr_Motivosrechazo;
+			gxTv_SdtSDT_CFE_Retorno_DGI_Detalle_Motivosrechazo = deserialized.gxTv_SdtSDT_CFE_Retorno_DGI_Detalle_Motivosrechazo;
 		}
 
 		public override short readxml(GXXMLReader oReader, string sName)

@@ -86,7 +86,7 @@ namespace GeneXus.Programs
 			stringWriter.Close();
 			this.gxTpr_Total = deserialized.gxTpr_Total;
 			// Replaces the results collection by reference instead of merging its items.
-			this.gxTpr_Results = deserialized.gxTpr_Results;
+			this.gxTv_SdtSDT_Dalrolin_API_promos_Results = deserialized.gxTv_SdtSDT_Dalrolin_API_promos_Results;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -102,8 +102,8 @@ namespace GeneXus.Programs {
          // cloned.
          sdtOK.gxTpr_Amount = sdt.gxTpr_Amount;
          sdtOK.gxTpr_Description = sdt.gxTpr_Description;
-         sdtOK.gxTpr_Payment = sdt.gxTpr_Payment;
-         sdtOK.gxTpr_Additional_info = sdt.gxTpr_Additional_info;
+         sdtOK.gxTv_SdtSDT_MP_CriarIntencaoPagamento_Payment = sdt.gxTv_SdtSDT_MP_CriarIntencaoPagamento_Payment;
+         sdtOK.gxTv_SdtSDT_MP_CriarIntencaoPagamento_Additional_info = sdt.gxTv_SdtSDT_MP_CriarIntencaoPagamento_Additional_info;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,

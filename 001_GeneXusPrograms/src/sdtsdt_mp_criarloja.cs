@@ -89,11 +89,10 @@ namespace GeneXus.Programs
 			strReader.Close();
 			SdtSDT_MP_CriarLoja obj;
 			obj = this;
-			// Copying through the getters makes missing nested elements arrive as new empty
-			// records rather than null.
-			obj.gxTpr_Business_hours = def.gxTpr_Business_hours;
+			// The nested elements are copied from the fields, so missing ones stay null.
+			obj.gxTv_SdtSDT_MP_CriarLoja_Business_hours = def.gxTv_SdtSDT_MP_CriarLoja_Business_hours;
 			obj.gxTpr_External_id = def.gxTpr_External_id;
-			obj.gxTpr_Location = def.gxTpr_Location;
+			obj.gxTv_SdtSDT_MP_CriarLoja_Location = def.gxTv_SdtSDT_MP_CriarLoja_Location;
 			obj.gxTpr_Name = def.gxTpr_Name;
 			return ;
 		}

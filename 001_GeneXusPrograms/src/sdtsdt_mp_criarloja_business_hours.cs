@@ -94,8 +94,8 @@ namespace GeneXus.Programs
 			strReader.Close();
 			SdtSDT_MP_CriarLoja_business_hours obj;
 			obj = this;
-			obj.gxTpr_Monday = def.gxTpr_Monday;
-			obj.gxTpr_Tuesday = def.gxTpr_Tuesday;
+			obj.gxTv_SdtSDT_MP_CriarLoja_business_hours_Monday = def.gxTv_SdtSDT_MP_CriarLoja_business_hours_Monday;
+			obj.gxTv_SdtSDT_MP_CriarLoja_business_hours_Tuesday = def.gxTv_SdtSDT_MP_CriarLoja_business_hours_Tuesday;
 			return ;
 		}
 

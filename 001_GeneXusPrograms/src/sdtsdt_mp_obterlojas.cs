@@ -82,8 +82,8 @@ namespace GeneXus.Programs {
 			reader.Close();
 			// Only the two properties are copied from the deserialized instance; context and
 			// reader state stay as they were.
-			gxTpr_Paging = obj.gxTpr_Paging;
-			gxTpr_Results = obj.gxTpr_Results;
+			gxTv_SdtSDT_MP_ObterLojas_Paging = obj.gxTv_SdtSDT_MP_ObterLojas_Paging;
+			gxTv_SdtSDT_MP_ObterLojas_Results = obj.gxTv_SdtSDT_MP_ObterLojas_Results;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)

@@ -81,7 +81,7 @@ namespace GeneXus.Programs {
 			obj = (SdtSDT_Rep_Empresa_Totales_Ref_Medios)serializer.Deserialize(reader);
 			reader.Close();
 			SdtSDT_Rep_Empresa_Totales_Ref_Medios sdt = this; 
-			sdt.gxTpr_Linhas = obj.gxTpr_Linhas;
+			sdt.gxTv_SdtSDT_Rep_Empresa_Totales_Ref_Medios_Linhas = obj.gxTv_SdtSDT_Rep_Empresa_Totales_Ref_Medios_Linhas;
 			sdt.gxTpr_Isprocessou = obj.gxTpr_Isprocessou;
 			sdt.gxTpr_Qtdtotales = obj.gxTpr_Qtdtotales;
 			sdt.gxTpr_Qtdreferencias = obj.gxTpr_Qtdreferencias;

@@ -68,7 +68,8 @@ namespace GeneXus.Programs
             var gxobj = this;
             // Only the collection is copied from the deserialized instance; this object keeps its
             // own context.
-            gxobj.gxTpr_Rngdocsanulados = sdt.gxTpr_Rngdocsanulados;
+            gxobj.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsAnulados_Rngdocsanulados = sdt.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsAnulados_Rngdocsanulados;
+            gxobj.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsAnulados_Rngdocsanulados_N = sdt.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsAnulados_Rngdocsanulados_N;
             reader.Close();
          }
       }

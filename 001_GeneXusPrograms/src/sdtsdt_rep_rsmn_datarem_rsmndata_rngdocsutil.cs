@@ -68,7 +68,8 @@ namespace GeneXus.Programs
             var gxobj = this;
             // Only the collection is copied from the deserialized instance; this object keeps its
             // own context.
-            gxobj.gxTpr_Rngdocsutil = sdt.gxTpr_Rngdocsutil;
+            gxobj.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil = sdt.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil;
+            gxobj.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil_N = sdt.gxTv_SdtSDT_Rep_Rsmn_DataRem_RsmnData_RngDocsUtil_Rngdocsutil_N;
             reader.Close();
          }
       }

@@ -75,15 +75,18 @@ namespace GeneXus.Programs
 			obj = (SdtSDT_Rep_Rsmn_DataRemExp_RsmnData)xmlserializer.Deserialize(strReader);
 			strReader.Close();
 			SdtSDT_Rep_Rsmn_DataRemExp_RsmnData obj1 = this;
-			// The values are copied through the public properties, so every null flag is cleared.
-			// Reading obj.gxTpr_Montos and the other object properties creates empty children when
-			// they are absent, so after this method all three child objects are non-null.
-			obj1.gxTpr_Montos = obj.gxTpr_Montos;
+			// The scalars are copied through the public properties, which clear their null flags.
+			// The three child objects are copied from the fields with their null flags, so one
+			// absent from the XML stays null.
+			obj1.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_Montos = obj.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_Montos;
+			obj1.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_Montos_N = obj.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_Montos_N;
 			obj1.gxTpr_Cantdocsutil = obj.gxTpr_Cantdocsutil;
 			obj1.gxTpr_Cantdocsanulados = obj.gxTpr_Cantdocsanulados;
 			obj1.gxTpr_Cantdocsemi = obj.gxTpr_Cantdocsemi;
-			obj1.gxTpr_Rngdocsutil = obj.gxTpr_Rngdocsutil;
-			obj1.gxTpr_Rngdocsanulados = obj.gxTpr_Rngdocsanulados;
+			obj1.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_Rngdocsutil = obj.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_Rngdocsutil;
+			obj1.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_Rngdocsutil_N = obj.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_Rngdocsutil_N;
+			obj1.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_Rngdocsanulados = obj.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_Rngdocsanulados;
+			obj1.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_Rngdocsanulados_N = obj.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_Rngdocsanulados_N;
 			return  ;
 		}
 

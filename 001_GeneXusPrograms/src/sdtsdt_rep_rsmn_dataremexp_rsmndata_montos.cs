@@ -75,7 +75,8 @@ namespace GeneXus.Programs
 			reader.Close();
 			// Only the collection reference is copied; the temporary object is otherwise
 			// discarded.
-			this.gxTpr_Montos = sdt.gxTpr_Montos;
+			this.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_Montos_Montos = sdt.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_Montos_Montos;
+			this.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_Montos_Montos_N = sdt.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_Montos_Montos_N;
 		}
 
 		#region getXString

@@ -72,7 +72,8 @@ namespace GeneXus.Programs
 			SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_RngDocsUtil sdt = (SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_RngDocsUtil) ser.Deserialize(reader);
 			reader.Close();
 			// Only the ranges collection is taken from the parsed copy.
-			this.gxTpr_Rngdocsutil = sdt.gxTpr_Rngdocsutil;
+			this.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_RngDocsUtil_Rngdocsutil = sdt.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_RngDocsUtil_Rngdocsutil;
+			this.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_RngDocsUtil_Rngdocsutil_N = sdt.gxTv_SdtSDT_Rep_Rsmn_DataRemExp_RsmnData_RngDocsUtil_Rngdocsutil_N;
 		}
 
 		#region getXString

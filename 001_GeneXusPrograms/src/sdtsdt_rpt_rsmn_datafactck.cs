@@ -68,7 +68,7 @@ namespace GeneXus.Programs
 			// Only these two members are copied from the parsed instance, so TipoComp's null flag
 			// is set through the property setter.
 			gxTpr_Tipocomp = sdt.gxTpr_Tipocomp;
-			gxTpr_Rsmndata = sdt.gxTpr_Rsmndata;
+			gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_Rsmndata = sdt.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_Rsmndata;
 		}
 
 		public override short readxml( GXXMLReader oReader ,  string sName )

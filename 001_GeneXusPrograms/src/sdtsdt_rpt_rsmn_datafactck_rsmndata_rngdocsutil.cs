@@ -72,7 +72,8 @@ namespace GeneXus.Programs
          sr.Close();
          SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_RngDocsUtil obj = this;
          // Only the collection is copied; the deserialized instance keeps no link to this one.
-         obj.gxTpr_Rngdocsutil = deserialized.gxTpr_Rngdocsutil;
+         obj.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_RngDocsUtil_Rngdocsutil = deserialized.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_RngDocsUtil_Rngdocsutil;
+         obj.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_RngDocsUtil_Rngdocsutil_N = deserialized.gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_RngDocsUtil_Rngdocsutil_N;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

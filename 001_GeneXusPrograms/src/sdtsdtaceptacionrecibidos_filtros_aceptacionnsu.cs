@@ -114,7 +114,7 @@ namespace GeneXus.Programs {
 			obj.gxTpr_Estadorespuesta = sdt.gxTpr_Estadorespuesta;
 			// The collection reference is taken over, not copied, so both objects share the same
 			// list afterwards.
-			obj.gxTpr_Motivosrechazo = sdt.gxTpr_Motivosrechazo;
+			obj.gxTv_SdtSDTAceptacionRecibidos_Filtros_AceptacionNSU_Motivosrechazo = sdt.gxTv_SdtSDTAceptacionRecibidos_Filtros_AceptacionNSU_Motivosrechazo;
 		}
 
 		/// <summary>

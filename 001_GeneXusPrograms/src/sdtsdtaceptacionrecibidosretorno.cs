@@ -92,8 +92,8 @@ namespace GeneXus.Programs {
          deserialized = (SdtSDTAceptacionRecibidosRetorno)serializer.Deserialize(stringReader);
          stringReader.Close();
          // Only the two members are copied; this instance keeps its own context.
-         this.gxTpr_Encabezado = deserialized.gxTpr_Encabezado;
-         this.gxTpr_Respuestaaceptacioncferecibidos = deserialized.gxTpr_Respuestaaceptacioncferecibidos;
+         this.gxTv_SdtSDTAceptacionRecibidosRetorno_Encabezado = deserialized.gxTv_SdtSDTAceptacionRecibidosRetorno_Encabezado;
+         this.gxTv_SdtSDTAceptacionRecibidosRetorno_Respuestaaceptacioncferecibidos = deserialized.gxTv_SdtSDTAceptacionRecibidosRetorno_Respuestaaceptacioncferecibidos;
          return  ;
       }
 

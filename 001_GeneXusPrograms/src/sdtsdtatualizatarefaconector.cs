@@ -72,8 +72,8 @@ namespace GeneXus.Programs
 			stringReader.Close();
 			// The deserialized header and collection objects are taken as they are, so this
 			// instance ends up sharing them with the temporary copy.
-			this.gxTpr_Encabezado = deserialized.gxTpr_Encabezado;
-			this.gxTpr_Tareas = deserialized.gxTpr_Tareas;
+			this.gxTv_SdtSDTAtualizaTarefaConector_Encabezado = deserialized.gxTv_SdtSDTAtualizaTarefaConector_Encabezado;
+			this.gxTv_SdtSDTAtualizaTarefaConector_Tareas = deserialized.gxTv_SdtSDTAtualizaTarefaConector_Tareas;
 
 		}
 

@@ -87,8 +87,8 @@ namespace GeneXus.Programs
          // XmlSerializer cannot fill an existing object.
          sdt = (SdtSDTAtualizaTarefaConectorRetorno)serializer.Deserialize(reader);
          reader.Close();
-         this.gxTpr_Encabezado = sdt.gxTpr_Encabezado;
-         gxTpr_Tareasretorno = sdt.gxTpr_Tareasretorno;
+         this.gxTv_SdtSDTAtualizaTarefaConectorRetorno_Encabezado = sdt.gxTv_SdtSDTAtualizaTarefaConectorRetorno_Encabezado;
+         gxTv_SdtSDTAtualizaTarefaConectorRetorno_Tareasretorno = sdt.gxTv_SdtSDTAtualizaTarefaConectorRetorno_Tareasretorno;
       }
 
       /// <summary>

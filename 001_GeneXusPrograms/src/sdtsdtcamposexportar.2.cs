@@ -114,12 +114,12 @@ namespace GeneXus.Programs
 		      theSelf.gxTpr_Fechafin = oXml.gxTpr_Fechafin;
 		      theSelf.gxTpr_Fildatemiass = oXml.gxTpr_Fildatemiass;
 		      theSelf.gxTpr_Filemporruc = oXml.gxTpr_Filemporruc;
-		      theSelf.gxTpr_Cfestatus = oXml.gxTpr_Cfestatus;
-		      theSelf.gxTpr_Camposexportar = oXml.gxTpr_Camposexportar;
-		      theSelf.gxTpr_Camposdisponiveis = oXml.gxTpr_Camposdisponiveis;
-		      theSelf.gxTpr_Entestsobre = oXml.gxTpr_Entestsobre;
-		      theSelf.gxTpr_Entestrespuesta = oXml.gxTpr_Entestrespuesta;
-		      theSelf.gxTpr_Cfetipocollection = oXml.gxTpr_Cfetipocollection;
+		      theSelf.gxTv_SdtSDTCamposExportar_Cfestatus = oXml.gxTv_SdtSDTCamposExportar_Cfestatus;
+		      theSelf.gxTv_SdtSDTCamposExportar_Camposexportar = oXml.gxTv_SdtSDTCamposExportar_Camposexportar;
+		      theSelf.gxTv_SdtSDTCamposExportar_Camposdisponiveis = oXml.gxTv_SdtSDTCamposExportar_Camposdisponiveis;
+		      theSelf.gxTv_SdtSDTCamposExportar_Entestsobre = oXml.gxTv_SdtSDTCamposExportar_Entestsobre;
+		      theSelf.gxTv_SdtSDTCamposExportar_Entestrespuesta = oXml.gxTv_SdtSDTCamposExportar_Entestrespuesta;
+		      theSelf.gxTv_SdtSDTCamposExportar_Cfetipocollection = oXml.gxTv_SdtSDTCamposExportar_Cfetipocollection;
 		}
 
 		/// <summary>

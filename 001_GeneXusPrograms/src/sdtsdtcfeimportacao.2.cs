@@ -101,7 +101,7 @@ namespace GeneXus.Programs {
          // Copies the fields into this instance so that existing references to it see the data.
          // Files is taken by reference from the temporary object, not copied item by item.
          obj.gxTpr_Email = serializer.gxTpr_Email;
-         obj.gxTpr_Files = serializer.gxTpr_Files;
+         obj.gxTv_SdtSDTCFEImportacao_Files = serializer.gxTv_SdtSDTCFEImportacao_Files;
       }
 
       /// <summary>

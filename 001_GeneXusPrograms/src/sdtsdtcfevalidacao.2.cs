@@ -133,10 +133,9 @@ namespace GeneXus.Programs {
 			sdt = (SdtSDTCFEValidacao)(ser.Deserialize(reader));
 			reader.Close();
 			// Values are taken over from a temporary instance by assignment, so Totais and the
-			// collections are the deserialized objects themselves. Their getters create empty ones
-			// when absent. After this call none of them is null, and all of them will be
-			// serialized.
-			this.gxTpr_Totais = sdt.gxTpr_Totais;
+			// collections are the deserialized objects themselves, copied from the fields, so one
+			// absent from the XML stays null.
+			this.gxTv_SdtSDTCFEValidacao_Totais = sdt.gxTv_SdtSDTCFEValidacao_Totais;
 			this.gxTpr_Cfetotmntpagarerrordsc = sdt.gxTpr_Cfetotmntpagarerrordsc;
 			this.gxTpr_Cfetotmntpagarerrorcode = sdt.gxTpr_Cfetotmntpagarerrorcode;
 			this.gxTpr_Cfetotmntnaofaturavelerrordsc = sdt.gxTpr_Cfetotmntnaofaturavelerrordsc;
@@ -171,9 +170,9 @@ namespace GeneXus.Programs {
 			this.gxTpr_Cfetotmntexportacaoerrorcode = sdt.gxTpr_Cfetotmntexportacaoerrorcode;
 			this.gxTpr_Cfetotmntnaogravadoerrordsc = sdt.gxTpr_Cfetotmntnaogravadoerrordsc;
 			this.gxTpr_Cfetotmntnaogravadoerrorcode = sdt.gxTpr_Cfetotmntnaogravadoerrorcode;
-			this.gxTpr_Retperc = sdt.gxTpr_Retperc;
-			this.gxTpr_Itens = sdt.gxTpr_Itens;
-			this.gxTpr_Descadi = sdt.gxTpr_Descadi;
+			this.gxTv_SdtSDTCFEValidacao_Retperc = sdt.gxTv_SdtSDTCFEValidacao_Retperc;
+			this.gxTv_SdtSDTCFEValidacao_Itens = sdt.gxTv_SdtSDTCFEValidacao_Itens;
+			this.gxTv_SdtSDTCFEValidacao_Descadi = sdt.gxTv_SdtSDTCFEValidacao_Descadi;
 		}
 
 		public override short readxml(GXXMLReader oReader, string sName)

@@ -86,8 +86,8 @@ namespace GeneXus.Programs
          obj = (SdtSDTConsultaRecibidosRetorno)(ser.Deserialize(tr));
          tr.Close();
          SdtSDTConsultaRecibidosRetorno auxObject = this ;
-         auxObject.gxTpr_Encabezado = obj.gxTpr_Encabezado ;
-         auxObject.gxTpr_Respuestaconsultacferecibidos = obj.gxTpr_Respuestaconsultacferecibidos ;
+         auxObject.gxTv_SdtSDTConsultaRecibidosRetorno_Encabezado = obj.gxTv_SdtSDTConsultaRecibidosRetorno_Encabezado ;
+         auxObject.gxTv_SdtSDTConsultaRecibidosRetorno_Respuestaconsultacferecibidos = obj.gxTv_SdtSDTConsultaRecibidosRetorno_Respuestaconsultacferecibidos ;
       }
 
       /// <summary>

@@ -84,10 +84,13 @@ namespace GeneXus.Programs {
 			System.IO.StringReader oStringReader = new System.IO.StringReader(s);
 			deserialized = (SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem)(oXmlSerializer.Deserialize(oStringReader));
 			oStringReader.Close();
-			// The fields are copied through the public setters, which also mark each field as set.
+			// The scalars are copied through the public setters, which mark each as set; the two
+			// children keep their parsed null flags.
 			this.gxTpr_Rpttipo = deserialized.gxTpr_Rpttipo;
-			this.gxTpr_Rptdetallesmontos = deserialized.gxTpr_Rptdetallesmontos;
-			this.gxTpr_Rptdetallesdocs = deserialized.gxTpr_Rptdetallesdocs;
+			this.gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_Rptdetallesmontos = deserialized.gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_Rptdetallesmontos;
+			this.gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_Rptdetallesmontos_N = deserialized.gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_Rptdetallesmontos_N;
+			this.gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_Rptdetallesdocs = deserialized.gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_Rptdetallesdocs;
+			this.gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_Rptdetallesdocs_N = deserialized.gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_Rptdetallesdocs_N;
          }
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

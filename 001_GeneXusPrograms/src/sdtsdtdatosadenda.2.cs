@@ -106,7 +106,7 @@ namespace GeneXus.Programs {
          // Going through the setter clears the value count's null flag, so after FromXml the count
          // always counts as set, even when it is zero.
          this.gxTpr_Qtdcfeadendacolvalor = obj.gxTpr_Qtdcfeadendacolvalor;
-         this.gxTpr_Cfeadendacolvalor = obj.gxTpr_Cfeadendacolvalor;
+         this.gxTv_SdtSDTDatosAdenda_CFEAdendaColItem_Cfeadendacolvalor = obj.gxTv_SdtSDTDatosAdenda_CFEAdendaColItem_Cfeadendacolvalor;
       }
 
       /// <summary>

@@ -172,10 +172,10 @@ namespace GeneXus.Programs {
          this.gxTpr_Cfeiteimesi = deserialized.gxTpr_Cfeiteimesi;
          // The lists are assigned through the interface properties. A list missing from the input
          // replaces the current one with whatever the temporary object holds.
-         this.gxTpr_Codi = deserialized.gxTpr_Codi;
-         this.gxTpr_Subdesc = deserialized.gxTpr_Subdesc;
-         this.gxTpr_Subadic = deserialized.gxTpr_Subadic;
-         this.gxTpr_Retperc = deserialized.gxTpr_Retperc;
+         this.gxTv_SdtSDTDIG017Saida_Campos_ItensItem_Codi = deserialized.gxTv_SdtSDTDIG017Saida_Campos_ItensItem_Codi;
+         this.gxTv_SdtSDTDIG017Saida_Campos_ItensItem_Subdesc = deserialized.gxTv_SdtSDTDIG017Saida_Campos_ItensItem_Subdesc;
+         this.gxTv_SdtSDTDIG017Saida_Campos_ItensItem_Subadic = deserialized.gxTv_SdtSDTDIG017Saida_Campos_ItensItem_Subadic;
+         this.gxTv_SdtSDTDIG017Saida_Campos_ItensItem_Retperc = deserialized.gxTv_SdtSDTDIG017Saida_Campos_ItensItem_Retperc;
       }
 
       /// <summary>

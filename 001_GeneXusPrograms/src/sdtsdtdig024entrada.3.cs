@@ -95,7 +95,7 @@ namespace GeneXus.Programs
 			obj = this;
 			// Values are copied into this instance so existing references to it see the new data.
 			obj.gxTpr_Ck = deserialized.gxTpr_Ck;
-			obj.gxTpr_Dados = deserialized.gxTpr_Dados;
+			obj.gxTv_SdtSDTDIG024Entrada_Dados = deserialized.gxTv_SdtSDTDIG024Entrada_Dados;
 			return  ;
 		}
 

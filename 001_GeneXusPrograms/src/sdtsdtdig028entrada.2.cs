@@ -94,7 +94,7 @@ namespace GeneXus.Programs {
          // references to this object see the new data. Dados is copied by reference, not cloned.
          SdtSDTDIG028Entrada obj = this;
          obj.gxTpr_Ck = deserialized.gxTpr_Ck;
-         obj.gxTpr_Dados = deserialized.gxTpr_Dados;
+         obj.gxTv_SdtSDTDIG028Entrada_Dados = deserialized.gxTv_SdtSDTDIG028Entrada_Dados;
       }
 
       /// <summary>

@@ -111,7 +111,7 @@ namespace GeneXus.Programs {
          sdt.gxTpr_Empruc = deserialized.gxTpr_Empruc;
          sdt.gxTpr_Cadmndcodigo = deserialized.gxTpr_Cadmndcodigo;
          sdt.gxTpr_Modo = deserialized.gxTpr_Modo;
-         sdt.gxTpr_Sdtnuc027 = deserialized.gxTpr_Sdtnuc027;
+         sdt.gxTv_SdtSDTDIG041Entrada_Dados_Sdtnuc027 = deserialized.gxTv_SdtSDTDIG041Entrada_Dados_Sdtnuc027;
       }
 
       public override  short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

@@ -98,7 +98,7 @@ namespace GeneXus.Programs {
          sr.Close();
          SdtSDTDIGSubDescItem ObjSdt ;
          ObjSdt = this ;
-         ObjSdt.gxTpr_Subdesc = deserialized.gxTpr_Subdesc ;
+         ObjSdt.gxTv_SdtSDTDIGSubDescItem_Subdesc = deserialized.gxTv_SdtSDTDIGSubDescItem_Subdesc ;
       }
 
       /// <summary>

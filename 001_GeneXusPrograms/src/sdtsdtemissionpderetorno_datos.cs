@@ -92,8 +92,8 @@ namespace GeneXus.Programs
          obj = this;
          // Copies the parsed lists into this instance instead of replacing it, so callers holding
          // this reference see the new data.
-         obj.gxTpr_Offline = deserialized.gxTpr_Offline;
-         obj.gxTpr_Online = deserialized.gxTpr_Online;
+         obj.gxTv_SdtSDTEmissionPDERetorno_Datos_Offline = deserialized.gxTv_SdtSDTEmissionPDERetorno_Datos_Offline;
+         obj.gxTv_SdtSDTEmissionPDERetorno_Datos_Online = deserialized.gxTv_SdtSDTEmissionPDERetorno_Datos_Online;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

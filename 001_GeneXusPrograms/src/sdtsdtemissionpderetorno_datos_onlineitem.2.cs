@@ -88,7 +88,7 @@ namespace GeneXus.Programs {
          mySelf.gxTpr_Errordsc = sObj.gxTpr_Errordsc ;
          // The collection reference is taken over from the temporary object, not copied item by
          // item.
-         mySelf.gxTpr_Cfe = sObj.gxTpr_Cfe ;
+         mySelf.gxTv_SdtSDTEmissionPDERetorno_Datos_OnlineItem_Cfe = sObj.gxTv_SdtSDTEmissionPDERetorno_Datos_OnlineItem_Cfe ;
       }
 
       public override Int16 readxml( GXXMLReader oReader ,

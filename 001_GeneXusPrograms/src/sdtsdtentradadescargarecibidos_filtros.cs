@@ -471,9 +471,10 @@ namespace GeneXus.Programs
 			body.gxTpr_Nsuinicial = obj.gxTpr_Nsuinicial;
 			body.gxTpr_Fechaini = obj.gxTpr_Fechaini;
 			body.gxTpr_Fechafin = obj.gxTpr_Fechafin;
-			// Reading obj.gxTpr_Cfe creates an empty collection on obj when the XML had none. The
-			// CFE flag on this instance is therefore always cleared.
-			body.gxTpr_Cfe = obj.gxTpr_Cfe;
+			// The CFE collection is copied from the field with its null flag, so it stays null
+			// when the XML had none.
+			body.gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Cfe = obj.gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Cfe;
+			body.gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Cfe_N = obj.gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Cfe_N;
 			body.gxTpr_Tiporetornoxml = obj.gxTpr_Tiporetornoxml;
 			body.gxTpr_Repimpresa = obj.gxTpr_Repimpresa;
 		}

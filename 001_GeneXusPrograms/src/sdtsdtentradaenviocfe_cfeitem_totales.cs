@@ -164,10 +164,10 @@ namespace GeneXus.Programs {
             this.gxTpr_Totmnttotal = sObj.gxTpr_Totmnttotal;
             this.gxTpr_Totmnttotretenido = sObj.gxTpr_Totmnttotretenido;
             this.gxTpr_Totmntcreditofiscal = sObj.gxTpr_Totmntcreditofiscal;
-            // Reading gxTpr_Retencperceptot on the temporary object creates an empty collection
-            // when none was read. This object therefore always ends up holding a non-null
-            // collection.
-            this.gxTpr_Retencperceptot = sObj.gxTpr_Retencperceptot;
+            // The collection is copied from the field with its null flag, so it stays null when
+            // none was read.
+            this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales_Retencperceptot = sObj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales_Retencperceptot;
+            this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales_Retencperceptot_N = sObj.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales_Retencperceptot_N;
             this.gxTpr_Totmontonf = sObj.gxTpr_Totmontonf;
             this.gxTpr_Totmntpagar = sObj.gxTpr_Totmntpagar;
          }

@@ -261,8 +261,10 @@ namespace GeneXus.Programs
 			System.IO.StringReader reader = new System.IO.StringReader(s);
 			SdtSDTEntradaEnvioCFE_CFEItem_CodBarras sdt = (SdtSDTEntradaEnvioCFE_CFEItem_CodBarras) deserializer.Deserialize(reader);
 			reader.Close();
-			this.gxTpr_Codbarjalvarix = sdt.gxTpr_Codbarjalvarix;
-			this.gxTpr_Codbarabitab = sdt.gxTpr_Codbarabitab;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_Codbarjalvarix = sdt.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_Codbarjalvarix;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_Codbarjalvarix_N = sdt.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_Codbarjalvarix_N;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_Codbarabitab = sdt.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_Codbarabitab;
+			this.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_Codbarabitab_N = sdt.gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_Codbarabitab_N;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName )

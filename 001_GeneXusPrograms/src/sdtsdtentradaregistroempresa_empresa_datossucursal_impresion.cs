@@ -121,14 +121,14 @@ namespace GeneXus.Programs
 			// --> Set deserialized values
          SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion obj;
          obj = this;
-         // Copying through the setters marks ImpAccion as set even when it was absent from the
-         // input, and the getters on cfg create empty nested objects, so after FromXml all four
-         // sections are non-null.
+         // Copying through the setter marks ImpAccion as set even when it was absent from the
+         // input. The four sections are copied from the fields, so one the input lacked stays
+         // null.
          obj.gxTpr_Impaccion = cfg.gxTpr_Impaccion;
-         obj.gxTpr_Confgeneral = cfg.gxTpr_Confgeneral;
-         obj.gxTpr_Confhoja = cfg.gxTpr_Confhoja;
-         obj.gxTpr_Confrollo = cfg.gxTpr_Confrollo;
-         obj.gxTpr_Confimpresion = cfg.gxTpr_Confimpresion;
+         obj.gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_Confgeneral = cfg.gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_Confgeneral;
+         obj.gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_Confhoja = cfg.gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_Confhoja;
+         obj.gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_Confrollo = cfg.gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_Confrollo;
+         obj.gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_Confimpresion = cfg.gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_Confimpresion;
          
 
 

@@ -315,10 +315,12 @@ namespace GeneXus.Programs {
 			intSDT = (SdtSDTEnvioCFE_CFEItem_CodBarras)(xmlserializer.Deserialize(streamReader));
 			streamReader.Close();
 			SdtSDTEnvioCFE_CFEItem_CodBarras obj = this;
-			// Assigns through the properties, so both blocks end up non-null even when the XML had
-			// neither, since the getters on intSDT create them.
-			obj.gxTpr_Codbarjalvarix = intSDT.gxTpr_Codbarjalvarix ;
-			obj.gxTpr_Codbarabitab = intSDT.gxTpr_Codbarabitab ;
+			// Both blocks are copied from the fields with their null flags, so a block the XML
+			// lacked stays null.
+			obj.gxTv_SdtSDTEnvioCFE_CFEItem_CodBarras_Codbarjalvarix = intSDT.gxTv_SdtSDTEnvioCFE_CFEItem_CodBarras_Codbarjalvarix ;
+			obj.gxTv_SdtSDTEnvioCFE_CFEItem_CodBarras_Codbarjalvarix_N = intSDT.gxTv_SdtSDTEnvioCFE_CFEItem_CodBarras_Codbarjalvarix_N ;
+			obj.gxTv_SdtSDTEnvioCFE_CFEItem_CodBarras_Codbarabitab = intSDT.gxTv_SdtSDTEnvioCFE_CFEItem_CodBarras_Codbarabitab ;
+			obj.gxTv_SdtSDTEnvioCFE_CFEItem_CodBarras_Codbarabitab_N = intSDT.gxTv_SdtSDTEnvioCFE_CFEItem_CodBarras_Codbarabitab_N ;
 		}
 
 		/// <summary>

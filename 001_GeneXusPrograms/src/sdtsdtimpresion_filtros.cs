@@ -86,9 +86,9 @@ namespace GeneXus.Programs {
 			this.gxTpr_Cfefechaini = obj.gxTpr_Cfefechaini ;
 			this.gxTpr_Cfefechafin = obj.gxTpr_Cfefechafin ;
 			this.gxTpr_Cfestatus = obj.gxTpr_Cfestatus ;
-			this.gxTpr_Cfesfaixa = obj.gxTpr_Cfesfaixa ;
-			this.gxTpr_Cfesespecificos = obj.gxTpr_Cfesespecificos ;
-			this.gxTpr_Confimpresion = obj.gxTpr_Confimpresion ;
+			this.gxTv_SdtSDTImpresion_Filtros_Cfesfaixa = obj.gxTv_SdtSDTImpresion_Filtros_Cfesfaixa ;
+			this.gxTv_SdtSDTImpresion_Filtros_Cfesespecificos = obj.gxTv_SdtSDTImpresion_Filtros_Cfesespecificos ;
+			this.gxTv_SdtSDTImpresion_Filtros_Confimpresion = obj.gxTv_SdtSDTImpresion_Filtros_Confimpresion ;
 			return  ;
 		}
 	}

@@ -87,8 +87,8 @@ namespace GeneXus.Programs
          // The header and collection references are taken over from the deserialized copy, so this
          // instance shares them rather than cloning them.
          SdtSDTImpresionPDERetorno obj = this;
-         obj.gxTpr_Encabezado = deserialized.gxTpr_Encabezado;
-         obj.gxTpr_Impresiones = deserialized.gxTpr_Impresiones;
+         obj.gxTv_SdtSDTImpresionPDERetorno_Encabezado = deserialized.gxTv_SdtSDTImpresionPDERetorno_Encabezado;
+         obj.gxTv_SdtSDTImpresionPDERetorno_Impresiones = deserialized.gxTv_SdtSDTImpresionPDERetorno_Impresiones;
       }
 
       public override short readxml( GXXMLReader oReader ,  string sName )

@@ -88,8 +88,8 @@ namespace GeneXus.Programs {
          // Copies members from a separate deserialized instance so this object keeps its own
          // identity and context; the copied header and list are shared with that instance, not
          // cloned.
-         sdt.gxTpr_Encabezado = deserialized.gxTpr_Encabezado;
-         sdt.gxTpr_Errores = deserialized.gxTpr_Errores;
+         sdt.gxTv_SdtSDTImpresionRetorno_Encabezado = deserialized.gxTv_SdtSDTImpresionRetorno_Encabezado;
+         sdt.gxTv_SdtSDTImpresionRetorno_Errores = deserialized.gxTv_SdtSDTImpresionRetorno_Errores;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,

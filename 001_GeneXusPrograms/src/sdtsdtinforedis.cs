@@ -140,9 +140,9 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Blank or whitespace-only input returns without touching any field. Otherwise every
-      /// property is copied through its setter, so every *_N flag on this object becomes 0 even for
-      /// elements absent from s.
+      /// Blank or whitespace-only input returns without touching any field. Otherwise every scalar
+      /// is copied through its setter, so its *_N flag on this object becomes 0 even for elements
+      /// absent from s; Persistence and both collections keep their parsed null flags.
       /// </summary>
       public override void  FromXml( string s ,  string name )
       {
@@ -170,11 +170,13 @@ namespace GeneXus.Programs {
 	obj.gxTpr_Uptimedays = deserialized.gxTpr_Uptimedays;
 	obj.gxTpr_Memory = deserialized.gxTpr_Memory;
 	obj.gxTpr_Memoryfragmentationratio = deserialized.gxTpr_Memoryfragmentationratio;
-	// The getters on the deserialized object create Persistence and both collections when missing.
-	// After this call those three are never null on this object, even if s lacked them.
-	obj.gxTpr_Persistence = deserialized.gxTpr_Persistence;
-	obj.gxTpr_Keyspace = deserialized.gxTpr_Keyspace;
-	obj.gxTpr_Clientlist = deserialized.gxTpr_Clientlist;
+	// Persistence and both collections are copied from the fields, so one s lacked stays null.
+	obj.gxTv_SdtSDTInfoRedis_Persistence = deserialized.gxTv_SdtSDTInfoRedis_Persistence;
+	obj.gxTv_SdtSDTInfoRedis_Persistence_N = deserialized.gxTv_SdtSDTInfoRedis_Persistence_N;
+	obj.gxTv_SdtSDTInfoRedis_Keyspace = deserialized.gxTv_SdtSDTInfoRedis_Keyspace;
+	obj.gxTv_SdtSDTInfoRedis_Keyspace_N = deserialized.gxTv_SdtSDTInfoRedis_Keyspace_N;
+	obj.gxTv_SdtSDTInfoRedis_Clientlist = deserialized.gxTv_SdtSDTInfoRedis_Clientlist;
+	obj.gxTv_SdtSDTInfoRedis_Clientlist_N = deserialized.gxTv_SdtSDTInfoRedis_Clientlist_N;
       }
 
       /// <summary>

@@ -91,7 +91,7 @@ namespace GeneXus.Programs
          SdtSDTInitDBPDE obj = this;
          obj.gxTpr_Pdechvacesso = deserialized.gxTpr_Pdechvacesso;
          obj.gxTpr_Dorraviaurl = deserialized.gxTpr_Dorraviaurl;
-         obj.gxTpr_Sincronizacionpderespuesta = deserialized.gxTpr_Sincronizacionpderespuesta;
+         obj.gxTv_SdtSDTInitDBPDE_Sincronizacionpderespuesta = deserialized.gxTv_SdtSDTInitDBPDE_Sincronizacionpderespuesta;
       }
 
       public override short readxml( GXXMLReader oReader ,  string sName )

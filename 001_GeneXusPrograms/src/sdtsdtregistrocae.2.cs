@@ -88,8 +88,8 @@ public class SdtSDTRegistroCAE : GxUserType
 		obj = (SdtSDTRegistroCAE)oXmlSerializer.Deserialize(oStream);
 		oStream.Close();
 		// Takes over the deserialized child objects by reference instead of copying their fields.
-		this.gxTpr_Encabezado = obj.gxTpr_Encabezado;
-		this.gxTpr_Cae = obj.gxTpr_Cae;
+		this.gxTv_SdtSDTRegistroCAE_Encabezado = obj.gxTv_SdtSDTRegistroCAE_Encabezado;
+		this.gxTv_SdtSDTRegistroCAE_Cae = obj.gxTv_SdtSDTRegistroCAE_Cae;
 	}
 
 

@@ -70,8 +70,8 @@ namespace GeneXus.Programs
 		   SdtSDTRegistroEmpresa value = (SdtSDTRegistroEmpresa)xs.Deserialize(sr);
 		   SdtSDTRegistroEmpresa obj = this;
 		   // Copies the child references from the parsed object rather than cloning them.
-		   obj.gxTpr_Encabezado = value.gxTpr_Encabezado;
-		   obj.gxTpr_Empresa = value.gxTpr_Empresa;
+		   obj.gxTv_SdtSDTRegistroEmpresa_Encabezado = value.gxTv_SdtSDTRegistroEmpresa_Encabezado;
+		   obj.gxTv_SdtSDTRegistroEmpresa_Empresa = value.gxTv_SdtSDTRegistroEmpresa_Empresa;
 		   sr.Close();
 		}
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

@@ -66,8 +66,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Blank input leaves the object unchanged. Otherwise the whole string is deserialized into a
-      /// separate instance and only its two children are copied here; the assignment goes through
-      /// the setters, so both null flags are cleared even when an element was absent.
+      /// separate instance and only its two children are copied here, from its fields with their
+      /// null flags.
       /// </summary>
       public override void FromXml( String s ,
                                     String name )
@@ -80,8 +80,10 @@ namespace GeneXus.Programs {
          obj = (SdtSDTRegistroEmpresaRetorno)(xmlSer.Deserialize(reader)) ;
          reader.Close();
          SdtSDTRegistroEmpresaRetorno sdt = this;
-         sdt.gxTpr_Encabezado = obj.gxTpr_Encabezado ;
-         sdt.gxTpr_Empresa = obj.gxTpr_Empresa ;
+         sdt.gxTv_SdtSDTRegistroEmpresaRetorno_Encabezado = obj.gxTv_SdtSDTRegistroEmpresaRetorno_Encabezado ;
+         sdt.gxTv_SdtSDTRegistroEmpresaRetorno_Encabezado_N = obj.gxTv_SdtSDTRegistroEmpresaRetorno_Encabezado_N ;
+         sdt.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa = obj.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa ;
+         sdt.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_N = obj.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_N ;
       }
 
       protected short gxTv_SdtSDTRegistroEmpresaRetorno_Encabezado_N ;

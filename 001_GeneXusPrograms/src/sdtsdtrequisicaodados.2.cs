@@ -96,9 +96,9 @@ namespace GeneXus.Programs {
          sdt.gxTpr_Statusdb = deserialized.gxTpr_Statusdb;
          sdt.gxTpr_Statusservidor = deserialized.gxTpr_Statusservidor;
          sdt.gxTpr_Latencia = deserialized.gxTpr_Latencia;
-         sdt.gxTpr_Statusredis = deserialized.gxTpr_Statusredis;
-         sdt.gxTpr_Statusgov = deserialized.gxTpr_Statusgov;
-         sdt.gxTpr_Modulos = deserialized.gxTpr_Modulos;
+         sdt.gxTv_SdtSDTRequisicaoDados_Statusredis = deserialized.gxTv_SdtSDTRequisicaoDados_Statusredis;
+         sdt.gxTv_SdtSDTRequisicaoDados_Statusgov = deserialized.gxTv_SdtSDTRequisicaoDados_Statusgov;
+         sdt.gxTv_SdtSDTRequisicaoDados_Modulos = deserialized.gxTv_SdtSDTRequisicaoDados_Modulos;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

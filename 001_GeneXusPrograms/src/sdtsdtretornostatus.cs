@@ -90,8 +90,8 @@ namespace GeneXus.Programs {
 	   obj.gxTpr_Nome = sdt.gxTpr_Nome ;
 	   // Copies references, not clones, so this object and the temporary share the same Servidor
 	   // and Status instances.
-	   obj.gxTpr_Servidor = sdt.gxTpr_Servidor ;
-	   obj.gxTpr_Status = sdt.gxTpr_Status ;
+	   obj.gxTv_SdtSDTRetornoStatus_Servidor = sdt.gxTv_SdtSDTRetornoStatus_Servidor ;
+	   obj.gxTv_SdtSDTRetornoStatus_Status = sdt.gxTv_SdtSDTRetornoStatus_Status ;
 		}
 
 		/// <summary>

@@ -83,7 +83,7 @@ namespace GeneXus.Programs
 			SdtSDTRetornoStatus_Status_StatusProduto_StatusWS genericObj = (SdtSDTRetornoStatus_Status_StatusProduto_StatusWS)deserializer.Deserialize(sr );
 			sr.Close();
 			gxTpr_Status = genericObj.gxTpr_Status;
-			gxTpr_Alertas = genericObj.gxTpr_Alertas;
+			gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusWS_Alertas = genericObj.gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusWS_Alertas;
 		}
 
 		public override Int16 readxml( GXXMLReader oReader ,

@@ -94,10 +94,10 @@ namespace GeneXus.Programs {
          
          // Deserialization builds a separate instance; its members are copied across so this
          // object keeps its identity and context.
-         this.gxTpr_Statusws = oWrk.gxTpr_Statusws;
-         this.gxTpr_Statusdb = oWrk.gxTpr_Statusdb;
-         this.gxTpr_Statusredis = oWrk.gxTpr_Statusredis;
-         this.gxTpr_Statusgov = oWrk.gxTpr_Statusgov;
+         this.gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusws = oWrk.gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusws;
+         this.gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusdb = oWrk.gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusdb;
+         this.gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusredis = oWrk.gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusredis;
+         this.gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusgov = oWrk.gxTv_SdtSDTRetornoStatus_Status_StatusProduto_Statusgov;
       }
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
       {

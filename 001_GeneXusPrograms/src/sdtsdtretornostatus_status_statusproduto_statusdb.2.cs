@@ -103,7 +103,7 @@ namespace GeneXus.Programs
 
 			this.gxTpr_Nomedb = o.gxTpr_Nomedb;
 
-			this.gxTpr_Alertas = o.gxTpr_Alertas;
+			this.gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusDB_Alertas = o.gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusDB_Alertas;
 
 		}
 		/// <summary>

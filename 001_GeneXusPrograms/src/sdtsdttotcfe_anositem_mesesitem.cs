@@ -84,7 +84,7 @@ public class SdtSDTTotCFE_AnosItem_MesesItem : GxUserType
       // the collection is taken by reference, not cloned.
       SdtSDTTotCFE_AnosItem_MesesItem sobj = this;
       sobj.gxTpr_Mes = obj.gxTpr_Mes;
-      sobj.gxTpr_Empresas = obj.gxTpr_Empresas;
+      sobj.gxTv_SdtSDTTotCFE_AnosItem_MesesItem_Empresas = obj.gxTv_SdtSDTTotCFE_AnosItem_MesesItem_Empresas;
    }
 
    public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
@@ -384,7 +384,7 @@ public class SdtSDTTotCFE_AnosItem_MesesItem_EmpresasItem : GxUserType
       SdtSDTTotCFE_AnosItem_MesesItem_EmpresasItem sobj = this;
       // The Sucursales list is taken by reference from the temporary object, not cloned.
       sobj.gxTpr_Empruc = obj.gxTpr_Empruc;
-      sobj.gxTpr_Sucursales = obj.gxTpr_Sucursales;
+      sobj.gxTv_SdtSDTTotCFE_AnosItem_MesesItem_EmpresasItem_Sucursales = obj.gxTv_SdtSDTTotCFE_AnosItem_MesesItem_EmpresasItem_Sucursales;
    }
 
    public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )

@@ -99,7 +99,7 @@ namespace GeneXus.Programs
 
 			this.gxTpr_Empcoddgisucursal = deserialized.gxTpr_Empcoddgisucursal;
 			this.gxTpr_Empnomsucursal = deserialized.gxTpr_Empnomsucursal;
-			this.gxTpr_Tipos = deserialized.gxTpr_Tipos;
+			this.gxTv_SdtSDTTotComprovantes_AnosItem_MesesItem_EmpresasItem_SucursalesItem_Tipos = deserialized.gxTv_SdtSDTTotComprovantes_AnosItem_MesesItem_EmpresasItem_SucursalesItem_Tipos;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -444,8 +444,8 @@ namespace GeneXus.Programs {
          this.gxTpr_Wlbappdominio = sTmp.gxTpr_Wlbappdominio;
          // The sections are taken by reference from the temporary object, not copied field by
          // field.
-         this.gxTpr_Cabecalho = sTmp.gxTpr_Cabecalho;
-         this.gxTpr_Menu = sTmp.gxTpr_Menu;
+         this.gxTv_SdtSDTWhiteLabel_Cabecalho = sTmp.gxTv_SdtSDTWhiteLabel_Cabecalho;
+         this.gxTv_SdtSDTWhiteLabel_Menu = sTmp.gxTv_SdtSDTWhiteLabel_Menu;
       }
 
       public override short readxml( GXXMLReader oReader ,

@@ -97,7 +97,7 @@ namespace GeneXus.Programs {
 			this.gxTpr_Empcoddgisucursal=obj.gxTpr_Empcoddgisucursal;
 			this.gxTpr_Emprazsocial=obj.gxTpr_Emprazsocial;
 			this.gxTpr_Empnomcomercial=obj.gxTpr_Empnomcomercial;
-			this.gxTpr_Tipos=obj.gxTpr_Tipos;
+			this.gxTv_SdtSDTTotCFE_AnosItem_MesesItem_EmpresasItem_SucursalesItem_Tipos=obj.gxTv_SdtSDTTotCFE_AnosItem_MesesItem_EmpresasItem_SucursalesItem_Tipos;
 			return;
 		}
 

@@ -86,7 +86,7 @@ namespace GeneXus.Programs {
 			currObj = this;
 			// Only the collection reference is copied from the deserialized object, so this
 			// instance ends up sharing that collection rather than holding a merged copy.
-			currObj.gxTpr_Anos = deserialized.gxTpr_Anos;
+			currObj.gxTv_SdtSDTTotComprovantes_Anos = deserialized.gxTv_SdtSDTTotComprovantes_Anos;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
@@ -346,7 +346,7 @@ namespace GeneXus.Programs {
 			SdtSDTTotComprovantes_AnosItem currObj;
 			currObj = this;
 			currObj.gxTpr_Ano = deserialized.gxTpr_Ano;
-			currObj.gxTpr_Meses = deserialized.gxTpr_Meses;
+			currObj.gxTv_SdtSDTTotComprovantes_AnosItem_Meses = deserialized.gxTv_SdtSDTTotComprovantes_AnosItem_Meses;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)

@@ -68,7 +68,7 @@ namespace GeneXus.Programs {
 			sdt.gxTpr_Total = oXMLSDT.gxTpr_Total;
 			// The Items collection is shared with the deserialized instance, not copied item by
 			// item.
-			sdt.gxTpr_Items = oXMLSDT.gxTpr_Items;
+			sdt.gxTv_SdtTranslationDataset_Items = oXMLSDT.gxTv_SdtTranslationDataset_Items;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -72,7 +72,7 @@ namespace GeneXus.Programs {
 
 			// Only the collection is copied from the deserialized instance; this object keeps its
 			// own context and other state.
-			gxTpr_Colecciondatoscfe = oXmlReader.gxTpr_Colecciondatoscfe;
+			gxTv_SdtWS_eFactura_ConsultasACKConsultaCFERecibidos_Colecciondatoscfe = oXmlReader.gxTv_SdtWS_eFactura_ConsultasACKConsultaCFERecibidos_Colecciondatoscfe;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName )

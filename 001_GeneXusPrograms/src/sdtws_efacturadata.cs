@@ -297,8 +297,10 @@ namespace GeneXus.Programs {
 			System.IO.StringReader streamReader = new System.IO.StringReader(s);
 			schemaInstance = (Sdtcfe_dgi_gub_uyEnvioCFE)xmlSerializer.Deserialize(streamReader);
 			streamReader.Close();
-			this.gxTpr_Caratula = schemaInstance.gxTpr_Caratula;
-			this.gxTpr_Cfes = schemaInstance.gxTpr_Cfes;
+			this.gxTv_Sdtcfe_dgi_gub_uyEnvioCFE_Caratula = schemaInstance.gxTv_Sdtcfe_dgi_gub_uyEnvioCFE_Caratula;
+			this.gxTv_Sdtcfe_dgi_gub_uyEnvioCFE_Caratula_N = schemaInstance.gxTv_Sdtcfe_dgi_gub_uyEnvioCFE_Caratula_N;
+			this.gxTv_Sdtcfe_dgi_gub_uyEnvioCFE_Cfes = schemaInstance.gxTv_Sdtcfe_dgi_gub_uyEnvioCFE_Cfes;
+			this.gxTv_Sdtcfe_dgi_gub_uyEnvioCFE_Cfes_N = schemaInstance.gxTv_Sdtcfe_dgi_gub_uyEnvioCFE_Cfes_N;
 			this.gxTpr_Version = schemaInstance.gxTpr_Version;
 		}
 

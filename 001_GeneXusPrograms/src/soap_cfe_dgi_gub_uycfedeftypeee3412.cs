@@ -75,7 +75,8 @@ namespace GeneXus.Programs
          obj = this;
          // Only the collection is copied from the parsed entity; this instance keeps its own
          // context.
-         obj.gxTpr_Referencia = entity.gxTpr_Referencia;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Referencia_Referencia = entity.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Referencia_Referencia;
+         obj.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Referencia_Referencia_N = entity.gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Referencia_Referencia_N;
       }
 
       /// <summary>

@@ -73,7 +73,8 @@ namespace GeneXus.Programs
       
          obj = this;
          // Copies fields from the parsed entity; Caratula is taken by reference, not cloned.
-         obj.gxTpr_Caratula = entity.gxTpr_Caratula;
+         obj.gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEEVacio_Caratula = entity.gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEEVacio_Caratula;
+         obj.gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEEVacio_Caratula_N = entity.gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEEVacio_Caratula_N;
          obj.gxTpr_Version = entity.gxTpr_Version;
       }
 

@@ -103,7 +103,7 @@ namespace GeneXus.Programs {
          this.gxTpr_Cfestatus = deserialized.gxTpr_Cfestatus;
          // Erros is taken by reference from the deserialized instance; no copy of its items is
          // made.
-         this.gxTpr_Erros = deserialized.gxTpr_Erros;
+         this.gxTv_SdtSDTEmissionPDERetorno_Datos_OfflineItem_Erros = deserialized.gxTv_SdtSDTEmissionPDERetorno_Datos_OfflineItem_Erros;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -136,7 +136,7 @@ namespace GeneXus.Programs
 			gxTpr_Queryname = deserialized.gxTpr_Queryname;
 			// The collection object is taken from the deserialized instance, not copied. That
 			// instance is then discarded.
-			gxTpr_Parameters = deserialized.gxTpr_Parameters;
+			gxTv_SdtParametersChangedEventInfo_Parameters = deserialized.gxTv_SdtParametersChangedEventInfo_Parameters;
 		}
 		#endregion
 		#region JSON
