@@ -50,6 +50,13 @@ namespace GeneXus.Tests
 			SdtACKSobre sobreBack = new SdtACKSobre(new GxContext());
 			Assert.True(sobreBack.readxml(reader, "ACKSobre") > 0);
 			Assert.Equal("sobre.xml", sobreBack.gxTpr_Caratula.gxTpr_Nomarch);
+			// A CFE of one kind is read back as that kind only: the other kinds are not created on read.
+			Sdtcfe_dgi_gub_uyCFEDefType cfe = new Sdtcfe_dgi_gub_uyCFEDefType(new GxContext());
+			cfe.gxTpr_Etck = new Sdtcfe_dgi_gub_uyCFEDefType_eTck(new GxContext());
+			Sdtcfe_dgi_gub_uyCFEDefType cfeBack = new Sdtcfe_dgi_gub_uyCFEDefType(new GxContext());
+			cfeBack.FromXml(cfe.ToXml(false, true, "CFE", "http://cfe.dgi.gub.uy"), "");
+			Assert.Contains("eTck", cfeBack.ToXml());
+			Assert.DoesNotContain("eFact", cfeBack.ToXml());
 		}
 
 		[Fact]
