@@ -119,16 +119,16 @@ namespace GeneXus.Core.genexus.common.notifications.onesignal {
                while ( AV74GXV1 <= AV45NotificationTarget.gxTpr_Groups.Count )
                {
                   AV31GroupItem = ((SdtTarget_Group)AV45NotificationTarget.gxTpr_Groups.Item(AV74GXV1));
-                  AV35Idx = (short)(AV35Idx+1);
                   if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV31GroupItem.gxTpr_Name))) )
                   {
-                     AV36JsonChannels += StringUtil.Format( "{\"key\":\"%1\", \"relation\": \"exists\"}", StringUtil.Trim( AV31GroupItem.gxTpr_Name), "", "", "", "", "", "", "", "");
-                     // AV35Idx counts every group, including blank ones that are skipped. When the
-                     // last group is blank, the array ends with a dangling operator entry.
-                     if ( AV35Idx < AV45NotificationTarget.gxTpr_Groups.Count )
+                     AV35Idx = (short)(AV35Idx+1);
+                     // AV35Idx counts only named groups. Each named group after the first is
+                     // preceded by an operator entry.
+                     if ( AV35Idx > 1 )
                      {
                         AV36JsonChannels += " ,{\"operator\": \"OR\"}, ";
                      }
+                     AV36JsonChannels += StringUtil.Format( "{\"key\":\"%1\", \"relation\": \"exists\"}", StringUtil.Trim( AV31GroupItem.gxTpr_Name), "", "", "", "", "", "", "", "");
                   }
                   AV74GXV1 = (int)(AV74GXV1+1);
                }
