@@ -118,6 +118,7 @@ namespace GeneXus.Core.genexus.common.notifications
          if ( string.IsNullOrEmpty(StringUtil.RTrim( AV20DeviceToken)) )
          {
             new GeneXus.Core.genexus.common.notifications.addmessage(context ).execute(  AV15Messages,  2,  1,  "Device Token cannot be empty.") ;
+            AV12Success = false;
             cleanup();
             if (true) return;
          }
