@@ -137,6 +137,7 @@ namespace GeneXus.Core.genexus.common.notifications
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( AV17DeviceToken)) )
 			{
 				new addmessage(context ).execute(  AV10Messages,  2,  1, "DeviceToken cannot be empty.") ;
+				AV11Success = false ;
 				cleanup();
 				return  ;
 			}

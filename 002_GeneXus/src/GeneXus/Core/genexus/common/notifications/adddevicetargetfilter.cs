@@ -126,6 +126,7 @@ namespace GeneXus.Core.genexus.common.notifications {
          if ( string.IsNullOrEmpty(StringUtil.RTrim( AV20DeviceToken)) )
          {
             new addmessage(context ).execute(  AV15Messages,  2,  1, "Device Token cannot be empty.") ;
+            AV12Success = false ;
             cleanup();
             return  ;
          }

@@ -756,11 +756,12 @@ namespace GeneXus.Core.genexus.common.notifications {
            cleanup();
            return  ;
         }
-        // A token that is null, empty or only blanks stops the call with Success still true from
-        // loadconfig. It adds one message with Id 2 and type 1.
+        // A token that is null, empty or only blanks stops the call with Success false. It adds
+        // one message with Id 2 and type 1.
         if ( String.IsNullOrEmpty(StringUtil.RTrim( AV21DeviceToken)) )
         {
            new addmessage(context ).execute(  AV11OutMessages,  (short)(2),  (short)(1),  "DeviceToken cannot be empty.") ;
+           AV12Success = false ;
            cleanup();
            return  ;
         }

@@ -112,6 +112,7 @@ namespace GeneXus.Core.genexus.common.notifications
          if ( String.IsNullOrEmpty(StringUtil.RTrim( AV16NotificationMessage.gxTpr_Text.gxTpr_Defaulttext)) && ( AV16NotificationMessage.gxTpr_Text.gxTpr_Localized.Count == 0 ) )
          {
             new GeneXus.Core.genexus.common.notifications.addmessage(context ).execute(  AV14Messages,  4,  1,  "Notification Default Text cannot be empty.") ;
+            AV19Success = false;
             cleanup();
             if (true) return;
          }
