@@ -209,6 +209,8 @@ namespace GeneXus.Tests
 			filters.Set("plan", "gold");
 			new setdevicetargetmultiplefilters(Context()).execute(Config(), device, filters, out messages, out success);
 			Assert.True(success, messages.ToJSonString(false));
+			new setdevicetargetmultiplefilters(Context()).execute(Config(), " ", filters, out messages, out success);
+			Assert.False(success);
 			new GeneXus.Core.genexus.common.notifications.removedevicegroups(Context()).execute(Config(), device, Strings("sports"), out messages, out success);
 			Assert.True(success, messages.ToJSonString(false));
 			PushServer.Device d = servers.Push.FindDevice(device);
@@ -269,6 +271,12 @@ namespace GeneXus.Tests
 			new sendnotificationtargets(Context()).execute(Config(), target, Message("To the group"), new SdtDelivery(Context()), out messages, out success);
 			Assert.True(success, messages.ToJSonString(false));
 			Assert.Equal(new[] { inGroup }, LastSent().Recipients.ToArray());
+			// A blank last group is left out with no operator before it.
+			target = new SdtTarget(Context());
+			target.FromJSonString("{\"TargetType\":3,\"Groups\":[{\"Name\":\"" + group + "\"},{\"Name\":\"\"}]}");
+			new sendnotificationtargets(Context()).execute(Config(), target, Message("To the group"), new SdtDelivery(Context()), out messages, out success);
+			Assert.True(success, messages.ToJSonString(false));
+			Assert.DoesNotContain("operator", LastSent().Request["tags"].ToString());
 			// zone = group AND score > 5: only the high-score device.
 			target = new SdtTarget(Context());
 			target.FromJSonString("{\"TargetType\":4,\"Targets\":[{\"Name\":\"zone\",\"Relation\":3,\"Value\":\"" + group + "\",\"Operator\":2},{\"Name\":\"score\",\"Relation\":5,\"Value\":\"5\"}]}");
