@@ -138,36 +138,36 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short Count = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				Count = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loop until the closing tag of the element this call started on. A start tag with
-				// the same name (NodeType 1) does not end it. A non-positive Count from the reader
+				// the same name (NodeType 1) does not end it. A non-positive GXSoapError from the reader
 				// also ends the loop.
-				while (((GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && Count > 0)
+				while (((GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && GXSoapError > 0)
 				{
 					readOk=0;
 					if (GeneXus.Utils.StringUtil.StrCmp2( oReader.LocalName , "Content") && ( oReader.NodeType != 2 ) && GeneXus.Utils.StringUtil.StrCmp( oReader.NamespaceURI , "") == 0 )
 					{
 						gxTv_SdtSDT_Dalrolin_Operacao_Request_Body_Content = oReader.Value;
 						gxTv_SdtSDT_Dalrolin_Operacao_Request_Body_Content_N = 0;
-						if ((Count > 0))
+						if ((GXSoapError > 0))
 						{
 							readOk = 1;
 						}
-						Count = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (GeneXus.Utils.StringUtil.StrCmp2( oReader.LocalName , "FileName") && ( oReader.NodeType != 2 ) && GeneXus.Utils.StringUtil.StrCmp( oReader.NamespaceURI , "") == 0 )
 					{
 						gxTv_SdtSDT_Dalrolin_Operacao_Request_Body_Filename = oReader.Value;
-						if ((Count > 0))
+						if ((GXSoapError > 0))
 						{
 							readOk = 1;
 						}
-						Count = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// A child that is neither Content nor FileName fails the whole read. Its raw
@@ -178,12 +178,12 @@ namespace GeneXus.Programs {
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
 						// A negative count tells the caller that reading failed and at which
 						// child, counting from one. For example, an unknown third child gives -3.
-						// Because Count is then below zero, the loop stops.
-						Count = (short)(nOutParmCount * -1);
+						// Because GXSoapError is then below zero, the loop stops.
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return Count ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

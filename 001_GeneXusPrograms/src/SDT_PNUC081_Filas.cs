@@ -113,15 +113,15 @@ namespace GeneXus.Programs
 		{
 			// The return value follows the reader's convention: positive means keep reading; a
 			// negative value ends the loop and reports failure.
-			short OldStates = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				OldStates = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loop until the closing tag of this element. NodeType 1 stops a nested start tag
 				// of the same name from ending the loop early.
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && ( OldStates > 0 ) )
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// The checks are separate ifs, not else-ifs, so after a match and Read() the
@@ -130,65 +130,65 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpCodigo") )
 					{
 						gxTv_SdtSDT_PNUC081_Filas_SDT_PNUC081_FilasItem_Empcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( OldStates > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						OldStates = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "FilStatus") )
 					{
 						gxTv_SdtSDT_PNUC081_Filas_SDT_PNUC081_FilasItem_Filstatus = oReader.Value;
-						if ( OldStates > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						OldStates = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "FilTipoTarefa") )
 					{
 						gxTv_SdtSDT_PNUC081_Filas_SDT_PNUC081_FilasItem_Filtipotarefa = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( OldStates > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						OldStates = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "FilRuc") )
 					{
 						gxTv_SdtSDT_PNUC081_Filas_SDT_PNUC081_FilasItem_Filruc = oReader.Value;
-						if ( OldStates > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						OldStates = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "FilTxtEmail") )
 					{
 						gxTv_SdtSDT_PNUC081_Filas_SDT_PNUC081_FilasItem_Filtxtemail = oReader.Value;
-						if ( OldStates > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						OldStates = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "FilSequencial") )
 					{
 						gxTv_SdtSDT_PNUC081_Filas_SDT_PNUC081_FilasItem_Filsequencial = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( OldStates > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						OldStates = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "FilEmailEnvio") )
 					{
 						gxTv_SdtSDT_PNUC081_Filas_SDT_PNUC081_FilasItem_Filemailenvio = oReader.Value;
-						if ( OldStates > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						OldStates = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts passes, so a failure returns minus the number of the pass that
 					// failed, for example -3 on the third.
@@ -199,11 +199,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						OldStates = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return OldStates ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -122,13 +122,13 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                     string sName )
       {
-         short RETURN = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          // A simple (self-contained) element has no children to walk. The method returns 1 and
          // leaves every field at its current value and flag.
          if ( oReader.IsSimple == 0 )
          {
-            RETURN = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             do
             {
@@ -142,51 +142,51 @@ namespace GeneXus.Programs
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem_Medpagnrolinmp_N = 0;
                   // readOk is set only if the previous Read still succeeded. A field read after
                   // the reader has failed does not count as progress.
-                  if ( RETURN > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "MedPagCodMP") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem_Medpagcodmp = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem_Medpagcodmp_N = 0;
-                  if ( RETURN > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "MedPagGlosaMP") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem_Medpagglosamp = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem_Medpagglosamp_N = 0;
-                  if ( RETURN > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "MedPagOrdenMP") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem_Medpagordenmp = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem_Medpagordenmp_N = 0;
-                  if ( RETURN > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "MedPagValorPago") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem_Medpagvalorpago = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_MediosPagoItem_Medpagvalorpago_N = 0;
-                  if ( RETURN > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // The pass counter increases once per loop, not once per field. It is the number
                // used in the negative return above.
@@ -195,15 +195,15 @@ namespace GeneXus.Programs
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine( );
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: "+oReader.ReadRawXML();
-                  // On a failed pass, RETURN becomes minus the number of passes made so far. For
+                  // On a failed pass, GXSoapError becomes minus the number of passes made so far. For
                   // example, a failure on the third pass returns -3. Any negative value ends the
                   // loop.
-                  RETURN = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
-            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( RETURN > 0 ) );
+            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) );
          }
-         return RETURN ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -165,17 +165,17 @@ public class SdtSDTEntradaEnvioCFE_CFEItem_Receptor : GxUserType
    /// </summary>
    public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
    {
-		short formattedCount = 1;
+		short GXSoapError = 1;
 		sTagName =  oReader.Name;
 		// A simple element has no children to read, so every field keeps its prior value and flag.
 		if (oReader.IsSimple == 0)
 		{
-			formattedCount = oReader.Read();
+			GXSoapError = oReader.Read();
 			nOutParmCount = 0;
 			// Each pass runs the fourteen checks in declaration order. Consecutive children in
 			// that same order can be consumed in one pass, and children out of order are picked up
 			// on later passes.
-			while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == 1)) && (formattedCount > 0))
+			while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == 1)) && (GXSoapError > 0))
 			{
 				// readOk stays 0 only when no field name matched during this pass. That is the
 				// signal used below to report an unknown element.
@@ -186,141 +186,141 @@ public class SdtSDTEntradaEnvioCFE_CFEItem_Receptor : GxUserType
 					// empty. writexml will then write it back.
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcptipodocrecep = oReader.Value;
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcptipodocrecep_N = 0;
-					if (formattedCount > 0) 
+					if (GXSoapError > 0) 
 					{
 						readOk = 1;
 					}
-					formattedCount = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2( oReader.LocalName, "RcpTipoDocDscRecep") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				{
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcptipodocdscrecep = oReader.Value;
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcptipodocdscrecep_N = 0;
-					if (formattedCount > 0) 
+					if (GXSoapError > 0) 
 					{
 						readOk = 1;
 					}
-					formattedCount = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2( oReader.LocalName, "RcpCodPaisRecep") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				{
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpcodpaisrecep = oReader.Value;
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpcodpaisrecep_N = 0;
-					if (formattedCount > 0) 
+					if (GXSoapError > 0) 
 					{
 						readOk = 1;
 					}
-					formattedCount = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2( oReader.LocalName, "RcpDocRecep") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				{
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpdocrecep = oReader.Value;
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpdocrecep_N = 0;
-					if (formattedCount > 0) 
+					if (GXSoapError > 0) 
 					{
 						readOk = 1;
 					}
-					formattedCount = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2( oReader.LocalName, "RcpRznSocRecep") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				{
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcprznsocrecep = oReader.Value;
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcprznsocrecep_N = 0;
-					if (formattedCount > 0) 
+					if (GXSoapError > 0) 
 					{
 						readOk = 1;
 					}
-					formattedCount = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2( oReader.LocalName, "RcpDirRecep") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				{
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpdirrecep = oReader.Value;
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpdirrecep_N = 0;
-					if (formattedCount > 0) 
+					if (GXSoapError > 0) 
 					{
 						readOk = 1;
 					}
-					formattedCount = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2( oReader.LocalName, "RcpCiudadRecep") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				{
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpciudadrecep = oReader.Value;
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpciudadrecep_N = 0;
-					if (formattedCount > 0) 
+					if (GXSoapError > 0) 
 					{
 						readOk = 1;
 					}
-					formattedCount = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2( oReader.LocalName, "RcpDeptoRecep") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				{
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpdeptorecep = oReader.Value;
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpdeptorecep_N = 0;
-					if (formattedCount > 0) 
+					if (GXSoapError > 0) 
 					{
 						readOk = 1;
 					}
-					formattedCount = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2( oReader.LocalName, "RcpCP") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				{
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpcp = oReader.Value;
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpcp_N = 0;
-					if (formattedCount > 0) 
+					if (GXSoapError > 0) 
 					{
 						readOk = 1;
 					}
-					formattedCount = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2( oReader.LocalName, "RcpCorreoRecep") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				{
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpcorreorecep = oReader.Value;
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpcorreorecep_N = 0;
-					if (formattedCount > 0) 
+					if (GXSoapError > 0) 
 					{
 						readOk = 1;
 					}
-					formattedCount = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2( oReader.LocalName, "RcpInfAdiRecep") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				{
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpinfadirecep = oReader.Value;
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpinfadirecep_N = 0;
-					if (formattedCount > 0) 
+					if (GXSoapError > 0) 
 					{
 						readOk = 1;
 					}
-					formattedCount = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2( oReader.LocalName, "RcpDirPaisRecep") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				{
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpdirpaisrecep = oReader.Value;
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpdirpaisrecep_N = 0;
-					if (formattedCount > 0) 
+					if (GXSoapError > 0) 
 					{
 						readOk = 1;
 					}
-					formattedCount = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2( oReader.LocalName, "RcpDstEntregaRecep") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				{
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpdstentregarecep = oReader.Value;
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpdstentregarecep_N = 0;
-					if (formattedCount > 0) 
+					if (GXSoapError > 0) 
 					{
 						readOk = 1;
 					}
-					formattedCount = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2( oReader.LocalName, "RcpEmlArchivos") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				{
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpemlarchivos = oReader.Value;
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_Rcpemlarchivos_N = 0;
-					if (formattedCount > 0) 
+					if (GXSoapError > 0) 
 					{
 						readOk = 1;
 					}
-					formattedCount = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				// This counts loop passes, not fields read, and it supplies the magnitude of the
 				// negative error code.
@@ -335,12 +335,12 @@ public class SdtSDTEntradaEnvioCFE_CFEItem_Receptor : GxUserType
 					context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 					context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
 					// The negative value also ends the while loop, because that loop requires
-					// formattedCount > 0.
-					formattedCount = (short)(nOutParmCount * -1);
+					// GXSoapError > 0.
+					GXSoapError = (short)(nOutParmCount * -1);
 				}
 			}
 		}
-		return formattedCount ;
+		return GXSoapError ;
 	}
 
    /// <summary>

@@ -111,18 +111,18 @@ namespace GeneXus.Programs
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short ReadOk = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				ReadOk = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of this element is reached, that is, a node with the
 				// same name that is not an opening element, or until Read reports end of input or
 				// failure. Child elements are matched in a fixed order within one pass, so
 				// elements in the declared order are consumed together and any others need another
 				// pass.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ReadOk > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// Reset on every pass. A pass that matches none of the known child elements
 					// leaves this at zero, which turns the result into an error.
@@ -137,77 +137,77 @@ namespace GeneXus.Programs
 						// even when its value is empty.
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem_Refnrolinref_N = 0;
 
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "RefIndGlobal") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem_Refindglobal = oReader.Value;
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem_Refindglobal_N = 0;
 
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "RefTpoDocRef") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem_Reftpodocref = oReader.Value;
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem_Reftpodocref_N = 0;
 
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "RefSerie") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem_Refserie = oReader.Value;
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem_Refserie_N = 0;
 
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "RefNroCFERef") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem_Refnrocferef = oReader.Value;
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem_Refnrocferef_N = 0;
 
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "RefRazonRef") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem_Refrazonref = oReader.Value;
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem_Refrazonref_N = 0;
 
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "RefFechaCFEref") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem_Reffechacferef = oReader.Value;
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_ReferenciaItem_Reffechacferef_N = 0;
 
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
@@ -217,12 +217,12 @@ namespace GeneXus.Programs
 						// A negative result carries how many passes were made before the unknown
 						// element, so a caller can tell a failed read from a successful one
 						// (positive) and see roughly where it stopped. The loop exits because
-						// ReadOk is no longer positive.
-						ReadOk = (short)(nOutParmCount*-1);
+						// GXSoapError is no longer positive.
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ReadOk ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string  sName, string sNameSpace)

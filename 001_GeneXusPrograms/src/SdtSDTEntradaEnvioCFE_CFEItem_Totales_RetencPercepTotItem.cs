@@ -97,16 +97,16 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short status = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            status = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the reader reaches the closing tag of the element it started on; a start
             // element with the same name (NodeType 1) does not end the loop, so nested same-named
             // tags are walked through.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( status > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // The three field checks run in sequence within one pass, so several consecutive
@@ -118,31 +118,31 @@ namespace GeneXus.Programs {
                   // Reading a value clears the _N flag, so the field is written back out by
                   // writexml and by the XmlSerializer even if the value is empty.
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales_RetencPercepTotItem_Retperccodret_N = 0;
-                  if ( status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "RetPercValRetPerc") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales_RetencPercepTotItem_Retpercvalretperc = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales_RetencPercepTotItem_Retpercvalretperc_N = 0;
-                  if ( status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "RetPercValCreditoFiscal") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales_RetencPercepTotItem_Retpercvalcreditofiscal = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales_RetencPercepTotItem_Retpercvalcreditofiscal_N = 0;
-                  if ( status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                // An element that matches none of the three names leaves readOk at 0, appends its
@@ -154,11 +154,11 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
                   // The negative value tells the caller how many elements were processed before
                   // the failure, for example -3 when the third element was not recognised.
-                  status = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return status ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -87,13 +87,13 @@ namespace GeneXus.Programs {
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short sStatus = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name;
          if ( (short)(oReader.IsSimple) == 0 )
          {
-            sStatus = oReader.Read() ;
+            GXSoapError = oReader.Read() ;
             nOutParmCount = 0;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( sStatus > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2( oReader.LocalName , "Encabezado" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
@@ -107,15 +107,15 @@ namespace GeneXus.Programs {
                   // An empty element with no attributes keeps a blank child and does not recurse.
                   if ( ( (short)(oReader.IsSimple) == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     sStatus = gxTv_SdtSDTEntradaImpresionFactura_Encabezado.readxml(oReader, "Encabezado") ;
+                     GXSoapError = gxTv_SdtSDTEntradaImpresionFactura_Encabezado.readxml(oReader, "Encabezado") ;
                   }
-                  if ( (short)(sStatus) > 0 )
+                  if ( (short)(GXSoapError) > 0 )
                   {
                      readOk = 1;
                   }
                   // Moves past the child's end tag. The child's readxml leaves the reader
                   // positioned on it.
-                  sStatus = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName , "Filtros" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -125,13 +125,13 @@ namespace GeneXus.Programs {
                   }
                   if ( ( (short)(oReader.IsSimple) == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     sStatus = gxTv_SdtSDTEntradaImpresionFactura_Filtros.readxml(oReader, "Filtros") ;
+                     GXSoapError = gxTv_SdtSDTEntradaImpresionFactura_Filtros.readxml(oReader, "Filtros") ;
                   }
-                  if ( (short)(sStatus) > 0 )
+                  if ( (short)(GXSoapError) > 0 )
                   {
                      readOk = 1;
                   }
-                  sStatus = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -139,11 +139,11 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading "+sTagName+StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
                   // The negative status tells the caller which child, by position, broke parsing.
-                  sStatus = (short)((short)(nOutParmCount*-1));
+                  GXSoapError = (short)((short)(nOutParmCount*-1));
                }
             }
          }
-         return sStatus ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -95,16 +95,16 @@ namespace GeneXus.Programs{
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short status = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				status = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the reader is back on this element's closing tag (same name, not a
 				// start node) or a read fails. Each pass must consume at least one child, or the
 				// pass is reported as an error.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == (short)(1))) && (status > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == (short)(1))) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					// Only child elements in the empty namespace count. The same name under
@@ -116,31 +116,31 @@ namespace GeneXus.Programs{
 						// Reading a value, even an empty one, clears the null flag so that
 						// writexml and ShouldSerialize emit it again.
 						gxTv_SdtSDTEntradaImpresion_Encabezado_Empcodigo_N=0;
-						if (status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ((StringUtil.StrCmp2(oReader.LocalName, "EmpPK" ) && (oReader.NodeType!=2)) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0))
 					{
 						gxTv_SdtSDTEntradaImpresion_Encabezado_Emppk = oReader.Value;
 						gxTv_SdtSDTEntradaImpresion_Encabezado_Emppk_N=0;
-						if (status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ((StringUtil.StrCmp2(oReader.LocalName, "EmpCK" ) && (oReader.NodeType!=2)) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0))
 					{
 						gxTv_SdtSDTEntradaImpresion_Encabezado_Empck = oReader.Value;
 						gxTv_SdtSDTEntradaImpresion_Encabezado_Empck_N=0;
-						if (status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if (readOk == 0)
@@ -150,11 +150,11 @@ namespace GeneXus.Programs{
 						// A failed pass returns the negated pass count, e.g. an unknown child on
 						// the third pass gives -3, so callers see a value of zero or less and the
 						// error text collects in context.sSOAPErrMsg.
-						status = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return status ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -133,16 +133,16 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short _result = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name ;
 			if (oReader.IsSimple == 0)
 			{
-				_result = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Keeps looping while the reader sits on a different name, or on another start
 				// element with the same name. This handles a child that shares the parent's tag
 				// name.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (_result > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					// Every branch below that matches sets readOk and advances the reader, so
 					// several known elements can be consumed in one pass. Only a pass that matches
@@ -154,61 +154,61 @@ namespace GeneXus.Programs
 					{
 						gxTv_SdtSDTEntradaImpresion_Filtros_Cfetipo = oReader.Value;
 						gxTv_SdtSDTEntradaImpresion_Filtros_Cfetipo_N = 0;
-						if (_result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						_result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFESerie") && ((oReader.NodeType != 2)) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTEntradaImpresion_Filtros_Cfeserie = oReader.Value;
 						gxTv_SdtSDTEntradaImpresion_Filtros_Cfeserie_N = 0;
-						if (_result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						_result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFETipoFecha") && ((oReader.NodeType != 2)) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTEntradaImpresion_Filtros_Cfetipofecha = oReader.Value;
 						gxTv_SdtSDTEntradaImpresion_Filtros_Cfetipofecha_N = 0;
-						if (_result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						_result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFEFechaIni") && ((oReader.NodeType != 2)) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTEntradaImpresion_Filtros_Cfefechaini = oReader.Value;
 						gxTv_SdtSDTEntradaImpresion_Filtros_Cfefechaini_N = 0;
-						if (_result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						_result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFEFechaFin") && ((oReader.NodeType != 2)) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTEntradaImpresion_Filtros_Cfefechafin = oReader.Value;
 						gxTv_SdtSDTEntradaImpresion_Filtros_Cfefechafin_N = 0;
-						if (_result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						_result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFEStatus") && ((oReader.NodeType != 2)) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTEntradaImpresion_Filtros_Cfestatus = oReader.Value;
 						gxTv_SdtSDTEntradaImpresion_Filtros_Cfestatus_N = 0;
-						if (_result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						_result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFEsFaixa") && ((oReader.NodeType != 2)) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
@@ -221,13 +221,13 @@ namespace GeneXus.Programs
 						// An empty <CFEsFaixa/> with no attributes still creates the object and
 						// marks it set, but nothing inside it is read.
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount>0 )
-							_result = gxTv_SdtSDTEntradaImpresion_Filtros_Cfesfaixa.readxml(oReader, "CFEsFaixa");
+							GXSoapError = gxTv_SdtSDTEntradaImpresion_Filtros_Cfesfaixa.readxml(oReader, "CFEsFaixa");
 						gxTv_SdtSDTEntradaImpresion_Filtros_Cfesfaixa_N = 0;
-						if (_result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						_result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFEsEspecificos") && ((oReader.NodeType != 2)) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
@@ -238,13 +238,13 @@ namespace GeneXus.Programs
 							gxTv_SdtSDTEntradaImpresion_Filtros_Cfesespecificos = new GxObjectCollection( context, "SDTEntradaImpresion.Filtros.CFEsEspecificosItem", "", "SdtSDTEntradaImpresion_Filtros_CFEsEspecificosItem", "GeneXus.Programs");
 						}
 						if ( oReader.IsSimple == 0 )
-							_result = gxTv_SdtSDTEntradaImpresion_Filtros_Cfesespecificos.readxmlcollection(oReader, "CFEsEspecificos", "CFEsEspecificosItem");
+							GXSoapError = gxTv_SdtSDTEntradaImpresion_Filtros_Cfesespecificos.readxmlcollection(oReader, "CFEsEspecificos", "CFEsEspecificosItem");
 						gxTv_SdtSDTEntradaImpresion_Filtros_Cfesespecificos_N = 0;
-						if (_result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						_result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "ConfImpresion") && ((oReader.NodeType != 2)) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
@@ -253,13 +253,13 @@ namespace GeneXus.Programs
 							gxTv_SdtSDTEntradaImpresion_Filtros_Confimpresion = new SdtSDTEntradaImpresion_Filtros_ConfImpresion(context);
 						}
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount>0 )
-							_result = gxTv_SdtSDTEntradaImpresion_Filtros_Confimpresion.readxml(oReader, "ConfImpresion");
+							GXSoapError = gxTv_SdtSDTEntradaImpresion_Filtros_Confimpresion.readxml(oReader, "ConfImpresion");
 						gxTv_SdtSDTEntradaImpresion_Filtros_Confimpresion_N = 0;
-						if (_result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						_result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts passes through the loop. The count gives the position reported in the
 					// negative result.
@@ -270,11 +270,11 @@ namespace GeneXus.Programs
 						// reads stay there unless the caller clears them.
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						_result = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return _result ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -98,14 +98,14 @@ namespace GeneXus.Programs
 		{
 			// Returns a positive count on success and the negated element index on an unknown
 			// element. For example, a bad third child returns -3.
-			short count=1;
+			short GXSoapError=1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				count = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 				nOutParmCount = 0;
 				// Loop until the closing tag of the starting element, or until a read fails.
-				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1) ) && (count > 0) )
+				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1) ) && (GXSoapError > 0) )
 				{
 					readOk = 0;
 					// The checks run in sequence rather than as else-if, so consecutive known
@@ -115,31 +115,31 @@ namespace GeneXus.Programs
 						gxTv_SdtSDTEntradaImpresion_Filtros_ConfImpresion_Cfeimpresora = (string)(oReader.Value);
 						// Reading an element marks the field as set even when its text is empty.
 						gxTv_SdtSDTEntradaImpresion_Filtros_ConfImpresion_Cfeimpresora_N = 0;
-						if ( count > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						count = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEImpCantidad") && oReader.NodeType != 2 && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
 					{
 						gxTv_SdtSDTEntradaImpresion_Filtros_ConfImpresion_Cfeimpcantidad = (string)(oReader.Value);
 						gxTv_SdtSDTEntradaImpresion_Filtros_ConfImpresion_Cfeimpcantidad_N = 0;
-						if ( count > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						count = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEImpFormato") && oReader.NodeType != 2 && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
 					{
 						gxTv_SdtSDTEntradaImpresion_Filtros_ConfImpresion_Cfeimpformato = (string)(oReader.Value);
 						gxTv_SdtSDTEntradaImpresion_Filtros_ConfImpresion_Cfeimpformato_N = 0;
-						if ( count > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						count = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
@@ -147,11 +147,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: " + oReader.ReadRawXML();
 						// A negative count stops the loop and reports which element failed.
-						count = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return count;
+			return GXSoapError;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace )

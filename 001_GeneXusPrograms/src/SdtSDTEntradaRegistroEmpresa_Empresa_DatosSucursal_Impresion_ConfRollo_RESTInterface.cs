@@ -185,17 +185,17 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short outErr ;
-         outErr = 1 ;
+         short GXSoapError ;
+         GXSoapError = 1 ;
          sTagName = oReader.Name;
-         // An element with no content leaves outErr at 1 and every field unchanged.
+         // An element with no content leaves GXSoapError at 1 and every field unchanged.
          if ( oReader.IsSimple == 0 )
          {
-            outErr = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop runs until the reader returns to the closing tag of the element it started
             // on, or until Read reports a failure.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( outErr > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // readOk is reset for each node. A node that matches no known field causes an error
                // below.
@@ -203,16 +203,16 @@ namespace GeneXus.Programs
                if ( StringUtil.StrCmp2(oReader.LocalName, "ImpSubtotTopo110") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfRollo_ConfRollo110_Impsubtottopo110 = oReader.Value;
-                  if ( outErr > 0 )
+                  if ( GXSoapError > 0 )
                      readOk = 1;
-                  outErr = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ImpDescRecMontoNeto110") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfRollo_ConfRollo110_Impdescrecmontoneto110 = oReader.Value;
-                  if ( outErr > 0 )
+                  if ( GXSoapError > 0 )
                      readOk = 1;
-                  outErr = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // nOutParmCount counts the nodes visited. When an unknown node turns up, its
                // position is returned as a negative error code. For example, a stray element as
@@ -222,13 +222,13 @@ namespace GeneXus.Programs
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName+StringUtil.NewLine() ;
                   context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-                  // A negative outErr ends the loop. The caller sees the failing position, and the
+                  // A negative GXSoapError ends the loop. The caller sees the failing position, and the
                   // details go into context.sSOAPErrMsg.
-                  outErr = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return outErr ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,
@@ -476,18 +476,18 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short outErr ;
-         outErr = 1 ;
+         short GXSoapError ;
+         GXSoapError = 1 ;
          sTagName = oReader.Name;
          // A self-closing element reads nothing, so _N and the field keep whatever values they had
          // before.
          if ( oReader.IsSimple == 0 )
          {
-            outErr = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop ends at the closing tag named in sTagName, or on the first Read failure. A
             // node that is not ImpPercIVARollo stops the loop with a negative position code.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( outErr > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "ImpPercIVARollo") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
@@ -497,9 +497,9 @@ namespace GeneXus.Programs
                   // value that was received is told apart from one that never arrived. This keeps
                   // the element in any later writexml or XmlSerializer output.
                   gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfRollo_ConfRollo80_Imppercivarollo_N = 0;
-                  if ( outErr > 0 )
+                  if ( GXSoapError > 0 )
                      readOk = 1;
-                  outErr = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -508,11 +508,11 @@ namespace GeneXus.Programs
                   context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
                   // This gives a negative code for the failing node, for example -2 when the
                   // second node is not recognised. The message is added to context.sSOAPErrMsg.
-                  outErr = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return outErr ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -122,15 +122,15 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short errcode = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				errcode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop continues while the reader is on any start element or on a node with a
 				// different name. It stops at the matching end tag or on a read failure.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( errcode > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// The checks are not exclusive. After a match the reader has advanced, so the
@@ -139,71 +139,71 @@ namespace GeneXus.Programs
 					{
 						gxTv_SdtSDTEntradaWebSincronizar_Datos_Parametros = oReader.Value;
 						gxTv_SdtSDTEntradaWebSincronizar_Datos_Parametros_N = 0;
-						if ( errcode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errcode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "RUT") )
 					{
 						gxTv_SdtSDTEntradaWebSincronizar_Datos_Rut = oReader.Value;
 						gxTv_SdtSDTEntradaWebSincronizar_Datos_Rut_N = 0;
-						if ( errcode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errcode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Empresa") )
 					{
 						gxTv_SdtSDTEntradaWebSincronizar_Datos_Empresa = oReader.Value;
 						gxTv_SdtSDTEntradaWebSincronizar_Datos_Empresa_N = 0;
-						if ( errcode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errcode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Usuario") )
 					{
 						gxTv_SdtSDTEntradaWebSincronizar_Datos_Usuario = oReader.Value;
 						gxTv_SdtSDTEntradaWebSincronizar_Datos_Usuario_N = 0;
-						if ( errcode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errcode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFE") )
 					{
 						gxTv_SdtSDTEntradaWebSincronizar_Datos_Cfe = oReader.Value;
 						gxTv_SdtSDTEntradaWebSincronizar_Datos_Cfe_N = 0;
-						if ( errcode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errcode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Repositorio") )
 					{
 						gxTv_SdtSDTEntradaWebSincronizar_Datos_Repositorio = oReader.Value;
 						gxTv_SdtSDTEntradaWebSincronizar_Datos_Repositorio_N = 0;
-						if ( errcode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errcode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WhiteLabel") )
 					{
 						// WhiteLabel has no _N flag, so reading it changes only the value.
 						gxTv_SdtSDTEntradaWebSincronizar_Datos_Whitelabel = oReader.Value;
-						if ( errcode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errcode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "isVolverRecibidos") )
 					{
@@ -212,11 +212,11 @@ namespace GeneXus.Programs
 						// gives false.
 						tmp.gxTv_SdtSDTEntradaWebSincronizar_Datos_Isvolverrecibidos = (bool)( ( StringUtil.StrCmp(oReader.Value, "true") == 0 ) || ( StringUtil.StrCmp(oReader.Value, "1") == 0 ) );
 						gxTv_SdtSDTEntradaWebSincronizar_Datos_Isvolverrecibidos_N = 0;
-						if ( errcode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errcode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// The count grows once per pass, not once per element. It only sets the size
 					// of the negative error code.
@@ -225,11 +225,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						errcode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return errcode ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -89,36 +89,36 @@ xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName  )
 		{
-			short cif = (short)(1);
+			short GXSoapError = (short)(1);
 			sTagName = oReader.Name;
 			// A self-closing element has no children, so it returns 1 with the fields untouched.
 			if ( oReader.IsSimple != 0 )
 			{
-				return cif ;
+				return GXSoapError ;
 
 			}
-			cif = oReader.Read();
+			GXSoapError = oReader.Read();
 			nOutParmCount = 0;
 			// The loop runs until the closing tag of the starting element is reached, or until a
-			// read fails with cif at 0 or below.
-			while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( cif > 0 ) )
+			// read fails with GXSoapError at 0 or below.
+			while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 			{
 				readOk = 0;
 				if (StringUtil.StrCmp2(oReader.LocalName, "EmpRuc") )
 				{
 					gxTv_SdtSDTEntradaWebSincronizar_Encabezado_Empruc = oReader.Value;
-					if (cif > 0)
+					if (GXSoapError > 0)
 						readOk = 1;
-					cif = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				// This check is a separate if and not an else. After EmpRuc the reader has moved
 				// on, so EmpCK can be consumed in the same pass.
 				if (StringUtil.StrCmp2(oReader.LocalName, "EmpCK") )
 				{
 					gxTv_SdtSDTEntradaWebSincronizar_Encabezado_Empck = oReader.Value;
-					if (cif > 0)
+					if (GXSoapError > 0)
 						readOk = 1;
-					cif = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 
 				// This counts how many passes have been made. On failure the negative count tells
@@ -130,10 +130,10 @@ xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
 				{
 					context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 					context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-					cif = (short)(nOutParmCount*-1);
+					GXSoapError = (short)(nOutParmCount*-1);
 				}
 			}
-			return cif ;
+			return GXSoapError ;
 
 		}
 

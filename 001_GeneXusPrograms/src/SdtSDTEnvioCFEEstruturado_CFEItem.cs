@@ -144,19 +144,19 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short result = 1;
+			short GXSoapError = 1;
 
 			// The element name is remembered so the loop can tell when it has reached this
 			// element's own end tag.
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				result            = oReader.Read();
+				GXSoapError            = oReader.Read();
 				nOutParmCount     = 0;
 				// The loop also continues on a node of type 1 with the same name, so a nested
 				// element that shares this element's name does not end the read early. A result of
 				// zero or less always ends the loop.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (result > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					// readOk is reset on every pass and is set only when one of the branches below
 					// consumes a node.
@@ -175,17 +175,17 @@ namespace GeneXus.Programs {
 						// it still counts as present through the flag below.
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							result = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Iddoc.readxml(oReader, "IdDoc");
+							GXSoapError = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Iddoc.readxml(oReader, "IdDoc");
 						}
 						// The member is marked non-null as soon as its tag is seen, even when the
 						// tag was empty.
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Iddoc_N = 0;
 
-						if (result > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result                    = oReader.Read();
+						GXSoapError                    = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Emisor") && (oReader.NodeType != 2) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0))
 					{
@@ -195,15 +195,15 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							result = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Emisor.readxml(oReader, "Emisor");
+							GXSoapError = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Emisor.readxml(oReader, "Emisor");
 						}
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Emisor_N = 0;
 
-						if (result > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result                    = oReader.Read();
+						GXSoapError                    = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Receptor") && (oReader.NodeType != 2) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0))
 					{
@@ -213,15 +213,15 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							result = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Receptor.readxml(oReader, "Receptor");
+							GXSoapError = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Receptor.readxml(oReader, "Receptor");
 						}
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Receptor_N = 0;
 
-						if (result > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result                    = oReader.Read();
+						GXSoapError                    = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Mandante") && (oReader.NodeType != 2) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0))
 					{
@@ -231,15 +231,15 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							result = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Mandante.readxml(oReader, "Mandante");
+							GXSoapError = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Mandante.readxml(oReader, "Mandante");
 						}
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Mandante_N = 0;
 
-						if (result > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result                    = oReader.Read();
+						GXSoapError                    = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "PropietarioMercaderia") && (oReader.NodeType != 2) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0))
 					{
@@ -249,15 +249,15 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							result = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Propietariomercaderia.readxml(oReader, "PropietarioMercaderia");
+							GXSoapError = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Propietariomercaderia.readxml(oReader, "PropietarioMercaderia");
 						}
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Propietariomercaderia_N = 0;
 
-						if (result > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result                    = oReader.Read();
+						GXSoapError                    = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Totales") && (oReader.NodeType != 2) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0))
 					{
@@ -267,15 +267,15 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							result = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Totales.readxml(oReader, "Totales");
+							GXSoapError = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Totales.readxml(oReader, "Totales");
 						}
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Totales_N = 0;
 
-						if (result > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result                    = oReader.Read();
+						GXSoapError                    = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CodBarras") && (oReader.NodeType != 2) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0))
 					{
@@ -285,15 +285,15 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							result = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Codbarras.readxml(oReader, "CodBarras");
+							GXSoapError = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Codbarras.readxml(oReader, "CodBarras");
 						}
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Codbarras_N = 0;
 
-						if (result > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result                    = oReader.Read();
+						GXSoapError                    = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Detalle") && (oReader.NodeType != 2) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0))
 					{
@@ -307,15 +307,15 @@ namespace GeneXus.Programs {
 						{
 							// The third argument is the element name of each entry inside the
 							// wrapper, for example Item elements within Detalle.
-							result = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Detalle.readxmlcollection(oReader, "Detalle", "Item");
+							GXSoapError = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Detalle.readxmlcollection(oReader, "Detalle", "Item");
 						}
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Detalle_N = 0;
 
-						if (result > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result                    = oReader.Read();
+						GXSoapError                    = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "SubTotInfo") && (oReader.NodeType != 2) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0))
 					{
@@ -325,15 +325,15 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							result = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Subtotinfo.readxmlcollection(oReader, "SubTotInfo", "STIItem");
+							GXSoapError = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Subtotinfo.readxmlcollection(oReader, "SubTotInfo", "STIItem");
 						}
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Subtotinfo_N = 0;
 
-						if (result > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result                    = oReader.Read();
+						GXSoapError                    = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "DscRcgGlobal") && (oReader.NodeType != 2) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0))
 					{
@@ -343,15 +343,15 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							result = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Dscrcgglobal.readxmlcollection(oReader, "DscRcgGlobal", "DRGItem");
+							GXSoapError = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Dscrcgglobal.readxmlcollection(oReader, "DscRcgGlobal", "DRGItem");
 						}
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Dscrcgglobal_N = 0;
 
-						if (result > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result                    = oReader.Read();
+						GXSoapError                    = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "MediosPago") && (oReader.NodeType != 2) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0))
 					{
@@ -361,15 +361,15 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							result = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Mediospago.readxmlcollection(oReader, "MediosPago", "MediosPagoItem");
+							GXSoapError = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Mediospago.readxmlcollection(oReader, "MediosPago", "MediosPagoItem");
 						}
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Mediospago_N = 0;
 
-						if (result > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result                    = oReader.Read();
+						GXSoapError                    = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Referencia") && (oReader.NodeType != 2) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0))
 					{
@@ -379,15 +379,15 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							result = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Referencia.readxmlcollection(oReader, "Referencia", "ReferenciaItem");
+							GXSoapError = gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Referencia.readxmlcollection(oReader, "Referencia", "ReferenciaItem");
 						}
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Referencia_N = 0;
 
-						if (result > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result                    = oReader.Read();
+						GXSoapError                    = oReader.Read();
 					}
 					// Counts passes, so a failure can report which pass it happened on.
 					nOutParmCount            = (short)(nOutParmCount + 1);
@@ -399,11 +399,11 @@ namespace GeneXus.Programs {
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
 						// The negated pass count stops the loop and tells the caller where the
 						// read failed. For example, an unknown node on the third pass gives -3.
-						result              = (short)(nOutParmCount*-1);
+						GXSoapError              = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return result ;
+			return GXSoapError ;
 		}
 
 		/// <summary>

@@ -102,18 +102,18 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short outParmCount = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name;
          // A simple (self-closing) element has no children to read; both fields keep their
          // previous values and 1 is returned.
          if ( oReader.IsSimple == 0 )
          {
-            outParmCount = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the closing tag of the element it started on is reached; a start element
             // with the same name as the outer tag does not end the loop, and a non-positive
-            // outParmCount ends it.
-            while ( ( (GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && outParmCount > 0)
+            // GXSoapError ends it.
+            while ( ( (GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && GXSoapError > 0)
             {
                readOk = 0;
                if ( (GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "SubRecaRecargoTipo") && ( oReader.NodeType != 2 )) && ( GeneXus.Utils.StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
@@ -122,24 +122,24 @@ namespace GeneXus.Programs {
                   // Clearing the _N flag marks the field as set, so writexml and ShouldSerialize
                   // emit it even when the read value is blank.
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_SubRecargoItem_Subrecarecargotipo_N = 0;
-                  if ( outParmCount > 0)
+                  if ( GXSoapError > 0)
                   {
                      readOk = 1;
                   }
                   // Each matched field advances the reader itself; the second check then sees the
                   // next node, so the two elements can appear in either order within successive
                   // passes.
-                  outParmCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( (GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "SubRecaRecargoVal") && ( oReader.NodeType != 2 )) && ( GeneXus.Utils.StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_SubRecargoItem_Subrecarecargoval = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_SubRecargoItem_Subrecarecargoval_N = 0;
-                  if ( outParmCount > 0)
+                  if ( GXSoapError > 0)
                   {
                      readOk = 1;
                   }
-                  outParmCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -151,11 +151,11 @@ namespace GeneXus.Programs {
                   // A node matching neither field stops the read: the result becomes minus the
                   // number of nodes read so far (for example -3 after three loop passes), so
                   // callers can tell failure from a positive count.
-                  outParmCount = (short)(nOutParmCount * -1);
+                  GXSoapError = (short)(nOutParmCount * -1);
                }
             }
          }
-         return outParmCount ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

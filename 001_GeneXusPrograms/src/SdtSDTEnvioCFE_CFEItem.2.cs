@@ -142,16 +142,16 @@ namespace GeneXus.Programs
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,
 		                               string sName )
 		{
-			short exitCode = 1 ;
+			short GXSoapError = 1 ;
 			sTagName = oReader.Name;
-			// A self-closing root has no children, so the loop is skipped and exitCode stays 1.
+			// A self-closing root has no children, so the loop is skipped and GXSoapError stays 1.
 			if ( oReader.IsSimple == 0 )
 			{
-				exitCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0);
 				// The loop ends at the end tag with the same name as the start tag. A start tag
 				// with that name (NodeType 1) does not end it.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( exitCode > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					// Each element-name test has no braces and governs the namespace check and
@@ -173,24 +173,24 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtSDTEnvioCFE_CFEItem_Cfedathorassinatura = DateTime.MinValue;
 						}
-						if ( exitCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
 						// Every matched branch advances the reader. The next if then tests the
 						// following node in the same pass, so the checks run in document order.
-						exitCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEHASH") && ( oReader.NodeType != 2 ) )
 					// string
 					if ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTEnvioCFE_CFEItem_Cfehash = oReader.Value;
-						if ( exitCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						exitCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEOrigem") && ( oReader.NodeType != 2 ) )
 					// shortint
@@ -199,11 +199,11 @@ namespace GeneXus.Programs
 						// Short fields are rounded half to even. For example, "2.5" gives 2 and
 						// "3.5" gives 4.
 						gxTv_SdtSDTEnvioCFE_CFEItem_Cfeorigem = (short)(Math.Round(NumberUtil.Val( oReader.Value, "."), 18, MidpointRounding.ToEven));
-						if ( exitCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						exitCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEFilSeqOrigem") && ( oReader.NodeType != 2 ) )
 					// numeric
@@ -212,33 +212,33 @@ namespace GeneXus.Programs
 						// Long fields are cast and not rounded, so any fraction is truncated. For
 						// example, "7.9" gives 7.
 						gxTv_SdtSDTEnvioCFE_CFEItem_Cfefilseqorigem = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( exitCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						exitCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEEnvIntentos") && ( oReader.NodeType != 2 ) )
 					// numeric
 					if ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTEnvioCFE_CFEItem_Cfeenvintentos = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( exitCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						exitCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFETpoNumeracion") && ( oReader.NodeType != 2 ) )
 					// shortint
 					if ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTEnvioCFE_CFEItem_Cfetponumeracion = (short)(Math.Round(NumberUtil.Val( oReader.Value, "."), 18, MidpointRounding.ToEven));
-						if ( exitCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						exitCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEGravarBanco") && ( oReader.NodeType != 2 ) )
 					// boolean
@@ -247,33 +247,33 @@ namespace GeneXus.Programs
 						// Only "true" or "1" give true. Any other text, including "True", gives
 						// false.
 						gxTv_SdtSDTEnvioCFE_CFEItem_Cfegravarbanco = (bool)(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0)));
-						if ( exitCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						exitCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEStatusAcuse") && ( oReader.NodeType != 2 ) )
 					// shortint
 					if ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTEnvioCFE_CFEItem_Cfestatusacuse = (short)(Math.Round(NumberUtil.Val( oReader.Value, "."), 18, MidpointRounding.ToEven));
-						if ( exitCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						exitCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFECerSequencial") && ( oReader.NodeType != 2 ) )
 					// numeric
 					if ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTEnvioCFE_CFEItem_Cfecersequencial = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( exitCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						exitCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IdDoc") && ( oReader.NodeType != 2 ) )
 					{
@@ -287,13 +287,13 @@ namespace GeneXus.Programs
 							// freshly created default object is kept.
 							if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 							{
-								exitCode = gxTv_SdtSDTEnvioCFE_CFEItem_Iddoc.readxml(oReader, "IdDoc");
+								GXSoapError = gxTv_SdtSDTEnvioCFE_CFEItem_Iddoc.readxml(oReader, "IdDoc");
 							}
-							if ( exitCode > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = (short)(1);
 							}
-							exitCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Emisor") && ( oReader.NodeType != 2 ) )
@@ -306,13 +306,13 @@ namespace GeneXus.Programs
 							}
 							if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 							{
-								exitCode = gxTv_SdtSDTEnvioCFE_CFEItem_Emisor.readxml(oReader, "Emisor");
+								GXSoapError = gxTv_SdtSDTEnvioCFE_CFEItem_Emisor.readxml(oReader, "Emisor");
 							}
-							if ( exitCode > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = (short)(1);
 							}
-							exitCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Receptor") && ( oReader.NodeType != 2 ) )
@@ -325,13 +325,13 @@ namespace GeneXus.Programs
 							}
 							if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 							{
-								exitCode = gxTv_SdtSDTEnvioCFE_CFEItem_Receptor.readxml(oReader, "Receptor");
+								GXSoapError = gxTv_SdtSDTEnvioCFE_CFEItem_Receptor.readxml(oReader, "Receptor");
 							}
-							if ( exitCode > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = (short)(1);
 							}
-							exitCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Mandante") && ( oReader.NodeType != 2 ) )
@@ -344,16 +344,16 @@ namespace GeneXus.Programs
 							}
 							if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 							{
-								exitCode = gxTv_SdtSDTEnvioCFE_CFEItem_Mandante.readxml(oReader, "Mandante");
+								GXSoapError = gxTv_SdtSDTEnvioCFE_CFEItem_Mandante.readxml(oReader, "Mandante");
 							}
 							// Reading Mandante marks it present. initialize and SetNull mark it
 							// absent with 1.
 							gxTv_SdtSDTEnvioCFE_CFEItem_Mandante_N = 0;
-							if ( exitCode > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = (short)(1);
 							}
-							exitCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PropietarioMercaderia") && ( oReader.NodeType != 2 ) )
@@ -366,13 +366,13 @@ namespace GeneXus.Programs
 							}
 							if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 							{
-								exitCode = gxTv_SdtSDTEnvioCFE_CFEItem_Propietariomercaderia.readxml(oReader, "PropietarioMercaderia");
+								GXSoapError = gxTv_SdtSDTEnvioCFE_CFEItem_Propietariomercaderia.readxml(oReader, "PropietarioMercaderia");
 							}
-							if ( exitCode > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = (short)(1);
 							}
-							exitCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Totales") && ( oReader.NodeType != 2 ) )
@@ -385,13 +385,13 @@ namespace GeneXus.Programs
 							}
 							if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 							{
-								exitCode = gxTv_SdtSDTEnvioCFE_CFEItem_Totales.readxml(oReader, "Totales");
+								GXSoapError = gxTv_SdtSDTEnvioCFE_CFEItem_Totales.readxml(oReader, "Totales");
 							}
-							if ( exitCode > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = (short)(1);
 							}
-							exitCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CodBarras") && ( oReader.NodeType != 2 ) )
@@ -404,13 +404,13 @@ namespace GeneXus.Programs
 							}
 							if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 							{
-								exitCode = gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras.readxml(oReader, "CodBarras");
+								GXSoapError = gxTv_SdtSDTEnvioCFE_CFEItem_Codbarras.readxml(oReader, "CodBarras");
 							}
-							if ( exitCode > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = (short)(1);
 							}
-							exitCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Detalle") && ( oReader.NodeType != 2 ) )
@@ -425,13 +425,13 @@ namespace GeneXus.Programs
 							// leaves an empty collection.
 							if ( oReader.IsSimple == 0 )
 							{
-								exitCode = gxTv_SdtSDTEnvioCFE_CFEItem_Detalle.readxmlcollection(oReader, "Detalle", "Item");
+								GXSoapError = gxTv_SdtSDTEnvioCFE_CFEItem_Detalle.readxmlcollection(oReader, "Detalle", "Item");
 							}
-							if ( exitCode > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = (short)(1);
 							}
-							exitCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "SubTotInfo") && ( oReader.NodeType != 2 ) )
@@ -444,13 +444,13 @@ namespace GeneXus.Programs
 							}
 							if ( oReader.IsSimple == 0 )
 							{
-								exitCode = gxTv_SdtSDTEnvioCFE_CFEItem_Subtotinfo.readxmlcollection(oReader, "SubTotInfo", "STIItem");
+								GXSoapError = gxTv_SdtSDTEnvioCFE_CFEItem_Subtotinfo.readxmlcollection(oReader, "SubTotInfo", "STIItem");
 							}
-							if ( exitCode > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = (short)(1);
 							}
-							exitCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DscRcgGlobal") && ( oReader.NodeType != 2 ) )
@@ -463,13 +463,13 @@ namespace GeneXus.Programs
 							}
 							if ( oReader.IsSimple == 0 )
 							{
-								exitCode = gxTv_SdtSDTEnvioCFE_CFEItem_Dscrcgglobal.readxmlcollection(oReader, "DscRcgGlobal", "DRGItem");
+								GXSoapError = gxTv_SdtSDTEnvioCFE_CFEItem_Dscrcgglobal.readxmlcollection(oReader, "DscRcgGlobal", "DRGItem");
 							}
-							if ( exitCode > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = (short)(1);
 							}
-							exitCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "MediosPago") && ( oReader.NodeType != 2 ) )
@@ -482,13 +482,13 @@ namespace GeneXus.Programs
 							}
 							if ( oReader.IsSimple == 0 )
 							{
-								exitCode = gxTv_SdtSDTEnvioCFE_CFEItem_Mediospago.readxmlcollection(oReader, "MediosPago", "MediosPagoItem");
+								GXSoapError = gxTv_SdtSDTEnvioCFE_CFEItem_Mediospago.readxmlcollection(oReader, "MediosPago", "MediosPagoItem");
 							}
-							if ( exitCode > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = (short)(1);
 							}
-							exitCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Referencia") && ( oReader.NodeType != 2 ) )
@@ -501,13 +501,13 @@ namespace GeneXus.Programs
 							}
 							if ( oReader.IsSimple == 0 )
 							{
-								exitCode = gxTv_SdtSDTEnvioCFE_CFEItem_Referencia.readxmlcollection(oReader, "Referencia", "ReferenciaItem");
+								GXSoapError = gxTv_SdtSDTEnvioCFE_CFEItem_Referencia.readxmlcollection(oReader, "Referencia", "ReferenciaItem");
 							}
-							if ( exitCode > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = (short)(1);
 							}
-							exitCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Erros") && ( oReader.NodeType != 2 ) )
@@ -520,14 +520,14 @@ namespace GeneXus.Programs
 							}
 							if ( oReader.IsSimple == 0 )
 							{
-								exitCode = gxTv_SdtSDTEnvioCFE_CFEItem_Erros.readxmlcollection(oReader, "Erros", "ErrosItem");
+								GXSoapError = gxTv_SdtSDTEnvioCFE_CFEItem_Erros.readxmlcollection(oReader, "Erros", "ErrosItem");
 							}
 							gxTv_SdtSDTEnvioCFE_CFEItem_Erros_N = 0;
-							if ( exitCode > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = (short)(1);
 							}
-							exitCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					// Counts the elements visited, so the negative exit code gives the position of
@@ -538,11 +538,11 @@ namespace GeneXus.Programs
 						// The error text accumulates on the shared context and is not reset here.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						exitCode = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return exitCode ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -125,18 +125,18 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
       {
-         short ReturnValue = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          // A simple (empty) element skips the loop entirely, which leaves every field unchanged
          // and returns 1.
          if ( oReader.IsSimple == 0 )
          {
-            ReturnValue = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop runs until it reaches the end tag that matches the opening tag name, or
             // until a read fails. A start element (NodeType 1) with the same name as the outer tag
             // does not end the loop.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ReturnValue > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // Elements are matched by local name, must be in no namespace, and must not be
@@ -148,146 +148,146 @@ namespace GeneXus.Programs {
                   // the cast. For example, "3.7" becomes 3. Text that does not fit in a short
                   // wraps on the cast instead of failing.
                   gxTv_SdtSDTEnvioCFE_CFEItem_Receptor_Rcptipodocrecep = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( ReturnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ReturnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "RcpTipoDocDscRecep") ) && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDTEnvioCFE_CFEItem_Receptor_Rcptipodocdscrecep = oReader.Value;
-                  if ( ReturnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ReturnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "RcpCodPaisRecep") ) && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDTEnvioCFE_CFEItem_Receptor_Rcpcodpaisrecep = oReader.Value;
-                  if ( ReturnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ReturnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "RcpDocRecep") ) && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDTEnvioCFE_CFEItem_Receptor_Rcpdocrecep = oReader.Value;
-                  if ( ReturnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ReturnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "RcpRznSocRecep") ) && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDTEnvioCFE_CFEItem_Receptor_Rcprznsocrecep = oReader.Value;
-                  if ( ReturnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ReturnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "RcpDirRecep") ) && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDTEnvioCFE_CFEItem_Receptor_Rcpdirrecep = oReader.Value;
-                  if ( ReturnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ReturnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "RcpCiudadRecep") ) && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDTEnvioCFE_CFEItem_Receptor_Rcpciudadrecep = oReader.Value;
-                  if ( ReturnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ReturnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "RcpDeptoRecep") ) && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDTEnvioCFE_CFEItem_Receptor_Rcpdeptorecep = oReader.Value;
-                  if ( ReturnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ReturnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "RcpCP") ) && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   // The postcode is stored as an int. Leading zeros in the text are lost, so
                   // "01200" is kept as 1200.
                   gxTv_SdtSDTEnvioCFE_CFEItem_Receptor_Rcpcp = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( ReturnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ReturnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "RcpCorreoRecep") ) && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDTEnvioCFE_CFEItem_Receptor_Rcpcorreorecep = oReader.Value;
-                  if ( ReturnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ReturnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "RcpInfAdiRecep") ) && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDTEnvioCFE_CFEItem_Receptor_Rcpinfadirecep = oReader.Value;
-                  if ( ReturnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ReturnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "RcpDirPaisRecep") ) && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDTEnvioCFE_CFEItem_Receptor_Rcpdirpaisrecep = oReader.Value;
-                  if ( ReturnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ReturnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "RcpDstEntregaRecep") ) && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDTEnvioCFE_CFEItem_Receptor_Rcpdstentregarecep = oReader.Value;
-                  if ( ReturnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ReturnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "RcpEmlArchivos") ) && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDTEnvioCFE_CFEItem_Receptor_Rcpemlarchivos = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( ReturnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ReturnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // nOutParmCount counts loop passes, not fields read. On failure it becomes the
                // negative return value, so -3 means the third pass found no known element.
                nOutParmCount = (short)(nOutParmCount + 1);
                // A pass that matched no known element appends the tag name and the raw XML to
-               // context.sSOAPErrMsg. The negative ReturnValue then ends the loop, because the
-               // loop requires ReturnValue > 0.
+               // context.sSOAPErrMsg. The negative GXSoapError then ends the loop, because the
+               // loop requires GXSoapError > 0.
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-                  ReturnValue = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return ReturnValue ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

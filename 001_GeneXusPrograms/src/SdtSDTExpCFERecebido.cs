@@ -101,54 +101,54 @@ public class SdtSDTExpCFERecebido : GxUserType
 	/// </summary>
 	public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName)
 	{
-		short nRet = (short)(1);
+		short GXSoapError = (short)(1);
 		sTagName = oReader.Name;
 		if ((oReader.IsSimple == 0) )
 		{
-			nRet = (short)(oReader.Read());
+			GXSoapError = (short)(oReader.Read());
 			nOutParmCount = (short)(0);
 			// Loops until the closing tag of the element that started the read, or until the
 			// reader reports end or error.
-			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( nRet > 0 ) )
+			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 			{
 				readOk = (short)(0);
 				if ( StringUtil.StrCmp(oReader.LocalName, "Email") == 0 )
 				{
 					gxTv_SdtSDTExpCFERecebido_Email = oReader.Value;
-					if ( nRet > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1);
 					}
-					nRet = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp(oReader.LocalName, "IsExpAceptacion") == 0 )
 				{
 					// Only the exact strings "true" and "1" give true; anything else, including
 					// "True", gives false.
 					gxTv_SdtSDTExpCFERecebido_Isexpaceptacion = (bool)((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0));
-					if ( nRet > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1);
 					}
-					nRet = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp(oReader.LocalName, "IsExpAcuseRecibo") == 0 )
 				{
 					gxTv_SdtSDTExpCFERecebido_Isexpacuserecibo = (bool)((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0));
-					if ( nRet > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1);
 					}
-					nRet = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp(oReader.LocalName, "ArquivoExportacao") == 0 )
 				{
 					gxTv_SdtSDTExpCFERecebido_Arquivoexportacao = oReader.Value;
-					if ( nRet > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1);
 					}
-					nRet = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp(oReader.LocalName, "CFERecebido") == 0 )
 				{
@@ -161,13 +161,13 @@ public class SdtSDTExpCFERecebido : GxUserType
 					// An empty self-closing list element is accepted without reading items.
 					if ( oReader.IsSimple == 0 )
 					{
-						nRet = (short)(gxTv_SdtSDTExpCFERecebido_Cferecebido.readxmlcollection(oReader, "CFERecebido", "CFERecebidoItem"));
+						GXSoapError = (short)(gxTv_SdtSDTExpCFERecebido_Cferecebido.readxmlcollection(oReader, "CFERecebido", "CFERecebidoItem"));
 					}
-					if ( nRet > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1);
 					}
-					nRet = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				// Counts every child, matched or not, so the negative return identifies the
 				// failing position.
@@ -177,11 +177,11 @@ public class SdtSDTExpCFERecebido : GxUserType
 					context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
 					context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
 					// A negative value also ends the loop on the next test.
-					nRet = (short)(nOutParmCount*-1);
+					GXSoapError = (short)(nOutParmCount*-1);
 				}
 			}
 		}
-		return nRet ;
+		return GXSoapError ;
 	}
 	#endregion
 

@@ -83,32 +83,32 @@ public class SdtSDTExpCFERecebido_CFERecebidoItem : GxUserType
 
 	public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName)
 	{
-		short nRet = (short)(1);
+		short GXSoapError = (short)(1);
 		sTagName = oReader.Name;
 		if ((oReader.IsSimple == 0) )
 		{
-			nRet = (short)(oReader.Read());
+			GXSoapError = (short)(oReader.Read());
 			nOutParmCount = (short)(0);
-			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( nRet > 0 ) )
+			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 			{
 				readOk = (short)(0);
 				if ( StringUtil.StrCmp(oReader.LocalName, "EmpRuc") == 0 )
 				{
 					gxTv_SdtSDTExpCFERecebido_CFERecebidoItem_Empruc = oReader.Value;
-					if ( nRet > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1);
 					}
-					nRet = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp(oReader.LocalName, "EntRutEmi") == 0 )
 				{
 					gxTv_SdtSDTExpCFERecebido_CFERecebidoItem_Entrutemi = oReader.Value;
-					if ( nRet > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1);
 					}
-					nRet = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp(oReader.LocalName, "EntTipo") == 0 )
 				{
@@ -116,30 +116,30 @@ public class SdtSDTExpCFERecebido_CFERecebidoItem : GxUserType
 					// fractional part is dropped; a value beyond the short range wraps rather than
 					// failing.
 					gxTv_SdtSDTExpCFERecebido_CFERecebidoItem_Enttipo = (short)(NumberUtil.Val( oReader.Value, "."));
-					if ( nRet > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1);
 					}
-					nRet = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp(oReader.LocalName, "EntSerie") == 0 )
 				{
 					gxTv_SdtSDTExpCFERecebido_CFERecebidoItem_Entserie = oReader.Value;
-					if ( nRet > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1);
 					}
-					nRet = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp(oReader.LocalName, "EntNumero") == 0 )
 				{
 					// Same parsing for the number; the cast to int truncates fractions.
 					gxTv_SdtSDTExpCFERecebido_CFERecebidoItem_Entnumero = (int)(NumberUtil.Val( oReader.Value, "."));
-					if ( nRet > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1);
 					}
-					nRet = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				nOutParmCount = (short)(nOutParmCount+1);
 				// Any child element other than the five known names aborts the read with a
@@ -148,11 +148,11 @@ public class SdtSDTExpCFERecebido_CFERecebidoItem : GxUserType
 				{
 					context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
 					context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-					nRet = (short)(nOutParmCount*-1);
+					GXSoapError = (short)(nOutParmCount*-1);
 				}
 			}
 		}
-		return nRet ;
+		return GXSoapError ;
 	}
 	#endregion
 

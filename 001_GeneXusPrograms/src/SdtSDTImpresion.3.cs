@@ -86,15 +86,15 @@ namespace GeneXus.Programs {
 		#region GeneXus XML Formats
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName) 
 		{
-			short RC = 1;
+			short GXSoapError = 1;
 
 			sTagName = oReader.Name;
-			// A simple (empty) Impresion element is accepted with RC 1 and reads nothing.
+			// A simple (empty) Impresion element is accepted with GXSoapError 1 and reads nothing.
 			if (oReader.IsSimple == 0)
 			{
-				RC = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (RC > 0)) 
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0)) 
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "Encabezado") && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
@@ -110,16 +110,16 @@ namespace GeneXus.Programs {
 						// fields at their defaults.
 						if (oReader.IsSimple == 0 || (oReader.AttributeCount > 0))
 						{
-							RC = gxTv_SdtSDTImpresion_Encabezado.readxml(oReader, "Encabezado");
+							GXSoapError = gxTv_SdtSDTImpresion_Encabezado.readxml(oReader, "Encabezado");
 						}
-						// RC is still positive here when the child was skipped, so an empty child
-						// counts as read. A negative RC from the child's readxml leaves readOk at
+						// GXSoapError is still positive here when the child was skipped, so an empty child
+						// counts as read. A negative GXSoapError from the child's readxml leaves readOk at
 						// 0.
-						if (RC > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						RC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Filtros") && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
 					{
@@ -130,13 +130,13 @@ namespace GeneXus.Programs {
 
 						if (oReader.IsSimple == 0 || (oReader.AttributeCount > 0))
 						{
-							RC = gxTv_SdtSDTImpresion_Filtros.readxml(oReader, "Filtros");
+							GXSoapError = gxTv_SdtSDTImpresion_Filtros.readxml(oReader, "Filtros");
 						}
-						if (RC > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						RC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					// Each loop pass counts as one child for the negative error code, whether or
@@ -146,11 +146,11 @@ namespace GeneXus.Programs {
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						RC = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RC ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter,  string sName,  string sNameSpace )

@@ -100,15 +100,15 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short sStatus = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name;
          if ( (short)(oReader.IsSimple) == 0 )
          {
-            sStatus = oReader.Read() ;
+            GXSoapError = oReader.Read() ;
             nOutParmCount = 0;
             // Reads until the closing tag of the start element. A start element that reuses the
             // same name does not end the loop.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( sStatus > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2( oReader.LocalName , "EmpCodigo" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
@@ -116,30 +116,30 @@ namespace GeneXus.Programs {
                   // Parsed with "." as the decimal separator whatever the culture. The value is
                   // cast to long, so fractions are cut off.
                   gxTv_SdtSDTImpresionFacturaRetorno_Encabezado_Empcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( (short)(sStatus) > 0 )
+                  if ( (short)(GXSoapError) > 0 )
                   {
                      readOk = 1;
                   }
-                  sStatus = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName , "MsgCod" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   // The cast to short keeps only the low 16 bits of a larger value.
                   gxTv_SdtSDTImpresionFacturaRetorno_Encabezado_Msgcod = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( (short)(sStatus) > 0 )
+                  if ( (short)(GXSoapError) > 0 )
                   {
                      readOk = 1;
                   }
-                  sStatus = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName , "MsgDsc" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTImpresionFacturaRetorno_Encabezado_Msgdsc = oReader.Value;
-                  if ( (short)(sStatus) > 0 )
+                  if ( (short)(GXSoapError) > 0 )
                   {
                      readOk = 1;
                   }
-                  sStatus = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                // The count goes up once per pass, even when one pass matched several known
                // elements.
@@ -150,11 +150,11 @@ namespace GeneXus.Programs {
                   // ReadRawXML consumes the unknown node, and its raw text is kept for the SOAP
                   // fault message.
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-                  sStatus = (short)((short)(nOutParmCount*-1));
+                  GXSoapError = (short)((short)(nOutParmCount*-1));
                }
             }
          }
-         return sStatus ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

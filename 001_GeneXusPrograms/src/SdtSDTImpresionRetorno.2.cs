@@ -103,17 +103,17 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName) 
 		{
-			short RC = 1;
+			short GXSoapError = 1;
 
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				RC = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop ends at the closing tag of the element that started the read. A start
 				// tag with the same name (NodeType 1) does not end it, and neither does a failed
 				// Read.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (RC > 0)) 
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0)) 
 				{
 					readOk = 0;
 					// The three checks are separate ifs, not else-ifs. Each one advances the
@@ -124,42 +124,42 @@ namespace GeneXus.Programs {
 						// NumberUtil.Val with "." as the decimal separator is cast to long, so any
 						// fraction is dropped.
 						gxTv_SdtSDTImpresionRetorno_Encabezado_Empcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-						if (RC > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						RC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "MsgCod") && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
 					{
 						// The value is truncated to short. A value outside the short range does
 						// not raise an error here.
 						gxTv_SdtSDTImpresionRetorno_Encabezado_Msgcod = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if (RC > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						RC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "MsgDsc") && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
 					{
 						gxTv_SdtSDTImpresionRetorno_Encabezado_Msgdsc = oReader.Value;
-						if (RC > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						RC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						RC = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RC ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter,  string sName,  string sNameSpace )

@@ -113,56 +113,56 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short EntityCount = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            EntityCount = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = (short)(0);
             // Keeps going while the reader is on a start element or on a different tag name, and
-            // stops when EntityCount drops to zero or below at end of input.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( EntityCount > 0 ) )
+            // stops when GXSoapError drops to zero or below at end of input.
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                if ( StringUtil.StrCmp2( oReader.LocalName, "CFETipo") )
                {
                   gxTv_SdtSDTListaCFEs_CFE_Cfetipo = (short)(NumberUtil.Val( oReader.Value, "."));
                   gxTv_SdtSDTListaCFEs_CFE_Cfetipo_N = (short)(0);
-                  if ( EntityCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  EntityCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CFESerie") )
                {
                   gxTv_SdtSDTListaCFEs_CFE_Cfeserie = oReader.Value;
                   gxTv_SdtSDTListaCFEs_CFE_Cfeserie_N = (short)(0);
-                  if ( EntityCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  EntityCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CFENumero") )
                {
                   gxTv_SdtSDTListaCFEs_CFE_Cfenumero = (int)(NumberUtil.Val( oReader.Value, "."));
                   gxTv_SdtSDTListaCFEs_CFE_Cfenumero_N = (short)(0);
-                  if ( EntityCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  EntityCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Status has no _N flag, so reading it never changes whether it counts as present.
                if ( StringUtil.StrCmp2( oReader.LocalName, "CFEStatus") )
                {
                   gxTv_SdtSDTListaCFEs_CFE_Cfestatus = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( EntityCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  EntityCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CFEDatProcesamiento") )
                {
@@ -180,24 +180,24 @@ namespace GeneXus.Programs {
                      // ignored.
                      gxTv_SdtSDTListaCFEs_CFE_Cfedatprocesamiento = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
                   }
-                  if ( EntityCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  EntityCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                // An element matched by none of the tags means the reader did not advance. Making
-               // EntityCount negative ends the loop instead of spinning on the same node.
+               // GXSoapError negative ends the loop instead of spinning on the same node.
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine();
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: "+oReader.ReadRawXML();
-                  EntityCount = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return EntityCount ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -100,15 +100,15 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short subscriptionStatus = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				subscriptionStatus = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the start element. NodeType 1 keeps the loop
 				// going for a nested element that shares the outer name.
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0  || ( oReader.NodeType == 1 )) && ( subscriptionStatus > 0 ) )
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0  || ( oReader.NodeType == 1 )) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// The ifs are not else-if on purpose. After one element is read the reader has
@@ -117,9 +117,9 @@ namespace GeneXus.Programs {
 					{
 						gxTv_SdtSDTNUC002_EmpresasItem_AccesosItem_Sisobjnome = oReader.Value;
 						gxTv_SdtSDTNUC002_EmpresasItem_AccesosItem_Sisobjnome_N = 0;
-						if ( subscriptionStatus > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						subscriptionStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ObjUsrAlterar") )
 					{
@@ -128,33 +128,33 @@ namespace GeneXus.Programs {
 						// NumberUtil.Val gives.
 						gxTv_SdtSDTNUC002_EmpresasItem_AccesosItem_Objusralterar =  (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtSDTNUC002_EmpresasItem_AccesosItem_Objusralterar_N = 0;
-						if ( subscriptionStatus > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						subscriptionStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ObjUsrExcluir") )
 					{
 						gxTv_SdtSDTNUC002_EmpresasItem_AccesosItem_Objusrexcluir =  (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtSDTNUC002_EmpresasItem_AccesosItem_Objusrexcluir_N = 0;
-						if ( subscriptionStatus > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						subscriptionStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ObjUsrIncluir") )
 					{
 						gxTv_SdtSDTNUC002_EmpresasItem_AccesosItem_Objusrincluir =  (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtSDTNUC002_EmpresasItem_AccesosItem_Objusrincluir_N = 0;
-						if ( subscriptionStatus > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						subscriptionStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ObjUsrConsultar") )
 					{
 						gxTv_SdtSDTNUC002_EmpresasItem_AccesosItem_Objusrconsultar =  (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtSDTNUC002_EmpresasItem_AccesosItem_Objusrconsultar_N = 0;
-						if ( subscriptionStatus > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						subscriptionStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
@@ -163,11 +163,11 @@ namespace GeneXus.Programs {
 						// that failed.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						subscriptionStatus = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return  subscriptionStatus ;
+			return  GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -83,48 +83,48 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short subscriptionStatus = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				subscriptionStatus = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0  || ( oReader.NodeType == 1 )) && ( subscriptionStatus > 0 ) )
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0  || ( oReader.NodeType == 1 )) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PrfUsrPreferencia") )
 					{
 						gxTv_SdtSDTNUC002_PreferenciasItem_Prfusrpreferencia =  (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( subscriptionStatus > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						subscriptionStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PrfUsrEmpCodigo") )
 					{
 						// Parsed through NumberUtil.Val and then cast to long, so the fraction of
 						// a value such as "12.7" is dropped.
 						gxTv_SdtSDTNUC002_PreferenciasItem_Prfusrempcodigo =  (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( subscriptionStatus > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						subscriptionStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PrfUsrConteudo") )
 					{
 						gxTv_SdtSDTNUC002_PreferenciasItem_Prfusrconteudo = oReader.Value;
-						if ( subscriptionStatus > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						subscriptionStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						subscriptionStatus = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return  subscriptionStatus ;
+			return  GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -90,16 +90,16 @@ public class SdtSDTRPT001Anulados : GxUserType
    /// </summary>
    public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
    {
-      short ReadOk = 1;
+      short GXSoapError = 1;
       sTagName = oReader.Name;
       if ( oReader.IsSimple == 0 )
       {
-         ReadOk = oReader.Read();
+         GXSoapError = oReader.Read();
          nOutParmCount = 0;
          // The loop runs until the closing tag of the outer element, or until reading fails.
-         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ReadOk > 0 ) )
+         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
          {
-            // readOk and ReadOk are separate fields. readOk is a per-element flag that is set only
+            // readOk and GXSoapError are separate fields. readOk is a per-element flag that is set only
             // when some known element matched.
             readOk = 0;
             // The checks are sequential ifs, not else-ifs, so several consecutive elements can be
@@ -107,70 +107,70 @@ public class SdtSDTRPT001Anulados : GxUserType
             if ( StringUtil.StrCmp2(oReader.LocalName, "RptRucEmi") )
             {
                gxTv_SdtSDTRPT001Anulados_Rptrucemi = oReader.Value;
-               if ( ReadOk > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               ReadOk = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             if ( StringUtil.StrCmp2(oReader.LocalName, "ResTipCFE") )
             {
                // Numeric text is parsed with "." as the decimal separator and then truncated to
                // short; values outside the short range do not fit.
                gxTv_SdtSDTRPT001Anulados_Restipcfe = (short)(NumberUtil.Val( oReader.Value, "."));
-               if ( ReadOk > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               ReadOk = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             if ( StringUtil.StrCmp2(oReader.LocalName, "ResAnuSeq") )
             {
                gxTv_SdtSDTRPT001Anulados_Resanuseq = (short)(NumberUtil.Val( oReader.Value, "."));
-               if ( ReadOk > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               ReadOk = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             if ( StringUtil.StrCmp2(oReader.LocalName, "ResAnuSerie") )
             {
                gxTv_SdtSDTRPT001Anulados_Resanuserie = oReader.Value;
-               if ( ReadOk > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               ReadOk = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             if ( StringUtil.StrCmp2(oReader.LocalName, "ResAnuNroDe") )
             {
                // The number-range bounds are int, while their XML output width allows 7 digits.
                gxTv_SdtSDTRPT001Anulados_Resanunrode = (int)(NumberUtil.Val( oReader.Value, "."));
-               if ( ReadOk > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               ReadOk = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             if ( StringUtil.StrCmp2(oReader.LocalName, "ResAnuNroAte") )
             {
                gxTv_SdtSDTRPT001Anulados_Resanunroate = (int)(NumberUtil.Val( oReader.Value, "."));
-               if ( ReadOk > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               ReadOk = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             nOutParmCount = (short)(nOutParmCount+1);
             if ( readOk == 0 )
             {
                context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
                context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-               ReadOk = (short)(nOutParmCount*-1);
+               GXSoapError = (short)(nOutParmCount*-1);
             }
          }
       }
-      return ReadOk ;
+      return GXSoapError ;
    }
 
    public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

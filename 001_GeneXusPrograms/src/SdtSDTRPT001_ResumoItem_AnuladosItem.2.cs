@@ -94,52 +94,52 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short ErrCode = 1;
+			short GXSoapError = 1;
 			this.sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				ErrCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element that started the read, or until a
-				// read fails (ErrCode <= 0).
-				while ( ( (StringUtil.StrCmp(oReader.Name, this.sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( ErrCode > 0 ) )
+				// read fails (GXSoapError <= 0).
+				while ( ( (StringUtil.StrCmp(oReader.Name, this.sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "ResAnuSeq") )
 					{
 						gxTv_SdtSDTRPT001_ResumoItem_AnuladosItem_Resanuseq = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "ResAnuSerie") )
 					{
 						gxTv_SdtSDTRPT001_ResumoItem_AnuladosItem_Resanuserie = oReader.Value;
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "ResAnuNroDe") )
 					{
 						gxTv_SdtSDTRPT001_ResumoItem_AnuladosItem_Resanunrode = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "ResAnuNroAte") )
 					{
 						gxTv_SdtSDTRPT001_ResumoItem_AnuladosItem_Resanunroate = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts child elements seen so the error code points at the failing one: a
 					// failure on the second child returns -2.
@@ -148,11 +148,11 @@ namespace GeneXus.Programs {
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						ErrCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ErrCode ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -96,53 +96,53 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short ErrCode = 1;
+			short GXSoapError = 1;
 			this.sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				ErrCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element that started the read, or until a
-				// read fails (ErrCode <= 0).
-				while ( ( (StringUtil.StrCmp(oReader.Name, this.sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( ErrCode > 0 ) )
+				// read fails (GXSoapError <= 0).
+				while ( ( (StringUtil.StrCmp(oReader.Name, this.sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "ResUtiSeq") )
 					{
 						// A value outside the short range is cut by the cast, not rejected.
 						gxTv_SdtSDTRPT001_ResumoItem_UtilizadosItem_Resutiseq = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "ResUtiSerie") )
 					{
 						gxTv_SdtSDTRPT001_ResumoItem_UtilizadosItem_Resutiserie = oReader.Value;
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "ResUtiNroDe") )
 					{
 						gxTv_SdtSDTRPT001_ResumoItem_UtilizadosItem_Resutinrode = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "ResUtiNroAte") )
 					{
 						gxTv_SdtSDTRPT001_ResumoItem_UtilizadosItem_Resutinroate = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts child elements seen so the error code points at the failing one: a
 					// failure on the third child returns -3.
@@ -151,11 +151,11 @@ namespace GeneXus.Programs {
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						ErrCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ErrCode ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -76,13 +76,13 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short ErrCode = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				ErrCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ErrCode > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// A child object is created only when its element appears. The child's own
@@ -95,16 +95,16 @@ namespace GeneXus.Programs
 							gxTv_SdtSDTRegistroCAEEntrada_Encabezado = new SdtSDTRegistroCAEEntrada_Encabezado(context);
 						}
 						// An empty element with no attributes creates the child but does not read
-						// into it, so ErrCode keeps its earlier value.
+						// into it, so GXSoapError keeps its earlier value.
 						if (oReader.IsSimple == 0 || (oReader.AttributeCount>0))
 						{
-							ErrCode = gxTv_SdtSDTRegistroCAEEntrada_Encabezado.readxml(oReader, "Encabezado");
+							GXSoapError = gxTv_SdtSDTRegistroCAEEntrada_Encabezado.readxml(oReader, "Encabezado");
 						}
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CAE") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "")==0 )
 					{
@@ -114,24 +114,24 @@ namespace GeneXus.Programs
 						}
 						if (oReader.IsSimple == 0 || (oReader.AttributeCount>0))
 						{
-							ErrCode = gxTv_SdtSDTRegistroCAEEntrada_Cae.readxml(oReader, "CAE");
+							GXSoapError = gxTv_SdtSDTRegistroCAEEntrada_Cae.readxml(oReader, "CAE");
 						}
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine() ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: "+oReader.ReadRawXML() ;
-						ErrCode = (short)(nOutParmCount*-1) ;
+						GXSoapError = (short)(nOutParmCount*-1) ;
 					}
 				}
 			}
-			return ErrCode ;
+			return GXSoapError ;
 		}
 
 

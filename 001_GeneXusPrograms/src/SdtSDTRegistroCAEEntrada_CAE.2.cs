@@ -150,131 +150,131 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short _status = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				_status = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && _status > 0)
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && GXSoapError > 0)
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "CAERUT") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTRegistroCAEEntrada_CAE_Caerut = oReader.Value;
-						if (_status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						_status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CAETipo") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTRegistroCAEEntrada_CAE_Caetipo = oReader.Value;
-						if (_status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						_status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CAESerie") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTRegistroCAEEntrada_CAE_Caeserie = oReader.Value;
-						if (_status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						_status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CAENroIni") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTRegistroCAEEntrada_CAE_Caenroini = oReader.Value;
-						if (_status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						_status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CAENroFin") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTRegistroCAEEntrada_CAE_Caenrofin = oReader.Value;
-						if (_status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						_status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CAEFchAutorizacion") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTRegistroCAEEntrada_CAE_Caefchautorizacion = oReader.Value;
-						if (_status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						_status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CAENroAutorizacion") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTRegistroCAEEntrada_CAE_Caenroautorizacion = oReader.Value;
-						if (_status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						_status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CAEFchVencimiento") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTRegistroCAEEntrada_CAE_Caefchvencimiento = oReader.Value;
-						if (_status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						_status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CAEPadrao") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTRegistroCAEEntrada_CAE_Caepadrao = oReader.Value;
-						if (_status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						_status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CAEEspecial") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTRegistroCAEEntrada_CAE_Caeespecial = oReader.Value;
-						if (_status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						_status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CAECodCausal") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTRegistroCAEEntrada_CAE_Caecodcausal = oReader.Value;
-						if (_status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						_status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CAEVinculacion") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTRegistroCAEEntrada_CAE_Caevinculacion = oReader.Value;
-						if (_status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						_status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CAERangoAuto") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDTRegistroCAEEntrada_CAE_Caerangoauto = oReader.Value;
-						if (_status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						_status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CAERangoSucursales") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
@@ -284,24 +284,24 @@ namespace GeneXus.Programs
 						}
 						if (oReader.IsSimple == 0)
 						{
-							_status = gxTv_SdtSDTRegistroCAEEntrada_CAE_Caerangosucursales.readxmlcollection(oReader, "CAERangoSucursales", "CAERangoSucursalesItem");
+							GXSoapError = gxTv_SdtSDTRegistroCAEEntrada_CAE_Caerangosucursales.readxmlcollection(oReader, "CAERangoSucursales", "CAERangoSucursalesItem");
 						}
-						if (_status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						_status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if (readOk == 0)
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine() ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML() ;
-						_status = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return _status ;
+			return GXSoapError ;
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
 		{

@@ -79,15 +79,15 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short ErrCode = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				ErrCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loop runs until the closing tag of this element is reached, or until a read
-				// fails and leaves ErrCode at zero or below.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ErrCode > 0 ) )
+				// fails and leaves GXSoapError at zero or below.
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// Each field check is a separate if rather than else-if, so after one field is
@@ -99,31 +99,31 @@ namespace GeneXus.Programs
 						// long, so a fractional value is truncated, e.g. "12.9" becomes 12.
 						gxTv_SdtSDTRegistroCAERetorno_Encabezado_Empcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtSDTRegistroCAERetorno_Encabezado_Empcodigo_N = 0;
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "MsgCod") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "")==0 )
 					{
 						gxTv_SdtSDTRegistroCAERetorno_Encabezado_Msgcod = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtSDTRegistroCAERetorno_Encabezado_Msgcod_N = 0;
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "MsgDsc") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "")==0 )
 					{
 						gxTv_SdtSDTRegistroCAERetorno_Encabezado_Msgdsc = oReader.Value;
 						gxTv_SdtSDTRegistroCAERetorno_Encabezado_Msgdsc_N = 0;
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					// No known child matched on this pass. The error is appended to the context's
@@ -133,11 +133,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine() ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: "+oReader.ReadRawXML() ;
-						ErrCode = (short)(nOutParmCount*-1) ;
+						GXSoapError = (short)(nOutParmCount*-1) ;
 					}
 				}
 			}
-			return ErrCode ;
+			return GXSoapError ;
 		}
 
 

@@ -93,16 +93,16 @@ namespace GeneXus.Programs
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short rc = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            rc = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = (short)(0);
             // The loop runs until the closing tag of the element that opened it; a start element
-            // with the same name (NodeType 1) does not end it. rc at or below zero also stops it,
+            // with the same name (NodeType 1) does not end it. GXSoapError at or below zero also stops it,
             // so a truncated document ends the read.
-            while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && ( rc > 0 ) )
+            while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                // Each field test is a separate if, not an else chain, so one pass can consume
@@ -114,56 +114,56 @@ namespace GeneXus.Programs
                   // and the result is cast to short, so a fractional or oversized value is
                   // truncated by the cast.
                   gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_UsuariosItem_Usraccion = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "UsrNombre") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_UsuariosItem_Usrnombre = oReader.Value;
-                  if ( rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "UsrCorreoAcceso") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_UsuariosItem_Usrcorreoacceso = oReader.Value;
-                  if ( rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "UsrContrasena") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_UsuariosItem_Usrcontrasena = oReader.Value;
-                  if ( rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "UsrEstado") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_UsuariosItem_Usrestado = oReader.Value;
-                  if ( rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "UsrPerfil") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTRegistroEmpresa_Empresa_DatosSucursal_UsuariosItem_Usrperfil = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Counts loop passes, not fields, so the negative return value tells the caller on
                // which pass the read failed.
@@ -179,7 +179,7 @@ namespace GeneXus.Programs
                }
             }
          }
-         return rc ;
+         return GXSoapError ;
       }
 
       public override  void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -115,26 +115,26 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short result = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            result = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // NodeType 1 is an element start. A nested element with the same name as the parent
             // therefore does not end the loop.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( result > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2( oReader.LocalName, "ImpGestionImpresion") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfImpresion_Impgestionimpresion = oReader.Value;
                   gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfImpresion_Impgestionimpresion_N = 0;
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // This is a plain if, not else-if. After the mode element is consumed, the reader
                // may already be on the type element, and both get read in the same pass.
@@ -144,11 +144,11 @@ namespace GeneXus.Programs {
                   // fractional part is cut off, for example "2.7" gives 2.
                   gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfImpresion_Impgestionimpresiontipo = (short)(NumberUtil.Val( oReader.Value, "."));
                   gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfImpresion_Impgestionimpresiontipo_N = 0;
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                // A child that matched neither name lands here. Its raw XML is appended to the SOAP
@@ -157,11 +157,11 @@ namespace GeneXus.Programs {
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-                  result = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return result ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -98,17 +98,17 @@ public class SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfRo
 
    public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName )
    {
-      short iRead = 1 ;
+      short GXSoapError = 1 ;
       sTagName = (string)(oReader.Name);
       // A simple or empty element has no children to read, so the method returns 1 and keeps the
       // current values.
       if ( oReader.IsSimple == 0 )
       {
-         iRead = oReader.Read();
+         GXSoapError = oReader.Read();
          nOutParmCount = 0;
          // The loop runs until the closing tag with the same name as the opening tag. NodeType 1
          // means a start element, so a nested element with the same name does not end the loop.
-         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( iRead > 0 ) )
+         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
          {
             readOk = 0;
             // A child is accepted only if it has this local name, is not an end tag and has no
@@ -116,20 +116,20 @@ public class SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfRo
             if ( ( StringUtil.StrCmp2(oReader.LocalName, "ImpSubtotTopo110") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
             {
                gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfRollo_ConfRollo110_Impsubtottopo110 = (string)(oReader.Value);
-               if ( iRead > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               iRead = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             if ( ( StringUtil.StrCmp2(oReader.LocalName, "ImpDescRecMontoNeto110") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
             {
                gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfRollo_ConfRollo110_Impdescrecmontoneto110 = (string)(oReader.Value);
-               if ( iRead > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               iRead = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             // nOutParmCount counts loop passes, so a failure can report how far reading got.
             nOutParmCount = (short)(nOutParmCount + 1);
@@ -140,11 +140,11 @@ public class SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfRo
                // On an unknown child the result becomes the negative pass count; failing on the
                // third pass returns -3. Callers can tell failure from success because the value is
                // negative.
-               iRead = (short)(nOutParmCount*-1);
+               GXSoapError = (short)(nOutParmCount*-1);
             }
          }
       }
-      return iRead ;
+      return GXSoapError ;
    }
 
    public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace )

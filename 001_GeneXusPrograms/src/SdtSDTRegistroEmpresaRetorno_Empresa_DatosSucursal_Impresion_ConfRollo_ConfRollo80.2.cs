@@ -88,26 +88,26 @@ public class SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfRo
 
    public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName )
    {
-      short iRead = 1 ;
+      short GXSoapError = 1 ;
       sTagName = (string)(oReader.Name);
       // Reading a simple element returns 1 and changes nothing.
       if ( oReader.IsSimple == 0 )
       {
-         iRead = oReader.Read();
+         GXSoapError = oReader.Read();
          nOutParmCount = 0;
          // The loop stops at the closing tag that matches the opening tag's name. A start element
          // with the same name keeps the loop going.
-         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( iRead > 0 ) )
+         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
          {
             readOk = 0;
             if ( ( StringUtil.StrCmp2(oReader.LocalName, "ImpPercIVARollo") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
             {
                gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfRollo_ConfRollo80_Imppercivarollo = (string)(oReader.Value);
-               if ( iRead > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               iRead = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             nOutParmCount = (short)(nOutParmCount + 1);
             if ( readOk == 0 )
@@ -116,11 +116,11 @@ public class SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfRo
                context.sSOAPErrMsg = (string)(context.sSOAPErrMsg+"Message: "+oReader.ReadRawXML()) ;
                // An unrecognized child produces a negative count, for example -1 if the first
                // child is unknown. The raw XML is appended to the SOAP error message.
-               iRead = (short)(nOutParmCount*-1);
+               GXSoapError = (short)(nOutParmCount*-1);
             }
          }
       }
-      return iRead ;
+      return GXSoapError ;
    }
 
    public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace )

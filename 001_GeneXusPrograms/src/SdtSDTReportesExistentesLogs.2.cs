@@ -99,15 +99,15 @@ namespace GeneXus.Programs
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName )
 		{
-			short ReturnValue = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				ReturnValue = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop keeps reading until it meets the closing tag of the element that opened
 				// it; a start element with the same name does not end it.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && ReturnValue > 0 )
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && GXSoapError > 0 )
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "Reportes") )
@@ -120,13 +120,13 @@ namespace GeneXus.Programs
 						// counted as read.
 						if (oReader.IsSimple == 0)
 						{
-							ReturnValue = gxTv_SdtSDTReportesExistentesLogs_Reportes.readxmlcollection(oReader, "Reportes", "ReportesItem");
+							GXSoapError = gxTv_SdtSDTReportesExistentesLogs_Reportes.readxmlcollection(oReader, "Reportes", "ReportesItem");
 						}
-						if (ReturnValue > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ReturnValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// Any unknown child element, or a failed collection read, appends to the SOAP
@@ -136,11 +136,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( );
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						ReturnValue = (short)(nOutParmCount*(-1));
+						GXSoapError = (short)(nOutParmCount*(-1));
 					}
 				}
 			}
-			return ReturnValue;
+			return GXSoapError;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace )

@@ -114,16 +114,16 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short number;
-			number = 1;
+			short GXSoapError;
+			GXSoapError = 1;
 			sTagName = ((GXXMLReader) oReader).Name;
 			if ( ((GXXMLReader) oReader).IsSimple == 0 )
 			{
-				number = (short)(((GXXMLReader) oReader).Read());
+				GXSoapError = (short)(((GXXMLReader) oReader).Read());
 				nOutParmCount = 0;
 				// Loop until the reader is back on the closing tag with the same name, or until a
 				// read fails or errors.
-				while ( ( (StringUtil.StrCmp(((GXXMLReader) oReader).Name, sTagName) != 0) || ((GXXMLReader) oReader).NodeType == 1 ) && ( number > 0 ) )
+				while ( ( (StringUtil.StrCmp(((GXXMLReader) oReader).Name, sTagName) != 0) || ((GXXMLReader) oReader).NodeType == 1 ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// Each matching branch advances the reader, so the next check sees the
@@ -144,47 +144,47 @@ namespace GeneXus.Programs
 							// and 5.
 							gxTv_SdtSDTReportesExistentesLogs_ReportesItem_Rptdtaassinatura = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( ((GXXMLReader) oReader).Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( ((GXXMLReader) oReader).Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( ((GXXMLReader) oReader).Value, 9, 2), ".")));
 						}
-						if ( number > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						number = (short)(((GXXMLReader) oReader).Read());
+						GXSoapError = (short)(((GXXMLReader) oReader).Read());
 					}
 					if ( StringUtil.StrCmp2(((GXXMLReader) oReader).LocalName, "RptSeq") )
 					{
 						gxTv_SdtSDTReportesExistentesLogs_ReportesItem_Rptseq = (int)(NumberUtil.Val( ((GXXMLReader) oReader).Value, "."));
-						if ( number > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						number = (short)(((GXXMLReader) oReader).Read());
+						GXSoapError = (short)(((GXXMLReader) oReader).Read());
 					}
 					if ( StringUtil.StrCmp2(((GXXMLReader) oReader).LocalName, "RptStatus") )
 					{
 						gxTv_SdtSDTReportesExistentesLogs_ReportesItem_Rptstatus = (short)(NumberUtil.Val( ((GXXMLReader) oReader).Value, "."));
-						if ( number > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						number = (short)(((GXXMLReader) oReader).Read());
+						GXSoapError = (short)(((GXXMLReader) oReader).Read());
 					}
 					if ( StringUtil.StrCmp2(((GXXMLReader) oReader).LocalName, "ErrorCode") )
 					{
 						gxTv_SdtSDTReportesExistentesLogs_ReportesItem_Errorcode = (short)(NumberUtil.Val( ((GXXMLReader) oReader).Value, "."));
-						if ( number > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						number = (short)(((GXXMLReader) oReader).Read());
+						GXSoapError = (short)(((GXXMLReader) oReader).Read());
 					}
 					if ( StringUtil.StrCmp2(((GXXMLReader) oReader).LocalName, "ErrorDsc") )
 					{
 						gxTv_SdtSDTReportesExistentesLogs_ReportesItem_Errordsc = ((GXXMLReader) oReader).Value;
-						if ( number > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						number = (short)(((GXXMLReader) oReader).Read());
+						GXSoapError = (short)(((GXXMLReader) oReader).Read());
 					}
 					// Counts every pass, so the negative error value also counts elements that
 					// were read successfully.
@@ -195,11 +195,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine( );
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: "+((GXXMLReader) oReader).ReadRawXML();
-						number = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return number ;
+			return GXSoapError ;
 		}
 
 		/// <summary>

@@ -72,16 +72,16 @@ namespace GeneXus.Programs {
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short status = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            status = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the closing tag of the element that started the read; NodeType 1 keeps
             // going when a child start element happens to share that name. A non-positive status
             // from the reader also ends the loop.
-            while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && ( status > 0 ) )
+            while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "Reportes") )
@@ -94,14 +94,14 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 )
                   {
-                     status = gxTv_SdtSDTReportesLogs_Reportes.readxmlcollection(oReader, "Reportes", "ReportesItem");
+                     GXSoapError = gxTv_SdtSDTReportesLogs_Reportes.readxmlcollection(oReader, "Reportes", "ReportesItem");
                   }
-                  if ( status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
                   // Moves past the closing tag so the loop test sees the next sibling.
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // nOutParmCount counts the child elements seen so far, so a failure on the third
                // child returns -3 and the caller can tell which element broke.
@@ -117,7 +117,7 @@ namespace GeneXus.Programs {
                }
             }
          }
-         return status ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )
@@ -323,13 +323,13 @@ namespace GeneXus.Programs {
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short status = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            status = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
-            while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && ( status > 0 ) )
+            while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "RptDtaAssinatura") )
@@ -349,47 +349,47 @@ namespace GeneXus.Programs {
                      // an error.
                      gxTv_SdtSDTReportesLogs_ReportesItem_Rptdtaassinatura = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
                   }
-                  if ( status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RptSeq") )
                {
                   gxTv_SdtSDTReportesLogs_ReportesItem_Rptseq = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RptStatus") )
                {
                   gxTv_SdtSDTReportesLogs_ReportesItem_Rptstatus = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ErrorCode") )
                {
                   gxTv_SdtSDTReportesLogs_ReportesItem_Errorcode = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ErrorDsc") )
                {
                   gxTv_SdtSDTReportesLogs_ReportesItem_Errordsc = oReader.Value;
-                  if ( status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -400,7 +400,7 @@ namespace GeneXus.Programs {
                }
             }
          }
-         return status ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -88,27 +88,27 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short GX_ErrCode = 1;
+         short GXSoapError = 1;
          /* Reading XML */
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0  )
          {
-            GX_ErrCode = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the reader returns to the closing tag named like the opening one; a
             // start element with the same name (NodeType 1) keeps the loop going, and a
             // non-positive error code stops it.
-            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) )  && ( GX_ErrCode > 0 ) )
+            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) )  && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "CK") )
                {
                   gxTv_SdtSDTRequisicaoStatus_Ck = oReader.Value;
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Dados") )
                {
@@ -120,13 +120,13 @@ namespace GeneXus.Programs
                   // an empty Dados still gets a fresh instance, so it reads back as non-null.
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     GX_ErrCode = gxTv_SdtSDTRequisicaoStatus_Dados.readxml(oReader, "Dados");
+                     GXSoapError = gxTv_SdtSDTRequisicaoStatus_Dados.readxml(oReader, "Dados");
                   }
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -136,11 +136,11 @@ namespace GeneXus.Programs
                   // The error code becomes the negated count of elements read so far, so the
                   // caller can tell which element failed; for example, a failure on the second
                   // child gives -2 and ends the loop.
-                  GX_ErrCode = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return GX_ErrCode ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

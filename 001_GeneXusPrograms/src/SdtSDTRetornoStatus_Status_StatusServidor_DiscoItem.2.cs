@@ -97,16 +97,16 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short errorOccured = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			{
 				if (oReader.IsSimple == 0)
 				{
-					errorOccured = oReader.Read();
+					GXSoapError = oReader.Read();
 					nOutParmCount = 0;
 					// Unknown child elements end the read with minus the count of children read so
 					// far, and a message goes to the context.
-					while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && (errorOccured > 0))
+					while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && (GXSoapError > 0))
 					{
 						readOk = 0;
 						if (StringUtil.StrCmp2(oReader.LocalName, "Total"))
@@ -114,42 +114,42 @@ namespace GeneXus.Programs {
 							// Parsing uses "." as the decimal separator whatever the culture,
 							// matching the format that writexml emits.
 							gxTv_SdtSDTRetornoStatus_Status_StatusServidor_DiscoItem_Total = NumberUtil.Val(oReader.Value, ".");
-							if (errorOccured > 0)
+							if (GXSoapError > 0)
 							{
 								readOk = 1;
 							}
-							errorOccured = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 						if (StringUtil.StrCmp2(oReader.LocalName, "Usado"))
 						{
 							gxTv_SdtSDTRetornoStatus_Status_StatusServidor_DiscoItem_Usado = NumberUtil.Val(oReader.Value, ".");
-							if (errorOccured > 0)
+							if (GXSoapError > 0)
 							{
 								readOk = 1;
 							}
-							errorOccured = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 						if (StringUtil.StrCmp2(oReader.LocalName, "Drive"))
 						{
 							// Drive is stored as read; only the writer trims trailing spaces.
 							gxTv_SdtSDTRetornoStatus_Status_StatusServidor_DiscoItem_Drive = oReader.Value;
-							if (errorOccured > 0)
+							if (GXSoapError > 0)
 							{
 								readOk = 1;
 							}
-							errorOccured = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 						nOutParmCount = (short)(nOutParmCount + 1);
 						if (readOk == 0)
 						{
 							context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 							context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-							errorOccured = (short)(nOutParmCount * -1);
+							GXSoapError = (short)(nOutParmCount * -1);
 						}
 					}
 				}
 			}
-			return errorOccured;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -125,7 +125,7 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
          string sName )
       {
-         short status=1 ;
+         short GXSoapError=1 ;
          // The opening tag's name is kept so the loop can tell when it reaches the matching end
          // tag. Any tag name is accepted here, not only SincronizacionPDERespuesta.
          sTagName = oReader.Name;
@@ -133,12 +133,12 @@ namespace GeneXus.Programs {
          // previous value.
          if ( oReader.IsSimple == 0 )
          {
-            status = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Stop at an end node with the root's name. NodeType 1 is an element start, so a
             // nested child that shares the root's name does not end the loop. Stop also when the
             // reader reports end of input or error (status <= 0).
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( status > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // The checks below run in sequence and each one advances the reader, so one pass
                // can consume several consecutive children when they appear in the same order as
@@ -156,13 +156,13 @@ namespace GeneXus.Programs {
                   // unread, and still counts as a successful read.
                   if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
                   {
-                     status = this.gxTv_SdtSDTSincronizacionPDERetorno_Encabezado.readxml(oReader, "Encabezado");
+                     GXSoapError = this.gxTv_SdtSDTSincronizacionPDERetorno_Encabezado.readxml(oReader, "Encabezado");
                   }
-                  if ( status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp(oReader.LocalName, "Empresa") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -174,16 +174,16 @@ namespace GeneXus.Programs {
                   // marked as present through _N = 0, so it differs from an absent element.
                   if ( oReader.IsSimple == 0 )
                   {
-                     status = this.gxTv_SdtSDTSincronizacionPDERetorno_Empresa.readxmlcollection(oReader, "Empresa", "EmpresaItem");
+                     GXSoapError = this.gxTv_SdtSDTSincronizacionPDERetorno_Empresa.readxmlcollection(oReader, "Empresa", "EmpresaItem");
                   }
                   // Set even when the collection read failed. In that case the negative status is
                   // still reported through readOk.
                   this.gxTv_SdtSDTSincronizacionPDERetorno_Empresa_N = 0;
-                  if ( status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp(oReader.LocalName, "Sucursal") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -193,14 +193,14 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 )
                   {
-                     status = this.gxTv_SdtSDTSincronizacionPDERetorno_Sucursal.readxmlcollection(oReader, "Sucursal", "SucursalItem");
+                     GXSoapError = this.gxTv_SdtSDTSincronizacionPDERetorno_Sucursal.readxmlcollection(oReader, "Sucursal", "SucursalItem");
                   }
                   this.gxTv_SdtSDTSincronizacionPDERetorno_Sucursal_N = 0;
-                  if ( status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp(oReader.LocalName, "CAE") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -210,14 +210,14 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 )
                   {
-                     status = this.gxTv_SdtSDTSincronizacionPDERetorno_Cae.readxmlcollection(oReader, "CAE", "CAEItem");
+                     GXSoapError = this.gxTv_SdtSDTSincronizacionPDERetorno_Cae.readxmlcollection(oReader, "CAE", "CAEItem");
                   }
                   this.gxTv_SdtSDTSincronizacionPDERetorno_Cae_N = 0;
-                  if ( status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp(oReader.LocalName, "CFE") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -227,14 +227,14 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 )
                   {
-                     status = this.gxTv_SdtSDTSincronizacionPDERetorno_Cfe.readxmlcollection(oReader, "CFE", "CFEItem");
+                     GXSoapError = this.gxTv_SdtSDTSincronizacionPDERetorno_Cfe.readxmlcollection(oReader, "CFE", "CFEItem");
                   }
                   this.gxTv_SdtSDTSincronizacionPDERetorno_Cfe_N = 0;
-                  if ( status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp(oReader.LocalName, "Arquivo") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -244,14 +244,14 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 )
                   {
-                     status = this.gxTv_SdtSDTSincronizacionPDERetorno_Arquivo.readxmlcollection(oReader, "Arquivo", "ArquivoItem");
+                     GXSoapError = this.gxTv_SdtSDTSincronizacionPDERetorno_Arquivo.readxmlcollection(oReader, "Arquivo", "ArquivoItem");
                   }
                   this.gxTv_SdtSDTSincronizacionPDERetorno_Arquivo_N = 0;
-                  if ( status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // ParametrosDinamicos has no _N flag, so a read only creates and fills the
                // collection.
@@ -263,13 +263,13 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 )
                   {
-                     status = this.gxTv_SdtSDTSincronizacionPDERetorno_Parametrosdinamicos.readxmlcollection(oReader, "ParametrosDinamicos", "ParametrosDinamicosItem");
+                     GXSoapError = this.gxTv_SdtSDTSincronizacionPDERetorno_Parametrosdinamicos.readxmlcollection(oReader, "ParametrosDinamicos", "ParametrosDinamicosItem");
                   }
-                  if ( status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Counts loop passes. The count is used only to build the negative error status.
                nOutParmCount = (short)(nOutParmCount+1);
@@ -279,11 +279,11 @@ namespace GeneXus.Programs {
                   // ReadRawXML consumes the offending node, and the negative status then ends the
                   // loop.
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-                  status = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return status ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

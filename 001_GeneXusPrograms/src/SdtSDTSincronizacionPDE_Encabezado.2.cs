@@ -138,18 +138,18 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short RealValue = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A simple (self-closing) element has no children, so the fields keep their values and
 			// 1 is returned.
 			if (oReader.IsSimple == 0)
 			{
-				RealValue = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag with the same name is reached, or until the reader
 				// runs out. A nested start tag with that name does not end the loop, because
 				// NodeType 1 is an element start.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1)) && ( RealValue > 0 ))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1)) && ( GXSoapError > 0 ))
 				{
 					// readOk shows whether any known child matched in this pass. Several children
 					// can be consumed in one pass, because each match advances the reader into the
@@ -161,88 +161,88 @@ namespace GeneXus.Programs {
 					{
 						// Parsed with "." as the decimal point and cast to long.
 						gxTv_SdtSDTSincronizacionPDE_Encabezado_Pdecodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( RealValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RealValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "MAC") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTSincronizacionPDE_Encabezado_Mac = oReader.Value;
 						// An element that is present marks MAC as set, even when it is empty.
 						gxTv_SdtSDTSincronizacionPDE_Encabezado_Mac_N = 0;
-						if ( RealValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RealValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CK") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTSincronizacionPDE_Encabezado_Ck = oReader.Value;
 						gxTv_SdtSDTSincronizacionPDE_Encabezado_Ck_N = 0;
-						if ( RealValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RealValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "isReorganizar") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						// Only "true" or "1" give true. Any other text, including "True", gives
 						// false.
 						gxTv_SdtSDTSincronizacionPDE_Encabezado_Isreorganizar = (bool)((StringUtil.StrCmp(oReader.Value, "true")==0||StringUtil.StrCmp(oReader.Value, "1")==0));
-						if ( RealValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RealValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Mensagem") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTSincronizacionPDE_Encabezado_Mensagem = oReader.Value;
-						if ( RealValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RealValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "isTemCFEOffline") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTSincronizacionPDE_Encabezado_Istemcfeoffline = (bool)((StringUtil.StrCmp(oReader.Value, "true")==0||StringUtil.StrCmp(oReader.Value, "1")==0));
-						if ( RealValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RealValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PdeNomeMaquina") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTSincronizacionPDE_Encabezado_Pdenomemaquina = oReader.Value;
-						if ( RealValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RealValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PdeSOInstalado") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTSincronizacionPDE_Encabezado_Pdesoinstalado = oReader.Value;
-						if ( RealValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RealValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PdeNETInstalado") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTSincronizacionPDE_Encabezado_Pdenetinstalado = oReader.Value;
-						if ( RealValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RealValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts passes. The count becomes the magnitude of the negative error return.
 					nOutParmCount = (short)(nOutParmCount+1);
@@ -252,11 +252,11 @@ namespace GeneXus.Programs {
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: "+oReader.ReadRawXML();
 						// A negative value ends the loop. The unmatched element's raw XML goes
 						// into the error message.
-						RealValue = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RealValue ;
+			return GXSoapError ;
 		}
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
 		{

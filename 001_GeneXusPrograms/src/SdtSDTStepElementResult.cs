@@ -84,16 +84,16 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short sStatus = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            sStatus = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop ends at the closing tag of the outer element or on a non-positive reader
             // status. A start element with the outer name counts as nested and keeps the loop
             // going.
-            while ( ( ( GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( sStatus > 0 ) )
+            while ( ( ( GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // Each known element is tested with its own if and not an else-if. After one field
@@ -103,60 +103,60 @@ namespace GeneXus.Programs {
                   // The text is converted with StringUtil.StrToGuid. Its result for text that is
                   // not a GUID is decided there and not in this method.
                   gxTv_SdtSDTStepElementResult_Resultguid = StringUtil.StrToGuid( oReader.Value);
-                  if ( sStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "StepOrd") )
                {
                   // NumberUtil.Val parses with "." as the decimal separator, and the cast drops
                   // any fraction. For example, "12.7" is stored as 12.
                   gxTv_SdtSDTStepElementResult_Stepord = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( sStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "StepDesc") )
                {
                   gxTv_SdtSDTStepElementResult_Stepdesc = oReader.Value;
-                  if ( sStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "StepResult") )
                {
                   // The parsed value is narrowed to short. The writer below formats it with Str(…,
                   // 1, 0), a length of one, so only single-digit results are meant to round-trip.
                   gxTv_SdtSDTStepElementResult_Stepresult = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( sStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "StepTimeElapsed") )
                {
                   gxTv_SdtSDTStepElementResult_Steptimeelapsed = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( sStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "StepType") )
                {
                   gxTv_SdtSDTStepElementResult_Steptype = oReader.Value;
-                  if ( sStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -164,11 +164,11 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine() ;
                   // An unrecognised element sets the status to minus the number of elements
                   // visited so far. This stops the loop and tells the caller where reading failed.
-                  sStatus = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return sStatus ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -90,16 +90,16 @@ namespace GeneXus.Programs
 		}
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short WStemp1 = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				WStemp1 = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element that started this read; a start
 				// element with the same name (NodeType 1) does not end the loop. Also stops when
 				// Read returns zero or less.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && (WStemp1 > 0))
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && (GXSoapError > 0))
 				{
 					// A pass that matches none of the four field names leaves readOk at 0, which
 					// aborts the read with a negative code.
@@ -109,38 +109,38 @@ namespace GeneXus.Programs
 						// The value is parsed with "." as decimal separator and truncated to
 						// short; text that does not parse leaves whatever Val returns for it.
 						gxTv_SdtSDTTemplate_Templateid = (short)(NumberUtil.Val(oReader.Value, "."));
-						if ( WStemp1 > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						WStemp1 = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "TemplateNombre"))
 					{
 						gxTv_SdtSDTTemplate_Templatenombre = oReader.Value;
-						if ( WStemp1 > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						WStemp1 = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "TemplateDescripcion"))
 					{
 						gxTv_SdtSDTTemplate_Templatedescripcion = oReader.Value;
-						if ( WStemp1 > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						WStemp1 = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "TemplatePath"))
 					{
 						gxTv_SdtSDTTemplate_Templatepath = oReader.Value;
-						if ( WStemp1 > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						WStemp1 = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if (readOk == 0)
@@ -149,11 +149,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
 						// Returns the negated count of passes, so a failure on the third pass
 						// gives -3; callers treat any value of zero or less as failure.
-						WStemp1 = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return WStemp1;
+			return GXSoapError;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -93,13 +93,13 @@ namespace GeneXus.Programs
 		}
 		public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName )
 		{
-			short gxTags = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				gxTags = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while (((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || (oReader.NodeType== 1 )) && ( gxTags > 0 ))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || (oReader.NodeType== 1 )) && ( GXSoapError > 0 ))
 				{
 					readOk = 0;
 					// Elements must be unqualified, and attribute nodes (NodeType 2) with the same
@@ -113,15 +113,15 @@ namespace GeneXus.Programs
 						// An empty <Encabezado/> with no attributes is not parsed. The header
 						// still exists and is marked as not null.
 						if((oReader.IsSimple == 0)||(oReader.AttributeCount > 0))
-							gxTags = gxTv_SdtSDTValidacionCFERetorno_Encabezado.readxml(oReader, "Encabezado");
+							GXSoapError = gxTv_SdtSDTValidacionCFERetorno_Encabezado.readxml(oReader, "Encabezado");
 						gxTv_SdtSDTValidacionCFERetorno_Encabezado_N = 0;
-						if ( gxTags > 0)
+						if ( GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 						// Moves past the closing tag left by the nested reader. When nothing was
 						// nested, this moves past the empty element.
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName,"ListaCFE") && (oReader.NodeType != 2) && (StringUtil.StrCmp(oReader.NamespaceURI,"") == 0))
 					{
@@ -131,23 +131,23 @@ namespace GeneXus.Programs
 						}
 						// An empty <ListaCFE/> leaves the collection empty but present.
 						if (oReader.IsSimple == 0)
-							gxTags = gxTv_SdtSDTValidacionCFERetorno_Listacfe.readxmlcollection(oReader, "ListaCFE", "CFE");
-						if ( gxTags > 0)
+							GXSoapError = gxTv_SdtSDTValidacionCFERetorno_Listacfe.readxmlcollection(oReader, "ListaCFE", "CFE");
+						if ( GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						gxTags = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return gxTags ;
+			return GXSoapError ;
 		}
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace )
 		{

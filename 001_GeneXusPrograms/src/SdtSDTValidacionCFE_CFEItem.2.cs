@@ -141,8 +141,8 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short OldStatus;
-			OldStatus = 1;
+			short GXSoapError;
+			GXSoapError = 1;
 			// The opening tag's name is remembered so the loop can stop at the end tag with the
 			// same name. A start tag with that name (NodeType 1) keeps the loop going.
 			sTagName = oReader.Name;
@@ -150,12 +150,12 @@ namespace GeneXus.Programs {
 			// 1.
 			if ( oReader.IsSimple == 0 )
 			{
-				OldStatus = (short)(oReader.Read()) ;
+				GXSoapError = (short)(oReader.Read()) ;
 				nOutParmCount = 0 ;
 				// Each pass checks the child names below in a fixed order. Because every match
 				// ends with a Read, several children laid out in this same order can be taken in
 				// one pass. Children in another order need further passes.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( OldStatus > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// readOk records whether this pass matched at least one known child. If none
 					// matched, the read stops with an error.
@@ -175,16 +175,16 @@ namespace GeneXus.Programs {
 						// leaves a non-null, default IdDoc and clears the null flag.
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
 						{
-							OldStatus = gxTv_SdtSDTValidacionCFE_CFEItem_Iddoc.readxml(oReader, "IdDoc");
+							GXSoapError = gxTv_SdtSDTValidacionCFE_CFEItem_Iddoc.readxml(oReader, "IdDoc");
 						}
 						gxTv_SdtSDTValidacionCFE_CFEItem_Iddoc_N = 0;
-						if ( OldStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 						// Moves past the child's end tag so the next name check sees the following
 						// sibling.
-						OldStatus = (short)(oReader.Read()) ;
+						GXSoapError = (short)(oReader.Read()) ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Emisor") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -194,14 +194,14 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
 						{
-							OldStatus = gxTv_SdtSDTValidacionCFE_CFEItem_Emisor.readxml(oReader, "Emisor");
+							GXSoapError = gxTv_SdtSDTValidacionCFE_CFEItem_Emisor.readxml(oReader, "Emisor");
 						}
 						gxTv_SdtSDTValidacionCFE_CFEItem_Emisor_N = 0;
-						if ( OldStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						OldStatus = (short)(oReader.Read()) ;
+						GXSoapError = (short)(oReader.Read()) ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Receptor") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -211,14 +211,14 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
 						{
-							OldStatus = gxTv_SdtSDTValidacionCFE_CFEItem_Receptor.readxml(oReader, "Receptor");
+							GXSoapError = gxTv_SdtSDTValidacionCFE_CFEItem_Receptor.readxml(oReader, "Receptor");
 						}
 						gxTv_SdtSDTValidacionCFE_CFEItem_Receptor_N = 0;
-						if ( OldStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						OldStatus = (short)(oReader.Read()) ;
+						GXSoapError = (short)(oReader.Read()) ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Mandante") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -228,14 +228,14 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
 						{
-							OldStatus = gxTv_SdtSDTValidacionCFE_CFEItem_Mandante.readxml(oReader, "Mandante");
+							GXSoapError = gxTv_SdtSDTValidacionCFE_CFEItem_Mandante.readxml(oReader, "Mandante");
 						}
 						gxTv_SdtSDTValidacionCFE_CFEItem_Mandante_N = 0;
-						if ( OldStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						OldStatus = (short)(oReader.Read()) ;
+						GXSoapError = (short)(oReader.Read()) ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PropietarioMercaderia") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -245,14 +245,14 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
 						{
-							OldStatus = gxTv_SdtSDTValidacionCFE_CFEItem_Propietariomercaderia.readxml(oReader, "PropietarioMercaderia");
+							GXSoapError = gxTv_SdtSDTValidacionCFE_CFEItem_Propietariomercaderia.readxml(oReader, "PropietarioMercaderia");
 						}
 						gxTv_SdtSDTValidacionCFE_CFEItem_Propietariomercaderia_N = 0;
-						if ( OldStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						OldStatus = (short)(oReader.Read()) ;
+						GXSoapError = (short)(oReader.Read()) ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Totales") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -262,14 +262,14 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
 						{
-							OldStatus = gxTv_SdtSDTValidacionCFE_CFEItem_Totales.readxml(oReader, "Totales");
+							GXSoapError = gxTv_SdtSDTValidacionCFE_CFEItem_Totales.readxml(oReader, "Totales");
 						}
 						gxTv_SdtSDTValidacionCFE_CFEItem_Totales_N = 0;
-						if ( OldStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						OldStatus = (short)(oReader.Read()) ;
+						GXSoapError = (short)(oReader.Read()) ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CodBarras") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -279,14 +279,14 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
 						{
-							OldStatus = gxTv_SdtSDTValidacionCFE_CFEItem_Codbarras.readxml(oReader, "CodBarras");
+							GXSoapError = gxTv_SdtSDTValidacionCFE_CFEItem_Codbarras.readxml(oReader, "CodBarras");
 						}
 						gxTv_SdtSDTValidacionCFE_CFEItem_Codbarras_N = 0;
-						if ( OldStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						OldStatus = (short)(oReader.Read()) ;
+						GXSoapError = (short)(oReader.Read()) ;
 					}
 					// Collections are read only when the element has content. A self-closing
 					// <Detalle/> gives an empty but non-null collection.
@@ -299,14 +299,14 @@ namespace GeneXus.Programs {
 						if ( ( oReader.IsSimple == 0 ) )
 						{
 							// Each entry is expected as an <Item> element inside <Detalle>.
-							OldStatus = gxTv_SdtSDTValidacionCFE_CFEItem_Detalle.readxmlcollection(oReader, "Detalle", "Item");
+							GXSoapError = gxTv_SdtSDTValidacionCFE_CFEItem_Detalle.readxmlcollection(oReader, "Detalle", "Item");
 						}
 						gxTv_SdtSDTValidacionCFE_CFEItem_Detalle_N = 0;
-						if ( OldStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						OldStatus = (short)(oReader.Read()) ;
+						GXSoapError = (short)(oReader.Read()) ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "SubTotInfo") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -317,14 +317,14 @@ namespace GeneXus.Programs {
 						if ( ( oReader.IsSimple == 0 ) )
 						{
 							// Entries inside <SubTotInfo> are expected as <STIItem> elements.
-							OldStatus = gxTv_SdtSDTValidacionCFE_CFEItem_Subtotinfo.readxmlcollection(oReader, "SubTotInfo", "STIItem");
+							GXSoapError = gxTv_SdtSDTValidacionCFE_CFEItem_Subtotinfo.readxmlcollection(oReader, "SubTotInfo", "STIItem");
 						}
 						gxTv_SdtSDTValidacionCFE_CFEItem_Subtotinfo_N = 0;
-						if ( OldStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						OldStatus = (short)(oReader.Read()) ;
+						GXSoapError = (short)(oReader.Read()) ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DscRcgGlobal") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -335,14 +335,14 @@ namespace GeneXus.Programs {
 						if ( ( oReader.IsSimple == 0 ) )
 						{
 							// Entries inside <DscRcgGlobal> are expected as <DRGItem> elements.
-							OldStatus = gxTv_SdtSDTValidacionCFE_CFEItem_Dscrcgglobal.readxmlcollection(oReader, "DscRcgGlobal", "DRGItem");
+							GXSoapError = gxTv_SdtSDTValidacionCFE_CFEItem_Dscrcgglobal.readxmlcollection(oReader, "DscRcgGlobal", "DRGItem");
 						}
 						gxTv_SdtSDTValidacionCFE_CFEItem_Dscrcgglobal_N = 0;
-						if ( OldStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						OldStatus = (short)(oReader.Read()) ;
+						GXSoapError = (short)(oReader.Read()) ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "MediosPago") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -354,14 +354,14 @@ namespace GeneXus.Programs {
 						{
 							// Entries inside <MediosPago> are expected as <MediosPagoItem>
 							// elements.
-							OldStatus = gxTv_SdtSDTValidacionCFE_CFEItem_Mediospago.readxmlcollection(oReader, "MediosPago", "MediosPagoItem");
+							GXSoapError = gxTv_SdtSDTValidacionCFE_CFEItem_Mediospago.readxmlcollection(oReader, "MediosPago", "MediosPagoItem");
 						}
 						gxTv_SdtSDTValidacionCFE_CFEItem_Mediospago_N = 0;
-						if ( OldStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						OldStatus = (short)(oReader.Read()) ;
+						GXSoapError = (short)(oReader.Read()) ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Referencia") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -373,14 +373,14 @@ namespace GeneXus.Programs {
 						{
 							// Entries inside <Referencia> are expected as <ReferenciaItem>
 							// elements.
-							OldStatus = gxTv_SdtSDTValidacionCFE_CFEItem_Referencia.readxmlcollection(oReader, "Referencia", "ReferenciaItem");
+							GXSoapError = gxTv_SdtSDTValidacionCFE_CFEItem_Referencia.readxmlcollection(oReader, "Referencia", "ReferenciaItem");
 						}
 						gxTv_SdtSDTValidacionCFE_CFEItem_Referencia_N = 0;
-						if ( OldStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						OldStatus = (short)(oReader.Read()) ;
+						GXSoapError = (short)(oReader.Read()) ;
 					}
 					// nOutParmCount counts passes. A failure on the third pass returns -3, so the
 					// sign marks failure and the size tells where it happened.
@@ -393,11 +393,11 @@ namespace GeneXus.Programs {
 						// The raw XML of the unrecognised node is included so the offending
 						// element can be seen in the message.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						OldStatus = (short)((nOutParmCount * -1));
+						GXSoapError = (short)((nOutParmCount * -1));
 					}
 				}
 			}
-			return OldStatus ;
+			return GXSoapError ;
 		}
 		/// <summary>
 		/// The short overload always includes state.

@@ -98,15 +98,15 @@ if (s.Trim().Length == 0) return;
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short isSuccess = 1;
+			short GXSoapError = 1;
 			this.sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				isSuccess = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element read at entry; an opening tag with
 				// the same name keeps the loop going, since NodeType 1 is an element start.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, this.sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( isSuccess > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, this.sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBMVMEntCod") )
@@ -114,47 +114,47 @@ if (s.Trim().Length == 0) return;
 						// NumberUtil.Val reads the text with "." as the decimal separator, and the
 						// cast drops any fraction, e.g. "12.7" becomes 12.
 						gxTv_SdtSDTWBMVMAPI_Wbmvmentcod = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( isSuccess > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						isSuccess = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBMVMBxaSts") )
 					{
 						gxTv_SdtSDTWBMVMAPI_Wbmvmbxasts = oReader.Value;
-						if ( isSuccess > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						isSuccess = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBEntCodWin") )
 					{
 						gxTv_SdtSDTWBMVMAPI_Wbentcodwin = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( isSuccess > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						isSuccess = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBEmpCod") )
 					{
 						gxTv_SdtSDTWBMVMAPI_Wbempcod = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( isSuccess > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						isSuccess = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBFilCod") )
 					{
 						gxTv_SdtSDTWBMVMAPI_Wbfilcod = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( isSuccess > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						isSuccess = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts passes through the loop, not matched fields; it only sets the size of
 					// the negative failure code.
@@ -166,11 +166,11 @@ if (s.Trim().Length == 0) return;
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+this.sTagName+StringUtil.NewLine( );
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: "+oReader.ReadRawXML( );
-						isSuccess = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return isSuccess ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

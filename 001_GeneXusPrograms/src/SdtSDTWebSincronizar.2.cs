@@ -78,16 +78,16 @@ xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName  )
 		{
-			short cif = (short)(1);
+			short GXSoapError = (short)(1);
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple != 0 )
 			{
-				return cif ;
+				return GXSoapError ;
 
 			}
-			cif = oReader.Read();
+			GXSoapError = oReader.Read();
 			nOutParmCount = 0;
-			while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( cif > 0 ) )
+			while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 			{
 				readOk = 0;
 				if (StringUtil.StrCmp2(oReader.LocalName, "Encabezado") )
@@ -104,11 +104,11 @@ xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
 					{
 						// The nested reader stops on the child's end tag. The following Read steps
 						// past it to the next sibling.
-						cif = gxTv_SdtSDTWebSincronizar_Encabezado.readxml(oReader, "Encabezado");
+						GXSoapError = gxTv_SdtSDTWebSincronizar_Encabezado.readxml(oReader, "Encabezado");
 					}
-					if (cif > 0)
+					if (GXSoapError > 0)
 						readOk = 1;
-					cif = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				// This is a separate if, so Datos can be read in the same pass right after
 				// Encabezado.
@@ -120,11 +120,11 @@ xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
 					}
 					if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
 					{
-						cif = gxTv_SdtSDTWebSincronizar_Datos.readxml(oReader, "Datos");
+						GXSoapError = gxTv_SdtSDTWebSincronizar_Datos.readxml(oReader, "Datos");
 					}
-					if (cif > 0)
+					if (GXSoapError > 0)
 						readOk = 1;
-					cif = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 
 				nOutParmCount = (short)(nOutParmCount + 1);
@@ -134,10 +134,10 @@ xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
 					context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
 					// On failure the negative pass count is returned, for example -1 if the first
 					// child is not recognised.
-					cif = (short)(nOutParmCount*-1);
+					GXSoapError = (short)(nOutParmCount*-1);
 				}
 			}
-			return cif ;
+			return GXSoapError ;
 
 		}
 

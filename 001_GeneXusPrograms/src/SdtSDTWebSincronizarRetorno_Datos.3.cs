@@ -700,15 +700,15 @@ namespace GeneXus.Programs
                                      string sName
                                    )
       {
-         short gxRes = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( (oReader.IsSimple == 0) )
          {
-            gxRes = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop stops at the end tag with the start tag's name, or when the reader returns
             // 0 or less at the end of input.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( gxRes > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                   // The name tests below are separate ifs, not else-ifs. After one element is read
                   // and the reader advances, the next test sees the following element. This lets
@@ -728,14 +728,14 @@ namespace GeneXus.Programs
                   // default object and a cleared null flag, so the member counts as present.
                   if ( (oReader.IsSimple == 0) || (oReader.AttributeCount>0) )
                   {
-                     gxRes = (short)(gxTv_SdtSDTWebSincronizarRetorno_Datos_Parametros.readxml(oReader, "Parametros")) ;
+                     GXSoapError = (short)(gxTv_SdtSDTWebSincronizarRetorno_Datos_Parametros.readxml(oReader, "Parametros")) ;
                   }
                   gxTv_SdtSDTWebSincronizarRetorno_Datos_Parametros_N = 0;
-                  if ( gxRes > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxRes = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RUT") )
                {
@@ -748,14 +748,14 @@ namespace GeneXus.Programs
                   {
                      // The collection reads its own items, named "RUTItem", up to the closing RUT
                      // tag.
-                     gxRes = (short)(gxTv_SdtSDTWebSincronizarRetorno_Datos_Rut.readxmlcollection(oReader, "RUT", "RUTItem")) ;
+                     GXSoapError = (short)(gxTv_SdtSDTWebSincronizarRetorno_Datos_Rut.readxmlcollection(oReader, "RUT", "RUTItem")) ;
                   }
                   gxTv_SdtSDTWebSincronizarRetorno_Datos_Rut_N = 0;
-                  if ( gxRes > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxRes = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Empresa") )
                {
@@ -765,14 +765,14 @@ namespace GeneXus.Programs
                   }
                   if ( oReader.IsSimple == 0 )
                   {
-                     gxRes = (short)(gxTv_SdtSDTWebSincronizarRetorno_Datos_Empresa.readxmlcollection(oReader, "Empresa", "EmpresaItem")) ;
+                     GXSoapError = (short)(gxTv_SdtSDTWebSincronizarRetorno_Datos_Empresa.readxmlcollection(oReader, "Empresa", "EmpresaItem")) ;
                   }
                   gxTv_SdtSDTWebSincronizarRetorno_Datos_Empresa_N = 0;
-                  if ( gxRes > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxRes = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Usuario") )
                {
@@ -782,14 +782,14 @@ namespace GeneXus.Programs
                   }
                   if ( oReader.IsSimple == 0 )
                   {
-                     gxRes = (short)(gxTv_SdtSDTWebSincronizarRetorno_Datos_Usuario.readxmlcollection(oReader, "Usuario", "UsuarioItem")) ;
+                     GXSoapError = (short)(gxTv_SdtSDTWebSincronizarRetorno_Datos_Usuario.readxmlcollection(oReader, "Usuario", "UsuarioItem")) ;
                   }
                   gxTv_SdtSDTWebSincronizarRetorno_Datos_Usuario_N = 0;
-                  if ( gxRes > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxRes = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFE") )
                {
@@ -799,14 +799,14 @@ namespace GeneXus.Programs
                   }
                   if ( oReader.IsSimple == 0 )
                   {
-                     gxRes = (short)(gxTv_SdtSDTWebSincronizarRetorno_Datos_Cfe.readxmlcollection(oReader, "CFE", "CFEItem")) ;
+                     GXSoapError = (short)(gxTv_SdtSDTWebSincronizarRetorno_Datos_Cfe.readxmlcollection(oReader, "CFE", "CFEItem")) ;
                   }
                   gxTv_SdtSDTWebSincronizarRetorno_Datos_Cfe_N = 0;
-                  if ( gxRes > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxRes = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Repositorio") )
                {
@@ -816,14 +816,14 @@ namespace GeneXus.Programs
                   }
                   if ( oReader.IsSimple == 0 )
                   {
-                     gxRes = (short)(gxTv_SdtSDTWebSincronizarRetorno_Datos_Repositorio.readxmlcollection(oReader, "Repositorio", "RepositorioItem")) ;
+                     GXSoapError = (short)(gxTv_SdtSDTWebSincronizarRetorno_Datos_Repositorio.readxmlcollection(oReader, "Repositorio", "RepositorioItem")) ;
                   }
                   gxTv_SdtSDTWebSincronizarRetorno_Datos_Repositorio_N = 0;
-                  if ( gxRes > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxRes = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Recibidos") )
                {
@@ -833,14 +833,14 @@ namespace GeneXus.Programs
                   }
                   if ( oReader.IsSimple == 0 )
                   {
-                     gxRes = (short)(gxTv_SdtSDTWebSincronizarRetorno_Datos_Recibidos.readxmlcollection(oReader, "Recibidos", "RecibidosItem")) ;
+                     GXSoapError = (short)(gxTv_SdtSDTWebSincronizarRetorno_Datos_Recibidos.readxmlcollection(oReader, "Recibidos", "RecibidosItem")) ;
                   }
                   gxTv_SdtSDTWebSincronizarRetorno_Datos_Recibidos_N = 0;
-                  if ( gxRes > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxRes = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "WhiteLabel") )
                {
@@ -850,14 +850,14 @@ namespace GeneXus.Programs
                   }
                   if ( oReader.IsSimple == 0 )
                   {
-                     gxRes = (short)(gxTv_SdtSDTWebSincronizarRetorno_Datos_Whitelabel.readxmlcollection(oReader, "WhiteLabel", "WhiteLabelItem")) ;
+                     GXSoapError = (short)(gxTv_SdtSDTWebSincronizarRetorno_Datos_Whitelabel.readxmlcollection(oReader, "WhiteLabel", "WhiteLabelItem")) ;
                   }
                   gxTv_SdtSDTWebSincronizarRetorno_Datos_Whitelabel_N = 0;
-                  if ( gxRes > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxRes = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // This counts loop passes, not elements. For example, an unknown element met on the
                // third pass gives a result of -3.
@@ -868,12 +868,12 @@ namespace GeneXus.Programs
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine( );
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: "+oReader.ReadRawXML();
-                  gxRes = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                   break;
                }
             }
          }
-         return gxRes ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -83,17 +83,17 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short tmp = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
-			// A self-closing element has no children; tmp stays 1 and all fields keep their
+			// A self-closing element has no children; GXSoapError stays 1 and all fields keep their
 			// values.
 			if (oReader.IsSimple == 0)
 			{
-				tmp = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop runs until the closing tag of the element it started on, or until a
 				// read fails.
-				while ( ( (GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1) ) && ( tmp > 0 ) )
+				while ( ( (GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// The three checks are not exclusive, so after one field is read the next
@@ -102,23 +102,23 @@ namespace GeneXus.Programs {
 					if (GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "XMLEntrada") )
 					{
 						gxTv_SdtSDTWsFirmaPCFE021_Xmlentrada = oReader.Value;
-						if (tmp > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						tmp = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "TpDocumentoAssinar") )
 					{
 						gxTv_SdtSDTWsFirmaPCFE021_Tpdocumentoassinar = oReader.Value;
-						if (tmp > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						tmp = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "AuxReporteDiario") )
 					{
 						gxTv_SdtSDTWsFirmaPCFE021_Auxreportediario = oReader.Value;
-						if (tmp > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						tmp = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// An unknown child stops the loop. For example, a bad tag on the third pass
@@ -127,12 +127,12 @@ namespace GeneXus.Programs {
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + GeneXus.Utils.StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						tmp = (short)((nOutParmCount * ((short)(-1))));
+						GXSoapError = (short)((nOutParmCount * ((short)(-1))));
 					}
 				}
 			}
 			// Positive means success; zero or negative means a read failure or an unknown element.
-			return tmp;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -84,14 +84,14 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short tmp = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A self-closing element keeps every field and returns 1.
 			if (oReader.IsSimple == 0)
 			{
-				tmp = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( (GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1) ) && ( tmp > 0 ) )
+				while ( ( (GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// The checks are not exclusive, so children in the written order can be
@@ -101,30 +101,30 @@ namespace GeneXus.Programs {
 						// Text is parsed with "." as the decimal separator and then cast, so
 						// "12.9" is stored as 12.
 						gxTv_SdtSDTWsFirmaPCFE022_Lotcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-						if (tmp > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						tmp = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "XMLEnvio") )
 					{
 						gxTv_SdtSDTWsFirmaPCFE022_Xmlenvio = oReader.Value;
-						if (tmp > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						tmp = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "Tp_WS_eFactura") )
 					{
 						gxTv_SdtSDTWsFirmaPCFE022_Tp_ws_efactura = oReader.Value;
-						if (tmp > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						tmp = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "CerSequencial") )
 					{
 						gxTv_SdtSDTWsFirmaPCFE022_Cersequencial = (long)(NumberUtil.Val( oReader.Value, "."));
-						if (tmp > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						tmp = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// Any unmatched child adds to sSOAPErrMsg and returns minus the pass count,
@@ -133,11 +133,11 @@ namespace GeneXus.Programs {
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + GeneXus.Utils.StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						tmp = (short)((nOutParmCount * ((short)(-1))));
+						GXSoapError = (short)((nOutParmCount * ((short)(-1))));
 					}
 				}
 			}
-			return tmp;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -108,17 +108,17 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short gxTags = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            gxTags = oReader.Read() ;
+            GXSoapError = oReader.Read() ;
             nOutParmCount = 0 ;
             // The loop runs until the reader is back on a node named like the opening tag, but a
             // node of NodeType 1 with that name keeps it going. So a nested element that reuses
             // the outer name does not end the read early. It also stops once a Read returns zero
             // or less.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( gxTags > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // readOk is reset on every pass. If none of the six branches matches the current
                // node, the pass counts as an error, including unknown elements.
@@ -137,9 +137,9 @@ namespace GeneXus.Programs {
                   // non-null, default member.
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     gxTags = gxTv_SdtSDT_Dalrolin_Parametros.readxml(oReader, "Parametros");
+                     GXSoapError = gxTv_SdtSDT_Dalrolin_Parametros.readxml(oReader, "Parametros");
                   }
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
@@ -147,7 +147,7 @@ namespace GeneXus.Programs {
                   // match the next sibling. That makes the order of these checks follow the
                   // expected element order. Reordering them only costs extra passes; it does not
                   // lose data.
-                  gxTags = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "Operacao") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -157,13 +157,13 @@ namespace GeneXus.Programs {
                   }
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     gxTags = gxTv_SdtSDT_Dalrolin_Operacao.readxml(oReader, "Operacao");
+                     GXSoapError = gxTv_SdtSDT_Dalrolin_Operacao.readxml(oReader, "Operacao");
                   }
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  gxTags = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "API") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -173,13 +173,13 @@ namespace GeneXus.Programs {
                   }
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     gxTags = gxTv_SdtSDT_Dalrolin_Api.readxml(oReader, "API");
+                     GXSoapError = gxTv_SdtSDT_Dalrolin_Api.readxml(oReader, "API");
                   }
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  gxTags = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "Vendas") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -191,13 +191,13 @@ namespace GeneXus.Programs {
                   // an empty collection rather than null.
                   if ( oReader.IsSimple == 0 )
                   {
-                     gxTags = gxTv_SdtSDT_Dalrolin_Vendas.readxmlcollection(oReader, "Vendas", "VendasItem");
+                     GXSoapError = gxTv_SdtSDT_Dalrolin_Vendas.readxmlcollection(oReader, "Vendas", "VendasItem");
                   }
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  gxTags = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "Apuracao") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -207,13 +207,13 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 )
                   {
-                     gxTags = gxTv_SdtSDT_Dalrolin_Apuracao.readxmlcollection(oReader, "Apuracao", "ApuracaoItem");
+                     GXSoapError = gxTv_SdtSDT_Dalrolin_Apuracao.readxmlcollection(oReader, "Apuracao", "ApuracaoItem");
                   }
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  gxTags = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "Sincronizacao") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -223,13 +223,13 @@ namespace GeneXus.Programs {
                   }
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     gxTags = gxTv_SdtSDT_Dalrolin_Sincronizacao.readxml(oReader, "Sincronizacao");
+                     GXSoapError = gxTv_SdtSDT_Dalrolin_Sincronizacao.readxml(oReader, "Sincronizacao");
                   }
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  gxTags = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                // This counts passes, not members read. It only feeds the negative error code
                // below.
@@ -240,12 +240,12 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML() ;
                   // A failure returns the negated count of loop passes, so the caller learns where
                   // reading broke off. For example, an unmatched node on the third pass returns
-                  // -3. The loop then exits, because gxTags is no longer positive.
-                  gxTags = (short)(nOutParmCount*-1) ;
+                  // -3. The loop then exits, because GXSoapError is no longer positive.
+                  GXSoapError = (short)(nOutParmCount*-1) ;
                }
             }
          }
-         return gxTags ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

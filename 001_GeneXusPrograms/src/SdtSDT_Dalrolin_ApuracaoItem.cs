@@ -124,15 +124,15 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader,  string sName )
       {
-         short errCode = 1 ;
+         short GXSoapError = 1 ;
          this.sTagName = oReader.Name ;
          if ( oReader.IsSimple == 0 )
          {
-            errCode = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = (short)(0);
             // Loop until the closing tag of the element we started on; NodeType 1 marks a start
             // tag, so a nested element reusing the same name does not end the loop early.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, this.sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( errCode > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, this.sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // Reset for each child: if no branch below matches, the element is unknown and the
                // read fails.
@@ -142,74 +142,74 @@ namespace GeneXus.Programs {
                   // Text goes through a decimal parse with "." as separator and is then narrowed
                   // to short; values outside the short range do not fit.
                   gxTv_SdtSDT_Dalrolin_ApuracaoItem_Resultindex = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  errCode = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "ItemIndex") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDT_Dalrolin_ApuracaoItem_Itemindex = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  errCode = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "QuantidadeT") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDT_Dalrolin_ApuracaoItem_Quantidadet = NumberUtil.Val( oReader.Value, ".");
-                  if ( errCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  errCode = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "UnitarioT") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDT_Dalrolin_ApuracaoItem_Unitariot = NumberUtil.Val( oReader.Value, ".");
-                  if ( errCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  errCode = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "QuantidadeD") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDT_Dalrolin_ApuracaoItem_Quantidaded = NumberUtil.Val( oReader.Value, ".");
-                  if ( errCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  errCode = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "UnitarioD") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDT_Dalrolin_ApuracaoItem_Unitariod = NumberUtil.Val( oReader.Value, ".");
-                  if ( errCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  errCode = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "QuantidadeB") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDT_Dalrolin_ApuracaoItem_Quantidadeb = NumberUtil.Val( oReader.Value, ".");
-                  if ( errCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  errCode = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "QuantidadeL") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDT_Dalrolin_ApuracaoItem_Quantidadel = NumberUtil.Val( oReader.Value, ".");
-                  if ( errCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  errCode = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                // Counts every child visited, matched or not, so the error code can report which
                // position failed.
@@ -218,11 +218,11 @@ namespace GeneXus.Programs {
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+this.sTagName+ StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: "+oReader.ReadRawXML()+"" ;
-                  errCode = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return errCode ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

@@ -333,46 +333,46 @@ namespace GeneXus.Programs
 
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
       {
-         short sStatus = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          // An empty element such as <SDT_Dalrolin.Operacao/> reads no children and returns status
          // 1, leaving the fields untouched.
          if ( oReader.IsSimple == 0 )
          {
-            sStatus = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop runs until the closing tag of this element. NodeType 1 (an element start)
             // with the same name keeps the loop going, so a nested tag with the same name does not
             // end it early.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( sStatus > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
             readOk = (short)(0);
             if ( ( StringUtil.StrCmp2(oReader.LocalName, "Tipo") )&&( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
             {
                gxTv_SdtSDT_Dalrolin_Operacao_Tipo = (short)(NumberUtil.Val( oReader.Value, "."));
-               if ( sStatus > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               sStatus = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             if ( ( StringUtil.StrCmp2(oReader.LocalName, "Descricao") )&&( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
             {
                gxTv_SdtSDT_Dalrolin_Operacao_Descricao = oReader.Value;
-               if ( sStatus > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               sStatus = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             if ( ( StringUtil.StrCmp2(oReader.LocalName, "FileName") )&&( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
             {
                gxTv_SdtSDT_Dalrolin_Operacao_Filename = oReader.Value;
-               if ( sStatus > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               sStatus = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             if ( ( StringUtil.StrCmp2(oReader.LocalName, "Request") )&&( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
             {
@@ -384,13 +384,13 @@ namespace GeneXus.Programs
                }
                if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                {
-                  sStatus = gxTv_SdtSDT_Dalrolin_Operacao_Request.readxml(oReader, "Request");
+                  GXSoapError = gxTv_SdtSDT_Dalrolin_Operacao_Request.readxml(oReader, "Request");
                }
-               if ( sStatus > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               sStatus = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             if ( ( StringUtil.StrCmp2(oReader.LocalName, "Response") )&&( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
             {
@@ -400,13 +400,13 @@ namespace GeneXus.Programs
                }
                if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                {
-                  sStatus = gxTv_SdtSDT_Dalrolin_Operacao_Response.readxml(oReader, "Response");
+                  GXSoapError = gxTv_SdtSDT_Dalrolin_Operacao_Response.readxml(oReader, "Response");
                }
-               if ( sStatus > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               sStatus = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             if ( ( StringUtil.StrCmp2(oReader.LocalName, "Erros") )&&( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
             {
@@ -418,13 +418,13 @@ namespace GeneXus.Programs
                // appear on output.
                if ( oReader.IsSimple == 0 )
                {
-                  sStatus = gxTv_SdtSDT_Dalrolin_Operacao_Erros.readxmlcollection(oReader, "Erros", "Item");
+                  GXSoapError = gxTv_SdtSDT_Dalrolin_Operacao_Erros.readxmlcollection(oReader, "Erros", "Item");
                }
-               if ( sStatus > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               sStatus = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             if ( ( StringUtil.StrCmp2(oReader.LocalName, "Logs") )&&( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
             {
@@ -434,13 +434,13 @@ namespace GeneXus.Programs
                }
                if ( oReader.IsSimple == 0 )
                {
-                  sStatus = gxTv_SdtSDT_Dalrolin_Operacao_Logs.readxmlcollection(oReader, "Logs", "LogsItem");
+                  GXSoapError = gxTv_SdtSDT_Dalrolin_Operacao_Logs.readxmlcollection(oReader, "Logs", "LogsItem");
                }
-               if ( sStatus > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               sStatus = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             nOutParmCount = (short)(nOutParmCount + 1);
             // A child that no branch recognised makes the status negative, equal to minus the
@@ -450,11 +450,11 @@ namespace GeneXus.Programs
             {
                context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
                context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-               sStatus = (short)(nOutParmCount*-1);
+               GXSoapError = (short)(nOutParmCount*-1);
             }
             }
          }
-         return sStatus ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -90,15 +90,15 @@ namespace GeneXus.Programs
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short result = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				result = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element that was opened; an opening tag with
 				// the same name does not end it.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( result > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( ( StringUtil.StrCmp2(oReader.LocalName, "Data") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
@@ -116,11 +116,11 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtSDT_Dalrolin_Parametros_MicrosItem_FechamentosItem_Data = DateTime.MinValue;
 						}
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2(oReader.LocalName, "Vendas") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -134,13 +134,13 @@ namespace GeneXus.Programs
 						// its defaults.
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							result = gxTv_SdtSDT_Dalrolin_Parametros_MicrosItem_FechamentosItem_Vendas.readxml(oReader, "Vendas");
+							GXSoapError = gxTv_SdtSDT_Dalrolin_Parametros_MicrosItem_FechamentosItem_Vendas.readxml(oReader, "Vendas");
 						}
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2(oReader.LocalName, "Cancelamentos") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -150,13 +150,13 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							result = gxTv_SdtSDT_Dalrolin_Parametros_MicrosItem_FechamentosItem_Cancelamentos.readxml(oReader, "Cancelamentos");
+							GXSoapError = gxTv_SdtSDT_Dalrolin_Parametros_MicrosItem_FechamentosItem_Cancelamentos.readxml(oReader, "Cancelamentos");
 						}
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts the elements read so far; on an unknown element the result becomes
 					// minus this count, which ends the loop and tells the caller where reading
@@ -166,11 +166,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						result = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return result ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

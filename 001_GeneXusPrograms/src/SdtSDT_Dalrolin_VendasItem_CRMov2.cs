@@ -104,34 +104,34 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short result = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				result = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Stops on the matching end tag, or when a read fails and result drops to zero or
 				// below.
-				while ((!(StringUtil.StrCmp(oReader.Name, sTagName) == 0 && oReader.NodeType != 1)) && ((result > 0)))
+				while ((!(StringUtil.StrCmp(oReader.Name, sTagName) == 0 && oReader.NodeType != 1)) && ((GXSoapError > 0)))
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "Empresa") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDT_Dalrolin_VendasItem_CRMov2_Empresa = (long)NumberUtil.Val( oReader.Value, ".");
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Filial") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDT_Dalrolin_VendasItem_CRMov2_Filial = (long)NumberUtil.Val( oReader.Value, ".");
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Data") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
@@ -147,20 +147,20 @@ namespace GeneXus.Programs {
 							// and 9; e.g. "2023-04-07" gives year 2023, month 4, day 7.
 							gxTv_SdtSDT_Dalrolin_VendasItem_CRMov2_Data = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
 						}
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Seq") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
 					{
 						gxTv_SdtSDT_Dalrolin_VendasItem_CRMov2_Seq = (long)NumberUtil.Val( oReader.Value, ".");
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts passes so that a failure can report which pass went wrong through the
 					// sign of the result.
@@ -169,11 +169,11 @@ namespace GeneXus.Programs {
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						result = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return result;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

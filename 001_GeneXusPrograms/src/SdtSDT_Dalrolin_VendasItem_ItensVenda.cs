@@ -126,16 +126,16 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short oParserRC = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				oParserRC = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0);
 				// The loop keeps going while the reader is not on the matching end tag, or is on a
 				// start element with that same name. It stops once Read reports end of input or
 				// failure.
-				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( oParserRC > 0 ) )
+				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// Reset for each pass. Any branch that consumes an element sets it again, and
 					// several branches can fire in one pass if elements arrive in this order.
@@ -148,94 +148,94 @@ namespace GeneXus.Programs
 						// Val parses with '.' as the decimal separator regardless of the machine
 						// culture. The cast to long truncates any fraction.
 						gxTv_SdtSDT_Dalrolin_VendasItem_ItensVenda_Codpro = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( oParserRC > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						oParserRC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "EAN") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDT_Dalrolin_VendasItem_ItensVenda_Ean = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( oParserRC > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						oParserRC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "Descricao") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDT_Dalrolin_VendasItem_ItensVenda_Descricao = oReader.Value;
-						if ( oParserRC > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						oParserRC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "Quantidade") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDT_Dalrolin_VendasItem_ItensVenda_Quantidade = NumberUtil.Val( oReader.Value, ".");
-						if ( oParserRC > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						oParserRC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "Unitario") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDT_Dalrolin_VendasItem_ItensVenda_Unitario = NumberUtil.Val( oReader.Value, ".");
-						if ( oParserRC > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						oParserRC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "DescontoSc") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDT_Dalrolin_VendasItem_ItensVenda_Descontosc = NumberUtil.Val( oReader.Value, ".");
-						if ( oParserRC > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						oParserRC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "AcrescimoSc") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDT_Dalrolin_VendasItem_ItensVenda_Acrescimosc = NumberUtil.Val( oReader.Value, ".");
-						if ( oParserRC > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						oParserRC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "Liquido") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDT_Dalrolin_VendasItem_ItensVenda_Liquido = NumberUtil.Val( oReader.Value, ".");
-						if ( oParserRC > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						oParserRC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "ApuracaoIndex") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						// The narrowing cast to short means values outside -32768..32767 do not
 						// keep their value.
 						gxTv_SdtSDT_Dalrolin_VendasItem_ItensVenda_Apuracaoindex = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( oParserRC > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						oParserRC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "CRMov4Ite") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDT_Dalrolin_VendasItem_ItensVenda_Crmov4ite = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( oParserRC > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						oParserRC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// Nothing matched in this pass, so the element is unknown. The raw XML goes
@@ -244,11 +244,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						oParserRC = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return oParserRC ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

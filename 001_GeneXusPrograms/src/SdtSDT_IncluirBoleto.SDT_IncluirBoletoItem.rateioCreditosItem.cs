@@ -151,7 +151,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName )
 		{
- 			short errorCode = 1;  
+ 			short GXSoapError = 1;  
 			// The item's own tag name is remembered so the loop can stop at its closing tag. Child
 			// elements may share names with it, so the loop checks NodeType as well as the name.
 			sTagName = oReader.Name;
@@ -159,12 +159,12 @@ namespace GeneXus.Programs
 			// value and the method returns 1.
 			if (oReader.IsSimple == 0)
 			{
-				errorCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop continues while the reader is not on the item's end tag (a start tag
 				// with the same name does not count) and the last Read succeeded. A Read result of
 				// zero or less ends the loop and is returned as is.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( errorCode > 0 ) ) 
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) ) 
 				{
 					// readOk is reset on every pass. A pass that matches none of the names below
 					// leaves it at 0, and that ends the loop with an error.
@@ -178,123 +178,123 @@ namespace GeneXus.Programs
 						// Numbers are parsed with "." as the decimal separator, whatever the
 						// current culture is.
 						gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_rateioCreditosItem_Numerobanco = NumberUtil.Val( oReader.Value, ".");
-						if ( errorCode > 0 ) 
+						if ( GXSoapError > 0 ) 
 						{
 							readOk = 1; 
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "numeroAgencia") )
 					{
 						gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_rateioCreditosItem_Numeroagencia = NumberUtil.Val( oReader.Value, ".");
-						if ( errorCode > 0 ) 
+						if ( GXSoapError > 0 ) 
 						{
 							readOk = 1; 
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "numeroContaCorrente") )
 					{
 						gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_rateioCreditosItem_Numerocontacorrente = NumberUtil.Val( oReader.Value, ".");
-						if ( errorCode > 0 ) 
+						if ( GXSoapError > 0 ) 
 						{
 							readOk = 1; 
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "contaPrincipal") )
 					{
 						// Only the exact text "true" or "1" gives true. Any other text, including
 						// "false", "0" or empty, gives false.
 						gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_rateioCreditosItem_Contaprincipal = (bool)(Convert.ToBoolean((((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0))?1:0)));
-						if ( errorCode > 0 ) 
+						if ( GXSoapError > 0 ) 
 						{
 							readOk = 1; 
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "codigoTipoValorRateio") )
 					{
 						gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_rateioCreditosItem_Codigotipovalorrateio = NumberUtil.Val( oReader.Value, ".");
-						if ( errorCode > 0 ) 
+						if ( GXSoapError > 0 ) 
 						{
 							readOk = 1; 
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "valorRateio") )
 					{
 						gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_rateioCreditosItem_Valorrateio = NumberUtil.Val( oReader.Value, ".");
-						if ( errorCode > 0 ) 
+						if ( GXSoapError > 0 ) 
 						{
 							readOk = 1; 
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "codigoTipoCalculoRateio") )
 					{
 						gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_rateioCreditosItem_Codigotipocalculorateio = NumberUtil.Val( oReader.Value, ".");
-						if ( errorCode > 0 ) 
+						if ( GXSoapError > 0 ) 
 						{
 							readOk = 1; 
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "numeroCpfCnpjTitular") )
 					{
 						// Text fields are stored exactly as read. No trimming happens here;
 						// writexml right-trims them on output.
 						gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_rateioCreditosItem_Numerocpfcnpjtitular = oReader.Value;
-						if ( errorCode > 0 ) 
+						if ( GXSoapError > 0 ) 
 						{
 							readOk = 1; 
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "nomeTitular") )
 					{
 						gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_rateioCreditosItem_Nometitular = oReader.Value;
-						if ( errorCode > 0 ) 
+						if ( GXSoapError > 0 ) 
 						{
 							readOk = 1; 
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "codigoFinalidadeTed") )
 					{
 						gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_rateioCreditosItem_Codigofinalidadeted = NumberUtil.Val( oReader.Value, ".");
-						if ( errorCode > 0 ) 
+						if ( GXSoapError > 0 ) 
 						{
 							readOk = 1; 
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "codigoTipoContaDestinoTed") )
 					{
 						gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_rateioCreditosItem_Codigotipocontadestinoted = oReader.Value;
-						if ( errorCode > 0 ) 
+						if ( GXSoapError > 0 ) 
 						{
 							readOk = 1; 
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "quantidadeDiasFloat") )
 					{
 						gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_rateioCreditosItem_Quantidadediasfloat = NumberUtil.Val( oReader.Value, ".");
-						if ( errorCode > 0 ) 
+						if ( GXSoapError > 0 ) 
 						{
 							readOk = 1; 
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "dataFloatCredito") )
 					{
 						gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_rateioCreditosItem_Datafloatcredito = oReader.Value;
-						if ( errorCode > 0 ) 
+						if ( GXSoapError > 0 ) 
 						{
 							readOk = 1; 
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// The pass counter is used only to build the negative error code. For example,
 					// an unknown element met on the third pass makes the method return -3.
@@ -305,11 +305,11 @@ namespace GeneXus.Programs
 						// ReadRawXML consumes the unknown element, so the message shows its
 						// markup.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						errorCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return errorCode ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

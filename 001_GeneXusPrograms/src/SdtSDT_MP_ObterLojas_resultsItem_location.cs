@@ -116,38 +116,38 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short ErrorCode = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A self-closing or empty element has no children to read, so the method returns 1 and
 			// leaves every field as it was.
 			if ( oReader.IsSimple == 0 )
 			{
-				ErrorCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop runs until the reader returns to the closing tag of the element it
 				// started on, or until a read fails. The NodeType check keeps the loop going when
 				// a child element shares the outer tag's name.
-				while ( ( ( GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ErrorCode > 0 ) )
+				while ( ( ( GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "address_line") )
 					{
 						gxTv_SdtSDT_MP_ObterLojas_resultsItem_location_Address_line = oReader.Value;
-						if ( ErrorCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "reference") )
 					{
 						gxTv_SdtSDT_MP_ObterLojas_resultsItem_location_Reference = oReader.Value;
-						if ( ErrorCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "latitude") )
@@ -156,11 +156,11 @@ namespace GeneXus.Programs
 						// with "." as the decimal separator and then truncated by the cast to
 						// long. For example, "-23.55" is stored as -23, which drops the fraction.
 						gxTv_SdtSDT_MP_ObterLojas_resultsItem_location_Latitude = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( ErrorCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "longitude") )
@@ -169,51 +169,51 @@ namespace GeneXus.Programs
 						// the field type would also mean changing the writers and the REST
 						// wrapper, which format it with zero decimals.
 						gxTv_SdtSDT_MP_ObterLojas_resultsItem_location_Longitude = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( ErrorCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "id") )
 					{
 						gxTv_SdtSDT_MP_ObterLojas_resultsItem_location_Id = oReader.Value;
-						if ( ErrorCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "type") )
 					{
 						gxTv_SdtSDT_MP_ObterLojas_resultsItem_location_Type = oReader.Value;
-						if ( ErrorCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "city") )
 					{
 						gxTv_SdtSDT_MP_ObterLojas_resultsItem_location_City = oReader.Value;
-						if ( ErrorCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "state_id") )
 					{
 						gxTv_SdtSDT_MP_ObterLojas_resultsItem_location_State_id = oReader.Value;
-						if ( ErrorCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 
 					}
 					// nOutParmCount counts loop passes. If a pass matches no known element, the
@@ -227,11 +227,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						ErrorCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ErrorCode ;
+			return GXSoapError ;
 		}
 
 		#region Xml Serialize

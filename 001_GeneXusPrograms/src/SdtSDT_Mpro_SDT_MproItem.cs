@@ -125,16 +125,16 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short RETURN_PARM = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name ;
          // A simple (empty) element has no children, so nothing is read and 1 is returned.
          if ( oReader.IsSimple == 0 )
          {
-            RETURN_PARM = oReader.Read() ;
+            GXSoapError = oReader.Read() ;
             nOutParmCount = 0;
             // Stops at the closing tag with the same name as the opening one, or when the reader
             // reports no more input.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RETURN_PARM > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // readOk is reset for each pass. Only a branch that recognises the current element
                // sets it again.
@@ -144,103 +144,103 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2( oReader.LocalName, "mprocod") )
                {
                   gxTv_SdtSDT_Mpro_SDT_MproItem_Mprocod = oReader.Value ;
-                  if ( RETURN_PARM > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_PARM = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "mpronome") )
                {
                   gxTv_SdtSDT_Mpro_SDT_MproItem_Mpronome = oReader.Value ;
-                  if ( RETURN_PARM > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_PARM = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "mproapli") )
                {
                   gxTv_SdtSDT_Mpro_SDT_MproItem_Mproapli = oReader.Value ;
-                  if ( RETURN_PARM > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_PARM = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "mproum") )
                {
                   gxTv_SdtSDT_Mpro_SDT_MproItem_Mproum = oReader.Value ;
-                  if ( RETURN_PARM > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_PARM = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "prTab") )
                {
                   // Numbers are parsed with "." as the decimal separator, whatever the culture.
                   gxTv_SdtSDT_Mpro_SDT_MproItem_Prtab = NumberUtil.Val( oReader.Value, ".");
-                  if ( RETURN_PARM > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_PARM = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "desctoMax") )
                {
                   gxTv_SdtSDT_Mpro_SDT_MproItem_Desctomax = NumberUtil.Val( oReader.Value, ".");
-                  if ( RETURN_PARM > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_PARM = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EstAtual") )
                {
                   gxTv_SdtSDT_Mpro_SDT_MproItem_Estatual = NumberUtil.Val( oReader.Value, ".");
-                  if ( RETURN_PARM > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_PARM = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EstPedidos") )
                {
                   gxTv_SdtSDT_Mpro_SDT_MproItem_Estpedidos = NumberUtil.Val( oReader.Value, ".");
-                  if ( RETURN_PARM > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_PARM = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EstSD") )
                {
                   gxTv_SdtSDT_Mpro_SDT_MproItem_Estsd = NumberUtil.Val( oReader.Value, ".");
-                  if ( RETURN_PARM > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_PARM = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "mcolecao") )
                {
                   // The cast to int drops any fractional part of the parsed value.
                   gxTv_SdtSDT_Mpro_SDT_MproItem_Mcolecao = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( RETURN_PARM > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_PARM = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Oferta01") )
                {
                   gxTv_SdtSDT_Mpro_SDT_MproItem_Oferta01 = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( RETURN_PARM > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_PARM = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -249,11 +249,11 @@ namespace GeneXus.Programs {
                   // the context.
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + GeneXus.Utils.StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-                  RETURN_PARM = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return RETURN_PARM ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

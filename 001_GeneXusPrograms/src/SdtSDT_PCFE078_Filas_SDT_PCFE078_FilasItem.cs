@@ -118,17 +118,17 @@ namespace GeneXus.Programs
 
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName )
       {
-         short nRet = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          // An item written as a simple (empty) element has no children to read, and 1 is returned
          // with all fields unchanged.
          if (oReader.IsSimple == 0)
          {
-            nRet = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             
             //Process a simple data type element
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( nRet > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                         // Reset for each pass so that an element matching no known name ends the
                         // loop with an error instead of being skipped.
@@ -136,83 +136,83 @@ namespace GeneXus.Programs
                if ( StringUtil.StrCmp2(oReader.LocalName, "FilRucEmisor") )
                {
                   gxTv_SdtSDT_PCFE078_Filas_SDT_PCFE078_FilasItem_Filrucemisor = oReader.Value;
-                  if (nRet > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFENumero") )
                {
                   gxTv_SdtSDT_PCFE078_Filas_SDT_PCFE078_FilasItem_Cfenumero = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if (nRet > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFESerie") )
                {
                   gxTv_SdtSDT_PCFE078_Filas_SDT_PCFE078_FilasItem_Cfeserie = oReader.Value;
-                  if (nRet > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEtipo") )
                {
                   gxTv_SdtSDT_PCFE078_Filas_SDT_PCFE078_FilasItem_Cfetipo = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if (nRet > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "FilTipoTarefa") )
                {
                   gxTv_SdtSDT_PCFE078_Filas_SDT_PCFE078_FilasItem_Filtipotarefa = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if (nRet > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "EmpCodigo") )
                {
                   gxTv_SdtSDT_PCFE078_Filas_SDT_PCFE078_FilasItem_Empcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if (nRet > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "FilSequencial") )
                {
                   gxTv_SdtSDT_PCFE078_Filas_SDT_PCFE078_FilasItem_Filsequencial = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if (nRet > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "FilIdLote") )
                {
                   gxTv_SdtSDT_PCFE078_Filas_SDT_PCFE078_FilasItem_Filidlote = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if (nRet > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "FilEnvIntentos") )
                {
                   gxTv_SdtSDT_PCFE078_Filas_SDT_PCFE078_FilasItem_Filenvintentos = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if (nRet > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "FilFchHorEjecucion") )
                {
@@ -231,25 +231,25 @@ namespace GeneXus.Programs
                      // digits.
                      gxTv_SdtSDT_PCFE078_Filas_SDT_PCFE078_FilasItem_Filfchhorejecucion = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
                   }
-                  if (nRet > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount + 1);
-               // No field matched on this pass, so the unknown element is reported and nRet turns
+               // No field matched on this pass, so the unknown element is reported and GXSoapError turns
                // negative; its magnitude is the count of passes made, letting the caller tell
                // where reading stopped.
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML()+ "";
-                  nRet = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return nRet ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace )

@@ -86,16 +86,16 @@ namespace GeneXus.Programs
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
 
-			short RcdFound;
+			short GXSoapError;
 
-			RcdFound = 1;
+			GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				RcdFound = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 
-				while ( ( ( StringUtil.StrCmp( oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RcdFound > 0 ) )
+				while ( ( ( StringUtil.StrCmp( oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk=0;
 					if ( StringUtil.StrCmp2( oReader.LocalName, "produtos") )
@@ -107,14 +107,14 @@ namespace GeneXus.Programs
 
 						if ( oReader.IsSimple == 0 )
 						{
-							RcdFound = gxTv_SdtSDT_Produtos_Produtos.readxmlcollection(oReader, "produtos", "produtosItem");
+							GXSoapError = gxTv_SdtSDT_Produtos_Produtos.readxmlcollection(oReader, "produtos", "produtosItem");
 						}
 
-						if ( RcdFound > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk=1;
 						}
-						RcdFound = oReader.Read();/* Skip End tag or empty tag */
+						GXSoapError = oReader.Read();/* Skip End tag or empty tag */
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "vendas") )
 					{
@@ -125,14 +125,14 @@ namespace GeneXus.Programs
 
 						if ( ! ( oReader.IsSimple != 0 && oReader.AttributeCount == 0))
 						{
-							RcdFound = gxTv_SdtSDT_Produtos_Vendas.readxml(oReader, "vendas");
+							GXSoapError = gxTv_SdtSDT_Produtos_Vendas.readxml(oReader, "vendas");
 						}
 
-						if ( RcdFound > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk=1;
 						}
-						RcdFound = oReader.Read();/* Skip End tag or empty tag */
+						GXSoapError = oReader.Read();/* Skip End tag or empty tag */
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "retornovenda") )
 					{
@@ -143,25 +143,25 @@ namespace GeneXus.Programs
 
 						if ( ! ( oReader.IsSimple != 0 && oReader.AttributeCount == 0))
 						{
-							RcdFound = gxTv_SdtSDT_Produtos_Retornovenda.readxml(oReader, "retornovenda");
+							GXSoapError = gxTv_SdtSDT_Produtos_Retornovenda.readxml(oReader, "retornovenda");
 						}
 
-						if ( RcdFound > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk=1;
 						}
-						RcdFound = oReader.Read();/* Skip End tag or empty tag */
+						GXSoapError = oReader.Read();/* Skip End tag or empty tag */
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML() ;
-						RcdFound = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RcdFound ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -111,35 +111,35 @@ namespace GeneXus.Programs
 
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short Count = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				Count = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount=0;
 				// Loops until the closing tag of the element the read started on. A start tag with
-				// the same name (NodeType 1) does not stop it. A zero or negative Count also ends
+				// the same name (NodeType 1) does not stop it. A zero or negative GXSoapError also ends
 				// the loop.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( Count > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "RptRucEmi") )
 					{
 						gxTv_SdtSDT_RepDiario_Manutencao_RepDiario_Rptrucemi = oReader.Value;
-						if ( Count > 0x00 )
+						if ( GXSoapError > 0x00 )
 						{
 							readOk = 1;
 						}
-						Count = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "RptStatus") )
 					{
 						gxTv_SdtSDT_RepDiario_Manutencao_RepDiario_Rptstatus = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( Count > 0x00 )
+						if ( GXSoapError > 0x00 )
 						{
 							readOk = 1;
 						}
-						Count = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "RptDtaAssinatura") )
 					{
@@ -157,29 +157,29 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtSDT_RepDiario_Manutencao_RepDiario_Rptdtaassinatura = DateTime.MinValue;
 						}
-						if ( Count > 0x00 )
+						if ( GXSoapError > 0x00 )
 						{
 							readOk = 1;
 						}
-						Count = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "RptSeq") )
 					{
 						gxTv_SdtSDT_RepDiario_Manutencao_RepDiario_Rptseq = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( Count > 0x00 )
+						if ( GXSoapError > 0x00 )
 						{
 							readOk = 1;
 						}
-						Count = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "RptQtdComprovantes") )
 					{
 						gxTv_SdtSDT_RepDiario_Manutencao_RepDiario_Rptqtdcomprovantes = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( Count > 0x00 )
+						if ( GXSoapError > 0x00 )
 						{
 							readOk = 1;
 						}
-						Count = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// This counts every pass through the loop, including passes that matched no
 					// known element. That count feeds the negative error value.
@@ -190,11 +190,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: "+oReader.ReadRawXML();
 						// A negative count tells the caller that reading failed and how many child
 						// elements had been visited. The details are added to context.sSOAPErrMsg.
-						Count = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return Count ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)

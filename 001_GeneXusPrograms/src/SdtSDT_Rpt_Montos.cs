@@ -109,16 +109,16 @@ namespace GeneXus.Programs
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short errorOcurred = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          // A self-closing element carries no children and leaves every field at its current value.
          if ( ! ( (oReader.IsSimple!=0) ))
          {
-            errorOcurred = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = (short)(0);
             // The loop runs until the end tag matching the opening element is reached, or a read
             // fails; a start element with the same name does not end it.
-            while ( (( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 )) && ( errorOcurred > 0 ) )
+            while ( (( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 )) && ( GXSoapError > 0 ) )
             {
                // readOk is cleared on every pass; if no known element name matches during this
                // pass, the pass counts as an unrecognised element and reading stops with an error.
@@ -143,11 +143,11 @@ namespace GeneXus.Programs
                   // Reading a value, even an empty date, marks the field as set, so it will be
                   // written back out by writexml.
                   gxTv_SdtSDT_Rpt_Montos_Fecha_N = 0;
-                  if ( errorOcurred > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorOcurred = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CodSuc") )
                {
@@ -155,171 +155,171 @@ namespace GeneXus.Programs
                   // cast rather than rejected.
                   gxTv_SdtSDT_Rpt_Montos_Codsuc = (short)(NumberUtil.Val( oReader.Value, "."));
                   gxTv_SdtSDT_Rpt_Montos_Codsuc_N = 0;
-                  if ( errorOcurred > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorOcurred = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "IndPagCta3ros") )
                {
                   gxTv_SdtSDT_Rpt_Montos_Indpagcta3ros = NumberUtil.Val( oReader.Value, ".");
                   gxTv_SdtSDT_Rpt_Montos_Indpagcta3ros_N = 0;
-                  if ( errorOcurred > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorOcurred = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntNoGrv") )
                {
                   gxTv_SdtSDT_Rpt_Montos_Totmntnogrv = NumberUtil.Val( oReader.Value, ".");
                   gxTv_SdtSDT_Rpt_Montos_Totmntnogrv_N = 0;
-                  if ( errorOcurred > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorOcurred = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntExpyAsim") )
                {
                   gxTv_SdtSDT_Rpt_Montos_Totmntexpyasim = NumberUtil.Val( oReader.Value, ".");
                   gxTv_SdtSDT_Rpt_Montos_Totmntexpyasim_N = 0;
-                  if ( errorOcurred > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorOcurred = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntImpPerc") )
                {
                   gxTv_SdtSDT_Rpt_Montos_Totmntimpperc = NumberUtil.Val( oReader.Value, ".");
                   gxTv_SdtSDT_Rpt_Montos_Totmntimpperc_N = 0;
-                  if ( errorOcurred > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorOcurred = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntIVAenSusp") )
                {
                   gxTv_SdtSDT_Rpt_Montos_Totmntivaensusp = NumberUtil.Val( oReader.Value, ".");
                   gxTv_SdtSDT_Rpt_Montos_Totmntivaensusp_N = 0;
-                  if ( errorOcurred > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorOcurred = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntIVATasaMin") )
                {
                   gxTv_SdtSDT_Rpt_Montos_Totmntivatasamin = NumberUtil.Val( oReader.Value, ".");
                   gxTv_SdtSDT_Rpt_Montos_Totmntivatasamin_N = 0;
-                  if ( errorOcurred > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorOcurred = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntIVATasaBas") )
                {
                   gxTv_SdtSDT_Rpt_Montos_Totmntivatasabas = NumberUtil.Val( oReader.Value, ".");
                   gxTv_SdtSDT_Rpt_Montos_Totmntivatasabas_N = 0;
-                  if ( errorOcurred > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorOcurred = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntIVAOtra") )
                {
                   gxTv_SdtSDT_Rpt_Montos_Totmntivaotra = NumberUtil.Val( oReader.Value, ".");
                   gxTv_SdtSDT_Rpt_Montos_Totmntivaotra_N = 0;
-                  if ( errorOcurred > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorOcurred = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "MntIVATasaMin") )
                {
                   gxTv_SdtSDT_Rpt_Montos_Mntivatasamin = NumberUtil.Val( oReader.Value, ".");
                   gxTv_SdtSDT_Rpt_Montos_Mntivatasamin_N = 0;
-                  if ( errorOcurred > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorOcurred = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "MntIVATasaBas") )
                {
                   gxTv_SdtSDT_Rpt_Montos_Mntivatasabas = NumberUtil.Val( oReader.Value, ".");
                   gxTv_SdtSDT_Rpt_Montos_Mntivatasabas_N = 0;
-                  if ( errorOcurred > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorOcurred = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "MntIVAOtra") )
                {
                   gxTv_SdtSDT_Rpt_Montos_Mntivaotra = NumberUtil.Val( oReader.Value, ".");
                   gxTv_SdtSDT_Rpt_Montos_Mntivaotra_N = 0;
-                  if ( errorOcurred > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorOcurred = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "IVATasaMin") )
                {
                   gxTv_SdtSDT_Rpt_Montos_Ivatasamin = NumberUtil.Val( oReader.Value, ".");
                   gxTv_SdtSDT_Rpt_Montos_Ivatasamin_N = 0;
-                  if ( errorOcurred > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorOcurred = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "IVATasaBas") )
                {
                   gxTv_SdtSDT_Rpt_Montos_Ivatasabas = NumberUtil.Val( oReader.Value, ".");
                   gxTv_SdtSDT_Rpt_Montos_Ivatasabas_N = 0;
-                  if ( errorOcurred > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorOcurred = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntTotal") )
                {
                   gxTv_SdtSDT_Rpt_Montos_Totmnttotal = NumberUtil.Val( oReader.Value, ".");
                   gxTv_SdtSDT_Rpt_Montos_Totmnttotal_N = 0;
-                  if ( errorOcurred > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorOcurred = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntRetenido") )
                {
                   gxTv_SdtSDT_Rpt_Montos_Totmntretenido = NumberUtil.Val( oReader.Value, ".");
                   gxTv_SdtSDT_Rpt_Montos_Totmntretenido_N = 0;
-                  if ( errorOcurred > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorOcurred = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntCredFisc") )
                {
                   gxTv_SdtSDT_Rpt_Montos_Totmntcredfisc = NumberUtil.Val( oReader.Value, ".");
                   gxTv_SdtSDT_Rpt_Montos_Totmntcredfisc_N = 0;
-                  if ( errorOcurred > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorOcurred = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -328,11 +328,11 @@ namespace GeneXus.Programs
                   // A negative return encodes how many child elements had been consumed when an
                   // unrecognised one was met, so the caller can tell where reading stopped; errors
                   // are also appended to context.sSOAPErrMsg.
-                  errorOcurred = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return errorOcurred ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -16,7 +16,7 @@ namespace GeneXus.Programs
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
 			// Starts at 1 so an empty element, which skips the loop, is reported as a success.
-			short formatError = 1;
+			short GXSoapError = 1;
 			// The element's own name is kept so the loop can tell when it reaches this element's
 			// end tag rather than a child's.
 			sTagName = oReader.Name;
@@ -27,14 +27,14 @@ namespace GeneXus.Programs
 			{
 				// Moves past the start tag onto the first child. A failed read ends the loop
 				// before any section is touched.
-				formatError = oReader.Read();
+				GXSoapError = oReader.Read();
 				// Counts loop passes. The count is used only to build the negative error code.
 				nOutParmCount = 0;
 				// Keeps going while the current node is not this element's end tag. A start tag
 				// with the same name still counts as content, because NodeType 1 is an element
 				// start. The loop also stops as soon as a read or a section parse yields zero or
 				// less.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( formatError > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// Cleared on every pass. Only a recognised section sets it again, so an
 					// unknown element makes this pass fail.
@@ -61,20 +61,20 @@ namespace GeneXus.Programs
 						{
 							// The child reads up to and including its own end tag and returns its
 							// status.
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Caratula.readxml(oReader, "Caratula");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Caratula.readxml(oReader, "Caratula");
 						}
 						// The section is marked present even when the tag was empty or the child
 						// parse reported an error.
 						gxTv_SdtSDT_Rpt_ReporteDefType_Caratula_N = 0;
 						// A child status of zero or less leaves readOk unset. If no later section
 						// matches in this pass, the pass is reported as an error below.
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 						// Steps past the section's end tag to the next sibling. This replaces the
 						// child's status, so the loop condition sees only the result of this read.
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					// The ticket totals and all their credit note, debit note, contingency and
@@ -87,14 +87,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck.readxml(oReader, "Rsmn_Tck");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck.readxml(oReader, "Rsmn_Tck");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Tck_Nota_Credito") )
@@ -105,14 +105,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_nota_credito.readxml(oReader, "Rsmn_Tck_Nota_Credito");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_nota_credito.readxml(oReader, "Rsmn_Tck_Nota_Credito");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_nota_credito_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Tck_Nota_Debito") )
@@ -123,14 +123,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_nota_debito.readxml(oReader, "Rsmn_Tck_Nota_Debito");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_nota_debito.readxml(oReader, "Rsmn_Tck_Nota_Debito");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_nota_debito_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Tck_Cont") )
@@ -141,14 +141,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_cont.readxml(oReader, "Rsmn_Tck_Cont");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_cont.readxml(oReader, "Rsmn_Tck_Cont");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_cont_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Tck_Cont_Nota_Credito") )
@@ -159,14 +159,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_cont_nota_credito.readxml(oReader, "Rsmn_Tck_Cont_Nota_Credito");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_cont_nota_credito.readxml(oReader, "Rsmn_Tck_Cont_Nota_Credito");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_cont_nota_credito_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Tck_Cont_Nota_Debito") )
@@ -177,14 +177,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_cont_nota_debito.readxml(oReader, "Rsmn_Tck_Cont_Nota_Debito");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_cont_nota_debito.readxml(oReader, "Rsmn_Tck_Cont_Nota_Debito");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_cont_nota_debito_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Tck_CtaAj") )
@@ -195,14 +195,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_ctaaj.readxml(oReader, "Rsmn_Tck_CtaAj");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_ctaaj.readxml(oReader, "Rsmn_Tck_CtaAj");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_ctaaj_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Tck_Nota_Credito_CtaAj") )
@@ -213,14 +213,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_nota_credito_ctaaj.readxml(oReader, "Rsmn_Tck_Nota_Credito_CtaAj");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_nota_credito_ctaaj.readxml(oReader, "Rsmn_Tck_Nota_Credito_CtaAj");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_nota_credito_ctaaj_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Tck_Nota_Debito_CtaAj") )
@@ -231,14 +231,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_nota_debito_ctaaj.readxml(oReader, "Rsmn_Tck_Nota_Debito_CtaAj");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_nota_debito_ctaaj.readxml(oReader, "Rsmn_Tck_Nota_Debito_CtaAj");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_nota_debito_ctaaj_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Tck_CtaAj_Cont") )
@@ -249,14 +249,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_ctaaj_cont.readxml(oReader, "Rsmn_Tck_CtaAj_Cont");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_ctaaj_cont.readxml(oReader, "Rsmn_Tck_CtaAj_Cont");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_ctaaj_cont_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Tck_CtaAj_Cont_Nota_Credito") )
@@ -267,14 +267,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_ctaaj_cont_nota_credito.readxml(oReader, "Rsmn_Tck_CtaAj_Cont_Nota_Credito");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_ctaaj_cont_nota_credito.readxml(oReader, "Rsmn_Tck_CtaAj_Cont_Nota_Credito");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_ctaaj_cont_nota_credito_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Tck_CtaAj_Cont_Nota_Debito") )
@@ -285,14 +285,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_ctaaj_cont_nota_debito.readxml(oReader, "Rsmn_Tck_CtaAj_Cont_Nota_Debito");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_ctaaj_cont_nota_debito.readxml(oReader, "Rsmn_Tck_CtaAj_Cont_Nota_Debito");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_tck_ctaaj_cont_nota_debito_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					// The invoice sections use the same type as the ticket sections.
@@ -304,14 +304,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac.readxml(oReader, "Rsmn_Fac");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac.readxml(oReader, "Rsmn_Fac");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Fac_Nota_Credito") )
@@ -322,14 +322,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_nota_credito.readxml(oReader, "Rsmn_Fac_Nota_Credito");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_nota_credito.readxml(oReader, "Rsmn_Fac_Nota_Credito");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_nota_credito_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Fac_Nota_Debito") )
@@ -340,14 +340,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_nota_debito.readxml(oReader, "Rsmn_Fac_Nota_Debito");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_nota_debito.readxml(oReader, "Rsmn_Fac_Nota_Debito");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_nota_debito_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Fac_Cont") )
@@ -358,14 +358,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_cont.readxml(oReader, "Rsmn_Fac_Cont");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_cont.readxml(oReader, "Rsmn_Fac_Cont");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_cont_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Fac_Cont_Nota_Credito") )
@@ -376,14 +376,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_cont_nota_credito.readxml(oReader, "Rsmn_Fac_Cont_Nota_Credito");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_cont_nota_credito.readxml(oReader, "Rsmn_Fac_Cont_Nota_Credito");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_cont_nota_credito_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Fac_Cont_Nota_Debito") )
@@ -394,14 +394,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_cont_nota_debito.readxml(oReader, "Rsmn_Fac_Cont_Nota_Debito");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_cont_nota_debito.readxml(oReader, "Rsmn_Fac_Cont_Nota_Debito");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_cont_nota_debito_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Fac_CtaAj") )
@@ -412,14 +412,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_ctaaj.readxml(oReader, "Rsmn_Fac_CtaAj");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_ctaaj.readxml(oReader, "Rsmn_Fac_CtaAj");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_ctaaj_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Fac_Nota_Credito_CtaAj") )
@@ -430,14 +430,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_nota_credito_ctaaj.readxml(oReader, "Rsmn_Fac_Nota_Credito_CtaAj");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_nota_credito_ctaaj.readxml(oReader, "Rsmn_Fac_Nota_Credito_CtaAj");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_nota_credito_ctaaj_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Fac_Nota_Debito_CtaAj") )
@@ -448,14 +448,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_nota_debito_ctaaj.readxml(oReader, "Rsmn_Fac_Nota_Debito_CtaAj");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_nota_debito_ctaaj.readxml(oReader, "Rsmn_Fac_Nota_Debito_CtaAj");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_nota_debito_ctaaj_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Fac_CtaAj_Cont") )
@@ -466,14 +466,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_ctaaj_cont.readxml(oReader, "Rsmn_Fac_CtaAj_Cont");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_ctaaj_cont.readxml(oReader, "Rsmn_Fac_CtaAj_Cont");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_ctaaj_cont_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Fac_CtaAj_Cont_Nota_Credito") )
@@ -484,14 +484,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_ctaaj_cont_nota_credito.readxml(oReader, "Rsmn_Fac_CtaAj_Cont_Nota_Credito");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_ctaaj_cont_nota_credito.readxml(oReader, "Rsmn_Fac_CtaAj_Cont_Nota_Credito");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_ctaaj_cont_nota_credito_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Fac_CtaAj_Cont_Nota_Debito") )
@@ -502,14 +502,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_ctaaj_cont_nota_debito.readxml(oReader, "Rsmn_Fac_CtaAj_Cont_Nota_Debito");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_ctaaj_cont_nota_debito.readxml(oReader, "Rsmn_Fac_CtaAj_Cont_Nota_Debito");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_ctaaj_cont_nota_debito_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					// The export invoice sections use their own type, SdtSDT_Rpt_Rsmn_DataFacExp.
@@ -521,14 +521,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_exp.readxml(oReader, "Rsmn_Fac_Exp");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_exp.readxml(oReader, "Rsmn_Fac_Exp");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_exp_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Fac_Exp_Nota_Credito") )
@@ -539,14 +539,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_exp_nota_credito.readxml(oReader, "Rsmn_Fac_Exp_Nota_Credito");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_exp_nota_credito.readxml(oReader, "Rsmn_Fac_Exp_Nota_Credito");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_exp_nota_credito_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Fac_Exp_Nota_Debito") )
@@ -557,14 +557,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_exp_nota_debito.readxml(oReader, "Rsmn_Fac_Exp_Nota_Debito");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_exp_nota_debito.readxml(oReader, "Rsmn_Fac_Exp_Nota_Debito");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_exp_nota_debito_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Fac_Exp_Cont") )
@@ -575,14 +575,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_exp_cont.readxml(oReader, "Rsmn_Fac_Exp_Cont");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_exp_cont.readxml(oReader, "Rsmn_Fac_Exp_Cont");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_exp_cont_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Fac_Exp_Cont_Nota_Credito") )
@@ -593,14 +593,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_exp_cont_nota_credito.readxml(oReader, "Rsmn_Fac_Exp_Cont_Nota_Credito");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_exp_cont_nota_credito.readxml(oReader, "Rsmn_Fac_Exp_Cont_Nota_Credito");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_exp_cont_nota_credito_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Fac_Exp_Cont_Nota_Debito") )
@@ -611,14 +611,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_exp_cont_nota_debito.readxml(oReader, "Rsmn_Fac_Exp_Cont_Nota_Debito");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_exp_cont_nota_debito.readxml(oReader, "Rsmn_Fac_Exp_Cont_Nota_Debito");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_fac_exp_cont_nota_debito_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					// Each delivery note section has its own type, and there are no credit or
@@ -631,14 +631,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_rem.readxml(oReader, "Rsmn_Rem");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_rem.readxml(oReader, "Rsmn_Rem");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_rem_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Rem_Cont") )
@@ -649,14 +649,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_rem_cont.readxml(oReader, "Rsmn_Rem_Cont");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_rem_cont.readxml(oReader, "Rsmn_Rem_Cont");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_rem_cont_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Rem_Exp") )
@@ -667,14 +667,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_rem_exp.readxml(oReader, "Rsmn_Rem_Exp");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_rem_exp.readxml(oReader, "Rsmn_Rem_Exp");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_rem_exp_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Rem_Exp_Cont") )
@@ -685,14 +685,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_rem_exp_cont.readxml(oReader, "Rsmn_Rem_Exp_Cont");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_rem_exp_cont.readxml(oReader, "Rsmn_Rem_Exp_Cont");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_rem_exp_cont_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					// The withholding sections likewise each have their own type.
@@ -704,14 +704,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_resg.readxml(oReader, "Rsmn_Resg");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_resg.readxml(oReader, "Rsmn_Resg");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_resg_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Resg_Cont") )
@@ -722,14 +722,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_resg_cont.readxml(oReader, "Rsmn_Resg_Cont");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_resg_cont.readxml(oReader, "Rsmn_Resg_Cont");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_resg_cont_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					// All bill sections, including their note and contingency variants, share
@@ -742,14 +742,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_bol.readxml(oReader, "Rsmn_Bol");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_bol.readxml(oReader, "Rsmn_Bol");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_bol_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Bol_Nota_Credito") )
@@ -760,14 +760,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_bol_nota_credito.readxml(oReader, "Rsmn_Bol_Nota_Credito");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_bol_nota_credito.readxml(oReader, "Rsmn_Bol_Nota_Credito");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_bol_nota_credito_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Bol_Nota_Debito") )
@@ -778,14 +778,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_bol_nota_debito.readxml(oReader, "Rsmn_Bol_Nota_Debito");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_bol_nota_debito.readxml(oReader, "Rsmn_Bol_Nota_Debito");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_bol_nota_debito_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Bol_Cont") )
@@ -796,14 +796,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_bol_cont.readxml(oReader, "Rsmn_Bol_Cont");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_bol_cont.readxml(oReader, "Rsmn_Bol_Cont");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_bol_cont_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Bol_Cont_Nota_Credito") )
@@ -814,14 +814,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_bol_cont_nota_credito.readxml(oReader, "Rsmn_Bol_Cont_Nota_Credito");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_bol_cont_nota_credito.readxml(oReader, "Rsmn_Bol_Cont_Nota_Credito");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_bol_cont_nota_credito_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Rsmn_Bol_Cont_Nota_Debito") )
@@ -832,14 +832,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							formatError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_bol_cont_nota_debito.readxml(oReader, "Rsmn_Bol_Cont_Nota_Debito");
+							GXSoapError = gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_bol_cont_nota_debito.readxml(oReader, "Rsmn_Bol_Cont_Nota_Debito");
 						}
 						gxTv_SdtSDT_Rpt_ReporteDefType_Rsmn_bol_cont_nota_debito_N = 0;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					// Counted before the check, so the first pass is 1. For example, an unknown
@@ -851,11 +851,11 @@ namespace GeneXus.Programs
 						// from earlier reads on the same context accumulate.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						// A negative value ends the loop and is returned as is to the caller.
-						formatError = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return formatError ;
+			return GXSoapError ;
 		}
 
 	}

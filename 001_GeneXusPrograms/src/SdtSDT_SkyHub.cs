@@ -140,17 +140,17 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short _GXI ;
-         _GXI = 1;
+         short GXSoapError ;
+         GXSoapError = 1;
          sTagName = oReader.Name;
          // A self-closing root element has no children, so reading stops here and returns 1.
          if ( oReader.IsSimple == 0 )
          {
-            _GXI = (short)(oReader.Read());
+            GXSoapError = (short)(oReader.Read());
             nOutParmCount = 0 ;
             // Loops until the closing tag of this element is reached (same name, not a start node)
-            // or the reader reports end or error through a non-positive _GXI.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( _GXI > 0 ) )
+            // or the reader reports end or error through a non-positive GXSoapError.
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // Reset on every pass so that each child element has to be recognised and read
                // successfully on its own.
@@ -166,16 +166,16 @@ namespace GeneXus.Programs
                   // instead of null.
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     _GXI = (short)(gxTv_SdtSDT_SkyHub_Novoproduto.readxml(oReader, "NovoProduto"));
+                     GXSoapError = (short)(gxTv_SdtSDT_SkyHub_Novoproduto.readxml(oReader, "NovoProduto"));
                   }
-                  if ( _GXI > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
                   // Moves past the element just handled. The checks that follow are separate ifs,
                   // not else-ifs, so a following element with another known name can be consumed
                   // in the same pass.
-                  _GXI = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "AtualizaStatusProduto") )
                {
@@ -185,13 +185,13 @@ namespace GeneXus.Programs
                   }
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     _GXI = (short)(gxTv_SdtSDT_SkyHub_Atualizastatusproduto.readxml(oReader, "AtualizaStatusProduto"));
+                     GXSoapError = (short)(gxTv_SdtSDT_SkyHub_Atualizastatusproduto.readxml(oReader, "AtualizaStatusProduto"));
                   }
-                  if ( _GXI > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  _GXI = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "AtualizaSomenteQtdProduto") )
                {
@@ -201,13 +201,13 @@ namespace GeneXus.Programs
                   }
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     _GXI = (short)(gxTv_SdtSDT_SkyHub_Atualizasomenteqtdproduto.readxml(oReader, "AtualizaSomenteQtdProduto"));
+                     GXSoapError = (short)(gxTv_SdtSDT_SkyHub_Atualizasomenteqtdproduto.readxml(oReader, "AtualizaSomenteQtdProduto"));
                   }
-                  if ( _GXI > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  _GXI = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "AtualizaSomentePrecoProduto") )
                {
@@ -217,13 +217,13 @@ namespace GeneXus.Programs
                   }
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     _GXI = (short)(gxTv_SdtSDT_SkyHub_Atualizasomenteprecoproduto.readxml(oReader, "AtualizaSomentePrecoProduto"));
+                     GXSoapError = (short)(gxTv_SdtSDT_SkyHub_Atualizasomenteprecoproduto.readxml(oReader, "AtualizaSomentePrecoProduto"));
                   }
-                  if ( _GXI > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  _GXI = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "AtualizaProduto") )
                {
@@ -233,13 +233,13 @@ namespace GeneXus.Programs
                   }
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     _GXI = (short)(gxTv_SdtSDT_SkyHub_Atualizaproduto.readxml(oReader, "AtualizaProduto"));
+                     GXSoapError = (short)(gxTv_SdtSDT_SkyHub_Atualizaproduto.readxml(oReader, "AtualizaProduto"));
                   }
-                  if ( _GXI > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  _GXI = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "AtualizaStatusPedido") )
                {
@@ -249,13 +249,13 @@ namespace GeneXus.Programs
                   }
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     _GXI = (short)(gxTv_SdtSDT_SkyHub_Atualizastatuspedido.readxml(oReader, "AtualizaStatusPedido"));
+                     GXSoapError = (short)(gxTv_SdtSDT_SkyHub_Atualizastatuspedido.readxml(oReader, "AtualizaStatusPedido"));
                   }
-                  if ( _GXI > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  _GXI = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "AtualizaTransporte") )
                {
@@ -265,13 +265,13 @@ namespace GeneXus.Programs
                   }
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     _GXI = (short)(gxTv_SdtSDT_SkyHub_Atualizatransporte.readxml(oReader, "AtualizaTransporte"));
+                     GXSoapError = (short)(gxTv_SdtSDT_SkyHub_Atualizatransporte.readxml(oReader, "AtualizaTransporte"));
                   }
-                  if ( _GXI > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  _GXI = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "AtualizaEntrega") )
                {
@@ -281,13 +281,13 @@ namespace GeneXus.Programs
                   }
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     _GXI = (short)(gxTv_SdtSDT_SkyHub_Atualizaentrega.readxml(oReader, "AtualizaEntrega"));
+                     GXSoapError = (short)(gxTv_SdtSDT_SkyHub_Atualizaentrega.readxml(oReader, "AtualizaEntrega"));
                   }
-                  if ( _GXI > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  _GXI = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "AtualizaExEntrega") )
                {
@@ -297,13 +297,13 @@ namespace GeneXus.Programs
                   }
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     _GXI = (short)(gxTv_SdtSDT_SkyHub_Atualizaexentrega.readxml(oReader, "AtualizaExEntrega"));
+                     GXSoapError = (short)(gxTv_SdtSDT_SkyHub_Atualizaexentrega.readxml(oReader, "AtualizaExEntrega"));
                   }
-                  if ( _GXI > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  _GXI = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ErrosRetornados") )
                {
@@ -313,13 +313,13 @@ namespace GeneXus.Programs
                   }
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     _GXI = (short)(gxTv_SdtSDT_SkyHub_Errosretornados.readxml(oReader, "ErrosRetornados"));
+                     GXSoapError = (short)(gxTv_SdtSDT_SkyHub_Errosretornados.readxml(oReader, "ErrosRetornados"));
                   }
-                  if ( _GXI > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  _GXI = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "FilaPedidos") )
                {
@@ -329,13 +329,13 @@ namespace GeneXus.Programs
                   }
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     _GXI = (short)(gxTv_SdtSDT_SkyHub_Filapedidos.readxml(oReader, "FilaPedidos"));
+                     GXSoapError = (short)(gxTv_SdtSDT_SkyHub_Filapedidos.readxml(oReader, "FilaPedidos"));
                   }
-                  if ( _GXI > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  _GXI = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Pedidos") )
                {
@@ -345,19 +345,19 @@ namespace GeneXus.Programs
                   }
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     _GXI = (short)(gxTv_SdtSDT_SkyHub_Pedidos.readxml(oReader, "Pedidos"));
+                     GXSoapError = (short)(gxTv_SdtSDT_SkyHub_Pedidos.readxml(oReader, "Pedidos"));
                   }
-                  if ( _GXI > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  _GXI = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                // Counts every child element visited, recognised or not, so the failure code below
                // can report how far reading got.
                nOutParmCount = (short)((short)(nOutParmCount+1));
                // readOk stays 0 when the current element matched none of the known names, or when
-               // a nested readxml returned 0 or less; either case ends the loop because _GXI is
+               // a nested readxml returned 0 or less; either case ends the loop because GXSoapError is
                // made negative.
                if ( readOk == 0 )
                {
@@ -366,11 +366,11 @@ namespace GeneXus.Programs
                   // A negative return marks failure and carries the count of child elements read
                   // so far, including the failing one. Example: failing on the third child returns
                   // -3.
-                  _GXI = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return (short)(_GXI) ;
+         return (short)(GXSoapError) ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -107,18 +107,18 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short status = 1;
+			short GXSoapError = 1;
 			// The opening tag name is remembered so the loop can stop at the matching end tag.
 			sTagName = oReader.Name;
 			// A self-closing element (IsSimple not 0) has no children, so nothing is read and the
 			// status stays 1.
 			if (oReader.IsSimple == 0)
 			{
-				status = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop runs until the reader reaches the end tag with the remembered name, or
 				// until a read or a field fails and the status drops to zero or below.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (status > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					// readOk is reset for each child; it becomes 1 only when one of the known
 					// names below matches.
@@ -126,94 +126,94 @@ namespace GeneXus.Programs
 					if (StringUtil.StrCmp2(oReader.LocalName, "sku"))
 					{
 						gxTv_SdtSDT_SkyHub_AtualizaProduto_product_Sku = oReader.Value;
-						if (status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "name"))
 					{
 						gxTv_SdtSDT_SkyHub_AtualizaProduto_product_Name = oReader.Value;
-						if (status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "description"))
 					{
 						gxTv_SdtSDT_SkyHub_AtualizaProduto_product_Description = oReader.Value;
-						if (status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "qty"))
 					{
 						// Numeric text is parsed with "." as the decimal separator, matching what
 						// writexml writes.
 						gxTv_SdtSDT_SkyHub_AtualizaProduto_product_Qty = NumberUtil.Val(oReader.Value, ".");
-						if (status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "price"))
 					{
 						gxTv_SdtSDT_SkyHub_AtualizaProduto_product_Price = NumberUtil.Val(oReader.Value, ".");
-						if (status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "weight"))
 					{
 						gxTv_SdtSDT_SkyHub_AtualizaProduto_product_Weight = NumberUtil.Val(oReader.Value, ".");
-						if (status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "height"))
 					{
 						gxTv_SdtSDT_SkyHub_AtualizaProduto_product_Height = NumberUtil.Val(oReader.Value, ".");
-						if (status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "width"))
 					{
 						gxTv_SdtSDT_SkyHub_AtualizaProduto_product_Width = NumberUtil.Val(oReader.Value, ".");
-						if (status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "length"))
 					{
 						gxTv_SdtSDT_SkyHub_AtualizaProduto_product_Length = NumberUtil.Val(oReader.Value, ".");
-						if (status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "ean"))
 					{
 						gxTv_SdtSDT_SkyHub_AtualizaProduto_product_Ean = oReader.Value;
-						if (status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if (StringUtil.StrCmp2(oReader.LocalName, "images"))
@@ -226,13 +226,13 @@ namespace GeneXus.Programs
 						// leaves the collection created but with no items.
 						if (oReader.IsSimple == 0)
 						{
-							status = gxTv_SdtSDT_SkyHub_AtualizaProduto_product_Images.readxmlcollection(oReader, "images", "image");
+							GXSoapError = gxTv_SdtSDT_SkyHub_AtualizaProduto_product_Images.readxmlcollection(oReader, "images", "image");
 						}
-						if (status > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 
@@ -247,11 +247,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
 
-						status = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return (short)(status);
+			return (short)(GXSoapError);
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
 		{

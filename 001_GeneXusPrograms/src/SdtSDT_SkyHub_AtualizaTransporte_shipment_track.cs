@@ -177,15 +177,15 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName )
 		{
-			short sStatus = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				sStatus = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element it started on; an opening tag of the
 				// same name (node type 1) does not end the loop.
-				while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || ((oReader.NodeType==1) ))  && sStatus>0 )
+				while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || ((oReader.NodeType==1) ))  && GXSoapError>0 )
 				{
 					readOk = 0;
 					// The checks are sequential ifs, not else-ifs, so after one field advances the
@@ -193,49 +193,49 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2(oReader.LocalName, "code") )
 					{
 						gxTv_SdtSDT_SkyHub_AtualizaTransporte_shipment_track_Code = oReader.Value;
-						if ( sStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "carrier") )
 					{
 						gxTv_SdtSDT_SkyHub_AtualizaTransporte_shipment_track_Carrier = oReader.Value;
-						if ( sStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "method") )
 					{
 						gxTv_SdtSDT_SkyHub_AtualizaTransporte_shipment_track_Method = oReader.Value;
-						if ( sStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "url") )
 					{
 						gxTv_SdtSDT_SkyHub_AtualizaTransporte_shipment_track_Url = oReader.Value;
-						if ( sStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML( ) ;
-						sStatus = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return sStatus ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

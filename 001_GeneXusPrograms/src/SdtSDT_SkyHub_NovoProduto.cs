@@ -124,13 +124,13 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName )
 		{
-			short sStatus = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				sStatus = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || ((oReader.NodeType==1) ))  && sStatus>0 )
+				while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || ((oReader.NodeType==1) ))  && GXSoapError>0 )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "product") )
@@ -145,24 +145,24 @@ namespace GeneXus.Programs
 						// than parsed.
 						if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
 						{
-							sStatus = gxTv_SdtSDT_SkyHub_NovoProduto_Product.readxml(oReader, "product");
+							GXSoapError = gxTv_SdtSDT_SkyHub_NovoProduto_Product.readxml(oReader, "product");
 						}
-						if ( sStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML( ) ;
-						sStatus = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return sStatus ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -94,43 +94,43 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short nRet = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				nRet = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && ( nRet > 0 ) )
+				while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "sku") )
 					{
 						gxTv_SdtSDT_SkyHub_NovoProduto_product_variation_Sku = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "qty") )
 					{
 						// The text is parsed with "." as the decimal separator, whatever the
 						// culture. This matches the writer below.
 						gxTv_SdtSDT_SkyHub_NovoProduto_product_variation_Qty = NumberUtil.Val( oReader.Value, ".");
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ean") )
 					{
 						gxTv_SdtSDT_SkyHub_NovoProduto_product_variation_Ean = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "images") )
 					{
@@ -142,13 +142,13 @@ namespace GeneXus.Programs {
 						// still counts as read, which leaves an empty collection.
 						if ( oReader.IsSimple == 0 )
 						{
-							nRet = gxTv_SdtSDT_SkyHub_NovoProduto_product_variation_Images.readxmlcollection(oReader, "images", "image");
+							GXSoapError = gxTv_SdtSDT_SkyHub_NovoProduto_product_variation_Images.readxmlcollection(oReader, "images", "image");
 						}
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "specifications") )
 					{
@@ -158,24 +158,24 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							nRet = gxTv_SdtSDT_SkyHub_NovoProduto_product_variation_Specifications.readxmlcollection(oReader, "specifications", "specification");
+							GXSoapError = gxTv_SdtSDT_SkyHub_NovoProduto_product_variation_Specifications.readxmlcollection(oReader, "specifications", "specification");
 						}
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine() ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML() ;
-						nRet = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return nRet ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

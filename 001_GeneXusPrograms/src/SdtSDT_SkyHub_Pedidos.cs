@@ -112,17 +112,17 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short gxTags = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          // An empty element such as <X/> has no children to walk, so it reads as success with
          // every part left as it was.
          if ( oReader.IsSimple == 0 )
          {
-            gxTags = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = (short)(0);
             // The loop runs until the closing tag that matches the opening name. A start tag with
             // the same name (NodeType 1) is nested and does not end it.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( gxTags > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                if ( StringUtil.StrCmp2(oReader.LocalName, "ConsultarUmPedido") )
@@ -138,15 +138,15 @@ namespace GeneXus.Programs {
                   // An empty child is accepted as it is.
                   if ( oReader.IsSimple == 0 || (oReader.AttributeCount>0) )
                   {
-                     gxTags = gxTv_SdtSDT_SkyHub_Pedidos_Consultarumpedido.readxml(oReader, "ConsultarUmPedido");
+                     GXSoapError = gxTv_SdtSDT_SkyHub_Pedidos_Consultarumpedido.readxml(oReader, "ConsultarUmPedido");
                   }
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
                   // Moves past the child's closing tag. The next if then tests the following
                   // sibling in the same pass, so the children can come in any order.
-                  gxTags = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "InsereUmPedidoTeste") )
                {
@@ -156,13 +156,13 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 || (oReader.AttributeCount>0) )
                   {
-                     gxTags = gxTv_SdtSDT_SkyHub_Pedidos_Insereumpedidoteste.readxml(oReader, "InsereUmPedidoTeste");
+                     GXSoapError = gxTv_SdtSDT_SkyHub_Pedidos_Insereumpedidoteste.readxml(oReader, "InsereUmPedidoTeste");
                   }
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  gxTags = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Faturamento") )
                {
@@ -172,13 +172,13 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 || (oReader.AttributeCount>0) )
                   {
-                     gxTags = gxTv_SdtSDT_SkyHub_Pedidos_Faturamento.readxml(oReader, "Faturamento");
+                     GXSoapError = gxTv_SdtSDT_SkyHub_Pedidos_Faturamento.readxml(oReader, "Faturamento");
                   }
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  gxTags = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Aprovacao") )
                {
@@ -188,26 +188,26 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 || (oReader.AttributeCount>0) )
                   {
-                     gxTags = gxTv_SdtSDT_SkyHub_Pedidos_Aprovacao.readxml(oReader, "Aprovacao");
+                     GXSoapError = gxTv_SdtSDT_SkyHub_Pedidos_Aprovacao.readxml(oReader, "Aprovacao");
                   }
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  gxTags = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
-               // An element matching none of the four names ends the loop, because gxTags turns
+               // An element matching none of the four names ends the loop, because GXSoapError turns
                // negative.
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-                  gxTags = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return gxTags ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -85,13 +85,13 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short gxTags = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            gxTags = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = (short)(0);
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( gxTags > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                // The value is taken from the current node. Any other child element stops the loop
@@ -99,22 +99,22 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2(oReader.LocalName, "status") )
                {
                   gxTv_SdtSDT_SkyHub_Pedidos_Aprovacao_Status = oReader.Value;
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  gxTags = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-                  gxTags = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return gxTags ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

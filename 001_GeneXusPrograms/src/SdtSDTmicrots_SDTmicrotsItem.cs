@@ -152,18 +152,18 @@ namespace GeneXus.Programs
       {
          // Starts as success; any positive value from the reader keeps the loop running, zero or
          // negative ends it.
-         short errorStatus = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          // A simple (empty) element has no children to read, so the method returns 1 and leaves
          // every field unchanged.
          if ( oReader.IsSimple == 0 )
          {
-            errorStatus = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Reading continues until the closing tag of the record itself is reached; a start
             // element with the same name still counts as content, so NodeType 1 keeps the loop
             // going.
-            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && errorStatus > 0 )
+            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && GXSoapError > 0 )
             {
                readOk = 0;
                // Each block consumes one element and advances the reader, so several known
@@ -175,245 +175,245 @@ namespace GeneXus.Programs
                   // the cast to short or int truncates and may wrap if the text holds a larger
                   // number than the field type.
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Destcod = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capcod") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capcod = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "mpsseq") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Mpsseq = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "mpsCod") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Mpscod = oReader.Value;
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXrep2") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxrep2 = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXqtped") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxqtped = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXprtab") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxprtab = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXprven") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxprven = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXprliq") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxprliq = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXprTot") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxprtot = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXvrcom") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxvrcom = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXprliqI") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxprliqi = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXd2") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxd2 = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXlocal") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxlocal = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXpar1") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxpar1 = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXpar2") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxpar2 = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXpar3") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxpar3 = oReader.Value;
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXgerente") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxgerente = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXgrade") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxgrade = oReader.Value;
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXdesctoVr") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxdesctovr = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXdesctoP") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxdesctop = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXdestcod") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxdestcod = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXprcusS") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxprcuss = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXprcusM") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxprcusm = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXqtDevolvida") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxqtdevolvida = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXpar4") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxpar4 = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXpar5") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxpar5 = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXpar6") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
@@ -432,83 +432,83 @@ namespace GeneXus.Programs
                      // than an error.
                      gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxpar6 = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
                   }
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXpar7") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxpar7 = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXpar8") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxpar8 = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXpar9") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxpar9 = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXpar10") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxpar10 = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXecfItem") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxecfitem = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXpdaLocal") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxpdalocal = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXmtab") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxmtab = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "capXdclicod2") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "siawk603_P6X")==0 )
                {
                   gxTv_SdtSDTmicrots_SDTmicrotsItem_Capxdclicod2 = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                {
                   // Every pass counts as one element whether or not it matched, so the count
@@ -522,13 +522,13 @@ namespace GeneXus.Programs
                      context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML() ;
                      // The error status becomes the negative count of elements seen so far, so a
                      // caller can tell which element failed: a failure on the third element
-                     // returns -3. The loop then stops because errorStatus is no longer positive.
-                     errorStatus = (short)(nOutParmCount*-1);
+                     // returns -3. The loop then stops because GXSoapError is no longer positive.
+                     GXSoapError = (short)(nOutParmCount*-1);
                   }
                }
             }
          }
-         return errorStatus ;
+         return GXSoapError ;
       }
 
       public override  void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

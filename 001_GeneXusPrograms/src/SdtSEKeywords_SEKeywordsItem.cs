@@ -83,44 +83,44 @@ namespace GeneXus.Programs
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short count;
-         count = 1;
+         short GXSoapError;
+         GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            count = (short)(oReader.Read());
+            GXSoapError = (short)(oReader.Read());
             nOutParmCount = 0;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && (count>0) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && (GXSoapError>0) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "Name") )
                {
                   gxTv_SdtSEKeywords_SEKeywordsItem_Name = oReader.Value;
-                  if ( count > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  count = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Type") )
                {
                   // Type is parsed with "." as the decimal point and then cast to short, so a
                   // fractional value such as "2.7" is truncated to 2.
                   gxTv_SdtSEKeywords_SEKeywordsItem_Type = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( count > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  count = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "KeyString") )
                {
                   gxTv_SdtSEKeywords_SEKeywordsItem_Keystring = oReader.Value;
-                  if ( count > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  count = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                // The counter grows once per loop pass, giving the position of the failing child in
                // the negative return value.
@@ -128,11 +128,11 @@ namespace GeneXus.Programs
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) + "Message: " + oReader.ReadRawXML();
-                  count = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return count ;
+         return GXSoapError ;
       }
 
       public override  void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -95,13 +95,13 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short resultado = 1;
+			short GXSoapError = 1;
 			this.sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				resultado = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, this.sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( resultado > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, this.sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "calendario") )
@@ -115,13 +115,13 @@ namespace GeneXus.Programs
 						// values.
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount>0 ))
 						{
-							resultado = gxTv_SdtSdtSicoobPix_Calendario.readxml(oReader, "calendario");
+							GXSoapError = gxTv_SdtSdtSicoobPix_Calendario.readxml(oReader, "calendario");
 						}
-						if ( resultado > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						resultado = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "devedor") )
 					{
@@ -131,13 +131,13 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount>0 ))
 						{
-							resultado = gxTv_SdtSdtSicoobPix_Devedor.readxml(oReader, "devedor");
+							GXSoapError = gxTv_SdtSdtSicoobPix_Devedor.readxml(oReader, "devedor");
 						}
-						if ( resultado > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						resultado = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "valor") )
 					{
@@ -147,31 +147,31 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount>0 ))
 						{
-							resultado = gxTv_SdtSdtSicoobPix_Valor.readxml(oReader, "valor");
+							GXSoapError = gxTv_SdtSdtSicoobPix_Valor.readxml(oReader, "valor");
 						}
-						if ( resultado > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						resultado = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "chave") )
 					{
 						gxTv_SdtSdtSicoobPix_Chave = (String)(oReader.Value);
-						if ( resultado > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						resultado = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "solicitacaoPagador") )
 					{
 						gxTv_SdtSdtSicoobPix_Solicitacaopagador = (String)(oReader.Value);
-						if ( resultado > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						resultado = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "infoAdicionais") )
 					{
@@ -182,24 +182,24 @@ namespace GeneXus.Programs
 						// An empty infoAdicionais element leaves the collection created but empty.
 						if ( oReader.IsSimple == 0 )
 						{
-                            resultado = gxTv_SdtSdtSicoobPix_Infoadicionais.readxmlcollection(oReader, "infoAdicionais", "infoAdicionaisItem");
+                            GXSoapError = gxTv_SdtSdtSicoobPix_Infoadicionais.readxmlcollection(oReader, "infoAdicionais", "infoAdicionaisItem");
 						}
-						if ( resultado > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						resultado = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + this.sTagName + StringUtil.NewLine() ;
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						resultado = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return resultado ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, String sName, string sNameSpace)

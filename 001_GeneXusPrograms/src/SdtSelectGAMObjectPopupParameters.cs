@@ -91,17 +91,17 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short gxTags = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name ;
          // A self-closing root element has no children, so every field keeps its current value.
          if ( ! ( oReader.IsSimple != 0 ) )
          {
-            gxTags = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop ends at the closing tag that has the same name as the opening tag, or when
             // the reader stops returning a positive value. A start element with that name, as in a
             // nested element of the same name, does not end it.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && gxTags > 0 )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && GXSoapError > 0 )
             {
                readOk = 0;
                // The three name checks run one after another instead of as else-if, so after one
@@ -109,31 +109,31 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2(oReader.LocalName, "Caller") )
                {
                   gxTv_SdtSelectGAMObjectPopupParameters_Caller = oReader.Value;
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxTags = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "IncludeUsers") )
                {
                   // Only the exact text "true" or "1" gives true. "True", "yes" and empty text all
                   // give false.
                   gxTv_SdtSelectGAMObjectPopupParameters_Includeusers = (bool)(Convert.ToBoolean((((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0))?1:0)));
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxTags = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "IncludeRoles") )
                {
                   gxTv_SdtSelectGAMObjectPopupParameters_Includeroles = (bool)(Convert.ToBoolean((((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0))?1:0)));
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxTags = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // The count goes up once per pass even when several elements were matched in that
                // pass, so the negative error value counts passes, not elements. Example: a failure
@@ -144,11 +144,11 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
                   // A non-positive value ends the loop, so parsing stops at the first element it
                   // does not recognise.
-                  gxTags = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return gxTags ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

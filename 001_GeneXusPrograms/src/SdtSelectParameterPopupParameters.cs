@@ -81,26 +81,26 @@ namespace GeneXus.Programs
 
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short sIsDef = 1;
+			short GXSoapError = 1;
 
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				sIsDef = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Reads child elements until the closing tag of the element this read started on;
-				// a negative sIsDef also ends the loop.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == 1)) && (sIsDef > 0))
+				// a negative GXSoapError also ends the loop.
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "Caller"))
 					{
 						gxTv_SdtSelectParameterPopupParameters_Caller = oReader.Value;
-						if (sIsDef > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						sIsDef = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Parameters"))
 					{
@@ -115,13 +115,13 @@ namespace GeneXus.Programs
 						// counts as read.
 						if (oReader.IsSimple == 0)
 						{
-							sIsDef = gxTv_SdtSelectParameterPopupParameters_Parameters.readxmlcollection(oReader, "Parameters", "Item");
+							GXSoapError = gxTv_SdtSelectParameterPopupParameters_Parameters.readxmlcollection(oReader, "Parameters", "Item");
 						}
-						if (sIsDef > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						sIsDef = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// nOutParmCount counts child elements read so far, so the negative code marks
 					// which one failed, e.g. -2 for the second.
@@ -131,11 +131,11 @@ namespace GeneXus.Programs
 					if (readOk == 0)
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
-						sIsDef = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return sIsDef;
+			return GXSoapError;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -96,46 +96,46 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short resultado = 1;
+			short GXSoapError = 1;
 			this.sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				resultado = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag with the same name as the opening one. NodeType 1
 				// (element) keeps a nested element of the same name from ending the loop early.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, this.sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( resultado > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, this.sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "original") )
 					{
 						gxTv_SdtSdtSicoobPixRetorno_valor_Original = (String)(oReader.Value);
-						if ( resultado > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						resultado = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "modalidadeAlteracao") )
 					{
 						// Parses with "." as the decimal separator, whatever the culture.
 						gxTv_SdtSdtSicoobPixRetorno_valor_Modalidadealteracao = NumberUtil.Val( oReader.Value, ".");
-						if ( resultado > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						resultado = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + this.sTagName + StringUtil.NewLine() ;
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						resultado = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return resultado ;
+			return GXSoapError ;
 		}
 
 		#region Json

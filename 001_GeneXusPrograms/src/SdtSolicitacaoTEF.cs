@@ -137,17 +137,17 @@ namespace GeneXus.Programs
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short exitCode = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name;
          // A self-closing element has no children, so the fields keep their current values and the
          // method returns 1.
          if ( ( oReader.IsSimple == 0 ) )
          {
-            exitCode = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = (short)(0);
             // The loop runs until the reader is back on an end node named like the opening tag, or
             // until a read fails.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( exitCode > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // Each pass starts as unmatched. Any branch that consumes an element sets readOk to
                // 1.
@@ -159,58 +159,58 @@ namespace GeneXus.Programs
                if ( StringUtil.StrCmp2( oReader.LocalName, "Cliente") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSolicitacaoTEF_Cliente = oReader.Value;
-                  if ( exitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  exitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "TipoTransacao") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSolicitacaoTEF_Tipotransacao = oReader.Value;
-                  if ( exitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  exitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "ValorTotal") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   // NumberUtil.Val with "." as the separator parses independent of the machine
                   // culture. For example, "150.50" becomes 150.50.
                   gxTv_SdtSolicitacaoTEF_Valortotal = NumberUtil.Val( oReader.Value, ".");
-                  if ( exitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  exitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "ValorCartao") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSolicitacaoTEF_Valorcartao = NumberUtil.Val( oReader.Value, ".");
-                  if ( exitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  exitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "ValorDinheiro") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSolicitacaoTEF_Valordinheiro = NumberUtil.Val( oReader.Value, ".");
-                  if ( exitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  exitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "ValorTaxaServico") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSolicitacaoTEF_Valortaxaservico = NumberUtil.Val( oReader.Value, ".");
-                  if ( exitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  exitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "QuantidadeParcelas") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -218,85 +218,85 @@ namespace GeneXus.Programs
                   // OverflowException outside -32768..32767. The same applies to IntegracaoSAP and
                   // NroCartoes.
                   gxTv_SdtSolicitacaoTEF_Quantidadeparcelas = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( exitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  exitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "IntegracaoSAP") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSolicitacaoTEF_Integracaosap = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( exitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  exitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "VersaoDMS") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSolicitacaoTEF_Versaodms = oReader.Value;
-                  if ( exitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  exitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "NomeDMS") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSolicitacaoTEF_Nomedms = oReader.Value;
-                  if ( exitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  exitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Checkout") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSolicitacaoTEF_Checkout = oReader.Value;
-                  if ( exitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  exitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "TipoOperacao") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSolicitacaoTEF_Tipooperacao = oReader.Value;
-                  if ( exitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  exitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "PermiteAlteracao") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   // Only the exact strings "true" and "1" give true. Any other text, including an
                   // empty element, gives false.
                   gxTv_SdtSolicitacaoTEF_Permitealteracao = (StringUtil.StrCmp(oReader.Value, "true") == 0) || (StringUtil.StrCmp(oReader.Value, "1") == 0);
-                  if ( exitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  exitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "NroCartoes") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSolicitacaoTEF_Nrocartoes = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( exitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  exitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "DataDebito") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSolicitacaoTEF_Datadebito = oReader.Value;
-                  if ( exitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  exitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Cartoes") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -311,15 +311,15 @@ namespace GeneXus.Programs
                   if ( ( oReader.IsSimple == 0 ) )
                   {
                      // The collection reader reads items named "Cartao" inside "Cartoes". Its
-                     // return code replaces exitCode, so a failure inside the list marks this
+                     // return code replaces GXSoapError, so a failure inside the list marks this
                      // element as failed.
-                     exitCode = gxTv_SdtSolicitacaoTEF_Cartoes.readxmlcollection(oReader, "Cartoes", "Cartao");
+                     GXSoapError = gxTv_SdtSolicitacaoTEF_Cartoes.readxmlcollection(oReader, "Cartoes", "Cartao");
                   }
-                  if ( exitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  exitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "GerenciadoresTEF") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -330,13 +330,13 @@ namespace GeneXus.Programs
                   if ( ( oReader.IsSimple == 0 ) )
                   {
                      // The items are plain strings, each in a "Gerenciador" element.
-                     exitCode = gxTv_SdtSolicitacaoTEF_Gerenciadorestef.readxmlcollection(oReader, "GerenciadoresTEF", "Gerenciador");
+                     GXSoapError = gxTv_SdtSolicitacaoTEF_Gerenciadorestef.readxmlcollection(oReader, "GerenciadoresTEF", "Gerenciador");
                   }
-                  if ( exitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  exitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "GerenciadoresBloqueados") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -348,13 +348,13 @@ namespace GeneXus.Programs
                   {
                      // The items are read from "Item" elements, matching the name used by
                      // writexml.
-                     exitCode = gxTv_SdtSolicitacaoTEF_Gerenciadoresbloqueados.readxmlcollection(oReader, "GerenciadoresBloqueados", "Item");
+                     GXSoapError = gxTv_SdtSolicitacaoTEF_Gerenciadoresbloqueados.readxmlcollection(oReader, "GerenciadoresBloqueados", "Item");
                   }
-                  if ( exitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  exitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Counts the children visited. The count is only used to build the negative error
                // code.
@@ -363,13 +363,13 @@ namespace GeneXus.Programs
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-                  // A negative exitCode also ends the while loop, so reading stops at the first
+                  // A negative GXSoapError also ends the while loop, so reading stops at the first
                   // unrecognized child.
-                  exitCode = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return exitCode ;
+         return GXSoapError ;
       }
 
       /// <summary>

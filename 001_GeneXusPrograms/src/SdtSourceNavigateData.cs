@@ -91,16 +91,16 @@ namespace GeneXus.Programs
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short count;
-         count = 1;
+         short GXSoapError;
+         GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            count = (short)(oReader.Read());
+            GXSoapError = (short)(oReader.Read());
             nOutParmCount = 0;
             // Loops until the closing tag matching the opening name; NodeType 1 keeps an element
             // of the same name inside the loop as a start tag.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && (count>0) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && (GXSoapError>0) )
             {
                readOk = 0;
                // Each matched element advances the reader, so several known elements can be
@@ -108,29 +108,29 @@ namespace GeneXus.Programs
                if ( StringUtil.StrCmp2(oReader.LocalName, "ReffererKey") )
                {
                   gxTv_SdtSourceNavigateData_Reffererkey = oReader.Value;
-                  if ( count > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  count = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ObjData") )
                {
                   gxTv_SdtSourceNavigateData_Objdata = oReader.Value;
-                  if ( count > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  count = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ObjName") )
                {
                   gxTv_SdtSourceNavigateData_Objname = oReader.Value;
-                  if ( count > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  count = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                nOutParmCount = (short)(nOutParmCount+1);
                // Any unmatched element ends the read and appends the raw XML to the context's SOAP
@@ -138,11 +138,11 @@ namespace GeneXus.Programs
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) + "Message: " + oReader.ReadRawXML();
-                  count = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return count ;
+         return GXSoapError ;
       }
 
       public override  void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

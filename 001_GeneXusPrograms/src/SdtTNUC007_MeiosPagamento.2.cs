@@ -139,19 +139,19 @@ namespace GeneXus.Programs {
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short ReadOk = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            ReadOk = (short)(oReader.Read());
+            GXSoapError = (short)(oReader.Read());
             nOutParmCount = (short)(0);
             // Loops until the reader returns to the closing tag of the element it started on (same
             // name, not a start node) or a read fails. Each pass must consume at least one node,
             // or the loop would not advance.
-            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && ReadOk > 0 )
+            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && GXSoapError > 0 )
             {
-               // readOk (lower case) records whether this pass matched any known element; ReadOk
-               // (upper case) is the result of the last reader call. Mixing the two up would hide
+               // readOk records whether this pass matched any known element; GXSoapError
+               // is the result of the last reader call. Mixing the two up would hide
                // unknown elements or stop on them wrongly.
                readOk = (short)(0);
                // The checks are independent ifs, not else-ifs, so several consecutive known
@@ -162,65 +162,65 @@ namespace GeneXus.Programs {
                   // Non-numeric text parses through NumberUtil.Val; the result is truncated to
                   // long.
                   gxTv_SdtTNUC007_MeiosPagamento_Empmeipagcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( ReadOk > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ReadOk = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EmpMeiPagDescricao") )
                {
                   gxTv_SdtTNUC007_MeiosPagamento_Empmeipagdescricao = oReader.Value;
-                  if ( ReadOk > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ReadOk = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Mode") )
                {
                   gxTv_SdtTNUC007_MeiosPagamento_Mode = oReader.Value;
-                  if ( ReadOk > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ReadOk = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Modified") )
                {
                   gxTv_SdtTNUC007_MeiosPagamento_Modified = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( ReadOk > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ReadOk = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Initialized") )
                {
                   gxTv_SdtTNUC007_MeiosPagamento_Initialized = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( ReadOk > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ReadOk = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EmpMeiPagCodigo_Z") )
                {
                   gxTv_SdtTNUC007_MeiosPagamento_Empmeipagcodigo_Z = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( ReadOk > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ReadOk = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EmpMeiPagDescricao_Z") )
                {
                   gxTv_SdtTNUC007_MeiosPagamento_Empmeipagdescricao_Z = oReader.Value;
-                  if ( ReadOk > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ReadOk = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                nOutParmCount = (short)(nOutParmCount+1);
                // An element matching no known name is an error: the raw XML goes into the SOAP
@@ -230,11 +230,11 @@ namespace GeneXus.Programs {
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: "+oReader.ReadRawXML() ;
-                  ReadOk = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return ReadOk ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  String sName ,  string sNameSpace )

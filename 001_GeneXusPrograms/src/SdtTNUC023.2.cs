@@ -182,88 +182,88 @@ namespace GeneXus.Programs
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short outResult;
-			outResult = 1;
+			short GXSoapError;
+			GXSoapError = 1;
 
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				outResult = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Reads child nodes until the closing tag of the element that started the call; a
 				// start node with the same name as that tag does not end the loop.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( outResult > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// readOk is cleared at each step; if the current node matches none of the six
 					// known elements, the node text is added to the SOAP error message and
-					// outResult becomes the negative step count, which ends the loop.
+					// GXSoapError becomes the negative step count, which ends the loop.
 					readOk = (short)(0);
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PaisCodigo") )
 					{
 						gxTv_SdtTNUC023_Paiscodigo = oReader.Value;
-						if ( outResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						outResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PaisDescricao") )
 					{
 						gxTv_SdtTNUC023_Paisdescricao = oReader.Value;
-						if ( outResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						outResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Mode") )
 					{
 						gxTv_SdtTNUC023_Mode = oReader.Value;
-						if ( outResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						outResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Initialized") )
 					{
 						// Initialized is parsed with "." as the decimal separator and truncated to
 						// short.
 						gxTv_SdtTNUC023_Initialized = (short)(NumberUtil.Val(oReader.Value, "."));
-						if ( outResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						outResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PaisCodigo_Z") )
 					{
 						gxTv_SdtTNUC023_Paiscodigo_Z = oReader.Value;
-						if ( outResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						outResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PaisDescricao_Z") )
 					{
 						gxTv_SdtTNUC023_Paisdescricao_Z = oReader.Value;
-						if ( outResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						outResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						outResult = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return outResult ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -77,25 +77,25 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short sylvar_RC = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				sylvar_RC = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Reads child elements until the starting element closes. Both fields are checked
 				// on every pass, and an unrecognized child returns -(count) and stops the loop.
 				while (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1)
 				{
-					if (sylvar_RC <= 0)
+					if (GXSoapError <= 0)
 						break;
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, @"WindowId"))
 					{
 						gxTv_SdtUpdateAttributesWindowEventInfo_Windowid = oReader.Value;
-						if (sylvar_RC > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						sylvar_RC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// The check is a separate if rather than an else. After WindowId is read, the
 					// reader may already sit on ForceUpdate, so both can be consumed in one pass.
@@ -104,19 +104,19 @@ namespace GeneXus.Programs
 						// Only the exact text "true" or "1" gives true. Any other text, including
 						// "True", gives false.
 						gxTv_SdtUpdateAttributesWindowEventInfo_Forceupdate = (bool)(StringUtil.StrCmp(oReader.Value, "true") == 0 || StringUtil.StrCmp(oReader.Value, "1") == 0);
-						if (sylvar_RC > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						sylvar_RC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if (readOk == 0)
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
-						sylvar_RC = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return sylvar_RC;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -93,16 +93,16 @@ public class SdtUpdateCustomPropertyEventInfo : GxUserType
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,
 							string sName )
 		{
-			short e = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				e = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag that matches the opening tag's name; a start element
 				// (NodeType 1) with that same name does not end the loop. A read result of zero or
 				// less also stops it.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( e > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Key") )
@@ -111,51 +111,51 @@ public class SdtUpdateCustomPropertyEventInfo : GxUserType
 						// Each branch reads the next node and the following checks use its
 						// LocalName, so in one pass several fields can be consumed in declaration
 						// order.
-						if ( e > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						e = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Value") )
 					{
 						gxTv_SdtUpdateCustomPropertyEventInfo_Value = oReader.Value;
-						if ( e > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						e = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Caller") )
 					{
 						gxTv_SdtUpdateCustomPropertyEventInfo_Caller = oReader.Value;
-						if ( e > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						e = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "RuleId") )
 					{
 						gxTv_SdtUpdateCustomPropertyEventInfo_Ruleid = oReader.Value;
-						if ( e > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						e = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					// An element that matched none of the four names leaves readOk at 0. The error
-					// text is appended and e becomes the negated count of elements seen, so the
-					// loop exits; after three elements, for example, e is -3.
+					// text is appended and GXSoapError becomes the negated count of elements seen, so the
+					// loop exits; after three elements, for example, GXSoapError is -3.
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						e = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return e ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -66,13 +66,13 @@ namespace GeneXus.Programs
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,
 		 string sName )
 		{
-			short result = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				result = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1)) && ( result > 0 ) )
+				while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1)) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "OldValues") )
@@ -87,14 +87,14 @@ namespace GeneXus.Programs
 						// An empty element leaves a default instance and keeps the current result.
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
 						{
-							result = gxTv_SdtUserPreferencesChangedEventInfo_Oldvalues.readxml(oReader, "OldValues");
+							GXSoapError = gxTv_SdtUserPreferencesChangedEventInfo_Oldvalues.readxml(oReader, "OldValues");
 						}
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 						// Advances past the element whose content was just read.
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "NewValues") )
 					{
@@ -104,23 +104,23 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
 						{
-							result = gxTv_SdtUserPreferencesChangedEventInfo_Newvalues.readxml(oReader, "NewValues");
+							GXSoapError = gxTv_SdtUserPreferencesChangedEventInfo_Newvalues.readxml(oReader, "NewValues");
 						}
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						result = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return result ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

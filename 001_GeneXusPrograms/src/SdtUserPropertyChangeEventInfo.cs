@@ -75,15 +75,15 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short isBeingRead = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				isBeingRead = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop stops at the closing tag of the starting element; an element node with
 				// the same name (NodeType 1) does not end it.
-				while ( isBeingRead > 0 && ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 )))
+				while ( GXSoapError > 0 && ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 )))
 				{
 					readOk = 0;
 					// The checks are not exclusive: after a field is read the reader has advanced,
@@ -91,29 +91,29 @@ namespace GeneXus.Programs {
 					if ( StringUtil.StrCmp2( oReader.LocalName,  "ObjectId" )  )
 					{
 						gxTv_SdtUserPropertyChangeEventInfo_Objectid = oReader.Value;
-						if ( isBeingRead > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						isBeingRead = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName,  "PropertyKey" )  )
 					{
 						gxTv_SdtUserPropertyChangeEventInfo_Propertykey = oReader.Value;
-						if ( isBeingRead > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						isBeingRead = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName,  "PropertyValue" )  )
 					{
 						gxTv_SdtUserPropertyChangeEventInfo_Propertyvalue = oReader.Value;
-						if ( isBeingRead > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						isBeingRead = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts loop passes, not fields, and feeds the negative error code below.
 					nOutParmCount = (short)(nOutParmCount+1);
@@ -122,13 +122,13 @@ namespace GeneXus.Programs {
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 						// A pass matching no known element stops the loop with minus the pass
 						// count, e.g. -2 when the second pass fails.
-						isBeingRead = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
 			// Returns 1 for a simple element without reading it; otherwise the last Read result or
 			// the negative error code.
-			return isBeingRead ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -87,16 +87,16 @@ namespace GeneXus.Programs
       public override short readxml( GXXMLReader oReader ,
                                      string sName         )
       {
-         short RetVal = 1;
+         short GXSoapError = 1;
 
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            RetVal = oReader.Read() ;
+            GXSoapError = oReader.Read() ;
             nOutParmCount = 0 ;
             // Loops until the closing tag with the same name as the opening one is reached, or
             // until a read fails.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RetVal > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0 ;
                if ( StringUtil.StrCmp2( oReader.LocalName, "ColeccionDatosSobres") && oReader.NodeType != 2 )
@@ -116,13 +116,13 @@ namespace GeneXus.Programs
                      }
                      if ( oReader.IsSimple == 0 )
                      {
-                        RetVal = gxTv_SdtWS_eFactura_ConsultasACKConsultaEnviosCFE_Colecciondatossobres.readxmlcollection(oReader, "ColeccionDatosSobres", "DatosSobres");;
+                        GXSoapError = gxTv_SdtWS_eFactura_ConsultasACKConsultaEnviosCFE_Colecciondatossobres.readxmlcollection(oReader, "ColeccionDatosSobres", "DatosSobres");;
                      }
-                     if ( RetVal > 0 )
+                     if ( GXSoapError > 0 )
                      {
                         readOk = 1;
                      }
-                     RetVal = oReader.Read() ;
+                     GXSoapError = oReader.Read() ;
                   }
                }
                // nOutParmCount counts the elements visited; its negated value on failure tells the
@@ -131,12 +131,12 @@ namespace GeneXus.Programs
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  // A negative RetVal also ends the while loop.
-                  RetVal = (short)(nOutParmCount*-1) ;
+                  // A negative GXSoapError also ends the while loop.
+                  GXSoapError = (short)(nOutParmCount*-1) ;
                }
             }
          }
-         return RetVal ;
+         return GXSoapError ;
       }
 
       public override void writexml( GXXMLWriter oWriter ,

@@ -81,16 +81,16 @@ namespace GeneXus.Programs
       public override short readxml( GXXMLReader oReader ,
                                      string sName         )
       {
-         short RetVal = 1;
+         short GXSoapError = 1;
 
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            RetVal = oReader.Read() ;
+            GXSoapError = oReader.Read() ;
             nOutParmCount = 0 ;
             // Same read loop as the envelope list: it stops at the matching end tag or at the
             // first failed read.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RetVal > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0 ;
                if ( StringUtil.StrCmp2( oReader.LocalName, "TipoCFE") && oReader.NodeType != 2 )
@@ -103,11 +103,11 @@ namespace GeneXus.Programs
                      // Non-numeric text parses to 0 and the value is truncated to a short; a
                      // number outside the short range overflows silently.
                      gxTv_SdtWS_eFactura_ConsultasCFEId_Tipocfe = (short)(NumberUtil.Val( oReader.Value, "."));
-                     if ( RetVal > 0 )
+                     if ( GXSoapError > 0 )
                      {
                         readOk = 1;
                      }
-                     RetVal = oReader.Read() ;
+                     GXSoapError = oReader.Read() ;
                   }
                }
                // The three checks are not else-linked: after one element is consumed, the next
@@ -121,11 +121,11 @@ namespace GeneXus.Programs
                   else
                   {
                      gxTv_SdtWS_eFactura_ConsultasCFEId_Serie = oReader.Value;
-                     if ( RetVal > 0 )
+                     if ( GXSoapError > 0 )
                      {
                         readOk = 1;
                      }
-                     RetVal = oReader.Read() ;
+                     GXSoapError = oReader.Read() ;
                   }
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Nro") && oReader.NodeType != 2 )
@@ -138,22 +138,22 @@ namespace GeneXus.Programs
                      // Nro is a long (18 digits) here, while the CFERecibidos query holds it in an
                      // int of 9 digits.
                      gxTv_SdtWS_eFactura_ConsultasCFEId_Nro = (long)(NumberUtil.Val( oReader.Value, "."));
-                     if ( RetVal > 0 )
+                     if ( GXSoapError > 0 )
                      {
                         readOk = 1;
                      }
-                     RetVal = oReader.Read() ;
+                     GXSoapError = oReader.Read() ;
                   }
                }
                nOutParmCount = (short)(nOutParmCount + 1) ;
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  RetVal = (short)(nOutParmCount*-1) ;
+                  GXSoapError = (short)(nOutParmCount*-1) ;
                }
             }
          }
-         return RetVal ;
+         return GXSoapError ;
       }
 
       public override void writexml( GXXMLWriter oWriter ,

@@ -67,13 +67,13 @@ namespace GeneXus.Programs {
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short gxTags = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            gxTags = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = (short)(0);
-            while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( gxTags > 0 ) )
+            while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                if ( StringUtil.StrCmp2(oReader.LocalName, "FechaResumen") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://dgi.gub.uy") == 0 ) )
@@ -91,11 +91,11 @@ namespace GeneXus.Programs {
                      // first ten characters.
                      gxTv_SdtWS_eFactura_ConsultasConsultaEnviosReporte_Fecharesumen = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
                   }
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  gxTags = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                // The three field checks are not else-branches: after one field is read the reader
                // already sits on the next element, so a following check can consume it in the same
@@ -105,32 +105,32 @@ namespace GeneXus.Programs {
                   // Values beyond the short range are cut by the cast; on output the field is
                   // formatted with width 2, so only up to two digits are expected.
                   gxTv_SdtWS_eFactura_ConsultasConsultaEnviosReporte_Secuencia = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  gxTags = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "IdEmisor") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://dgi.gub.uy") == 0 ) )
                {
                   // Formatted on output with width 12, so ids of up to twelve digits go
                   // round-trip.
                   gxTv_SdtWS_eFactura_ConsultasConsultaEnviosReporte_Idemisor = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  gxTags = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  gxTags = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return gxTags ;
+         return GXSoapError ;
       }
 
       [SoapElement(ElementName="FechaResumen" )]

@@ -86,25 +86,25 @@ namespace GeneXus.Programs
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,
 		                              string sName )
 		{
-			short formattedRes = 1 ;
+			short GXSoapError = 1 ;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				formattedRes = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop stops at the closing tag with the same name as the opening one, or when
 				// a read fails.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (formattedRes > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EstadoSobre") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://dgi.gub.uy") == 0 ) )
 					{
 						gxTv_SdtWS_eFactura_ConsultasDatosSobre_Estadosobre  = (string)(oReader.Value);
-						if ( formattedRes > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formattedRes = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "FechaHoraSobre") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://dgi.gub.uy") == 0 ) )
 					{
@@ -120,29 +120,29 @@ namespace GeneXus.Programs
 							// after the day is dropped, e.g. "2023-05-07T10:00" gives 2023-05-07.
 							gxTv_SdtWS_eFactura_ConsultasDatosSobre_Fechahorasobre  = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
 						}
-						if ( formattedRes > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formattedRes = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IdEmisor") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://dgi.gub.uy") == 0 ) )
 					{
 						gxTv_SdtWS_eFactura_ConsultasDatosSobre_Idemisor  = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( formattedRes > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formattedRes = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IdReceptor") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://dgi.gub.uy") == 0 ) )
 					{
 						gxTv_SdtWS_eFactura_ConsultasDatosSobre_Idreceptor  = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( formattedRes > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formattedRes = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ParamConsulta") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://dgi.gub.uy") == 0 ) )
 					{
@@ -154,23 +154,23 @@ namespace GeneXus.Programs
 						// the default parameters in place instead of being parsed.
 						if (oReader.IsSimple == 0 || oReader.AttributeCount > 0)
 						{
-							formattedRes = gxTv_SdtWS_eFactura_ConsultasDatosSobre_Paramconsulta.readxml(oReader, "ParamConsulta");
+							GXSoapError = gxTv_SdtWS_eFactura_ConsultasDatosSobre_Paramconsulta.readxml(oReader, "ParamConsulta");
 						}
-						if ( formattedRes > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formattedRes = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
-						formattedRes = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return formattedRes ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

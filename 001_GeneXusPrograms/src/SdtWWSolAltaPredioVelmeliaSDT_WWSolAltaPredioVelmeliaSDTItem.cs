@@ -43,18 +43,18 @@ public  class SdtWWSolAltaPredioVelmeliaSDT_WWSolAltaPredioVelmeliaSDTItem : GxU
    public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                   string sName )
    {
-      short RETURN = 1;
+      short GXSoapError = 1;
       sTagName = oReader.Name;
-      // A simple (empty) element has no children, so RETURN stays 1 and every field keeps its
+      // A simple (empty) element has no children, so GXSoapError stays 1 and every field keeps its
       // current value.
       if ( oReader.IsSimple == 0 )
       {
-         RETURN = oReader.Read() ;
+         GXSoapError = oReader.Read() ;
          nOutParmCount = 0 ;
          // Loops until the closing tag with the starting name is reached. A nested start tag with
          // the same name does not stop the loop, because NodeType 1 keeps it going. It also stops
          // when Read returns zero or less.
-         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RETURN > 0 ) )
+         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
          {
             // readOk is reset on each pass. If no branch below matches the current element, the
             // pass counts as a failure.
@@ -64,32 +64,32 @@ public  class SdtWWSolAltaPredioVelmeliaSDT_WWSolAltaPredioVelmeliaSDTItem : GxU
             if ( StringUtil.StrCmp2( oReader.LocalName, "CveFteMT") )
             {
                gxTv_SdtWWSolAltaPredioVelmeliaSDT_WWSolAltaPredioVelmeliaSDTItem_Cveftemt = oReader.Value;
-               if ( RETURN > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
                // Advances past this element's value, so the next branch tests the next element.
-               RETURN = oReader.Read() ;
+               GXSoapError = oReader.Read() ;
             }
             if ( StringUtil.StrCmp2( oReader.LocalName, "SolAltaPredioId") )
             {
                // Non-numeric text is turned into a number by NumberUtil.Val using "." as the
                // decimal separator, then cast to int.
                gxTv_SdtWWSolAltaPredioVelmeliaSDT_WWSolAltaPredioVelmeliaSDTItem_Solaltapredioid = (int)(NumberUtil.Val( oReader.Value, "."));
-               if ( RETURN > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               RETURN = oReader.Read() ;
+               GXSoapError = oReader.Read() ;
             }
             if ( StringUtil.StrCmp2( oReader.LocalName, "SolAltaPredioCveCatastral") )
             {
                gxTv_SdtWWSolAltaPredioVelmeliaSDT_WWSolAltaPredioVelmeliaSDTItem_Solaltaprediocvecatastral = oReader.Value;
-               if ( RETURN > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               RETURN = oReader.Read() ;
+               GXSoapError = oReader.Read() ;
             }
             if ( StringUtil.StrCmp2( oReader.LocalName, "SolAltaPredioAltaFecha") )
             {
@@ -107,76 +107,76 @@ public  class SdtWWSolAltaPredioVelmeliaSDT_WWSolAltaPredioVelmeliaSDTItem : GxU
                   // 2023, 7, 15. Other layouts will produce wrong parts.
                   gxTv_SdtWWSolAltaPredioVelmeliaSDT_WWSolAltaPredioVelmeliaSDTItem_Solaltapredioaltafecha = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
                }
-               if ( RETURN > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               RETURN = oReader.Read() ;
+               GXSoapError = oReader.Read() ;
             }
             if ( StringUtil.StrCmp2( oReader.LocalName, "SolAltaPredioStatus") )
             {
                gxTv_SdtWWSolAltaPredioVelmeliaSDT_WWSolAltaPredioVelmeliaSDTItem_Solaltaprediostatus = oReader.Value;
-               if ( RETURN > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               RETURN = oReader.Read() ;
+               GXSoapError = oReader.Read() ;
             }
             if ( StringUtil.StrCmp2( oReader.LocalName, "SolAltaPredioCalle") )
             {
                gxTv_SdtWWSolAltaPredioVelmeliaSDT_WWSolAltaPredioVelmeliaSDTItem_Solaltaprediocalle = oReader.Value;
-               if ( RETURN > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               RETURN = oReader.Read() ;
+               GXSoapError = oReader.Read() ;
             }
             if ( StringUtil.StrCmp2( oReader.LocalName, "SolAltaPredioCodigoPostal") )
             {
                // The postal code is stored as an int, so leading zeros are lost. "01234" is read
                // as 1234.
                gxTv_SdtWWSolAltaPredioVelmeliaSDT_WWSolAltaPredioVelmeliaSDTItem_Solaltaprediocodigopostal = (int)(NumberUtil.Val( oReader.Value, "."));
-               if ( RETURN > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               RETURN = oReader.Read() ;
+               GXSoapError = oReader.Read() ;
             }
             if ( StringUtil.StrCmp2( oReader.LocalName, "SolAltaPredioNumExt") )
             {
                gxTv_SdtWWSolAltaPredioVelmeliaSDT_WWSolAltaPredioVelmeliaSDTItem_Solaltapredionumext = oReader.Value;
-               if ( RETURN > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               RETURN = oReader.Read() ;
+               GXSoapError = oReader.Read() ;
             }
             if ( StringUtil.StrCmp2( oReader.LocalName, "SolAltaPredioPropietario") )
             {
                gxTv_SdtWWSolAltaPredioVelmeliaSDT_WWSolAltaPredioVelmeliaSDTItem_Solaltaprediopropietario = oReader.Value;
-               if ( RETURN > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               RETURN = oReader.Read() ;
+               GXSoapError = oReader.Read() ;
             }
             if ( StringUtil.StrCmp2( oReader.LocalName, "SolAltaPredioDireccionPropietario") )
             {
                gxTv_SdtWWSolAltaPredioVelmeliaSDT_WWSolAltaPredioVelmeliaSDTItem_Solaltaprediodireccionpropietario = oReader.Value;
-               if ( RETURN > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               RETURN = oReader.Read() ;
+               GXSoapError = oReader.Read() ;
             }
             if ( StringUtil.StrCmp2( oReader.LocalName, "SolAltaPredioUsuarioEnviaSol") )
             {
                gxTv_SdtWWSolAltaPredioVelmeliaSDT_WWSolAltaPredioVelmeliaSDTItem_Solaltaprediousuarioenviasol = oReader.Value;
-               if ( RETURN > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               RETURN = oReader.Read() ;
+               GXSoapError = oReader.Read() ;
             }
             if ( StringUtil.StrCmp2( oReader.LocalName, "SolAltaPredioFechaEnviaSol") )
             {
@@ -191,48 +191,48 @@ public  class SdtWWSolAltaPredioVelmeliaSDT_WWSolAltaPredioVelmeliaSDTItem : GxU
                   // Same yyyy-mm-dd parse by fixed 1-based positions as the registration date.
                   gxTv_SdtWWSolAltaPredioVelmeliaSDT_WWSolAltaPredioVelmeliaSDTItem_Solaltaprediofechaenviasol = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
                }
-               if ( RETURN > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               RETURN = oReader.Read() ;
+               GXSoapError = oReader.Read() ;
             }
             if ( StringUtil.StrCmp2( oReader.LocalName, "SolAltaPredioHoraEnviaSol") )
             {
                // The send time is kept as text, exactly as read, with no parsing.
                gxTv_SdtWWSolAltaPredioVelmeliaSDT_WWSolAltaPredioVelmeliaSDTItem_Solaltaprediohoraenviasol = oReader.Value;
-               if ( RETURN > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               RETURN = oReader.Read() ;
+               GXSoapError = oReader.Read() ;
             }
             if ( StringUtil.StrCmp2( oReader.LocalName, "SolAltaPredioLoteImportacion") )
             {
                gxTv_SdtWWSolAltaPredioVelmeliaSDT_WWSolAltaPredioVelmeliaSDTItem_Solaltapredioloteimportacion = (int)(NumberUtil.Val( oReader.Value, "."));
-               if ( RETURN > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               RETURN = oReader.Read() ;
+               GXSoapError = oReader.Read() ;
             }
             if ( StringUtil.StrCmp2( oReader.LocalName, "SolAltaPredioOrigen") )
             {
                gxTv_SdtWWSolAltaPredioVelmeliaSDT_WWSolAltaPredioVelmeliaSDTItem_Solaltapredioorigen = oReader.Value;
-               if ( RETURN > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               RETURN = oReader.Read() ;
+               GXSoapError = oReader.Read() ;
             }
             if ( StringUtil.StrCmp2( oReader.LocalName, "SolAltaPredioUsuarioAlta") )
             {
                gxTv_SdtWWSolAltaPredioVelmeliaSDT_WWSolAltaPredioVelmeliaSDTItem_Solaltaprediousuarioalta = oReader.Value;
-               if ( RETURN > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               RETURN = oReader.Read() ;
+               GXSoapError = oReader.Read() ;
             }
             // Counts passes through the loop. The count becomes the magnitude of the negative
             // error code.
@@ -242,13 +242,13 @@ public  class SdtWWSolAltaPredioVelmeliaSDT_WWSolAltaPredioVelmeliaSDTItem : GxU
                // Appends to the shared SOAP error text rather than replacing it, so earlier
                // messages are kept.
                context.sSOAPErrMsg += "Error reading "+sTagName+StringUtil.NewLine( ) ;
-               // A negative RETURN also ends the loop, because the while condition needs RETURN >
+               // A negative GXSoapError also ends the loop, because the while condition needs GXSoapError >
                // 0.
-               RETURN = (short)(nOutParmCount*-1);
+               GXSoapError = (short)(nOutParmCount*-1);
             }
          }
       }
-      return RETURN ;
+      return GXSoapError ;
    }
 
    /// <summary>

@@ -56,15 +56,15 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
       {
-         short C53Status = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name ;
          if ( oReader.IsSimple == 0 )
          {
-            C53Status = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the matching end tag of this item, where the name equals sTagName and
             // the node is not a start element, or until the reader reports end or error.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( C53Status > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // Each pass can consume several children in a row, because every matching branch
                // advances the reader and the later tests see the new node. readOk is set when at
@@ -75,20 +75,20 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2( oReader.LocalName, "CveFteMT") )
                {
                   gxTv_SdtWWSolicitudRestablecerPredioSDT_WWSolicitudRestablecerPredioSDTItem_Cveftemt = oReader.Value;
-                  if ( C53Status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  C53Status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "SolicitudRestablecerPredioId") )
                {
                   gxTv_SdtWWSolicitudRestablecerPredioSDT_WWSolicitudRestablecerPredioSDTItem_Solicitudrestablecerpredioid = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( C53Status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  C53Status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "SolicitudRestablecerPredioFechaCreacion") )
                {
@@ -105,56 +105,56 @@ namespace GeneXus.Programs {
                      // ignored.
                      gxTv_SdtWWSolicitudRestablecerPredioSDT_WWSolicitudRestablecerPredioSDTItem_Solicitudrestablecerprediofechacreacion = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
                   }
-                  if ( C53Status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  C53Status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "SolicitudRestablecerPredioStatus") )
                {
                   gxTv_SdtWWSolicitudRestablecerPredioSDT_WWSolicitudRestablecerPredioSDTItem_Solicitudrestablecerprediostatus = oReader.Value;
-                  if ( C53Status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  C53Status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "SolicitudRestablecerPredioObservacionesRestablecer") )
                {
                   gxTv_SdtWWSolicitudRestablecerPredioSDT_WWSolicitudRestablecerPredioSDTItem_Solicitudrestablecerpredioobservacionesrestablecer = oReader.Value;
-                  if ( C53Status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  C53Status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "SubtipoRestablecerPredioId") )
                {
                   gxTv_SdtWWSolicitudRestablecerPredioSDT_WWSolicitudRestablecerPredioSDTItem_Subtiporestablecerpredioid = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( C53Status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  C53Status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "SubtipoRestablecerPredioClaveCatastral") )
                {
                   gxTv_SdtWWSolicitudRestablecerPredioSDT_WWSolicitudRestablecerPredioSDTItem_Subtiporestablecerpredioclavecatastral = oReader.Value;
-                  if ( C53Status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  C53Status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "SolicitudRestablecerPredioUsuarioAlta") )
                {
                   gxTv_SdtWWSolicitudRestablecerPredioSDT_WWSolicitudRestablecerPredioSDTItem_Solicitudrestablecerprediousuarioalta = oReader.Value;
-                  if ( C53Status > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  C53Status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // nOutParmCount counts loop passes, not fields, so the negative status below says
                // in which pass reading stopped.
@@ -165,11 +165,11 @@ namespace GeneXus.Programs {
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine( );
-                  C53Status = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return C53Status ;
+         return GXSoapError ;
       }
       /// <summary>
       /// Writes the item with its children in a fixed order. An empty name or namespace falls back

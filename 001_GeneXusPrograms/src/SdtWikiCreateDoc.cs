@@ -80,34 +80,34 @@ namespace GeneXus.Programs
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short count;
-         count = 1;
+         short GXSoapError;
+         GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            count = (short)(oReader.Read());
+            GXSoapError = (short)(oReader.Read());
             nOutParmCount = 0;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && (count>0) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && (GXSoapError>0) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "Data") )
                {
                   gxTv_SdtWikiCreateDoc_Data = oReader.Value;
-                  if ( count > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  count = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) + "Message: " + oReader.ReadRawXML();
-                  count = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return count ;
+         return GXSoapError ;
       }
 
       public override  void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

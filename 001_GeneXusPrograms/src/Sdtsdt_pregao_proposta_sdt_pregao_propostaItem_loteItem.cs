@@ -75,16 +75,16 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short result = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				result = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag that has the same name as the opening one, or until
 				// a read fails. A nested start element with that name does not end the loop,
 				// because NodeType 1 keeps it going.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( result > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// The checks are not chained with else: after a match the reader moves on, and
@@ -94,29 +94,29 @@ namespace GeneXus.Programs
 						// NumberUtil.Val parses with "." as the decimal separator, and the value
 						// is then truncated to int.
 						gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_loteItem_Licitacao_lote_id = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "licitacao_lote_numero") )
 					{
 						gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_loteItem_Licitacao_lote_numero = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "licitacao_lote_descricao") )
 					{
 						gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_loteItem_Licitacao_lote_descricao = oReader.Value;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "produto") )
 					{
@@ -128,13 +128,13 @@ namespace GeneXus.Programs
 						// empty.
 						if ( oReader.IsSimple == 0 )
 						{
-							result = gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_loteItem_Produto.readxmlcollection(oReader, "produto", "produtoItem");
+							GXSoapError = gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_loteItem_Produto.readxmlcollection(oReader, "produto", "produtoItem");
 						}
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// When a pass matches no known element, readOk stays 0 and the result becomes
 					// minus the count of passes so far. A message is appended to sSOAPErrMsg and
@@ -143,11 +143,11 @@ namespace GeneXus.Programs
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
-						result = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return result ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -87,18 +87,18 @@ namespace GeneXus.Programs
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
 			// This starts at 1, so a simple element with no children counts as read without error.
-			short formatError = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// An element with no children (IsSimple nonzero) is left unread, and the method
 			// returns 1, so every field keeps its current value.
 			if ( oReader.IsSimple == 0 )
 			{
-				formatError = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop runs until the reader reaches the closing tag of this element; an
 				// element with the same name but NodeType 1 (a start node) does not end it. It
 				// also stops as soon as a Read returns zero or less.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( formatError > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// The child checks are separate ifs, not else-ifs. After one field is read and
@@ -111,115 +111,115 @@ namespace GeneXus.Programs
 						// is cast to int. A fractional value such as "12.7" is cut to 12, and a
 						// value that does not fit in an int cannot be stored intact.
 						gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_loteItem_produtoItem_Produto_servico_id = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "seq") == 0 )
 					{
 						gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_loteItem_produtoItem_Seq = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "produto_servico_codigo") == 0 )
 					{
 						gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_loteItem_produtoItem_Produto_servico_codigo = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "produto_servico_descricao") == 0 )
 					{
 						gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_loteItem_produtoItem_Produto_servico_descricao = oReader.Value;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "Marca") == 0 )
 					{
 						gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_loteItem_produtoItem_Marca = oReader.Value;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "unidade_medida_descricao") == 0 )
 					{
 						gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_loteItem_produtoItem_Unidade_medida_descricao = oReader.Value;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "Quantidade") == 0 )
 					{
 						gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_loteItem_produtoItem_Quantidade = NumberUtil.Val( oReader.Value, ".");
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "Valor") == 0 )
 					{
 						gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_loteItem_produtoItem_Valor = NumberUtil.Val( oReader.Value, ".");
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "Total") == 0 )
 					{
 						gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_loteItem_produtoItem_Total = NumberUtil.Val( oReader.Value, ".");
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "produto_servico_detalhe") == 0 )
 					{
 						gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_loteItem_produtoItem_Produto_servico_detalhe = oReader.Value;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "solicitacao_item_id") == 0 )
 					{
 						gxTv_Sdtsdt_pregao_proposta_sdt_pregao_propostaItem_loteItem_produtoItem_Solicitacao_item_id = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// nOutParmCount counts loop passes, not matched fields. When a pass matches no
-					// known child name, readOk stays 0 and formatError becomes minus that count,
+					// known child name, readOk stays 0 and GXSoapError becomes minus that count,
 					// for example -3 on the third pass. The negative value then ends the loop and
 					// is returned, so the caller can tell which child failed.
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine( );
-						formatError = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return formatError ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -95,26 +95,26 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short formattedCount;
-			formattedCount = 1;
+			short GXSoapError;
+			GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				formattedCount = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element that started this read; a start
 				// element with the same name (NodeType 1) does not end it.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && (formattedCount > 0))
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "status"))
 					{
 						gxTv_SdtSDT_SkyHub_Pedidos_Faturamento_Status = oReader.Value;
-						if (formattedCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						formattedCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 
 					// This is a separate if, not an else: after "status" the reader has moved on,
@@ -129,14 +129,14 @@ namespace GeneXus.Programs {
 						// leaves the invoice that was created just above.
 						if (oReader.IsSimple == 0 || oReader.AttributeCount > 0)
 						{
-							formattedCount = gxTv_SdtSDT_SkyHub_Pedidos_Faturamento_Invoice.readxml(oReader, "invoice");
+							GXSoapError = gxTv_SdtSDT_SkyHub_Pedidos_Faturamento_Invoice.readxml(oReader, "invoice");
 						}
 
-						if (formattedCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						formattedCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 
 					nOutParmCount = (short)(nOutParmCount + 1);
@@ -146,14 +146,14 @@ namespace GeneXus.Programs {
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
 						// A negative result tells the caller how many child nodes were handled
 						// before the failure, for example -2 when the second node is unknown.
-						formattedCount = (short)-(nOutParmCount);
+						GXSoapError = (short)-(nOutParmCount);
 						if (true) break;
 					}
 
 				}
 			}
 
-			return formattedCount;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -85,26 +85,26 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short formattedCount;
-			formattedCount = 1;
+			short GXSoapError;
+			GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				formattedCount = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 				nOutParmCount = 0;
 				// Stops at the closing tag of the start element; a repeated start tag with the
 				// same name keeps the loop going.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && (formattedCount > 0))
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "key"))
 					{
 						gxTv_SdtSDT_SkyHub_Pedidos_Faturamento_invoice_Key = oReader.Value;
-						if (formattedCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						formattedCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 
 					// Not an else: once "key" is read the reader has moved on, so "volume_qty" may
@@ -114,11 +114,11 @@ namespace GeneXus.Programs {
 						// Parsed with "." as the decimal point, then cast to long, so a value such
 						// as "3.7" becomes 3.
 						gxTv_SdtSDT_SkyHub_Pedidos_Faturamento_invoice_Volume_qty = (long)(NumberUtil.Val(oReader.Value, "."));
-						if (formattedCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						formattedCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 
 					nOutParmCount = (short)(nOutParmCount + 1);
@@ -128,14 +128,14 @@ namespace GeneXus.Programs {
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
 						// Negative count of the child nodes handled so far, so the caller can tell
 						// a failed read from a good one.
-						formattedCount = (short)-(nOutParmCount);
+						GXSoapError = (short)-(nOutParmCount);
 						if (true) break;
 					}
 
 				}
 			}
 
-			return formattedCount;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

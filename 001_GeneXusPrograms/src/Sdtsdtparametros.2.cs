@@ -129,18 +129,18 @@ namespace GeneXus.Programs
       public override short readxml( GXXMLReader oReader ,
                                     string sName )
       {
-         short RETURN_FLAG = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          // Only a non-empty element is walked child by child; for an empty element nothing is read
          // and the flag stays 1, so every field keeps its current value.
          if ( oReader.IsSimple == 0 )
          {
-            RETURN_FLAG = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = (short)(0);
             // The loop ends when the reader is back on the closing tag of the element that was
             // entered (same name, not a start node) or when Read reports end of input (flag 0 or
             // less).
-            while ( (( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 )) && ( RETURN_FLAG > 0 ) )
+            while ( (( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 )) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                // Each matching branch reads one element and then calls Read, so the next if sees
@@ -149,159 +149,159 @@ namespace GeneXus.Programs
                if ( StringUtil.StrCmp2(oReader.LocalName, "ParRUTDGI") )
                {
                   gxTv_SdtSDTParametros_Parrutdgi = oReader.Value;
-                  if ( RETURN_FLAG > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_FLAG = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ParDirArquivos") )
                {
                   gxTv_SdtSDTParametros_Pardirarquivos = oReader.Value;
-                  if ( RETURN_FLAG > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_FLAG = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ParMetodoAuthLDAP") )
                {
                   gxTv_SdtSDTParametros_Parmetodoauthldap = oReader.Value;
-                  if ( RETURN_FLAG > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_FLAG = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ParServidorLDAP") )
                {
                   gxTv_SdtSDTParametros_Parservidorldap = oReader.Value;
-                  if ( RETURN_FLAG > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_FLAG = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ParSegurancaLDAP") )
                {
                   // NumberUtil.Val parses with "." as the decimal point. The cast to short then
                   // drops any fraction, so a value of "1.7" is stored as 1.
                   gxTv_SdtSDTParametros_Parsegurancaldap = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( RETURN_FLAG > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_FLAG = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ParPortaLDAP") )
                {
                   gxTv_SdtSDTParametros_Parportaldap = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( RETURN_FLAG > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_FLAG = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ParVerDados") )
                {
                   // This value is cast to long here, and writexml pads it to 18 digits, so values
                   // of up to 18 digits survive a round trip through XML.
                   gxTv_SdtSDTParametros_Parverdados = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( RETURN_FLAG > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_FLAG = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ParWsvInvFirma") )
                {
                   gxTv_SdtSDTParametros_Parwsvinvfirma = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( RETURN_FLAG > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_FLAG = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "InvFirServidor") )
                {
                   gxTv_SdtSDTParametros_Invfirservidor = oReader.Value;
-                  if ( RETURN_FLAG > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_FLAG = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "InvFirPorta") )
                {
                   gxTv_SdtSDTParametros_Invfirporta = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( RETURN_FLAG > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_FLAG = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "InvFirProtocolo") )
                {
                   gxTv_SdtSDTParametros_Invfirprotocolo = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( RETURN_FLAG > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_FLAG = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "InvFirUrlBase") )
                {
                   gxTv_SdtSDTParametros_Invfirurlbase = oReader.Value;
-                  if ( RETURN_FLAG > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_FLAG = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ParWsvDorraVia") )
                {
                   gxTv_SdtSDTParametros_Parwsvdorravia = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( RETURN_FLAG > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_FLAG = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "InvServidor") )
                {
                   gxTv_SdtSDTParametros_Invservidor = oReader.Value;
-                  if ( RETURN_FLAG > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_FLAG = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "InvPorta") )
                {
                   gxTv_SdtSDTParametros_Invporta = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( RETURN_FLAG > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_FLAG = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "InvProtocolo") )
                {
                   gxTv_SdtSDTParametros_Invprotocolo = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( RETURN_FLAG > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_FLAG = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "InvUrlBase") )
                {
                   gxTv_SdtSDTParametros_Invurlbase = oReader.Value;
-                  if ( RETURN_FLAG > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_FLAG = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // The count is raised once per pass, not once per field, so it counts the passes
                // made through the loop.
@@ -315,11 +315,11 @@ namespace GeneXus.Programs
                   // The raw XML of the element that could not be matched is added to the error
                   // message.
                   context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-                  RETURN_FLAG = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return RETURN_FLAG ;
+         return GXSoapError ;
       }
 
 

@@ -101,16 +101,16 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short rc = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name ;
-         // A simple (empty) element has no children to read, so rc stays 1 and all fields keep
+         // A simple (empty) element has no children to read, so GXSoapError stays 1 and all fields keep
          // their values.
          if ( oReader.IsSimple == 0 )
          {
-            rc = oReader.Read() ;
+            GXSoapError = oReader.Read() ;
             nOutParmCount = 0 ;
             // Loops until the closing tag of the element it started on, or until a read fails.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( rc > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // The three checks are separate ifs, not else-ifs, so consecutive fields can all be
@@ -118,31 +118,31 @@ namespace GeneXus.Programs
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "EmpRuc") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "")==0 ) )
                {
                   gxTv_SdtSDTSincronizacionPDE_Datos_Empresa_Empruc = oReader.Value;
-                  if ( rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "EmpVerDados") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "")==0 ) )
                {
                   // NumberUtil.Val parses with "." as decimal separator and the cast to long drops
                   // any fraction, so "12.9" loads as 12.
                   gxTv_SdtSDTSincronizacionPDE_Datos_Empresa_Empverdados = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CerVerDados") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "")==0 ) )
                {
                   gxTv_SdtSDTSincronizacionPDE_Datos_Empresa_Cerverdados = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -151,11 +151,11 @@ namespace GeneXus.Programs
                   // callers must check the return code.
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading " + sTagName + StringUtil.NewLine();
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: " + oReader.ReadRawXML();
-                  rc = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return rc ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

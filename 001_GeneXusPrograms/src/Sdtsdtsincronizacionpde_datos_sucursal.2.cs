@@ -92,13 +92,13 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short rc = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name ;
          if ( oReader.IsSimple == 0 )
          {
-            rc = oReader.Read() ;
+            GXSoapError = oReader.Read() ;
             nOutParmCount = 0 ;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( rc > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // The two field checks run in sequence, so they match only in the order writexml
@@ -107,31 +107,31 @@ namespace GeneXus.Programs
                {
                   // Fractional text is truncated by the cast to long.
                   gxTv_SdtSDTSincronizacionPDE_Datos_Sucursal_Empcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "EmpSucVerDados") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "")==0 ) )
                {
                   gxTv_SdtSDTSincronizacionPDE_Datos_Sucursal_Empsucverdados = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading " + sTagName + StringUtil.NewLine();
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: " + oReader.ReadRawXML();
-                  rc = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return rc ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -116,16 +116,16 @@ namespace GeneXus.Programs {
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short count = 1;
+         short GXSoapError = 1;
          // The opening tag name is kept so the loop can stop at the matching end tag.
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            count = oReader.Read();
+            GXSoapError = oReader.Read();
             this.nOutParmCount = 0 ;
             // The loop goes on until the end tag of the opening element is reached, or until a
             // read or field error makes count zero or negative.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( count > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                this.readOk = 0 ;
                // Each known element may be consumed in turn within one pass, so children in the
@@ -134,51 +134,51 @@ namespace GeneXus.Programs {
                if ( ( StringUtil.StrCmp2( oReader.LocalName, "fechaVentas") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDT_Dalrolin_API_cierreDiario_Fechaventas = oReader.Value;
-                  if ( count > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      this.readOk = 1 ;
                   }
-                  count = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName, "montoVentaLiquida") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   // Parsed with "." as the decimal separator, so the XML must not use a comma. For
                   // example "1234.50" gives 1234.50.
                   gxTv_SdtSDT_Dalrolin_API_cierreDiario_Montoventaliquida = NumberUtil.Val( oReader.Value, ".");
-                  if ( count > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      this.readOk = 1 ;
                   }
-                  count = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName, "montoCancelaciones") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDT_Dalrolin_API_cierreDiario_Montocancelaciones = NumberUtil.Val( oReader.Value, ".");
-                  if ( count > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      this.readOk = 1 ;
                   }
-                  count = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName, "cantidadMovimientos") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   // The value is parsed as decimal and cast to long, which drops any fraction:
                   // "12.9" becomes 12.
                   gxTv_SdtSDT_Dalrolin_API_cierreDiario_Cantidadmovimientos = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( count > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      this.readOk = 1 ;
                   }
-                  count = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName, "cantidadCancelaciones") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDT_Dalrolin_API_cierreDiario_Cantidadcancelaciones = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( count > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      this.readOk = 1 ;
                   }
-                  count = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                this.nOutParmCount = (short)(this.nOutParmCount+1);
                if ( this.readOk == 0 )
@@ -187,11 +187,11 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML( ) ;
                   // A negative count tells the caller how many child passes were made before the
                   // failure. For example, failing on the third pass returns -3.
-                  count = (short)(this.nOutParmCount*-1);
+                  GXSoapError = (short)(this.nOutParmCount*-1);
                }
             }
          }
-         return count ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -105,32 +105,32 @@ namespace GeneXus.Programs {
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short count = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            count = oReader.Read();
+            GXSoapError = oReader.Read();
             this.nOutParmCount = 0 ;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( count > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                this.readOk = 0 ;
                if ( ( StringUtil.StrCmp2( oReader.LocalName, "type") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDT_Dalrolin_API_customer_Type = oReader.Value;
-                  if ( count > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      this.readOk = 1 ;
                   }
-                  count = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName, "name") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDT_Dalrolin_API_customer_Name = oReader.Value;
-                  if ( count > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      this.readOk = 1 ;
                   }
-                  count = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName, "contacts") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -146,24 +146,24 @@ namespace GeneXus.Programs {
                   {
                      // If the child returns zero or less, readOk stays 0 and the parent reports
                      // the error with its own tag name.
-                     count = gxTv_SdtSDT_Dalrolin_API_customer_Contacts.readxml(oReader, "contacts") ;
+                     GXSoapError = gxTv_SdtSDT_Dalrolin_API_customer_Contacts.readxml(oReader, "contacts") ;
                   }
-                  if ( count > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      this.readOk = 1 ;
                   }
-                  count = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                this.nOutParmCount = (short)(this.nOutParmCount+1);
                if ( this.readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML( ) ;
-                  count = (short)(this.nOutParmCount*-1);
+                  GXSoapError = (short)(this.nOutParmCount*-1);
                }
             }
          }
-         return count ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

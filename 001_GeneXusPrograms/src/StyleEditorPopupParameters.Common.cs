@@ -93,15 +93,15 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short errcode = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            errcode = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Reads child elements until it reaches the closing tag that matches the opening name,
             // or until a read returns zero or less.
-            while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( errcode > 0 ) )
+            while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2( oReader.LocalName , "Style") )
@@ -111,39 +111,39 @@ namespace GeneXus.Programs {
                   // pass. Any of the three elements can be missing, and they may come in any
                   // order.
                   gxTv_SdtStyleEditorPopupParameters_Style = oReader.Value;
-                  if ( errcode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errcode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName , "Caller") )
                {
                   gxTv_SdtStyleEditorPopupParameters_Caller = oReader.Value;
-                  if ( errcode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errcode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName , "RuleId") )
                {
                   gxTv_SdtStyleEditorPopupParameters_Ruleid = oReader.Value;
-                  if ( errcode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errcode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount + 1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  errcode = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return errcode ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -94,15 +94,15 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short errcode = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            errcode = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop stops at the end tag that has the same name as the opening tag, or at the
             // first read that fails.
-            while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( errcode > 0 ) )
+            while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2( oReader.LocalName , "Property") )
@@ -111,49 +111,49 @@ namespace GeneXus.Programs {
                   // elements can be consumed in one pass; elements may be missing or come in any
                   // order.
                   gxTv_SdtStylesGridEditorPopupParameters_Property = oReader.Value;
-                  if ( errcode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errcode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName , "StylesJSON") )
                {
                   // StylesJSON is stored as text and is not parsed here.
                   gxTv_SdtStylesGridEditorPopupParameters_Stylesjson = oReader.Value;
-                  if ( errcode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errcode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName , "Caller") )
                {
                   gxTv_SdtStylesGridEditorPopupParameters_Caller = oReader.Value;
-                  if ( errcode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errcode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName , "RuleId") )
                {
                   gxTv_SdtStylesGridEditorPopupParameters_Ruleid = oReader.Value;
-                  if ( errcode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errcode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount + 1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  errcode = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return errcode ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

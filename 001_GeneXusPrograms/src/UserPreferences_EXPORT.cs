@@ -84,25 +84,25 @@ namespace GeneXus.Programs
          // Returns a positive count while reading succeeds. If an element matches neither known
          // name, it returns minus the number of elements visited so far. For example, an unknown
          // third child gives -3.
-         short readElemCount = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            readElemCount = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the reader reaches the end tag with the same name as the start tag. A
             // start element (NodeType 1) with that same name does not end the loop.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readElemCount > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "UserGUID") )
                {
                   gxTv_SdtUserPreferences_EXPORT_Userguid = oReader.Value;
-                  if ( readElemCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readElemCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // These checks are not an else chain. After UserGUID is read the reader has moved
                // on, so one pass can also consume the Preferences element that follows.
@@ -118,13 +118,13 @@ namespace GeneXus.Programs
                   // items.
                   if ( oReader.IsSimple == 0 )
                   {
-                     readElemCount = gxTv_SdtUserPreferences_EXPORT_Preferences.readxmlcollection(oReader, "Preferences", "Preference");
+                     GXSoapError = gxTv_SdtUserPreferences_EXPORT_Preferences.readxmlcollection(oReader, "Preferences", "Preference");
                   }
-                  if ( readElemCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readElemCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount + 1);
                if ( readOk == 0 )
@@ -132,11 +132,11 @@ namespace GeneXus.Programs
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( );
                   // A negative value also ends the while loop, so reading stops at the first
                   // unrecognised element.
-                  readElemCount = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return readElemCount ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace )

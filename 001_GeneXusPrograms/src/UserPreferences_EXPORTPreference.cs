@@ -74,45 +74,45 @@ namespace GeneXus.Programs
       {
          // Returns a positive value on success. On the first unknown child it returns minus the
          // number of children visited, for example -2 if the second child is unknown.
-         short readElemCount = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            readElemCount = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Stops at the end tag that carries the same name as the start tag.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readElemCount > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "Id") )
                {
                   gxTv_SdtUserPreferences_EXPORT_Preference_Id = oReader.Value;
-                  if ( readElemCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readElemCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Not an else branch: after Id is read the reader has advanced, so Value can be
                // consumed in the same pass.
                if ( StringUtil.StrCmp2(oReader.LocalName, "Value") )
                {
                   gxTv_SdtUserPreferences_EXPORT_Preference_Value = oReader.Value;
-                  if ( readElemCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readElemCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount + 1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( );
-                  readElemCount = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return readElemCount ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace )

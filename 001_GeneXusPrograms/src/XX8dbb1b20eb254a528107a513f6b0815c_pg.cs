@@ -79,13 +79,13 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short errorReadout = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				errorReadout = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (errorReadout > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "product"))
@@ -99,15 +99,15 @@ namespace GeneXus.Programs
 						}
 						if (oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							errorReadout = gxTv_SdtSDT_SkyHub_AtualizaProduto_Product.readxml(oReader, "product");
+							GXSoapError = gxTv_SdtSDT_SkyHub_AtualizaProduto_Product.readxml(oReader, "product");
 						}
-						if (errorReadout > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 						// Moves past the product's closing tag before the loop tests for the outer
 						// end tag.
-						errorReadout = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// Any child other than "product" stops the read with a negated count and
@@ -116,11 +116,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						errorReadout = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return errorReadout;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -90,15 +90,15 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short errorReadout = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				errorReadout = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the starting element is reached or a read fails;
 				// an element named like the outer tag still counts if it is a start node.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (errorReadout > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					// The two checks are not exclusive branches: after reading one field the
@@ -107,20 +107,20 @@ namespace GeneXus.Programs
 					if (StringUtil.StrCmp2(oReader.LocalName, "occurrence_date"))
 					{
 						gxTv_SdtSDT_SkyHub_AtualizaExEntrega_shipment_exception_Occurrence_date = (string)(oReader.Value);
-						if (errorReadout > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						errorReadout = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "observation"))
 					{
 						gxTv_SdtSDT_SkyHub_AtualizaExEntrega_shipment_exception_Observation = (string)(oReader.Value);
-						if (errorReadout > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						errorReadout = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// A child matching neither name is an error: its raw XML is appended to the
@@ -130,11 +130,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						errorReadout = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return errorReadout;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

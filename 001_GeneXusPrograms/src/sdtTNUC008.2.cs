@@ -334,18 +334,18 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short nOutParmCount = 1;
+			short GXSoapError = 1;
 			// The opening tag name is remembered so the loop stops at its matching end tag.
 			sTagName = oReader.Name;
 			// A simple (empty) element has no children, so 1 is returned and no fields change.
 			if ( oReader.IsSimple == 0 )
 			{
-				nOutParmCount = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 				this.nOutParmCount = 0;
 				// The loop continues while the reader is not at this element's end tag, or sits on
 				// a start element (node type 1). It also stops when Read() reports the end of
 				// input (0 or less).
-				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1) ) && ( nOutParmCount > 0 ) )
+				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1) ) && ( GXSoapError > 0 ) )
 				{
 					// readOk stays 0 only if none of the names below matched this node.
 					readOk = (short)(0);
@@ -354,7 +354,7 @@ namespace GeneXus.Programs
 						// Numbers are parsed with "." as the decimal separator, whatever the
 						// current culture. The cast to long drops any fraction.
 						gxTv_SdtTNUC008_Esqcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
@@ -362,632 +362,632 @@ namespace GeneXus.Programs
 						// else-ifs, so the next element can be picked up by a later test in the
 						// same pass. Elements in schema order may all be consumed in one
 						// iteration.
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqAtivoInativo") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqativoinativo = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqDescricao") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqdescricao = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqAmbiente") == 0 )
 					{
 						// The cast to short truncates, and it wraps values outside the short
 						// range.
 						gxTv_SdtTNUC008_Esqambiente = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqVerSobre") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqversobre = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqVerCFE") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqvercfe = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqVerConsulta") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqverconsulta = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqVerReporte") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqverreporte = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqVerAnulacao") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqveranulacao = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqArquivoSobre") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqarquivosobre = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqArquivoReporte") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqarquivoreporte = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqArquivoCFE") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqarquivocfe = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqArquivoCAE") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqarquivocae = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqArquivoAnulacao") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqarquivoanulacao = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqArquivoAceitacao") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqarquivoaceitacao = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqWsvCodigo") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqwsvcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqWsvDescricao") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqwsvdescricao = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqWsvDireccion") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqwsvdireccion = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqDgiCnsWsvCodigo") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqdgicnswsvcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqDgiCnsWsvDescricao") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqdgicnswsvdescricao = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqDgiCnsWsvDireccion") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqdgicnswsvdireccion = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "WsvAssAdmin") == 0 )
 					{
 						gxTv_SdtTNUC008_Wsvassadmin = (long)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "WsvAssAdminDescricao") == 0 )
 					{
 						gxTv_SdtTNUC008_Wsvassadmindescricao = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "WsvAssGestao") == 0 )
 					{
 						gxTv_SdtTNUC008_Wsvassgestao = (long)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "WsvAssGestaoDescricao") == 0 )
 					{
 						gxTv_SdtTNUC008_Wsvassgestaodescricao = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "WsvAssFirma") == 0 )
 					{
 						gxTv_SdtTNUC008_Wsvassfirma = (long)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "WsvAssFirmaDescricao") == 0 )
 					{
 						gxTv_SdtTNUC008_Wsvassfirmadescricao = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqDgiCnRWsvCodigo") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqdgicnrwsvcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					// Mode and Initialized are read even though writexml can omit them. When they
 					// are missing, the current values stay.
 					if ( StringUtil.StrCmp(oReader.LocalName, "Mode") == 0 )
 					{
 						gxTv_SdtTNUC008_Mode = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "Initialized") == 0 )
 					{
 						gxTv_SdtTNUC008_Initialized = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqCodigo_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqcodigo_Z = (long)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqAtivoInativo_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqativoinativo_Z = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqDescricao_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqdescricao_Z = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqAmbiente_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqambiente_Z = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqVerSobre_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqversobre_Z = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqVerCFE_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqvercfe_Z = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqVerConsulta_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqverconsulta_Z = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqVerReporte_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqverreporte_Z = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqVerAnulacao_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqveranulacao_Z = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqArquivoSobre_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqarquivosobre_Z = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqArquivoReporte_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqarquivoreporte_Z = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqArquivoCFE_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqarquivocfe_Z = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqArquivoCAE_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqarquivocae_Z = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqArquivoAnulacao_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqarquivoanulacao_Z = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqArquivoAceitacao_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqarquivoaceitacao_Z = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqWsvCodigo_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqwsvcodigo_Z = (long)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqWsvDescricao_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqwsvdescricao_Z = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqWsvDireccion_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqwsvdireccion_Z = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqDgiCnsWsvCodigo_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqdgicnswsvcodigo_Z = (long)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqDgiCnsWsvDescricao_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqdgicnswsvdescricao_Z = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqDgiCnsWsvDireccion_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqdgicnswsvdireccion_Z = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "WsvAssAdmin_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Wsvassadmin_Z = (long)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "WsvAssAdminDescricao_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Wsvassadmindescricao_Z = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "WsvAssGestao_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Wsvassgestao_Z = (long)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "WsvAssGestaoDescricao_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Wsvassgestaodescricao_Z = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "WsvAssFirma_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Wsvassfirma_Z = (long)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "WsvAssFirmaDescricao_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Wsvassfirmadescricao_Z = oReader.Value;
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqDgiCnRWsvCodigo_Z") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqdgicnrwsvcodigo_Z = (long)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqWsvDescricao_N") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqwsvdescricao_N = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqWsvDireccion_N") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqwsvdireccion_N = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqDgiCnsWsvCodigo_N") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqdgicnswsvcodigo_N = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqDgiCnsWsvDescricao_N") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqdgicnswsvdescricao_N = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqDgiCnsWsvDireccion_N") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqdgicnswsvdireccion_N = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "WsvAssAdmin_N") == 0 )
 					{
 						gxTv_SdtTNUC008_Wsvassadmin_N = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "WsvAssAdminDescricao_N") == 0 )
 					{
 						gxTv_SdtTNUC008_Wsvassadmindescricao_N = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "WsvAssGestao_N") == 0 )
 					{
 						gxTv_SdtTNUC008_Wsvassgestao_N = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "WsvAssGestaoDescricao_N") == 0 )
 					{
 						gxTv_SdtTNUC008_Wsvassgestaodescricao_N = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "WsvAssFirma_N") == 0 )
 					{
 						gxTv_SdtTNUC008_Wsvassfirma_N = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "WsvAssFirmaDescricao_N") == 0 )
 					{
 						gxTv_SdtTNUC008_Wsvassfirmadescricao_N = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EsqDgiCnRWsvCodigo_N") == 0 )
 					{
 						gxTv_SdtTNUC008_Esqdgicnrwsvcodigo_N = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (nOutParmCount > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						nOutParmCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					// Counts loop passes so the error path can report how far reading got.
 					this.nOutParmCount = (short)(this.nOutParmCount + 1);
@@ -997,11 +997,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
 						// The negative count tells the caller reading failed. For example, a
 						// failure on the 3rd pass returns -3.
-						nOutParmCount = (short)(this.nOutParmCount * ((short)(-1)));
+						GXSoapError = (short)(this.nOutParmCount * ((short)(-1)));
 					}
 				}
 			}
-			return nOutParmCount ;
+			return GXSoapError ;
 		}
 
 		/// <summary>

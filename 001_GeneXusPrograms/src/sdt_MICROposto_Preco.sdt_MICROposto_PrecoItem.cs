@@ -113,15 +113,15 @@ namespace GeneXus.Programs {
 		}
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short nRet = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A simple element has no children to read, so 1 is returned at once.
 			if ( oReader.IsSimple == 0 )
 			{
-				nRet = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the starting element, or until a read fails.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( nRet > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2( oReader.LocalName, "destcod") )
@@ -129,74 +129,74 @@ namespace GeneXus.Programs {
 						// The value is parsed as a decimal and cast to short, so any fractional
 						// part is dropped.
 						gxTv_Sdtsdt_MICROposto_Preco_sdt_MICROposto_PrecoItem_Destcod = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "gpBico") )
 					{
 						gxTv_Sdtsdt_MICROposto_Preco_sdt_MICROposto_PrecoItem_Gpbico = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "gpBdesc") )
 					{
 						gxTv_Sdtsdt_MICROposto_Preco_sdt_MICROposto_PrecoItem_Gpbdesc = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "gpBmprocod") )
 					{
 						gxTv_Sdtsdt_MICROposto_Preco_sdt_MICROposto_PrecoItem_Gpbmprocod = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "gpBprven") )
 					{
 						gxTv_Sdtsdt_MICROposto_Preco_sdt_MICROposto_PrecoItem_Gpbprven = NumberUtil.Val( oReader.Value, ".");
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "prVendaBomba") )
 					{
 						gxTv_Sdtsdt_MICROposto_Preco_sdt_MICROposto_PrecoItem_Prvendabomba = NumberUtil.Val( oReader.Value, ".");
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "gpBvppL") )
 					{
 						gxTv_Sdtsdt_MICROposto_Preco_sdt_MICROposto_PrecoItem_Gpbvppl = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "gpBcanal") )
 					{
 						gxTv_Sdtsdt_MICROposto_Preco_sdt_MICROposto_PrecoItem_Gpbcanal = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts elements visited, so a failure can report its position.
 					nOutParmCount = (short)(nOutParmCount + 1);
@@ -207,11 +207,11 @@ namespace GeneXus.Programs {
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						nRet = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return nRet ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

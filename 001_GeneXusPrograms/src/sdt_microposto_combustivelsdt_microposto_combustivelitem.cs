@@ -88,65 +88,65 @@ namespace GeneXus.Programs {
 		protected short nOutParmCount;
 		public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName )
 		{
-			short StateStackCount = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				StateStackCount = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 				nOutParmCount = 0;
 				// The loop runs until the closing tag of this item is reached or the reader stops
 				// returning a positive state; a start element with the same name as the item does
 				// not end it.
-				while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && ( StateStackCount > 0 ) )
+				while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "mprocod") )
 					{
 						gxTv_Sdtsdt_MICROposto_Combustivel_sdt_MICROposto_CombustivelItem_Mprocod = oReader.Value;
-						if ( StateStackCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 						// Each matched field advances the reader itself, so the next if sees the
 						// following element; fields in schema order can all be consumed in one
 						// pass.
-						StateStackCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "mpronome") )
 					{
 						gxTv_Sdtsdt_MICROposto_Combustivel_sdt_MICROposto_CombustivelItem_Mpronome = oReader.Value;
-						if ( StateStackCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						StateStackCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "acumuladoMes") )
 					{
 						gxTv_Sdtsdt_MICROposto_Combustivel_sdt_MICROposto_CombustivelItem_Acumuladomes = NumberUtil.Val( oReader.Value, ".");
-						if ( StateStackCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						StateStackCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "litrosVendDia") )
 					{
 						gxTv_Sdtsdt_MICROposto_Combustivel_sdt_MICROposto_CombustivelItem_Litrosvenddia = NumberUtil.Val( oReader.Value, ".");
-						if ( StateStackCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						StateStackCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "estoqueAtual") )
 					{
 						gxTv_Sdtsdt_MICROposto_Combustivel_sdt_MICROposto_CombustivelItem_Estoqueatual = NumberUtil.Val( oReader.Value, ".");
-						if ( StateStackCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						StateStackCount = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					// Counted before the error check, so the first unreadable element yields -1,
 					// the second -2, and so on.
@@ -160,11 +160,11 @@ namespace GeneXus.Programs {
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
 						// A negative return reports failure; its size is how many child elements
 						// had been visited, so a caller can tell where reading stopped.
-						StateStackCount = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return StateStackCount ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -113,18 +113,18 @@ namespace GeneXus.Programs {
       public override   short readxml( GeneXus.XML.GXXMLReader oReader ,
                                 string sName )
       {
-         short _rc = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          // A simple or empty element has no children, so nothing is read and 1 is returned. The
          // fields keep their current values.
          if ( oReader.IsSimple == 0 )
          {
-            _rc = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = (short)(0);
             // Loop until the reader is back on this item's own closing tag, or stops returning
             // content. A start element with the same name as the item still counts as content, so
             // nested tags of that name keep the loop going.
-            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( _rc > 0 ) )
+            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // readOk records whether any known child was taken in this pass. Several children
                // may be consumed in one pass because each branch advances the reader before the
@@ -137,124 +137,124 @@ namespace GeneXus.Programs {
                   gxTv_Sdtsdt_produto_sdt_produtoItem_Produto_servico_id = (int)(NumberUtil.Val( oReader.Value, "."));
                   // Marked as read only if the reader was still live before this element. The
                   // value is assigned either way.
-                  if ( _rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  _rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "seq") )
                {
                   gxTv_Sdtsdt_produto_sdt_produtoItem_Seq = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( _rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  _rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "produto_servico_codigo") )
                {
                   gxTv_Sdtsdt_produto_sdt_produtoItem_Produto_servico_codigo = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( _rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  _rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "produto_servico_descricao") )
                {
                   gxTv_Sdtsdt_produto_sdt_produtoItem_Produto_servico_descricao = oReader.Value;
-                  if ( _rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  _rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Marca") )
                {
                   gxTv_Sdtsdt_produto_sdt_produtoItem_Marca = oReader.Value;
-                  if ( _rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  _rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "unidade_medida_descricao") )
                {
                   gxTv_Sdtsdt_produto_sdt_produtoItem_Unidade_medida_descricao = oReader.Value;
-                  if ( _rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  _rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Quantidade") )
                {
                   gxTv_Sdtsdt_produto_sdt_produtoItem_Quantidade = NumberUtil.Val( oReader.Value, ".");
-                  if ( _rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  _rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Valor") )
                {
                   gxTv_Sdtsdt_produto_sdt_produtoItem_Valor = NumberUtil.Val( oReader.Value, ".");
-                  if ( _rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  _rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Total") )
                {
                   gxTv_Sdtsdt_produto_sdt_produtoItem_Total = NumberUtil.Val( oReader.Value, ".");
-                  if ( _rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  _rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "licitacao_lote_id") )
                {
                   gxTv_Sdtsdt_produto_sdt_produtoItem_Licitacao_lote_id = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( _rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  _rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "produto_servico_detalhe") )
                {
                   gxTv_Sdtsdt_produto_sdt_produtoItem_Produto_servico_detalhe = oReader.Value;
-                  if ( _rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  _rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "solicitacao_item_id") )
                {
                   gxTv_Sdtsdt_produto_sdt_produtoItem_Solicitacao_item_id = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( _rc > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  _rc = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // nOutParmCount counts loop passes. When a pass matches no known child, it becomes
                // the negative return code, for example -3 on the third pass.
                nOutParmCount = (short)(nOutParmCount+1);
                // An unknown element stops the read. The message is appended to the SOAP error text
-               // rather than replacing it, and the negative _rc ends the loop.
+               // rather than replacing it, and the negative GXSoapError ends the loop.
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( );
-                  _rc = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return _rc ;
+         return GXSoapError ;
       }
 
       public override   void writexml( GeneXus.XML.GXXMLWriter oWriter ,

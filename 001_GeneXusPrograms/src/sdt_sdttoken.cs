@@ -101,17 +101,17 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short RcdFound = 1;
+			short GXSoapError = 1;
 			this.sTagName = oReader.Name;
 			// A self-closing element has no children, so all fields keep their current values and
 			// 1 is returned.
 			if (oReader.IsSimple == 0)
 			{
-				RcdFound = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element that started the read, or until the
 				// reader runs out of input.
-				while (((StringUtil.StrCmp(oReader.Name, this.sTagName) != 0) || (oReader.NodeType == 1)) && (RcdFound > 0))
+				while (((StringUtil.StrCmp(oReader.Name, this.sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					// Reset for each element; stays 0 only when none of the known names matched.
 					readOk = 0;
@@ -120,29 +120,29 @@ namespace GeneXus.Programs
 					if (StringUtil.StrCmp2(oReader.LocalName, "ClientId") )
 					{
 						gxTv_SdtSDTToken_Clientid = oReader.Value;
-						if (RcdFound > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						RcdFound = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Username") )
 					{
 						gxTv_SdtSDTToken_Username = oReader.Value;
-						if (RcdFound > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						RcdFound = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Password") )
 					{
 						gxTv_SdtSDTToken_Password = oReader.Value;
-						if (RcdFound > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						RcdFound = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if (readOk == 0)
@@ -151,11 +151,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
 						// For example, failing on the third element gives -3, which callers can
 						// tell apart from a normal positive result.
-						RcdFound = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RcdFound ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -100,25 +100,25 @@ namespace GeneXus.Programs
 		}
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short GxRetVal = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				GxRetVal = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the starting element; a nested element with the
 				// same name is an opening node (type 1) and does not stop it.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 )) && ( GxRetVal > 0 ) )
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 )) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "ECFNrSerie") )
 					{
 						gxTv_SdtSDT_ECF_SDT_ECFItem_Ecfnrserie = oReader.Value;
-						if ( GxRetVal > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GxRetVal = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// The count of elements read so far becomes the negative return value, telling
 					// the caller which element failed.
@@ -129,11 +129,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine() ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						GxRetVal = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return GxRetVal ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)

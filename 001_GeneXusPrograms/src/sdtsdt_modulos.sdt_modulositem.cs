@@ -103,15 +103,15 @@ namespace GeneXus.Programs
 		}
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short GxRetVal = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				GxRetVal = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Stops at the end tag matching the start element's name; an opening element of
 				// the same name keeps the loop going.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 )) && ( GxRetVal > 0 ) )
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 )) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// The three checks are separate ifs, not else-ifs: after one field is read the
@@ -120,29 +120,29 @@ namespace GeneXus.Programs
 					if (StringUtil.StrCmp2(oReader.LocalName, "xmodulo") )
 					{
 						gxTv_SdtSDT_modulos_SDT_modulosItem_Xmodulo = oReader.Value;
-						if ( GxRetVal > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GxRetVal = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "xmoduloDesc") )
 					{
 						gxTv_SdtSDT_modulos_SDT_modulosItem_Xmodulodesc = oReader.Value;
-						if ( GxRetVal > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GxRetVal = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "xserial") )
 					{
 						gxTv_SdtSDT_modulos_SDT_modulosItem_Xserial = oReader.Value;
-						if ( GxRetVal > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GxRetVal = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Each pass counts once even if several fields were consumed in it, so the
 					// negative error value counts loop passes, not elements.
@@ -153,11 +153,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine() ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						GxRetVal = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return GxRetVal ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -99,13 +99,13 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short dynLevel0 = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				dynLevel0 = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( (StringUtil.StrCmp(oReader.Name, sTagName)!= 0 || ( oReader.NodeType == 1 )) && (dynLevel0 > 0) )
+				while ( (StringUtil.StrCmp(oReader.Name, sTagName)!= 0 || ( oReader.NodeType == 1 )) && (GXSoapError > 0) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "business_hours") )
@@ -118,24 +118,24 @@ namespace GeneXus.Programs
 						// self-closing tag still leaves an empty instance in place.
 						if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
 						{
-							dynLevel0 = gxTv_SdtSDT_MP_CriarLoja_Business_hours.readxml(oReader, "business_hours");
+							GXSoapError = gxTv_SdtSDT_MP_CriarLoja_Business_hours.readxml(oReader, "business_hours");
 						}
-						if ( dynLevel0 > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						dynLevel0 = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "external_id") )
 					{
 						// Simple elements take the reader's current value directly. A repeated
 						// element overwrites the earlier value.
 						gxTv_SdtSDT_MP_CriarLoja_External_id = oReader.Value;
-						if ( dynLevel0 > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						dynLevel0 = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "location") )
 					{
@@ -145,22 +145,22 @@ namespace GeneXus.Programs
 						}
 						if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
 						{
-							dynLevel0 = gxTv_SdtSDT_MP_CriarLoja_Location.readxml(oReader, "location");
+							GXSoapError = gxTv_SdtSDT_MP_CriarLoja_Location.readxml(oReader, "location");
 						}
-						if ( dynLevel0 > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						dynLevel0 = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "name") )
 					{
 						gxTv_SdtSDT_MP_CriarLoja_Name = oReader.Value;
-						if ( dynLevel0 > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						dynLevel0 = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
@@ -169,11 +169,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
 						// The negated count of processed children marks the failing position, for
 						// example -2 when the second child is not recognized.
-						dynLevel0 = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return dynLevel0 ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

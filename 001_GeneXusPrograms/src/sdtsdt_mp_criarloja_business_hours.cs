@@ -101,17 +101,17 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short dynLevel0 = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A self-closing element has nothing to read and returns 1 without touching either
 			// collection.
 			if ( oReader.IsSimple == 0 )
 			{
-				dynLevel0 = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the matching end tag of the element that started the read, or until
 				// a read fails. Zero means end of input and a negative value is an error code.
-				while ( (StringUtil.StrCmp(oReader.Name, sTagName)!= 0 || ( oReader.NodeType == 1 )) && (dynLevel0 > 0) )
+				while ( (StringUtil.StrCmp(oReader.Name, sTagName)!= 0 || ( oReader.NodeType == 1 )) && (GXSoapError > 0) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "monday") )
@@ -122,15 +122,15 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							dynLevel0 = (short)(gxTv_SdtSDT_MP_CriarLoja_business_hours_Monday.readxmlcollection(oReader, "monday", "mondayItem"));
+							GXSoapError = (short)(gxTv_SdtSDT_MP_CriarLoja_business_hours_Monday.readxmlcollection(oReader, "monday", "mondayItem"));
 						}
-						if ( dynLevel0 > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 						// Steps past the "monday" element so the "tuesday" check on the next line
 						// can match a sibling within the same pass.
-						dynLevel0 = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "tuesday") )
 					{
@@ -140,13 +140,13 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							dynLevel0 = (short)(gxTv_SdtSDT_MP_CriarLoja_business_hours_Tuesday.readxmlcollection(oReader, "tuesday", "tuesdayItem"));
+							GXSoapError = (short)(gxTv_SdtSDT_MP_CriarLoja_business_hours_Tuesday.readxmlcollection(oReader, "tuesday", "tuesdayItem"));
 						}
-						if ( dynLevel0 > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						dynLevel0 = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
@@ -155,11 +155,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
 						// On an unknown element the error count is negated and returned, for
 						// example -3 when the third child fails. This also ends the loop.
-						dynLevel0 = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return dynLevel0 ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -93,15 +93,15 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short step = 1;
+			short GXSoapError = 1;
 			sTagName = (string) (oReader.Name) ;
 			if ( oReader.IsSimple == 0 )
 			{
-				step = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0);
 				// Loops until the closing tag of the starting element is reached or the reader
 				// stops returning a positive step.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( step > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					// Each known child element sets readOk and moves the reader on; the four
@@ -114,43 +114,43 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							step = gxTv_SdtSDT_Rep_Empresa_Totales_Ref_Medios_Linhas.readxmlcollection(oReader, "Linhas", "LinhasItem");
+							GXSoapError = gxTv_SdtSDT_Rep_Empresa_Totales_Ref_Medios_Linhas.readxmlcollection(oReader, "Linhas", "LinhasItem");
 						}
-						if ( step > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short) (1) ;
 						}
-						step = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IsProcessou") )
 					{
 						// Only "true" or "1" gives true; any other text, including "True", gives
 						// false.
 						gxTv_SdtSDT_Rep_Empresa_Totales_Ref_Medios_Isprocessou = (bool) (Convert.ToBoolean((int)((StringUtil.StrCmp(oReader.Value, "true")==0) || (StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0))) ;
-						if ( step > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short) (1) ;
 						}
-						step = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "QtdTotales") )
 					{
 						// Parsed with "." as the decimal separator and truncated to short.
 						gxTv_SdtSDT_Rep_Empresa_Totales_Ref_Medios_Qtdtotales = (short) (NumberUtil.Val( oReader.Value, ".")) ;
-						if ( step > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short) (1) ;
 						}
-						step = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "QtdReferencias") )
 					{
 						gxTv_SdtSDT_Rep_Empresa_Totales_Ref_Medios_Qtdreferencias = (short) (NumberUtil.Val( oReader.Value, ".")) ;
-						if ( step > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short) (1) ;
 						}
-						step = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts passes so that a failure can report which pass it happened in.
 					nOutParmCount = (short)(nOutParmCount+1);
@@ -161,11 +161,11 @@ namespace GeneXus.Programs {
 						// An unknown element ends the read with a negative step equal to the pass
 						// count, so on the third pass -3 is returned, and the error text is added
 						// to sSOAPErrMsg.
-						step = (short) (nOutParmCount*-1) ;
+						GXSoapError = (short) (nOutParmCount*-1) ;
 					}
 				}
 			}
-			return step ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -100,15 +100,15 @@ namespace GeneXus.Programs
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName )
       {
-         short result = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            result = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loop until the closing tag of this element is reached; a start tag (NodeType 1) with
             // the same name keeps the loop going.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && (result>0) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && (GXSoapError>0) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName ,"SubRecaRecargoTipo") && oReader.NodeType != 2 && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
@@ -117,21 +117,21 @@ namespace GeneXus.Programs
                   // Reading a child marks the field as set, so it is written back out even if its
                   // value is empty.
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_SubRecargoItem_Subrecarecargotipo_N = 0;
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName ,"SubRecaRecargoVal") && oReader.NodeType != 2 && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_SubRecargoItem_Subrecarecargoval = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_SubRecargoItem_Subrecarecargoval_N = 0;
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount + 1);
                // Any node matching neither known child name aborts the read; the result becomes
@@ -142,11 +142,11 @@ namespace GeneXus.Programs
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading " + sTagName + StringUtil.NewLine();
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: " + oReader.ReadRawXML();
                   // For example, an unknown element as the third node read makes the result -3.
-                  result = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return result ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace )

@@ -143,19 +143,19 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short bErr = 1;
+			short GXSoapError = 1;
 
 			sTagName = oReader.Name;
 			if (oReader.IsSimple != 0)
 			{
-				return bErr;
+				return GXSoapError;
 			}
 
-            bErr = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the closing tag with the same name is reached; NodeType 1 is a start
             // element, so a nested element with the same name does not end the loop.
-            while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && bErr > 0)
+            while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && GXSoapError > 0)
             {
                 readOk = 0;
                 // Each child check also requires an empty namespace and a node that is not an end
@@ -166,11 +166,11 @@ namespace GeneXus.Programs
                     // The value counts as present even when it is empty, so a received empty
                     // ImpAccion is written back out.
                     gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_Impaccion_N = 0;
-                    if ( bErr > 0 )
+                    if ( GXSoapError > 0 )
                     {
                         readOk = 1;
                     }
-                    bErr = oReader.Read();
+                    GXSoapError = oReader.Read();
                 }
                 if (StringUtil.StrCmp2(oReader.LocalName, "ConfGeneral") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
                 {
@@ -182,13 +182,13 @@ namespace GeneXus.Programs
                     // still created, so an empty tag gives a non-null section with default values.
                     if (oReader.IsSimple == 0 || (oReader.AttributeCount>0))
                     {
-                        bErr = gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_Confgeneral.readxml(oReader, "ConfGeneral");
+                        GXSoapError = gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_Confgeneral.readxml(oReader, "ConfGeneral");
                     }
-                    if ( bErr > 0 )
+                    if ( GXSoapError > 0 )
                     {
                         readOk = 1;
                     }
-                    bErr = oReader.Read();
+                    GXSoapError = oReader.Read();
                 }
                 if (StringUtil.StrCmp2(oReader.LocalName, "ConfHoja") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
                 {
@@ -198,13 +198,13 @@ namespace GeneXus.Programs
                     }
                     if (oReader.IsSimple == 0 || (oReader.AttributeCount>0))
                     {
-                        bErr = gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_Confhoja.readxml(oReader, "ConfHoja");
+                        GXSoapError = gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_Confhoja.readxml(oReader, "ConfHoja");
                     }
-                    if ( bErr > 0 )
+                    if ( GXSoapError > 0 )
                     {
                         readOk = 1;
                     }
-                    bErr = oReader.Read();
+                    GXSoapError = oReader.Read();
                 }
                 if (StringUtil.StrCmp2(oReader.LocalName, "ConfRollo") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
                 {
@@ -214,13 +214,13 @@ namespace GeneXus.Programs
                     }
                     if (oReader.IsSimple == 0 || (oReader.AttributeCount>0))
                     {
-                        bErr = gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_Confrollo.readxml(oReader, "ConfRollo");
+                        GXSoapError = gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_Confrollo.readxml(oReader, "ConfRollo");
                     }
-                    if ( bErr > 0 )
+                    if ( GXSoapError > 0 )
                     {
                         readOk = 1;
                     }
-                    bErr = oReader.Read();
+                    GXSoapError = oReader.Read();
                 }
                 if (StringUtil.StrCmp2(oReader.LocalName, "ConfImpresion") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)
                 {
@@ -230,13 +230,13 @@ namespace GeneXus.Programs
                     }
                     if (oReader.IsSimple == 0 || (oReader.AttributeCount>0))
                     {
-                        bErr = gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_Confimpresion.readxml(oReader, "ConfImpresion");
+                        GXSoapError = gxTv_SdtSDTEntradaRegistroEmpresa_Empresa_DatosSucursal_Impresion_Confimpresion.readxml(oReader, "ConfImpresion");
                     }
-                    if ( bErr > 0 )
+                    if ( GXSoapError > 0 )
                     {
                         readOk = 1;
                     }
-                    bErr = oReader.Read();
+                    GXSoapError = oReader.Read();
                 }
                 // Counts loop passes, so the negative error code tells how many children were
                 // handled before the failure: a failure on the third gives -3.
@@ -247,12 +247,12 @@ namespace GeneXus.Programs
                 {
                     context.sSOAPErrMsg =  context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
                     context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-                    // The negative bErr ends the loop on the next check and is returned to the
+                    // The negative GXSoapError ends the loop on the next check and is returned to the
                     // caller as a failure.
-                    bErr = (short)(nOutParmCount * -1);
+                    GXSoapError = (short)(nOutParmCount * -1);
                 }
             }
-			return bErr ;
+			return GXSoapError ;
 		}
 
 

@@ -98,15 +98,15 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short sIsSuccess = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
 				nOutParmCount = 0;
-				sIsSuccess = oReader.Read();
+				GXSoapError = oReader.Read();
 				// Loops until the closing tag of the element it started on; a start tag with the
 				// same name counts as a child.
-				while ( ( ( GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( sIsSuccess > 0 ) )
+				while ( ( ( GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpPK") && ( oReader.NodeType != 2 ) && 
@@ -116,11 +116,11 @@ namespace GeneXus.Programs
 						// A value read from XML is marked set even when empty, so writexml will
 						// emit it again.
 						gxTv_SdtSDTEntradaRegistroEmpresa_Encabezado_Emppk_N = 0;
-						if ( sIsSuccess > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sIsSuccess = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Not an else branch: after EmpPK is read the reader has advanced and may
 					// already stand on EmpCK.
@@ -129,22 +129,22 @@ namespace GeneXus.Programs
 					{
 						gxTv_SdtSDTEntradaRegistroEmpresa_Encabezado_Empck = oReader.Value;
 						gxTv_SdtSDTEntradaRegistroEmpresa_Encabezado_Empck_N = 0;
-						if ( sIsSuccess > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sIsSuccess = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML() ;
-						sIsSuccess = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return sIsSuccess ;
+			return GXSoapError ;
 		}
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )
 		{

@@ -115,15 +115,15 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short isSuccess = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				isSuccess = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of this item is reached; a start element with the
 				// same name as the item tag does not end the loop.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == 1)) && (isSuccess > 0)))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == 1)) && (GXSoapError > 0)))
 				{
 					readOk = 0;
 					// Each match reads the element value and advances the reader, so the following
@@ -133,31 +133,31 @@ namespace GeneXus.Programs {
 					{
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Totales_RetencPercepTotItem_Retperccodret = oReader.Value;
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Totales_RetencPercepTotItem_Retperccodret_N = 0;
-						if (isSuccess > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						isSuccess = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ((StringUtil.StrCmp2(oReader.LocalName, "RetPercValRetPerc") && oReader.NodeType != 2) && StringUtil.StrCmp(oReader.NamespaceURI, "")==0)
 					{
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Totales_RetencPercepTotItem_Retpercvalretperc = oReader.Value;
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Totales_RetencPercepTotItem_Retpercvalretperc_N = 0;
-						if (isSuccess > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						isSuccess = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ((StringUtil.StrCmp2(oReader.LocalName, "RetPercValCreditoFiscal") && oReader.NodeType != 2) && StringUtil.StrCmp(oReader.NamespaceURI, "")==0)
 					{
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Totales_RetencPercepTotItem_Retpercvalcreditofiscal = oReader.Value;
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Totales_RetencPercepTotItem_Retpercvalcreditofiscal_N = 0;
-						if (isSuccess > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						isSuccess = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// A child element that matched none of the three names makes the whole read
@@ -167,11 +167,11 @@ namespace GeneXus.Programs {
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						isSuccess = (short)(-nOutParmCount);
+						GXSoapError = (short)(-nOutParmCount);
 					}
 				}
 			}
-			return isSuccess;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

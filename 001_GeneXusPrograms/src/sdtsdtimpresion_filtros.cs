@@ -95,16 +95,16 @@ namespace GeneXus.Programs {
 
 	public  override  short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 	{
-		short GXt_int1 = 1 ;
+		short GXSoapError = 1 ;
 		sTagName = oReader.Name ;
 		if ( ( oReader.IsSimple == 0 ) )
 		{
-			GXt_int1 = oReader.Read();
+			GXSoapError = oReader.Read();
 			nOutParmCount = 0;
 			// The loop runs until the reader returns to this element's own tag as a non-start
-			// node, or until a read fails (GXt_int1 <= 0); a child tag with the same name as the
+			// node, or until a read fails (GXSoapError <= 0); a child tag with the same name as the
 			// parent would end it early.
-			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXt_int1 > 0 ) )
+			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 			{
 				// readOk is reset for every node the loop visits; if none of the field checks
 				// below match, the error branch runs for that node.
@@ -115,29 +115,29 @@ namespace GeneXus.Programs {
 				if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFETipo") ) && ( oReader.NodeType != 2 ) && ! ( StringUtil.StrCmp(oReader.NamespaceURI, "") != 0 ) )
 				{
 					gxTv_SdtSDTImpresion_Filtros_Cfetipo = (short)(NumberUtil.Val( oReader.Value, "."));
-					if ( GXt_int1 > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					GXt_int1 = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFESerie") ) && ( oReader.NodeType != 2 ) && ! ( StringUtil.StrCmp(oReader.NamespaceURI, "") != 0 ) )
 				{
 					gxTv_SdtSDTImpresion_Filtros_Cfeserie = oReader.Value;
-					if ( GXt_int1 > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					GXt_int1 = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFETipoFecha") ) && ( oReader.NodeType != 2 ) && ! ( StringUtil.StrCmp(oReader.NamespaceURI, "") != 0 ) )
 				{
 					gxTv_SdtSDTImpresion_Filtros_Cfetipofecha = oReader.Value;
-					if ( GXt_int1 > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					GXt_int1 = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEFechaIni") ) && ( oReader.NodeType != 2 ) && ! ( StringUtil.StrCmp(oReader.NamespaceURI, "") != 0 ) )
 				{
@@ -155,11 +155,11 @@ namespace GeneXus.Programs {
 					{
 						gxTv_SdtSDTImpresion_Filtros_Cfefechaini = DateTime.MinValue;
 					}
-					if ( GXt_int1 > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					GXt_int1 = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEFechaFin") ) && ( oReader.NodeType != 2 ) && ! ( StringUtil.StrCmp(oReader.NamespaceURI, "") != 0 ) )
 				{
@@ -171,20 +171,20 @@ namespace GeneXus.Programs {
 					{
 						gxTv_SdtSDTImpresion_Filtros_Cfefechafin = DateTime.MinValue;
 					}
-					if ( GXt_int1 > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					GXt_int1 = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEStatus") ) && ( oReader.NodeType != 2 ) && ! ( StringUtil.StrCmp(oReader.NamespaceURI, "") != 0 ) )
 				{
 					gxTv_SdtSDTImpresion_Filtros_Cfestatus = (short)(NumberUtil.Val( oReader.Value, "."));
-					if ( GXt_int1 > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					GXt_int1 = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEsFaixa") ) && ( oReader.NodeType != 2 ) && ! ( StringUtil.StrCmp(oReader.NamespaceURI, "") != 0 ) )
 				{
@@ -198,13 +198,13 @@ namespace GeneXus.Programs {
 					// an empty simple element keeps the freshly created default.
 					if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
 					{
-						GXt_int1 = gxTv_SdtSDTImpresion_Filtros_Cfesfaixa.readxml(oReader, "CFEsFaixa");
+						GXSoapError = gxTv_SdtSDTImpresion_Filtros_Cfesfaixa.readxml(oReader, "CFEsFaixa");
 					}
-					if ( GXt_int1 > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					GXt_int1 = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEsEspecificos") ) && ( oReader.NodeType != 2 ) && ! ( StringUtil.StrCmp(oReader.NamespaceURI, "") != 0 ) )
 				{
@@ -214,13 +214,13 @@ namespace GeneXus.Programs {
 					}
 					if ( oReader.IsSimple == 0 )
 					{
-						GXt_int1 = gxTv_SdtSDTImpresion_Filtros_Cfesespecificos.readxmlcollection(oReader, "CFEsEspecificos", "CFEsEspecificosItem");
+						GXSoapError = gxTv_SdtSDTImpresion_Filtros_Cfesespecificos.readxmlcollection(oReader, "CFEsEspecificos", "CFEsEspecificosItem");
 					}
-					if ( GXt_int1 > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					GXt_int1 = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( ( StringUtil.StrCmp2(oReader.LocalName, "ConfImpresion") ) && ( oReader.NodeType != 2 ) && ! ( StringUtil.StrCmp(oReader.NamespaceURI, "") != 0 ) )
 				{
@@ -230,13 +230,13 @@ namespace GeneXus.Programs {
 					}
 					if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
 					{
-						GXt_int1 = gxTv_SdtSDTImpresion_Filtros_Confimpresion.readxml(oReader, "ConfImpresion");
+						GXSoapError = gxTv_SdtSDTImpresion_Filtros_Confimpresion.readxml(oReader, "ConfImpresion");
 					}
-					if ( GXt_int1 > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					GXt_int1 = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				// nOutParmCount counts the nodes visited, so a failure on the third node returns
 				// -3 and the caller can tell how far reading got.
@@ -247,11 +247,11 @@ namespace GeneXus.Programs {
 					// replacing it, so earlier errors from the same request are kept.
 					context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 					context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-					GXt_int1 = (short)(nOutParmCount*-1);
+					GXSoapError = (short)(nOutParmCount*-1);
 				}
 			}
 		}
-		return GXt_int1 ;
+		return GXSoapError ;
 	}
 
 	public  override  void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -76,15 +76,15 @@ namespace GeneXus.Programs
 		}
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short sIsSuccess = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
 				nOutParmCount = 0;
-				sIsSuccess = oReader.Read();
+				GXSoapError = oReader.Read();
 				// Reads children until the end tag of this element; the same name on a start tag
 				// is still treated as a child.
-				while ( ( ( GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( sIsSuccess > 0 ) )
+				while ( ( ( GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Encabezado") && ( oReader.NodeType != 2 ) && 
@@ -99,15 +99,15 @@ namespace GeneXus.Programs
 						// default child but still counting as read.
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
 						{
-							// The child's result replaces sIsSuccess, but readOk is still decided
+							// The child's result replaces GXSoapError, but readOk is still decided
 							// by the check after it.
-							sIsSuccess = (short)(gxTv_SdtSDTRegistroEmpresa_Encabezado.readxml(oReader, "Encabezado"));
+							GXSoapError = (short)(gxTv_SdtSDTRegistroEmpresa_Encabezado.readxml(oReader, "Encabezado"));
 						}
-						if ( sIsSuccess > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sIsSuccess = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Checked independently of the previous branch because the reader may now
 					// stand on the next sibling.
@@ -120,13 +120,13 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
 						{
-							sIsSuccess = (short)(gxTv_SdtSDTRegistroEmpresa_Empresa.readxml(oReader, "Empresa"));
+							GXSoapError = (short)(gxTv_SdtSDTRegistroEmpresa_Empresa.readxml(oReader, "Empresa"));
 						}
-						if ( sIsSuccess > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sIsSuccess = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
@@ -135,11 +135,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML() ;
 						// Negative return is minus the count of children processed, e.g. -2 when
 						// the second child fails.
-						sIsSuccess = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return sIsSuccess ;
+			return GXSoapError ;
 		}
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )
 		{

@@ -101,18 +101,18 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short RcdFound = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name ;
 			// A self-closing element (IsSimple) has no children. In that case it returns 1 and
 			// keeps the current values.
 			if ((oReader.IsSimple == 0))
 			{
-				RcdFound = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop keeps going while it is not on our end tag, or while on a start element
 				// with the same name, so a nested element that shares the parent's name does not
 				// end the loop early.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RcdFound > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// Each pass must match at least one known child name. Otherwise the pass
 					// counts as a failure.
@@ -120,11 +120,11 @@ namespace GeneXus.Programs {
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Nome") )
 					{
 						gxTv_SdtSDTRetornoStatus_Nome = oReader.Value;
-						if ( RcdFound > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RcdFound = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Servidor") )
 					{
@@ -137,15 +137,15 @@ namespace GeneXus.Programs {
 						// object rather than null.
 						if ( ! (oReader.IsSimple != 0 &&  (0==oReader.AttributeCount)) )
 						{
-							RcdFound = gxTv_SdtSDTRetornoStatus_Servidor.readxml(oReader, "Servidor");
+							GXSoapError = gxTv_SdtSDTRetornoStatus_Servidor.readxml(oReader, "Servidor");
 						}
-						if ( RcdFound > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 						// Moves past the child's end tag. The nested readxml stops on that tag
 						// without consuming it.
-						RcdFound = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Status") )
 					{
@@ -155,25 +155,25 @@ namespace GeneXus.Programs {
 						}
 						if ( ! (oReader.IsSimple != 0 &&  (0==oReader.AttributeCount)) )
 						{
-							RcdFound = gxTv_SdtSDTRetornoStatus_Status.readxml(oReader, "Status");
+							GXSoapError = gxTv_SdtSDTRetornoStatus_Status.readxml(oReader, "Status");
 						}
-						if ( RcdFound > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RcdFound = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName+ StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						// The negative result stops the loop because RcdFound is no longer > 0.
-						RcdFound = (short)(nOutParmCount*-1);
+						// The negative result stops the loop because GXSoapError is no longer > 0.
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RcdFound ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

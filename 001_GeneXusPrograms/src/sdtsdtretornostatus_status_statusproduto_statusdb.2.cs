@@ -114,15 +114,15 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short result = 1;			
+			short GXSoapError = 1;			
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				result = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0);
 				// The loop stops at the end tag with the same name; a start element with that name
 				// (NodeType 1) keeps it going, and so does any further read.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( result > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Status") )
@@ -130,29 +130,29 @@ namespace GeneXus.Programs
 						// Text that is not a number becomes whatever NumberUtil.Val gives back;
 						// the result is then cast to short.
 						gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusDB_Status = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IP") )
 					{
 						gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusDB_Ip = oReader.Value;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "NomeDB") )
 					{
 						gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusDB_Nomedb = oReader.Value;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Alertas") )
 					{
@@ -166,13 +166,13 @@ namespace GeneXus.Programs
 						// read.
 						if ( oReader.IsSimple == 0 )
 						{
-							result = gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusDB_Alertas.readxmlcollection(oReader, "Alertas", "Item");
+							GXSoapError = gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusDB_Alertas.readxmlcollection(oReader, "Alertas", "Item");
 						}
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts every child read, recognised or not; the count becomes the negative
 					// error code.
@@ -181,11 +181,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						result = (short)((-1)*(nOutParmCount));
+						GXSoapError = (short)((-1)*(nOutParmCount));
 					}
 				}
 			}
-			return result ;
+			return GXSoapError ;
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
 		{

@@ -90,18 +90,18 @@ public class SdtSDTRetPNUC162 : GxUserType
     /* optimized XML read without reflection */
    public override short readxml( GXXMLReader oReader ,  string sName )
    {
-     short errorStatus = 1;
+     short GXSoapError = 1;
      sTagName = oReader.Name;
      // A self-closing element has no children to read, so status stays 1 and all fields keep their
      // current values.
      if (oReader.IsSimple == 0)
      {
-	errorStatus = oReader.Read();
+	GXSoapError = oReader.Read();
 	nOutParmCount = 0;
 
       // Loops until the closing tag of the element entered above; a nested start element with the
       // same name (NodeType 1) does not end the loop.
-      while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (errorStatus > 0))
+      while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
       {
 	       readOk = 0;
 		if ( StringUtil.StrCmp2( oReader.LocalName, "r") )
@@ -109,29 +109,29 @@ public class SdtSDTRetPNUC162 : GxUserType
 		  // Only the exact texts "true" or "1" give true; "True", "yes" or an empty element read
 		  // as false.
 		  gxTv_SdtSDTRetPNUC162_R = Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0))?1:0);
-		  if (errorStatus > 0)
+		  if (GXSoapError > 0)
 		  {
              readOk = 1;
 		  }
-		  errorStatus = oReader.Read();
+		  GXSoapError = oReader.Read();
                 }
 		if ( StringUtil.StrCmp2( oReader.LocalName, "err") )
 		{
 		  gxTv_SdtSDTRetPNUC162_Err = oReader.Value;
-		  if (errorStatus > 0)
+		  if (GXSoapError > 0)
 		  {
              readOk = 1;
 		  }
-		  errorStatus = oReader.Read();
+		  GXSoapError = oReader.Read();
                 }
 		if ( StringUtil.StrCmp2( oReader.LocalName, "ex") )
 		{
 		  gxTv_SdtSDTRetPNUC162_Ex = oReader.Value;
-		  if (errorStatus > 0)
+		  if (GXSoapError > 0)
 		  {
              readOk = 1;
 		  }
-		  errorStatus = oReader.Read();
+		  GXSoapError = oReader.Read();
                 }
 		// Counts every child visited, matched or not, so the negative status above reflects
 		// position, not the number of failures.
@@ -143,12 +143,12 @@ public class SdtSDTRetPNUC162 : GxUserType
 	          // A negative status tells the caller which child failed: the third unrecognised
 	          // child gives -3. It also ends the loop, since the condition needs a positive
 	          // status.
-	          errorStatus = (short)(nOutParmCount*-1);
+	          GXSoapError = (short)(nOutParmCount*-1);
 		}
       }
    }
 
-   return errorStatus;
+   return GXSoapError;
 }
 
    public override void writexml( GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

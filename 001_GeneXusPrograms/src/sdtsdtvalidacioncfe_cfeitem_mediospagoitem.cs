@@ -105,18 +105,18 @@ namespace GeneXus.Programs
 
 		public override short readxml( GXXMLReader oReader, string sName )
 		{
-			short result = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// An element with no content returns 1 without touching any field, so all flags stay
 			// as they were.
 			if ( ! ( oReader.IsSimple != 0 ) )
 			{
-				result = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop runs until the closing tag of the starting element, identified by the
 				// same name and a non-element node type (1 is an element start), or until the
 				// reader reports end or error.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == ((short)(1)) ) ) && ( result > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == ((short)(1)) ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// NodeType 2 is an attribute node and is excluded, so only element content
@@ -126,54 +126,54 @@ namespace GeneXus.Programs
 					{
 						gxTv_SdtSDTValidacionCFE_CFEItem_MediosPagoItem_Medpagnrolinmp = oReader.Value;
 						gxTv_SdtSDTValidacionCFE_CFEItem_MediosPagoItem_Medpagnrolinmp_N = 0;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 						// Each matched branch advances the reader before the next check. This lets
 						// consecutive elements be consumed in one pass, but only in this declared
 						// order; out-of-order elements are read on later loop passes.
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "MedPagCodMP") && oReader.NodeType != 2 && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTValidacionCFE_CFEItem_MediosPagoItem_Medpagcodmp = oReader.Value;
 						gxTv_SdtSDTValidacionCFE_CFEItem_MediosPagoItem_Medpagcodmp_N = 0;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "MedPagGlosaMP") && oReader.NodeType != 2 && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTValidacionCFE_CFEItem_MediosPagoItem_Medpagglosamp = oReader.Value;
 						gxTv_SdtSDTValidacionCFE_CFEItem_MediosPagoItem_Medpagglosamp_N = 0;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "MedPagOrdenMP") && oReader.NodeType != 2 && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTValidacionCFE_CFEItem_MediosPagoItem_Medpagordenmp = oReader.Value;
 						gxTv_SdtSDTValidacionCFE_CFEItem_MediosPagoItem_Medpagordenmp_N = 0;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "MedPagValorPago") && oReader.NodeType != 2 && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTValidacionCFE_CFEItem_MediosPagoItem_Medpagvalorpago = oReader.Value;
 						gxTv_SdtSDTValidacionCFE_CFEItem_MediosPagoItem_Medpagvalorpago_N = 0;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// nOutParmCount counts loop passes, not fields read. On failure it is negated,
 					// so the third pass failing returns -3.
@@ -184,11 +184,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML() ;
-						result = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return result ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -112,17 +112,17 @@ namespace GeneXus.Programs
 	   /// </summary>
 	   public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 	   {
-		short returnCode = (short)(1) ;
+		short GXSoapError = (short)(1) ;
 		sTagName = oReader.Name ;
 		// A simple (empty) element has no children. It returns 1 and leaves the fields as they
 		// are.
 		if ( oReader.IsSimple == 0 )
 		{
-			returnCode = oReader.Read() ;
+			GXSoapError = oReader.Read() ;
 			nOutParmCount = (short)(0) ;
 			// This keeps looping on another element with the same name as long as that element is
 			// a start tag (NodeType 1), so only the matching end tag stops the loop.
-			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( returnCode > 0 ) )
+			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 			{
 				readOk = (short)(0) ;
 				// The checks below run one after another, not as else-if. Each match moves the
@@ -132,11 +132,11 @@ namespace GeneXus.Programs
 				{
 					gxTv_SdtSDTWebSincronizarRetorno_Datos_CFEItem_Empruc = oReader.Value;
 					gxTv_SdtSDTWebSincronizarRetorno_Datos_CFEItem_Empruc_N = (short)(0);
-					if ( returnCode > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1) ;
 					}
-					returnCode = oReader.Read() ;
+					GXSoapError = oReader.Read() ;
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "CFETipo") )
 				{
@@ -144,51 +144,51 @@ namespace GeneXus.Programs
 					// result is then cast to the field's type.
 					gxTv_SdtSDTWebSincronizarRetorno_Datos_CFEItem_Cfetipo = (short)(NumberUtil.Val( oReader.Value, "."));
 					gxTv_SdtSDTWebSincronizarRetorno_Datos_CFEItem_Cfetipo_N = (short)(0);
-					if ( returnCode > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1) ;
 					}
-					returnCode = oReader.Read() ;
+					GXSoapError = oReader.Read() ;
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "CFESerie") )
 				{
 					gxTv_SdtSDTWebSincronizarRetorno_Datos_CFEItem_Cfeserie = oReader.Value;
 					gxTv_SdtSDTWebSincronizarRetorno_Datos_CFEItem_Cfeserie_N = (short)(0);
-					if ( returnCode > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1) ;
 					}
-					returnCode = oReader.Read() ;
+					GXSoapError = oReader.Read() ;
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "CFENumero") )
 				{
 					gxTv_SdtSDTWebSincronizarRetorno_Datos_CFEItem_Cfenumero = (int)(NumberUtil.Val( oReader.Value, "."));
 					gxTv_SdtSDTWebSincronizarRetorno_Datos_CFEItem_Cfenumero_N = (short)(0);
-					if ( returnCode > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1) ;
 					}
-					returnCode = oReader.Read() ;
+					GXSoapError = oReader.Read() ;
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "ErrorCode") )
 				{
 					gxTv_SdtSDTWebSincronizarRetorno_Datos_CFEItem_Errorcode = (short)(NumberUtil.Val( oReader.Value, "."));
 					gxTv_SdtSDTWebSincronizarRetorno_Datos_CFEItem_Errorcode_N = (short)(0);
-					if ( returnCode > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1) ;
 					}
-					returnCode = oReader.Read() ;
+					GXSoapError = oReader.Read() ;
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "ErrorDsc") )
 				{
 					gxTv_SdtSDTWebSincronizarRetorno_Datos_CFEItem_Errordsc = oReader.Value;
 					gxTv_SdtSDTWebSincronizarRetorno_Datos_CFEItem_Errordsc_N = (short)(0);
-					if ( returnCode > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1) ;
 					}
-					returnCode = oReader.Read() ;
+					GXSoapError = oReader.Read() ;
 				}
 				nOutParmCount = (short)(nOutParmCount+1) ;
 				// No field name matched in this pass, so the element is unknown. The raw XML goes
@@ -198,12 +198,12 @@ namespace GeneXus.Programs
 				{
 					context.sSOAPErrMsg += "Error reading "+sTagName+StringUtil.NewLine( ) ;
 					context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML() ;
-					returnCode = (short)(nOutParmCount*-1) ;
+					GXSoapError = (short)(nOutParmCount*-1) ;
 				}
 			}
 		}
 		
-		return returnCode ;
+		return GXSoapError ;
 	   }
 
 	   public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -88,46 +88,46 @@ namespace GeneXus.Programs
       /// </summary>
       public override short readxml(GXXMLReader oReader, string sName)
       {
-         short ret = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            ret = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Runs until the closing tag of the outer element. A start tag with the same name does
             // not end the loop.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ret > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "Message") )
                {
                   gxTv_SdtStatusMessageEventInfo_Message = oReader.Value;
-                  if ( ret > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ret = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "EnableAndDisableForm") )
                {
                   // The text true or 1 sets the flag. Any other text clears it instead of failing
                   // the read.
                   gxTv_SdtStatusMessageEventInfo_Enableanddisableform = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0)) ? 1 : 0));
-                  if ( ret > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ret = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine() ;
-                  ret = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return ret;
+         return GXSoapError;
       }
 
       public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -103,17 +103,17 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short subscriptValue = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				subscriptValue = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the reader comes back to the closing tag of the element it started
 				// on; NodeType 1 is an element start, so a nested child that shares the outer tag
 				// name is still read as a child. The loop also stops as soon as a read returns
 				// zero or less.
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && subscriptValue > 0 )
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && GXSoapError > 0 )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpCodDGISucursal") )
@@ -121,29 +121,29 @@ namespace GeneXus.Programs {
 						// The value is parsed with "." as the decimal separator and then cast to
 						// short. Any fraction is dropped, and values beyond the short range wrap.
 						gxTv_SdtSDTTotCFE_AnosItem_MesesItem_EmpresasItem_SucursalesItem_Empcoddgisucursal = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( subscriptValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						subscriptValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpRazSocial") )
 					{
 						gxTv_SdtSDTTotCFE_AnosItem_MesesItem_EmpresasItem_SucursalesItem_Emprazsocial = oReader.Value;
-						if ( subscriptValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						subscriptValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpNomComercial") )
 					{
 						gxTv_SdtSDTTotCFE_AnosItem_MesesItem_EmpresasItem_SucursalesItem_Empnomcomercial = oReader.Value;
-						if ( subscriptValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						subscriptValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// When the Tipos element is empty, no collection read is done, but an empty
 					// collection is still created. As a result, Tipos is never null after an empty
@@ -156,13 +156,13 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							subscriptValue = gxTv_SdtSDTTotCFE_AnosItem_MesesItem_EmpresasItem_SucursalesItem_Tipos.readxmlcollection(oReader, "Tipos", "TipoItem");
+							GXSoapError = gxTv_SdtSDTTotCFE_AnosItem_MesesItem_EmpresasItem_SucursalesItem_Tipos.readxmlcollection(oReader, "Tipos", "TipoItem");
 						}
-						if ( subscriptValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						subscriptValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// When no known child name matched on this pass, the error text and the raw
@@ -175,11 +175,11 @@ namespace GeneXus.Programs {
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
 						// A negative result tells the caller how far into the element reading got
 						// before it failed.
-						subscriptValue = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return subscriptValue ;
+			return GXSoapError ;
 		}
 
 		public override  void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
@@ -435,44 +435,44 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short subscriptValue = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				subscriptValue = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && subscriptValue > 0 )
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && GXSoapError > 0 )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFETipo") )
 					{
 						gxTv_SdtSDTTotCFE_AnosItem_MesesItem_EmpresasItem_SucursalesItem_TipoItem_Cfetipo = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( subscriptValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						subscriptValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Cantidad") )
 					{
 						// The parsed value is cast to long. Any fractional part is discarded.
 						gxTv_SdtSDTTotCFE_AnosItem_MesesItem_EmpresasItem_SucursalesItem_TipoItem_Cantidad = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( subscriptValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						subscriptValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						subscriptValue = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return subscriptValue ;
+			return GXSoapError ;
 		}
 
 		public override  void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

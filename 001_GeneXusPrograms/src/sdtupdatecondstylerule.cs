@@ -90,17 +90,17 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short rTrue = 1	;
+			short GXSoapError = 1	;
 			sTagName = oReader.Name ;
 			bool isSimple;
 			isSimple = oReader.IsSimple == 1 ;
 			if (!(isSimple))
 			{
-				rTrue = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0	;
 				// Keeps reading until the closing tag of the element that started the read. A
 				// start element with the same name as that tag does not stop the loop.
-				while ((((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ))) && (rTrue > 0))
+				while ((((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ))) && (GXSoapError > 0))
 				{
 					// Reset on each pass, so a pass that matches no known element is treated as an
 					// error.
@@ -111,11 +111,11 @@ namespace GeneXus.Programs {
 					if ( StringUtil.StrCmp2(oReader.LocalName, "StylesType") )
 					{
 						gxTv_SdtUpdateCondStyleRuleEventInfo_Stylestype = oReader.Value;
-						if ( rTrue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1)	;
 						}
-						rTrue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "RuleId") )
 					{
@@ -123,82 +123,82 @@ namespace GeneXus.Programs {
 						// short. A fraction is dropped, and a value outside the short range does
 						// not fit.
 						gxTv_SdtUpdateCondStyleRuleEventInfo_Ruleid = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( rTrue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1)	;
 						}
-						rTrue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Visible") )
 					{
 						// Only the exact strings "true" and "1" give true. "True", "yes" or an
 						// empty value all give false.
 						gxTv_SdtUpdateCondStyleRuleEventInfo_Visible = (bool)(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0)));
-						if ( rTrue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1)	;
 						}
-						rTrue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Selected") )
 					{
 						gxTv_SdtUpdateCondStyleRuleEventInfo_Selected = (bool)(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0)));
-						if ( rTrue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1)	;
 						}
-						rTrue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Operator") )
 					{
 						gxTv_SdtUpdateCondStyleRuleEventInfo_Operator = oReader.Value;
-						if ( rTrue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1)	;
 						}
-						rTrue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Value1") )
 					{
 						gxTv_SdtUpdateCondStyleRuleEventInfo_Value1 = oReader.Value;
-						if ( rTrue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1)	;
 						}
-						rTrue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Value2") )
 					{
 						gxTv_SdtUpdateCondStyleRuleEventInfo_Value2 = oReader.Value;
-						if ( rTrue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1)	;
 						}
-						rTrue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Style") )
 					{
 						gxTv_SdtUpdateCondStyleRuleEventInfo_Style = oReader.Value;
-						if ( rTrue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1)	;
 						}
-						rTrue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1)	;
 					// An unknown element stops the read. The return value becomes minus the number
 					// of passes made, for example -3 when the third element is unknown. That
-					// negative value also ends the loop, because it requires rTrue > 0.
+					// negative value also ends the loop, because it requires GXSoapError > 0.
 					if ( readOk == 0 )
 					{
 						// The message is added to the context instead of replacing it, so errors
 						// from several objects build up together.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine() ;
-						rTrue = (short)(nOutParmCount*-1)	;
+						GXSoapError = (short)(nOutParmCount*-1)	;
 					}
 				}
 			}
-			return rTrue ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -59,15 +59,15 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short errorOrSectionCount = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				errorOrSectionCount = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of this element; a start tag with the same name
 				// still counts as inside because NodeType 1 is an element start.
-				while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (errorOrSectionCount > 0) )
+				while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0) )
 				{
 					readOk = 0;
 					// Attribute nodes (NodeType 2) and an xmlData element in any other namespace
@@ -78,14 +78,14 @@ namespace GeneXus.Programs {
 						{
 							// Steps from the start tag onto its text or CDATA node so Value holds
 							// the payload rather than the tag.
-							errorOrSectionCount = oReader.Read();
+							GXSoapError = oReader.Read();
 							gxTv_SdtWS_eFacturaData_Xmldata = oReader.Value;
 						}
-						if ( errorOrSectionCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errorOrSectionCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
@@ -94,11 +94,11 @@ namespace GeneXus.Programs {
 						// A failure returns the negated count of children seen so far, e.g. a bad
 						// third child gives -3; callers treat any value of 0 or below as an error
 						// and the loop stops.
-						errorOrSectionCount = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return errorOrSectionCount ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)
@@ -306,14 +306,14 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short errorOrSectionCount = 1;
+			short GXSoapError = 1;
 			// The version attribute is read before the reader moves off the start tag, since
 			// attributes are only reachable there.
 			if ( oReader.ExistsAttribute("version") == 1 )
 			{
 			gxTv_Sdtcfe_dgi_gub_uyEnvioCFE_Version = oReader.GetAttributeByName("version");
 			gxTv_Sdtcfe_dgi_gub_uyEnvioCFE_Version_N = 0;
-			if ( errorOrSectionCount > 0 )
+			if ( GXSoapError > 0 )
 			{
 				readOk = 1;
 			}
@@ -327,9 +327,9 @@ namespace GeneXus.Programs {
 				{
 					gxTv_Sdtcfe_dgi_gub_uyEnvioCFE_Cfes.ClearCollection();
 				}
-				errorOrSectionCount = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (errorOrSectionCount > 0) )
+				while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Caratula") )
@@ -342,16 +342,16 @@ namespace GeneXus.Programs {
 						// still leaves an empty cover sheet and counts as read.
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0)
 						{
-							errorOrSectionCount = gxTv_Sdtcfe_dgi_gub_uyEnvioCFE_Caratula.readxml(oReader, "Caratula");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyEnvioCFE_Caratula.readxml(oReader, "Caratula");
 						}
 						gxTv_Sdtcfe_dgi_gub_uyEnvioCFE_Caratula_N = 0;
-						if ( errorOrSectionCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 						// Caratula's readxml stops on its end tag; this Read moves past it to the
 						// next sibling.
-						errorOrSectionCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Not an else branch: after Caratula the reader may already sit on the first
 					// CFE, so both can match in one pass.
@@ -363,9 +363,9 @@ namespace GeneXus.Programs {
 						}
 						// readxmlcollection consumes every consecutive CFE element and leaves the
 						// reader on the next node, so there is no extra Read here.
-						errorOrSectionCount = gxTv_Sdtcfe_dgi_gub_uyEnvioCFE_Cfes.readxmlcollection(oReader, "", "CFE");
+						GXSoapError = gxTv_Sdtcfe_dgi_gub_uyEnvioCFE_Cfes.readxmlcollection(oReader, "", "CFE");
 						gxTv_Sdtcfe_dgi_gub_uyEnvioCFE_Cfes_N = 0;
-						if ( errorOrSectionCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
@@ -374,11 +374,11 @@ namespace GeneXus.Programs {
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-						errorOrSectionCount = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return errorOrSectionCount ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)

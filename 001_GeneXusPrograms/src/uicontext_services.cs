@@ -104,18 +104,18 @@ namespace GeneXus.Programs
 
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short ErrCode = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// For a simple (empty) element nothing is read and the method returns 1, leaving all
 			// fields unchanged.
 			if (oReader.IsSimple == 0)
 			{
-				ErrCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop runs until the reader is back on the closing tag named sTagName;
 				// NodeType 1 (an element) keeps it going even when a child shares that name. It
-				// also stops once ErrCode drops to zero or below.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName)!=0 || oReader.NodeType==1) && (ErrCode>0))
+				// also stops once GXSoapError drops to zero or below.
+				while ((StringUtil.StrCmp(oReader.Name, sTagName)!=0 || oReader.NodeType==1) && (GXSoapError>0))
 				{
 					readOk = 0;
 					// Each known child is matched independently, so one pass may consume several
@@ -123,64 +123,64 @@ namespace GeneXus.Programs
 					if (StringUtil.StrCmp2(oReader.LocalName, "UserId"))
 					{
 						gxTv_SdtUIContext_Userid = oReader.Value;
-						if (ErrCode > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "UserName"))
 					{
 						gxTv_SdtUIContext_Username = oReader.Value;
-						if (ErrCode > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CurrentKBLocation"))
 					{
 						gxTv_SdtUIContext_Currentkblocation = oReader.Value;
-						if (ErrCode > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CurrentVersionId"))
 					{
 						// Parsed with "." as the decimal separator and truncated to long, so
 						// "42.9" becomes 42.
 						gxTv_SdtUIContext_Currentversionid = (long)(NumberUtil.Val( oReader.Value, "."));
-						if (ErrCode > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "SessionId"))
 					{
 						gxTv_SdtUIContext_Sessionid = oReader.Value;
-						if (ErrCode > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// nOutParmCount counts loop passes, not fields read. On a failed pass the
 					// return code becomes its negative, so a failure on the third pass returns -3.
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// When no known element matched, the details go into context.sSOAPErrMsg and
-					// ErrCode turns negative, which also ends the loop.
+					// GXSoapError turns negative, which also ends the loop.
 					if (readOk == 0)
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						ErrCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ErrCode ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -66,18 +66,18 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml( GXXMLReader oReader ,  string sName )
 		{
-			short UnmarshallRetVal = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name ;
 			// A simple (empty) element has no children to read, so the item keeps the values
 			// initialize set and the method returns 1.
 			if ( oReader.IsSimple == 0 )
 			{
-				UnmarshallRetVal = oReader.Read() ;
+				GXSoapError = oReader.Read() ;
 				nOutParmCount = 0 ;
 				// Reading goes on until the reader returns to the closing tag of this item and
 				// stops once a read fails. NodeType 1 keeps the loop going when a child element
 				// happens to share the item's tag name.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( UnmarshallRetVal > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// The checks are a run of plain ifs, not else-ifs. After one field is read and
@@ -90,31 +90,31 @@ namespace GeneXus.Programs
 						// readOk is taken from the result of the read before this field. The
 						// field's own value is already in hand, and the next Read moves the reader
 						// on to the following sibling.
-						if ( UnmarshallRetVal >= 1 )
+						if ( GXSoapError >= 1 )
 						{
 							readOk = 1;
 						}
-						UnmarshallRetVal = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "SolAltaPredioId") == 0 )
 					{
 						// Numeric text is parsed with "." as the decimal mark and then cast to
 						// int, so any fraction is dropped.
 						gxTv_SdtWWSolAltaPredioSDT_WWSolAltaPredioSDTItem_Solaltapredioid = (int)(NumberUtil.Val( oReader.Value, ".")) ;
-						if ( UnmarshallRetVal >= 1 )
+						if ( GXSoapError >= 1 )
 						{
 							readOk = 1;
 						}
-						UnmarshallRetVal = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "SolAltaPredioCveCatastral") == 0 )
 					{
 						gxTv_SdtWWSolAltaPredioSDT_WWSolAltaPredioSDTItem_Solaltaprediocvecatastral = oReader.Value ;
-						if ( UnmarshallRetVal >= 1 )
+						if ( GXSoapError >= 1 )
 						{
 							readOk = 1;
 						}
-						UnmarshallRetVal = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "SolAltaPredioAltaFecha") == 0 )
 					{
@@ -135,83 +135,83 @@ namespace GeneXus.Programs
 							// split at the wrong places.
 							gxTv_SdtWWSolAltaPredioSDT_WWSolAltaPredioSDTItem_Solaltapredioaltafecha = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
 						}
-						if ( UnmarshallRetVal >= 1 )
+						if ( GXSoapError >= 1 )
 						{
 							readOk = 1;
 						}
-						UnmarshallRetVal = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "SolAltaPredioStatus") == 0 )
 					{
 						gxTv_SdtWWSolAltaPredioSDT_WWSolAltaPredioSDTItem_Solaltaprediostatus = oReader.Value ;
-						if ( UnmarshallRetVal >= 1 )
+						if ( GXSoapError >= 1 )
 						{
 							readOk = 1;
 						}
-						UnmarshallRetVal = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "SolAltaPredioCalle") == 0 )
 					{
 						gxTv_SdtWWSolAltaPredioSDT_WWSolAltaPredioSDTItem_Solaltaprediocalle = oReader.Value ;
-						if ( UnmarshallRetVal >= 1 )
+						if ( GXSoapError >= 1 )
 						{
 							readOk = 1;
 						}
-						UnmarshallRetVal = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "SolAltaPredioUbicacion") == 0 )
 					{
 						gxTv_SdtWWSolAltaPredioSDT_WWSolAltaPredioSDTItem_Solaltapredioubicacion = oReader.Value ;
-						if ( UnmarshallRetVal >= 1 )
+						if ( GXSoapError >= 1 )
 						{
 							readOk = 1;
 						}
-						UnmarshallRetVal = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "SolAltaPredioCodigoPostal") == 0 )
 					{
 						gxTv_SdtWWSolAltaPredioSDT_WWSolAltaPredioSDTItem_Solaltaprediocodigopostal = (int)(NumberUtil.Val( oReader.Value, ".")) ;
-						if ( UnmarshallRetVal >= 1 )
+						if ( GXSoapError >= 1 )
 						{
 							readOk = 1;
 						}
-						UnmarshallRetVal = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "SolAltaPredioNumExt") == 0 )
 					{
 						gxTv_SdtWWSolAltaPredioSDT_WWSolAltaPredioSDTItem_Solaltapredionumext = oReader.Value ;
-						if ( UnmarshallRetVal >= 1 )
+						if ( GXSoapError >= 1 )
 						{
 							readOk = 1;
 						}
-						UnmarshallRetVal = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "SolAltaPredioPropietario") == 0 )
 					{
 						gxTv_SdtWWSolAltaPredioSDT_WWSolAltaPredioSDTItem_Solaltaprediopropietario = oReader.Value ;
-						if ( UnmarshallRetVal >= 1 )
+						if ( GXSoapError >= 1 )
 						{
 							readOk = 1;
 						}
-						UnmarshallRetVal = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "SolAltaPredioDireccionPropietario") == 0 )
 					{
 						gxTv_SdtWWSolAltaPredioSDT_WWSolAltaPredioSDTItem_Solaltaprediodireccionpropietario = oReader.Value ;
-						if ( UnmarshallRetVal >= 1 )
+						if ( GXSoapError >= 1 )
 						{
 							readOk = 1;
 						}
-						UnmarshallRetVal = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "SolAltaPredioUsuarioEnviaSol") == 0 )
 					{
 						gxTv_SdtWWSolAltaPredioSDT_WWSolAltaPredioSDTItem_Solaltaprediousuarioenviasol = oReader.Value ;
-						if ( UnmarshallRetVal >= 1 )
+						if ( GXSoapError >= 1 )
 						{
 							readOk = 1;
 						}
-						UnmarshallRetVal = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "SolAltaPredioFechaEnviaSol") == 0 )
 					{
@@ -223,38 +223,38 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtWWSolAltaPredioSDT_WWSolAltaPredioSDTItem_Solaltaprediofechaenviasol = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
 						}
-						if ( UnmarshallRetVal >= 1 )
+						if ( GXSoapError >= 1 )
 						{
 							readOk = 1;
 						}
-						UnmarshallRetVal = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "SolAltaPredioHoraEnviaSol") == 0 )
 					{
 						gxTv_SdtWWSolAltaPredioSDT_WWSolAltaPredioSDTItem_Solaltaprediohoraenviasol = oReader.Value ;
-						if ( UnmarshallRetVal >= 1 )
+						if ( GXSoapError >= 1 )
 						{
 							readOk = 1;
 						}
-						UnmarshallRetVal = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "SolAltaPredioLoteImportacion") == 0 )
 					{
 						gxTv_SdtWWSolAltaPredioSDT_WWSolAltaPredioSDTItem_Solaltapredioloteimportacion = (int)(NumberUtil.Val( oReader.Value, ".")) ;
-						if ( UnmarshallRetVal >= 1 )
+						if ( GXSoapError >= 1 )
 						{
 							readOk = 1;
 						}
-						UnmarshallRetVal = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "SolAltaPredioOrigen") == 0 )
 					{
 						gxTv_SdtWWSolAltaPredioSDT_WWSolAltaPredioSDTItem_Solaltapredioorigen = oReader.Value ;
-						if ( UnmarshallRetVal >= 1 )
+						if ( GXSoapError >= 1 )
 						{
 							readOk = 1;
 						}
-						UnmarshallRetVal = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					// nOutParmCount counts the passes through the loop, so a failure can report
 					// which child element stopped the read.
@@ -266,11 +266,11 @@ namespace GeneXus.Programs
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						UnmarshallRetVal = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return UnmarshallRetVal ;
+			return GXSoapError ;
 		}
 
 		/// <summary>

@@ -109,18 +109,18 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short RealCount;
+         short GXSoapError;
 
-         RealCount = 1;
+         GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            RealCount = (short)(oReader.Read());
+            GXSoapError = (short)(oReader.Read());
             nOutParmCount = 0;
             // Loops until the reader is back on the closing tag of this element. A start tag with
             // the same name (node type 1) does not end the loop, so a nested element sharing the
             // tag name is still read. A read count of zero or less also stops it.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RealCount > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // Every branch below is tested in turn against the current node, and a matched
                // branch advances the reader. So one pass can consume several children if they
@@ -133,47 +133,47 @@ namespace GeneXus.Programs {
                   // NumberUtil.Val parses with "." as the decimal separator. A non-numeric text
                   // gives whatever Val yields, and the cast then truncates it to long.
                   gxTv_SdtSDTEmissionPDERetorno_Datos_OfflineItem_Empcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( RealCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RealCount = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CFETipo") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDTEmissionPDERetorno_Datos_OfflineItem_Cfetipo = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( RealCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RealCount = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CFESerie") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDTEmissionPDERetorno_Datos_OfflineItem_Cfeserie = oReader.Value;
-                  if ( RealCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RealCount = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CFENumero") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDTEmissionPDERetorno_Datos_OfflineItem_Cfenumero = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( RealCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RealCount = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CFEStatus") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDTEmissionPDERetorno_Datos_OfflineItem_Cfestatus = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( RealCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RealCount = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                // The collection is created on first use, so a document that lacks Erros leaves the
                // field null. Writers below then omit the element entirely rather than writing an
@@ -188,15 +188,15 @@ namespace GeneXus.Programs {
                   // read and leaves an empty collection.
                   if ( oReader.IsSimple == 0 )
                   {
-                     // The collection reader's count replaces RealCount. A negative value from it
+                     // The collection reader's count replaces GXSoapError. A negative value from it
                      // therefore propagates as this element's failure.
-                     RealCount = gxTv_SdtSDTEmissionPDERetorno_Datos_OfflineItem_Erros.readxmlcollection( oReader, "Erros", "ErrosItem");
+                     GXSoapError = gxTv_SdtSDTEmissionPDERetorno_Datos_OfflineItem_Erros.readxmlcollection( oReader, "Erros", "ErrosItem");
                   }
-                  if ( RealCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RealCount = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                nOutParmCount = (short)(nOutParmCount + 1);
                if ( readOk == 0 )
@@ -208,11 +208,11 @@ namespace GeneXus.Programs {
                   // A negative result reports how many child elements had been handled when the
                   // unknown one was met. For example, failing on the third child returns -3, which
                   // also ends the loop.
-                  RealCount = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return RealCount ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,
@@ -548,15 +548,15 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short RealCount;
+         short GXSoapError;
 
-         RealCount = 1;
+         GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            RealCount = (short)(oReader.Read());
+            GXSoapError = (short)(oReader.Read());
             nOutParmCount = 0;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RealCount > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // Same matching rules as the parent: local name, empty namespace, attributes
@@ -564,31 +564,31 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2( oReader.LocalName, "ErrorCode") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDTEmissionPDERetorno_Datos_OfflineItem_ErrosItem_Errorcode = oReader.Value;
-                  if ( RealCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RealCount = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "ErrorDsc") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDTEmissionPDERetorno_Datos_OfflineItem_ErrosItem_Errordsc = oReader.Value;
-                  if ( RealCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RealCount = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                nOutParmCount = (short)(nOutParmCount + 1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + GeneXus.Utils.StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-                  RealCount = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return RealCount ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,
