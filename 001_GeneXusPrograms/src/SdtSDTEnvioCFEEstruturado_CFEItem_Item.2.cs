@@ -405,14 +405,14 @@ namespace GeneXus.Programs
 			// emitted after a read.
 			if (gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Coditem != null)
 			{
-				string oldValue="";
+				string sNameSpace1="";
 				// With no namespace, collections are told to suppress their own xmlns, matching
 				// the parent that declared none.
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					oldValue = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
-				gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Coditem.writexmlcollection(oWriter, "CodItem", oldValue, "CodItemItem", oldValue);
+				gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Coditem.writexmlcollection(oWriter, "CodItem", sNameSpace1, "CodItemItem", sNameSpace1);
 			}
 			// A scalar is left out only when it is blank after right-trimming and its null flag is
 			// 1; an explicitly set empty string still writes an empty element, and a non-blank
@@ -493,12 +493,12 @@ namespace GeneXus.Programs
 			}
 			if (gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Subdescuento != null)
 			{
-				string oldValue="";
+				string sNameSpace1="";
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					oldValue = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
-				gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Subdescuento.writexmlcollection(oWriter, "SubDescuento", oldValue, "SubDescuentoItem", oldValue);
+				gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Subdescuento.writexmlcollection(oWriter, "SubDescuento", sNameSpace1, "SubDescuentoItem", sNameSpace1);
 			}
 			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Iterecargopct)) && (gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Iterecargopct_N==1)) )
 			{
@@ -518,21 +518,21 @@ namespace GeneXus.Programs
 			}
 			if (gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Subrecargo != null)
 			{
-				string oldValue="";
+				string sNameSpace1="";
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					oldValue = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
-				gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Subrecargo.writexmlcollection(oWriter, "SubRecargo", oldValue, "SubRecargoItem", oldValue);
+				gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Subrecargo.writexmlcollection(oWriter, "SubRecargo", sNameSpace1, "SubRecargoItem", sNameSpace1);
 			}
 			if (gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Retencpercep != null)
 			{
-				string oldValue="";
+				string sNameSpace1="";
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					oldValue = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
-				gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Retencpercep.writexmlcollection(oWriter, "RetencPercep", oldValue, "RetencPercepItem", oldValue);
+				gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Retencpercep.writexmlcollection(oWriter, "RetencPercep", sNameSpace1, "RetencPercepItem", sNameSpace1);
 			}
 			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Itemontoitem)) && (gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_Itemontoitem_N==1)) )
 			{

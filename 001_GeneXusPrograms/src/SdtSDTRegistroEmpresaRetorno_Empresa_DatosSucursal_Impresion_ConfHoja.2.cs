@@ -173,7 +173,7 @@ namespace GeneXus.Programs
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			string sState ;
+			string sNameSpace1 ;
 			// A blank or whitespace-only name falls back to the type's qualified element name.
 			if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
@@ -200,25 +200,25 @@ namespace GeneXus.Programs
 				// parent's default namespace.
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sState = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sState = "";
+					sNameSpace1 = "";
 				}
-				this.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfHoja_Confhojaa4.writexml(oWriter, "ConfHojaA4", sState);
+				this.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfHoja_Confhojaa4.writexml(oWriter, "ConfHojaA4", sNameSpace1);
 			}
 			if ( this.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfHoja_Confhojaa5 != null )
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sState = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sState = "";
+					sNameSpace1 = "";
 				}
-				this.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfHoja_Confhojaa5.writexml(oWriter, "ConfHojaA5", sState);
+				this.gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_DatosSucursal_Impresion_ConfHoja_Confhojaa5.writexml(oWriter, "ConfHojaA5", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -303,7 +303,7 @@ namespace GeneXus.Programs {
          string sNameSpace ,
          bool sIncludeState )
       {
-         string sXmlnsDecl;
+         string sNameSpace1;
          if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             // A blank element name falls back to the same root name used by XmlRoot.
@@ -331,85 +331,85 @@ namespace GeneXus.Programs {
             // their own. With a namespace set, they are handed an empty string instead.
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               sXmlnsDecl = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               sXmlnsDecl = "";
+               sNameSpace1 = "";
             }
-            this.gxTv_SdtSDTSincronizacionPDERetorno_Encabezado.writexml(oWriter, "Encabezado", sXmlnsDecl);
+            this.gxTv_SdtSDTSincronizacionPDERetorno_Encabezado.writexml(oWriter, "Encabezado", sNameSpace1);
          }
          if ( this.gxTv_SdtSDTSincronizacionPDERetorno_Empresa != null )
          {
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               sXmlnsDecl = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               sXmlnsDecl = "";
+               sNameSpace1 = "";
             }
-            this.gxTv_SdtSDTSincronizacionPDERetorno_Empresa.writexmlcollection(oWriter, "Empresa", sXmlnsDecl, "EmpresaItem", sXmlnsDecl);
+            this.gxTv_SdtSDTSincronizacionPDERetorno_Empresa.writexmlcollection(oWriter, "Empresa", sNameSpace1, "EmpresaItem", sNameSpace1);
          }
          if ( this.gxTv_SdtSDTSincronizacionPDERetorno_Sucursal != null )
          {
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               sXmlnsDecl = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               sXmlnsDecl = "";
+               sNameSpace1 = "";
             }
-            this.gxTv_SdtSDTSincronizacionPDERetorno_Sucursal.writexmlcollection(oWriter, "Sucursal", sXmlnsDecl, "SucursalItem", sXmlnsDecl);
+            this.gxTv_SdtSDTSincronizacionPDERetorno_Sucursal.writexmlcollection(oWriter, "Sucursal", sNameSpace1, "SucursalItem", sNameSpace1);
          }
          if ( this.gxTv_SdtSDTSincronizacionPDERetorno_Cae != null )
          {
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               sXmlnsDecl = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               sXmlnsDecl = "";
+               sNameSpace1 = "";
             }
-            this.gxTv_SdtSDTSincronizacionPDERetorno_Cae.writexmlcollection(oWriter, "CAE", sXmlnsDecl, "CAEItem", sXmlnsDecl);
+            this.gxTv_SdtSDTSincronizacionPDERetorno_Cae.writexmlcollection(oWriter, "CAE", sNameSpace1, "CAEItem", sNameSpace1);
          }
          if ( this.gxTv_SdtSDTSincronizacionPDERetorno_Cfe != null )
          {
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               sXmlnsDecl = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               sXmlnsDecl = "";
+               sNameSpace1 = "";
             }
-            this.gxTv_SdtSDTSincronizacionPDERetorno_Cfe.writexmlcollection(oWriter, "CFE", sXmlnsDecl, "CFEItem", sXmlnsDecl);
+            this.gxTv_SdtSDTSincronizacionPDERetorno_Cfe.writexmlcollection(oWriter, "CFE", sNameSpace1, "CFEItem", sNameSpace1);
          }
          if ( this.gxTv_SdtSDTSincronizacionPDERetorno_Arquivo != null )
          {
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               sXmlnsDecl = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               sXmlnsDecl = "";
+               sNameSpace1 = "";
             }
-            this.gxTv_SdtSDTSincronizacionPDERetorno_Arquivo.writexmlcollection(oWriter, "Arquivo", sXmlnsDecl, "ArquivoItem", sXmlnsDecl);
+            this.gxTv_SdtSDTSincronizacionPDERetorno_Arquivo.writexmlcollection(oWriter, "Arquivo", sNameSpace1, "ArquivoItem", sNameSpace1);
          }
          if ( this.gxTv_SdtSDTSincronizacionPDERetorno_Parametrosdinamicos != null )
          {
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               sXmlnsDecl = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               sXmlnsDecl = "";
+               sNameSpace1 = "";
             }
-            this.gxTv_SdtSDTSincronizacionPDERetorno_Parametrosdinamicos.writexmlcollection(oWriter, "ParametrosDinamicos", sXmlnsDecl, "ParametrosDinamicosItem", sXmlnsDecl);
+            this.gxTv_SdtSDTSincronizacionPDERetorno_Parametrosdinamicos.writexmlcollection(oWriter, "ParametrosDinamicos", sNameSpace1, "ParametrosDinamicosItem", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

@@ -193,7 +193,7 @@ namespace GeneXus.Programs
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			string sDoNotSend="";
+			string sNameSpace1="";
 			if (string.IsNullOrEmpty(StringUtil.RTrim( sName))) {sName="ACKSobre";}
 			if (string.IsNullOrEmpty(StringUtil.RTrim( sNameSpace))) {sNameSpace="http://cfe.dgi.gub.uy";}
 			oWriter.WriteStartElement(sName);
@@ -216,37 +216,37 @@ namespace GeneXus.Programs
 				// Otherwise they must declare it themselves.
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					sDoNotSend = "[*:nosend]" + "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]" + "http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sDoNotSend = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_SdtSDT_CFE_Retorno_DGI_Caratula.writexml(oWriter, "Caratula", sDoNotSend);
+				gxTv_SdtSDT_CFE_Retorno_DGI_Caratula.writexml(oWriter, "Caratula", sNameSpace1);
 			}
 			if ( gxTv_SdtSDT_CFE_Retorno_DGI_Detalle != null)
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					sDoNotSend = "[*:nosend]" + "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]" + "http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sDoNotSend = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_SdtSDT_CFE_Retorno_DGI_Detalle.writexml(oWriter, "Detalle", sDoNotSend);
+				gxTv_SdtSDT_CFE_Retorno_DGI_Detalle.writexml(oWriter, "Detalle", sNameSpace1);
 			}
 			if ( gxTv_SdtSDT_CFE_Retorno_DGI_Paramconsulta != null)
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					sDoNotSend = "[*:nosend]" + "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]" + "http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sDoNotSend = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_SdtSDT_CFE_Retorno_DGI_Paramconsulta.writexml(oWriter, "ParamConsulta", sDoNotSend);
+				gxTv_SdtSDT_CFE_Retorno_DGI_Paramconsulta.writexml(oWriter, "ParamConsulta", sNameSpace1);
 			}
 			oWriter.WriteElement("Signature", StringUtil.RTrim( gxTv_SdtSDT_CFE_Retorno_DGI_Signature));
 			// When the element was written under a different namespace, the DGI namespace is still

@@ -167,7 +167,7 @@ namespace GeneXus.Programs {
 
       public override void writexml( GXXMLWriter oWriter ,  string sName ,  string sNameSpace ,  bool sIncludeState )
       {
-         string sDateCnv="";
+         string sNameSpace1="";
          if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "SDT_Dalrolin.API.promos.resultsItem.detalles";
@@ -184,18 +184,18 @@ namespace GeneXus.Programs {
          // condiciones is omitted entirely while it is null.
          if ( gxTv_SdtSDT_Dalrolin_API_promos_resultsItem_detalles_Condiciones != null )
          {
-            sDateCnv = "";
+            sNameSpace1 = "";
             // An empty parent namespace is passed down as "[*:nosend]", so the child writes no
             // xmlns attribute of its own.
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               sDateCnv = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               sDateCnv = "";
+               sNameSpace1 = "";
             }
-            gxTv_SdtSDT_Dalrolin_API_promos_resultsItem_detalles_Condiciones.writexml(oWriter, "condiciones", sDateCnv);
+            gxTv_SdtSDT_Dalrolin_API_promos_resultsItem_detalles_Condiciones.writexml(oWriter, "condiciones", sNameSpace1);
          }
          oWriter.WriteElement("beneficios", StringUtil.RTrim( gxTv_SdtSDT_Dalrolin_API_promos_resultsItem_detalles_Beneficios));
          if ( StringUtil.StrCmp(sNameSpace, "") == 0 )

@@ -148,7 +148,7 @@ namespace GeneXus.Programs {
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace ,  bool sIncludeState )
 		{
-			string sDefChildNsPrefix;
+			string sNameSpace1;
 			if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "SDT_Dalrolin.API.promos.resultsItem.detalles.condiciones";
@@ -171,13 +171,13 @@ namespace GeneXus.Programs {
 				// With no namespace, children get the marker so they emit no xmlns either.
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sDefChildNsPrefix = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sDefChildNsPrefix = "";
+					sNameSpace1 = "";
 				}
-				gxTv_SdtSDT_Dalrolin_API_promos_resultsItem_detalles_condiciones_Items.writexmlcollection(oWriter, "items", sDefChildNsPrefix, "itemsItem", sDefChildNsPrefix);
+				gxTv_SdtSDT_Dalrolin_API_promos_resultsItem_detalles_condiciones_Items.writexmlcollection(oWriter, "items", sNameSpace1, "itemsItem", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -150,7 +150,7 @@ namespace GeneXus.Programs {
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace ,  bool sIncludeState )
 		{
-			string sDefChildNsPrefix;
+			string sNameSpace1;
 			if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "SDT_Dalrolin.API.promos.resultsItem.detalles.condiciones.itemsItem";
@@ -176,13 +176,13 @@ namespace GeneXus.Programs {
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sDefChildNsPrefix = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sDefChildNsPrefix = "";
+					sNameSpace1 = "";
 				}
-				gxTv_SdtSDT_Dalrolin_API_promos_resultsItem_detalles_condiciones_itemsItem_Articulos.writexmlcollection(oWriter, "articulos", sDefChildNsPrefix, "articulosItem", sDefChildNsPrefix);
+				gxTv_SdtSDT_Dalrolin_API_promos_resultsItem_detalles_condiciones_itemsItem_Articulos.writexmlcollection(oWriter, "articulos", sNameSpace1, "articulosItem", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -157,7 +157,7 @@ namespace GeneXus.Programs
 	  /// <param name="sIncludeState">if set to <c>true</c> [s include state].</param>
 	  public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
       {
-         string sIncludeFormerNamespaces;
+         string sNameSpace1;
 
 		 if (string.IsNullOrEmpty(StringUtil.RTrim( sName)))
          {
@@ -180,25 +180,25 @@ namespace GeneXus.Programs
             // xmlns of their own either.
             if (StringUtil.StrCmp(sNameSpace, "") == 0)
             {
-               sIncludeFormerNamespaces = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               sIncludeFormerNamespaces = "";
+               sNameSpace1 = "";
             }
-            gxTv_SdtSDT_Dalrolin_API_solicitudes_Movimientos.writexmlcollection(oWriter, "movimientos", sIncludeFormerNamespaces, "movimientosItem", sIncludeFormerNamespaces);
+            gxTv_SdtSDT_Dalrolin_API_solicitudes_Movimientos.writexmlcollection(oWriter, "movimientos", sNameSpace1, "movimientosItem", sNameSpace1);
          }
          if ( gxTv_SdtSDT_Dalrolin_API_solicitudes_Cierresdiario != null )
          {
             if (StringUtil.StrCmp(sNameSpace, "") == 0)
             {
-               sIncludeFormerNamespaces = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               sIncludeFormerNamespaces = "";
+               sNameSpace1 = "";
             }
-            gxTv_SdtSDT_Dalrolin_API_solicitudes_Cierresdiario.writexmlcollection(oWriter, "cierresDiario", sIncludeFormerNamespaces, "cierresDiarioItem", sIncludeFormerNamespaces);
+            gxTv_SdtSDT_Dalrolin_API_solicitudes_Cierresdiario.writexmlcollection(oWriter, "cierresDiario", sNameSpace1, "cierresDiarioItem", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

@@ -287,7 +287,7 @@ public class SdtSDT_Dalrolin_API_ventas : GxUserType
 
    public  override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace ,  bool sIncludeState )
    {
-      string sDoc;
+      string sNameSpace1;
       // A blank element name falls back to the type's own name.
       if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
       {
@@ -361,25 +361,25 @@ public class SdtSDT_Dalrolin_API_ventas : GxUserType
          // own. Otherwise it gets an empty namespace.
          if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
          {
-            sDoc = "[*:nosend]"+"";
+            sNameSpace1 = "[*:nosend]"+"";
          }
          else
          {
-            sDoc = "";
+            sNameSpace1 = "";
          }
-         gxTv_SdtSDT_Dalrolin_API_ventas_Detalles.writexmlcollection(oWriter, "detalles", sDoc, "detallesItem", sDoc);
+         gxTv_SdtSDT_Dalrolin_API_ventas_Detalles.writexmlcollection(oWriter, "detalles", sNameSpace1, "detallesItem", sNameSpace1);
       }
       if ( gxTv_SdtSDT_Dalrolin_API_ventas_Pagos != null )
       {
          if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
          {
-            sDoc = "[*:nosend]"+"";
+            sNameSpace1 = "[*:nosend]"+"";
          }
          else
          {
-            sDoc = "";
+            sNameSpace1 = "";
          }
-         gxTv_SdtSDT_Dalrolin_API_ventas_Pagos.writexmlcollection(oWriter, "pagos", sDoc, "pagosItem", sDoc);
+         gxTv_SdtSDT_Dalrolin_API_ventas_Pagos.writexmlcollection(oWriter, "pagos", sNameSpace1, "pagosItem", sNameSpace1);
       }
       oWriter.WriteEndElement();
    }

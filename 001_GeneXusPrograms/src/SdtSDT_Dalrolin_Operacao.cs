@@ -463,7 +463,7 @@ namespace GeneXus.Programs
       }
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
       {
-         string sDocName;
+         string sNameSpace1;
          if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "SDT_Dalrolin.Operacao";
@@ -506,49 +506,49 @@ namespace GeneXus.Programs
             // their own.
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               sDocName = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               sDocName = "" ;
+               sNameSpace1 = "" ;
             }
-            gxTv_SdtSDT_Dalrolin_Operacao_Request.writexml(oWriter, "Request", sDocName);
+            gxTv_SdtSDT_Dalrolin_Operacao_Request.writexml(oWriter, "Request", sNameSpace1);
          }
          if ( gxTv_SdtSDT_Dalrolin_Operacao_Response != null )
          {
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               sDocName = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               sDocName = "" ;
+               sNameSpace1 = "" ;
             }
-            gxTv_SdtSDT_Dalrolin_Operacao_Response.writexml(oWriter, "Response", sDocName);
+            gxTv_SdtSDT_Dalrolin_Operacao_Response.writexml(oWriter, "Response", sNameSpace1);
          }
          if ( gxTv_SdtSDT_Dalrolin_Operacao_Erros != null )
          {
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               sDocName = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               sDocName = "" ;
+               sNameSpace1 = "" ;
             }
-            gxTv_SdtSDT_Dalrolin_Operacao_Erros.writexmlcollection(oWriter, "Erros", sDocName, "Item", sDocName);
+            gxTv_SdtSDT_Dalrolin_Operacao_Erros.writexmlcollection(oWriter, "Erros", sNameSpace1, "Item", sNameSpace1);
          }
          if ( gxTv_SdtSDT_Dalrolin_Operacao_Logs != null )
          {
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               sDocName = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               sDocName = "" ;
+               sNameSpace1 = "" ;
             }
-            gxTv_SdtSDT_Dalrolin_Operacao_Logs.writexmlcollection(oWriter, "Logs", sDocName, "LogsItem", sDocName);
+            gxTv_SdtSDT_Dalrolin_Operacao_Logs.writexmlcollection(oWriter, "Logs", sNameSpace1, "LogsItem", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

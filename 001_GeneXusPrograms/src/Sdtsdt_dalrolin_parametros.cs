@@ -222,7 +222,7 @@ namespace GeneXus.Programs {
 	}
 	public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace, bool sIncludeState)
 	{
-		String sParentName;
+		String sNameSpace1;
 
 		if (String.IsNullOrEmpty(StringUtil.RTrim( sName)))
 		{
@@ -270,37 +270,37 @@ namespace GeneXus.Programs {
 			// not emit their own xmlns either.
 			if (StringUtil.StrCmp(sNameSpace, "") == 0)
 			{
-				sParentName = "[*:nosend]";
+				sNameSpace1 = "[*:nosend]";
 			}
 			else
 			{
-				sParentName = "";
+				sNameSpace1 = "";
 			}
-			gxTv_SdtSDT_Dalrolin_Parametros_Micros.writexmlcollection(oWriter, "Micros", sParentName, "MicrosItem", sParentName);
+			gxTv_SdtSDT_Dalrolin_Parametros_Micros.writexmlcollection(oWriter, "Micros", sNameSpace1, "MicrosItem", sNameSpace1);
 		}
 		if (gxTv_SdtSDT_Dalrolin_Parametros_Filial != null)
 		{
 			if (StringUtil.StrCmp(sNameSpace, "") == 0)
 			{
-				sParentName = "[*:nosend]";
+				sNameSpace1 = "[*:nosend]";
 			}
 			else
 			{
-				sParentName = "";
+				sNameSpace1 = "";
 			}
-			gxTv_SdtSDT_Dalrolin_Parametros_Filial.writexml(oWriter, "Filial", sParentName);
+			gxTv_SdtSDT_Dalrolin_Parametros_Filial.writexml(oWriter, "Filial", sNameSpace1);
 		}
 		if (gxTv_SdtSDT_Dalrolin_Parametros_Hosts != null)
 		{
 			if (StringUtil.StrCmp(sNameSpace, "") == 0)
 			{
-				sParentName = "[*:nosend]";
+				sNameSpace1 = "[*:nosend]";
 			}
 			else
 			{
-				sParentName = "";
+				sNameSpace1 = "";
 			}
-			gxTv_SdtSDT_Dalrolin_Parametros_Hosts.writexmlcollection(oWriter, "Hosts", sParentName, "HostsItem", sParentName);
+			gxTv_SdtSDT_Dalrolin_Parametros_Hosts.writexmlcollection(oWriter, "Hosts", sNameSpace1, "HostsItem", sNameSpace1);
 		}
 		oWriter.WriteEndElement();
 	}

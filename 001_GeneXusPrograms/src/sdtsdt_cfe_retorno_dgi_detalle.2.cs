@@ -176,17 +176,17 @@ namespace GeneXus.Programs
 			// A null list is left out of the XML entirely, while an empty list is still written.
 			if ( gxTv_SdtSDT_CFE_Retorno_DGI_Detalle_Motivosrechazo != null )
 			{
-				string sDefNSMotivosRechazo;
+				string sNameSpace1;
 				// When the parent already uses this namespace, the list is told not to repeat it.
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					sDefNSMotivosRechazo = "[*:nosend]" + "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]" + "http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sDefNSMotivosRechazo = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_SdtSDT_CFE_Retorno_DGI_Detalle_Motivosrechazo.writexmlcollection(oWriter, "MotivosRechazo", sDefNSMotivosRechazo, "MotivosRechazoItem", sDefNSMotivosRechazo);
+				gxTv_SdtSDT_CFE_Retorno_DGI_Detalle_Motivosrechazo.writexmlcollection(oWriter, "MotivosRechazo", sNameSpace1, "MotivosRechazoItem", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -451,7 +451,7 @@ namespace GeneXus.Programs {
       /// </summary>
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
       {
-         string sXTag;
+         string sNameSpace1;
          if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             // A blank name falls back to the schema type name.
@@ -619,13 +619,13 @@ namespace GeneXus.Programs {
             // namespace.
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               sXTag = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               sXTag = "";
+               sNameSpace1 = "";
             }
-            gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales_Retencperceptot.writexmlcollection(oWriter, "RetencPercepTot", sXTag, "RetencPercepTotItem", sXTag);
+            gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales_Retencperceptot.writexmlcollection(oWriter, "RetencPercepTot", sNameSpace1, "RetencPercepTotItem", sNameSpace1);
          }
          // TotMontoNF and TotMntPagar come after the retention collection. Readers expecting the
          // schema order depend on this position.

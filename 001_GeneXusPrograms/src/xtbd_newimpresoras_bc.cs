@@ -226,7 +226,7 @@ namespace GeneXus.Programs {
                                      string sNameSpace ,
                                      bool sIncludeState )
       {
-         string subName;
+         string sNameSpace1;
          if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "SDTEmissionPDERetorno.Datos.OfflineItem";
@@ -283,13 +283,13 @@ namespace GeneXus.Programs {
             // namespace and so write xmlns="" themselves.
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               subName = "[*:nosend]" ;
+               sNameSpace1 = "[*:nosend]" ;
             }
             else
             {
-               subName = "";
+               sNameSpace1 = "";
             }
-            gxTv_SdtSDTEmissionPDERetorno_Datos_OfflineItem_Erros.writexmlcollection(oWriter, "Erros", subName, "ErrosItem", subName);
+            gxTv_SdtSDTEmissionPDERetorno_Datos_OfflineItem_Erros.writexmlcollection(oWriter, "Erros", sNameSpace1, "ErrosItem", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }
