@@ -298,13 +298,13 @@ namespace GeneXus.Programs {
 		public static GxSimpleCollection getValues()
 		{
 			GxSimpleCollection value = new GxSimpleCollection();
-			ArrayList key = new ArrayList(domain.Keys);
+			ArrayList keys = new ArrayList(domain.Keys);
 			// Hashtable gives its keys in no set order, so they are sorted before being returned;
 			// without the sort, the list's order could change from run to run or after a code is
 			// added. Sort uses ordinal-style comparison of the string keys here, so "AD" comes
 			// before "AE", and so on.
-			key.Sort();
-			foreach(string aKey in key)
+			keys.Sort();
+			foreach(string aKey in keys)
 			{
 				value.Add(aKey);
 			}

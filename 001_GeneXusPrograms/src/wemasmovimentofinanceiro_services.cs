@@ -303,21 +303,21 @@ namespace GeneXus.Programs
       {
          // A null key is treated as empty, and surrounding blanks are trimmed. An unknown or empty
          // code yields "" rather than null.
-         String value = key == null ? "" : StringUtil.Trim(key);
-         return (String)(domain[value]==null ? "" :(String) domain[value]);
+         String trimmedKey = key == null ? "" : StringUtil.Trim(key);
+         return (String)(domain[trimmedKey]==null ? "" :(String) domain[trimmedKey]);
       }
 
 		public static GxSimpleCollection<String> getValues()
 		{
-			GxSimpleCollection<String> value_list = new GxSimpleCollection<String>();
+			GxSimpleCollection<String> value = new GxSimpleCollection<String>();
 			ArrayList ordered_keys = new ArrayList(domain.Keys);
 			// Hashtable keys come out in no fixed order. Sorting the two-digit strings gives
 			// ascending numeric order, because they all have the same width.
 			ordered_keys.Sort();
 			foreach(String z in ordered_keys){
-				 value_list.Add(z);
+				 value.Add(z);
 			 }
-			return value_list;
+			return value;
 		}
 
       public static string getValue( string key )
@@ -369,19 +369,19 @@ namespace GeneXus.Programs
       private static Hashtable domainMap;
       public static string getDescription( IGxContext context ,  String key )
       {
-         String value = key == null ? "" : StringUtil.Trim(key);
-         return (String)(domain[value]==null ? "" :(String) domain[value]);
+         String trimmedKey = key == null ? "" : StringUtil.Trim(key);
+         return (String)(domain[trimmedKey]==null ? "" :(String) domain[trimmedKey]);
       }
 
 		public static GxSimpleCollection<String> getValues()
 		{
-			GxSimpleCollection<String> value_list = new GxSimpleCollection<String>();
+			GxSimpleCollection<String> value = new GxSimpleCollection<String>();
 			ArrayList ordered_keys = new ArrayList(domain.Keys);
 			ordered_keys.Sort();
 			foreach(String z in ordered_keys){
-				 value_list.Add(z);
+				 value.Add(z);
 			 }
-			return value_list;
+			return value;
 		}
 
       public static string getValue( string key )
@@ -425,13 +425,13 @@ namespace GeneXus.Programs
 
 		public static GxSimpleCollection<short> getValues()
 		{
-			GxSimpleCollection<short> value_list = new GxSimpleCollection<short>();
+			GxSimpleCollection<short> value = new GxSimpleCollection<short>();
 			ArrayList ordered_keys = new ArrayList(domain.Keys);
 			ordered_keys.Sort();
 			foreach(short z in ordered_keys){
-				 value_list.Add(z);
+				 value.Add(z);
 			 }
-			return value_list;
+			return value;
 		}
 
       public static short getValue( string key )

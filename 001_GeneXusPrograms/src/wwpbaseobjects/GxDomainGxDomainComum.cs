@@ -28,10 +28,10 @@ namespace GeneXus.Programs.wwpbaseobjects
 		{
 			// A null key becomes "" and other keys are trimmed, so " true " finds "True". "" has
 			// no entry, so blank or null input returns "".
-			string @value = (string)((key==null) ? "" : StringUtil.Trim( key));
+			string trimmedKey = (string)((key==null) ? "" : StringUtil.Trim( key));
 			// A code with no entry yields "" rather than null, so callers never need to check for
 			// null.
-			string description = (String)(domain[(object)(@value)]==null?"":(String)domain[(object)(@value)]);
+			string description = (String)(domain[(object)(trimmedKey)]==null?"":(String)domain[(object)(trimmedKey)]);
 			return description;
 		}
 
@@ -91,8 +91,8 @@ namespace GeneXus.Programs
 
 		public static string getDescription(IGxContext context, string key)
 		{
-			string @value = (string)((key==null) ? "" : StringUtil.Trim( key));
-			string description = (String)(domain[(object)(@value)]==null?"":(String)domain[(object)(@value)]);
+			string trimmedKey = (string)((key==null) ? "" : StringUtil.Trim( key));
+			string description = (String)(domain[(object)(trimmedKey)]==null?"":(String)domain[(object)(trimmedKey)]);
 			return description;
 		}
 
@@ -155,8 +155,8 @@ namespace GeneXus.Programs
 
 		public static string getDescription(IGxContext context, string key)
 		{
-			string @value = (string)((key==null) ? "" : StringUtil.Trim( key));
-			string description = (String)(domain[(object)(@value)]==null?"":(String)domain[(object)(@value)]);
+			string trimmedKey = (string)((key==null) ? "" : StringUtil.Trim( key));
+			string description = (String)(domain[(object)(trimmedKey)]==null?"":(String)domain[(object)(trimmedKey)]);
 			return description;
 		}
 
@@ -214,8 +214,8 @@ namespace GeneXus.Programs
 
 		public static string getDescription(IGxContext context, string key)
 		{
-			string @value = (string)((key==null) ? "" : StringUtil.Trim( key));
-			string description = (String)(domain[(object)(@value)]==null?"":(String)domain[(object)(@value)]);
+			string trimmedKey = (string)((key==null) ? "" : StringUtil.Trim( key));
+			string description = (String)(domain[(object)(trimmedKey)]==null?"":(String)domain[(object)(trimmedKey)]);
 			return description;
 		}
 
@@ -267,8 +267,8 @@ namespace GeneXus.Programs.frentecaixa
 
 		public static string getDescription(IGxContext context, string key)
 		{
-			string @value = (string)((key==null) ? "" : StringUtil.Trim( key));
-			string description = (String)(domain[(object)(@value)]==null?"":(String)domain[(object)(@value)]);
+			string trimmedKey = (string)((key==null) ? "" : StringUtil.Trim( key));
+			string description = (String)(domain[(object)(trimmedKey)]==null?"":(String)domain[(object)(trimmedKey)]);
 			return description;
 		}
 
@@ -470,8 +470,8 @@ namespace GeneXus.Programs
 
 		public static string getDescription(IGxContext context, string key)
 		{
-			string @value = (string)((key==null) ? "" : StringUtil.Trim( key));
-			string description = (String)(domain[(object)(@value)]==null?"":(String)domain[(object)(@value)]);
+			string trimmedKey = (string)((key==null) ? "" : StringUtil.Trim( key));
+			string description = (String)(domain[(object)(trimmedKey)]==null?"":(String)domain[(object)(trimmedKey)]);
 			return description;
 		}
 
