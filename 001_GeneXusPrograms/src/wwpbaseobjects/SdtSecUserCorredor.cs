@@ -327,14 +327,14 @@ namespace GeneXus.Programs.wwpbaseobjects {
 			String GXt_char2 ;
 			GXt_char2 = "GeneXus.Programs.wwpbaseobjects.secusercorredor_bc";
 
-			IGxSilentTrn GXt_class3 ;
+			IGxSilentTrn obj ;
 			// FindInstance receives the context and the assembly captured in the constructor; the
 			// parameterless constructor sets neither and never calls initialize.
-			GXt_class3 = (IGxSilentTrn)(ClassLoader.FindInstance( GXt_char1, GXt_char2,  new Object[] {context}, constructorCallingAssembly ));
-			GXt_class3.initialize();
-			GXt_class3.SetSDT(this, 1);
-			setTransaction( GXt_class3 );
-			GXt_class3.SetMode("INS");
+			obj = (IGxSilentTrn)(ClassLoader.FindInstance( GXt_char1, GXt_char2,  new Object[] {context}, constructorCallingAssembly ));
+			obj.initialize();
+			obj.SetSDT(this, 1);
+			setTransaction( obj );
+			obj.SetMode("INS");
 			return  ;
 		}
 
