@@ -79,12 +79,12 @@ namespace GeneXus.Programs {
          MemoryStream stream = new MemoryStream();
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         XmlWriter sw = XmlWriter.Create(stream, settings);
+         XmlWriter writer = XmlWriter.Create(stream, settings);
 
          XmlSerializerNamespaces names = new XmlSerializerNamespaces();
          names.Add(System.String.Empty,sNameSpace);
          ser = new XmlSerializer( this.GetType(), sNameSpace);
-         ser.Serialize( sw, this, names);
+         ser.Serialize( writer, this, names);
 
          // The writer leaves the stream positioned at its end, so it must be rewound before
          // reading, or the result would be empty.
@@ -445,12 +445,12 @@ namespace GeneXus.Programs {
          MemoryStream stream = new MemoryStream();
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         XmlWriter sw = XmlWriter.Create(stream, settings);
+         XmlWriter writer = XmlWriter.Create(stream, settings);
 
          XmlSerializerNamespaces names = new XmlSerializerNamespaces();
          names.Add(System.String.Empty,sNameSpace);
          ser = new XmlSerializer( this.GetType(), sNameSpace);
-         ser.Serialize( sw, this, names);
+         ser.Serialize( writer, this, names);
 
          stream.Seek(0, SeekOrigin.Begin);
          StreamReader reader = new StreamReader(stream);

@@ -56,9 +56,9 @@ namespace GeneXus.Programs {
          string sXmlString;
          System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
          System.IO.MemoryStream memStream = new System.IO.MemoryStream();
-		   System.Xml.XmlWriterSettings w = new System.Xml.XmlWriterSettings();
-		   w.OmitXmlDeclaration = !includeHeader;
- 		   System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(memStream, w);
+		   System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+		   settings.OmitXmlDeclaration = !includeHeader;
+ 		   System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(memStream, settings);
 		   System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 	 	   ns.Add("", sNameSpace);
          xmlSerializer.Serialize(writer, this, ns);

@@ -46,21 +46,21 @@ namespace GeneXus.Programs {
       {
          string sXml ;
          XmlSerializer ser = new XmlSerializer( this.GetType() , sNameSpace) ;
-         System.IO.MemoryStream o = new System.IO.MemoryStream() ;
+         System.IO.MemoryStream stream = new System.IO.MemoryStream() ;
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader ;
-         System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(o, settings);
+         System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("",sNameSpace);
 
          ser.Serialize( xmlWriter , this, ns );
 
          // Rewinds the stream so the text just serialized can be read back.
-         o.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader sr = new System.IO.StreamReader(o);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader sr = new System.IO.StreamReader(stream);
          sXml = sr.ReadToEnd();
 
-         o.Close();
+         stream.Close();
          return sXml;
       }
 

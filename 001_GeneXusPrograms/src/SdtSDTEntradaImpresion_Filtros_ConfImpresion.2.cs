@@ -60,10 +60,10 @@ namespace GeneXus.Programs
 			MemoryStream buffer = new MemoryStream();
 			// OmitXmlDeclaration is the inverse of includeHeader; includeState and name have no
 			// effect here.
-			XmlWriter stream = XmlWriter.Create(buffer,new XmlWriterSettings() { OmitXmlDeclaration=!includeHeader}) ;
+			XmlWriter writer = XmlWriter.Create(buffer,new XmlWriterSettings() { OmitXmlDeclaration=!includeHeader}) ;
 			XmlSerializerNamespaces xns = new XmlSerializerNamespaces();
 			xns.Add(String.Empty, sNameSpace );
-			s.Serialize( stream, this, xns );
+			s.Serialize( writer, this, xns );
 			// Rewind before reading, or ReadToEnd starts at the end of the buffer and returns an
 			// empty string.
 			buffer.Seek(0, SeekOrigin.Begin);

@@ -61,10 +61,10 @@ namespace GeneXus.Programs {
          System.Xml.XmlWriter writer;
          System.Xml.Serialization.XmlSerializerNamespaces ns;
          System.IO.StreamReader sr;
-         System.Xml.XmlWriterSettings txt_ws = new System.Xml.XmlWriterSettings();
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          // The XML declaration is written only when includeHeader is true.
-         txt_ws.OmitXmlDeclaration = !( includeHeader );
-         writer = System.Xml.XmlWriter.Create(ms, txt_ws);
+         settings.OmitXmlDeclaration = !( includeHeader );
+         writer = System.Xml.XmlWriter.Create(ms, settings);
          ns = new System.Xml.Serialization.XmlSerializerNamespaces() ;
          ns.Add("", sNameSpace) ;
          ser.Serialize( writer, this, ns);;

@@ -83,14 +83,14 @@ namespace GeneXus.Programs {
 			// written unprefixed.
 			System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 			MemoryStream memStream = new MemoryStream();
-			System.IO.MemoryStream s = memStream;
+			System.IO.MemoryStream stream = memStream;
 			System.Xml.XmlWriter writer;
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			System.IO.StreamReader reader;
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// The XML declaration is written only when includeHeader is true.
 			settings.OmitXmlDeclaration = !(includeHeader);
-			writer = System.Xml.XmlWriter.Create(s, settings);
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
 			ser.Serialize(writer, this, ns);

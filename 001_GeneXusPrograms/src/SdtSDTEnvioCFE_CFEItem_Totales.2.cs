@@ -74,17 +74,17 @@ namespace GeneXus.Programs
 			System.Xml.Serialization.XmlSerializer s  = new System.Xml.Serialization.XmlSerializer(GetType (), sNameSpace);
 			System.IO.MemoryStream stream      = new System.IO.MemoryStream();
 			System.IO.MemoryStream streamInner = stream;
-			System.Xml.XmlWriter oDocw;
+			System.Xml.XmlWriter writer;
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			System.IO.StreamReader sr;
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			oDocw = System.Xml.XmlWriter.Create(streamInner, settings);
+			writer = System.Xml.XmlWriter.Create(streamInner, settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Mapping the empty prefix to the given namespace keeps the serializer from adding its
 			// default xsi and xsd declarations to the root.
 			ns.Add(string.Empty, sNameSpace);
-			s.Serialize(oDocw, this, ns);
+			s.Serialize(writer, this, ns);
 			// The writer and the reader share one memory stream, so it is rewound before being
 			// read back as text.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

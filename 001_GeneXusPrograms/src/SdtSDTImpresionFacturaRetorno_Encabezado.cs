@@ -52,23 +52,23 @@ namespace GeneXus.Programs {
          // The serializer is built for the runtime type with the caller's default namespace, so a
          // subclass is written with its own members.
          XmlSerializer ser = new XmlSerializer( this.GetType() , sNameSpace) ;
-         System.IO.MemoryStream o = new System.IO.MemoryStream() ;
+         System.IO.MemoryStream stream = new System.IO.MemoryStream() ;
          XmlWriterSettings settings = new XmlWriterSettings();
          // includeHeader only controls the XML declaration. includeState and name have no effect
          // here.
          settings.OmitXmlDeclaration = !includeHeader ;
-         System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(o, settings);
+         System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("",sNameSpace);
 
          ser.Serialize( xmlWriter , this, ns );
 
          // Rewind before reading, or ReadToEnd returns an empty string.
-         o.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader sr = new System.IO.StreamReader(o);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader sr = new System.IO.StreamReader(stream);
          sXml = sr.ReadToEnd();
 
-         o.Close();
+         stream.Close();
          return sXml;
       }
 

@@ -67,14 +67,14 @@ namespace GeneXus.Programs
 			String sXMLSerialized;
 			XmlSerializer oXmlSerTypedClass = new XmlSerializer(this.GetType(), sNameSpace );
 			System.IO.MemoryStream stm = new System.IO.MemoryStream();
-			System.IO.MemoryStream test = stm;
+			System.IO.MemoryStream stream = stm;
 			XmlWriter writer;
 			XmlSerializerNamespaces ns;
 			System.IO.StreamReader sr;
 			
 			XmlWriterSettings xmlSettings = new XmlWriterSettings();
 			xmlSettings.OmitXmlDeclaration=!includeHeader;
-			writer = XmlWriter.Create(test, xmlSettings);
+			writer = XmlWriter.Create(stream, xmlSettings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace) ;
 			oXmlSerTypedClass.Serialize(writer, this, ns); 

@@ -67,8 +67,8 @@ namespace GeneXus.Programs {
          XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
          MemoryStream stream = new MemoryStream();
          MemoryStream stream1 = stream;
-         System.Xml.XmlWriterSettings OmitXmlDeclaration = new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader };
-         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create( stream1,OmitXmlDeclaration );
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader };
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create( stream1,settings );
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // Binding the empty prefix to sNameSpace makes it the default namespace, so child
          // elements carry no prefix.

@@ -68,15 +68,15 @@ namespace GeneXus.Programs {
 		{
 			string sXml;
 			System.Xml.Serialization.XmlSerializer xmlSTool = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream sStream = new System.IO.MemoryStream();
-			System.IO.MemoryStream toXmlStream = sStream;
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.IO.MemoryStream toXmlStream = stream;
 			System.Xml.XmlWriter xmlWriter;
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			System.IO.StreamReader objReader;
-			System.Xml.XmlWriterSettings sSettings = new System.Xml.XmlWriterSettings();
-			sSettings.OmitXmlDeclaration = !includeHeader;
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
 			
-			xmlWriter = System.Xml.XmlWriter.Create(toXmlStream, sSettings);
+			xmlWriter = System.Xml.XmlWriter.Create(toXmlStream, settings);
 
 			
 			// Binding the empty prefix to sNameSpace makes the elements unprefixed rather than
@@ -87,10 +87,10 @@ namespace GeneXus.Programs {
 
 			// Rewinds to the start, because the serializer leaves the position at the end and
 			// ReadToEnd would return nothing.
-			sStream.Seek(0, System.IO.SeekOrigin.Begin);
-			objReader = new System.IO.StreamReader(sStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			objReader = new System.IO.StreamReader(stream);
 			sXml = objReader.ReadToEnd();
-			sStream.Close() ;
+			stream.Close() ;
 
 			return sXml ;
 		}

@@ -69,20 +69,20 @@ namespace GeneXus.Programs
 			// out through the nullable string property, so DateTime.MinValue becomes a nil
 			// element.
 			XmlSerializer sXMLSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream sXMLStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			XmlWriterSettings oXMLSettings = new XmlWriterSettings();
 			oXMLSettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter oXMLWriter = XmlWriter.Create(sXMLStream, oXMLSettings);
-			XmlSerializerNamespaces manager = new XmlSerializerNamespaces() ;
+			XmlWriter oXMLWriter = XmlWriter.Create(stream, oXMLSettings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces() ;
 			// Binding the empty prefix to the namespace makes it the default, so child elements
 			// carry no prefix.
-			manager.Add( string.Empty, sNameSpace);
-			sXMLSerializer.Serialize(oXMLWriter, this, manager);
+			ns.Add( string.Empty, sNameSpace);
+			sXMLSerializer.Serialize(oXMLWriter, this, ns);
 			// The stream must be rewound before reading, or ReadToEnd returns an empty string.
-			sXMLStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader oSR = new System.IO.StreamReader(sXMLStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader oSR = new System.IO.StreamReader(stream);
 			sXMLResult = oSR.ReadToEnd();
-			sXMLStream.Close();
+			stream.Close();
 			return sXMLResult;
 		}
 

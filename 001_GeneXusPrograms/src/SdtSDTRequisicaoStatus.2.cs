@@ -56,9 +56,9 @@ namespace GeneXus.Programs
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
          XmlWriter writer= XmlWriter.Create(stream, settings) ;
-         XmlSerializerNamespaces sPrefix = new XmlSerializerNamespaces();
-         sPrefix.Add("", sNameSpace);
-         xmlserializer.Serialize(writer, this, sPrefix);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add("", sNameSpace);
+         xmlserializer.Serialize(writer, this, ns);
          // The stream is rewound before reading, because the serializer leaves it positioned at
          // the end.
          memStream.Seek(0, System.IO.SeekOrigin.Begin);

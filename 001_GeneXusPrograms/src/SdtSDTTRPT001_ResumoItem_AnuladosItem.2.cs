@@ -62,9 +62,9 @@ namespace GeneXus.Programs {
          XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
          xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
          XmlWriter writer = XmlWriter.Create(memoryStream, xmlWriterSettings);
-         XmlSerializerNamespaces sn = new XmlSerializerNamespaces();
-         sn.Add(String.Empty, sNameSpace);
-         xmlSerializer.Serialize(writer, (Object)this, sn);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(String.Empty, sNameSpace);
+         xmlSerializer.Serialize(writer, (Object)this, ns);
          memoryStream.Seek(0, SeekOrigin.Begin);
          StreamReader streamReader = new StreamReader(memoryStream);
          sXMLBuffer = streamReader.ReadToEnd();

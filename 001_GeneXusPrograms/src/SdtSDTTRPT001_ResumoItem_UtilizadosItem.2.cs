@@ -65,9 +65,9 @@ namespace GeneXus.Programs {
          // With includeHeader false, the output begins directly at the root element.
          xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
          XmlWriter writer = XmlWriter.Create(memoryStream, xmlWriterSettings);
-         XmlSerializerNamespaces sn = new XmlSerializerNamespaces();
-         sn.Add(String.Empty, sNameSpace);
-         xmlSerializer.Serialize(writer, (Object)this, sn);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(String.Empty, sNameSpace);
+         xmlSerializer.Serialize(writer, (Object)this, ns);
          // Rewinds to the start so the reader sees everything the serializer wrote.
          memoryStream.Seek(0, SeekOrigin.Begin);
          StreamReader streamReader = new StreamReader(memoryStream);

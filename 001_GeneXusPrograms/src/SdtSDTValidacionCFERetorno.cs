@@ -59,9 +59,9 @@ namespace GeneXus.Programs
 			using(MemoryStream memoryStream = new MemoryStream())
 			{
 					System.Xml.XmlWriter xmlWriter;
-					System.Xml.XmlWriterSettings ss = new System.Xml.XmlWriterSettings();
-					ss.OmitXmlDeclaration = !includeHeader; 
-					xmlWriter = System.Xml.XmlWriter.Create(memoryStream, ss);
+					System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+					settings.OmitXmlDeclaration = !includeHeader; 
+					xmlWriter = System.Xml.XmlWriter.Create(memoryStream, settings);
 					System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 					ns.Add("",sNameSpace);
 					xmlserializer.Serialize(xmlWriter, this, ns);

@@ -208,12 +208,12 @@ namespace GeneXus.Programs
 			String sXMLString;
 			System.Xml.Serialization.XmlSerializer xsSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream ms = new System.IO.MemoryStream();
-			System.IO.MemoryStream tw = ms ;
+			System.IO.MemoryStream stream = ms ;
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// With includeHeader false the result starts directly at the root element, with no XML
 			// declaration.
 			settings.OmitXmlDeclaration = !(includeHeader);
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(tw, settings);
+			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(stream, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces nss = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Binds the empty prefix to sNameSpace so the root is written in that namespace
 			// without a prefix.

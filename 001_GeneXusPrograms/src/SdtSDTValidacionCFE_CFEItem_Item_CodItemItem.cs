@@ -68,17 +68,17 @@ namespace GeneXus.Programs
          // under it. Adding it with an empty prefix makes them serialize without a prefix.
          XmlSerializer sSerializer = new XmlSerializer(GetType(), sNameSpace);
          MemoryStream memStr = new MemoryStream();
-         XmlWriter sWriter;
-         XmlSerializerNamespaces sNS;
+         XmlWriter writer;
+         XmlSerializerNamespaces ns;
          StreamReader rdr;
-         XmlWriterSettings sSettings = new XmlWriterSettings();
+         XmlWriterSettings settings = new XmlWriterSettings();
          // When includeHeader is false, the XML declaration is left out, so the text can be
          // embedded in a larger document.
-         sSettings.OmitXmlDeclaration = ! includeHeader;
-         sWriter = XmlWriter.Create( memStr, sSettings);
-         sNS = new XmlSerializerNamespaces();
-         sNS.Add("", sNameSpace);
-         sSerializer.Serialize( sWriter, this, sNS);
+         settings.OmitXmlDeclaration = ! includeHeader;
+         writer = XmlWriter.Create( memStr, settings);
+         ns = new XmlSerializerNamespaces();
+         ns.Add("", sNameSpace);
+         sSerializer.Serialize( writer, this, ns);
          // Rewind the stream before reading it back, or ReadToEnd would return an empty string.
          memStr.Seek(0, SeekOrigin.Begin);
          rdr = new StreamReader(memStr);

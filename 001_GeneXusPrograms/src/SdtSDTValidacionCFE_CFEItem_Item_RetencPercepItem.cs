@@ -88,8 +88,8 @@ public class SdtSDTValidacionCFE_CFEItem_Item_RetencPercepItem : GxUserType
 	{
 	    System.String sXMLStringWriter;
 	    System.Xml.Serialization.XmlSerializer oXmlSerializerWriter;
-	    System.IO.MemoryStream oMemoryStreamWriter;
-	    System.Xml.XmlWriter oXmlTextWriterWriter;
+	    System.IO.MemoryStream stream;
+	    System.Xml.XmlWriter writer;
 	    System.Xml.Serialization.XmlSerializerNamespaces oXmlSerializerNamespaces;
 	    System.IO.StreamReader oXMLStringReader;
 	    System.Xml.XmlWriterSettings oXmlWriterSettings = new System.Xml.XmlWriterSettings();
@@ -97,18 +97,18 @@ public class SdtSDTValidacionCFE_CFEItem_Item_RetencPercepItem : GxUserType
 	    oXmlWriterSettings.OmitXmlDeclaration = !includeHeader;
 	 
 	    oXmlSerializerWriter = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-	    oMemoryStreamWriter = new System.IO.MemoryStream();
-	    oXmlTextWriterWriter = XmlWriter.Create(oMemoryStreamWriter, oXmlWriterSettings);
+	    stream = new System.IO.MemoryStream();
+	    writer = XmlWriter.Create(stream, oXmlWriterSettings);
 	    oXmlSerializerNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
 	    // Binds the empty prefix to sNameSpace so the root carries it as its default namespace.
 	    oXmlSerializerNamespaces.Add("", sNameSpace);
-	    oXmlSerializerWriter.Serialize(oXmlTextWriterWriter, this, oXmlSerializerNamespaces);
+	    oXmlSerializerWriter.Serialize(writer, this, oXmlSerializerNamespaces);
 	     
 	    // Rewinds the stream so the reader starts at the first byte the serializer wrote.
-	    oMemoryStreamWriter.Seek (0,System.IO.SeekOrigin.Begin);
-	    oXMLStringReader = new System.IO.StreamReader(oMemoryStreamWriter);
+	    stream.Seek (0,System.IO.SeekOrigin.Begin);
+	    oXMLStringReader = new System.IO.StreamReader(stream);
 	    sXMLStringWriter = oXMLStringReader.ReadToEnd();
-	    oMemoryStreamWriter.Close();
+	    stream.Close();
 	 
 	    return sXMLStringWriter ;
 

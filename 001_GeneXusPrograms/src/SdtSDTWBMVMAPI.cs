@@ -62,11 +62,11 @@ namespace GeneXus.Programs
 			// embedded in a larger document.
 			xmlWSettings.OmitXmlDeclaration = !includeHeader;
 			writer = System.Xml.XmlWriter.Create(ms, xmlWSettings);
-			System.Xml.Serialization.XmlSerializerNamespaces sPrefixNameSpaces = new System.Xml.Serialization.XmlSerializerNamespaces();
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// An empty prefix makes sNameSpace the default namespace, so no prefix is written on
 			// the elements.
-			sPrefixNameSpaces.Add(string.Empty, sNameSpace);
-			xmlSer.Serialize(writer, this, sPrefixNameSpaces);
+			ns.Add(string.Empty, sNameSpace);
+			xmlSer.Serialize(writer, this, ns);
 			ms.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader sr = new System.IO.StreamReader(ms);
 			sXMLSerialized = sr.ReadToEnd();

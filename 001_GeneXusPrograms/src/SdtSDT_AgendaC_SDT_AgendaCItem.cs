@@ -60,9 +60,9 @@ namespace GeneXus.Programs
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			writer = System.Xml.XmlWriter.Create(ms, settings);
-			System.Xml.Serialization.XmlSerializerNamespaces sn = new System.Xml.Serialization.XmlSerializerNamespaces();
-			sn.Add(string.Empty, sNameSpace);
-			xs.Serialize(writer, this, sn);
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
+			xs.Serialize(writer, this, ns);
 			ms.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader xml_sr = new System.IO.StreamReader(ms);
 			string xml = xml_sr.ReadToEnd();

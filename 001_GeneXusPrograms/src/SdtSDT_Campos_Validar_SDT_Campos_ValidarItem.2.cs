@@ -76,7 +76,7 @@ public class SdtSDT_Campos_Validar_SDT_Campos_ValidarItem : GxUserType
       string sXMLMessage = "";
       XmlSerializer xmlSer = new XmlSerializer(this.GetType(), sNameSpace);
       System.IO.MemoryStream xmlStrm = new System.IO.MemoryStream();
-      System.IO.MemoryStream sW = xmlStrm;
+      System.IO.MemoryStream stream = xmlStrm;
       System.Xml.XmlWriter xmlWriter;
       System.Xml.XmlWriterSettings xmlSett = new System.Xml.XmlWriterSettings();
       xmlSett.OmitXmlDeclaration = !includeHeader;
@@ -84,7 +84,7 @@ public class SdtSDT_Campos_Validar_SDT_Campos_ValidarItem : GxUserType
       // An empty prefix makes sNameSpace the default namespace, so elements are written without a
       // prefix.
       xmlNs.Add(string.Empty, sNameSpace);
-      xmlSer.Serialize(xmlWriter = System.Xml.XmlWriter.Create(sW, xmlSett), this, xmlNs);
+      xmlSer.Serialize(xmlWriter = System.Xml.XmlWriter.Create(stream, xmlSett), this, xmlNs);
       // Rewind the stream so the reader starts at the first byte the writer produced.
       xmlStrm.Seek(0, System.IO.SeekOrigin.Begin);
       System.IO.StreamReader stmRdr = new System.IO.StreamReader(xmlStrm);

@@ -34,15 +34,15 @@ namespace GeneXus.Programs
 			System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.IO.MemoryStream ms = stream;
-			System.Xml.XmlWriter tw;
+			System.Xml.XmlWriter writer;
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			System.IO.StreamReader sr;
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			tw = System.Xml.XmlWriter.Create(ms, settings);
+			writer = System.Xml.XmlWriter.Create(ms, settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
-			ser.Serialize(tw, this, ns);
+			ser.Serialize(writer, this, ns);
 			// The stream has to be rewound before it is read back, or ReadToEnd would return
 			// nothing.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

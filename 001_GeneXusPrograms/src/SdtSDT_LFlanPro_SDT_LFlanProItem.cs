@@ -121,8 +121,8 @@ namespace GeneXus.Programs {
 			// Mapping the empty prefix to sNameSpace makes it the default namespace, so elements
 			// come out unprefixed. Without this, XmlSerializer adds its own xsi/xsd prefix
 			// declarations.
-			System.Xml.Serialization.XmlSerializerNamespaces context = new System.Xml.Serialization.XmlSerializerNamespaces(new System.Xml.XmlQualifiedName[] { new System.Xml.XmlQualifiedName("", sNameSpace)});
-			ser.Serialize(writer, this, context);
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces(new System.Xml.XmlQualifiedName[] { new System.Xml.XmlQualifiedName("", sNameSpace)});
+			ser.Serialize(writer, this, ns);
 			// Serializing leaves the stream position at the end. Rewinding is required, or
 			// ReadToEnd returns an empty string.
 			stream.Seek(0, SeekOrigin.Begin);

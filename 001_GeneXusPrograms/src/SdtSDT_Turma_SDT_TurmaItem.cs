@@ -59,13 +59,13 @@ namespace GeneXus.Programs {
 			settings.OmitXmlDeclaration = !includeHeader; 
 			XmlWriter writer  = XmlWriter.Create(stream, settings);
 
-			XmlSerializerNamespaces sns = new XmlSerializerNamespaces();
-			sns.Add(String.Empty,sNameSpace);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty,sNameSpace);
 
 			// The serializer uses the caller's namespace as the default, while FromXml always
 			// reads with "siawk603_P9X". Output written under another namespace may not read back.
 			serializer = new XmlSerializer( this.GetType(),sNameSpace) ;
-			serializer.Serialize(writer, this, sns);
+			serializer.Serialize(writer, this, ns);
 
 			stream.Seek(0, SeekOrigin.Begin);
 

@@ -62,11 +62,11 @@ namespace GeneXus.Programs
          // The XML header is written only when includeHeader is true.
          settings.OmitXmlDeclaration = !includeHeader;
          writer = System.Xml.XmlWriter.Create(ms, settings);
-         System.Xml.Serialization.XmlSerializerNamespaces sn = new System.Xml.Serialization.XmlSerializerNamespaces();
+         System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // Binding the empty prefix to sNameSpace makes it the default namespace, so child
          // elements are written without a prefix.
-         sn.Add(string.Empty, sNameSpace);
-			xs.Serialize(writer, this, sn);
+         ns.Add(string.Empty, sNameSpace);
+			xs.Serialize(writer, this, ns);
 			ms.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader xml_sr = new System.IO.StreamReader(ms);
 			string xml = xml_sr.ReadToEnd();

@@ -36,7 +36,7 @@ namespace GeneXus.Programs
          XmlSerializer serializer  = new XmlSerializer( this.GetType(), sNameSpace);
          System.IO.MemoryStream ms = new System.IO.MemoryStream();
 
-         System.IO.MemoryStream writer = ms;
+         System.IO.MemoryStream stream = ms;
 
          System.Xml.XmlWriter xmlWriter;
          XmlSerializerNamespaces ns;
@@ -45,7 +45,7 @@ namespace GeneXus.Programs
          System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
          // The XML declaration is written only when the caller asks for a header.
          xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-         xmlWriter = System.Xml.XmlWriter.Create(writer, xmlWriterSettings);
+         xmlWriter = System.Xml.XmlWriter.Create(stream, xmlWriterSettings);
 
          ns = new XmlSerializerNamespaces();
 

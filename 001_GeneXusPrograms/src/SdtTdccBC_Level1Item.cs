@@ -130,11 +130,11 @@ namespace GeneXus.Programs {
 			// With includeHeader false the XML declaration is omitted, so the result can be
 			// embedded in another document.
 			XmlWriter xmlWriter = XmlWriter.Create(memoryStream, new XmlWriterSettings() {OmitXmlDeclaration=!includeHeader});
-			XmlSerializerNamespaces sn = new XmlSerializerNamespaces();
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Binding the empty prefix to sNameSpace makes it the default namespace, so child
 			// elements carry no prefix.
-			sn.Add(String.Empty, sNameSpace);
-			xmlserializer.Serialize(xmlWriter, this, sn );
+			ns.Add(String.Empty, sNameSpace);
+			xmlserializer.Serialize(xmlWriter, this, ns );
 			// Rewinds the stream, which the writer has just filled, so it can be read back from
 			// the start.
 			memoryStream.Seek(0, SeekOrigin.Begin);

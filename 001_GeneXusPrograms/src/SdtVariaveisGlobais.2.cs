@@ -86,10 +86,10 @@ namespace GeneXus.Programs
 			// When includeHeader is false, the output starts directly at the root element with no
 			// <?xml?> declaration.
 			writerSettings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter textWriter = System.Xml.XmlWriter.Create(stream, writerSettings);
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, writerSettings);
 			System.Xml.Serialization.XmlSerializerNamespaces xmlNs = new System.Xml.Serialization.XmlSerializerNamespaces();
 			xmlNs.Add("", sNameSpace);
-			xmldoc.Serialize(textWriter, this, xmlNs);
+			xmldoc.Serialize(writer, this, xmlNs);
 			// Rewinds to the start so the reader returns everything that was written, not an empty
 			// string.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

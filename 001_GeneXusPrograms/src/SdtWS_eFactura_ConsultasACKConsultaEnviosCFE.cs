@@ -48,22 +48,22 @@ namespace GeneXus.Programs
          // The requested namespace is used as the serializer's default, and the same namespace is
          // bound to the empty prefix below, so elements are written without a prefix.
          XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream stringWriter = new MemoryStream();
+         MemoryStream stream = new MemoryStream();
          XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
          xmlWriterSettings.OmitXmlDeclaration = ! includeHeader;
-         XmlWriter xmlWriter = XmlWriter.Create(stringWriter, xmlWriterSettings);
+         XmlWriter xmlWriter = XmlWriter.Create(stream, xmlWriterSettings);
 
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(string.Empty, sNameSpace)  ;
          xmlserializer.Serialize(xmlWriter, this, ns);
          // The stream must be rewound after serializing, otherwise ReadToEnd would return an empty
          // string.
-         stringWriter.Seek(0, SeekOrigin.Begin);
+         stream.Seek(0, SeekOrigin.Begin);
 
-         StreamReader streamReader = new StreamReader(stringWriter);
+         StreamReader streamReader = new StreamReader(stream);
          sRetXML = streamReader.ReadToEnd();
 
-         stringWriter.Close();
+         stream.Close();
 
          return sRetXML;
       }

@@ -44,20 +44,20 @@ namespace GeneXus.Programs
       {
          string   sRetXML       ;
          XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream stringWriter = new MemoryStream();
+         MemoryStream stream = new MemoryStream();
          XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
          xmlWriterSettings.OmitXmlDeclaration = ! includeHeader;
-         XmlWriter xmlWriter = XmlWriter.Create(stringWriter, xmlWriterSettings);
+         XmlWriter xmlWriter = XmlWriter.Create(stream, xmlWriterSettings);
 
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(string.Empty, sNameSpace)  ;
          xmlserializer.Serialize(xmlWriter, this, ns);
-         stringWriter.Seek(0, SeekOrigin.Begin);
+         stream.Seek(0, SeekOrigin.Begin);
 
-         StreamReader streamReader = new StreamReader(stringWriter);
+         StreamReader streamReader = new StreamReader(stream);
          sRetXML = streamReader.ReadToEnd();
 
-         stringWriter.Close();
+         stream.Close();
 
          return sRetXML;
       }

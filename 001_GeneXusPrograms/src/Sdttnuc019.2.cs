@@ -165,12 +165,12 @@ namespace GeneXus.Programs {
          }
          MemoryStream stream = new MemoryStream();
          // The XML declaration appears only when includeHeader is true.
-         XmlWriterSettings wcfWriterSettings = new XmlWriterSettings { OmitXmlDeclaration = !includeHeader };
-         XmlWriter wcfWriter  = XmlWriter.Create(stream, wcfWriterSettings);
+         XmlWriterSettings settings = new XmlWriterSettings { OmitXmlDeclaration = !includeHeader };
+         XmlWriter writer  = XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          // Maps the given namespace to the empty prefix so elements are written without a prefix.
          ns.Add(string.Empty, sNameSpace);
-         xmlserializer.Serialize( wcfWriter , this, ns);
+         xmlserializer.Serialize( writer , this, ns);
          stream.Seek(0, SeekOrigin.Begin);
          StreamReader sr = new StreamReader(stream);
          string strEntity = sr.ReadToEnd();

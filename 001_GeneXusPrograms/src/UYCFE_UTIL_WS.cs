@@ -192,16 +192,16 @@ public class SdtSDT_CAES_CAESInstalacionItem : GxUserType
 		string sXMLValue;
 
 		XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-		MemoryStream stringWriter = new MemoryStream();
-		XmlWriter writer = XmlWriter.Create(stringWriter, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+		MemoryStream stream = new MemoryStream();
+		XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 		XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
             	xmlSerializerNamespaces.Add(String.Empty, sNameSpace);
             	ser.Serialize(writer, this, xmlSerializerNamespaces);
-		stringWriter.Seek(0, SeekOrigin.Begin);
+		stream.Seek(0, SeekOrigin.Begin);
 
-		StreamReader sr = new StreamReader(stringWriter);
+		StreamReader sr = new StreamReader(stream);
 		sXMLValue = sr.ReadToEnd();
-		stringWriter.Close();
+		stream.Close();
 
 		return sXMLValue;
 	}
@@ -538,16 +538,16 @@ sDateCnv += StringUtil.Substring( "00", 1, 2-StringUtil.Len(sNumToPad)) + sNumTo
 		string sXMLValue;
 
 		XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-		MemoryStream stringWriter = new MemoryStream();
-		XmlWriter writer = XmlWriter.Create(stringWriter, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+		MemoryStream stream = new MemoryStream();
+		XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 		XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
             	xmlSerializerNamespaces.Add(String.Empty, sNameSpace);
             	ser.Serialize(writer, this, xmlSerializerNamespaces);
-		stringWriter.Seek(0, SeekOrigin.Begin);
+		stream.Seek(0, SeekOrigin.Begin);
 
-		StreamReader sr = new StreamReader(stringWriter);
+		StreamReader sr = new StreamReader(stream);
 		sXMLValue = sr.ReadToEnd();
-		stringWriter.Close();
+		stream.Close();
 
 		return sXMLValue;
 	}

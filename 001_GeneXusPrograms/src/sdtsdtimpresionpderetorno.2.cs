@@ -55,10 +55,10 @@ namespace GeneXus.Programs
          System.Xml.XmlWriter xmlWriter;
          System.Xml.Serialization.XmlSerializerNamespaces ns;
          System.IO.StreamReader streamReader;
-         System.Xml.XmlWriterSettings setiings = new System.Xml.XmlWriterSettings();
-         setiings.OmitXmlDeclaration = !includeHeader;
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;
 
-         xmlWriter = System.Xml.XmlWriter.Create(stream, setiings);
+         xmlWriter = System.Xml.XmlWriter.Create(stream, settings);
          ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // The empty prefix is bound to sNameSpace to keep the xsi and xsd declarations out of the
          // output.

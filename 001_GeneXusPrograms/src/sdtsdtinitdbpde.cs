@@ -54,11 +54,11 @@ namespace GeneXus.Programs
          System.Xml.XmlWriter xmlWriter;
          System.Xml.Serialization.XmlSerializerNamespaces ns;
          System.IO.StreamReader streamReader;
-         System.Xml.XmlWriterSettings setiings = new System.Xml.XmlWriterSettings();
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          // An XML declaration is written only when includeHeader is true.
-         setiings.OmitXmlDeclaration = !includeHeader;
+         settings.OmitXmlDeclaration = !includeHeader;
 
-         xmlWriter = System.Xml.XmlWriter.Create(stream, setiings);
+         xmlWriter = System.Xml.XmlWriter.Create(stream, settings);
          ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // Binds the empty prefix to sNameSpace so that the serializer does not add its default
          // xsi and xsd namespace declarations.

@@ -45,11 +45,11 @@ namespace GeneXus.Programs {
          String sXMLValue;
          XmlSerializer xmlSer;
          System.IO.MemoryStream stream = new System.IO.MemoryStream() ;
-         XmlWriterSettings sXWSettings = new XmlWriterSettings() ;
+         XmlWriterSettings settings = new XmlWriterSettings() ;
          // The XML declaration is written only when includeHeader is true; includeState and name
          // have no effect here.
-         sXWSettings.OmitXmlDeclaration = !(includeHeader) ;
-         XmlWriter oXMLWriter = XmlWriter.Create( stream , sXWSettings) ;
+         settings.OmitXmlDeclaration = !(includeHeader) ;
+         XmlWriter oXMLWriter = XmlWriter.Create( stream , settings) ;
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces() ;
          ns.Add( String.Empty, sNameSpace ); 
          // The serializer is built from the runtime type with the given default namespace, and the

@@ -38,10 +38,10 @@ namespace GeneXus.Programs {
 			// unqualified default namespace.
 			XmlSerializer oXmlSerializer = new XmlSerializer(GetType(), sNameSpace);
 			using( MemoryStream oStream = new MemoryStream())
-			{	XmlWriter oStreamWriter = XmlWriter.Create(oStream, new XmlWriterSettings
+			{	XmlWriter writer = XmlWriter.Create(oStream, new XmlWriterSettings
 			{ OmitXmlDeclaration = !includeHeader });
 				XmlSerializerNamespaces oXmlNs = new XmlSerializerNamespaces(); oXmlNs.Add(string.Empty,sNameSpace);
-				oXmlSerializer.Serialize(oStreamWriter,this,oXmlNs);
+				oXmlSerializer.Serialize(writer,this,oXmlNs);
 				// The stream is rewound so the reader starts from the first byte that was
 				// serialized.
 				oStream.Seek(0, System.IO.SeekOrigin.Begin);
@@ -461,10 +461,10 @@ namespace GeneXus.Programs {
 			string sXMLPath;
 			XmlSerializer oXmlSerializer = new XmlSerializer(GetType(), sNameSpace);
 			using( MemoryStream oStream = new MemoryStream())
-			{	XmlWriter oStreamWriter = XmlWriter.Create(oStream, new XmlWriterSettings
+			{	XmlWriter writer = XmlWriter.Create(oStream, new XmlWriterSettings
 			{ OmitXmlDeclaration = !includeHeader });
 				XmlSerializerNamespaces oXmlNs = new XmlSerializerNamespaces(); oXmlNs.Add(string.Empty,sNameSpace);
-				oXmlSerializer.Serialize(oStreamWriter,this,oXmlNs);
+				oXmlSerializer.Serialize(writer,this,oXmlNs);
 				oStream.Seek(0, System.IO.SeekOrigin.Begin);
 				StreamReader oStreamReader = new StreamReader(oStream);
 				sXMLPath = oStreamReader.ReadToEnd();

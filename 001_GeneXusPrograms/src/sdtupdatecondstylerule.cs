@@ -48,18 +48,18 @@ namespace GeneXus.Programs {
 		{
 			string sXML;
 			System.Xml.Serialization.XmlSerializer c = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream m = new System.IO.MemoryStream();
-			System.Xml.XmlWriter x;
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriter writer;
 			System.Xml.XmlWriterSettings xmlSettings = new System.Xml.XmlWriterSettings();
 			xmlSettings.OmitXmlDeclaration = !includeHeader;
-			x = System.Xml.XmlWriter.Create(m, xmlSettings);
+			writer = System.Xml.XmlWriter.Create(stream, xmlSettings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add("" , sNameSpace);
-			c.Serialize(x, this, ns);
-			m.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader r = new System.IO.StreamReader(m);
+			c.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader r = new System.IO.StreamReader(stream);
 			sXML = r.ReadToEnd();
-			m.Close();
+			stream.Close();
 			return sXML;
 		}
 

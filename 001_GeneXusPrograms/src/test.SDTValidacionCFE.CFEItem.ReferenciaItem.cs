@@ -85,7 +85,7 @@ namespace GeneXus.Programs {
 		public override String ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
 			System.Xml.XmlWriter xmlWriter;
-			System.Xml.Serialization.XmlSerializerNamespaces xmlWriterNamespaces;
+			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			string xmlString;
 			System.Xml.Serialization.XmlSerializer serWriter; 
 			// The serializer is built with sNameSpace as the default namespace, and the same
@@ -98,9 +98,9 @@ namespace GeneXus.Programs {
 			settings.OmitXmlDeclaration = !includeHeader;
 			xmlWriter = XmlWriter.Create(ms, settings) ;
 
-			xmlWriterNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-			xmlWriterNamespaces.Add(String.Empty, sNameSpace);
-			serWriter.Serialize(xmlWriter, this, xmlWriterNamespaces);
+			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			serWriter.Serialize(xmlWriter, this, ns);
 			// The stream must be rewound before reading, or the reader would start at the end and
 			// return an empty string.
 			ms.Seek(0, System.IO.SeekOrigin.Begin);
