@@ -200,36 +200,36 @@ namespace GeneXus.Programs
 				string sName )
 		{
 			// Simple (empty) elements are skipped and return 1.
-			short vRESULT = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( ((oReader.IsSimple == 0)) )
 			{
-				vRESULT = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop ends at the closing tag that matches the opening tag, or when a read
 				// returns zero or less, which includes the negative error code set below.
-				while ( ! ( ( StringUtil.StrCmp(oReader.Name, sTagName) == 0 ) && ( oReader.NodeType != 1 ) || ( vRESULT <= 0 ) ) )
+				while ( ! ( ( StringUtil.StrCmp(oReader.Name, sTagName) == 0 ) && ( oReader.NodeType != 1 ) || ( GXSoapError <= 0 ) ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Value") )
 					{
 						gxTv_SdtComboItem_Value = oReader.Value;
-						if ( vRESULT > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						vRESULT = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// This check follows the Value branch directly, because reading Value advances
 					// the reader and Text may be the next node.
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Text") )
 					{
 						gxTv_SdtComboItem_Text = oReader.Value;
-						if ( vRESULT > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						vRESULT = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
@@ -238,11 +238,11 @@ namespace GeneXus.Programs
 						// The result becomes the negated count of elements processed. For example,
 						// after Value, Text and then an unrecognised element, the count is 3 and
 						// the result is -3, which also ends the loop.
-						vRESULT = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return vRESULT ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -84,16 +84,16 @@ namespace GeneXus.Programs {
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short GX_ErrCode = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            GX_ErrCode = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0 ;
             // Loops until the closing tag of the element that started the read, or until the
-            // reader reports an error (GX_ErrCode <= 0). NodeType 1 keeps the loop going on a
+            // reader reports an error (GXSoapError <= 0). NodeType 1 keeps the loop going on a
             // start element that shares the outer tag name.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GX_ErrCode > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // Each field is matched by local name and empty namespace only, so element order in
@@ -101,29 +101,29 @@ namespace GeneXus.Programs {
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "EmpCodigo") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaImpresionFactura_Encabezado_Empcodigo = oReader.Value;
-                  if ( ! ( ( GX_ErrCode <= 0 ) ) )
+                  if ( ! ( ( GXSoapError <= 0 ) ) )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "EmpPK") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaImpresionFactura_Encabezado_Emppk = oReader.Value;
-                  if ( ! ( ( GX_ErrCode <= 0 ) ) )
+                  if ( ! ( ( GXSoapError <= 0 ) ) )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "EmpCK") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaImpresionFactura_Encabezado_Empck = oReader.Value;
-                  if ( ! ( ( GX_ErrCode <= 0 ) ) )
+                  if ( ! ( ( GXSoapError <= 0 ) ) )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // nOutParmCount counts loop passes; on a failed pass the error code becomes its
                // negative, so the third element failing returns -3, telling the caller where
@@ -136,11 +136,11 @@ namespace GeneXus.Programs {
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML( ) ;
-                  GX_ErrCode = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return GX_ErrCode ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )
@@ -410,34 +410,34 @@ namespace GeneXus.Programs {
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short GX_ErrCode = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            GX_ErrCode = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0 ;
             // Same loop rule as the header: stop at the closing outer tag or on a non-positive
             // reader code; a negative return value gives the pass number that failed.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GX_ErrCode > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "ProcesarTareas") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaImpresionFactura_Filtros_Procesartareas = oReader.Value;
-                  if ( ! ( ( GX_ErrCode <= 0 ) ) )
+                  if ( ! ( ( GXSoapError <= 0 ) ) )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "FilEstadoTarea") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaImpresionFactura_Filtros_Filestadotarea = oReader.Value;
-                  if ( ! ( ( GX_ErrCode <= 0 ) ) )
+                  if ( ! ( ( GXSoapError <= 0 ) ) )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "Impresoras") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -451,13 +451,13 @@ namespace GeneXus.Programs {
                   // and still counts as a successful read.
                   if ( oReader.IsSimple == 0 )
                   {
-                     GX_ErrCode = gxTv_SdtSDTEntradaImpresionFactura_Filtros_Impresoras.readxmlcollection(oReader, "Impresoras", "Impresora");
+                     GXSoapError = gxTv_SdtSDTEntradaImpresionFactura_Filtros_Impresoras.readxmlcollection(oReader, "Impresoras", "Impresora");
                   }
-                  if ( ! ( ( GX_ErrCode <= 0 ) ) )
+                  if ( ! ( ( GXSoapError <= 0 ) ) )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // On an unmatched element the pass number becomes the negative error code, for
                // example -2 when the second element is unrecognised.
@@ -466,11 +466,11 @@ namespace GeneXus.Programs {
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML( ) ;
-                  GX_ErrCode = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return GX_ErrCode ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

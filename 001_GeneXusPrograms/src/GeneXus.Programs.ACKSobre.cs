@@ -215,13 +215,13 @@ namespace GeneXus.Programs {
 			}
 			public override Int16 readxml(GeneXus.XML.GXXMLReader oReader, string sName )
 			{
-				Int16 nRet = 1;
+				Int16 GXSoapError = 1;
 				if ( oReader.ExistsAttribute("version") == 1 )
 				{
 					gxTv_SdtACKSobre_Version = oReader.GetAttributeByName("version");
 					gxTv_SdtACKSobre_Version_N = 0;
-					// nRet is still 1 here, so this branch never runs.
-					if ( nRet <= 0 )
+					// GXSoapError is still 1 here, so this branch never runs.
+					if ( GXSoapError <= 0 )
 					{
 						readOk = 1;
 					}
@@ -229,12 +229,12 @@ namespace GeneXus.Programs {
 				sTagName = oReader.Name;
 				if ( oReader.IsSimple == 0 )
 				{
-					nRet = oReader.Read();
+					GXSoapError = oReader.Read();
 					nOutParmCount = 0;
 					// Reads child nodes until the closing tag of the element that started this
 					// call. Only "Caratula" and "Detalle" are consumed; any other child leaves
 					// readOk at 0 and ends the loop with an error.
-					while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( nRet > 0 ) )
+					while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 					{
 						readOk = 0;
 						if ( StringUtil.StrCmp2(oReader.LocalName, "Caratula") )
@@ -247,14 +247,14 @@ namespace GeneXus.Programs {
 							// still created and marked non-null.
 							if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
 							{
-								nRet = gxTv_SdtACKSobre_Caratula.readxml(oReader, "Caratula");
+								GXSoapError = gxTv_SdtACKSobre_Caratula.readxml(oReader, "Caratula");
 							}
 							gxTv_SdtACKSobre_Caratula_N = 0;
-							if ( nRet > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = 1;
 							}
-							nRet = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 						if ( StringUtil.StrCmp2(oReader.LocalName, "Detalle") )
 						{
@@ -264,26 +264,26 @@ namespace GeneXus.Programs {
 							}
 							if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
 							{
-								nRet = gxTv_SdtACKSobre_Detalle.readxml(oReader, "Detalle");
+								GXSoapError = gxTv_SdtACKSobre_Detalle.readxml(oReader, "Detalle");
 							}
 							gxTv_SdtACKSobre_Detalle_N = 0;
-							if ( nRet > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = 1;
 							}
-							nRet = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 						nOutParmCount = (short)(nOutParmCount + 1);
 						if ( readOk == 0 )
 						{
 							context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
 							// A negative count of children read so far marks the failure for the
-							// caller, which stops on any nRet <= 0.
-							nRet = (short)(nOutParmCount * -1);
+							// caller, which stops on any GXSoapError <= 0.
+							GXSoapError = (short)(nOutParmCount * -1);
 						}
 					}
 				}
-				return nRet;
+				return GXSoapError;
 			}
 			public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
 			{

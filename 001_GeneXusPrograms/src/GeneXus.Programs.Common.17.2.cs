@@ -498,18 +498,18 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short resultInd;
+			short GXSoapError;
 			// Remembered so the loop can recognise the matching end tag.
 			sTagName = oReader.Name;
 			if(oReader.IsSimple != 0)
 			{
 				return 1;
 			}
-			resultInd = oReader.Read();
+			GXSoapError = oReader.Read();
 			nOutParmCount = 0;
 			// Keep looping while the reader is on a different tag or on a start element with the
 			// same name, and the last Read succeeded.
-			while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (resultInd > 0))
+			while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 			{
 				readOk = 0;
 				// The checks run in declaration order and each match advances the reader. Children
@@ -520,75 +520,75 @@ namespace GeneXus.Programs
 				{
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarJalvaRix_Codbarredpagcodempresa = oReader.Value;
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarJalvaRix_Codbarredpagcodempresa_N = 0;
-					if (resultInd>0)
+					if (GXSoapError>0)
 					{
 						readOk = 1;
 					}
-					resultInd = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "CodBarRedPagNroCliente") && (oReader.NodeType != 2) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
 				{
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarJalvaRix_Codbarredpagnrocliente = oReader.Value;
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarJalvaRix_Codbarredpagnrocliente_N = 0;
-					if (resultInd>0)
+					if (GXSoapError>0)
 					{
 						readOk = 1;
 					}
-					resultInd = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "CodBarRedPagFchVencimiento") && (oReader.NodeType != 2) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
 				{
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarJalvaRix_Codbarredpagfchvencimiento = oReader.Value;
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarJalvaRix_Codbarredpagfchvencimiento_N = 0;
-					if (resultInd>0)
+					if (GXSoapError>0)
 					{
 						readOk = 1;
 					}
-					resultInd = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "CodBarRedPagMoneda") && (oReader.NodeType != 2) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
 				{
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarJalvaRix_Codbarredpagmoneda = oReader.Value;
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarJalvaRix_Codbarredpagmoneda_N = 0;
-					if (resultInd>0)
+					if (GXSoapError>0)
 					{
 						readOk = 1;
 					}
-					resultInd = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "CodBarRedPagImpTotal") && (oReader.NodeType != 2) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
 				{
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarJalvaRix_Codbarredpagimptotal = oReader.Value;
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarJalvaRix_Codbarredpagimptotal_N = 0;
-					if (resultInd>0)
+					if (GXSoapError>0)
 					{
 						readOk = 1;
 					}
-					resultInd = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "CodBarRedPagImpMinimo") && (oReader.NodeType != 2) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
 				{
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarJalvaRix_Codbarredpagimpminimo = oReader.Value;
 					gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarJalvaRix_Codbarredpagimpminimo_N = 0;
-					if (resultInd>0)
+					if (GXSoapError>0)
 					{
 						readOk = 1;
 					}
-					resultInd = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				// Counts passes, not fields. It is used only to build the negative error code.
 				nOutParmCount = (short)(nOutParmCount + 1);
 				// No known child matched in this pass. The raw XML is appended to the shared SOAP
 				// error text. Returning -nOutParmCount (for example -3 on the third pass) stops
-				// the loop, because the condition requires resultInd > 0.
+				// the loop, because the condition requires GXSoapError > 0.
 				if ( readOk == 0 )
 				{
 					context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine() ;
 					context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-					resultInd = (short)(nOutParmCount*-1);
+					GXSoapError = (short)(nOutParmCount*-1);
 				}
 			}
-			return resultInd;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

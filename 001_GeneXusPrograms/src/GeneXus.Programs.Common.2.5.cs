@@ -83,17 +83,17 @@ namespace GeneXus.Programs {
      
       public override short readxml( GXXMLReader oReader ,  string sName )
       {
-         short nErrorCode = (short)(1) ;
+         short GXSoapError = (short)(1) ;
          sTagName = oReader.Name;
          // A simple (empty) element has no children to read and returns 1 as success.
          if ( (oReader.IsSimple==0) )
          {
-            nErrorCode = (short)(oReader.Read()) ;
+            GXSoapError = (short)(oReader.Read()) ;
             nOutParmCount = (short)(0) ;
             // Loops until the closing tag of the element that started the read; a start element
             // with the same name (NodeType 1) is a nested child, not the end. The loop also stops
             // as soon as a read or a child parse returns zero or less.
-            while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || ( (oReader.NodeType==1) )) && ( nErrorCode > 0 ) )
+            while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || ( (oReader.NodeType==1) )) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0) ;
                if ( StringUtil.StrCmp2(oReader.LocalName, "Token") )
@@ -106,15 +106,15 @@ namespace GeneXus.Programs {
                   // of being parsed, but still counts as read.
                   if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
                   {
-                     nErrorCode = (short)(gxTv_SdtSDT_Irroba_Token.readxml(oReader, "Token")) ;
+                     GXSoapError = (short)(gxTv_SdtSDT_Irroba_Token.readxml(oReader, "Token")) ;
                   }
-                  if ( nErrorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
                   // Moves past the child's end tag so the loop condition sees the next sibling or
                   // this element's closing tag.
-                  nErrorCode = (short)(oReader.Read()) ;
+                  GXSoapError = (short)(oReader.Read()) ;
                }
                nOutParmCount = (short)(nOutParmCount+1) ;
                // Any element that is not "Token" is reported as an error. The negative count tells
@@ -126,11 +126,11 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML( ) ;
                   // nOutParmCount is a short, so the negated count is always negative for at least
                   // one child read.
-                  nErrorCode = (short)(nOutParmCount*-1) ;
+                  GXSoapError = (short)(nOutParmCount*-1) ;
                }
             }
          }
-         return nErrorCode ;
+         return GXSoapError ;
       }
       public override void writexml( GXXMLWriter oWriter ,  string sName ,  string sNameSpace )
       {
@@ -371,13 +371,13 @@ namespace GeneXus.Programs {
      
       public override short readxml( GXXMLReader oReader ,  string sName )
       {
-         short nErrorCode = (short)(1) ;
+         short GXSoapError = (short)(1) ;
          sTagName = oReader.Name;
          if ( (oReader.IsSimple==0) )
          {
-            nErrorCode = (short)(oReader.Read()) ;
+            GXSoapError = (short)(oReader.Read()) ;
             nOutParmCount = (short)(0) ;
-            while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || ( (oReader.NodeType==1) )) && ( nErrorCode > 0 ) )
+            while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || ( (oReader.NodeType==1) )) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0) ;
                // Each of the two ifs handles one element and advances the reader. After "username"
@@ -386,20 +386,20 @@ namespace GeneXus.Programs {
                {
                   // Takes the element's text as it is; trailing spaces are trimmed only on output.
                   gxTv_SdtSDT_Irroba_Token_Username = oReader.Value;
-                  if ( nErrorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  nErrorCode = (short)(oReader.Read()) ;
+                  GXSoapError = (short)(oReader.Read()) ;
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "password") )
                {
                   gxTv_SdtSDT_Irroba_Token_Password = oReader.Value;
-                  if ( nErrorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  nErrorCode = (short)(oReader.Read()) ;
+                  GXSoapError = (short)(oReader.Read()) ;
                }
                nOutParmCount = (short)(nOutParmCount+1) ;
                // Any element that is neither "username" nor "password" ends the read with a
@@ -408,11 +408,11 @@ namespace GeneXus.Programs {
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML( ) ;
-                  nErrorCode = (short)(nOutParmCount*-1) ;
+                  GXSoapError = (short)(nOutParmCount*-1) ;
                }
             }
          }
-         return nErrorCode ;
+         return GXSoapError ;
       }
       public override void writexml( GXXMLWriter oWriter ,  string sName ,  string sNameSpace )
       {
@@ -652,13 +652,13 @@ namespace GeneXus.Programs {
      
       public override short readxml( GXXMLReader oReader ,  string sName )
       {
-         short nErrorCode = (short)(1) ;
+         short GXSoapError = (short)(1) ;
          sTagName = oReader.Name;
          if ( (oReader.IsSimple==0) )
          {
-            nErrorCode = (short)(oReader.Read()) ;
+            GXSoapError = (short)(oReader.Read()) ;
             nOutParmCount = (short)(0) ;
-            while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || ( (oReader.NodeType==1) )) && ( nErrorCode > 0 ) )
+            while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || ( (oReader.NodeType==1) )) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0) ;
                // The element name is lowercase "order", matching the XmlElement and JSON names.
@@ -671,13 +671,13 @@ namespace GeneXus.Programs {
                   // An empty element without attributes keeps the newly created default order.
                   if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
                   {
-                     nErrorCode = (short)(gxTv_SdtSDT_SkyHub_Orders_Order.readxml(oReader, "order")) ;
+                     GXSoapError = (short)(gxTv_SdtSDT_SkyHub_Orders_Order.readxml(oReader, "order")) ;
                   }
-                  if ( nErrorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  nErrorCode = (short)(oReader.Read()) ;
+                  GXSoapError = (short)(oReader.Read()) ;
                }
                nOutParmCount = (short)(nOutParmCount+1) ;
                // Any child element other than "order" makes the whole read fail, with the negated
@@ -686,11 +686,11 @@ namespace GeneXus.Programs {
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML( ) ;
-                  nErrorCode = (short)(nOutParmCount*-1) ;
+                  GXSoapError = (short)(nOutParmCount*-1) ;
                }
             }
          }
-         return nErrorCode ;
+         return GXSoapError ;
       }
       public override void writexml( GXXMLWriter oWriter ,  string sName ,  string sNameSpace )
       {

@@ -35,7 +35,7 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName )
       {
-         short readResult = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          // A self-closing or empty element has no children, so the fields keep their current
          // values and 1 is returned.
@@ -47,11 +47,11 @@ namespace GeneXus.Programs {
             {
                gxTv_SdtACKSobre_Detalle_Motivosrechazo.ClearCollection();
             }
-            readResult = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the reader reaches a node with the same name as the opening tag that is
             // not of node type 1, which is the closing tag, or until a read fails.
-            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && readResult > 0 )
+            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && GXSoapError > 0 )
             {
                // Each pass must match at least one known child. Otherwise readOk stays 0 and the
                // pass counts as an error.
@@ -62,11 +62,11 @@ namespace GeneXus.Programs {
                   // when it is empty.
                   gxTv_SdtACKSobre_Detalle_Estado = (string)(oReader.Value);
                   gxTv_SdtACKSobre_Detalle_Estado_N = 0;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ParamConsulta") )
                {
@@ -79,14 +79,14 @@ namespace GeneXus.Programs {
                   // flag.
                   if ( ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) ) )
                   {
-                     readResult = gxTv_SdtACKSobre_Detalle_Paramconsulta.readxml(oReader, "ParamConsulta");
+                     GXSoapError = gxTv_SdtACKSobre_Detalle_Paramconsulta.readxml(oReader, "ParamConsulta");
                   }
                   gxTv_SdtACKSobre_Detalle_Paramconsulta_N = 0;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp(oReader.LocalName, "MotivosRechazo") == 0 )
                {
@@ -96,9 +96,9 @@ namespace GeneXus.Programs {
                   }
                   // Unlike the other branches, no extra Read follows, so the next pass tests the
                   // node where the collection reader stopped.
-                  readResult = gxTv_SdtACKSobre_Detalle_Motivosrechazo.readxmlcollection(oReader, "", "MotivosRechazo");
+                  GXSoapError = gxTv_SdtACKSobre_Detalle_Motivosrechazo.readxmlcollection(oReader, "", "MotivosRechazo");
                   gxTv_SdtACKSobre_Detalle_Motivosrechazo_N = 0;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
@@ -110,12 +110,12 @@ namespace GeneXus.Programs {
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
                   // A negative result also ends the loop, because the loop condition requires
-                  // readResult > 0.
-                  readResult = (short)(nOutParmCount*-1);
+                  // GXSoapError > 0.
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return readResult ;
+         return GXSoapError ;
       }
       #pragma warning restore CS0649
 
@@ -551,44 +551,44 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName )
       {
-         short readResult = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            readResult = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
-            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && readResult > 0 )
+            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && GXSoapError > 0 )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "Token") )
                {
                   gxTv_SdtACKSobre_ParamConsulta_Token = (string)(oReader.Value);
                   gxTv_SdtACKSobre_ParamConsulta_Token_N = 0;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Fechahora") )
                {
                   gxTv_SdtACKSobre_ParamConsulta_Fechahora = (string)(oReader.Value);
                   gxTv_SdtACKSobre_ParamConsulta_Fechahora_N = 0;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-                  readResult = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return readResult ;
+         return GXSoapError ;
       }
       #pragma warning restore CS0649
 

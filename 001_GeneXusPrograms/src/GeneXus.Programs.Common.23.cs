@@ -107,17 +107,17 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short J;
-			J = 1;  
+			short GXSoapError;
+			GXSoapError = 1;  
 			sTagName = oReader.Name;
 			if ((oReader.IsSimple == 0))
 			{
-				J = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Keeps reading until the closing tag of the element this item started on. An
 				// inner start tag with the same name does not end the loop because its NodeType is
 				// 1. The loop also stops once Read reports no more input.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || (oReader.NodeType==1)) && ( J > 0 ) )
+				while (((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || (oReader.NodeType==1)) && ( GXSoapError > 0 ) )
 				{
 					// Each pass must match at least one known child name. An unknown tag leaves
 					// readOk at 0 and aborts the whole read with an error message.
@@ -125,20 +125,20 @@ namespace GeneXus.Programs {
 					if (StringUtil.StrCmp2(oReader.LocalName, "RecRuc")) 
 					{
 						gxTv_SdtSDTReceptoresElectronicos_Item_Recruc = oReader.Value;
-						if (J>0)
+						if (GXSoapError>0)
 						{
 							readOk=1;
 						}
-						J = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "RecRazSocial")) 
 					{
 						gxTv_SdtSDTReceptoresElectronicos_Item_Recrazsocial = oReader.Value;
-						if (J>0)
+						if (GXSoapError>0)
 						{
 							readOk=1;
 						}
-						J = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "RecFchInicio")) 
 					{
@@ -159,11 +159,11 @@ namespace GeneXus.Programs {
 							gxTv_SdtSDTReceptoresElectronicos_Item_Recfchinicio = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
 						}
 						gxTv_SdtSDTReceptoresElectronicos_Item_Recfchinicio_N = 0;
-						if (J>0)
+						if (GXSoapError>0)
 						{
 							readOk=1;
 						}
-						J = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "RecFchFin")) 
 					{
@@ -176,29 +176,29 @@ namespace GeneXus.Programs {
 							gxTv_SdtSDTReceptoresElectronicos_Item_Recfchfin = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
 						}
 						gxTv_SdtSDTReceptoresElectronicos_Item_Recfchfin_N = 0;
-						if (J>0)
+						if (GXSoapError>0)
 						{
 							readOk=1;
 						}
-						J = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "RecEmail")) 
 					{
 						gxTv_SdtSDTReceptoresElectronicos_Item_Recemail = oReader.Value;
-						if (J>0)
+						if (GXSoapError>0)
 						{
 							readOk=1;
 						}
-						J = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "RecAtivo")) 
 					{
 						gxTv_SdtSDTReceptoresElectronicos_Item_Recativo = oReader.Value;
-						if (J>0)
+						if (GXSoapError>0)
 						{
 							readOk=1;
 						}
-						J = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
@@ -206,12 +206,12 @@ namespace GeneXus.Programs {
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML(); 
 						// A negative count marks the failure and also ends the loop. If the second
-						// child fails, J becomes -2, so the caller can tell how far reading got.
-						J = (short)(nOutParmCount * -1);
+						// child fails, GXSoapError becomes -2, so the caller can tell how far reading got.
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return J;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -105,7 +105,7 @@ namespace GeneXus.Programs {
 
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
       {
-         short sNNSoapParsed = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
@@ -115,12 +115,12 @@ namespace GeneXus.Programs {
             {
                gxTv_Sdtcfe_dgi_gub_uyTotales_Resg_Retencperceps.ClearCollection();
             }
-            sNNSoapParsed = (short)(oReader.Read());
+            GXSoapError = (short)(oReader.Read());
             nOutParmCount = 0;
             // Loop until the closing tag named like the opening one is reached; a start element
             // with that same name (NodeType 1) keeps the loop going, so a nested element of the
             // same name is not mistaken for the end.
-            while ( ( (GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1) ) && ( sNNSoapParsed > 0 ) )
+            while ( ( (GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "TpoMoneda")
@@ -128,11 +128,11 @@ namespace GeneXus.Programs {
                {
                   gxTv_Sdtcfe_dgi_gub_uyTotales_Resg_Tpomoneda = oReader.Value;
                   gxTv_Sdtcfe_dgi_gub_uyTotales_Resg_Tpomoneda_N = 0;
-                  if ( sNNSoapParsed > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sNNSoapParsed = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "TpoCambio")
                     && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
@@ -140,33 +140,33 @@ namespace GeneXus.Programs {
                   // A period is taken as the decimal separator, whatever the culture.
                   gxTv_Sdtcfe_dgi_gub_uyTotales_Resg_Tpocambio = NumberUtil.Val( oReader.Value, ".");
                   gxTv_Sdtcfe_dgi_gub_uyTotales_Resg_Tpocambio_N = 0;
-                  if ( sNNSoapParsed > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sNNSoapParsed = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "MntTotRetenido")
                     && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
                {
                   gxTv_Sdtcfe_dgi_gub_uyTotales_Resg_Mnttotretenido = NumberUtil.Val( oReader.Value, ".");
                   gxTv_Sdtcfe_dgi_gub_uyTotales_Resg_Mnttotretenido_N = 0;
-                  if ( sNNSoapParsed > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sNNSoapParsed = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "MntTotCredFisc")
                     && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
                {
                   gxTv_Sdtcfe_dgi_gub_uyTotales_Resg_Mnttotcredfisc = NumberUtil.Val( oReader.Value, ".");
                   gxTv_Sdtcfe_dgi_gub_uyTotales_Resg_Mnttotcredfisc_N = 0;
-                  if ( sNNSoapParsed > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sNNSoapParsed = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CantLinDet")
                     && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
@@ -174,11 +174,11 @@ namespace GeneXus.Programs {
                   // The parsed number is cast to short, so the value must fit in a short.
                   gxTv_Sdtcfe_dgi_gub_uyTotales_Resg_Cantlindet = (short)(NumberUtil.Val( oReader.Value, "."));
                   gxTv_Sdtcfe_dgi_gub_uyTotales_Resg_Cantlindet_N = 0;
-                  if ( sNNSoapParsed > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sNNSoapParsed = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                // Unlike the scalar fields, this match checks neither namespace nor node type. The
                // collection reader moves past all the RetencPercep elements itself, so no Read
@@ -191,8 +191,8 @@ namespace GeneXus.Programs {
                   }
                   // The collection reader's result becomes the loop's status, so a failure inside
                   // any line ends the whole read.
-                  sNNSoapParsed = (short)(gxTv_Sdtcfe_dgi_gub_uyTotales_Resg_Retencperceps.readxmlcollection(oReader, "", "RetencPercep"));
-                  if ( sNNSoapParsed > 0 )
+                  GXSoapError = (short)(gxTv_Sdtcfe_dgi_gub_uyTotales_Resg_Retencperceps.readxmlcollection(oReader, "", "RetencPercep"));
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
@@ -206,11 +206,11 @@ namespace GeneXus.Programs {
                   // A negative return marks failure, and its size is the number of passes made
                   // before it. Example: failing on the third pass returns -3. Because the loop
                   // needs a positive value to go on, this also stops it.
-                  sNNSoapParsed = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return sNNSoapParsed ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

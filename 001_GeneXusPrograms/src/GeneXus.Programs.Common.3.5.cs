@@ -127,15 +127,15 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
          sTagName = oReader.Name;
-         short ReadOk = 1;
+         short GXSoapError = 1;
          if ( oReader.IsSimple == 0 )
          {
-            ReadOk = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = (short)(0);
             // Loop runs until the closing tag of this element (same name, not a start node) or
             // until a read fails. Each element of known name is consumed once. An unknown element
             // leaves readOk at 0 and ends the loop with a negative result.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ReadOk > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // Reset for every pass. Only a branch that matches the current element sets it back
                // to 1, so a pass that matches nothing is reported as an error.
@@ -148,47 +148,47 @@ namespace GeneXus.Programs {
                   // NumberUtil.Val parses with "." as the decimal separator, and the cast to long
                   // drops any fraction. For example, "12.9" is stored as 12.
                   gxTv_SdtSDT_Dalrolin_Parametros_Filial_Empresa = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( ReadOk > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ReadOk = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "Local") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDT_Dalrolin_Parametros_Filial_Local = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( ReadOk > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ReadOk = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "Usuario") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDT_Dalrolin_Parametros_Filial_Usuario = oReader.Value;
-                  if ( ReadOk > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ReadOk = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "Senha") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDT_Dalrolin_Parametros_Filial_Senha = oReader.Value;
-                  if ( ReadOk > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ReadOk = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "AuthBase64") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDT_Dalrolin_Parametros_Filial_Authbase64 = oReader.Value;
-                  if ( ReadOk > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ReadOk = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "Pastas") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -202,14 +202,14 @@ namespace GeneXus.Programs {
                   if ( oReader.IsSimple == 0 || (oReader.AttributeCount>0) )
                   {
                      // The nested readxml consumes up to the Pastas end tag. Its result replaces
-                     // ReadOk, so a failure inside Pastas stops this loop too.
-                     ReadOk = gxTv_SdtSDT_Dalrolin_Parametros_Filial_Pastas.readxml(oReader, "Pastas");
+                     // GXSoapError, so a failure inside Pastas stops this loop too.
+                     GXSoapError = gxTv_SdtSDT_Dalrolin_Parametros_Filial_Pastas.readxml(oReader, "Pastas");
                   }
-                  if ( ReadOk > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ReadOk = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount + 1);
                if ( readOk == 0 )
@@ -218,11 +218,11 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML()  ;
                   // Negative count of elements visited so far. For example, an unknown element as
                   // the third child gives -3, which callers can treat as failure.
-                  ReadOk = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return ReadOk ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName  ,  string sNameSpace )
@@ -666,55 +666,55 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
          sTagName = oReader.Name;
-         short ReadOk = 1;
+         short GXSoapError = 1;
          if ( oReader.IsSimple == 0 )
          {
-            ReadOk = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = (short)(0);
             // Same loop contract as the branch reader: it ends at this element's end tag or on the
             // first unrecognized child.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ReadOk > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "Base") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDT_Dalrolin_Parametros_Filial_Pastas_Base = oReader.Value;
-                  if ( ReadOk > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ReadOk = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // The element name is lowercase. "Promos" would not match and would be reported as
                // an error.
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "promos") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDT_Dalrolin_Parametros_Filial_Pastas_Promos = oReader.Value;
-                  if ( ReadOk > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ReadOk = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "Logs") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDT_Dalrolin_Parametros_Filial_Pastas_Logs = oReader.Value;
-                  if ( ReadOk > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ReadOk = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount + 1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML()  ;
-                  ReadOk = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return ReadOk ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName  ,  string sNameSpace )

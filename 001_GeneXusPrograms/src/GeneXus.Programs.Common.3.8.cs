@@ -154,18 +154,18 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short ret = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// When the element is simple, no children are read and 1 is returned, leaving the
 			// field as it was.
 			if ( oReader.IsSimple == 0 )
 			{
-				ret = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loop runs until the closing tag of the element that was open on entry; an
 				// element node with that same name still counts as a child. It stops early as soon
 				// as a read returns zero or less.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ret > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2( oReader.LocalName, "NewValue") )
@@ -175,11 +175,11 @@ namespace GeneXus.Programs
 						gxTv_SdtMultipleRepositoriesChangedEventInfo_Newvalue = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0)) ? 1 : 0));
 						// readOk is set only if the previous read succeeded. The value is taken
 						// before the reader advances past this element.
-						if ( ret > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// Any child whose local name matches no known element leaves readOk at 0 and
@@ -190,11 +190,11 @@ namespace GeneXus.Programs
 						// A negative return reports failure, and its magnitude is the count of
 						// children read so far including the bad one. For example, an unknown tag
 						// as the second child gives -2. The nonzero value also ends the loop.
-						ret = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ret ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)
@@ -403,13 +403,13 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short ret = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				ret = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ret > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// UserName and UserGUID are tested in sequence in one pass. After the first
@@ -418,30 +418,30 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2( oReader.LocalName, "UserName") )
 					{
 						gxTv_SdtChangePasswordPopupParameters_Username = oReader.Value;
-						if ( ret > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "UserGUID") )
 					{
 						gxTv_SdtChangePasswordPopupParameters_Userguid = oReader.Value;
-						if ( ret > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
-						ret = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ret ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)
@@ -691,13 +691,13 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short ret = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				ret = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ret > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// Each known child is checked in turn; an unknown name leaves readOk at 0 and
@@ -705,39 +705,39 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2( oReader.LocalName, "MetaId") )
 					{
 						gxTv_SdtMetadataRestrictionPropertiesPopupParameters_Metaid = oReader.Value;
-						if ( ret > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "AttName") )
 					{
 						gxTv_SdtMetadataRestrictionPropertiesPopupParameters_Attname = oReader.Value;
-						if ( ret > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ValuesJSON") )
 					{
 						gxTv_SdtMetadataRestrictionPropertiesPopupParameters_Valuesjson = oReader.Value;
-						if ( ret > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
-						ret = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ret ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

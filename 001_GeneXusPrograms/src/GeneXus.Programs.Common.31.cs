@@ -92,86 +92,86 @@ namespace GeneXus.Programs
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName )
 		{
-			short ReadOk = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A simple (content-less) element reads nothing, returns 1 and leaves every field as
 			// it was.
 			if (oReader.IsSimple == 0)
 			{
-				ReadOk = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop runs until the reader reaches the closing tag named sTagName. An
 				// element node with that same name does not end it, because NodeType 1 keeps it
 				// going.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (ReadOk > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					// readOk (the field) records whether any known element matched on this pass.
-					// ReadOk (the local) holds the reader's status and, at the end, the result.
+					// GXSoapError (the local) holds the reader's status and, at the end, the result.
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "QueryName") )
 					{
 						gxTv_SdtNewOrEditQueryElementPopupParameters_Queryname = oReader.Value;
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "AxisType") )
 					{
 						gxTv_SdtNewOrEditQueryElementPopupParameters_Axistype = oReader.Value;
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IsNewElement") )
 					{
 						// Only the exact texts "true" or "1" give true. Any other value, including
 						// an empty one, gives false.
 						gxTv_SdtNewOrEditQueryElementPopupParameters_Isnewelement = (bool)(((StringUtil.StrCmp(oReader.Value, "true")==0)) || ((StringUtil.StrCmp(oReader.Value, "1")==0)));
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Structure") )
 					{
 						gxTv_SdtNewOrEditQueryElementPopupParameters_Structure = oReader.Value;
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ActiveDropSector") )
 					{
 						gxTv_SdtNewOrEditQueryElementPopupParameters_Activedropsector = oReader.Value;
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Caller") )
 					{
 						gxTv_SdtNewOrEditQueryElementPopupParameters_Caller = oReader.Value;
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IsOrderByElement") )
 					{
 						gxTv_SdtNewOrEditQueryElementPopupParameters_Isorderbyelement = (bool)(((StringUtil.StrCmp(oReader.Value, "true")==0)) || ((StringUtil.StrCmp(oReader.Value, "1")==0)));
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// The counter advances once per pass, not once per element read. Several
 					// elements can be consumed in one pass when they arrive in declaration order.
@@ -182,11 +182,11 @@ namespace GeneXus.Programs
 						// A pass that matches no known element stops the loop with a negative
 						// result equal to the pass count. For example, an unknown tag on the third
 						// pass returns -3 and appends a line to sSOAPErrMsg.
-						ReadOk = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ReadOk ;
+			return GXSoapError ;
 		}
 
 

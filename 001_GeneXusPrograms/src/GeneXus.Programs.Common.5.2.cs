@@ -309,15 +309,15 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short errorCode=(short)1;
+			short GXSoapError=(short)1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				errorCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// A start element with the same name as the parent still counts as content, so a
 				// nested tag with that name does not end the loop early.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (errorCode > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = (short)(0);
 					{
@@ -326,88 +326,88 @@ namespace GeneXus.Programs
 							// Numbers are parsed with "." as the separator and truncated by the
 							// cast. Text that does not parse still counts as read.
 							gxTv_SdtSDTPCFE091_SDTPCFE091Item_Cfetipo = (short)(NumberUtil.Val( oReader.Value, "."));
-							if (errorCode > 0)
+							if (GXSoapError > 0)
 							{
 								readOk = (short)(1);
 							}
-							errorCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					{
 						if (StringUtil.StrCmp2(oReader.LocalName, "CFESerie"))
 						{
 							gxTv_SdtSDTPCFE091_SDTPCFE091Item_Cfeserie = oReader.Value;
-							if (errorCode > 0)
+							if (GXSoapError > 0)
 							{
 								readOk = (short)(1);
 							}
-							errorCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					{
 						if (StringUtil.StrCmp2(oReader.LocalName, "CFENumero"))
 						{
 							gxTv_SdtSDTPCFE091_SDTPCFE091Item_Cfenumero = (int)(NumberUtil.Val( oReader.Value, "."));
-							if (errorCode > 0)
+							if (GXSoapError > 0)
 							{
 								readOk = (short)(1);
 							}
-							errorCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					{
 						if (StringUtil.StrCmp2(oReader.LocalName, "FilSequencial"))
 						{
 							gxTv_SdtSDTPCFE091_SDTPCFE091Item_Filsequencial = (long)(NumberUtil.Val( oReader.Value, "."));
-							if (errorCode > 0)
+							if (GXSoapError > 0)
 							{
 								readOk = (short)(1);
 							}
-							errorCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					{
 						if (StringUtil.StrCmp2(oReader.LocalName, "FilStatus"))
 						{
 							gxTv_SdtSDTPCFE091_SDTPCFE091Item_Filstatus = oReader.Value;
-							if (errorCode > 0)
+							if (GXSoapError > 0)
 							{
 								readOk = (short)(1);
 							}
-							errorCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					{
 						if (StringUtil.StrCmp2(oReader.LocalName, "FilErrDesc"))
 						{
 							gxTv_SdtSDTPCFE091_SDTPCFE091Item_Filerrdesc = oReader.Value;
-							if (errorCode > 0)
+							if (GXSoapError > 0)
 							{
 								readOk = (short)(1);
 							}
-							errorCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					{
 						if (StringUtil.StrCmp2(oReader.LocalName, "CFEImpresora"))
 						{
 							gxTv_SdtSDTPCFE091_SDTPCFE091Item_Cfeimpresora = oReader.Value;
-							if (errorCode > 0)
+							if (GXSoapError > 0)
 							{
 								readOk = (short)(1);
 							}
-							errorCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					{
 						if (StringUtil.StrCmp2(oReader.LocalName, "CFEImpCantidad"))
 						{
 							gxTv_SdtSDTPCFE091_SDTPCFE091Item_Cfeimpcantidad = (short)(NumberUtil.Val( oReader.Value, "."));
-							if (errorCode > 0)
+							if (GXSoapError > 0)
 							{
 								readOk = (short)(1);
 							}
-							errorCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 				// Counts every pass, matched or not, so the negative code points to the failing
@@ -417,11 +417,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						errorCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return errorCode ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

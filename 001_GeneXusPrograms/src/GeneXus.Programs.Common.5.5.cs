@@ -313,16 +313,16 @@ namespace GeneXus.Programs {
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short RETURN_VALUE;
-			RETURN_VALUE = 1;
+			short GXSoapError;
+			GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( (0==oReader.IsSimple) )
 			{
-				RETURN_VALUE = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loop until the matching end tag of this element; an element with the same name
 				// that is itself a start tag (NodeType 1) does not end the loop.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RETURN_VALUE > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					if ( StringUtil.StrCmp2(oReader.LocalName, "TipoComp") )
@@ -331,11 +331,11 @@ namespace GeneXus.Programs {
 						// to short; values outside the short range are not checked.
 						gxTv_SdtSDT_Rpt_Rsmn_DataBol_Tipocomp = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtSDT_Rpt_Rsmn_DataBol_Tipocomp_N = (short)(0);
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						RETURN_VALUE = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "RsmnData") )
 					{
@@ -347,13 +347,13 @@ namespace GeneXus.Programs {
 						// instance instead of being parsed.
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							RETURN_VALUE = gxTv_SdtSDT_Rpt_Rsmn_DataBol_Rsmndata.readxml(oReader, "RsmnData");
+							GXSoapError = gxTv_SdtSDT_Rpt_Rsmn_DataBol_Rsmndata.readxml(oReader, "RsmnData");
 						}
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						RETURN_VALUE = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					// A child element matching neither TipoComp nor RsmnData leaves readOk at 0,
@@ -362,11 +362,11 @@ namespace GeneXus.Programs {
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						RETURN_VALUE = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RETURN_VALUE ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace ) {

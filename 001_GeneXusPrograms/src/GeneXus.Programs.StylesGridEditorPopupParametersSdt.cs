@@ -171,96 +171,96 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short eventCode = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				eventCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( eventCode > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Caller") )
 					{
 						gxTv_SdtSelectKBObjectPopupParameters_Caller = oReader.Value;
-						if ( eventCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						eventCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Filter") )
 					{
 						gxTv_SdtSelectKBObjectPopupParameters_Filter = oReader.Value;
-						if ( eventCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						eventCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Multiselect") )
 					{
 						gxTv_SdtSelectKBObjectPopupParameters_Multiselect = Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0)));
-						if ( eventCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						eventCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IncludeQueries") )
 					{
 						gxTv_SdtSelectKBObjectPopupParameters_Includequeries = Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0)));
-						if ( eventCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						eventCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IncludeFolders") )
 					{
 						gxTv_SdtSelectKBObjectPopupParameters_Includefolders = Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0)));
-						if ( eventCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						eventCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IncludeAttributes") )
 					{
 						gxTv_SdtSelectKBObjectPopupParameters_Includeattributes = Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0)));
-						if ( eventCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						eventCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IncludeCategories") )
 					{
 						gxTv_SdtSelectKBObjectPopupParameters_Includecategories = Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0)));
-						if ( eventCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						eventCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IncludeTables") )
 					{
 						gxTv_SdtSelectKBObjectPopupParameters_Includetables = Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0)));
-						if ( eventCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						eventCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						eventCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return eventCode;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

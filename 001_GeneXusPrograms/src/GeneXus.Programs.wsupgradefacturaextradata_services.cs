@@ -436,14 +436,14 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short nError = 1;
+         short GXSoapError = 1;
          // The version attribute has to be read while the reader is still on the start element,
          // before line 410 moves past it.
          if ( ( oReader.ExistsAttribute("version") == 1 ))
          {
             gxTv_SdtCFEs_Anulados_x_RechazoDGI_Version = oReader.GetAttributeByName("version");
             gxTv_SdtCFEs_Anulados_x_RechazoDGI_Version_N = 0;
-            if ( ( nError > 0 ))
+            if ( ( GXSoapError > 0 ))
             {
                readOk = 1;
             }
@@ -460,11 +460,11 @@ namespace GeneXus.Programs {
             {
                gxTv_SdtCFEs_Anulados_x_RechazoDGI_Cfeanulado.ClearCollection();
             }
-            nError = oReader.Read();
+            GXSoapError = oReader.Read();
             // The loop runs until the end tag with the saved name. A start element with the same
             // name (NodeType 1) does not stop it, and neither does a nested same-named node. Any
             // read failure ends the loop.
-            for ( nOutParmCount = 0; (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && nError > 0; )
+            for ( nOutParmCount = 0; (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && GXSoapError > 0; )
             {
                readOk = 0;
                if ( StringUtil.StrCmp(oReader.LocalName, "Caratula") == 0 )
@@ -477,13 +477,13 @@ namespace GeneXus.Programs {
                   // still leaves an empty instance.
                   if ( ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) ) )
                   {
-                     nError = gxTv_SdtCFEs_Anulados_x_RechazoDGI_Caratula.readxml(oReader, "Caratula");
+                     GXSoapError = gxTv_SdtCFEs_Anulados_x_RechazoDGI_Caratula.readxml(oReader, "Caratula");
                   }
-                  if ( nError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp(oReader.LocalName, "CFEAnulado") == 0 )
                {
@@ -493,9 +493,9 @@ namespace GeneXus.Programs {
                   }
                   // No extra Read follows this call, unlike Caratula, because the collection
                   // reader leaves the reader on the next node.
-                  nError = gxTv_SdtCFEs_Anulados_x_RechazoDGI_Cfeanulado.readxmlcollection(oReader, "", "CFEAnulado");
+                  GXSoapError = gxTv_SdtCFEs_Anulados_x_RechazoDGI_Cfeanulado.readxmlcollection(oReader, "", "CFEAnulado");
                   gxTv_SdtCFEs_Anulados_x_RechazoDGI_Cfeanulado_N = 0;
-                  if ( nError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
@@ -507,11 +507,11 @@ namespace GeneXus.Programs {
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  nError = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return nError ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -165,7 +165,7 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader , string sName )
       {
          bool isSimple;
-         short readSuccess = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          // IsSimple == 0 is taken to mean the element has content to read; an empty element
          // returns 1 without touching any field.
@@ -173,7 +173,7 @@ namespace GeneXus.Programs
 
          if ( ! isSimple )
          {
-            readSuccess = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             do
             {
@@ -181,11 +181,11 @@ namespace GeneXus.Programs
                if ( StringUtil.StrCmp2( oReader.LocalName, "ObjectType" ) )
                {
                   gxTv_SdtManageGAMObjectPermissionsPopupParameters_Objecttype = oReader.Value;
-                  if ( ( readSuccess > 0 ) )
+                  if ( ( GXSoapError > 0 ) )
                   {
                      readOk = 1;
                   }
-                  readSuccess = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
 
                if ( StringUtil.StrCmp2( oReader.LocalName, "RoleId" ) )
@@ -193,21 +193,21 @@ namespace GeneXus.Programs
                   // RoleId is parsed with "." as decimal separator and truncated to long by the
                   // cast, so "12.9" becomes 12.
                   gxTv_SdtManageGAMObjectPermissionsPopupParameters_Roleid = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( ( readSuccess > 0 ) )
+                  if ( ( GXSoapError > 0 ) )
                   {
                      readOk = 1;
                   }
-                  readSuccess = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
 
                if ( StringUtil.StrCmp2( oReader.LocalName, "UserGUID" ) )
                {
                   gxTv_SdtManageGAMObjectPermissionsPopupParameters_Userguid = oReader.Value;
-                  if ( ( readSuccess > 0 ) )
+                  if ( ( GXSoapError > 0 ) )
                   {
                      readOk = 1;
                   }
-                  readSuccess = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
 
                // nOutParmCount counts loop passes, so a failure on the third pass returns -3,
@@ -218,12 +218,12 @@ namespace GeneXus.Programs
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
-                  readSuccess = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readSuccess > 0 ) );
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) );
          }
-         return readSuccess ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
@@ -550,13 +550,13 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader , string sName )
       {
          bool isSimple;
-         short readSuccess = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          isSimple = (oReader.IsSimple != 0);
 
          if ( ! isSimple )
          {
-            readSuccess = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             do
             {
@@ -564,11 +564,11 @@ namespace GeneXus.Programs
                if ( StringUtil.StrCmp2( oReader.LocalName, "Caller" ) )
                {
                   gxTv_SdtAfterSelectValuesEventInfo_Caller = oReader.Value;
-                  if ( ( readSuccess > 0 ) )
+                  if ( ( GXSoapError > 0 ) )
                   {
                      readOk = 1;
                   }
-                  readSuccess = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
 
                if ( StringUtil.StrCmp2( oReader.LocalName, "Values" ) )
@@ -583,25 +583,25 @@ namespace GeneXus.Programs
                   // a successful read.
                   if ( ( oReader.IsSimple == 0 ) )
                   {
-                     readSuccess = (short)(gxTv_SdtAfterSelectValuesEventInfo_Values.readxmlcollection(oReader, "Values", "Item"));
+                     GXSoapError = (short)(gxTv_SdtAfterSelectValuesEventInfo_Values.readxmlcollection(oReader, "Values", "Item"));
                   }
-                  if ( ( readSuccess > 0 ) )
+                  if ( ( GXSoapError > 0 ) )
                   {
                      readOk = 1;
                   }
-                  readSuccess = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
 
                nOutParmCount = (short)(nOutParmCount + 1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
-                  readSuccess = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readSuccess > 0 ) );
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) );
          }
-         return readSuccess ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -160,20 +160,20 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      String sName )
       {
-         short RC = 1 ;
+         short GXSoapError = 1 ;
          // The opening tag name is saved so the loop can recognise the matching end tag, whatever
          // name the caller used.
          sTagName = oReader.Name;
-         // A simple (self-closing) element has no children, so RC stays 1 and every field keeps
+         // A simple (self-closing) element has no children, so GXSoapError stays 1 and every field keeps
          // its current value.
          if ( oReader.IsSimple == 0 )
          {
-            RC = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the reader is back on this element's closing tag; an opening tag with
             // the same name (NodeType 1) does not end the loop. It also ends when Read returns
             // zero or less.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RC > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // readOk is cleared for each pass so that a child element matching none of the
                // thirteen names below counts as a read error.
@@ -184,119 +184,119 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2(oReader.LocalName, "country") )
                {
                   gxTv_SdtSDT_SkyHub_Orders_order_shipping_address_Country = oReader.Value;
-                  if ( RC > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RC = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "city") )
                {
                   gxTv_SdtSDT_SkyHub_Orders_order_shipping_address_City = oReader.Value;
-                  if ( RC > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RC = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "postcode") )
                {
                   gxTv_SdtSDT_SkyHub_Orders_order_shipping_address_Postcode = oReader.Value;
-                  if ( RC > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RC = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "reference") )
                {
                   gxTv_SdtSDT_SkyHub_Orders_order_shipping_address_Reference = oReader.Value;
-                  if ( RC > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RC = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "number") )
                {
                   gxTv_SdtSDT_SkyHub_Orders_order_shipping_address_Number = oReader.Value;
-                  if ( RC > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RC = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "full_name") )
                {
                   gxTv_SdtSDT_SkyHub_Orders_order_shipping_address_Full_name = oReader.Value;
-                  if ( RC > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RC = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "phone") )
                {
                   gxTv_SdtSDT_SkyHub_Orders_order_shipping_address_Phone = oReader.Value;
-                  if ( RC > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RC = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "secondary_phone") )
                {
                   gxTv_SdtSDT_SkyHub_Orders_order_shipping_address_Secondary_phone = oReader.Value;
-                  if ( RC > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RC = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "street") )
                {
                   gxTv_SdtSDT_SkyHub_Orders_order_shipping_address_Street = oReader.Value;
-                  if ( RC > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RC = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "detail") )
                {
                   gxTv_SdtSDT_SkyHub_Orders_order_shipping_address_Detail = oReader.Value;
-                  if ( RC > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RC = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "neighborhood") )
                {
                   gxTv_SdtSDT_SkyHub_Orders_order_shipping_address_Neighborhood = oReader.Value;
-                  if ( RC > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RC = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "complement") )
                {
                   gxTv_SdtSDT_SkyHub_Orders_order_shipping_address_Complement = oReader.Value;
-                  if ( RC > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RC = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "region") )
                {
                   gxTv_SdtSDT_SkyHub_Orders_order_shipping_address_Region = oReader.Value;
-                  if ( RC > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RC = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // nOutParmCount counts loop passes, not fields. It sets the size of the negative
                // return code on error.
@@ -307,13 +307,13 @@ namespace GeneXus.Programs {
                   // has to check the return code and sSOAPErrMsg.
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine( );
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: "+oReader.ReadRawXML();
-                  // A negative RC stops the loop and tells the caller which pass failed. For
+                  // A negative GXSoapError stops the loop and tells the caller which pass failed. For
                   // example, an unknown element on the third pass returns -3.
-                  RC = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return RC ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

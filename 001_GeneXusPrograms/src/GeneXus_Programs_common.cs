@@ -226,15 +226,15 @@ namespace GeneXus.Programs {
 
 		public override Int16 readxml(GXXMLReader oReader, string sName)
 		{
-			Int16 status = 1;
+			Int16 GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				status = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element it started on. NodeType 1 keeps it
 				// going when a start element shares the outer tag name.
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && status > 0 )
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && GXSoapError > 0 )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Aceptacion") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
@@ -245,16 +245,16 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							status = gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_Aceptacion.readxmlcollection(oReader, "Aceptacion", "CFE");
+							GXSoapError = gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_Aceptacion.readxmlcollection(oReader, "Aceptacion", "CFE");
 						}
 						// The flag is cleared even for an empty Aceptacion element, so an empty
 						// list counts as present.
 						gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_Aceptacion_N = 0;
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "AceptacionNSU") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
@@ -266,14 +266,14 @@ namespace GeneXus.Programs {
 						// reader, so the attributes are read.
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0  )
 						{
-							status = gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_Aceptacionnsu.readxml(oReader, "AceptacionNSU");
+							GXSoapError = gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_Aceptacionnsu.readxml(oReader, "AceptacionNSU");
 						}
 						gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros_Aceptacionnsu_N = 0;
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// The counter rises once per pass, so the negative status shows which child
 					// failed.
@@ -285,11 +285,11 @@ namespace GeneXus.Programs {
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( );
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						status = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return status ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -83,26 +83,26 @@ namespace GeneXus.Programs {
 		}
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short readResult = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if(oReader.IsSimple == 0)
 			{
-				readResult = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the reader is back on this object's own closing tag. A start element
 				// with the same name (NodeType 1) does not end the loop, so a nested tag sharing
 				// the name is still read as a child.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (readResult > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "AttName" ))
 					{
 						gxTv_SdtAfterMetadataRestrictionPropertiesChangedEventInfo_Attname = oReader.Value;
-						if (readResult > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						readResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if (StringUtil.StrCmp2(oReader.LocalName, "IsNewRestriction" ))
@@ -110,11 +110,11 @@ namespace GeneXus.Programs {
 						// Only the exact text "true" or "1" reads as true. Anything else,
 						// including "True" or an empty value, becomes false.
 						gxTv_SdtAfterMetadataRestrictionPropertiesChangedEventInfo_Isnewrestriction = (bool)(Convert.ToBoolean(StringUtil.StrCmp(oReader.Value, "true")==0 || StringUtil.StrCmp(oReader.Value, "1")==0 ? 1 : 0));
-						if (readResult > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						readResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if (StringUtil.StrCmp2(oReader.LocalName, "Values" ))
@@ -128,15 +128,15 @@ namespace GeneXus.Programs {
 						// element has content.
 						if ( oReader.IsSimple == 0 )
 						{
-							readResult = gxTv_SdtAfterMetadataRestrictionPropertiesChangedEventInfo_Values.readxmlcollection(oReader, "Values", "Value");
+							GXSoapError = gxTv_SdtAfterMetadataRestrictionPropertiesChangedEventInfo_Values.readxmlcollection(oReader, "Values", "Value");
 						}
-						if (readResult > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 						// Moves past the closing Values tag after readxmlcollection has consumed
 						// the items, so the next check sees the following sibling.
-						readResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					// nOutParmCount counts child elements visited. When a child matches none of
@@ -149,11 +149,11 @@ namespace GeneXus.Programs {
 						// Errors pile up in the shared context message, one line per failed
 						// object, instead of throwing.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
-						readResult = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return readResult ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)
@@ -507,23 +507,23 @@ namespace GeneXus.Programs {
 		}
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short readResult = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if(oReader.IsSimple == 0)
 			{
-				readResult = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (readResult > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "AttName" ))
 					{
 						gxTv_SdtMetadataRestriction_Attname = oReader.Value;
-						if (readResult > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						readResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if (StringUtil.StrCmp2(oReader.LocalName, "Values" ))
@@ -535,14 +535,14 @@ namespace GeneXus.Programs {
 						if ( oReader.IsSimple == 0 )
 						{
 							// Reads every Value item until the closing Values tag. Its result
-							// replaces readResult, so a failed collection read leaves readOk at 0.
-							readResult = gxTv_SdtMetadataRestriction_Values.readxmlcollection(oReader, "Values", "Value");
+							// replaces GXSoapError, so a failed collection read leaves readOk at 0.
+							GXSoapError = gxTv_SdtMetadataRestriction_Values.readxmlcollection(oReader, "Values", "Value");
 						}
-						if (readResult > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						readResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					nOutParmCount = (short)(nOutParmCount + 1);
@@ -551,11 +551,11 @@ namespace GeneXus.Programs {
 						// The negative count returned on failure tells the caller which child
 						// element, counted from 1, broke the read.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
-						readResult = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return readResult ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

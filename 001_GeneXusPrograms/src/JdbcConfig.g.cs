@@ -87,35 +87,35 @@ namespace GeneXus.Programs {
 		}
 
 		public override Int16 readxml(GeneXus.XML.GXXMLReader oReader, string sName) {
-			Int16 status = 1;
+			Int16 GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				status = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == 1 )) && (status > 0))
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == 1 )) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp(oReader.LocalName, "CMEmpCod") ==  0 )
 					{
 						gxTv_SdtSdtCRMov3_SdtCRMov3Item_Cmempcod = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp(oReader.LocalName, "CMFilCod") ==  0 )
 					{
 						gxTv_SdtSdtCRMov3_SdtCRMov3Item_Cmfilcod = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp(oReader.LocalName, "CRMov3Par") ==  0 )
 					{
 						gxTv_SdtSdtCRMov3_SdtCRMov3Item_Crmov3par = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp(oReader.LocalName, "CRMov3DtaVcto") ==  0 )
 					{
@@ -127,9 +127,9 @@ namespace GeneXus.Programs {
 						{
 							gxTv_SdtSdtCRMov3_SdtCRMov3Item_Crmov3dtavcto = context.localUtil.YMDToD((int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
 						}
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp(oReader.LocalName, "CRMov3DtaPgto") ==  0 )
 					{
@@ -141,69 +141,69 @@ namespace GeneXus.Programs {
 						{
 							gxTv_SdtSdtCRMov3_SdtCRMov3Item_Crmov3dtapgto = context.localUtil.YMDToD((int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
 						}
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp(oReader.LocalName, "CRMov3ChqNro") ==  0 )
 					{
 						gxTv_SdtSdtCRMov3_SdtCRMov3Item_Crmov3chqnro = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp(oReader.LocalName, "CRMov3VlAberto") ==  0 )
 					{
 						gxTv_SdtSdtCRMov3_SdtCRMov3Item_Crmov3vlaberto = NumberUtil.Val( oReader.Value, ".");
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp(oReader.LocalName, "CRMov3VlrOrg") ==  0 )
 					{
 						gxTv_SdtSdtCRMov3_SdtCRMov3Item_Crmov3vlrorg = NumberUtil.Val( oReader.Value, ".");
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp(oReader.LocalName, "CRMov3CCrCod") ==  0 )
 					{
 						gxTv_SdtSdtCRMov3_SdtCRMov3Item_Crmov3ccrcod = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp(oReader.LocalName, "CRMov3CCrDes") ==  0 )
 					{
 						gxTv_SdtSdtCRMov3_SdtCRMov3Item_Crmov3ccrdes = oReader.Value;
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp(oReader.LocalName, "CRMov3NroFinCar") ==  0 )
 					{
 						gxTv_SdtSdtCRMov3_SdtCRMov3Item_Crmov3nrofincar = oReader.Value;
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp(oReader.LocalName, "CRMov3Obs") ==  0 )
 					{
 						gxTv_SdtSdtCRMov3_SdtCRMov3Item_Crmov3obs = oReader.Value;
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						status = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return status ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace) {

@@ -95,16 +95,16 @@ namespace GeneXus.Programs
 		{
 			// Starts at 1 so that an element with no content (IsSimple not 0) returns success
 			// without reading any children.
-			short errCode = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				errCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the reader returns to the closing tag with the same name as the
 				// opening one, or until a read fails. A nested element that happens to share the
 				// outer name still counts as content because its node type is 1, an element start.
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( errCode > 0 ) )
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// Each element is matched against every property in turn. Because each branch
 					// advances the reader, two adjacent elements can be consumed in one pass. An
@@ -115,21 +115,21 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2(oReader.LocalName, "QueryName") )
 					{
 						gxTv_SdtNewOutputFormatEventInfo_Queryname = oReader.Value;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					/* Read property Id */
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Id") )
 					{
 						gxTv_SdtNewOutputFormatEventInfo_Id = oReader.Value;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					/* Read property CreatedInRuntime */
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CreatedInRuntime") )
@@ -137,92 +137,92 @@ namespace GeneXus.Programs
 						// Only the exact strings "true" or "1" give true. Anything else, including
 						// "True" or an empty value, reads as false.
 						gxTv_SdtNewOutputFormatEventInfo_Createdinruntime = (StringUtil.StrCmp(oReader.Value, "true")==0 || StringUtil.StrCmp(oReader.Value, "1")==0 ? 1 : 0)!=0;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					/* Read property IsDefault */
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IsDefault") )
 					{
 						// Same rule as CreatedInRuntime: only "true" or "1" is true.
 						gxTv_SdtNewOutputFormatEventInfo_Isdefault = (StringUtil.StrCmp(oReader.Value, "true")==0 || StringUtil.StrCmp(oReader.Value, "1")==0 ? 1 : 0)!=0;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					/* Read property OutputType */
 					if ( StringUtil.StrCmp2(oReader.LocalName, "OutputType") )
 					{
 						gxTv_SdtNewOutputFormatEventInfo_Outputtype = oReader.Value;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					/* Read property ChartType */
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ChartType") )
 					{
 						gxTv_SdtNewOutputFormatEventInfo_Charttype = oReader.Value;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					/* Read property Title */
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Title") )
 					{
 						gxTv_SdtNewOutputFormatEventInfo_Title = oReader.Value;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					/* Read property Paging */
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Paging") )
 					{
 						gxTv_SdtNewOutputFormatEventInfo_Paging = oReader.Value;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					/* Read property PageSize */
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PageSize") )
 					{
 						gxTv_SdtNewOutputFormatEventInfo_Pagesize = oReader.Value;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					/* Read property XAxisLabels */
 					if ( StringUtil.StrCmp2(oReader.LocalName, "XAxisLabels") )
 					{
 						gxTv_SdtNewOutputFormatEventInfo_Xaxislabels = oReader.Value;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					/* Read property ShowValues */
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ShowValues") )
 					{
 						gxTv_SdtNewOutputFormatEventInfo_Showvalues = oReader.Value;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
@@ -231,11 +231,11 @@ namespace GeneXus.Programs
 						// A negative error code gives the position of the element that could not
 						// be read. For example, an unknown element on the third pass returns -3,
 						// and the message is appended to the context's SOAP error text.
-						errCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return errCode ;
+			return GXSoapError ;
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
 		{

@@ -107,16 +107,16 @@ namespace GeneXus.Programs {
 
 		public override Int16 readxml(GXXMLReader oReader, String sName)
 		{
-			short GX_ErrCode = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0 )
 			{
-				GX_ErrCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop runs until the reader is back on the closing tag of the element it
 				// started on, or until a read fails. A start tag with the same name still counts
 				// as content because NodeType 1 keeps the loop going.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GX_ErrCode > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// readOk is cleared for each child, so only a child with a recognised name
 					// counts as read.
@@ -129,29 +129,29 @@ namespace GeneXus.Programs {
 						gxTv_SdtSDTDatosAdendaEntrada_CFEAdendaColItem_Cfeadendacolseq = oReader.Value;
 						// This checks the status of the read that reached this element. The Read
 						// below moves past the element for the next check.
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEAdendaColDesc") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
 						gxTv_SdtSDTDatosAdendaEntrada_CFEAdendaColItem_Cfeadendacoldesc = oReader.Value;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEAdendaColAlin") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
 						gxTv_SdtSDTDatosAdendaEntrada_CFEAdendaColItem_Cfeadendacolalin = oReader.Value;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEAdendaColValor") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
@@ -166,13 +166,13 @@ namespace GeneXus.Programs {
 						// is left empty.
 						if ( oReader.IsSimple == 0 )
 						{
-							GX_ErrCode = gxTv_SdtSDTDatosAdendaEntrada_CFEAdendaColItem_Cfeadendacolvalor.readxmlcollection(oReader, "CFEAdendaColValor", "CFEAdendaColValorItem");
+							GXSoapError = gxTv_SdtSDTDatosAdendaEntrada_CFEAdendaColItem_Cfeadendacolvalor.readxmlcollection(oReader, "CFEAdendaColValor", "CFEAdendaColValorItem");
 						}
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
@@ -183,11 +183,11 @@ namespace GeneXus.Programs {
 						// number of children seen so far, which ends the loop. For example, an
 						// unknown third child gives -3. Callers can tell this apart from a read
 						// failure, which returns 0 or less from Read.
-						GX_ErrCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return GX_ErrCode ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, String sName, string sNameSpace)
@@ -584,13 +584,13 @@ namespace GeneXus.Programs {
 
 		public override Int16 readxml(GXXMLReader oReader, String sName)
 		{
-			short GX_ErrCode = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0 )
 			{
-				GX_ErrCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GX_ErrCode > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEAdendaCol") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
@@ -604,24 +604,24 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							GX_ErrCode = gxTv_SdtSDTDatosAdenda_Cfeadendacol.readxmlcollection(oReader, "CFEAdendaCol", "CFEAdendaColItem");
+							GXSoapError = gxTv_SdtSDTDatosAdenda_Cfeadendacol.readxmlcollection(oReader, "CFEAdendaCol", "CFEAdendaColItem");
 						}
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine() ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						GX_ErrCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return GX_ErrCode ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, String sName, string sNameSpace)

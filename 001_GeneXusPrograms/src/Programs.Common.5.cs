@@ -106,17 +106,17 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short errorCode = (short)(1);sTagName = oReader.Name ;
+			short GXSoapError = (short)(1);sTagName = oReader.Name ;
 			// An empty element is not read into. Fields keep their current values and 1 is
 			// returned.
 			if ( (short)(oReader.IsSimple) == 0 )
 			{
-				errorCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0);
 				// The loop runs until the closing tag of the outer element. NodeType 1 marks a
 				// start element, so a child with the outer element's name is still read. A
 				// non-positive code from Read also ends the loop.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( errorCode > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					// These are separate ifs, not else-ifs. Each match moves the reader on before
@@ -125,38 +125,38 @@ namespace GeneXus.Programs {
 					if ( StringUtil.StrCmp(oReader.LocalName, "QueryName") == 0 )
 					{
 						gxTv_SdtQueryViewerLayoutChangeEventInfo_Queryname = oReader.Value ;
-						if ( errorCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "OutputFormatId") == 0 )
 					{
 						gxTv_SdtQueryViewerLayoutChangeEventInfo_Outputformatid = oReader.Value ;
-						if ( errorCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EventType") == 0 )
 					{
 						gxTv_SdtQueryViewerLayoutChangeEventInfo_Eventtype = oReader.Value ;
-						if ( errorCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EventData") == 0 )
 					{
 						gxTv_SdtQueryViewerLayoutChangeEventInfo_Eventdata = oReader.Value ;
-						if ( errorCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
@@ -165,11 +165,11 @@ namespace GeneXus.Programs {
 						// the outer tag. The negative code stops the loop and tells the caller
 						// which pass failed, e.g. an unknown child on the first pass gives -1.
 						context.sSOAPErrMsg += "Error reading " + sTagName + "" + StringUtil.NewLine() ;
-						errorCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return errorCode ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)
@@ -533,12 +533,12 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short errorCode = (short)(1);sTagName = oReader.Name ;
+			short GXSoapError = (short)(1);sTagName = oReader.Name ;
 			if ( (short)(oReader.IsSimple) == 0 )
 			{
-				errorCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0);
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( errorCode > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					if ( StringUtil.StrCmp(oReader.LocalName, "ShowObjectsByName") == 0 )
@@ -546,68 +546,68 @@ namespace GeneXus.Programs {
 						// Only the exact texts "true" and "1" give true. Any other text, including
 						// an empty value, gives false.
 						gxTv_SdtUserPreferencesSDT_Showobjectsbyname = (bool)(StringUtil.StrCmp(oReader.Value, "true")==0||StringUtil.StrCmp(oReader.Value, "1")==0) ;
-						if ( errorCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "UpdateRelatedAttributes") == 0 )
 					{
 						gxTv_SdtUserPreferencesSDT_Updaterelatedattributes = (bool)(StringUtil.StrCmp(oReader.Value, "true")==0||StringUtil.StrCmp(oReader.Value, "1")==0) ;
-						if ( errorCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "DefaultMetadata") == 0 )
 					{
 						gxTv_SdtUserPreferencesSDT_Defaultmetadata = oReader.Value ;
-						if ( errorCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "Language") == 0 )
 					{
 						gxTv_SdtUserPreferencesSDT_Language = oReader.Value ;
-						if ( errorCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "Paging") == 0 )
 					{
 						gxTv_SdtUserPreferencesSDT_Paging = (bool)(StringUtil.StrCmp(oReader.Value, "true")==0||StringUtil.StrCmp(oReader.Value, "1")==0) ;
-						if ( errorCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "PageSize") == 0 )
 					{
 						// The value is parsed with "." as the decimal separator and then narrowed
 						// to short.
 						gxTv_SdtUserPreferencesSDT_Pagesize = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( errorCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + "" + StringUtil.NewLine() ;
-						errorCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return errorCode ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

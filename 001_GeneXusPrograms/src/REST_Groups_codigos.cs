@@ -106,18 +106,18 @@ namespace GeneXus.Programs
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short errorOrExitCode = (short)(1);
+         short GXSoapError = (short)(1);
          sTagName = oReader.Name;
          // A simple (empty) element has no children to read, so the method returns 1 and all
          // values stay as they were.
          if (oReader.IsSimple == 0)
          {
-            errorOrExitCode = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = (short)(0);
             // The loop runs until the reader reaches the end tag carrying the same name as the
             // start tag, or until a read fails. A start element with that name still counts as
             // content.
-            while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( errorOrExitCode > 0 ) )
+            while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                // Both checks run in the same iteration. The Read after the first match can land on
@@ -127,20 +127,20 @@ namespace GeneXus.Programs
                {
                   // The text is parsed with "." as the decimal separator and then cast to int.
                   gxTv_SdtSDTImpresion_Filtros_CFEsEspecificosItem_Cfenro = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorOrExitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  errorOrExitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFENumReferencia") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTImpresion_Filtros_CFEsEspecificosItem_Cfenumreferencia = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorOrExitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  errorOrExitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                // No known element matched in this pass. The rest of the raw XML goes into the
@@ -149,11 +149,11 @@ namespace GeneXus.Programs
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading " + sTagName + StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: " + oReader.ReadRawXML();
-                  errorOrExitCode = (short)(nOutParmCount*(-1));
+                  GXSoapError = (short)(nOutParmCount*(-1));
                }
             }
          }
-         return errorOrExitCode ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )
@@ -425,13 +425,13 @@ namespace GeneXus.Programs
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short errorOrExitCode = (short)(1);
+         short GXSoapError = (short)(1);
          sTagName = oReader.Name;
          if (oReader.IsSimple == 0)
          {
-            errorOrExitCode = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = (short)(0);
-            while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( errorOrExitCode > 0 ) )
+            while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                // Both bounds are checked in one pass. The Read after the first match can land on
@@ -439,20 +439,20 @@ namespace GeneXus.Programs
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFENroIni") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTImpresion_Filtros_CFEsFaixa_Cfenroini = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorOrExitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  errorOrExitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFENroFin") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTImpresion_Filtros_CFEsFaixa_Cfenrofin = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorOrExitCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  errorOrExitCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                // No known element matched in this pass. The rest of the raw XML goes into the
@@ -461,11 +461,11 @@ namespace GeneXus.Programs
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading " + sTagName + StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: " + oReader.ReadRawXML();
-                  errorOrExitCode = (short)(nOutParmCount*(-1));
+                  GXSoapError = (short)(nOutParmCount*(-1));
                }
             }
          }
-         return errorOrExitCode ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

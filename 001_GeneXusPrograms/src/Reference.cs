@@ -100,34 +100,34 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short returnValue = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				returnValue = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (returnValue > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFENumero") )
 					{
 						gxTv_SdtSDTDadosCAE_Rango_NumUtilizada_Cfenumero = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( returnValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						returnValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						returnValue = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return returnValue;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
@@ -262,34 +262,34 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short returnValue = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				returnValue = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (returnValue > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFENumero") )
 					{
 						gxTv_SdtSDTDadosCAE_Rango_NumNoUtilizada_Cfenumero = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( returnValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						returnValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						returnValue = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return returnValue;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -333,14 +333,14 @@ namespace GeneXus.Programs {
       {
          // Positive means success; a negative value is the position of the failing child. An
          // element with no children returns 1 without touching the Caratula or details.
-         short errorCode = (short)(1);
+         short GXSoapError = (short)(1);
          if (oReader.ExistsAttribute("version") == 1)
          {
             gxTv_SdtACKCFE_Version = oReader.GetAttributeByName("version");
             gxTv_SdtACKCFE_Version_N = (short)(0);
-            // errorCode is still 1 here, so reading the version attribute always marks the read as
+            // GXSoapError is still 1 here, so reading the version attribute always marks the read as
             // successful.
-            if ( (errorCode > 0) )
+            if ( (GXSoapError > 0) )
             {
                readOk = 1;
             }
@@ -354,12 +354,12 @@ namespace GeneXus.Programs {
             {
                gxTv_SdtACKCFE_Ackcfe_det.ClearCollection();
             }
-            errorCode = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = (short)(0);
             // Loops until the closing tag of the element that started the read (same name, not a
             // start node), or until a read fails; a nested element with the same name as the
             // parent is kept in the loop by the NodeType test.
-            while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || (oReader.NodeType==1)) && ( (errorCode > 0)) )
+            while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || (oReader.NodeType==1)) && ( (GXSoapError > 0)) )
             {
                readOk = (short)(0);
                if ( StringUtil.StrCmp2( oReader.LocalName, "Caratula") )
@@ -370,16 +370,16 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
                   {
-                     errorCode = gxTv_SdtACKCFE_Caratula.readxml(oReader, "Caratula");
+                     GXSoapError = gxTv_SdtACKCFE_Caratula.readxml(oReader, "Caratula");
                   }
-                  if ( (errorCode > 0) )
+                  if ( (GXSoapError > 0) )
                   {
                      readOk = 1;
                   }
                   // Caratula's readxml leaves the reader on its closing tag, so one extra Read is
                   // needed to reach the next sibling; the detail collection reader advances on its
                   // own and gets no such Read.
-                  errorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp(oReader.LocalName, "ACKCFE_Det") == 0 )
                {
@@ -387,9 +387,9 @@ namespace GeneXus.Programs {
                   {
                      gxTv_SdtACKCFE_Ackcfe_det = new GxObjectCollection(context, "ACKCFE_Det", "http://cfe.dgi.gub.uy", "SdtACKCFE_Det", "GeneXus.Programs");
                   }
-                  errorCode = gxTv_SdtACKCFE_Ackcfe_det.readxmlcollection(oReader, "", "ACKCFE_Det");
+                  GXSoapError = gxTv_SdtACKCFE_Ackcfe_det.readxmlcollection(oReader, "", "ACKCFE_Det");
                   gxTv_SdtACKCFE_Ackcfe_det_N = (short)(0);
-                  if ( (errorCode > 0) )
+                  if ( (GXSoapError > 0) )
                   {
                      readOk = 1;
                   }
@@ -398,16 +398,16 @@ namespace GeneXus.Programs {
                // code becomes its negated position, e.g. a failure at the third child returns -3.
                nOutParmCount = (short)(nOutParmCount + 1);
                // readOk is reset per child, so an element that matches neither Caratula nor
-               // ACKCFE_Det is reported as an error, and the loop exits because errorCode is then
+               // ACKCFE_Det is reported as an error, and the loop exits because GXSoapError is then
                // negative.
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-                  errorCode =  (short) (nOutParmCount*-1);
+                  GXSoapError =  (short) (nOutParmCount*-1);
                }
             }
          }
-         return errorCode ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

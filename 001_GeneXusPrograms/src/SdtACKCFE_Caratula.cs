@@ -103,18 +103,18 @@ namespace GeneXus.Programs
 
       public override short readxml(GXXMLReader oReader, string sName)
       {
-         short AttributePos = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name;
          // When the element is self-closing (IsSimple is not 0), there is nothing to read. All
          // fields keep their current values and 1 is returned.
          if ( oReader.IsSimple == 0 )
          {
-            AttributePos = (short)(oReader.Read());
+            GXSoapError = (short)(oReader.Read());
             nOutParmCount = 0;
             // Loop until the reader comes back to this element's own closing tag, or a read fails.
             // The NodeType == 1 test keeps a child element that happens to share the wrapper's
             // name from ending the loop early.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( AttributePos > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // Each name check is a separate if, not an else-if. A single pass can consume
@@ -127,157 +127,157 @@ namespace GeneXus.Programs
                   // Only a positive read result counts as a successful match. A non-positive
                   // result means the reader had already failed, so readOk stays 0 and the loop
                   // ends with an error.
-                  if ( AttributePos > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  AttributePos = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RUCEmisor") )
                {
                   gxTv_SdtACKCFE_Caratula_Rucemisor = oReader.Value;
-                  if ( AttributePos > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  AttributePos = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "IDRespuesta") )
                {
                   // The text is parsed with "." as the decimal separator and truncated to long. A
                   // non-numeric value becomes whatever NumberUtil.Val yields, not an exception.
                   gxTv_SdtACKCFE_Caratula_Idrespuesta = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( AttributePos > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  AttributePos = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "NomArch") )
                {
                   gxTv_SdtACKCFE_Caratula_Nomarch = oReader.Value;
-                  if ( AttributePos > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  AttributePos = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "FecHRecibido") )
                {
                   gxTv_SdtACKCFE_Caratula_Fechrecibido = oReader.Value;
-                  if ( AttributePos > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  AttributePos = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "IDEmisor") )
                {
                   gxTv_SdtACKCFE_Caratula_Idemisor = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( AttributePos > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  AttributePos = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "IDReceptor") )
                {
                   gxTv_SdtACKCFE_Caratula_Idreceptor = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( AttributePos > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  AttributePos = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CantenSobre") )
                {
                   // Counts are narrowed to short. A value above 32767 in the XML wraps instead of
                   // failing.
                   gxTv_SdtACKCFE_Caratula_Cantensobre = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( AttributePos > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  AttributePos = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CantResponden") )
                {
                   gxTv_SdtACKCFE_Caratula_Cantresponden = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( AttributePos > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  AttributePos = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CantCFEAceptados") )
                {
                   gxTv_SdtACKCFE_Caratula_Cantcfeaceptados = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( AttributePos > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  AttributePos = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CantCFERechazados") )
                {
                   gxTv_SdtACKCFE_Caratula_Cantcferechazados = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( AttributePos > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  AttributePos = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CantCFCAceptados") )
                {
                   gxTv_SdtACKCFE_Caratula_Cantcfcaceptados = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( AttributePos > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  AttributePos = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CantCFCObservados") )
                {
                   gxTv_SdtACKCFE_Caratula_Cantcfcobservados = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( AttributePos > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  AttributePos = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CantOtrosRechazados") )
                {
                   gxTv_SdtACKCFE_Caratula_Cantotrosrechazados = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( AttributePos > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  AttributePos = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Tmst") )
                {
                   gxTv_SdtACKCFE_Caratula_Tmst = oReader.Value;
-                  if ( AttributePos > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  AttributePos = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                // Every pass through the loop counts, including passes that matched nothing. So the
                // count is the position of the element being read, not the number of fields filled.
                nOutParmCount = (short)(nOutParmCount+1);
-               // When no known child name matched on this pass, the read stops. AttributePos
+               // When no known child name matched on this pass, the read stops. GXSoapError
                // becomes the negative position, for example -4 when the fourth element is unknown.
                // That ends the loop and tells the caller where reading failed. The message is
                // appended, so errors from earlier reads on the same context are kept.
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-                  AttributePos = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return AttributePos ;
+         return GXSoapError ;
       }
 
       public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -104,9 +104,9 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short returnInChild = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
-			// For a self-closing or simple element there are no children, so returnInChild stays 1
+			// For a self-closing or simple element there are no children, so GXSoapError stays 1
 			// and nothing is changed.
 			if (oReader.IsSimple == 0)
 			{
@@ -120,11 +120,11 @@ namespace GeneXus.Programs
 				{
 					gxTv_SdtACKCFE_Det_Obscfc.ClearCollection();
 				}
-				returnInChild = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0);
 				// NodeType 1 is an element start. This keeps the loop going when a child shares
 				// the parent's tag name.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( returnInChild > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					// Each matching branch advances the reader itself. The checks are sequential
@@ -136,71 +136,71 @@ namespace GeneXus.Programs
 						// to short. Any fraction is dropped.
 						gxTv_SdtACKCFE_Det_Nro_ordinal = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtACKCFE_Det_Nro_ordinal_N = 0;
-						if ( returnInChild > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						returnInChild = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "TipoCFE") )
 					{
 						gxTv_SdtACKCFE_Det_Tipocfe = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtACKCFE_Det_Tipocfe_N = 0;
-						if ( returnInChild > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						returnInChild = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Serie") )
 					{
 						gxTv_SdtACKCFE_Det_Serie = oReader.Value;
 						gxTv_SdtACKCFE_Det_Serie_N = 0;
-						if ( returnInChild > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						returnInChild = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "NroCFE") )
 					{
 						gxTv_SdtACKCFE_Det_Nrocfe = (int)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtACKCFE_Det_Nrocfe_N = 0;
-						if ( returnInChild > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						returnInChild = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "FechaCFE") )
 					{
 						gxTv_SdtACKCFE_Det_Fechacfe = oReader.Value;
 						gxTv_SdtACKCFE_Det_Fechacfe_N = 0;
-						if ( returnInChild > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						returnInChild = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "TmstCFE") )
 					{
 						gxTv_SdtACKCFE_Det_Tmstcfe = oReader.Value;
 						gxTv_SdtACKCFE_Det_Tmstcfe_N = 0;
-						if ( returnInChild > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						returnInChild = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Estado") )
 					{
 						gxTv_SdtACKCFE_Det_Estado = oReader.Value;
 						gxTv_SdtACKCFE_Det_Estado_N = 0;
-						if ( returnInChild > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						returnInChild = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "MotivosRechazoCF") == 0 )
 					{
@@ -210,9 +210,9 @@ namespace GeneXus.Programs
 						}
 						// The collection reader consumes all consecutive MotivosRechazoCF items
 						// and leaves the reader past them, so there is no Read() after it.
-						returnInChild = gxTv_SdtACKCFE_Det_Motivosrechazocf.readxmlcollection(oReader, "", "MotivosRechazoCF");
+						GXSoapError = gxTv_SdtACKCFE_Det_Motivosrechazocf.readxmlcollection(oReader, "", "MotivosRechazoCF");
 						gxTv_SdtACKCFE_Det_Motivosrechazocf_N = 0;
-						if ( returnInChild > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
@@ -223,9 +223,9 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtACKCFE_Det_Obscfc = new GxObjectCollection(context, "ACKObsCFC", "http://cfe.dgi.gub.uy", "SdtACKObsCFC", "GeneXus.Programs");
 						}
-						returnInChild = gxTv_SdtACKCFE_Det_Obscfc.readxmlcollection(oReader, "", "ObsCFC");
+						GXSoapError = gxTv_SdtACKCFE_Det_Obscfc.readxmlcollection(oReader, "", "ObsCFC");
 						gxTv_SdtACKCFE_Det_Obscfc_N = 0;
-						if ( returnInChild > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
@@ -236,11 +236,11 @@ namespace GeneXus.Programs
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-						returnInChild = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return returnInChild ;
+			return GXSoapError ;
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
 		{

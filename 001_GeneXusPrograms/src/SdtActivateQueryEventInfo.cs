@@ -75,17 +75,17 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short sylvar_RC = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				sylvar_RC = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Reads child elements until the closing tag of the starting element. An
 				// unrecognized child yields -(number of children read) and ends the loop.
 				while (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1)
 				{
-					if (sylvar_RC <= 0)
+					if (GXSoapError <= 0)
 						break;
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, @"Name"))
@@ -93,19 +93,19 @@ namespace GeneXus.Programs
 						// The value is taken as read, with no trimming. Trailing spaces are only
 						// removed on output (writexml and the REST getter).
 						gxTv_SdtActivateQueryEventInfo_Name = oReader.Value;
-						if (sylvar_RC > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						sylvar_RC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if (readOk == 0)
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
-						sylvar_RC = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return sylvar_RC;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

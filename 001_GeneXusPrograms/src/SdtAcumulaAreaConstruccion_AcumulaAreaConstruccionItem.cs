@@ -26,18 +26,18 @@ namespace GeneXus.Programs {
 
         public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
         {
-            short GXReadResult=1;
+            short GXSoapError=1;
             sTagName = oReader.Name;
             // A simple (empty) element has no children to read, so the fields keep their current
             // values and the method returns 1.
             if ( oReader.IsSimple == 0 )
             {
-                GXReadResult = oReader.Read();
+                GXSoapError = oReader.Read();
                 nOutParmCount = 0;
                 // Loop runs until the closing tag of this element is reached; an opening tag with
                 // the same name as the outer one (NodeType 1) does not end it. It also stops as
                 // soon as Read reports no more input.
-                while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXReadResult > 0 ) )
+                while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
                 {
                     readOk = 0;
                     // The four name checks are independent ifs, not else-ifs, so after one field
@@ -48,38 +48,38 @@ namespace GeneXus.Programs {
                         // The value is parsed with "." as the decimal separator and then truncated
                         // to int, so "3.9" is stored as 3.
                         gxTv_SdtAcumulaAreaConstruccion_AcumulaAreaConstruccionItem_Tipoinmueble = (int)(NumberUtil.Val( oReader.Value, "."));
-                        if ( GXReadResult > 0 )
+                        if ( GXSoapError > 0 )
                         {
                            readOk = 1;
                         }
-                        GXReadResult = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if ( StringUtil.StrCmp2(oReader.LocalName, "EstructuraEdoConservacion") )
                     {
                         gxTv_SdtAcumulaAreaConstruccion_AcumulaAreaConstruccionItem_Estructuraedoconservacion = oReader.Value;
-                        if ( GXReadResult > 0 )
+                        if ( GXSoapError > 0 )
                         {
                            readOk = 1;
                         }
-                        GXReadResult = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if ( StringUtil.StrCmp2(oReader.LocalName, "AreaPredioPrincipal") )
                     {
                         gxTv_SdtAcumulaAreaConstruccion_AcumulaAreaConstruccionItem_Areapredioprincipal = NumberUtil.Val( oReader.Value, ".");
-                        if ( GXReadResult > 0 )
+                        if ( GXSoapError > 0 )
                         {
                            readOk = 1;
                         }
-                        GXReadResult = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if ( StringUtil.StrCmp2(oReader.LocalName, "AreaAcumulada") )
                     {
                         gxTv_SdtAcumulaAreaConstruccion_AcumulaAreaConstruccionItem_Areaacumulada = NumberUtil.Val( oReader.Value, ".");
-                        if ( GXReadResult > 0 )
+                        if ( GXSoapError > 0 )
                         {
                            readOk = 1;
                         }
-                        GXReadResult = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     // Counts one child element per pass, matched or not, so an unmatched element
                     // at position n produces the return value -n, which identifies the offending
@@ -91,11 +91,11 @@ namespace GeneXus.Programs {
                        // then stops with a negative result and the message is appended to the
                        // shared SOAP error text rather than thrown.
                        context.sSOAPErrMsg += "Error reading "+sTagName+StringUtil.NewLine( ) ;
-                       GXReadResult = (short)(nOutParmCount*-1);
+                       GXSoapError = (short)(nOutParmCount*-1);
                     }
                 }
             }
-            return GXReadResult ;
+            return GXSoapError ;
         }
 
         public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -42,16 +42,16 @@ namespace GeneXus.Programs
         {
             // The result starts at 1, so a self-closing element (IsSimple != 0) returns 1 without
             // touching any field. The fields keep whatever values they already had.
-            short length = (short)(1);
+            short GXSoapError = (short)(1);
             sTagName = oReader.Name ;
             if ( oReader.IsSimple == 0 )
             {
-               length = (short)(oReader.Read());
+               GXSoapError = (short)(oReader.Read());
                nOutParmCount = (short)(0);
                // The loop keeps reading until it reaches the end tag whose name matches the
                // opening tag, or until Read returns 0 or less. A start element that shares the
                // outer name is still read as a child, because NodeType 1 keeps the loop going.
-               while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( length > 0 ) )
+               while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
                {
                   // readOk is reset on every pass. If no field name below matches the current
                   // node, it stays 0, and the pass ends in the error branch.
@@ -63,24 +63,24 @@ namespace GeneXus.Programs
                   if ( StringUtil.StrCmp2( oReader.LocalName, "CveFteMT") )
                   {
                      gxTv_SdtAdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDT_AdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDTItem_Cveftemt = oReader.Value ;
-                     // length is the result of the previous Read. A field is only counted as read
+                     // GXSoapError is the result of the previous Read. A field is only counted as read
                      // if the reader had not already reached the end of input.
-                     if ( length > 0 )
+                     if ( GXSoapError > 0 )
                      {
                         readOk = (short)(1);
                      }
-                     length = (short)(oReader.Read());
+                     GXSoapError = (short)(oReader.Read());
                   }
                   if ( StringUtil.StrCmp2( oReader.LocalName, "SolicitudModificacionDatosGeneralesId") )
                   {
                      // NumberUtil.Val parses with "." as the decimal separator, and the cast to
                      // int drops any fraction.
                      gxTv_SdtAdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDT_AdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDTItem_Solicitudmodificaciondatosgeneralesid = (int)(NumberUtil.Val( oReader.Value, "."));
-                     if ( length > 0 )
+                     if ( GXSoapError > 0 )
                      {
                         readOk = (short)(1);
                      }
-                     length = (short)(oReader.Read());
+                     GXSoapError = (short)(oReader.Read());
                   }
                   if ( StringUtil.StrCmp2( oReader.LocalName, "SolicitudModificacionDatosGeneralesFechaCreacion") )
                   {
@@ -98,40 +98,40 @@ namespace GeneXus.Programs
                         // becomes YMDToD(2023, 7, 5). Any time part after position 10 is ignored.
                         gxTv_SdtAdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDT_AdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDTItem_Solicitudmodificaciondatosgeneralesfechacreacion = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
                      }
-                     if ( length > 0 )
+                     if ( GXSoapError > 0 )
                      {
                         readOk = (short)(1);
                      }
-                     length = (short)(oReader.Read());
+                     GXSoapError = (short)(oReader.Read());
                   }
                   if ( StringUtil.StrCmp2( oReader.LocalName, "SolicitudModificacionDatosGeneralesStatus") )
                   {
                      gxTv_SdtAdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDT_AdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDTItem_Solicitudmodificaciondatosgeneralesstatus = oReader.Value ;
-                     if ( length > 0 )
+                     if ( GXSoapError > 0 )
                      {
                         readOk = (short)(1);
                      }
-                     length = (short)(oReader.Read());
+                     GXSoapError = (short)(oReader.Read());
                   }
                   if ( StringUtil.StrCmp2( oReader.LocalName, "SubtipoPredioModificacionId") )
                   {
                      // Parsed like the other numbers but kept as long. writexml emits it with a
                      // width of 16 digits.
                      gxTv_SdtAdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDT_AdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDTItem_Subtipoprediomodificacionid = (long)(NumberUtil.Val( oReader.Value, "."));
-                     if ( length > 0 )
+                     if ( GXSoapError > 0 )
                      {
                         readOk = (short)(1);
                      }
-                     length = (short)(oReader.Read());
+                     GXSoapError = (short)(oReader.Read());
                   }
                   if ( StringUtil.StrCmp2( oReader.LocalName, "SubtipoPredioModificacionCveCatastral") )
                   {
                      gxTv_SdtAdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDT_AdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDTItem_Subtipoprediomodificacioncvecatastral = oReader.Value ;
-                     if ( length > 0 )
+                     if ( GXSoapError > 0 )
                      {
                         readOk = (short)(1);
                      }
-                     length = (short)(oReader.Read());
+                     GXSoapError = (short)(oReader.Read());
                   }
                   if ( StringUtil.StrCmp2( oReader.LocalName, "SolicitudModificacionDatosGeneralesAltaFecha") )
                   {
@@ -146,58 +146,58 @@ namespace GeneXus.Programs
                         // Same fixed-position "yyyy-mm-dd" parsing as the creation date.
                         gxTv_SdtAdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDT_AdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDTItem_Solicitudmodificaciondatosgeneralesaltafecha = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
                      }
-                     if ( length > 0 )
+                     if ( GXSoapError > 0 )
                      {
                         readOk = (short)(1);
                      }
-                     length = (short)(oReader.Read());
+                     GXSoapError = (short)(oReader.Read());
                   }
                   if ( StringUtil.StrCmp2( oReader.LocalName, "SolicitudModificacionDatosGeneralesCalle") )
                   {
                      gxTv_SdtAdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDT_AdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDTItem_Solicitudmodificaciondatosgeneralescalle = oReader.Value ;
-                     if ( length > 0 )
+                     if ( GXSoapError > 0 )
                      {
                         readOk = (short)(1);
                      }
-                     length = (short)(oReader.Read());
+                     GXSoapError = (short)(oReader.Read());
                   }
                   if ( StringUtil.StrCmp2( oReader.LocalName, "SolicitudModificacionDatosGeneralesCodigoPostal") )
                   {
                      // Stored as int, so leading zeros in the text are lost; "01234" becomes 1234.
                      // On output, Str(..., 5, 0) writes "1234" without restoring the zero.
                      gxTv_SdtAdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDT_AdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDTItem_Solicitudmodificaciondatosgeneralescodigopostal = (int)(NumberUtil.Val( oReader.Value, "."));
-                     if ( length > 0 )
+                     if ( GXSoapError > 0 )
                      {
                         readOk = (short)(1);
                      }
-                     length = (short)(oReader.Read());
+                     GXSoapError = (short)(oReader.Read());
                   }
                   if ( StringUtil.StrCmp2( oReader.LocalName, "SolicitudModificacionDatosGeneralesNumero") )
                   {
                      gxTv_SdtAdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDT_AdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDTItem_Solicitudmodificaciondatosgeneralesnumero = oReader.Value ;
-                     if ( length > 0 )
+                     if ( GXSoapError > 0 )
                      {
                         readOk = (short)(1);
                      }
-                     length = (short)(oReader.Read());
+                     GXSoapError = (short)(oReader.Read());
                   }
                   if ( StringUtil.StrCmp2( oReader.LocalName, "SolicitudModificacionDatosGUsuarioAlta") )
                   {
                      gxTv_SdtAdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDT_AdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDTItem_Solicitudmodificaciondatosgusuarioalta = oReader.Value ;
-                     if ( length > 0 )
+                     if ( GXSoapError > 0 )
                      {
                         readOk = (short)(1);
                      }
-                     length = (short)(oReader.Read());
+                     GXSoapError = (short)(oReader.Read());
                   }
                   if ( StringUtil.StrCmp2( oReader.LocalName, "SolicitudModificacionDatosGeneralesObsBitacora") )
                   {
                      gxTv_SdtAdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDT_AdministradorPrediosSolidaridadSolicitudModificacionDatosGSolidaridadWCSDTItem_Solicitudmodificaciondatosgeneralesobsbitacora = oReader.Value ;
-                     if ( length > 0 )
+                     if ( GXSoapError > 0 )
                      {
                         readOk = (short)(1);
                      }
-                     length = (short)(oReader.Read());
+                     GXSoapError = (short)(oReader.Read());
                   }
                   // nOutParmCount counts loop passes, not fields. It is used only to build the
                   // negative failure code.
@@ -207,13 +207,13 @@ namespace GeneXus.Programs
                      context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
                      // On failure the method returns minus the pass count, for example -3 if the
                      // third pass matched nothing. The message is appended to context.sSOAPErrMsg
-                     // and not reset, so messages accumulate across calls. A negative length also
+                     // and not reset, so messages accumulate across calls. A negative GXSoapError also
                      // ends the loop.
-                     length = (short)(nOutParmCount*-1);
+                     GXSoapError = (short)(nOutParmCount*-1);
                   }
                }
             }
-            return length ;
+            return GXSoapError ;
          }
 
          /// <summary>

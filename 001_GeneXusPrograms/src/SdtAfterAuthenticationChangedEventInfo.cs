@@ -83,15 +83,15 @@ namespace GeneXus.Programs {
                                      string sName
                                     )
       {
-         short readResult = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            readResult = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the reader returns to the closing tag of the starting element, matching
             // each child by exact local name.
-            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && readResult > 0 )
+            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && GXSoapError > 0 )
             {
                readOk = (short)(0) ;
                if ( StringUtil.StrCmp2(oReader.LocalName, "IsExternalAuthentication") )
@@ -99,9 +99,9 @@ namespace GeneXus.Programs {
                   // Only the exact texts "true" or "1" give true. Any other text, including "True"
                   // or an empty value, reads as false without an error.
                   gxTv_SdtAfterAuthenticationChangedEventInfo_Isexternalauthentication = StringUtil.StrCmp(oReader.Value, "true")==0 || StringUtil.StrCmp(oReader.Value, "1")==0;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                      readOk = 1;
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // The checks run one after another without else, so after the first element is
                // consumed the next one can be matched in the same pass. The elements may appear in
@@ -109,9 +109,9 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2(oReader.LocalName, "ExternalRoles") )
                {
                   gxTv_SdtAfterAuthenticationChangedEventInfo_Externalroles = StringUtil.StrCmp(oReader.Value, "true")==0 || StringUtil.StrCmp(oReader.Value, "1")==0;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                      readOk = 1;
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                // No element matched in this pass, so the result becomes minus the count of
@@ -120,11 +120,11 @@ namespace GeneXus.Programs {
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-                  readResult = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return readResult ;
+         return GXSoapError ;
       }
       public override void writexml( GXXMLWriter oWriter ,
                                      string sName ,

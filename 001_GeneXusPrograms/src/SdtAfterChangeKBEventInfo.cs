@@ -73,17 +73,17 @@ namespace GeneXus.Programs
 
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short sResult = 1;
+			short GXSoapError = 1;
 
 			sTagName = oReader.Name;
 			// When IsSimple is nonzero no child elements are read and 1 is returned.
 			if (oReader.IsSimple == 0)
 			{
-				sResult = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag whose name matches the start tag; a start element
 				// with that same name does not end the loop.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && (sResult > 0))
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					// The two checks run one after the other, so a single pass can read MetaId and
@@ -91,17 +91,17 @@ namespace GeneXus.Programs
 					if (StringUtil.StrCmp2(oReader.LocalName, "MetaId" ))
 					{
 						gxTv_SdtAfterChangeKBEventInfo_Metaid = oReader.Value;
-						if (sResult > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						sResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "UserHasNewQueryPermission" ))
 					{
 						// Only "true" or "1" give true; any other text gives false.
 						gxTv_SdtAfterChangeKBEventInfo_Userhasnewquerypermission = System.Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0));
-						if (sResult > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						sResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// An element matching neither name stops the loop with the negated pass count,
@@ -109,11 +109,11 @@ namespace GeneXus.Programs
 					if (readOk == 0)
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
-						sResult = (short)((nOutParmCount) * (-1));
+						GXSoapError = (short)((nOutParmCount) * (-1));
 					}
 				}
 			}
-			return sResult;
+			return GXSoapError;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace){

@@ -143,11 +143,11 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml( GXXMLReader oReader ,  string sName )
 		{
-			short c = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				c = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				do
 				{
@@ -155,31 +155,31 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2( oReader.LocalName, @"Structure") )
 					{
 						gxTv_SdtAfterEditFilterStructureEventInfo_Structure = oReader.Value;
-						if ( c > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						c = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, @"Caller") )
 					{
 						gxTv_SdtAfterEditFilterStructureEventInfo_Caller = oReader.Value;
-						if ( c > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						c = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine( ) ;
-						c = (short)((-1)*nOutParmCount) ;
+						GXSoapError = (short)((-1)*nOutParmCount) ;
 					}
 				}
-				while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && ( c > 0 ));
+				while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && ( GXSoapError > 0 ));
 			}
-			return c ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GXXMLWriter oWriter ,  string sName ,  string sNameSpace)

@@ -78,16 +78,16 @@ namespace GeneXus.Programs
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short RuleReadRetVal;
-			RuleReadRetVal = 1;
+			short GXSoapError;
+			GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				RuleReadRetVal = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Reads child nodes until the closing tag of the element that started the call, or
 				// until a read fails or returns a negative count.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RuleReadRetVal > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// The checks below are not exclusive, so children in declared order can all be
 					// consumed in a single pass.
@@ -97,40 +97,40 @@ namespace GeneXus.Programs
 						// String values are stored exactly as read, including any surrounding
 						// spaces.
 						gxTv_SdtAfterEditQueryElementStructureEventInfo_Structure = oReader.Value;
-						if ( RuleReadRetVal > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RuleReadRetVal = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IsStructureDefault") )
 					{
 						// Only the exact texts "true" or "1" give true; any other text reads as
 						// false.
 						gxTv_SdtAfterEditQueryElementStructureEventInfo_Isstructuredefault = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0)) ? 1 : 0));
-						if ( RuleReadRetVal > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RuleReadRetVal = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "GXType") )
 					{
 						gxTv_SdtAfterEditQueryElementStructureEventInfo_Gxtype = oReader.Value;
-						if ( RuleReadRetVal > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RuleReadRetVal = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Caller") )
 					{
 						gxTv_SdtAfterEditQueryElementStructureEventInfo_Caller = oReader.Value;
-						if ( RuleReadRetVal > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RuleReadRetVal = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					// A child with an unknown name adds to the SOAP error message and ends the
@@ -138,11 +138,11 @@ namespace GeneXus.Programs
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						RuleReadRetVal = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RuleReadRetVal ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -100,15 +100,15 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string  sName )
 		{
-			short errorCode = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-			errorCode = oReader.Read();
+			GXSoapError = oReader.Read();
 			nOutParmCount = 0;
 			// Reads until the closing tag whose name matches the opening one; a start element with
 			// that same name does not end the loop.
-			while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1)  ) && ( errorCode > 0 ) )
+			while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1)  ) && ( GXSoapError > 0 ) )
 			{
 				readOk = 0;
 				if ( StringUtil.StrCmp2(oReader.LocalName, "UseExternalGAM") )
@@ -116,47 +116,47 @@ namespace GeneXus.Programs
 					// Only the exact text "true" or "1" gives true; any other value, including
 					// "True", gives false.
 					gxTv_SdtAfterGAMChangedEventInfo_Useexternalgam = Convert.ToBoolean( StringUtil.StrCmp(oReader.Value, "true")==0 || StringUtil.StrCmp(oReader.Value, "1")==0 );
-					if ( errorCode > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1);
 					}
-					errorCode = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "DataStoreJSON") )
 				{
 					gxTv_SdtAfterGAMChangedEventInfo_Datastorejson = oReader.Value;
-					if ( errorCode > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1);
 					}
-					errorCode = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "DefaultRepositoryGUID") )
 				{
 					gxTv_SdtAfterGAMChangedEventInfo_Defaultrepositoryguid = oReader.Value;
-					if ( errorCode > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1);
 					}
-					errorCode = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "DefaultRepositoryConnectionName") )
 				{
 					gxTv_SdtAfterGAMChangedEventInfo_Defaultrepositoryconnectionname = oReader.Value;
-					if ( errorCode > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1);
 					}
-					errorCode = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "ConnectionXML") )
 				{
 					gxTv_SdtAfterGAMChangedEventInfo_Connectionxml = oReader.Value;
-					if ( errorCode > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1);
 					}
-					errorCode = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				// Counts every element visited, so the negative code shows where reading stopped,
 				// for example -3 when the third element is unknown.
@@ -164,11 +164,11 @@ namespace GeneXus.Programs
 				if ( readOk == 0 )
 				{
 					context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
-					errorCode = (short)(nOutParmCount*-1);
+					GXSoapError = (short)(nOutParmCount*-1);
 				}
 			}
 			}
-			return errorCode ;
+			return GXSoapError ;
 		}
 
 		/// <summary>

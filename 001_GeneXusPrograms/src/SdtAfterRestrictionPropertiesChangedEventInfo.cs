@@ -83,23 +83,23 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short  readStatus = 1 ;
+         short  GXSoapError = 1 ;
          sTagName = oReader.Name ;
          if ( oReader.IsSimple == 0 )
          {
-            readStatus = oReader.Read() ;
+            GXSoapError = oReader.Read() ;
             nOutParmCount = (short)(0) ;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readStatus > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0) ;
                if ( StringUtil.StrCmp2( oReader.LocalName, "AttName") )
                {
                   gxTv_SdtAfterRestrictionPropertiesChangedEventInfo_Attname = oReader.Value ;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  readStatus = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Properties") )
                {
@@ -113,25 +113,25 @@ namespace GeneXus.Programs
                   // An empty <Properties/> leaves the object as created or as it was.
                   if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
                   {
-                     readStatus = gxTv_SdtAfterRestrictionPropertiesChangedEventInfo_Properties.readxml(oReader, "Properties");
+                     GXSoapError = gxTv_SdtAfterRestrictionPropertiesChangedEventInfo_Properties.readxml(oReader, "Properties");
                   }
-                  // A failure from the nested readxml (readStatus ≤ 0) leaves readOk at 0. It is
+                  // A failure from the nested readxml (GXSoapError ≤ 0) leaves readOk at 0. It is
                   // then reported against this element too.
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  readStatus = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                nOutParmCount = (short)(nOutParmCount+1) ;
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  readStatus = (short)(nOutParmCount*-1) ;
+                  GXSoapError = (short)(nOutParmCount*-1) ;
                }
             }
          }
-         return readStatus ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

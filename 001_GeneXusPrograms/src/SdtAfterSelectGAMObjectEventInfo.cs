@@ -77,23 +77,23 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short gxTags = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name ;
          if ( ! ( oReader.IsSimple != 0 ) )
          {
-            gxTags = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && gxTags > 0 )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && GXSoapError > 0 )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "Caller") )
                {
                   gxTv_SdtAfterSelectGAMObjectEventInfo_Caller = oReader.Value;
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxTags = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // The nested object is created before reading, even if the element turns out to be
                // empty. After this, IsNull reports false.
@@ -108,23 +108,23 @@ namespace GeneXus.Programs {
                   // loop too.
                   if ( (oReader.IsSimple==0) || (oReader.AttributeCount>0) )
                   {
-                     gxTags = gxTv_SdtAfterSelectGAMObjectEventInfo_Gamobject.readxml( oReader, "GAMObject" );
+                     GXSoapError = gxTv_SdtAfterSelectGAMObjectEventInfo_Gamobject.readxml( oReader, "GAMObject" );
                   }
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxTags = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  gxTags = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return gxTags ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -76,15 +76,15 @@ namespace GeneXus.Programs{
 
 		public override short readxml( GXXMLReader oReader ,  string sName )
 		{
-			short RealParmCount = 1 ;
+			short GXSoapError = 1 ;
 			sTagName = oReader.Name ;
 			if ( oReader.IsSimple == 0 )
 			{
-				RealParmCount = oReader.Read( ) ;
+				GXSoapError = oReader.Read( ) ;
 				nOutParmCount = (short)(0) ;
 				// The loop stops at the closing tag whose name matches the opening one, or when a
 				// read returns zero or less, which marks end of input or an error.
-				while ( ! ( ( StringUtil.StrCmp(oReader.Name, sTagName) == 0 ) && ( oReader.NodeType != 1 ) ) && ( RealParmCount > 0 ) )
+				while ( ! ( ( StringUtil.StrCmp(oReader.Name, sTagName) == 0 ) && ( oReader.NodeType != 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0) ;
 					// Both checks run in one pass, so after reading Caller the reader may already
@@ -92,11 +92,11 @@ namespace GeneXus.Programs{
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Caller") )
 					{
 						gxTv_SdtAfterSelectKBObjectsEventInfo_Caller = oReader.Value ;
-						if ( RealParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						RealParmCount = oReader.Read( ) ;
+						GXSoapError = oReader.Read( ) ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "KBObjects") )
 					{
@@ -109,13 +109,13 @@ namespace GeneXus.Programs{
 							// The collection reads its own "Item" children; its return value
 							// replaces the count, so a failure inside the list stops this loop
 							// too.
-							RealParmCount = gxTv_SdtAfterSelectKBObjectsEventInfo_Kbobjects.readxmlcollection(oReader, "KBObjects", "Item");
+							GXSoapError = gxTv_SdtAfterSelectKBObjectsEventInfo_Kbobjects.readxmlcollection(oReader, "KBObjects", "Item");
 						}
-						if ( RealParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						RealParmCount = oReader.Read( ) ;
+						GXSoapError = oReader.Read( ) ;
 					}
 					nOutParmCount = (short)(nOutParmCount+1) ;
 					// An element matching no known name leaves readOk at zero, so an unknown child
@@ -125,11 +125,11 @@ namespace GeneXus.Programs{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						// A negative result reports how many elements were seen before the
 						// failure, e.g. failing on the third child returns -3.
-						RealParmCount = (short)(nOutParmCount*-1) ;
+						GXSoapError = (short)(nOutParmCount*-1) ;
 					}
 				}
 			}
-			return RealParmCount ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GXXMLWriter oWriter ,  string sName , string sNameSpace )
@@ -377,13 +377,13 @@ namespace GeneXus.Programs{
 
 		public override short readxml( GXXMLReader oReader ,  string sName )
 		{
-			short RealParmCount = 1 ;
+			short GXSoapError = 1 ;
 			sTagName = oReader.Name ;
 			if ( oReader.IsSimple == 0 )
 			{
-				RealParmCount = oReader.Read( ) ;
+				GXSoapError = oReader.Read( ) ;
 				nOutParmCount = (short)(0) ;
-				while ( ! ( ( StringUtil.StrCmp(oReader.Name, sTagName) == 0 ) && ( oReader.NodeType != 1 ) ) && ( RealParmCount > 0 ) )
+				while ( ! ( ( StringUtil.StrCmp(oReader.Name, sTagName) == 0 ) && ( oReader.NodeType != 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0) ;
 					// Each field check is independent, so a child that matches none of Type, Name
@@ -391,39 +391,39 @@ namespace GeneXus.Programs{
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Type") )
 					{
 						gxTv_SdtKBObject_Type = oReader.Value ;
-						if ( RealParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						RealParmCount = oReader.Read( ) ;
+						GXSoapError = oReader.Read( ) ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Name") )
 					{
 						gxTv_SdtKBObject_Name = oReader.Value ;
-						if ( RealParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						RealParmCount = oReader.Read( ) ;
+						GXSoapError = oReader.Read( ) ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Description") )
 					{
 						gxTv_SdtKBObject_Description = oReader.Value ;
-						if ( RealParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						RealParmCount = oReader.Read( ) ;
+						GXSoapError = oReader.Read( ) ;
 					}
 					nOutParmCount = (short)(nOutParmCount+1) ;
 					if ( ( readOk == 0 ) )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						RealParmCount = (short)(nOutParmCount*-1) ;
+						GXSoapError = (short)(nOutParmCount*-1) ;
 					}
 				}
 			}
-			return RealParmCount ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GXXMLWriter oWriter ,  string sName , string sNameSpace )

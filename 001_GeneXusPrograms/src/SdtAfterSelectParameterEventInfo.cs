@@ -77,46 +77,46 @@ namespace GeneXus.Programs
 
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short sIsDef = 1;
+			short GXSoapError = 1;
 
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				sIsDef = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				// Loops until the closing tag of the starting element, or until sIsDef goes to
+				// Loops until the closing tag of the starting element, or until GXSoapError goes to
 				// zero or below.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == 1)) && (sIsDef > 0))
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "Name"))
 					{
 						gxTv_SdtAfterSelectParameterEventInfo_Name = oReader.Value;
-						if (sIsDef > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						sIsDef = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// These checks are sequential, not else-if, so after one field is read the
 					// next element can be matched in the same pass.
 					if (StringUtil.StrCmp2(oReader.LocalName, "Description"))
 					{
 						gxTv_SdtAfterSelectParameterEventInfo_Description = oReader.Value;
-						if (sIsDef > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						sIsDef = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Caller"))
 					{
 						gxTv_SdtAfterSelectParameterEventInfo_Caller = oReader.Value;
-						if (sIsDef > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						sIsDef = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// A negative result gives the count of elements read, e.g. -3 when the third
 					// child is unknown.
@@ -124,11 +124,11 @@ namespace GeneXus.Programs
 					if (readOk == 0)
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
-						sIsDef = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return sIsDef;
+			return GXSoapError;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)

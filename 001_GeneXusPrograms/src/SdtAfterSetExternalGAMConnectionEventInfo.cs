@@ -77,33 +77,33 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string  sName )
 		{
-			short errorCode = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-			errorCode = oReader.Read();
+			GXSoapError = oReader.Read();
 			nOutParmCount = 0;
-			while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1)  ) && ( errorCode > 0 ) )
+			while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1)  ) && ( GXSoapError > 0 ) )
 			{
 				readOk = 0;
 				if ( StringUtil.StrCmp2(oReader.LocalName, "DatastoreJSON") )
 				{
 					gxTv_SdtAfterSetExternalGAMConnectionEventInfo_Datastorejson = oReader.Value;
-					if ( errorCode > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = (short)(1);
 					}
-					errorCode = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				nOutParmCount = (short)(nOutParmCount + 1);
 				if ( readOk == 0 )
 				{
 					context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
-					errorCode = (short)(nOutParmCount*-1);
+					GXSoapError = (short)(nOutParmCount*-1);
 				}
 			}
 			}
-			return errorCode ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

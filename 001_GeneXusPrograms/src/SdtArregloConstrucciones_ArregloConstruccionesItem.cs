@@ -41,16 +41,16 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short RealParmCount = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				RealParmCount = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loop until the closing tag of this item is reached, or until Read reports no
 				// more input (a count of 0 or less). The NodeType check keeps the loop going when
 				// a child element happens to share the item's tag name.
-				while ( (( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 )) && ( RealParmCount > 0 ) )
+				while ( (( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 )) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp(oReader.LocalName, "Consecutivo") == 0 )
@@ -60,56 +60,56 @@ namespace GeneXus.Programs {
 						gxTv_SdtArregloConstrucciones_ArregloConstruccionesItem_Consecutivo = (int)(NumberUtil.Val( oReader.Value, "."));
 						// readOk is judged on the count returned by the previous Read, before this
 						// field's own Read advances the reader.
-						if ( RealParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RealParmCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "TipoInmuebleId") == 0 )
 					{
 						gxTv_SdtArregloConstrucciones_ArregloConstruccionesItem_Tipoinmuebleid = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( RealParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RealParmCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "TipoInmuebleDescripcion") == 0 )
 					{
 						gxTv_SdtArregloConstrucciones_ArregloConstruccionesItem_Tipoinmuebledescripcion = oReader.Value;
-						if ( RealParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RealParmCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "EstructuraEdoConservacionId") == 0 )
 					{
 						gxTv_SdtArregloConstrucciones_ArregloConstruccionesItem_Estructuraedoconservacionid = oReader.Value;
-						if ( RealParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RealParmCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "PredioConstruccionValor") == 0 )
 					{
 						gxTv_SdtArregloConstrucciones_ArregloConstruccionesItem_Predioconstruccionvalor = NumberUtil.Val( oReader.Value, ".");
-						if ( RealParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RealParmCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "PredioConstruccionAreaMts") == 0 )
 					{
 						gxTv_SdtArregloConstrucciones_ArregloConstruccionesItem_Predioconstruccionareamts = NumberUtil.Val( oReader.Value, ".");
-						if ( RealParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RealParmCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// An element whose local name matches none of the six fields leaves readOk at
@@ -119,11 +119,11 @@ namespace GeneXus.Programs {
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						RealParmCount = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RealParmCount ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -89,34 +89,34 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(XML.GXXMLReader oReader, string sName)
 		{
-			short RETURN_VALUE = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				RETURN_VALUE = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// NodeType 1 is an element start, so a nested element sharing the outer tag name
 				// keeps the loop going instead of ending it.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RETURN_VALUE > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Name") )
 					{
 						gxTv_SdtAttributes_Attribute_Name = oReader.Value;
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DataType") )
 					{
 						gxTv_SdtAttributes_Attribute_Datatype = oReader.Value;
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// The count goes up on every pass, even successful ones, so the negative
 					// return marks the position of the failing child.
@@ -124,11 +124,11 @@ namespace GeneXus.Programs {
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						RETURN_VALUE = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RETURN_VALUE ;
+			return GXSoapError ;
 		}
 
 		#endregion

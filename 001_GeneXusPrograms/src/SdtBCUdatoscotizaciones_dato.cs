@@ -90,18 +90,18 @@ namespace GeneXus.Programs {
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short errorCode = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          // For a simple or empty element nothing is read, and the method returns 1 with every
          // field left unchanged.
          if ( oReader.IsSimple == 0 )
          {
-            errorCode = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Elements are read until the reader reaches the closing tag that has the same name as
             // the opening one. A start element that shares that name does not stop the loop,
-            // because NodeType 1 keeps it going. A read error (errorCode <= 0) also ends the loop.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( errorCode > 0 ) )
+            // because NodeType 1 keeps it going. A read error (GXSoapError <= 0) also ends the loop.
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // readOk is reset on every pass. If no known child element is matched during a
                // pass, the pass counts as a failure.
@@ -126,85 +126,85 @@ namespace GeneXus.Programs {
                      // parts rather than an error.
                      gxTv_SdtBCUdatoscotizaciones_dato_Fecha = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
                   }
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Moneda") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "Cotiza") == 0 ) )
                {
                   // Moneda and FormaArbitrar are read as numbers and cast to short, so a
                   // fractional value in the XML is cut to a whole number.
                   gxTv_SdtBCUdatoscotizaciones_dato_Moneda = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Nombre") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "Cotiza") == 0 ) )
                {
                   gxTv_SdtBCUdatoscotizaciones_dato_Nombre = oReader.Value;
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CodigoISO") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "Cotiza") == 0 ) )
                {
                   gxTv_SdtBCUdatoscotizaciones_dato_Codigoiso = oReader.Value;
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Emisor") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "Cotiza") == 0 ) )
                {
                   gxTv_SdtBCUdatoscotizaciones_dato_Emisor = oReader.Value;
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "TCC") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "Cotiza") == 0 ) )
                {
                   gxTv_SdtBCUdatoscotizaciones_dato_Tcc = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "TCV") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "Cotiza") == 0 ) )
                {
                   gxTv_SdtBCUdatoscotizaciones_dato_Tcv = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "ArbAct") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "Cotiza") == 0 ) )
                {
                   gxTv_SdtBCUdatoscotizaciones_dato_Arbact = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "FormaArbitrar") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "Cotiza") == 0 ) )
                {
                   gxTv_SdtBCUdatoscotizaciones_dato_Formaarbitrar = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // nOutParmCount counts passes through the loop, so the negative error code tells
                // the caller which pass failed. For example, a failure on the third pass returns
@@ -215,11 +215,11 @@ namespace GeneXus.Programs {
                   // The message is appended, not replaced, so errors from several records collect
                   // in the same context.
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  errorCode = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return errorCode ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -77,18 +77,18 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short sylvar_RC = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				sylvar_RC = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop runs until the reader is back on the closing tag of the element it
 				// started on. NodeType 1 keeps it going when a nested start tag happens to share
 				// that name.
 				while (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1)
 				{
-					if (sylvar_RC <= 0)
+					if (GXSoapError <= 0)
 						break;
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, @"AttNames"))
@@ -100,10 +100,10 @@ namespace GeneXus.Programs
 							gxTv_SdtCalculateRelatedAttributesEventInfo_Attnames = new GxSimpleCollection();
 						}
 						if (oReader.IsSimple == 0)
-							sylvar_RC = gxTv_SdtCalculateRelatedAttributesEventInfo_Attnames.readxmlcollection(oReader, @"AttNames", @"Item");
-						if (sylvar_RC > 0)
+							GXSoapError = gxTv_SdtCalculateRelatedAttributesEventInfo_Attnames.readxmlcollection(oReader, @"AttNames", @"Item");
+						if (GXSoapError > 0)
 							readOk = 1;
-						sylvar_RC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// The count of child elements seen so far sets the error code. For example, an
 					// unknown third child returns -3, and the next pass of the loop then stops
@@ -112,11 +112,11 @@ namespace GeneXus.Programs
 					if (readOk == 0)
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
-						sylvar_RC = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return sylvar_RC;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

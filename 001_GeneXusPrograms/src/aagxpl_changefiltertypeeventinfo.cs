@@ -78,13 +78,13 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short RETURN  = 1 ;
+			short GXSoapError  = 1 ;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				RETURN  = oReader.Read() ;
+				GXSoapError  = oReader.Read() ;
 				nOutParmCount = 0 ;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RETURN  > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError  > 0 ) )
 				{
 					readOk = 0;
 					// Any child other than FilterType appends to context.sSOAPErrMsg and ends the
@@ -92,21 +92,21 @@ namespace GeneXus.Programs {
 					if ( StringUtil.StrCmp2(oReader.LocalName, "FilterType"))
 					{
 						gxTv_SdtChangeFilterTypeEventInfo_Filtertype = oReader.Value;
-						if ( RETURN  > 0 )
+						if ( GXSoapError  > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN  = oReader.Read() ;
+						GXSoapError  = oReader.Read() ;
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						RETURN  = (short)(nOutParmCount*-1) ;
+						GXSoapError  = (short)(nOutParmCount*-1) ;
 					}
 				}
 			}
-			return RETURN  ;
+			return GXSoapError  ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

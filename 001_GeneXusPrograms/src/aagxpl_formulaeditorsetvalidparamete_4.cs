@@ -88,13 +88,13 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short RETURN  = 1 ;
+			short GXSoapError  = 1 ;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				RETURN  = oReader.Read() ;
+				GXSoapError  = oReader.Read() ;
 				nOutParmCount = 0 ;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RETURN  > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError  > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ValidParameters"))
@@ -107,34 +107,34 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							RETURN  = gxTv_SdtFormulaEditorSetValidParametersEventInfo_Validparameters.readxmlcollection(oReader, "ValidParameters", "Item") ;
+							GXSoapError  = gxTv_SdtFormulaEditorSetValidParametersEventInfo_Validparameters.readxmlcollection(oReader, "ValidParameters", "Item") ;
 						}
-						if ( RETURN  > 0 )
+						if ( GXSoapError  > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN  = oReader.Read() ;
+						GXSoapError  = oReader.Read() ;
 					}
 					// A separate if, not else-if: once ValidParameters has advanced the reader, a
 					// following ParentComponent is handled in the same pass.
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ParentComponent"))
 					{
 						gxTv_SdtFormulaEditorSetValidParametersEventInfo_Parentcomponent = oReader.Value;
-						if ( RETURN  > 0 )
+						if ( GXSoapError  > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN  = oReader.Read() ;
+						GXSoapError  = oReader.Read() ;
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						RETURN  = (short)(nOutParmCount*-1) ;
+						GXSoapError  = (short)(nOutParmCount*-1) ;
 					}
 				}
 			}
-			return RETURN  ;
+			return GXSoapError  ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -110,16 +110,16 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short iUnmarshallResult = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0 )
 			{
-				iUnmarshallResult = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element that started the read, or until Read
 				// reports end of input or an error; NodeType 1 keeps a nested start tag with the
 				// same name from ending the loop.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( iUnmarshallResult > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk=0;
 					// Each field check runs in sequence against the current node, so several known
@@ -129,11 +129,11 @@ namespace GeneXus.Programs {
 					{
 						gxTv_Sdtcfe_dgi_gub_uyRetPerc_Codret = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyRetPerc_Codret_N = 0;
-						if ( iUnmarshallResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						iUnmarshallResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2(oReader.LocalName, "Tasa") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
@@ -141,41 +141,41 @@ namespace GeneXus.Programs {
 						// the invariant format written by writexml.
 						gxTv_Sdtcfe_dgi_gub_uyRetPerc_Tasa = NumberUtil.Val( oReader.Value, ".");
 						gxTv_Sdtcfe_dgi_gub_uyRetPerc_Tasa_N = 0;
-						if ( iUnmarshallResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						iUnmarshallResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2(oReader.LocalName, "MntSujetoaRet") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyRetPerc_Mntsujetoaret = NumberUtil.Val( oReader.Value, ".");
 						gxTv_Sdtcfe_dgi_gub_uyRetPerc_Mntsujetoaret_N = 0;
-						if ( iUnmarshallResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						iUnmarshallResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2(oReader.LocalName, "InfoAdicionalRet") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyRetPerc_Infoadicionalret = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyRetPerc_Infoadicionalret_N = 0;
-						if ( iUnmarshallResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						iUnmarshallResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2(oReader.LocalName, "ValRetPerc") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyRetPerc_Valretperc = NumberUtil.Val( oReader.Value, ".");
 						gxTv_Sdtcfe_dgi_gub_uyRetPerc_Valretperc_N = 0;
-						if ( iUnmarshallResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						iUnmarshallResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					// No known field matched this node, so the result becomes the negated count of
@@ -184,11 +184,11 @@ namespace GeneXus.Programs {
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( );
-						iUnmarshallResult = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return iUnmarshallResult ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName ,  string sNameSpace)

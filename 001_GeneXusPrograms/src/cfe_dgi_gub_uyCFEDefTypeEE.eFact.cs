@@ -125,17 +125,17 @@ namespace GeneXus.Programs
 		#region Reader
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,string sName )
 		{
-			short nRet = (short)(1);
+			short GXSoapError = (short)(1);
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				nRet = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop runs until the closing tag that matches the opening name is reached, or
 				// until a read fails. A start element with the same name as the parent (NodeType
 				// 1) does not end the loop, so nested elements with that name are read as
 				// children.
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && (nRet > 0) )
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && (GXSoapError > 0) )
 				{
 					readOk = 0;
 					// Only TmstFirma and CAEData are checked for namespace and node type; the
@@ -145,17 +145,17 @@ namespace GeneXus.Programs
 					{
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Tmstfirma = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Tmstfirma_N = 0;
-						// readOk is set only when the previous read succeeded; if nRet is zero or
+						// readOk is set only when the previous read succeeded; if GXSoapError is zero or
 						// negative, the loop condition stops before the error check can overwrite
-						// nRet.
-						if ( nRet > 0 )
+						// GXSoapError.
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 						// Each matched branch advances the reader, so one loop pass can handle
 						// several consecutive known elements in the order the branches are tested.
 						// An element that comes out of that order is picked up on the next pass.
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 						/* End elements table */
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Encabezado"))
@@ -169,14 +169,14 @@ namespace GeneXus.Programs
 						// object and clears the null flag.
 						if ( (oReader.IsSimple == 0) || (oReader.AttributeCount > 0) )
 						{
-							nRet = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado.readxml(oReader, "Encabezado");;
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado.readxml(oReader, "Encabezado");;
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Encabezado_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 						/* End elements table */
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Detalle"))
@@ -187,14 +187,14 @@ namespace GeneXus.Programs
 						}
 						if ( (oReader.IsSimple == 0) || (oReader.AttributeCount > 0) )
 						{
-							nRet = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Detalle.readxml(oReader, "Detalle");;
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Detalle.readxml(oReader, "Detalle");;
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Detalle_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 						/* End elements table */
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "SubTotInfo"))
@@ -205,14 +205,14 @@ namespace GeneXus.Programs
 						}
 						if ( (oReader.IsSimple == 0) || (oReader.AttributeCount > 0) )
 						{
-							nRet = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Subtotinfo.readxml(oReader, "SubTotInfo");;
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Subtotinfo.readxml(oReader, "SubTotInfo");;
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Subtotinfo_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 						/* End elements table */
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "DscRcgGlobal"))
@@ -223,14 +223,14 @@ namespace GeneXus.Programs
 						}
 						if ( (oReader.IsSimple == 0) || (oReader.AttributeCount > 0) )
 						{
-							nRet = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Dscrcgglobal.readxml(oReader, "DscRcgGlobal");;
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Dscrcgglobal.readxml(oReader, "DscRcgGlobal");;
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Dscrcgglobal_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 						/* End elements table */
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "MediosPago"))
@@ -241,14 +241,14 @@ namespace GeneXus.Programs
 						}
 						if ( (oReader.IsSimple == 0) || (oReader.AttributeCount > 0) )
 						{
-							nRet = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Mediospago.readxml(oReader, "MediosPago");;
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Mediospago.readxml(oReader, "MediosPago");;
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Mediospago_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 						/* End elements table */
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Referencia"))
@@ -259,14 +259,14 @@ namespace GeneXus.Programs
 						}
 						if ( (oReader.IsSimple == 0) || (oReader.AttributeCount > 0) )
 						{
-							nRet = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Referencia.readxml(oReader, "Referencia");;
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Referencia.readxml(oReader, "Referencia");;
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Referencia_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 						/* End elements table */
 					}
 					// CAEData is matched with the same namespace and node-type check as TmstFirma,
@@ -279,14 +279,14 @@ namespace GeneXus.Programs
 						}
 						if ( (oReader.IsSimple == 0) || (oReader.AttributeCount > 0) )
 						{
-							nRet = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Caedata.readxml(oReader, "CAEData");;
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Caedata.readxml(oReader, "CAEData");;
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Caedata_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 						/* End elements table */
 					}
 					// nOutParmCount counts the elements visited. When an element matches none of
@@ -299,11 +299,11 @@ namespace GeneXus.Programs
 						// The message is appended to the context rather than replacing it, so
 						// errors from nested readers called earlier are kept.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine();
-						nRet = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return nRet ;
+			return GXSoapError ;
 		}
 
 		#endregion Reader

@@ -175,7 +175,7 @@ namespace GeneXus.Programs
 
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short parseOk = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
@@ -185,12 +185,12 @@ namespace GeneXus.Programs
 				{
 					gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Detalle_Items.ClearCollection();
 				}
-				parseOk = oReader.Read () ;
+				GXSoapError = oReader.Read () ;
 				nOutParmCount = 0;
 				// Loop runs until the closing tag of the element this call started on; the
 				// NodeType check keeps a nested start tag with the same name inside the loop. It
-				// also stops as soon as parseOk drops to zero or below.
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && parseOk > 0 )
+				// also stops as soon as GXSoapError drops to zero or below.
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && GXSoapError > 0 )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp(oReader.LocalName, "Item") == 0 )
@@ -201,9 +201,9 @@ namespace GeneXus.Programs
 						}
 						// The collection reader consumes every consecutive Item sibling itself, so
 						// one pass through this branch can load many lines.
-						parseOk = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Detalle_Items.readxmlcollection(oReader, "", "Item");
+						GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Detalle_Items.readxmlcollection(oReader, "", "Item");
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Detalle_Items_N = 0;
-						if ( parseOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
@@ -215,11 +215,11 @@ namespace GeneXus.Programs
 						// On an unrecognised child element the result becomes the negative count
 						// of children seen so far, e.g. an unknown third child gives -3. That ends
 						// the loop and tells the caller which position failed.
-						parseOk = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return parseOk ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)
@@ -505,7 +505,7 @@ namespace GeneXus.Programs
 
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short parseOk = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
@@ -513,11 +513,11 @@ namespace GeneXus.Programs
 				{
 					gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_SubTotInfo_Sti_item.ClearCollection();
 				}
-				parseOk = oReader.Read () ;
+				GXSoapError = oReader.Read () ;
 				nOutParmCount = 0;
 				// Same end condition as the detail reader: stop at the matching close tag, or once
-				// parseOk is no longer positive.
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && parseOk > 0 )
+				// GXSoapError is no longer positive.
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && GXSoapError > 0 )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp(oReader.LocalName, "STI_Item") == 0 )
@@ -526,9 +526,9 @@ namespace GeneXus.Programs
 						{
 							gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_SubTotInfo_Sti_item = new GxObjectCollection( context, "SubTotInfo", "", "Sdtcfe_dgi_gub_uySubTotInfo", "GeneXus.Programs");
 						}
-						parseOk = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_SubTotInfo_Sti_item.readxmlcollection(oReader, "", "STI_Item");
+						GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_SubTotInfo_Sti_item.readxmlcollection(oReader, "", "STI_Item");
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_SubTotInfo_Sti_item_N = 0;
-						if ( parseOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
@@ -539,11 +539,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						// A negative result holds the position of the child that could not be
 						// read.
-						parseOk = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return parseOk ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -85,15 +85,15 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short result = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				result = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element that was open on entry; a start
 				// element with the same name (NodeType 1) does not end the loop.
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == 1)) && (result > 0) )
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == 1)) && (GXSoapError > 0) )
 				{
 					readOk = 0;
 					// Fields are matched by local name in the schema namespace and may arrive in
@@ -105,46 +105,46 @@ namespace GeneXus.Programs
 						// truncates rather than rounding or rejecting the value.
 						gxTv_Sdtcfe_dgi_gub_uyMediosPago_Nrolinmp = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyMediosPago_Nrolinmp_N = 0;
-						if (result > 0) {
+						if (GXSoapError > 0) {
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2(oReader.LocalName, "CodMP") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyMediosPago_Codmp = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyMediosPago_Codmp_N = 0;
-						if (result > 0) {
+						if (GXSoapError > 0) {
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2(oReader.LocalName, "GlosaMP") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyMediosPago_Glosamp = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyMediosPago_Glosamp_N = 0;
-						if (result > 0) {
+						if (GXSoapError > 0) {
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2(oReader.LocalName, "OrdenMP") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyMediosPago_Ordenmp = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyMediosPago_Ordenmp_N = 0;
-						if (result > 0) {
+						if (GXSoapError > 0) {
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2(oReader.LocalName, "ValorPago") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyMediosPago_Valorpago = NumberUtil.Val( oReader.Value, ".");
 						gxTv_Sdtcfe_dgi_gub_uyMediosPago_Valorpago_N = 0;
-						if (result > 0) {
+						if (GXSoapError > 0) {
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// If no known field matched in this pass, an error line is appended to the
@@ -153,11 +153,11 @@ namespace GeneXus.Programs
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
-						result = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return result ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -244,16 +244,16 @@ namespace GeneXus.Programs
 
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short errorcode = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				errorcode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element that was current on entry; an opening
 				// element with the same name (NodeType 1) does not end the loop, so a nested
 				// element of that name is still read as content.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == 1)) && (errorcode > 0))
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					// NodeType 2 is excluded so that an end tag named IdDoc is not taken as the
@@ -269,17 +269,17 @@ namespace GeneXus.Programs
 						// yields an empty IdDoc rather than none.
 						if (oReader.IsSimple == 0 || (oReader.AttributeCount > 0))
 						{
-							errorcode = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Iddoc.readxml(oReader, "IdDoc");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Iddoc.readxml(oReader, "IdDoc");
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Iddoc_N = 0;
-						if (errorcode > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 						// Advances past the child's end tag so that the next check sees the
 						// following sibling; the checks run in sequence, so siblings in document
 						// order can each be consumed within one loop pass.
-						errorcode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Emisor") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI,"http://cfe.dgi.gub.uy") == 0)
 					{
@@ -289,14 +289,14 @@ namespace GeneXus.Programs
 						}
 						if (oReader.IsSimple == 0 || (oReader.AttributeCount > 0))
 						{
-							errorcode = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Emisor.readxml(oReader, "Emisor");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Emisor.readxml(oReader, "Emisor");
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Emisor_N = 0;
-						if (errorcode > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						errorcode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Receptor") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI,"http://cfe.dgi.gub.uy") == 0)
 					{
@@ -306,14 +306,14 @@ namespace GeneXus.Programs
 						}
 						if (oReader.IsSimple == 0 || (oReader.AttributeCount > 0))
 						{
-							errorcode = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Receptor.readxml(oReader, "Receptor");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Receptor.readxml(oReader, "Receptor");
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Receptor_N = 0;
-						if (errorcode > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						errorcode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Unlike IdDoc, Emisor and Receptor, this match checks neither node type nor
 					// namespace, so a Totales element in any namespace is accepted.
@@ -325,14 +325,14 @@ namespace GeneXus.Programs
 						}
 						if (oReader.IsSimple == 0 || (oReader.AttributeCount > 0))
 						{
-							errorcode = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Totales.readxml(oReader, "Totales");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Totales.readxml(oReader, "Totales");
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Totales_N = 0;
-						if (errorcode > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						errorcode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if (readOk == 0)
@@ -341,11 +341,11 @@ namespace GeneXus.Programs
 						// A child that matches none of the four names leaves readOk at 0, so the
 						// method returns the negated count of elements seen so far, e.g. failing
 						// on the third child gives -3, and appends a line to context.sSOAPErrMsg.
-						errorcode = (short)(nOutParmCount * (-1));
+						GXSoapError = (short)(nOutParmCount * (-1));
 					}
 				}
 			}
-			return errorcode;
+			return GXSoapError;
 		}
 
 		#endregion

@@ -75,13 +75,13 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short gxXmlReaderAux = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            gxXmlReaderAux = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = (short)(0);
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( gxXmlReaderAux > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                if ( StringUtil.StrCmp2( oReader.LocalName, "CFENroIni" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
@@ -90,21 +90,21 @@ namespace GeneXus.Programs {
                   // Reading a value clears the unset flag, so this number is serialized from now
                   // on even when it is 0.
                   gxTv_SdtSDTConsultaCFE_Filtros_CFEsFaixa_Cfenroini_N = 0;
-                  if ( gxXmlReaderAux > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  gxXmlReaderAux = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CFENroFin" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTConsultaCFE_Filtros_CFEsFaixa_Cfenrofin = (int)(NumberUtil.Val( oReader.Value, "."));
                   gxTv_SdtSDTConsultaCFE_Filtros_CFEsFaixa_Cfenrofin_N = 0;
-                  if ( gxXmlReaderAux > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  gxXmlReaderAux = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -113,11 +113,11 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
                   // Same error convention as the item record: a negative count of child nodes
                   // visited, with the raw XML appended to the SOAP error message.
-                  gxXmlReaderAux = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return gxXmlReaderAux ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

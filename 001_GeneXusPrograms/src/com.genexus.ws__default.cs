@@ -88,43 +88,43 @@ namespace GeneXus.Programs{
 		/// </summary>
 		public override Int16 readxml(GeneXus.XML.GXXMLReader oReader, System.String  sName)
 		{
-			Int16 nRet = 1;
+			Int16 GXSoapError = 1;
 			sTagName = oReader.Name;
 			if(oReader.IsSimple == 0)
 			{
-				nRet = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// NodeType 1 is an element start, so a nested element that shares the outer tag
 				// name does not end the loop.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && (nRet>0))
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && (GXSoapError>0))
 				{
 					readOk = 0;
 					if ( (StringUtil.StrCmp2(oReader.LocalName,"status") && (oReader.NodeType != 2 ))&&(StringUtil.StrCmp(oReader.NamespaceURI, "Cotiza")==0) )
 					{
 						this.gxTv_SdtBCUrespuestastatus_Status = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( (StringUtil.StrCmp2(oReader.LocalName,"codigoerror") && (oReader.NodeType != 2 ))&&(StringUtil.StrCmp(oReader.NamespaceURI, "Cotiza")==0) )
 					{
 						this.gxTv_SdtBCUrespuestastatus_Codigoerror = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( (StringUtil.StrCmp2(oReader.LocalName,"mensaje") && (oReader.NodeType != 2 ))&&(StringUtil.StrCmp(oReader.NamespaceURI, "Cotiza")==0) )
 					{
 						this.gxTv_SdtBCUrespuestastatus_Mensaje = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// This counts passes through the loop, including the failing one, so the first
 					// unknown element gives -1.
@@ -132,11 +132,11 @@ namespace GeneXus.Programs{
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
-						nRet = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return nRet;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, System.String  sName, string sNameSpace)

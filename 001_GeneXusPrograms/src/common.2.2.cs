@@ -100,19 +100,19 @@ namespace GeneXus.Programs {
 		}
 		public override Int16 readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short sStateStk_GXpos;
-			sStateStk_GXpos = 1;
+			short GXSoapError;
+			GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A self-closing element has no children to read, so the state stays 1 and all fields
 			// keep their prior values.
 			if ( oReader.IsSimple == 0 )
 			{
-				sStateStk_GXpos = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the starting element is reached; a start element
 				// with the same name (NodeType 1) does not end the loop. A non-positive read
 				// result also stops it.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( sStateStk_GXpos > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ErrorCode") )
@@ -121,21 +121,21 @@ namespace GeneXus.Programs {
 						// truncated to short.
 						gxTv_SdtSDTWebSincronizarRetorno_Datos_Parametros_Errorcode = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtSDTWebSincronizarRetorno_Datos_Parametros_Errorcode_N = 0;
-						if ( (sStateStk_GXpos>0) )
+						if ( (GXSoapError>0) )
 						{
 							readOk = 1;
 						}
-						sStateStk_GXpos = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ErrorDsc") )
 					{
 						gxTv_SdtSDTWebSincronizarRetorno_Datos_Parametros_Errordsc = oReader.Value;
 						gxTv_SdtSDTWebSincronizarRetorno_Datos_Parametros_Errordsc_N = 0;
-						if ( (sStateStk_GXpos>0) )
+						if ( (GXSoapError>0) )
 						{
 							readOk = 1;
 						}
-						sStateStk_GXpos = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					// An element that matched neither ErrorCode nor ErrorDsc aborts the read: the
@@ -145,11 +145,11 @@ namespace GeneXus.Programs {
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + "" + StringUtil.NewLine();
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						sStateStk_GXpos = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return sStateStk_GXpos ;
+			return GXSoapError ;
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)
 		{

@@ -94,15 +94,15 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override Int16 readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			Int16 soapResult = 1;
+			Int16 GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				soapResult = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loop runs while the reader is not at this element's end tag, or sits on another
 				// start element, and the last read succeeded.
-				while ( ( (GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( soapResult > 0 ) )
+				while ( ( (GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// Matching ignores case (StrCmp2) but requires an empty namespace; a node of
@@ -117,14 +117,14 @@ namespace GeneXus.Programs
 						// present, but its fields are not read.
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							soapResult = gxTv_SdtSDTEntradaConsultaRecibidos_Encabezado.readxml(oReader, "Encabezado");
+							GXSoapError = gxTv_SdtSDTEntradaConsultaRecibidos_Encabezado.readxml(oReader, "Encabezado");
 						}
 						gxTv_SdtSDTEntradaConsultaRecibidos_Encabezado_N = 0;
-						if ( soapResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						soapResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Checked right after the header branch, so one iteration can consume both
 					// Encabezado and Filtros when they appear in that order.
@@ -136,29 +136,29 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							soapResult = gxTv_SdtSDTEntradaConsultaRecibidos_Filtros.readxml(oReader, "Filtros");
+							GXSoapError = gxTv_SdtSDTEntradaConsultaRecibidos_Filtros.readxml(oReader, "Filtros");
 						}
 						gxTv_SdtSDTEntradaConsultaRecibidos_Filtros_N = 0;
-						if ( soapResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						soapResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts iterations so a failure can report its position: failing on the third
 					// iteration returns -3.
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// An unknown element stops the loop: the error text goes to the context and
-					// the negative count makes soapResult fail the loop test.
+					// the negative count makes GXSoapError fail the loop test.
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + GeneXus.Utils.StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						soapResult = (short)(-1*nOutParmCount);
+						GXSoapError = (short)(-1*nOutParmCount);
 					}
 				}
 			}
-			return soapResult ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName,

@@ -94,13 +94,13 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override Int16 readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			Int16 soapResult = 1;
+			Int16 GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				soapResult = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( (GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( soapResult > 0 ) )
+				while ( ( (GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// Matching ignores case and requires an empty namespace; attribute nodes (type
@@ -111,31 +111,31 @@ namespace GeneXus.Programs
 						// as an empty element.
 						gxTv_SdtSDTEntradaConsultaRecibidos_Encabezado_Empcodigo = oReader.Value;
 						gxTv_SdtSDTEntradaConsultaRecibidos_Encabezado_Empcodigo_N = 0;
-						if ( soapResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						soapResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "EmpPK") && ( oReader.NodeType != 2 ) && ( GeneXus.Utils.StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTEntradaConsultaRecibidos_Encabezado_Emppk = oReader.Value;
 						gxTv_SdtSDTEntradaConsultaRecibidos_Encabezado_Emppk_N = 0;
-						if ( soapResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						soapResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "EmpCK") && ( oReader.NodeType != 2 ) && ( GeneXus.Utils.StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTEntradaConsultaRecibidos_Encabezado_Empck = oReader.Value;
 						gxTv_SdtSDTEntradaConsultaRecibidos_Encabezado_Empck_N = 0;
-						if ( soapResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						soapResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Iteration count gives the failure position: the first unknown element on the
 					// second iteration returns -2.
@@ -146,11 +146,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + GeneXus.Utils.StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						soapResult = (short)(-1*nOutParmCount);
+						GXSoapError = (short)(-1*nOutParmCount);
 					}
 				}
 			}
-			return soapResult ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName,

@@ -36,18 +36,18 @@ namespace GeneXus.Programs
       /// </summary>
       public override  short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short errorCode = (short)(1) ;
+         short GXSoapError = (short)(1) ;
          sTagName = oReader.Name ;
          // An element with no content is not read into. All fields keep the values they had before
          // the call.
          if ( oReader.IsSimple == 0 )
          {
-            errorCode = (short)(oReader.Read()) ;
+            GXSoapError = (short)(oReader.Read()) ;
             nOutParmCount = (short)(0) ;
             // Keeps reading until the reader reaches the closing tag with the same name as the
             // opening one. A nested start element with that same name does not stop the loop,
             // because NodeType 1 keeps it going.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( errorCode > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // Reset on every pass. If no branch below matches in this pass, it stays 0 and the
                // pass counts as a failure.
@@ -61,58 +61,58 @@ namespace GeneXus.Programs
                   gxTv_SdtSDTConfTimCFDINominaTipoNom_SDTConfTimCFDINominaTipoNomItem_Cveftemt = oReader.Value ;
                   // This checks the status of the read that put the reader on this element, not
                   // the read that follows.
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  errorCode = (short)(oReader.Read()) ;
+                  GXSoapError = (short)(oReader.Read()) ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "NominaId") )
                {
                   // Val parses with "." as the decimal separator, so the result does not depend on
                   // the machine's culture. The int cast drops any fraction, so "12.9" becomes 12.
                   gxTv_SdtSDTConfTimCFDINominaTipoNom_SDTConfTimCFDINominaTipoNomItem_Nominaid = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  errorCode = (short)(oReader.Read()) ;
+                  GXSoapError = (short)(oReader.Read()) ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "TipoNomina") )
                {
                   gxTv_SdtSDTConfTimCFDINominaTipoNom_SDTConfTimCFDINominaTipoNomItem_Tiponomina = oReader.Value ;
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  errorCode = (short)(oReader.Read()) ;
+                  GXSoapError = (short)(oReader.Read()) ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "NominaNombre") )
                {
                   gxTv_SdtSDTConfTimCFDINominaTipoNom_SDTConfTimCFDINominaTipoNomItem_Nominanombre = oReader.Value ;
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  errorCode = (short)(oReader.Read()) ;
+                  GXSoapError = (short)(oReader.Read()) ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "TipoNominaNombre") )
                {
                   gxTv_SdtSDTConfTimCFDINominaTipoNom_SDTConfTimCFDINominaTipoNomItem_Tiponominanombre = oReader.Value ;
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  errorCode = (short)(oReader.Read()) ;
+                  GXSoapError = (short)(oReader.Read()) ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "TipoProductoPago") )
                {
                   gxTv_SdtSDTConfTimCFDINominaTipoNom_SDTConfTimCFDINominaTipoNomItem_Tipoproductopago = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  errorCode = (short)(oReader.Read()) ;
+                  GXSoapError = (short)(oReader.Read()) ;
                }
                // This counts passes, not elements. One pass can read several fields.
                nOutParmCount = (short)(nOutParmCount+1) ;
@@ -123,11 +123,11 @@ namespace GeneXus.Programs
                   // This path uses context, which only the constructor that takes an IGxContext
                   // sets.
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  errorCode = (short)(nOutParmCount*-1) ;
+                  GXSoapError = (short)(nOutParmCount*-1) ;
                }
             }
          }
-         return errorCode ;
+         return GXSoapError ;
       }
 
       /// <summary>
@@ -415,61 +415,61 @@ namespace GeneXus.Programs
       /// </summary>
       public override  short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short errorCode = (short)(1) ;
+         short GXSoapError = (short)(1) ;
          sTagName = oReader.Name ;
          if ( oReader.IsSimple == 0 )
          {
-            errorCode = (short)(oReader.Read()) ;
+            GXSoapError = (short)(oReader.Read()) ;
             nOutParmCount = (short)(0) ;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( errorCode > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0) ;
                if ( StringUtil.StrCmp2( oReader.LocalName, "Clave") )
                {
                   gxTv_SdtGuardaAcumuladosResumenNomina_GuardaAcumuladosResumenNominaItem_Clave = oReader.Value ;
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  errorCode = (short)(oReader.Read()) ;
+                  GXSoapError = (short)(oReader.Read()) ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Concepto") )
                {
                   gxTv_SdtGuardaAcumuladosResumenNomina_GuardaAcumuladosResumenNominaItem_Concepto = oReader.Value ;
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  errorCode = (short)(oReader.Read()) ;
+                  GXSoapError = (short)(oReader.Read()) ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "TipoConcepto") )
                {
                   gxTv_SdtGuardaAcumuladosResumenNomina_GuardaAcumuladosResumenNominaItem_Tipoconcepto = oReader.Value ;
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  errorCode = (short)(oReader.Read()) ;
+                  GXSoapError = (short)(oReader.Read()) ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Gravado") )
                {
                   // The amount is stored as a decimal with no cast, so the fractional part is
                   // kept. Parsing uses "." as the separator regardless of culture.
                   gxTv_SdtGuardaAcumuladosResumenNomina_GuardaAcumuladosResumenNominaItem_Gravado = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  errorCode = (short)(oReader.Read()) ;
+                  GXSoapError = (short)(oReader.Read()) ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Exento") )
                {
                   gxTv_SdtGuardaAcumuladosResumenNomina_GuardaAcumuladosResumenNominaItem_Exento = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  errorCode = (short)(oReader.Read()) ;
+                  GXSoapError = (short)(oReader.Read()) ;
                }
                nOutParmCount = (short)(nOutParmCount+1) ;
                if ( readOk == 0 )
@@ -477,11 +477,11 @@ namespace GeneXus.Programs
                   // Needs context, as in the other record. The error code is the pass number
                   // negated.
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  errorCode = (short)(nOutParmCount*-1) ;
+                  GXSoapError = (short)(nOutParmCount*-1) ;
                }
             }
          }
-         return errorCode ;
+         return GXSoapError ;
       }
 
       public override  void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

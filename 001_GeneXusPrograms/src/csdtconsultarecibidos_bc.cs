@@ -86,16 +86,16 @@ namespace GeneXus.Programs
 		public  override short readxml( GeneXus.XML.GXXMLReader oReader ,
 										   string sName         )
 		{
-			short parse = 1 ;
+			short GXSoapError = 1 ;
 			sTagName = oReader.Name ;
 			if ( (oReader.IsSimple == 0) )
 			{
-				parse = oReader.Read( ) ;
+				GXSoapError = oReader.Read( ) ;
 				nOutParmCount = 0 ;
 				// Loops until the closing tag of this element is reached; a start element with the
 				// same name as the outer tag still counts as content, because NodeType 1 keeps the
 				// loop going.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( parse > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0) ;
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Encabezado") )
@@ -108,15 +108,15 @@ namespace GeneXus.Programs
 						// object instead of being parsed, so the child still counts as read.
 						if ( (oReader.IsSimple == 0) || (oReader.AttributeCount>0) )
 						{
-							parse = gxTv_SdtSDTConsultaRecibidos_Encabezado.readxml(oReader, "Encabezado");
+							GXSoapError = gxTv_SdtSDTConsultaRecibidos_Encabezado.readxml(oReader, "Encabezado");
 						}
-						if ( parse > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
 						// Advances past the child's end tag so the next iteration sees the
 						// following sibling.
-						parse = oReader.Read( ) ;
+						GXSoapError = oReader.Read( ) ;
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Filtros") )
 					{
@@ -126,13 +126,13 @@ namespace GeneXus.Programs
 						}
 						if ( (oReader.IsSimple == 0) || (oReader.AttributeCount>0) )
 						{
-							parse = gxTv_SdtSDTConsultaRecibidos_Filtros.readxml(oReader, "Filtros");
+							GXSoapError = gxTv_SdtSDTConsultaRecibidos_Filtros.readxml(oReader, "Filtros");
 						}
-						if ( parse > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						parse = oReader.Read( ) ;
+						GXSoapError = oReader.Read( ) ;
 					}
 					nOutParmCount = (short)(nOutParmCount+1) ;
 					// Any element that is neither Encabezado nor Filtros leaves readOk at zero and
@@ -145,11 +145,11 @@ namespace GeneXus.Programs
 						// A negative result signals failure to the caller and its magnitude is the
 						// number of elements processed so far, e.g. failing on the third child
 						// returns -3.
-						parse = (short)(nOutParmCount*-1) ;
+						GXSoapError = (short)(nOutParmCount*-1) ;
 					}
 				}
 			}
-			return parse ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter,
@@ -440,13 +440,13 @@ namespace GeneXus.Programs
 		public  override short readxml( GeneXus.XML.GXXMLReader oReader ,
 										   string sName         )
 		{
-			short parse = 1 ;
+			short GXSoapError = 1 ;
 			sTagName = oReader.Name ;
 			if ( (oReader.IsSimple == 0) )
 			{
-				parse = oReader.Read( ) ;
+				GXSoapError = oReader.Read( ) ;
 				nOutParmCount = 0 ;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( parse > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0) ;
 					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpCodigo") )
@@ -454,40 +454,40 @@ namespace GeneXus.Programs
 						// Numeric text is parsed with "." as the decimal separator and then
 						// truncated to a long, so "12.9" becomes 12.
 						gxTv_SdtSDTConsultaRecibidos_Encabezado_Empcodigo = (long)(NumberUtil.Val( oReader.Value, ".")) ;
-						if ( parse > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						parse = oReader.Read( ) ;
+						GXSoapError = oReader.Read( ) ;
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpPK") )
 					{
 						gxTv_SdtSDTConsultaRecibidos_Encabezado_Emppk = oReader.Value ;
-						if ( parse > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						parse = oReader.Read( ) ;
+						GXSoapError = oReader.Read( ) ;
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "EmpCK") )
 					{
 						gxTv_SdtSDTConsultaRecibidos_Encabezado_Empck = oReader.Value ;
-						if ( parse > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						parse = oReader.Read( ) ;
+						GXSoapError = oReader.Read( ) ;
 					}
 					nOutParmCount = (short)(nOutParmCount+1) ;
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML( ) ;
-						parse = (short)(nOutParmCount*-1) ;
+						GXSoapError = (short)(nOutParmCount*-1) ;
 					}
 				}
 			}
-			return parse ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter,

@@ -111,7 +111,7 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short status = 1;
+			short GXSoapError = 1;
 			// sTagName is the caller's current element name. It marks where the loop stops, and it
 			// is used in the error text.
 			sTagName = oReader.Name;
@@ -119,13 +119,13 @@ namespace GeneXus.Programs {
 			// anything, and all fields keep their previous values.
 			if ( oReader.IsSimple == 0 )
 			{
-				status = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop reads child nodes until it reaches the closing tag named like the
 				// opening one. An element node (NodeType 1) with that same name does not end it,
 				// so a nested start tag of the same name is read as a child. The loop also stops
 				// as soon as a Read returns status 0 or less.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( status > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// readOk is reset for each child. A child matching none of the names below
 					// leaves it 0, which ends parsing with an error.
@@ -133,38 +133,38 @@ namespace GeneXus.Programs {
 					if ( StringUtil.StrCmp2(oReader.LocalName, "method") )
 					{
 						gxTv_SdtSDT_SkyHub_Orders_order_paymentItem_Method = oReader.Value;
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "description") )
 					{
 						gxTv_SdtSDT_SkyHub_Orders_order_paymentItem_Description = NumberUtil.Val( oReader.Value, ".");
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "value") )
 					{
 						gxTv_SdtSDT_SkyHub_Orders_order_paymentItem_Value = NumberUtil.Val( oReader.Value, ".");
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "parcels") )
 					{
 						gxTv_SdtSDT_SkyHub_Orders_order_paymentItem_Parcels = NumberUtil.Val( oReader.Value, ".");
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// nOutParmCount counts the children visited, including the one that failed.
 					nOutParmCount = (short)(nOutParmCount + 1);
@@ -177,11 +177,11 @@ namespace GeneXus.Programs {
 						// A negative status both stops the loop and tells the caller how far
 						// reading got. An unknown third child gives nOutParmCount 3 and returns
 						// -3.
-						status = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return status ;
+			return GXSoapError ;
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
 		{
@@ -440,61 +440,61 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short status = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				status = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( status > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "original_price") )
 					{
 						gxTv_SdtSDT_SkyHub_Orders_order_itemsItem_Original_price = NumberUtil.Val( oReader.Value, ".");
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "special_price") )
 					{
 						gxTv_SdtSDT_SkyHub_Orders_order_itemsItem_Special_price = NumberUtil.Val( oReader.Value, ".");
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "qty") )
 					{
 						gxTv_SdtSDT_SkyHub_Orders_order_itemsItem_Qty = NumberUtil.Val( oReader.Value, ".");
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "id") )
 					{
 						gxTv_SdtSDT_SkyHub_Orders_order_itemsItem_Id = oReader.Value;
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine( );
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						status = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return status ;
+			return GXSoapError ;
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
 		{

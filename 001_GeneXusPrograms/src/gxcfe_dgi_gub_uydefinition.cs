@@ -136,9 +136,9 @@ public class Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_DscRcgGlobal : GxUserType
 
 	public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 	{
-		short formatError = 1;
+		short GXSoapError = 1;
 		sTagName = oReader.Name;
-		// Simple (empty) elements carry no items, so formatError stays 1 and the existing
+		// Simple (empty) elements carry no items, so GXSoapError stays 1 and the existing
 		// collection is left untouched.
 		if ( oReader.IsSimple == 0 )
 		{
@@ -148,12 +148,12 @@ public class Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_DscRcgGlobal : GxUserType
 			{
 				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_DscRcgGlobal_Drg_item.ClearCollection();
 			}
-			formatError = oReader.Read();
+			GXSoapError = oReader.Read();
 			nOutParmCount = 0;
 			// Loop until the closing tag of this element; a start tag with the same name (NodeType
-			// 1) is a nested element and keeps the loop going. A read failure (formatError <= 0)
+			// 1) is a nested element and keeps the loop going. A read failure (GXSoapError <= 0)
 			// also stops it.
-			while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || oReader.NodeType == 1) && ( formatError > 0 ) )
+			while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || oReader.NodeType == 1) && ( GXSoapError > 0 ) )
 			{
 				readOk = 0;
 				if ( StringUtil.StrCmp(oReader.LocalName, "DRG_Item") == 0 )
@@ -162,9 +162,9 @@ public class Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_DscRcgGlobal : GxUserType
 					{
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_DscRcgGlobal_Drg_item = new GxObjectCollection(context, "DscRcgGlobal", "", "Sdtcfe_dgi_gub_uyDscRcgGlobal", "GeneXus.Programs");
 					}
-					formatError = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_DscRcgGlobal_Drg_item.readxmlcollection(oReader, "", "DRG_Item");
+					GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_DscRcgGlobal_Drg_item.readxmlcollection(oReader, "", "DRG_Item");
 					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_DscRcgGlobal_Drg_item_N = 0;
-					if ( formatError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
@@ -178,11 +178,11 @@ public class Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_DscRcgGlobal : GxUserType
 				if ( readOk == 0 )
 				{
 					context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-					formatError = (short)(nOutParmCount*-1);
+					GXSoapError = (short)(nOutParmCount*-1);
 				}
 			}
 		}
-		return formatError ;
+		return GXSoapError ;
 	}
 
 	public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
@@ -457,7 +457,7 @@ public class Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_MediosPago : GxUserType
 
 	public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 	{
-		short formatError = 1;
+		short GXSoapError = 1;
 		sTagName = oReader.Name;
 		if ( oReader.IsSimple == 0 )
 		{
@@ -467,11 +467,11 @@ public class Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_MediosPago : GxUserType
 			{
 				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_MediosPago_Mediopago.ClearCollection();
 			}
-			formatError = oReader.Read();
+			GXSoapError = oReader.Read();
 			nOutParmCount = 0;
 			// Same termination rule as the discount reader: stop at this element's end tag or on
 			// the first read failure.
-			while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || oReader.NodeType == 1) && ( formatError > 0 ) )
+			while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || oReader.NodeType == 1) && ( GXSoapError > 0 ) )
 			{
 				readOk = 0;
 				if ( StringUtil.StrCmp(oReader.LocalName, "MedioPago") == 0 )
@@ -480,9 +480,9 @@ public class Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_MediosPago : GxUserType
 					{
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_MediosPago_Mediopago = new GxObjectCollection(context, "MediosPago", "", "Sdtcfe_dgi_gub_uyMediosPago", "GeneXus.Programs");
 					}
-					formatError = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_MediosPago_Mediopago.readxmlcollection(oReader, "", "MedioPago");
+					GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_MediosPago_Mediopago.readxmlcollection(oReader, "", "MedioPago");
 					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_MediosPago_Mediopago_N = 0;
-					if ( formatError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
@@ -495,11 +495,11 @@ public class Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_MediosPago : GxUserType
 				if ( readOk == 0 )
 				{
 					context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-					formatError = (short)(nOutParmCount*-1);
+					GXSoapError = (short)(nOutParmCount*-1);
 				}
 			}
 		}
-		return formatError ;
+		return GXSoapError ;
 	}
 
 	public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

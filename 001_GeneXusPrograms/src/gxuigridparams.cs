@@ -89,16 +89,16 @@ namespace GeneXus.Programs
 
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short composerResult = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				composerResult = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element we started on. A start tag with the
 				// same name as an element, NodeType 1, keeps the loop going, so nested elements of
 				// that name are not mistaken for the end.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (composerResult > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 
 					// Every pass must match one known child. If none matches, readOk stays 0 and
@@ -110,52 +110,52 @@ namespace GeneXus.Programs
 						// NumberUtil.Val with "." parses text as a decimal, and the cast to long
 						// drops the fraction, so "20.9" becomes 20.
 						gxTv_SdtgxuiGridParams_Start = (long)(NumberUtil.Val(oReader.Value, "."));
-						if (composerResult > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						composerResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "limit"))
 					{
 						gxTv_SdtgxuiGridParams_Limit = (long)(NumberUtil.Val(oReader.Value, "."));
-						if (composerResult > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						composerResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "sort"))
 					{
 						gxTv_SdtgxuiGridParams_Sort = (string)oReader.Value;
-						if (composerResult > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						composerResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "dir"))
 					{
 						gxTv_SdtgxuiGridParams_Dir = (string)oReader.Value;
-						if (composerResult > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						composerResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "query"))
 					{
 						gxTv_SdtgxuiGridParams_Query = (string)oReader.Value;
-						if (composerResult > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						composerResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "filters"))
 					{
@@ -168,16 +168,16 @@ namespace GeneXus.Programs
 						// existing (possibly newly created) empty collection stays.
 						if (oReader.IsSimple == 0)
 						{
-							composerResult = gxTv_SdtgxuiGridParams_Filters.readxmlcollection(oReader, "filters", "Item");
+							GXSoapError = gxTv_SdtgxuiGridParams_Filters.readxmlcollection(oReader, "filters", "Item");
 						}
 
 
-						if (composerResult > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						composerResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts the children read so far, so a failure reports which position went
 					// wrong as a negative number.
@@ -185,14 +185,14 @@ namespace GeneXus.Programs
 					if (readOk == 0)
 					{
 						context.sSOAPErrMsg = (string)(context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine());
-						composerResult = (short)((nOutParmCount) * (-1));
+						GXSoapError = (short)((nOutParmCount) * (-1));
 					}
 
 				}
 
 			}
 
-			return composerResult;
+			return GXSoapError;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)

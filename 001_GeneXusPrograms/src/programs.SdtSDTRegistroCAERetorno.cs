@@ -107,15 +107,15 @@ namespace GeneXus.Programs
 		{
 			// A positive return value means success. A negative value is the position of the
 			// element that failed.
-			short ReturnedValue = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( (oReader.IsSimple == 0) )
 			{
-				ReturnedValue = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop reads sibling elements until the closing tag that matches the opening
 				// tag. A start element with the same name does not end the loop.
-				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName)!=0) || (oReader.NodeType==1) ) && (ReturnedValue>0) )
+				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName)!=0) || (oReader.NodeType==1) ) && (GXSoapError>0) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Encabezado") && (oReader.NodeType != 2) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
@@ -129,14 +129,14 @@ namespace GeneXus.Programs
 						// flag.
 						if ( ! ( (oReader.IsSimple != 0) && ! ( oReader.AttributeCount > 0 ) ) )
 						{
-							ReturnedValue = gxTv_SdtSDTRegistroCAERetorno_Encabezado.readxml(oReader, "Encabezado");
+							GXSoapError = gxTv_SdtSDTRegistroCAERetorno_Encabezado.readxml(oReader, "Encabezado");
 						}
 						gxTv_SdtSDTRegistroCAERetorno_Encabezado_N = 0;
-						if ( ReturnedValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReturnedValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CAE") && (oReader.NodeType != 2) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -146,14 +146,14 @@ namespace GeneXus.Programs
 						}
 						if ( ! ( (oReader.IsSimple != 0) && ! ( oReader.AttributeCount > 0 ) ) )
 						{
-							ReturnedValue = gxTv_SdtSDTRegistroCAERetorno_Cae.readxml(oReader, "CAE");
+							GXSoapError = gxTv_SdtSDTRegistroCAERetorno_Cae.readxml(oReader, "CAE");
 						}
 						gxTv_SdtSDTRegistroCAERetorno_Cae_N = 0;
-						if ( ReturnedValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReturnedValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					// If an element matches neither child, reading stops and the return value is
@@ -163,11 +163,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						ReturnedValue = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ReturnedValue ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter,

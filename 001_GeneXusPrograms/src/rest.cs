@@ -655,16 +655,16 @@ namespace GeneXus.Programs
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string
       sName)
       {
-         short readResult = 1 ;
+         short GXSoapError = 1 ;
          // The start tag name is remembered so the loop can stop at the matching end tag.
          sTagName = oReader.Name ;
          if ( oReader.IsSimple == 0 )
          {
-            readResult = oReader.Read() ;
+            GXSoapError = oReader.Read() ;
             nOutParmCount = 0 ;
             // The loop continues until the reader is on a non-element node with the starting name,
             // which is the closing tag, or until a read fails.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readResult > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // Reset on each pass. The flag stays 0 if neither Tag nor Proc matched the current
                // node.
@@ -674,20 +674,20 @@ namespace GeneXus.Programs
                if ( StringUtil.StrCmp2( oReader.LocalName, "Tag") )
                {
                   gxTv_SdtTemplateDynamicElement_Tag = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Proc") )
                {
                   gxTv_SdtTemplateDynamicElement_Proc = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                // Counts passes through the loop, not only matched elements. This count becomes the
                // magnitude of the error code.
@@ -700,11 +700,11 @@ namespace GeneXus.Programs
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML() ;
                   // For example, an unknown element on the third pass gives -3, which also ends
                   // the loop.
-                  readResult = (short)(nOutParmCount*-1) ;
+                  GXSoapError = (short)(nOutParmCount*-1) ;
                }
             }
          }
-         return readResult ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string

@@ -73,16 +73,16 @@ namespace GeneXus.Programs {
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short gxTags = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            gxTags = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = (short)(0);
             // Loop until the closing tag of the element that was open on entry; a start tag
             // (NodeType 1) with the same name still counts as content, so the loop keeps reading
             // it.
-            while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( gxTags > 0 ) )
+            while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                // Only ColeccionDatosReporte in the service namespace is taken; any other child
@@ -97,15 +97,15 @@ namespace GeneXus.Programs {
                   // than null, so a present but empty list can be told apart from an absent one.
                   if ( oReader.IsSimple == 0 )
                   {
-                     gxTags = (short)(gxTv_SdtWS_eFactura_ConsultasACKConsultaEnviosReporte_Colecciondatosreporte.readxmlcollection(oReader, "ColeccionDatosReporte", "DatosReporte"));
+                     GXSoapError = (short)(gxTv_SdtWS_eFactura_ConsultasACKConsultaEnviosReporte_Colecciondatosreporte.readxmlcollection(oReader, "ColeccionDatosReporte", "DatosReporte"));
                   }
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
                   // Move past the closing tag of the collection so the loop test sees the next
                   // sibling or the parent's end tag.
-                  gxTags = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -113,11 +113,11 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
                   // A negative result tells the caller which child failed, counted from one: a
                   // failure on the second child returns -2.
-                  gxTags = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return gxTags ;
+         return GXSoapError ;
       }
 
       [XmlArray(ElementName="ColeccionDatosReporte", Namespace="http://dgi.gub.uy")]

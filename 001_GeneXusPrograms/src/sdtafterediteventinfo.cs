@@ -72,25 +72,25 @@ namespace GeneXus.Programs {
 
 		public override short readxml( GXXMLReader oReader ,  string sName )
 		{
-			short sStatus = 1 ;
+			short GXSoapError = 1 ;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				sStatus = oReader.Read() ;
+				GXSoapError = oReader.Read() ;
 				nOutParmCount = 0 ;
 				// Reads child nodes until the matching end tag of the outer element; a start
 				// element with the same name keeps the loop going.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (sStatus > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0 ;
 					if ( StringUtil.StrCmp2( oReader.LocalName,  "Picture") )
 					{
 						gxTv_SdtAfterEditPictureEventInfo_Picture = oReader.Value;
-						if ( sStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// The node counter serves as the failure position; for example, an unexpected
 					// second node returns -2.
@@ -100,11 +100,11 @@ namespace GeneXus.Programs {
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						// A negative status stops reading, and the message is appended to the
 						// errors already in the context.
-						sStatus = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return sStatus ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, String sName, string sNameSpace)

@@ -96,19 +96,19 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short nRet = 1;
+			short GXSoapError = 1;
 			this.sTagName = oReader.Name;
 
 			// A simple element has no children to read, so the method returns 1 and the fields
 			// keep their values.
 			if (oReader.IsSimple == 0)
 			{
-				nRet = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 
 				// Reads sibling nodes until it reaches a node named like the opening tag that is
 				// not of node type 1, or until a read fails.
-				while (((GeneXus.Utils.StringUtil.StrCmp(oReader.Name, this.sTagName) != 0) || (oReader.NodeType == 1)) && (nRet > 0))
+				while (((GeneXus.Utils.StringUtil.StrCmp(oReader.Name, this.sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
 
@@ -118,40 +118,40 @@ namespace GeneXus.Programs
 					{
 						gxTv_SdtAfterEditOrderByElementStructureEventInfo_Structure = oReader.Value;
 
-						if (nRet > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if (StringUtil.StrCmp2(oReader.LocalName, "Caller"))
 					{
 						gxTv_SdtAfterEditOrderByElementStructureEventInfo_Caller = oReader.Value;
 
-						if (nRet > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					// Counts loop passes, not fields that were set.
 					nOutParmCount = (short)(nOutParmCount + 1);
 
-					// An unmatched node adds an error line to the context and makes nRet negative,
+					// An unmatched node adds an error line to the context and makes GXSoapError negative,
 					// which ends the loop. For example, failing on the third pass gives -3.
 					if (readOk == 0)
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + GeneXus.Utils.StringUtil.NewLine();
-						nRet = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
 
-			return nRet;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, string sNameSpace)

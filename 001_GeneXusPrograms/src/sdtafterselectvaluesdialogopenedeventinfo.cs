@@ -71,25 +71,25 @@ namespace GeneXus.Programs {
 
 		public override short readxml( GXXMLReader oReader ,  string sName )
 		{
-			short sStatus = 1 ;
+			short GXSoapError = 1 ;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				sStatus = oReader.Read() ;
+				GXSoapError = oReader.Read() ;
 				nOutParmCount = 0 ;
 				// Walks the child nodes up to the outer element's end tag; a start tag with the
 				// same name does not end the loop.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (sStatus > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0 ;
 					if ( StringUtil.StrCmp2( oReader.LocalName,  "Caller") )
 					{
 						gxTv_SdtAfterSelectValuesDialogOpenedEventInfo_Caller = oReader.Value;
-						if ( sStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// The count of visited nodes becomes the negative status on failure, so an
 					// unknown first child returns -1.
@@ -99,11 +99,11 @@ namespace GeneXus.Programs {
 						// The message is appended to the errors already collected in the shared
 						// context and does not replace them.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-						sStatus = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return sStatus ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, String sName, string sNameSpace)

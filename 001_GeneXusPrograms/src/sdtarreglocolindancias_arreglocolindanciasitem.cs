@@ -24,48 +24,48 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GXXMLReader oReader, String sName)
 		{
-			short result = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A self-closing element has no children, so every field keeps its initialize() value
 			// and 1 is returned.
 			if ( ! ( oReader.IsSimple != 0 ) )
 			{
-				result = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag that matches the element's own name, or until the
 				// reader fails. NodeType 1 keeps a start tag that reuses that name inside the
 				// loop.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( result > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp(oReader.LocalName, "Orientacion_Geografica") == 0 )
 					{
 						gxTv_SdtArregloColindancias_ArregloColindanciasItem_Orientacion_geografica = oReader.Value;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "Medida_Mts") == 0 )
 					{
 						// Parsed with "." as the decimal separator, the same form writexml emits,
 						// so a comma-formatted value will not round-trip.
 						gxTv_SdtArregloColindancias_ArregloColindanciasItem_Medida_mts = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "Desc_Colindancia") == 0 )
 					{
 						gxTv_SdtArregloColindancias_ArregloColindanciasItem_Desc_colindancia = oReader.Value;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts one pass per child. If no known field matched, the negated count is
 					// returned, so -3 means the third child was not recognised.
@@ -73,13 +73,13 @@ namespace GeneXus.Programs {
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + "" + StringUtil.NewLine() ;
-						// The loop keeps going while result is above zero, so an unknown element
+						// The loop keeps going while GXSoapError is above zero, so an unknown element
 						// ends the read at once.
-						result = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return result ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, String sName, String sNameSpace)

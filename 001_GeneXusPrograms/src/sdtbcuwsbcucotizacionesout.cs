@@ -90,16 +90,16 @@ namespace GeneXus.Programs
 
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short gxTags = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A simple (empty) element has no children to read, and 1 is returned as-is.
 			if (oReader.IsSimple == 0)
 			{
-			    gxTags = oReader.Read();
+			    GXSoapError = oReader.Read();
 			    nOutParmCount = 0;
 			    // Loops until the end tag matching the opening name is reached, or the reader
 			    // reports no more data.
-			    while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == 1)) && (gxTags > 0))
+			    while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == 1)) && (GXSoapError > 0))
 			    {
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "respuestastatus") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "Cotiza") == 0 )
@@ -110,15 +110,15 @@ namespace GeneXus.Programs
 						}
 						if (oReader.IsSimple == 0 || oReader.AttributeCount > 0)
 						{
-							gxTags = gxTv_SdtBCUwsbcucotizacionesout_Respuestastatus.readxml(oReader, "respuestastatus");
+							GXSoapError = gxTv_SdtBCUwsbcucotizacionesout_Respuestastatus.readxml(oReader, "respuestastatus");
 						}
-						if ( gxTags > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 						// Steps past the end of the child element just read so the next iteration
 						// sees the following sibling.
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "datoscotizaciones") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "Cotiza") == 0 )
 					{
@@ -128,13 +128,13 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							gxTags = gxTv_SdtBCUwsbcucotizacionesout_Datoscotizaciones.readxmlcollection(oReader, "datoscotizaciones", "datoscotizaciones.dato");
+							GXSoapError = gxTv_SdtBCUwsbcucotizacionesout_Datoscotizaciones.readxmlcollection(oReader, "datoscotizaciones", "datoscotizaciones.dato");
 						}
-						if ( gxTags > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// An unrecognized child element fails the whole read: the error message grows
@@ -142,11 +142,11 @@ namespace GeneXus.Programs
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
-						gxTags = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return gxTags;
+			return GXSoapError;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)

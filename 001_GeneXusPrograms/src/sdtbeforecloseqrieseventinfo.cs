@@ -108,22 +108,22 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName )
 		{
-			short nOutParms = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				nOutParms = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount=0;
 				// Ends at the end tag whose name matches the start element, or stops as soon as a
 				// Read returns zero or less.
-				while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || (oReader.NodeType==1)) && (nOutParms>0) ) {
+				while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || (oReader.NodeType==1)) && (GXSoapError>0) ) {
 				readOk = 0;
 				if ( StringUtil.StrCmp2(oReader.LocalName, "QueryName") )
 				{
 					gxTv_SdtBeforeCloseQueriesEventInfo_Queryname = oReader.Value;
-					if (nOutParms > 0)
+					if (GXSoapError > 0)
 						readOk = 1;
-					nOutParms = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "DirtyNames") )
 				{
@@ -135,11 +135,11 @@ namespace GeneXus.Programs
 					}
 					if ( oReader.IsSimple == 0 )
 					{
-						nOutParms = gxTv_SdtBeforeCloseQueriesEventInfo_Dirtynames.readxmlcollection( oReader, "DirtyNames", "Item");
+						GXSoapError = gxTv_SdtBeforeCloseQueriesEventInfo_Dirtynames.readxmlcollection( oReader, "DirtyNames", "Item");
 					}
-					if (nOutParms > 0)
+					if (GXSoapError > 0)
 						readOk = 1;
-					nOutParms = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				nOutParmCount = (short)(nOutParmCount+1);
 				// An element whose name matches neither field stops the loop. For example, an
@@ -147,11 +147,11 @@ namespace GeneXus.Programs
 				if ( readOk == 0 )
 				{
 					context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-					nOutParms = (short)(nOutParmCount*-1);
+					GXSoapError = (short)(nOutParmCount*-1);
 				}
 				}
 			}
-			return nOutParms ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -92,18 +92,18 @@ namespace GeneXus.Programs
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short ErrCode ;
-			ErrCode = 1;
+			short GXSoapError ;
+			GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				ErrCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop keeps reading until it meets the closing tag with the same name as the
 				// opening one. It also continues while the current node is a start element, so a
 				// child that happens to share the parent's name does not end the loop early. It
 				// stops as soon as a Read reports an error.
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && ( ErrCode > 0 ) )
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && ( GXSoapError > 0 ) )
 				{
 					// Each branch below sets this flag and then advances the reader. That lets
 					// several consecutive matching elements be consumed within one pass.
@@ -111,20 +111,20 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Id") )
 					{
 						gxTv_SdtEvent_Id = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Severity") )
 					{
 						gxTv_SdtEvent_Severity = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Time") )
 					{
@@ -145,92 +145,92 @@ namespace GeneXus.Programs
 							// fractional seconds or zone suffix past position 19 is ignored.
 							gxTv_SdtEvent_Time = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 						}
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "TimeDsc") )
 					{
 						gxTv_SdtEvent_Timedsc = oReader.Value;
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Source") )
 					{
 						gxTv_SdtEvent_Source = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ObjId") )
 					{
 						gxTv_SdtEvent_Objid = oReader.Value;
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ObjType") )
 					{
 						gxTv_SdtEvent_Objtype = oReader.Value;
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Dsc") )
 					{
 						gxTv_SdtEvent_Dsc = oReader.Value;
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "UserGUID") )
 					{
 						gxTv_SdtEvent_Userguid = oReader.Value;
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "UserName") )
 					{
 						gxTv_SdtEvent_Username = oReader.Value;
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "MetaId") )
 					{
 						gxTv_SdtEvent_Metaid = oReader.Value;
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "MetaName") )
 					{
 						gxTv_SdtEvent_Metaname = oReader.Value;
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// This counts loop passes, not fields actually read, so the negative error
 					// code reflects the position of the pass.
@@ -242,11 +242,11 @@ namespace GeneXus.Programs
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
-						ErrCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ErrCode ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

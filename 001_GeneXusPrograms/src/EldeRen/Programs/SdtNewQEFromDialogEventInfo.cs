@@ -212,72 +212,72 @@ namespace GeneXus.Programs
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
 
-			short Combined_Token = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// For an empty root element nothing is read, 1 is returned, and every field keeps its
 			// current value.
 			if ( oReader.IsSimple == 0 )
 			{
-				Combined_Token = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( Combined_Token > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "QueryName") )
 					{
 						gxTv_SdtNewQEFromDialogEventInfo_Queryname = oReader.Value;
-						if ( Combined_Token > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						Combined_Token = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Name") )
 					{
 						gxTv_SdtNewQEFromDialogEventInfo_Name = oReader.Value;
-						if ( Combined_Token > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						Combined_Token = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Description") )
 					{
 						gxTv_SdtNewQEFromDialogEventInfo_Description = oReader.Value;
-						if ( Combined_Token > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						Combined_Token = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Structure") )
 					{
 						gxTv_SdtNewQEFromDialogEventInfo_Structure = oReader.Value;
-						if ( Combined_Token > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						Combined_Token = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IsStructureDefault") )
 					{
 						// Only "true" or "1" give true. Any other text gives false without an
 						// error.
 						gxTv_SdtNewQEFromDialogEventInfo_Isstructuredefault = (bool)(Convert.ToBoolean(StringUtil.StrCmp(oReader.Value, "true")==0||StringUtil.StrCmp(oReader.Value, "1")==0 ? 1 : 0));
-						if ( Combined_Token > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						Combined_Token = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Type") )
 					{
 						gxTv_SdtNewQEFromDialogEventInfo_Type = oReader.Value;
-						if ( Combined_Token > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						Combined_Token = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Any element matching none of the names stops the loop with the negated count
 					// of elements visited. For example, an unknown third element returns -3 and
@@ -287,11 +287,11 @@ namespace GeneXus.Programs
 					{
 						// Writes through context, which only the IGxContext constructor sets here.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine() ;
-						Combined_Token = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return Combined_Token ;
+			return GXSoapError ;
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)
 		{

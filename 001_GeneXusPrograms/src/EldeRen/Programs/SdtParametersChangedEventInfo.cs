@@ -143,23 +143,23 @@ namespace GeneXus.Programs
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
 
-			short Combined_Token = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				Combined_Token = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( Combined_Token > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "QueryName") )
 					{
 						gxTv_SdtParametersChangedEventInfo_Queryname = oReader.Value;
-						if ( Combined_Token > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						Combined_Token = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Even an empty Parameters element leaves a non-null, empty collection.
 					// readxmlcollection runs only for non-empty elements.
@@ -171,23 +171,23 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							Combined_Token = gxTv_SdtParametersChangedEventInfo_Parameters.readxmlcollection(oReader, "Parameters", "Item");
+							GXSoapError = gxTv_SdtParametersChangedEventInfo_Parameters.readxmlcollection(oReader, "Parameters", "Item");
 						}
-						if ( Combined_Token > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						Combined_Token = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine() ;
-						Combined_Token = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return Combined_Token ;
+			return GXSoapError ;
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)
 		{
