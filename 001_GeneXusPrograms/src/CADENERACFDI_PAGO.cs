@@ -480,7 +480,7 @@ namespace GeneXus.Programs {
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace ,  bool sIncludeState )
       {
-         string sAuxNSp_e ;
+         string sNameSpace1 ;
 
          if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
@@ -515,13 +515,13 @@ namespace GeneXus.Programs {
             // writes xmlns="" so the Impresoras and Impresora items stay unqualified.
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               sAuxNSp_e = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               sAuxNSp_e = "";
+               sNameSpace1 = "";
             }
-            gxTv_SdtSDTEntradaImpresionFactura_Filtros_Impresoras.writexmlcollection(oWriter, "Impresoras", sAuxNSp_e, "Impresora", sAuxNSp_e);
+            gxTv_SdtSDTEntradaImpresionFactura_Filtros_Impresoras.writexmlcollection(oWriter, "Impresoras", sNameSpace1, "Impresora", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

@@ -371,18 +371,18 @@ namespace GeneXus.Programs
 			{
 				sNameSpace = StringUtil.Right( sNameSpace, (short)(StringUtil.Len( sNameSpace)-10));
 			}
-			string sXMLStringTemp;
+			string sNameSpace1;
 			if ( gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_Codbarjalvarix != null )
 			{
 				// When this element has no namespace, children get the nosend marker so they do
 				// not write an empty xmlns attribute of their own.
-				sXMLStringTemp = ((StringUtil.StrCmp(sNameSpace, "") == 0) ? "[*:nosend]" : "") ;
-				gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_Codbarjalvarix.writexml(oWriter, "CodBarJalvaRix", sXMLStringTemp);
+				sNameSpace1 = ((StringUtil.StrCmp(sNameSpace, "") == 0) ? "[*:nosend]" : "") ;
+				gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_Codbarjalvarix.writexml(oWriter, "CodBarJalvaRix", sNameSpace1);
 			}
 			if ( gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_Codbarabitab != null )
 			{
-				sXMLStringTemp = ((StringUtil.StrCmp(sNameSpace, "") == 0) ? "[*:nosend]" : "") ;
-				gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_Codbarabitab.writexml(oWriter, "CodBarAbitab", sXMLStringTemp);
+				sNameSpace1 = ((StringUtil.StrCmp(sNameSpace, "") == 0) ? "[*:nosend]" : "") ;
+				gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_CodBarras_Codbarabitab.writexml(oWriter, "CodBarAbitab", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

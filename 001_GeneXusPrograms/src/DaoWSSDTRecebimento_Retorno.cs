@@ -628,7 +628,7 @@ namespace GeneXus.Programs
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
       {
-         string sNameSpaceBase;
+         string sNameSpace1;
          if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "SDTAceitacao_CFE";
@@ -671,13 +671,13 @@ namespace GeneXus.Programs
             // collection and its items do not repeat the declaration.
             if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0)
             {
-               sNameSpaceBase = "[*:nosend]KB_DorraViaUY";
+               sNameSpace1 = "[*:nosend]KB_DorraViaUY";
             }
             else
             {
-               sNameSpaceBase = "KB_DorraViaUY";
+               sNameSpace1 = "KB_DorraViaUY";
             }
-            gxTv_SdtSDTAceitacao_CFE_Ackcfe_det.writexmlcollection(oWriter, "ACKCFE_Det", sNameSpaceBase, "ACKCFE_DetItem", sNameSpaceBase);
+            gxTv_SdtSDTAceitacao_CFE_Ackcfe_det.writexmlcollection(oWriter, "ACKCFE_Det", sNameSpace1, "ACKCFE_DetItem", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

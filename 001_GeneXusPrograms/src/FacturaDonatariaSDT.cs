@@ -564,7 +564,7 @@ namespace GeneXus.Programs
 		                               string sName ,
 		                               string sNameSpace )
 		{
-			string sDetailName;
+			string sNameSpace1;
 			if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "FacturaDonatariaSDT.Impuestos";
@@ -602,25 +602,25 @@ namespace GeneXus.Programs
 				// declares the namespace itself.
 				if ( StringUtil.StrCmp(sNameSpace, "Facturacion") == 0 )
 				{
-					sDetailName = "[*:nosend]Facturacion";
+					sNameSpace1 = "[*:nosend]Facturacion";
 				}
 				else
 				{
-					sDetailName = "Facturacion";
+					sNameSpace1 = "Facturacion";
 				}
-				gxTv_SdtFacturaDonatariaSDT_Impuestos_Retenciones.writexml(oWriter, "Retenciones", sDetailName);
+				gxTv_SdtFacturaDonatariaSDT_Impuestos_Retenciones.writexml(oWriter, "Retenciones", sNameSpace1);
 			}
 			if ( gxTv_SdtFacturaDonatariaSDT_Impuestos_Traslados != null )
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "Facturacion") == 0 )
 				{
-					sDetailName = "[*:nosend]Facturacion";
+					sNameSpace1 = "[*:nosend]Facturacion";
 				}
 				else
 				{
-					sDetailName = "Facturacion";
+					sNameSpace1 = "Facturacion";
 				}
-				gxTv_SdtFacturaDonatariaSDT_Impuestos_Traslados.writexml(oWriter, "Traslados", sDetailName);
+				gxTv_SdtFacturaDonatariaSDT_Impuestos_Traslados.writexml(oWriter, "Traslados", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

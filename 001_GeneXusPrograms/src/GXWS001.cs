@@ -805,7 +805,7 @@ namespace GeneXus.Programs
 							String sNameSpace                 ,
 							bool sIncludeState                )
 		{
-			String sDocName;
+			String sNameSpace1;
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "ConsultaCFE";
@@ -829,25 +829,25 @@ namespace GeneXus.Programs
 				// write no xmlns attribute and inherit the parent's empty namespace.
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sDocName = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sDocName = "";
+					sNameSpace1 = "";
 				}
-				gxTv_SdtSDTEntradaConsultaCFE_Encabezado.writexml(oWriter, "Encabezado", sDocName);
+				gxTv_SdtSDTEntradaConsultaCFE_Encabezado.writexml(oWriter, "Encabezado", sNameSpace1);
 			}
 			if ( gxTv_SdtSDTEntradaConsultaCFE_Filtros != null )
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sDocName = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sDocName = "";
+					sNameSpace1 = "";
 				}
-				gxTv_SdtSDTEntradaConsultaCFE_Filtros.writexml(oWriter, "Filtros", sDocName);
+				gxTv_SdtSDTEntradaConsultaCFE_Filtros.writexml(oWriter, "Filtros", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -291,7 +291,7 @@ namespace GeneXus.Programs {
 			}
 			public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 			{
-				string sNameSpaceLocal;
+				string sNameSpace1;
 				if (StringUtil.RTrim( sName)==null || StringUtil.RTrim( sName).Length == 0)
 				{
 					sName = "ACKSobre";
@@ -325,25 +325,25 @@ namespace GeneXus.Programs {
 					// namespace they receive the plain namespace and declare it themselves.
 					if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 					{
-						sNameSpaceLocal = "[*:nosend]http://cfe.dgi.gub.uy";
+						sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 					}
 					else
 					{
-						sNameSpaceLocal = "http://cfe.dgi.gub.uy";
+						sNameSpace1 = "http://cfe.dgi.gub.uy";
 					}
-					gxTv_SdtACKSobre_Caratula.writexml(oWriter, "Caratula", sNameSpaceLocal);
+					gxTv_SdtACKSobre_Caratula.writexml(oWriter, "Caratula", sNameSpace1);
 				}
 				if ( gxTv_SdtACKSobre_Detalle != null )
 				{
 					if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 					{
-						sNameSpaceLocal = "[*:nosend]http://cfe.dgi.gub.uy";
+						sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 					}
 					else
 					{
-						sNameSpaceLocal = "http://cfe.dgi.gub.uy";
+						sNameSpace1 = "http://cfe.dgi.gub.uy";
 					}
-					gxTv_SdtACKSobre_Detalle.writexml(oWriter, "Detalle", sNameSpaceLocal);
+					gxTv_SdtACKSobre_Detalle.writexml(oWriter, "Detalle", sNameSpace1);
 				}
 				oWriter.WriteEndElement();
 			}

@@ -139,7 +139,7 @@ namespace GeneXus.Programs {
 
       public override void writexml( GXXMLWriter oWriter ,  string sName ,  string sNameSpace, bool sIncludeState )
       {
-         string sXEvt;
+         string sNameSpace1;
          if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "SDT_Irroba";
@@ -167,13 +167,13 @@ namespace GeneXus.Programs {
             // declares it itself.
             if ( StringUtil.StrCmp(sNameSpace, "SIL3000EV3092018") == 0 )
             {
-               sXEvt = "[*:nosend]SIL3000EV3092018";
+               sNameSpace1 = "[*:nosend]SIL3000EV3092018";
             }
             else
             {
-               sXEvt = "SIL3000EV3092018";
+               sNameSpace1 = "SIL3000EV3092018";
             }
-            gxTv_SdtSDT_Irroba_Token.writexml(oWriter, "Token", sXEvt);
+            gxTv_SdtSDT_Irroba_Token.writexml(oWriter, "Token", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }
@@ -699,7 +699,7 @@ namespace GeneXus.Programs {
 
       public override void writexml( GXXMLWriter oWriter ,  string sName ,  string sNameSpace, bool sIncludeState )
       {
-         string sXEvt;
+         string sNameSpace1;
          if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "SDT_SkyHub_Orders";
@@ -722,15 +722,15 @@ namespace GeneXus.Programs {
          {
             if ( StringUtil.StrCmp(sNameSpace, "SIL3000EV3092018") == 0 )
             {
-               sXEvt = "[*:nosend]SIL3000EV3092018";
+               sNameSpace1 = "[*:nosend]SIL3000EV3092018";
             }
             else
             {
-               sXEvt = "SIL3000EV3092018";
+               sNameSpace1 = "SIL3000EV3092018";
             }
             // Passes either the "[*:nosend]" marked or the bare namespace, so the child declares
             // xmlns only when it differs.
-            gxTv_SdtSDT_SkyHub_Orders_Order.writexml(oWriter, "order", sXEvt);
+            gxTv_SdtSDT_SkyHub_Orders_Order.writexml(oWriter, "order", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

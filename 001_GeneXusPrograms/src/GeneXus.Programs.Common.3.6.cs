@@ -235,7 +235,7 @@ namespace GeneXus.Programs
                                      string sNameSpace ,
                                      bool sIncludeState )
       {
-         string sDoneNameSpace ;
+         string sNameSpace1 ;
          if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "SDT_Rep_Rsmn_DataResgCont";
@@ -276,13 +276,13 @@ namespace GeneXus.Programs
             // xmlns attribute.
             if ( StringUtil.StrCmp("http://cfe.dgi.gub.uy", sNameSpace) == 0 )
             {
-               sDoneNameSpace = "[*:nosend]http://cfe.dgi.gub.uy";
+               sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
             }
             else
             {
-               sDoneNameSpace = "http://cfe.dgi.gub.uy";
+               sNameSpace1 = "http://cfe.dgi.gub.uy";
             }
-            gxTv_SdtSDT_Rep_Rsmn_DataResgCont_Rsmndata.writexml(oWriter, "RsmnData", sDoneNameSpace);
+            gxTv_SdtSDT_Rep_Rsmn_DataResgCont_Rsmndata.writexml(oWriter, "RsmnData", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }
@@ -586,7 +586,7 @@ namespace GeneXus.Programs
                                      string sNameSpace ,
                                      bool sIncludeState )
       {
-         string sDoneNameSpace ;
+         string sNameSpace1 ;
          if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "SDT_Rep_Rsmn_DataResgCont.RsmnData";
@@ -609,13 +609,13 @@ namespace GeneXus.Programs
          {
             if ( StringUtil.StrCmp("http://cfe.dgi.gub.uy", sNameSpace) == 0 )
             {
-               sDoneNameSpace = "[*:nosend]http://cfe.dgi.gub.uy";
+               sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
             }
             else
             {
-               sDoneNameSpace = "http://cfe.dgi.gub.uy";
+               sNameSpace1 = "http://cfe.dgi.gub.uy";
             }
-            gxTv_SdtSDT_Rep_Rsmn_DataResgCont_RsmnData_Montos.writexml(oWriter, "Montos", sDoneNameSpace);
+            gxTv_SdtSDT_Rep_Rsmn_DataResgCont_RsmnData_Montos.writexml(oWriter, "Montos", sNameSpace1);
          }
          // CantCFCEmi is omitted only when it is zero and flagged null.
          if ( ! ( (0==gxTv_SdtSDT_Rep_Rsmn_DataResgCont_RsmnData_Cantcfcemi) && (gxTv_SdtSDT_Rep_Rsmn_DataResgCont_RsmnData_Cantcfcemi_N==1) ) )

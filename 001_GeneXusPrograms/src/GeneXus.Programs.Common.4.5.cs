@@ -179,18 +179,18 @@ namespace GeneXus.Programs
 			}
 			if ( gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_Rsmndata != null )
 			{
-				string sDateTimeFmt ;
+				string sNameSpace1 ;
 				// When the parent already declared this namespace, the child gets the "[*:nosend]"
 				// prefix so it does not repeat the xmlns attribute.
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					sDateTimeFmt = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sDateTimeFmt = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_Rsmndata.writexml(oWriter, "RsmnData", sDateTimeFmt);
+				gxTv_SdtSDT_Rpt_Rsmn_DataFacExp_Rsmndata.writexml(oWriter, "RsmnData", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -228,7 +228,7 @@ namespace GeneXus.Programs {
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter ,  String sName ,  String sNameSpace ,  bool sIncludeState )
 		{
-			String sDoc;
+			String sNameSpace1;
 			if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "ParametrosDoSistema";
@@ -265,13 +265,13 @@ namespace GeneXus.Programs {
 				// declaration.
 				if ( StringUtil.StrCmp(sNameSpace, "BeltaroDMSTEF") == 0 )
 				{
-					sDoc = "[*:nosend]" + "BeltaroDMSTEF";
+					sNameSpace1 = "[*:nosend]" + "BeltaroDMSTEF";
 				}
 				else
 				{
-					sDoc = "BeltaroDMSTEF";
+					sNameSpace1 = "BeltaroDMSTEF";
 				}
-				gxTv_SdtParametrosDoSistema_Diretoriostef.writexml(oWriter, "DiretoriosTEF", sDoc);
+				gxTv_SdtParametrosDoSistema_Diretoriostef.writexml(oWriter, "DiretoriosTEF", sNameSpace1);
 			}
 			// Formatted with length 1 and no decimals; values above one digit may not be written
 			// as given.
@@ -289,13 +289,13 @@ namespace GeneXus.Programs {
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "BeltaroDMSTEF") == 0 )
 				{
-					sDoc = "[*:nosend]" + "BeltaroDMSTEF";
+					sNameSpace1 = "[*:nosend]" + "BeltaroDMSTEF";
 				}
 				else
 				{
-					sDoc = "BeltaroDMSTEF";
+					sNameSpace1 = "BeltaroDMSTEF";
 				}
-				gxTv_SdtParametrosDoSistema_Impressora.writexml(oWriter, "Impressora", sDoc);
+				gxTv_SdtParametrosDoSistema_Impressora.writexml(oWriter, "Impressora", sNameSpace1);
 			}
 			// Length 3 fits values up to 999.
 			oWriter.WriteElement("NumeroPDV_DTEF", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtParametrosDoSistema_Numeropdv_dtef), 3, 0)));

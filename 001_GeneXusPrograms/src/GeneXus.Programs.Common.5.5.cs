@@ -407,19 +407,19 @@ namespace GeneXus.Programs {
 			}
 			if ( gxTv_SdtSDT_Rpt_Rsmn_DataBol_Rsmndata != null )
 			{
-				string sDateCnv9;
-				sDateCnv9 = "";
+				string sNameSpace1;
+				sNameSpace1 = "";
 				// When the child shares this element's namespace, the marker is prepended so the
 				// child does not declare the same xmlns again.
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					sDateCnv9 = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sDateCnv9 = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_SdtSDT_Rpt_Rsmn_DataBol_Rsmndata.writexml(oWriter, "RsmnData", sDateCnv9);
+				gxTv_SdtSDT_Rpt_Rsmn_DataBol_Rsmndata.writexml(oWriter, "RsmnData", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

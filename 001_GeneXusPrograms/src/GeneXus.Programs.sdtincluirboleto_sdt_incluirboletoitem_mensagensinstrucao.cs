@@ -149,7 +149,7 @@ namespace GeneXus.Programs
 
 		public override void writexml(GXXMLWriter oWriter, String sName, String sNameSpace, bool sIncludeState)
 		{
-			string sXMLNs;
+			string sNameSpace1;
 			if (String.IsNullOrEmpty(StringUtil.RTrim(sName)))
 			{
 				sName = "SDT_IncluirBoleto.SDT_IncluirBoletoItem.mensagensInstrucao";
@@ -179,13 +179,13 @@ namespace GeneXus.Programs
 				// the "[*:nosend]" form so it does not declare the same xmlns again.
 				if (StringUtil.StrCmp(sNameSpace, "SIL3000EV3092018") == 0)
 				{
-					sXMLNs = "[*:nosend]SIL3000EV3092018";
+					sNameSpace1 = "[*:nosend]SIL3000EV3092018";
 				}
 				else
 				{
-					sXMLNs = "SIL3000EV3092018";
+					sNameSpace1 = "SIL3000EV3092018";
 				}
-				gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_mensagensInstrucao_Mensagens.writexmlcollection(oWriter, "mensagens", sXMLNs, "Item", sXMLNs);
+				gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_mensagensInstrucao_Mensagens.writexmlcollection(oWriter, "mensagens", sNameSpace1, "Item", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -822,7 +822,7 @@ namespace GeneXus.Programs {
                                      bool sIncludeState
                                    )
       {
-         string sXMLns ;
+         string sNameSpace1 ;
          if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "Ackconsultacferecibidos" ;
@@ -850,13 +850,13 @@ namespace GeneXus.Programs {
             // writing their own xmlns attributes.
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               sXMLns = "[*:nosend]" ;
+               sNameSpace1 = "[*:nosend]" ;
             }
             else
             {
-               sXMLns = "" ;
+               sNameSpace1 = "" ;
             }
-            gxTv_SdtSDTACKConsultaCFERecibidos_Colecciondatoscfe.writexmlcollection(oWriter, "ColeccionDatosCFE", sXMLns, "DatosCFE", sXMLns);
+            gxTv_SdtSDTACKConsultaCFERecibidos_Colecciondatoscfe.writexmlcollection(oWriter, "ColeccionDatosCFE", sNameSpace1, "DatosCFE", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

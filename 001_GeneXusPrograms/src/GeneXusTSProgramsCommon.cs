@@ -637,18 +637,18 @@ namespace GeneXus.Programs
          // still writes an empty Values element.
          if ( gxTv_SdtAfterSelectValuesEventInfo_Values != null )
          {
-            string sStringToCheck;
+            string sNameSpace1;
             // When the record is already in GXquery, the collection is given the "[*:nosend]" form
             // so it writes no redundant xmlns; otherwise it declares GXquery itself.
             if ( StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
             {
-               sStringToCheck = "[*:nosend]GXquery";
+               sNameSpace1 = "[*:nosend]GXquery";
             }
             else
             {
-               sStringToCheck = "GXquery";
+               sNameSpace1 = "GXquery";
             }
-            gxTv_SdtAfterSelectValuesEventInfo_Values.writexmlcollection(oWriter, "Values", sStringToCheck, "Item", sStringToCheck);
+            gxTv_SdtAfterSelectValuesEventInfo_Values.writexmlcollection(oWriter, "Values", sNameSpace1, "Item", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

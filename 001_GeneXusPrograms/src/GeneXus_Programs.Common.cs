@@ -334,7 +334,7 @@ namespace GeneXus.Programs {
 		 string sNameSpace ,
 		bool sIncludeState)
 		{
-			string sDocName;
+			string sNameSpace1;
 			if (string.IsNullOrEmpty(StringUtil.RTrim( sName)))
 			{
 				sName = "SDTDIG002Saida";
@@ -375,13 +375,13 @@ namespace GeneXus.Programs {
 				// items do not repeat the xmlns attribute.
 				if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0)
 				{
-					sDocName = "[*:nosend]KB_DorraViaUY";
+					sNameSpace1 = "[*:nosend]KB_DorraViaUY";
 				}
 				else
 				{
-					sDocName = "KB_DorraViaUY";
+					sNameSpace1 = "KB_DorraViaUY";
 				}
-				gxTv_SdtSDTDIG002Saida_Cfes.writexmlcollection(oWriter, "CFEs", sDocName, "CFEsItem", sDocName);
+				gxTv_SdtSDTDIG002Saida_Cfes.writexmlcollection(oWriter, "CFEs", sNameSpace1, "CFEsItem", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

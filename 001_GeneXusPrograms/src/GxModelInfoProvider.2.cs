@@ -388,7 +388,7 @@ namespace GeneXus.Programs
 
                 public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState )
                 {
-                  string sXmlnsAux;
+                  string sNameSpace1;
                   // An empty or blank name or namespace falls back to this type's own XML name and
                   // the invoice namespace. This lets callers pass "" to get the default element.
                   if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
@@ -421,49 +421,49 @@ namespace GeneXus.Programs
                      // they must declare it themselves.
                      if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
                      {
-                        sXmlnsAux = "[*:nosend]http://cfe.dgi.gub.uy";
+                        sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
                      }
                      else
                      {
-                        sXmlnsAux = "http://cfe.dgi.gub.uy";
+                        sNameSpace1 = "http://cfe.dgi.gub.uy";
                      }
-                     gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Iddoc.writexml(oWriter, "IdDoc", sXmlnsAux);
+                     gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Iddoc.writexml(oWriter, "IdDoc", sNameSpace1);
                   }
                   if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Emisor != null )
                   {
                      if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
                      {
-                        sXmlnsAux = "[*:nosend]http://cfe.dgi.gub.uy";
+                        sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
                      }
                      else
                      {
-                        sXmlnsAux = "http://cfe.dgi.gub.uy";
+                        sNameSpace1 = "http://cfe.dgi.gub.uy";
                      }
-                     gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Emisor.writexml(oWriter, "Emisor", sXmlnsAux);
+                     gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Emisor.writexml(oWriter, "Emisor", sNameSpace1);
                   }
                   if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Receptor != null )
                   {
                      if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
                      {
-                        sXmlnsAux = "[*:nosend]http://cfe.dgi.gub.uy";
+                        sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
                      }
                      else
                      {
-                        sXmlnsAux = "http://cfe.dgi.gub.uy";
+                        sNameSpace1 = "http://cfe.dgi.gub.uy";
                      }
-                     gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Receptor.writexml(oWriter, "Receptor", sXmlnsAux);
+                     gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Receptor.writexml(oWriter, "Receptor", sNameSpace1);
                   }
                   if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Totales != null )
                   {
                      if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
                      {
-                        sXmlnsAux = "[*:nosend]http://cfe.dgi.gub.uy";
+                        sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
                      }
                      else
                      {
-                        sXmlnsAux = "http://cfe.dgi.gub.uy";
+                        sNameSpace1 = "http://cfe.dgi.gub.uy";
                      }
-                     gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Totales.writexml(oWriter, "Totales", sXmlnsAux);
+                     gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado_Totales.writexml(oWriter, "Totales", sNameSpace1);
                   }
                   oWriter.WriteEndElement();
                }

@@ -190,8 +190,8 @@ namespace GeneXus.Programs
          {
             // When this element is already in the cfe.dgi.gub.uy namespace, the collection gets
             // the "[*:nosend]" form so it does not repeat the declaration.
-            string sCollectionNameSpace = ((StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy")==0) ? "[*:nosend]http://cfe.dgi.gub.uy" : "http://cfe.dgi.gub.uy");
-            gxTv_SdtACKRepDiario_Detalle_Motivosrechazo.writexmlcollection(oWriter, "", sCollectionNameSpace, "MotivosRechazo", sCollectionNameSpace);
+            string sNameSpace1 = ((StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy")==0) ? "[*:nosend]http://cfe.dgi.gub.uy" : "http://cfe.dgi.gub.uy");
+            gxTv_SdtACKRepDiario_Detalle_Motivosrechazo.writexmlcollection(oWriter, "", sNameSpace1, "MotivosRechazo", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

@@ -139,7 +139,7 @@ namespace GeneXus.Programs{
 
 		public override void writexml( GXXMLWriter oWriter ,  string sName , string sNameSpace ,  bool sIncludeState)
 		{
-			string sOneNameSpace  ;
+			string sNameSpace1  ;
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "AfterSelectKBObjectsEventInfo";
@@ -175,13 +175,13 @@ namespace GeneXus.Programs{
 				// so it does not repeat the declaration on its elements.
 				if ( StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
 				{
-					sOneNameSpace = "[*:nosend]GXquery";
+					sNameSpace1 = "[*:nosend]GXquery";
 				}
 				else
 				{
-					sOneNameSpace = "GXquery";
+					sNameSpace1 = "GXquery";
 				}
-				gxTv_SdtAfterSelectKBObjectsEventInfo_Kbobjects.writexmlcollection(oWriter, "KBObjects", sOneNameSpace, "Item", sOneNameSpace);
+				gxTv_SdtAfterSelectKBObjectsEventInfo_Kbobjects.writexmlcollection(oWriter, "KBObjects", sNameSpace1, "Item", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

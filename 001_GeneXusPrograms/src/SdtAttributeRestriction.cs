@@ -176,7 +176,7 @@ namespace GeneXus.Programs
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			string sDocName;
+			string sNameSpace1;
 			if (string.IsNullOrEmpty(StringUtil.RTrim(sName)))
 			{
 			   sName = "AttributeRestriction";
@@ -216,13 +216,13 @@ namespace GeneXus.Programs
 				// suppresses a repeated xmlns.
 				if ( StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
 				{
-					sDocName = "[*:nosend]" + "GXquery";
+					sNameSpace1 = "[*:nosend]" + "GXquery";
 				}
 				else
 				{
-					sDocName = "GXquery";
+					sNameSpace1 = "GXquery";
 				}
-				gxTv_SdtAttributeRestriction_Values.writexmlcollection(oWriter, "Values", sDocName, "Item", sDocName);
+				gxTv_SdtAttributeRestriction_Values.writexmlcollection(oWriter, "Values", sNameSpace1, "Item", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

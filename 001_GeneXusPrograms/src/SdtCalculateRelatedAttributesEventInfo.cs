@@ -126,7 +126,7 @@ namespace GeneXus.Programs
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			string sDocName;
+			string sNameSpace1;
 
 			if (string.IsNullOrEmpty(StringUtil.RTrim(sName)))
 				sName = @"CalculateRelatedAttributesEventInfo";
@@ -151,13 +151,13 @@ namespace GeneXus.Programs
 				// it. Otherwise the items declare GXquery themselves.
 				if (StringUtil.StrCmp(sNameSpace, "GXquery") == 0)
 				{
-					sDocName = "[*:nosend]GXquery";
+					sNameSpace1 = "[*:nosend]GXquery";
 				}
 				else
 				{
-					sDocName = "GXquery";
+					sNameSpace1 = "GXquery";
 				}
-				gxTv_SdtCalculateRelatedAttributesEventInfo_Attnames.writexmlcollection(oWriter, @"AttNames", sDocName, "Item", sDocName);
+				gxTv_SdtCalculateRelatedAttributesEventInfo_Attnames.writexmlcollection(oWriter, @"AttNames", sNameSpace1, "Item", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

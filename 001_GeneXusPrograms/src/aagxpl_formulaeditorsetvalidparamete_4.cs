@@ -143,7 +143,7 @@ namespace GeneXus.Programs {
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			string sNameSpaceLocal;
+			string sNameSpace1;
 			if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "FormulaEditorSetValidParametersEventInfo";
@@ -169,13 +169,13 @@ namespace GeneXus.Programs {
 				// same xmlns declaration.
 				if ( StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
 				{
-					sNameSpaceLocal = "[*:nosend]GXquery";
+					sNameSpace1 = "[*:nosend]GXquery";
 				}
 				else
 				{
-					sNameSpaceLocal = "GXquery";
+					sNameSpace1 = "GXquery";
 				}
-				gxTv_SdtFormulaEditorSetValidParametersEventInfo_Validparameters.writexmlcollection(oWriter, "ValidParameters", sNameSpaceLocal, "Item", sNameSpaceLocal);
+				gxTv_SdtFormulaEditorSetValidParametersEventInfo_Validparameters.writexmlcollection(oWriter, "ValidParameters", sNameSpace1, "Item", sNameSpace1);
 			}
 			// Trailing spaces are trimmed on write and do not survive a round trip.
 			oWriter.WriteElement("ParentComponent", StringUtil.RTrim( gxTv_SdtFormulaEditorSetValidParametersEventInfo_Parentcomponent));

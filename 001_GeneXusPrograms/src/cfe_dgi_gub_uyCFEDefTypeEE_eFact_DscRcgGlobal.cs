@@ -150,7 +150,7 @@ namespace GeneXus.Programs
                                      String sNameSpace ,
                                      bool sIncludeState )
       {
-         String sOneString ;
+         String sNameSpace1 ;
          if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "cfe_dgi_gub_uyCFEDefTypeEE.eFact.DscRcgGlobal";
@@ -176,13 +176,13 @@ namespace GeneXus.Programs
             // not declare xmlns again.
             if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
             {
-               sOneString = "[*:nosend]http://cfe.dgi.gub.uy";
+               sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
             }
             else
             {
-               sOneString = "http://cfe.dgi.gub.uy";
+               sNameSpace1 = "http://cfe.dgi.gub.uy";
             }
-            gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_DscRcgGlobal_Drg_item.writexmlcollection(oWriter, "", sOneString, "DRG_Item", sOneString);
+            gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_DscRcgGlobal_Drg_item.writexmlcollection(oWriter, "", sNameSpace1, "DRG_Item", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

@@ -149,7 +149,7 @@ namespace GeneXus.Programs
                                      String sNameSpace ,
                                      bool sIncludeState )
       {
-         String sOneString ;
+         String sNameSpace1 ;
          if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "cfe_dgi_gub_uyCFEDefTypeEE.eFact.MediosPago";
@@ -175,13 +175,13 @@ namespace GeneXus.Programs
             // again.
             if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
             {
-               sOneString = "[*:nosend]http://cfe.dgi.gub.uy";
+               sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
             }
             else
             {
-               sOneString = "http://cfe.dgi.gub.uy";
+               sNameSpace1 = "http://cfe.dgi.gub.uy";
             }
-            gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_MediosPago_Mediopago.writexmlcollection(oWriter, "", sOneString, "MedioPago", sOneString);
+            gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_MediosPago_Mediopago.writexmlcollection(oWriter, "", sNameSpace1, "MedioPago", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

@@ -243,7 +243,7 @@ namespace GeneXus.Programs {
 
 		public override void writexml(GXXMLWriter oWriter, String sName, String sNameSpace, bool sIncludeState)
 		{
-			String sDocName;
+			String sNameSpace1;
 			// A blank name or namespace falls back to the schema type name and namespace.
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
@@ -269,8 +269,8 @@ namespace GeneXus.Programs {
 			{
 				// Children in the same namespace as this element get the marker, so their xmlns is
 				// not repeated. Any other namespace is declared again on each item.
-				sDocName = StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 ? "[*:nosend]http://cfe.dgi.gub.uy" : "http://cfe.dgi.gub.uy";
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Detalle_Items.writexmlcollection(oWriter, "", sDocName, "Item", sDocName);
+				sNameSpace1 = StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 ? "[*:nosend]http://cfe.dgi.gub.uy" : "http://cfe.dgi.gub.uy";
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Detalle_Items.writexmlcollection(oWriter, "", sNameSpace1, "Item", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}
@@ -563,7 +563,7 @@ namespace GeneXus.Programs {
 
 		public override void writexml(GXXMLWriter oWriter, String sName, String sNameSpace, bool sIncludeState)
 		{
-			String sDocName;
+			String sNameSpace1;
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "cfe_dgi_gub_uyCFEDefType.eFact_Exp.SubTotInfo";
@@ -587,8 +587,8 @@ namespace GeneXus.Programs {
 			{
 				// The marker is passed down only when this element already sits in the schema
 				// namespace.
-				sDocName = StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 ? "[*:nosend]http://cfe.dgi.gub.uy" : "http://cfe.dgi.gub.uy";
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_SubTotInfo_Sti_item.writexmlcollection(oWriter, "", sDocName, "STI_Item", sDocName);
+				sNameSpace1 = StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 ? "[*:nosend]http://cfe.dgi.gub.uy" : "http://cfe.dgi.gub.uy";
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_SubTotInfo_Sti_item.writexmlcollection(oWriter, "", sNameSpace1, "STI_Item", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -338,7 +338,7 @@ namespace GeneXus.Programs {
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			string zCollectionItemSuffix;
+			string sNameSpace1;
 			if (StringUtil.StrCmp(StringUtil.RTrim( sName), "")==0)
 			{
 				sName = "BeforeNewQueryEventInfo";
@@ -366,13 +366,13 @@ namespace GeneXus.Programs {
 				// declare GXquery themselves.
 				if (StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
 				{
-					zCollectionItemSuffix = "[*:nosend]GXquery";
+					sNameSpace1 = "[*:nosend]GXquery";
 				}
 				else
 				{
-					zCollectionItemSuffix = "GXquery";
+					sNameSpace1 = "GXquery";
 				}
-				gxTv_SdtBeforeNewQueryEventInfo_Unsavedqueries.writexmlcollection(oWriter, "UnsavedQueries", zCollectionItemSuffix, "Name", zCollectionItemSuffix);
+				gxTv_SdtBeforeNewQueryEventInfo_Unsavedqueries.writexmlcollection(oWriter, "UnsavedQueries", sNameSpace1, "Name", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

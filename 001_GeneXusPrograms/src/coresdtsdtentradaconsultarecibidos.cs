@@ -170,7 +170,7 @@ namespace GeneXus.Programs
 							   string sNameSpace, bool sIncludeState)
 		{
 			/* Serialization method */
-			string sDoc;
+			string sNameSpace1;
 			// Blank name falls back to the root element name.
 			if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
@@ -200,25 +200,25 @@ namespace GeneXus.Programs
 				// either; otherwise they get an empty namespace.
 				if (StringUtil.StrCmp(sNameSpace, "") == 0)
 				{
-					sDoc = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sDoc = "";
+					sNameSpace1 = "";
 				}
-				gxTv_SdtSDTEntradaConsultaRecibidos_Encabezado.writexml(oWriter, "Encabezado", sDoc);
+				gxTv_SdtSDTEntradaConsultaRecibidos_Encabezado.writexml(oWriter, "Encabezado", sNameSpace1);
 			}
 			if ( gxTv_SdtSDTEntradaConsultaRecibidos_Filtros != null )
 			{
 				if (StringUtil.StrCmp(sNameSpace, "") == 0)
 				{
-					sDoc = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sDoc = "";
+					sNameSpace1 = "";
 				}
-				gxTv_SdtSDTEntradaConsultaRecibidos_Filtros.writexml(oWriter, "Filtros", sDoc);
+				gxTv_SdtSDTEntradaConsultaRecibidos_Filtros.writexml(oWriter, "Filtros", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -163,7 +163,7 @@ namespace GeneXus.Programs
 									string sNameSpace,
 									bool sIncludeState )
 		{
-         string nsName ;
+         string sNameSpace1 ;
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 				sName = "ConsultaCFERecibidos";
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( sNameSpace)) )
@@ -178,23 +178,23 @@ namespace GeneXus.Programs
             sNameSpace = sNameSpace.Substring(10);
          if ( gxTv_SdtSDTConsultaRecibidos_Encabezado != null )
          {
-            nsName = sNameSpace;
+            sNameSpace1 = sNameSpace;
             // Children get the marker when they share this element's namespace, so they inherit it
             // instead of repeating the xmlns declaration; otherwise they write their own.
             if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0 )
-               nsName = "[*:nosend]KB_DorraViaUY";
+               sNameSpace1 = "[*:nosend]KB_DorraViaUY";
             else
-               nsName = "KB_DorraViaUY";
-            gxTv_SdtSDTConsultaRecibidos_Encabezado.writexml(oWriter, "Encabezado", nsName);
+               sNameSpace1 = "KB_DorraViaUY";
+            gxTv_SdtSDTConsultaRecibidos_Encabezado.writexml(oWriter, "Encabezado", sNameSpace1);
          }
          if ( gxTv_SdtSDTConsultaRecibidos_Filtros != null )
          {
-            nsName = sNameSpace;
+            sNameSpace1 = sNameSpace;
             if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0 )
-               nsName = "[*:nosend]KB_DorraViaUY";
+               sNameSpace1 = "[*:nosend]KB_DorraViaUY";
             else
-               nsName = "KB_DorraViaUY";
-            gxTv_SdtSDTConsultaRecibidos_Filtros.writexml(oWriter, "Filtros", nsName);
+               sNameSpace1 = "KB_DorraViaUY";
+            gxTv_SdtSDTConsultaRecibidos_Filtros.writexml(oWriter, "Filtros", sNameSpace1);
          }
 			oWriter.WriteEndElement();
 		}

@@ -238,18 +238,18 @@ namespace GeneXus.Programs
          }
          if ( gxTv_SdtSDTDIG011Entrada_Dados != null )
          {
-            string sDateCnv = "";
+            string sNameSpace1 = "";
             // When this element already carries the KB_DorraViaUY namespace, the child is told not
             // to repeat the declaration; otherwise the child writes it itself.
             if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0 )
             {
-               sDateCnv = "[*:nosend]KB_DorraViaUY";
+               sNameSpace1 = "[*:nosend]KB_DorraViaUY";
             }
             else
             {
-               sDateCnv = "KB_DorraViaUY";
+               sNameSpace1 = "KB_DorraViaUY";
             }
-            gxTv_SdtSDTDIG011Entrada_Dados.writexml(oWriter, "Dados", sDateCnv);
+            gxTv_SdtSDTDIG011Entrada_Dados.writexml(oWriter, "Dados", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }
@@ -871,18 +871,18 @@ namespace GeneXus.Programs
          }
          if ( gxTv_SdtSDTDIG010Entrada_Dados != null )
          {
-            string sDateCnv = "";
+            string sNameSpace1 = "";
             // The child is sent the nosend marker when it shares this namespace, so the
             // declaration is not repeated.
             if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0 )
             {
-               sDateCnv = "[*:nosend]KB_DorraViaUY";
+               sNameSpace1 = "[*:nosend]KB_DorraViaUY";
             }
             else
             {
-               sDateCnv = "KB_DorraViaUY";
+               sNameSpace1 = "KB_DorraViaUY";
             }
-            gxTv_SdtSDTDIG010Entrada_Dados.writexml(oWriter, "Dados", sDateCnv);
+            gxTv_SdtSDTDIG010Entrada_Dados.writexml(oWriter, "Dados", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

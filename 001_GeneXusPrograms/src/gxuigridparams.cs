@@ -202,7 +202,7 @@ namespace GeneXus.Programs
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			string sXmlns;
+			string sNameSpace1;
 			if (string.IsNullOrEmpty(StringUtil.RTrim(sName)))
 			{
 				sName = "gxuiGridParams";
@@ -264,14 +264,14 @@ namespace GeneXus.Programs
 				// so it does not repeat the declaration.
 				if (StringUtil.StrCmp(sNameSpace, "GXquery") == 0)
 				{
-					sXmlns = "[*:nosend]" + "GXquery";
+					sNameSpace1 = "[*:nosend]" + "GXquery";
 				}
 				else
 				{
-					sXmlns = "GXquery";
+					sNameSpace1 = "GXquery";
 				}
 
-				gxTv_SdtgxuiGridParams_Filters.writexmlcollection(oWriter, "filters", sXmlns, "Item", sXmlns);
+				gxTv_SdtgxuiGridParams_Filters.writexmlcollection(oWriter, "filters", sNameSpace1, "Item", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -182,7 +182,7 @@ namespace GeneXus.Programs
 										string sNameSpace,
 										bool sIncludeState)
 		{
-			string sDoneNameSpace ;
+			string sNameSpace1 ;
 			if ( StringUtil.StrCmp(StringUtil.RTrim( sName), "") == 0 )
 			{
 				sName = "RegistroCAERetorno";
@@ -209,25 +209,25 @@ namespace GeneXus.Programs
 				// attribute either.
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sDoneNameSpace =  "[*:nosend]";
+					sNameSpace1 =  "[*:nosend]";
 				}
 				else
 				{
-					sDoneNameSpace =  "";
+					sNameSpace1 =  "";
 				}
-				gxTv_SdtSDTRegistroCAERetorno_Encabezado.writexml(oWriter, "Encabezado", sDoneNameSpace);
+				gxTv_SdtSDTRegistroCAERetorno_Encabezado.writexml(oWriter, "Encabezado", sNameSpace1);
 			}
 			if ( gxTv_SdtSDTRegistroCAERetorno_Cae != null )
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sDoneNameSpace =  "[*:nosend]";
+					sNameSpace1 =  "[*:nosend]";
 				}
 				else
 				{
-					sDoneNameSpace =  "";
+					sNameSpace1 =  "";
 				}
-				gxTv_SdtSDTRegistroCAERetorno_Cae.writexml(oWriter, "CAE", sDoneNameSpace);
+				gxTv_SdtSDTRegistroCAERetorno_Cae.writexml(oWriter, "CAE", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

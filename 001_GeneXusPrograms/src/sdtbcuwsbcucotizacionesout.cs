@@ -156,7 +156,7 @@ namespace GeneXus.Programs
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			string sDateCnv = "";
+			string sNameSpace1 = "";
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "wsbcucotizacionesout";
@@ -182,25 +182,25 @@ namespace GeneXus.Programs
 				// declare it again.
 				if ( StringUtil.StrCmp(sNameSpace, "Cotiza") == 0 )
 				{
-					sDateCnv = "[*:nosend]" + "Cotiza";
+					sNameSpace1 = "[*:nosend]" + "Cotiza";
 				}
 				else
 				{
-					sDateCnv = "Cotiza";
+					sNameSpace1 = "Cotiza";
 				}
-				gxTv_SdtBCUwsbcucotizacionesout_Respuestastatus.writexml(oWriter, "respuestastatus", sDateCnv);
+				gxTv_SdtBCUwsbcucotizacionesout_Respuestastatus.writexml(oWriter, "respuestastatus", sNameSpace1);
 			}
 			if ( gxTv_SdtBCUwsbcucotizacionesout_Datoscotizaciones != null )
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "Cotiza") == 0 )
 				{
-					sDateCnv = "[*:nosend]" + "Cotiza";
+					sNameSpace1 = "[*:nosend]" + "Cotiza";
 				}
 				else
 				{
-					sDateCnv = "Cotiza";
+					sNameSpace1 = "Cotiza";
 				}
-				gxTv_SdtBCUwsbcucotizacionesout_Datoscotizaciones.writexmlcollection(oWriter, "datoscotizaciones", sDateCnv, "datoscotizaciones.dato", sDateCnv);
+				gxTv_SdtBCUwsbcucotizacionesout_Datoscotizaciones.writexmlcollection(oWriter, "datoscotizaciones", sNameSpace1, "datoscotizaciones.dato", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}
