@@ -71,7 +71,7 @@ namespace GeneXus.Programs {
 
       public static GxSimpleCollection<String> getValues( )
       {
-         GxSimpleCollection<String> values = new GxSimpleCollection<String>();
+         GxSimpleCollection<String> value = new GxSimpleCollection<String>();
          // Hashtable keeps no insertion order, so the keys are copied out and sorted to give a
          // stable list.
          ArrayList sortedKeys = new ArrayList(domain.Keys);
@@ -80,9 +80,9 @@ namespace GeneXus.Programs {
          sortedKeys.Sort();
          foreach ( string currentKey in sortedKeys )
          {
-            values.Add(currentKey);
+            value.Add(currentKey);
          }
-         return values;
+         return value;
       }
 
       /// <summary>
@@ -171,14 +171,14 @@ namespace GeneXus.Programs {
 
       public static GxSimpleCollection<String> getValues( )
       {
-         GxSimpleCollection<String> values = new GxSimpleCollection<String>();
+         GxSimpleCollection<String> value = new GxSimpleCollection<String>();
          ArrayList sortedKeys = new ArrayList(domain.Keys);
          sortedKeys.Sort();
          foreach ( string currentKey in sortedKeys )
          {
-            values.Add(currentKey);
+            value.Add(currentKey);
          }
-         return values;
+         return value;
       }
 
       /// <summary>

@@ -34,15 +34,15 @@ namespace GeneXus.Programs
 
       public static GxSimpleCollection<string> getValues()
       {
-         GxSimpleCollection<string> gxValues = new GxSimpleCollection<string>();
+         GxSimpleCollection<string> value = new GxSimpleCollection<string>();
          ArrayList tempValues =  new ArrayList( domain.Keys);
          // Codes sort as strings, giving "1", "2", "9".
          tempValues.Sort();
          foreach (string itemValue in tempValues )
          {
-            gxValues.Add(itemValue);
+            value.Add(itemValue);
          }
-         return gxValues;
+         return value;
       }
 
       /// <summary>

@@ -32,21 +32,21 @@ namespace GeneXus.Programs {
       public static string getDescription(GeneXus.Application.IGxContext context,short key)
       {
          // Zero, or any code outside 1 to 3, returns "".
-         string gxTv_gxdomainaplicacao_Description = (string) (domain[key]==null ? "" : domain[key]);
-         return gxTv_gxdomainaplicacao_Description  ;
+         string value = (string) (domain[key]==null ? "" : domain[key]);
+         return value  ;
       }
 
       public static GxSimpleCollection<short> getValues()
       {
-         GxSimpleCollection<short> gxTv_gxdomainaplicacao_Values = new GxSimpleCollection<short>();
+         GxSimpleCollection<short> value = new GxSimpleCollection<short>();
          ArrayList keys = new ArrayList(domain.Keys);
          // Numeric sort gives 1, 2, 3.
          keys.Sort();
          foreach(short key in keys)
          {
-            gxTv_gxdomainaplicacao_Values.Add(key);
+            value.Add(key);
          }
-         return gxTv_gxdomainaplicacao_Values;
+         return value;
       }
 
       private static Hashtable domainMap;

@@ -26,9 +26,9 @@ namespace GeneXus.Programs
 
 		public static string getDescription(IGxContext context, short key)
 		{
-			String gxTv_SdtFB_sqlserver_Domain=(string)(domain[(object)((short)key)]==null ? "" : domain[(object)((short)key)]);
+			String value=(string)(domain[(object)((short)key)]==null ? "" : domain[(object)((short)key)]);
 			// A code outside 1 to 5 gives "".
-			return gxTv_SdtFB_sqlserver_Domain;
+			return value;
 		}
 
 		public static GeneXus.Utils.GxSimpleCollection<short> getValues()

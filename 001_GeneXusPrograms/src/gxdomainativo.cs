@@ -31,21 +31,21 @@ namespace GeneXus.Programs {
       public static string getDescription(GeneXus.Application.IGxContext context,short key)
       {
          // 0 or any other unlisted code returns "".
-         string gxTv_gxdomainativo_Description = (string) (domain[key]==null ? "" : domain[key]);
-         return gxTv_gxdomainativo_Description  ;
+         string value = (string) (domain[key]==null ? "" : domain[key]);
+         return value  ;
       }
 
       public static GxSimpleCollection<short> getValues()
       {
-         GxSimpleCollection<short> gxTv_gxdomainativo_Values = new GxSimpleCollection<short>();
+         GxSimpleCollection<short> value = new GxSimpleCollection<short>();
          ArrayList keys = new ArrayList(domain.Keys);
          // Numeric sort gives 1 and then 2.
          keys.Sort();
          foreach(short key in keys)
          {
-            gxTv_gxdomainativo_Values.Add(key);
+            value.Add(key);
          }
-         return gxTv_gxdomainativo_Values;
+         return value;
       }
 
       private static Hashtable domainMap;

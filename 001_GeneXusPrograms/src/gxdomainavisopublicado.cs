@@ -30,13 +30,13 @@ namespace GeneXus.Programs {
 
       public static GxSimpleCollection<bool> getValues( )
       {
-         GxSimpleCollection<bool> gxValues = new GxSimpleCollection<bool>();
+         GxSimpleCollection<bool> value = new GxSimpleCollection<bool>();
          ArrayList temp = new ArrayList(domain.Keys);
          // Booleans sort with false first: false, true.
          temp.Sort();
          foreach (bool item in temp)
-               gxValues.Add(item);
-         return gxValues ;
+               value.Add(item);
+         return value ;
       }
 
       /// <summary>

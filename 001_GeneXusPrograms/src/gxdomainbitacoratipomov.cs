@@ -25,23 +25,23 @@ namespace GeneXus.Programs {
       public static string getDescription( IGxContext context ,
                                            String key )
       {
-         String value;
+         String trimmedKey;
          // Null becomes "" and finds nothing, so callers get "" for null or unknown codes.
-         value = (key==null ? "" : StringUtil.Trim( key));
+         trimmedKey = (key==null ? "" : StringUtil.Trim( key));
          String description;
-         description =  (String)(domain[(Object)(value)]==null?"":domain[(Object)(value)]);
+         description =  (String)(domain[(Object)(trimmedKey)]==null?"":domain[(Object)(trimmedKey)]);
          return description  ;
       }
 
       public static GxSimpleCollection<String> getValues( )
       {
-         GxSimpleCollection<String> gxValues = new GxSimpleCollection<String>();
+         GxSimpleCollection<String> value = new GxSimpleCollection<String>();
          ArrayList temp = new ArrayList(domain.Keys);
          // Gives DEL, DPY, INS, UPD.
          temp.Sort();
          foreach (String item in temp)
-               gxValues.Add(item);
-         return gxValues ;
+               value.Add(item);
+         return value ;
       }
 
       /// <summary>

@@ -34,15 +34,15 @@ namespace GeneXus.Programs {
          // Booleans compare false before true, so the list is false, true.
          aKeys.Sort();
          bool key;
-         IEnumerator aKeysEnumerator = aKeys.GetEnumerator();
-         while (aKeysEnumerator.MoveNext())
+         IEnumerator iterator = aKeys.GetEnumerator();
+         while (iterator.MoveNext())
          {
-            key = (bool)(aKeysEnumerator.Current);
+            key = (bool)(iterator.Current);
             value.Add(key);
          }
-         if (aKeysEnumerator is IDisposable)
+         if (iterator is IDisposable)
          {
-            (aKeysEnumerator as IDisposable).Dispose();
+            (iterator as IDisposable).Dispose();
          }
          return value ;
       }

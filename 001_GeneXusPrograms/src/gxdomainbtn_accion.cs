@@ -54,8 +54,8 @@ namespace GeneXus.Programs
 		{
 			// Trimming only removes outer whitespace. Any change inside the markup, even attribute
 			// order, makes the description "".
-			string value = (( key==null)?"":StringUtil.Trim(key));
-			string description = (string)(domain[value]??"");
+			string trimmedKey = (( key==null)?"":StringUtil.Trim(key));
+			string description = (string)(domain[trimmedKey]??"");
 			return description;
 		}
 

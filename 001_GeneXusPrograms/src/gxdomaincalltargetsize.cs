@@ -18,11 +18,11 @@ namespace GeneXus.Programs
 		public static string getDescription (IGxContext context, string key)
 		{
 			string result;
-			string value;
+			string trimmedKey;
 			// Surrounding blanks are trimmed before lookup, so "Small " matches. Case is not
 			// folded, so "small" returns null.
-			value = StringUtil.Trim(key);
-			result =  (string)domain[value];
+			trimmedKey = StringUtil.Trim(key);
+			result =  (string)domain[trimmedKey];
 			return result ;
 		}
 

@@ -21,9 +21,9 @@ namespace GeneXus.Programs
 		public static string getDescription (IGxContext context, string key)
 		{
 			string result;
-			string value;
-			value = StringUtil.Trim(key);
-			result =  (string)domain[value];
+			string trimmedKey;
+			trimmedKey = StringUtil.Trim(key);
+			result =  (string)domain[trimmedKey];
 			return result ;
 		}
 

@@ -33,19 +33,19 @@ namespace GeneXus.Programs
 
 		public static GxSimpleCollection<System.Int32> getValues( )
 		{
-			GxSimpleCollection<System.Int32> gxSimpleCollection = new GxSimpleCollection<System.Int32>() ;
+			GxSimpleCollection<System.Int32> value = new GxSimpleCollection<System.Int32>() ;
 			System.Collections.ArrayList aKeys;
 			aKeys = new System.Collections.ArrayList (domain.Keys);
 			// Keys are listed in ascending order, 2 through 6, whatever order the hashtable holds
 			// them in.
 			aKeys.Sort();
-			System.Collections.IEnumerator ienum = aKeys.GetEnumerator();
-			while (ienum.MoveNext()) {
+			System.Collections.IEnumerator iterator = aKeys.GetEnumerator();
+			while (iterator.MoveNext()) {
 				System.Int32 key;
-				key = (System.Int32)ienum.Current;
-				gxSimpleCollection.Add(key);
+				key = (System.Int32)iterator.Current;
+				value.Add(key);
 			}
-			return gxSimpleCollection  ;
+			return value  ;
 		}
 
 		/// <summary>

@@ -31,17 +31,17 @@ namespace GeneXus.Programs
 
 		public static GxSimpleCollection<decimal> getValues( )
 		{
-			GxSimpleCollection<decimal> gxSimpleCollection = new GxSimpleCollection<decimal>() ;
+			GxSimpleCollection<decimal> value = new GxSimpleCollection<decimal>() ;
 			System.Collections.ArrayList aKeys;
 			aKeys = new System.Collections.ArrayList (domain.Keys);
 			aKeys.Sort();
-			System.Collections.IEnumerator ienum = aKeys.GetEnumerator();
-			while (ienum.MoveNext()) {
+			System.Collections.IEnumerator iterator = aKeys.GetEnumerator();
+			while (iterator.MoveNext()) {
 				decimal key;
-				key = (decimal)ienum.Current;
-				gxSimpleCollection.Add(key);
+				key = (decimal)iterator.Current;
+				value.Add(key);
 			}
-			return gxSimpleCollection  ;
+			return value  ;
 		}
 
 		/// <summary>

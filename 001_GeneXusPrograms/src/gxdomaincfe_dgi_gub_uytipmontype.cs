@@ -227,12 +227,12 @@ namespace GeneXus.Programs {
 		public static string getDescription( IGxContext context ,
 		                                     string key )
 		{
-			string value;
+			string trimmedKey;
 			// Only outer whitespace is removed. Lower-case codes such as "usd" do not match.
-			value=StringUtil.Trim( key);
+			trimmedKey=StringUtil.Trim( key);
 			// For a listed code the result equals the trimmed input, for example " USD " gives
 			// "USD". For an unlisted code it is null.
-			return ((string)(domain[(object)(value)])) ;
+			return ((string)(domain[(object)(trimmedKey)])) ;
 		}
 
 		public static GxSimpleCollection getValues( )

@@ -41,15 +41,15 @@ namespace GeneXus.Programs {
 
       public static GxSimpleCollection<short> getValues( )
       {
-         GxSimpleCollection<short> valuesCollection = new GxSimpleCollection<short>();
+         GxSimpleCollection<short> value = new GxSimpleCollection<short>();
          ArrayList list = new ArrayList(domain.Keys);
          list.Sort();
          foreach (short item in list)
          {
-            valuesCollection.Add((short)item);
+            value.Add((short)item);
          }
 
-         return valuesCollection;
+         return value;
       }
 
       /// <summary>

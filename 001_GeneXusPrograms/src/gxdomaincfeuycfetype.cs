@@ -69,9 +69,9 @@ public class gxdomaincfeuycfetype
 		/// </summary>
 		public static string getDescription( IGxContext context ,short key )
 		{
-			string rtkey;
-			rtkey = ((string)(domain[key]) ?? "");
-			return rtkey;
+			string value;
+			value = ((string)(domain[key]) ?? "");
+			return value;
 		}
 
 		/// <summary>

@@ -19,9 +19,9 @@ public class gxdomaincfeuytasaivatype
 
 		public static string getDescription( IGxContext context ,decimal key )
 		{
-			string rtkey;
-			rtkey = ((string)(domain[key]) ?? "");
-			return rtkey;
+			string value;
+			value = ((string)(domain[key]) ?? "");
+			return value;
 		}
 
 		public static GeneXus.Utils.GxSimpleCollection<decimal> getValues( )

@@ -48,22 +48,22 @@ namespace GeneXus.Programs
 			// Keys are trimmed before lookup. A null or unknown key gives an empty description,
 			// never null.
 			String gxOnlyKey = (key==null ? "" : StringUtil.Trim(key));
-			string rtkey =(string)(domain[gxOnlyKey]==null?"":domain[gxOnlyKey]);
-			return rtkey ;
+			string value =(string)(domain[gxOnlyKey]==null?"":domain[gxOnlyKey]);
+			return value ;
 		}
 		public static GxSimpleCollection<String> getValues()
 		{
-			GxSimpleCollection<String> gxAV1;
-			gxAV1 = new GxSimpleCollection<String>();
+			GxSimpleCollection<String> value;
+			value = new GxSimpleCollection<String>();
 			
 			ArrayList keys = new ArrayList(domain.Keys);
 			// A Hashtable keeps no order, so the keys are sorted to give callers a stable list.
 			keys.Sort();
 			foreach (string k in keys)
 			{
-				gxAV1.Add(k);
+				value.Add(k);
 			}
-			return gxAV1;
+			return value;
 		}
 		static Hashtable domainMap;
 		/// <summary>

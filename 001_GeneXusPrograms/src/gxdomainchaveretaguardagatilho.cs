@@ -38,16 +38,16 @@ namespace GeneXus.Programs
 
       public static GxSimpleCollection<string> getValues()
       {
-         GxSimpleCollection<string> gxValues = new GxSimpleCollection<string>();
+         GxSimpleCollection<string> value = new GxSimpleCollection<string>();
          ArrayList tempValues =  new ArrayList( domain.Keys);
          // The result is alphabetical, C, D, E, M, O, P, R, so it does not follow declaration
          // order.
          tempValues.Sort();
          foreach (string itemValue in tempValues )
          {
-            gxValues.Add(itemValue);
+            value.Add(itemValue);
          }
-         return gxValues;
+         return value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]

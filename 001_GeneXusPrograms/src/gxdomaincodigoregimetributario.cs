@@ -32,14 +32,14 @@ namespace GeneXus.Programs
 
     public static GxSimpleCollection<short> getValues( )
     {
-      GxSimpleCollection<short> values = new GxSimpleCollection<short>() ;
+      GxSimpleCollection<short> value = new GxSimpleCollection<short>() ;
       ArrayList tempArray = new ArrayList(domain.Keys) ;
       tempArray.Sort() ;
       foreach (short item in tempArray)
       {
-        values.Add(item);
+        value.Add(item);
       }
-      return values ;
+      return value ;
     }
 
     [MethodImpl(MethodImplOptions.Synchronized)]

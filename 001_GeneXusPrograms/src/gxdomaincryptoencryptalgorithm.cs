@@ -20,10 +20,10 @@ namespace GeneXus.Programs
 		public static string getDescription (IGxContext context, string key)
 		{
 			string result;
-			string value;
+			string trimmedKey;
 			// Only leading and trailing blanks are removed, and matching stays case-sensitive.
-			value = StringUtil.Trim(key);
-			result =  (string)domain[value];
+			trimmedKey = StringUtil.Trim(key);
+			result =  (string)domain[trimmedKey];
 			return result ;
 		}
 

@@ -20,10 +20,10 @@ namespace GeneXus.Programs
 		public static string getDescription (IGxContext context, string key)
 		{
 			string result;
-			string value;
+			string trimmedKey;
 			// Matching is case-sensitive after trimming, so "sha256" returns null.
-			value = StringUtil.Trim(key);
-			result =  (string)domain[value];
+			trimmedKey = StringUtil.Trim(key);
+			result =  (string)domain[trimmedKey];
 			return result ;
 		}
 

@@ -42,24 +42,24 @@ namespace GeneXus.Programs {
       {
          // A null key is treated as empty, and surrounding blanks are trimmed, so " mz.login "
          // finds the same entry as "mz.login".
-         String gxTv_gxdomaincs_system_Gxkey = (key==null) ? "" : StringUtil.Trim( key);
+         String trimmedKey = (key==null) ? "" : StringUtil.Trim( key);
          // An unknown key returns "" rather than null.
-         string gxTv_gxdomaincs_system_Description = (string) (domain[gxTv_gxdomaincs_system_Gxkey]==null ? "" : domain[gxTv_gxdomaincs_system_Gxkey]);
-         return gxTv_gxdomaincs_system_Description  ;
+         string value = (string) (domain[trimmedKey]==null ? "" : domain[trimmedKey]);
+         return value  ;
       }
 
       public static GxSimpleCollection<String> getValues()
       {
-         GxSimpleCollection<String> gxTv_gxdomaincs_system_Values = new GxSimpleCollection<String>();
+         GxSimpleCollection<String> value = new GxSimpleCollection<String>();
          // Keys are copied before sorting so the shared table is never reordered. String keys sort
          // with the default culture-aware comparer.
          ArrayList keys = new ArrayList(domain.Keys);
          keys.Sort();
          foreach(string key in keys)
          {
-            gxTv_gxdomaincs_system_Values.Add(key);
+            value.Add(key);
          }
-         return gxTv_gxdomaincs_system_Values;
+         return value;
       }
 
       private static Hashtable domainMap;

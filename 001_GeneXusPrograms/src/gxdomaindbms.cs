@@ -30,8 +30,8 @@ namespace GeneXus.Programs
 		{
 			// A null key counts as empty and other keys are trimmed, so " mysql " finds "MySQL".
 			// Unknown keys give "".
-			String gxTv_SdtFB_sqlserver_Domain=(String)key==null ? "" : StringUtil.Trim((String)key);
-			return (string)(domain[(object)(gxTv_SdtFB_sqlserver_Domain)]==null ? "" : domain[(object)(gxTv_SdtFB_sqlserver_Domain)]);
+			String trimmedKey=(String)key==null ? "" : StringUtil.Trim((String)key);
+			return (string)(domain[(object)(trimmedKey)]==null ? "" : domain[(object)(trimmedKey)]);
 		}
 
 		public static GeneXus.Utils.GxSimpleCollection<String> getValues()

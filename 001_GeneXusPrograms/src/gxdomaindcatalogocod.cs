@@ -35,13 +35,13 @@ namespace GeneXus.Programs
 		public static string getDescription( IGxContext context ,
 													string key )
 		{
-			string tFromRetVal;
+			string trimmedKey;
 			// Null becomes the empty string and padding is trimmed, so " DEP " resolves like
 			// "DEP".
-			tFromRetVal = ((key==null) ? "" : StringUtil.Trim( (string)(key)));
+			trimmedKey = ((key==null) ? "" : StringUtil.Trim( (string)(key)));
 			// An unknown code yields an empty label rather than null. The label is passed through
 			// GetMessage so it can be translated.
-			return context.GetMessage( (string)(((string)(domain[tFromRetVal]==null ? "" : domain[tFromRetVal]))), "");
+			return context.GetMessage( (string)(((string)(domain[trimmedKey]==null ? "" : domain[trimmedKey]))), "");
 		}
 		public static GxSimpleCollection<string> getValues( )
 		{

@@ -34,15 +34,15 @@ namespace GeneXus.Programs
 		
 		public static GxSimpleCollection<short> getValues()
 		{
-			GxSimpleCollection<short> gxgenCollection = new GxSimpleCollection<short>();
+			GxSimpleCollection<short> value = new GxSimpleCollection<short>();
 			ArrayList keys = new ArrayList(domain.Keys);
 			// Hashtable order is unspecified; sorting yields 1, 2, 3, 4, 5, 10, 15, 30, 60.
 			keys.Sort();
 			foreach (short key in keys)
 			{
-				gxgenCollection.Add(key);
+				value.Add(key);
 			}
-			return gxgenCollection;
+			return value;
 		}
 
 		static public short getValue( String key )

@@ -27,15 +27,15 @@ namespace GeneXus.Programs
 		
 		public static GxSimpleCollection<string> getValues()
 		{
-			GxSimpleCollection<string> gxgenCollection = new GxSimpleCollection<string>();
+			GxSimpleCollection<string> value = new GxSimpleCollection<string>();
 			ArrayList keys = new ArrayList(domain.Keys);
 			// Sorting puts "N" before "S", so Não is listed first.
 			keys.Sort();
 			foreach (string key in keys)
 			{
-				gxgenCollection.Add(key);
+				value.Add(key);
 			}
-			return gxgenCollection;
+			return value;
 		}
 
 		static public string getValue( String key )

@@ -38,8 +38,8 @@ namespace GeneXus.Programs
 			// A null key becomes the empty string and the key is trimmed first. A key with only
 			// stray outer spaces therefore still finds its label; no entry has an empty key, so
 			// null yields "".
-			string value = (( key==null)?"":StringUtil.Trim(key));
-			string description = (string)(domain[value]??"");
+			string trimmedKey = (( key==null)?"":StringUtil.Trim(key));
+			string description = (string)(domain[trimmedKey]??"");
 			return description;
 		}
 

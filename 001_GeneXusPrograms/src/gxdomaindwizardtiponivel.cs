@@ -23,10 +23,10 @@ namespace GeneXus.Programs
 		public static string getDescription( IGxContext context ,
 													string key )
 		{
-			string tFromRetVal;
-			tFromRetVal = ((key==null) ? "" : StringUtil.Trim( (string)(key)));
+			string trimmedKey;
+			trimmedKey = ((key==null) ? "" : StringUtil.Trim( (string)(key)));
 			// Null or unknown codes give an empty, translatable label.
-			return context.GetMessage( (string)(((string)(domain[tFromRetVal]==null ? "" : domain[tFromRetVal]))), "");
+			return context.GetMessage( (string)(((string)(domain[trimmedKey]==null ? "" : domain[trimmedKey]))), "");
 		}
 		public static GxSimpleCollection<string> getValues( )
 		{

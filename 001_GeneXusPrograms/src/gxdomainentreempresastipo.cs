@@ -37,11 +37,11 @@ namespace GeneXus.Programs {
 		public static string getDescription( IGxContext context ,
 		                                     string key )
 		{
-			string value;
+			string trimmedKey;
 			// Trimming removes padding around the single character. Case still matters, so "s" is
 			// not found.
-			value=StringUtil.Trim( key);
-			return ((string)(domain[(object)(value)])) ;
+			trimmedKey=StringUtil.Trim( key);
+			return ((string)(domain[(object)(trimmedKey)])) ;
 		}
 
 		public static GxSimpleCollection getValues( )

@@ -29,8 +29,8 @@ namespace GeneXus.Programs
 		public static string getDescription(GeneXus.Application.IGxContext context,string key)
 		{
 			// Null or unknown codes give "". Trimming lets padded codes match.
-			string value = (( key==null)?"":StringUtil.Trim(key));
-			string description = (string)(domain[value]??"");
+			string trimmedKey = (( key==null)?"":StringUtil.Trim(key));
+			string description = (string)(domain[trimmedKey]??"");
 			return description;
 		}
 

@@ -30,8 +30,8 @@ namespace GeneXus.Programs
 		{
 			// Input is trimmed, so a padded stored value such as "A " still resolves. Lookup is
 			// case-sensitive, so "a" gives "".
-			string value = (( key==null)?"":StringUtil.Trim(key));
-			string description = (string)(domain[value]??"");
+			string trimmedKey = (( key==null)?"":StringUtil.Trim(key));
+			string description = (string)(domain[trimmedKey]??"");
 			return description;
 		}
 

@@ -45,10 +45,10 @@ namespace GeneXus.Programs {
 		public static string getDescription( IGxContext context ,
 		                                     string key )
 		{
-			string value;
-			value=StringUtil.Trim( key);
+			string trimmedKey;
+			trimmedKey=StringUtil.Trim( key);
 			// The code is trimmed before lookup. A code not in the table returns null.
-			return ((string)(domain[(object)(value)])) ;
+			return ((string)(domain[(object)(trimmedKey)])) ;
 		}
 
 		public static GxSimpleCollection getValues( )

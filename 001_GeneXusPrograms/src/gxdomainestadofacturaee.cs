@@ -42,10 +42,10 @@ namespace GeneXus.Programs {
 		public static string getDescription( IGxContext context ,
 		                                     string key )
 		{
-			string value;
-			value=StringUtil.Trim( key);
+			string trimmedKey;
+			trimmedKey=StringUtil.Trim( key);
 			// Unknown or untrimmed-inner codes return null. Only outer whitespace is removed.
-			return ((string)(domain[(object)(value)])) ;
+			return ((string)(domain[(object)(trimmedKey)])) ;
 		}
 
 		public static GxSimpleCollection getValues( )

@@ -40,10 +40,10 @@ namespace GeneXus.Programs {
 		public static string getDescription( IGxContext context ,
 		                                     string key )
 		{
-			string value;
+			string trimmedKey;
 			// Trimmed before lookup. Unknown codes return null.
-			value=StringUtil.Trim( key);
-			return ((string)(domain[(object)(value)])) ;
+			trimmedKey=StringUtil.Trim( key);
+			return ((string)(domain[(object)(trimmedKey)])) ;
 		}
 
 		public static GxSimpleCollection getValues( )

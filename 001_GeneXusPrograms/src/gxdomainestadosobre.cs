@@ -34,11 +34,11 @@ namespace GeneXus.Programs {
 		public static string getDescription( IGxContext context ,
 		                                     string key )
 		{
-			string value;
+			string trimmedKey;
 			// Trimming lets padded database values match. Case is preserved.
-			value=StringUtil.Trim( key);
+			trimmedKey=StringUtil.Trim( key);
 			// An unknown code gives null.
-			return ((string)(domain[(object)(value)])) ;
+			return ((string)(domain[(object)(trimmedKey)])) ;
 		}
 
 		public static GxSimpleCollection getValues( )

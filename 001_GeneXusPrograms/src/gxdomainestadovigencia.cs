@@ -23,11 +23,11 @@ namespace GeneXus.Programs
 		{
 			GxSimpleCollection<short> value = new GxSimpleCollection<short>() ;
 			// Keys are sorted so values come out as 1, 2 whatever the hashtable order.
-			ArrayList temp = new ArrayList(domain.Keys); temp.Sort(); IEnumerator i = temp.GetEnumerator();
-			while ( i.MoveNext() )
+			ArrayList temp = new ArrayList(domain.Keys); temp.Sort(); IEnumerator iterator = temp.GetEnumerator();
+			while ( iterator.MoveNext() )
 			{
 				short val ;
-				val = (short)(i.Current);
+				val = (short)(iterator.Current);
 				value.Add(val);
 			}
 			return value ;

@@ -22,28 +22,28 @@ namespace GeneXus.Programs
 		public static string getDescription( IGxContext context ,
 													  String key )
 		{
-			String gxTv_rcode_0;
+			String trimmedKey;
 			// A null key is treated as "", and the key is trimmed, so " A " finds "A". An unknown
 			// code gives "", never null.
-			gxTv_rcode_0 = (string)(key==null?"":StringUtil.Trim( key));
-			string gxTv_rdescription_1;
-			gxTv_rdescription_1 = (string)(domain[gxTv_rcode_0]==null?"":(string)domain[gxTv_rcode_0]);
-			return gxTv_rdescription_1 ;
+			trimmedKey = (string)(key==null?"":StringUtil.Trim( key));
+			string value;
+			value = (string)(domain[trimmedKey]==null?"":(string)domain[trimmedKey]);
+			return value ;
 		}
 
 		public static GxSimpleCollection<String> getValues( )
 		{
-			GxSimpleCollection<String> value_collection;
-			value_collection = new GxSimpleCollection<String>();
+			GxSimpleCollection<String> value;
+			value = new GxSimpleCollection<String>();
 			// Codes come back sorted by string order, since the order of Hashtable keys is not
 			// fixed.
 			ArrayList ordList = new ArrayList(domain.Keys);
 			ordList.Sort();
 			foreach( string key in ordList  )
 			{
-				value_collection.Add(key);
+				value.Add(key);
 			}
-			return value_collection ;
+			return value ;
 		}
 
 		static Hashtable domainMap;

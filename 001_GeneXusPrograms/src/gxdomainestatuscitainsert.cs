@@ -17,8 +17,8 @@ namespace GeneXus.Programs
          string description;
          // Null and surrounding blanks are normalised, so an unknown or null key yields "" rather
          // than null.
-         string value = (key==null) ? "" : StringUtil.Trim( key);
-         description = (String)(domain[value]??"");
+         string trimmedKey = (key==null) ? "" : StringUtil.Trim( key);
+         description = (String)(domain[trimmedKey]??"");
          return description;
       }
 

@@ -26,38 +26,38 @@ namespace GeneXus.Programs
       public static string getDescription( IGxContext context ,
                                            String key )
       {
-         String gxdomain ;
+         String value ;
          // A null key is treated as empty and other keys are trimmed. A code with no entry gives
          // an empty string.
          key = (String)((key==null) ? "" : StringUtil.Trim( key));
-         gxdomain = (String)(domain[(Object)(key)]==null ? "" : domain[(Object)(key)]);
-         return gxdomain  ;
+         value = (String)(domain[(Object)(key)]==null ? "" : domain[(Object)(key)]);
+         return value  ;
       }
 
       public static GxSimpleCollection<string> getValues( )
       {
-         GxSimpleCollection<string> values = new GxSimpleCollection<string>();
+         GxSimpleCollection<string> value = new GxSimpleCollection<string>();
          String gxdomain;
          // The keys are copied and sorted so callers get a fixed order of "A", "B", "I". Hashtable
          // enumeration order cannot be relied on.
          ArrayList auxArray = new ArrayList(domain.Keys);
          auxArray.Sort();
-         IEnumerator gxcurrent = auxArray.GetEnumerator();
+         IEnumerator iterator = auxArray.GetEnumerator();
          try
          {
-            while (gxcurrent.MoveNext())
+            while (iterator.MoveNext())
             {
-               gxdomain = (String)gxcurrent.Current;
-               values.Add((string)(gxdomain));
+               gxdomain = (String)iterator.Current;
+               value.Add((string)(gxdomain));
             }
          }
          finally
          {
-            IDisposable disposable = gxcurrent as IDisposable;
+            IDisposable disposable = iterator as IDisposable;
             if (disposable != null)
                disposable.Dispose();
          }
-         return values ;
+         return value ;
       }
 
       private static Hashtable domainMap;

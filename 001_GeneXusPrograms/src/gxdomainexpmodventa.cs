@@ -27,8 +27,8 @@ namespace GeneXus.Programs
 		public static string getDescription(IGxContext context, short key)
 		{
 			// Codes in the gaps, such as 5 or 81, give "".
-			String gxTv_SdtFB_sqlserver_Domain=(string)(domain[(object)((short)key)]==null ? "" : domain[(object)((short)key)]);
-			return gxTv_SdtFB_sqlserver_Domain;
+			String value=(string)(domain[(object)((short)key)]==null ? "" : domain[(object)((short)key)]);
+			return value;
 		}
 
 		public static GeneXus.Utils.GxSimpleCollection<short> getValues()

@@ -32,7 +32,7 @@ namespace GeneXus.Programs
 
       public static GxSimpleCollection getValues()
       {
-         GxSimpleCollection gxPS1 = new GxSimpleCollection();
+         GxSimpleCollection value = new GxSimpleCollection();
          ArrayList _aKeys;
          string _val;
          
@@ -42,10 +42,10 @@ namespace GeneXus.Programs
          foreach (string _key in _aKeys)
          {
             _val = _key;
-            gxPS1.Add(_val);
+            value.Add(_val);
             
          }
-         return gxPS1;
+         return value;
       }
 
    }

@@ -24,8 +24,8 @@ namespace GeneXus.Programs
 		public static string getDescription(IGxContext context, short key)
 		{
 			// Codes 4 to 7 and any other unlisted code give "".
-			String gxTv_SdtFB_sqlserver_Domain=(string)(domain[(object)((short)key)]==null ? "" : domain[(object)((short)key)]);
-			return gxTv_SdtFB_sqlserver_Domain;
+			String value=(string)(domain[(object)((short)key)]==null ? "" : domain[(object)((short)key)]);
+			return value;
 		}
 
 		public static GeneXus.Utils.GxSimpleCollection<short> getValues()

@@ -39,15 +39,15 @@ namespace GeneXus.Programs {
          // NEG sorts before POS.
          aKeys.Sort();
          String key;
-         IEnumerator aKeysEnumerator = aKeys.GetEnumerator();
-         while (aKeysEnumerator.MoveNext())
+         IEnumerator iterator = aKeys.GetEnumerator();
+         while (iterator.MoveNext())
          {
-            key = (String)(aKeysEnumerator.Current);
+            key = (String)(iterator.Current);
             value.Add(key);
          }
-         if (aKeysEnumerator is IDisposable)
+         if (iterator is IDisposable)
          {
-            (aKeysEnumerator as IDisposable).Dispose();
+            (iterator as IDisposable).Dispose();
          }
          return value ;
       }

@@ -34,11 +34,11 @@ namespace GeneXus.Programs {
 		public static string getDescription( IGxContext context ,
 		                                     string key )
 		{
-			string value;
+			string trimmedKey;
 			// Whitespace is trimmed, so a padded fixed-width code such as "AS " still matches.
-			value=StringUtil.Trim( key);
+			trimmedKey=StringUtil.Trim( key);
 			// Any code other than AS or BS returns null.
-			return ((string)(domain[(object)(value)])) ;
+			return ((string)(domain[(object)(trimmedKey)])) ;
 		}
 
 		public static GxSimpleCollection getValues( )

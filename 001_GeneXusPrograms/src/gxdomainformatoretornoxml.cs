@@ -23,8 +23,8 @@ namespace GeneXus.Programs
 		public static string getDescription(IGxContext context, String key)
 		{
 			// The key is trimmed first, so "L " finds "Link". Null gives "".
-			String gxTv_SdtFB_sqlserver_Domain=(String)key==null ? "" : StringUtil.Trim((String)key);
-			return (string)(domain[(object)(gxTv_SdtFB_sqlserver_Domain)]==null ? "" : domain[(object)(gxTv_SdtFB_sqlserver_Domain)]);
+			String trimmedKey=(String)key==null ? "" : StringUtil.Trim((String)key);
+			return (string)(domain[(object)(trimmedKey)]==null ? "" : domain[(object)(trimmedKey)]);
 		}
 
 		public static GeneXus.Utils.GxSimpleCollection<String> getValues()

@@ -35,7 +35,7 @@ namespace GeneXus.Programs
 
       public static GxSimpleCollection getValues()
       {
-         GxSimpleCollection gxPS1 = new GxSimpleCollection();
+         GxSimpleCollection value = new GxSimpleCollection();
          ArrayList _aKeys;
          short _val;
          
@@ -45,10 +45,10 @@ namespace GeneXus.Programs
          foreach (short _key in _aKeys)
          {
             _val = _key;
-            gxPS1.Add(_val);
+            value.Add(_val);
             
          }
-         return gxPS1;
+         return value;
       }
 
    }

@@ -21,10 +21,10 @@ namespace GeneXus.Programs
       public static string getDescription( IGxContext context ,
                                            String key )
       {
-         String value;
+         String trimmedKey;
          // Lowercase letters find no entry, as Hashtable keys match case-sensitively.
-         value = StringUtil.Trim( key);
-         return (string)(context.GetMessage( (string)domain[value], ""));
+         trimmedKey = StringUtil.Trim( key);
+         return (string)(context.GetMessage( (string)domain[trimmedKey], ""));
       }
 
       public static GxSimpleCollection getValues( )

@@ -27,27 +27,27 @@ namespace GeneXus.Programs
 		{
 			// Only trimming is applied and case is not folded, so "Bar" as a code yields "" while
 			// "bar" yields "Bar".
-			System.String value = (object)key == null ? "" : StringUtil.Trim( key) ;
+			System.String trimmedKey = (object)key == null ? "" : StringUtil.Trim( key) ;
 			System.String description ;
-			description = (string)(  domain[(object)value] == null ? "" : domain[(object)value])   ;
+			description = (string)(  domain[(object)trimmedKey] == null ? "" : domain[(object)trimmedKey])   ;
 			return description  ;
 		}
 
 		public static GxSimpleCollection<System.String> getValues( )
 		{
-			GxSimpleCollection<System.String> gxSimpleCollection = new GxSimpleCollection<System.String>() ;
+			GxSimpleCollection<System.String> value = new GxSimpleCollection<System.String>() ;
 			System.Collections.ArrayList aKeys;
 			aKeys = new System.Collections.ArrayList (domain.Keys);
 			// The sort follows the current culture, and the five codes come out as arrow, bar,
 			// color, number, pattern.
 			aKeys.Sort();
-			System.Collections.IEnumerator ienum = aKeys.GetEnumerator();
-			while (ienum.MoveNext()) {
+			System.Collections.IEnumerator iterator = aKeys.GetEnumerator();
+			while (iterator.MoveNext()) {
 				System.String key;
-				key = (System.String)ienum.Current;
-				gxSimpleCollection.Add(key);
+				key = (System.String)iterator.Current;
+				value.Add(key);
 			}
-			return gxSimpleCollection  ;
+			return value  ;
 		}
 
 		/// <summary>

@@ -23,11 +23,11 @@ namespace GeneXus.Programs
       public static string getDescription( IGxContext context ,
                                            String key )
       {
-         String value;
+         String trimmedKey;
          // Trimming keeps case, and these keys mix cases, so each identifier must be passed
          // exactly as written here.
-         value = StringUtil.Trim( key);
-         return (string)(context.GetMessage( (string)domain[value], ""));
+         trimmedKey = StringUtil.Trim( key);
+         return (string)(context.GetMessage( (string)domain[trimmedKey], ""));
       }
 
       public static GxSimpleCollection getValues( )

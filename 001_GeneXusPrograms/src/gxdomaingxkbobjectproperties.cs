@@ -21,9 +21,9 @@ namespace GeneXus.Programs
       public static string getDescription( IGxContext context ,
                                            String key )
       {
-         String value;
-         value = StringUtil.Trim( key);
-         return (string)(context.GetMessage( (string)domain[value], ""));
+         String trimmedKey;
+         trimmedKey = StringUtil.Trim( key);
+         return (string)(context.GetMessage( (string)domain[trimmedKey], ""));
       }
 
       public static GxSimpleCollection getValues( )

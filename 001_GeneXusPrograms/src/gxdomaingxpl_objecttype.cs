@@ -20,10 +20,10 @@ namespace GeneXus.Programs
       public static string getDescription( IGxContext context ,
                                            String key )
       {
-         String value;
-         value = StringUtil.Trim( key);
+         String trimmedKey;
+         trimmedKey = StringUtil.Trim( key);
          // "DataProvider" matches; "Data Provider" is the value, not a key, and finds nothing.
-         return (string)(context.GetMessage( (string)domain[value], ""));
+         return (string)(context.GetMessage( (string)domain[trimmedKey], ""));
       }
 
       public static GxSimpleCollection getValues( )

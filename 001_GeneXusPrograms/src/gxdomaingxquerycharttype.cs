@@ -34,11 +34,11 @@ namespace GeneXus.Programs
       public static string getDescription( IGxContext context ,
                                            String key )
       {
-         String value;
+         String trimmedKey;
          // Trimmed but not case-folded: Hashtable string keys match case-sensitively, so "pie"
          // finds nothing.
-         value = StringUtil.Trim( key);
-         return (string)(context.GetMessage( (string)domain[value], ""));
+         trimmedKey = StringUtil.Trim( key);
+         return (string)(context.GetMessage( (string)domain[trimmedKey], ""));
       }
 
       public static GxSimpleCollection getValues( )

@@ -30,8 +30,8 @@ namespace GeneXus.Programs
 		{
 			string value;
 			// The lookup is case-sensitive after trimming, so "true" or "TRUE" gives "".
-			string src = ( key == null ) ? "" : StringUtil.Trim( key ) ;
-			value = (string)(domain[(Object)(src)]==null?"":domain[(Object)(src)]) ;
+			string trimmedKey = ( key == null ) ? "" : StringUtil.Trim( key ) ;
+			value = (string)(domain[(Object)(trimmedKey)]==null?"":domain[(Object)(trimmedKey)]) ;
 			return value;
 		}
 

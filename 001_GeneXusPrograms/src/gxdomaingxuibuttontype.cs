@@ -34,8 +34,8 @@ namespace GeneXus.Programs
                                            string key )
 		{
 			string value;
-			string src = ( key == null ) ? "" : StringUtil.Trim( key ) ;
-			value = (string)(domain[(Object)(src)]==null?"":domain[(Object)(src)]) ;
+			string trimmedKey = ( key == null ) ? "" : StringUtil.Trim( key ) ;
+			value = (string)(domain[(Object)(trimmedKey)]==null?"":domain[(Object)(trimmedKey)]) ;
 			return value;
 		}
 

@@ -33,8 +33,8 @@ namespace GeneXus.Programs
 		{
 			string value;
 			// Only this method trims; getValue expects an exact key.
-			string src = ( key == null ) ? "" : StringUtil.Trim( key ) ;
-			value = (string)(domain[(Object)(src)]==null?"":domain[(Object)(src)]) ;
+			string trimmedKey = ( key == null ) ? "" : StringUtil.Trim( key ) ;
+			value = (string)(domain[(Object)(trimmedKey)]==null?"":domain[(Object)(trimmedKey)]) ;
 			return value;
 		}
 

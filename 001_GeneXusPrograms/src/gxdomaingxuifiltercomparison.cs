@@ -36,8 +36,8 @@ namespace GeneXus.Programs
 			string value;
 			// Null becomes empty and blanks are trimmed, so " lt " finds "lt"; a miss returns ""
 			// rather than null.
-			string src = ( key == null ) ? "" : StringUtil.Trim( key ) ;
-			value = (string)(domain[(Object)(src)]==null?"":domain[(Object)(src)]) ;
+			string trimmedKey = ( key == null ) ? "" : StringUtil.Trim( key ) ;
+			value = (string)(domain[(Object)(trimmedKey)]==null?"":domain[(Object)(trimmedKey)]) ;
 			return value;
 		}
 

@@ -13,9 +13,9 @@ namespace GeneXus.Programs {
       public static string getDescription( IGxContext context ,
                                            String key )
       {
-         String value = (key==null) ? "" : StringUtil.Trim( (String)key);
+         String trimmedKey = (key==null) ? "" : StringUtil.Trim( (String)key);
          string @string;
-         @string = (String)(domain[value] ?? "");
+         @string = (String)(domain[trimmedKey] ?? "");
          return @string ;
       }
 

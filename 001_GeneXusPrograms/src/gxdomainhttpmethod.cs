@@ -34,11 +34,11 @@ namespace GeneXus.Programs {
 		public static string getDescription( IGxContext context ,
 		                                     string key )
 		{
-			string value;
+			string trimmedKey;
 			// Trims whitespace but does not change case, so "get" returns null.
-			value=StringUtil.Trim( key);
+			trimmedKey=StringUtil.Trim( key);
 			// Any method other than the two listed yields null.
-			return ((string)(domain[(object)(value)])) ;
+			return ((string)(domain[(object)(trimmedKey)])) ;
 		}
 
 		public static GxSimpleCollection getValues( )

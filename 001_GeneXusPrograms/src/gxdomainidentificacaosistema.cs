@@ -47,15 +47,15 @@ namespace GeneXus.Programs
 
 		public static GxSimpleCollection<string> getValues()
 		{
-			GxSimpleCollection<string> sdt = new GxSimpleCollection<string>();
+			GxSimpleCollection<string> value = new GxSimpleCollection<string>();
 			ArrayList keys = new ArrayList(domain.Keys);
 			// Keys come back in ordinal string order, not in the order they were added.
 			keys.Sort();
 			foreach (string aux in keys)
 			{
-				sdt.Add((string)(aux));
+				value.Add((string)(aux));
 			}
-			return sdt;
+			return value;
 		}
 
 		/// <summary>

@@ -38,12 +38,12 @@ namespace GeneXus.Programs {
 		public static string getDescription( IGxContext context ,
 		                                     string key )
 		{
-			string value;
+			string trimmedKey;
 			// Surrounding whitespace is removed, so " image/png " resolves. Letter case is left
 			// unchanged.
-			value=StringUtil.Trim( key);
+			trimmedKey=StringUtil.Trim( key);
 			// An unknown key returns null, not an empty string.
-			return ((string)(domain[(object)(value)])) ;
+			return ((string)(domain[(object)(trimmedKey)])) ;
 		}
 
 		public static GxSimpleCollection getValues( )

@@ -18,10 +18,10 @@ public class gxdomainimportarreferenciar
 
 		public static string getDescription( IGxContext context ,short key )
 		{
-			string rtkey;
+			string value;
 			// Zero or any other unlisted code yields an empty string.
-			rtkey = ((string)(domain[key]) ?? "");
-			return rtkey;
+			value = ((string)(domain[key]) ?? "");
+			return value;
 		}
 
 		public static GeneXus.Utils.GxSimpleCollection<short> getValues( )

@@ -29,9 +29,9 @@ namespace GeneXus.Programs
   		{
 			// Null becomes an empty key and others are trimmed, so " 2" maps to Impresso; anything
 			// unmatched gives an empty string.
-			String value = ((String) key==null ? "" : StringUtil.Trim(key)) ;
+			String trimmedKey = ((String) key==null ? "" : StringUtil.Trim(key)) ;
 			String description ;
-			description = (String)(domain[value]==null?"":domain[value]);
+			description = (String)(domain[trimmedKey]==null?"":domain[trimmedKey]);
 			return description ;
 		}
 

@@ -10,13 +10,13 @@ namespace GeneXus.Programs
 		public static string getDescription( IGxContext context ,
 													String key )
 		{
-			String gxTpr_Returnvalue;
+			String value;
 			String trimmedKey;
-			gxTpr_Returnvalue = "" ;
+			value = "" ;
 			// Null, unknown or padded keys all yield "" rather than failing.
 			trimmedKey = (key == null) ? "" : StringUtil.Trim(key);
-			gxTpr_Returnvalue = (String)(((String)domain[trimmedKey]) == null ? "" : (String)domain[trimmedKey]);
-			return gxTpr_Returnvalue ;
+			value = (String)(((String)domain[trimmedKey]) == null ? "" : (String)domain[trimmedKey]);
+			return value ;
 		}
 
 		private static Hashtable domain = new Hashtable();

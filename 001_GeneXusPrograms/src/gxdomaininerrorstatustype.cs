@@ -23,8 +23,8 @@ namespace GeneXus.Programs {
 		{
 			string key_aux = key==null ? "" : StringUtil.Trim(key);
 			// An unknown or null key gives an empty string, never null.
-			string gxcolvalue = (string)(domain[key_aux]==null?"":domain[key_aux]);
-			return (gxcolvalue) ;
+			string value = (string)(domain[key_aux]==null?"":domain[key_aux]);
+			return (value) ;
 		}
 
 		public static GxSimpleCollection<String> getValues( )

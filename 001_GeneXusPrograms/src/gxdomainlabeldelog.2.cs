@@ -71,7 +71,7 @@ public class gxdomainlabeldelog
 
    public static GxSimpleCollection<string> getValues( )
    {
-      GxSimpleCollection<string> gxdynprop = new GxSimpleCollection<string>();
+      GxSimpleCollection<string> value = new GxSimpleCollection<string>();
       // Hashtable enumeration order is unspecified, so the keys are copied and sorted to give
       // callers a stable order.
       ArrayList arrKeys = new System.Collections.ArrayList(domain.Keys);
@@ -82,9 +82,9 @@ public class gxdomainlabeldelog
       foreach ( object item in arrKeys )
       {
          sKey = (string)item;
-         gxdynprop.Add(sKey);
+         value.Add(sKey);
       }
-      return gxdynprop ;
+      return value ;
    }
 
    /// <summary>

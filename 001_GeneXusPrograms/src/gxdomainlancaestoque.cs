@@ -23,20 +23,20 @@ public class gxdomainlancaestoque
                                             String key )
 	{
 		string keyValue = key == null ? "" : StringUtil.Trim( (string)key);
-		string sCodigoRetorno = (string)(domain[keyValue]==null?"":domain[keyValue]);
+		string value = (string)(domain[keyValue]==null?"":domain[keyValue]);
 
-		return sCodigoRetorno ;
+		return value ;
 	}
 	public static GxSimpleCollection<String> getValues( )
 	{
-		GxSimpleCollection<String> gxcol = new GxSimpleCollection<String>();
+		GxSimpleCollection<String> value = new GxSimpleCollection<String>();
 		ArrayList keys = new ArrayList(domain.Keys);
 		keys.Sort();
 		foreach(string sTmp in keys)
 		{
-			gxcol.Add(sTmp);
+			value.Add(sTmp);
 		}
-		return gxcol;
+		return value;
 	}
 
 

@@ -21,9 +21,9 @@ public class gxdomainmodonotificacao
 
 		public static string getDescription( IGxContext context ,short key )
 		{
-			string rtkey;
-			rtkey = ((string)(domain[key]) ?? "");
-			return rtkey;
+			string value;
+			value = ((string)(domain[key]) ?? "");
+			return value;
 		}
 
 		public static GeneXus.Utils.GxSimpleCollection<short> getValues( )

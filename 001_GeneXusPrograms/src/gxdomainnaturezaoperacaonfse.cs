@@ -34,15 +34,15 @@ namespace GeneXus.Programs
 
 		public static GxSimpleCollection<short> getValues()
 		{
-			GxSimpleCollection<short> sdt = new GxSimpleCollection<short>();
+			GxSimpleCollection<short> value = new GxSimpleCollection<short>();
 			ArrayList keys = new ArrayList(domain.Keys);
 			// Numeric sort, so 999 comes last.
 			keys.Sort();
 			foreach (short aux in keys)
 			{
-				sdt.Add((short)(aux));
+				value.Add((short)(aux));
 			}
-			return sdt;
+			return value;
 		}
 
 		[MethodImpl(MethodImplOptions.Synchronized)]

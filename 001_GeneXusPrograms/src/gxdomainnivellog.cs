@@ -36,16 +36,16 @@ namespace GeneXus.Programs
 		/// </summary>
 		public static GxSimpleCollection<short> getValues()
 		{
-			GxSimpleCollection<short> gxcol = new GxSimpleCollection<short>();
+			GxSimpleCollection<short> value = new GxSimpleCollection<short>();
 			System.Collections.ArrayList keys = new System.Collections.ArrayList(domain.Keys);
 			short key;
 			keys.Sort();
 			foreach (short tempIterator_Item in keys)
 			{
 				key = tempIterator_Item;
-				gxcol.Add(key);
+				value.Add(key);
 			}
-			return gxcol ;
+			return value ;
 		}
 		private static Hashtable domainMap = null;
 		/// <summary>

@@ -77,16 +77,16 @@ namespace GeneXus.Programs {
 
 		public static GxSimpleCollection getValues()
 		{
-			GxSimpleCollection value_list = new GxSimpleCollection();
+			GxSimpleCollection value = new GxSimpleCollection();
 			ArrayList key_list = new ArrayList((ICollection)domain.Keys);
 			key_list.Sort();
 			// The numeric sort keeps the 42 codes in table order. A text order would put 10 to 19
 			// between 1 and 2.
 			foreach (short key in key_list)
 			{
-				value_list.Add(key);
+				value.Add(key);
 			}
-			return value_list ;
+			return value ;
 		}
 	}
 

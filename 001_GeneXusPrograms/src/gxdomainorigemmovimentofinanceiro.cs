@@ -30,16 +30,16 @@ namespace GeneXus.Programs
 
 		public static GxSimpleCollection<short> getValues()
 		{
-			GxSimpleCollection<short> result;
+			GxSimpleCollection<short> value;
 			ArrayList source;
-			result = new GxSimpleCollection<short>();
+			value = new GxSimpleCollection<short>();
 			source = new ArrayList(gxdomainorigemmovimentofinanceiro.domain.Keys);
 			source.Sort();
 			foreach (short i in source)
 			{
-				result.Add(i);
+				value.Add(i);
 			}
-			return result;
+			return value;
 		}
 
 		public static short getValue(string key)

@@ -22,15 +22,15 @@ namespace GeneXus.Programs {
 
       public static GxSimpleCollection<String> getValues( )
       {
-         GxSimpleCollection<String> values = new GxSimpleCollection<String>();
+         GxSimpleCollection<String> value = new GxSimpleCollection<String>();
          ArrayList keys = new ArrayList(domain.Keys);
          // Sorting with the current culture's comparer puts "P" before "PP".
          keys.Sort();
          foreach ( string key in keys )
          {
-            values.Add(key);
+            value.Add(key);
          }
-         return values ;
+         return value ;
       }
 
       private static Hashtable domain = new Hashtable ()

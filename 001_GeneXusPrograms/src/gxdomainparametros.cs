@@ -60,14 +60,14 @@ namespace GeneXus.Programs
 		/// </summary>
 		public static GxSimpleCollection<long> getValues()
 		{
-			GxSimpleCollection<long> gxcolValues = new GxSimpleCollection<long>();
+			GxSimpleCollection<long> value = new GxSimpleCollection<long>();
 			var keys = new ArrayList(domain.Keys);
 			keys.Sort();
 			foreach (long key in keys)
 			{
-				gxcolValues.Add(key);
+				value.Add(key);
 			}
-			return gxcolValues;
+			return value;
 		}
 
 		static Hashtable domainMap;

@@ -31,9 +31,9 @@ namespace GeneXus.Programs
 		/// </summary>
 		public static string getDescription(IGxContext context,short key)
 		{
-			string AV1058Description;
-			AV1058Description = (string)(domain[key] == null ? "" : domain[key]);
-			return AV1058Description ;
+			string value;
+			value = (string)(domain[key] == null ? "" : domain[key]);
+			return value ;
 		}
 
 		public static GxSimpleCollection<short> getValues()

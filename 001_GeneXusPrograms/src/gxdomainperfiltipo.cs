@@ -27,14 +27,14 @@ namespace GeneXus.Programs
 		/// </summary>
 		public static GxSimpleCollection<string> getValues()
 		{
-			GxSimpleCollection<string> values = new GxSimpleCollection<string>();
+			GxSimpleCollection<string> value = new GxSimpleCollection<string>();
 			ArrayList keys = new ArrayList(domain.Keys);
 			keys.Sort();
 			foreach (String key in keys)
 			{
-				values.Add(key);
+				value.Add(key);
 			}
-			return values;
+			return value;
 		}
 
 		/// <summary>

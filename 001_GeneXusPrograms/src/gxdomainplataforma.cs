@@ -30,17 +30,17 @@ namespace GeneXus.Programs
 
 		public static GxSimpleCollection<short> getValues( )
 		{
-			GxSimpleCollection<short> gxSimpleCollection = new GxSimpleCollection<short>() ;
+			GxSimpleCollection<short> value = new GxSimpleCollection<short>() ;
 			System.Collections.ArrayList aKeys;
 			aKeys = new System.Collections.ArrayList (domain.Keys);
 			aKeys.Sort();
-			System.Collections.IEnumerator ienum = aKeys.GetEnumerator();
-			while (ienum.MoveNext()) {
+			System.Collections.IEnumerator iterator = aKeys.GetEnumerator();
+			while (iterator.MoveNext()) {
 				short key;
-				key = (short)((short)(ienum.Current));
-				gxSimpleCollection.Add(key);
+				key = (short)((short)(iterator.Current));
+				value.Add(key);
 			}
-			return gxSimpleCollection  ;
+			return value  ;
 		}
 
 		/// <summary>

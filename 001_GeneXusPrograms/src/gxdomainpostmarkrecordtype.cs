@@ -42,16 +42,16 @@ namespace GeneXus.Programs
 		/// </summary>
 		public static GxSimpleCollection<string> getValues()
 		{
-			GxSimpleCollection<string> gxcol = new GxSimpleCollection<string>();
+			GxSimpleCollection<string> value = new GxSimpleCollection<string>();
 			System.Collections.ArrayList keys = new System.Collections.ArrayList(domain.Keys);
 			string key;
 			keys.Sort();
 			foreach (string tempIterator_Item in keys)
 			{
 				key = tempIterator_Item;
-				gxcol.Add(key);
+				value.Add(key);
 			}
-			return gxcol ;
+			return value ;
 		}
 		/// <summary>
 		/// Built on the first call under the type lock. An unlisted type returns null.

@@ -14,11 +14,11 @@ namespace GeneXus.Programs
 
 		public static string getDescription(IGxContext context,string key)
 		{
-			String gxcolorMap;
+			String trimmedKey;
 			// Keys are trimmed before lookup, so " T " finds "Tabela"; null and unknown keys give
 			// an empty string.
-			gxcolorMap = (object)(key) == null ? "" :StringUtil.Trim( key);
-			return (string)(domain[gxcolorMap]==null?"":domain[gxcolorMap]);
+			trimmedKey = (object)(key) == null ? "" :StringUtil.Trim( key);
+			return (string)(domain[trimmedKey]==null?"":domain[trimmedKey]);
 		}
 
 		public static GxSimpleCollection<string> getValues()

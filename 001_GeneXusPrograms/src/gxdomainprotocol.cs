@@ -30,21 +30,21 @@ namespace GeneXus.Programs {
       public static string getDescription(GeneXus.Application.IGxContext context,short key)
       {
          // The short parameter is boxed to match the stored keys. Codes outside 0 and 1 give "".
-         string gxTv_gxdomainprotocol_Description = (string) (domain[key]==null ? "" : domain[key]);
-         return gxTv_gxdomainprotocol_Description  ;
+         string value = (string) (domain[key]==null ? "" : domain[key]);
+         return value  ;
       }
 
       public static GxSimpleCollection<short> getValues()
       {
-         GxSimpleCollection<short> gxTv_gxdomainprotocol_Values = new GxSimpleCollection<short>();
+         GxSimpleCollection<short> value = new GxSimpleCollection<short>();
          ArrayList keys = new ArrayList(domain.Keys);
          // Sorting is numeric here, so the result is 0 and then 1.
          keys.Sort();
          foreach(short key in keys)
          {
-            gxTv_gxdomainprotocol_Values.Add(key);
+            value.Add(key);
          }
-         return gxTv_gxdomainprotocol_Values;
+         return value;
       }
 
       private static Hashtable domainMap;

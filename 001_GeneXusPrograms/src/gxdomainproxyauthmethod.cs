@@ -23,8 +23,8 @@ namespace GeneXus.Programs
 		public static string getDescription(IGxContext context, short key)
 		{
 			// 0 is a real code, so a short left at its default describes as "Basic", not "".
-			String gxTv_SdtFB_sqlserver_Domain=(string)(domain[(object)((short)key)]==null ? "" : domain[(object)((short)key)]);
-			return gxTv_SdtFB_sqlserver_Domain;
+			String value=(string)(domain[(object)((short)key)]==null ? "" : domain[(object)((short)key)]);
+			return value;
 		}
 
 		public static GeneXus.Utils.GxSimpleCollection<short> getValues()

@@ -30,16 +30,16 @@ namespace GeneXus.Programs
 
 		public static GxSimpleCollection<short> getValues()
 		{
-			GxSimpleCollection<short> gxcol = new GxSimpleCollection<short>();
+			GxSimpleCollection<short> value = new GxSimpleCollection<short>();
 			System.Collections.ArrayList keys = new System.Collections.ArrayList(domain.Keys);
 			short key;
 			keys.Sort();
 			foreach (short tempIterator_Item in keys)
 			{
 				key = tempIterator_Item;
-				gxcol.Add(key);
+				value.Add(key);
 			}
-			return gxcol ;
+			return value ;
 		}
 		/// <summary>
 		/// The name for tier 1 here is "Empresarial", not the label "Negocio", so labels cannot be

@@ -48,14 +48,14 @@ namespace GeneXus.Programs
 		/// </summary>
 		public static GxSimpleCollection<string> getValues()
 		{
-			GxSimpleCollection<string> gxcolValues = new GxSimpleCollection<string>();
+			GxSimpleCollection<string> value = new GxSimpleCollection<string>();
 			var keys = new ArrayList(domain.Keys);
 			keys.Sort();
 			foreach (string key in keys)
 			{
-				gxcolValues.Add(key);
+				value.Add(key);
 			}
-			return gxcolValues;
+			return value;
 		}
 
 		static Hashtable domainMap;

@@ -21,9 +21,9 @@ namespace GeneXus.Programs
 		{
 			// Null input is accepted and the key is trimmed, so " S" finds "Saída". Codes other
 			// than "E" and "S" give an empty string.
-			String value=key==null?"":StringUtil.Trim(key);
+			String trimmedKey=key==null?"":StringUtil.Trim(key);
 			string answer;
-			answer = (string)domain[value]==null?"":(string)domain[value];
+			answer = (string)domain[trimmedKey]==null?"":(string)domain[trimmedKey];
 return answer ;
 		}
 		public static GxSimpleCollection<string> getValues()

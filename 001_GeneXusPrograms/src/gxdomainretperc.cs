@@ -24,8 +24,8 @@ namespace GeneXus.Programs
 		{
 			// Null is treated as empty and spaces are trimmed. The lookup is case-sensitive, so
 			// "r" gives "".
-			String gxTv_SdtFB_sqlserver_Domain=(String)key==null ? "" : StringUtil.Trim((String)key);
-			return (string)(domain[(object)(gxTv_SdtFB_sqlserver_Domain)]==null ? "" : domain[(object)(gxTv_SdtFB_sqlserver_Domain)]);
+			String trimmedKey=(String)key==null ? "" : StringUtil.Trim((String)key);
+			return (string)(domain[(object)(trimmedKey)]==null ? "" : domain[(object)(trimmedKey)]);
 		}
 
 		public static GeneXus.Utils.GxSimpleCollection<String> getValues()

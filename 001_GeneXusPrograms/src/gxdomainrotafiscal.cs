@@ -30,15 +30,15 @@ namespace GeneXus.Programs
 			/// </summary>
 			public static GxSimpleCollection<short> getValues()
 			{
-				GxSimpleCollection<short> values = new GxSimpleCollection<short>();
+				GxSimpleCollection<short> value = new GxSimpleCollection<short>();
 				System.Collections.ArrayList keys;
 				keys = new System.Collections.ArrayList(domain.Keys);
 				keys.Sort();
 				foreach (short key in keys)
 				{
-					values.Add(key);
+					value.Add(key);
 				}
-				return values;
+				return value;
 			}
 		/// <summary>
 		/// Names are the labels without spaces, so "SATeNFCe" gives 2. An unknown name throws when

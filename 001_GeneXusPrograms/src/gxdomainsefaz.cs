@@ -35,15 +35,15 @@ namespace GeneXus.Programs
 
     public static GxSimpleCollection<string> getValues( )
     {
-      GxSimpleCollection<string> values = new GxSimpleCollection<string>() ;
+      GxSimpleCollection<string> value = new GxSimpleCollection<string>() ;
       ArrayList tempArray = new ArrayList(domain.Keys) ;
       // Ordinal string sort puts "0" before the letters: 0, A, D, N.
       tempArray.Sort() ;
       foreach (String item in tempArray)
       {
-        values.Add(item);
+        value.Add(item);
       }
-      return values ;
+      return value ;
     }
 
     [MethodImpl(MethodImplOptions.Synchronized)]

@@ -38,23 +38,23 @@ namespace GeneXus.Programs {
       public static string getDescription(GeneXus.Application.IGxContext context,string key)
       {
          // A null key is treated as empty, and blanks are trimmed before the lookup.
-         String gxTv_gxdomainservidor_Gxkey = (key==null) ? "" : StringUtil.Trim( key);
+         String trimmedKey = (key==null) ? "" : StringUtil.Trim( key);
          // An unknown address gives "" rather than null.
-         string gxTv_gxdomainservidor_Description = (string) (domain[gxTv_gxdomainservidor_Gxkey]==null ? "" : domain[gxTv_gxdomainservidor_Gxkey]);
-         return gxTv_gxdomainservidor_Description  ;
+         string value = (string) (domain[trimmedKey]==null ? "" : domain[trimmedKey]);
+         return value  ;
       }
 
       public static GxSimpleCollection<String> getValues()
       {
-         GxSimpleCollection<String> gxTv_gxdomainservidor_Values = new GxSimpleCollection<String>();
+         GxSimpleCollection<String> value = new GxSimpleCollection<String>();
          ArrayList keys = new ArrayList(domain.Keys);
          // Hashtable holds each key once, so the sorted list has no repeats.
          keys.Sort();
          foreach(string key in keys)
          {
-            gxTv_gxdomainservidor_Values.Add(key);
+            value.Add(key);
          }
-         return gxTv_gxdomainservidor_Values;
+         return value;
       }
 
       private static Hashtable domainMap;

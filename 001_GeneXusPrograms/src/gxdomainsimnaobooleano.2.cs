@@ -37,16 +37,16 @@ namespace GeneXus.Programs {
 
       public static GxSimpleCollection<bool> getValues( )
       {
-         GxSimpleCollection<bool> valuesCollection = new GxSimpleCollection<bool>();
+         GxSimpleCollection<bool> value = new GxSimpleCollection<bool>();
          ArrayList list = new ArrayList(domain.Keys);
          // Boolean ordering puts false first, so getValues yields false, then true.
          list.Sort();
          foreach (bool item in list)
          {
-            valuesCollection.Add((bool)item);
+            value.Add((bool)item);
          }
 
-         return valuesCollection;
+         return value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)] static public bool getValue( string key)

@@ -28,15 +28,15 @@ namespace GeneXus.Programs
 		
 		public static GxSimpleCollection<string> getValues()
 		{
-			GxSimpleCollection<string> gxgenCollection = new GxSimpleCollection<string>();
+			GxSimpleCollection<string> value = new GxSimpleCollection<string>();
 			ArrayList keys = new ArrayList(domain.Keys);
 			// Sorted keys put "0" (Não) before "1" (Sim).
 			keys.Sort();
 			foreach (string key in keys)
 			{
-				gxgenCollection.Add(key);
+				value.Add(key);
 			}
-			return gxgenCollection;
+			return value;
 		}
 
 		static public string getValue( String key )

@@ -14,11 +14,11 @@ namespace GeneXus.Programs
 
 		public static string getDescription(IGxContext context,string key)
 		{
-			String gxcolorMap;
+			String trimmedKey;
 			// Key is trimmed before lookup and null is treated as empty, so null and unknown codes
 			// both describe as "".
-			gxcolorMap = (object)(key) == null ? "" :StringUtil.Trim( key);
-			return (string)(domain[gxcolorMap]==null?"":domain[gxcolorMap]);
+			trimmedKey = (object)(key) == null ? "" :StringUtil.Trim( key);
+			return (string)(domain[trimmedKey]==null?"":domain[trimmedKey]);
 		}
 
 		public static GxSimpleCollection<string> getValues()

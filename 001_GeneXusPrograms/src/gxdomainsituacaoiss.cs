@@ -33,14 +33,14 @@ namespace GeneXus.Programs {
 
       public static GxSimpleCollection<String> getValues( )
       {
-         GxSimpleCollection<String> values = new GxSimpleCollection<String>() ;
+         GxSimpleCollection<String> value = new GxSimpleCollection<String>() ;
          ArrayList tempArray = new ArrayList(domain.Keys) ;
          tempArray.Sort() ;
          foreach (String item in tempArray)
          {
-            values.Add(item);
+            value.Add(item);
          }
-         return values ;
+         return value ;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]

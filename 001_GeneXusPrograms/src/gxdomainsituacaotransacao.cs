@@ -42,13 +42,13 @@ namespace GeneXus.Programs
 		{
 			// The code is trimmed before lookup, and an unknown code gives an empty description.
 			String gxOnlyKey = (key==null ? "" : StringUtil.Trim(key));
-			string rtkey =(string)(domain[gxOnlyKey]==null?"":domain[gxOnlyKey]);
-			return rtkey ;
+			string value =(string)(domain[gxOnlyKey]==null?"":domain[gxOnlyKey]);
+			return value ;
 		}
 		public static GxSimpleCollection<String> getValues()
 		{
-			GxSimpleCollection<String> gxAV1;
-			gxAV1 = new GxSimpleCollection<String>();
+			GxSimpleCollection<String> value;
+			value = new GxSimpleCollection<String>();
 			
 			ArrayList keys = new ArrayList(domain.Keys);
 			// Digits sort before letters, so the list reads "1", "2", "3", "A", "C", "F", "H",
@@ -56,9 +56,9 @@ namespace GeneXus.Programs
 			keys.Sort();
 			foreach (string k in keys)
 			{
-				gxAV1.Add(k);
+				value.Add(k);
 			}
-			return gxAV1;
+			return value;
 		}
 		static Hashtable domainMap;
 		[MethodImpl(MethodImplOptions.Synchronized)]

@@ -41,15 +41,15 @@ namespace GeneXus.Programs {
 
       public static GxSimpleCollection<short> getValues( )
       {
-         GxSimpleCollection<short> valuesCollection = new GxSimpleCollection<short>();
+         GxSimpleCollection<short> value = new GxSimpleCollection<short>();
          ArrayList list = new ArrayList(domain.Keys);
          list.Sort();
          foreach (short item in list)
          {
-            valuesCollection.Add((short)item);
+            value.Add((short)item);
          }
 
-         return valuesCollection;
+         return value;
       }
 
       /// <summary>
@@ -104,15 +104,15 @@ namespace GeneXus.Programs {
 
       public static GxSimpleCollection<short> getValues( )
       {
-         GxSimpleCollection<short> valuesCollection = new GxSimpleCollection<short>();
+         GxSimpleCollection<short> value = new GxSimpleCollection<short>();
          ArrayList list = new ArrayList(domain.Keys);
          list.Sort();
          foreach (short item in list)
          {
-            valuesCollection.Add((short)item);
+            value.Add((short)item);
          }
 
-         return valuesCollection;
+         return value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)] static public short getValue( string key)
@@ -157,15 +157,15 @@ namespace GeneXus.Programs {
 
       public static GxSimpleCollection<short> getValues( )
       {
-         GxSimpleCollection<short> valuesCollection = new GxSimpleCollection<short>();
+         GxSimpleCollection<short> value = new GxSimpleCollection<short>();
          ArrayList list = new ArrayList(domain.Keys);
          list.Sort();
          foreach (short item in list)
          {
-            valuesCollection.Add((short)item);
+            value.Add((short)item);
          }
 
-         return valuesCollection;
+         return value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)] static public short getValue( string key)
@@ -207,15 +207,15 @@ namespace GeneXus.Programs {
 
       public static GxSimpleCollection<short> getValues( )
       {
-         GxSimpleCollection<short> valuesCollection = new GxSimpleCollection<short>();
+         GxSimpleCollection<short> value = new GxSimpleCollection<short>();
          ArrayList list = new ArrayList(domain.Keys);
          list.Sort();
          foreach (short item in list)
          {
-            valuesCollection.Add((short)item);
+            value.Add((short)item);
          }
 
-         return valuesCollection;
+         return value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)] static public short getValue( string key)
@@ -257,15 +257,15 @@ namespace GeneXus.Programs {
 
       public static GxSimpleCollection<short> getValues( )
       {
-         GxSimpleCollection<short> valuesCollection = new GxSimpleCollection<short>();
+         GxSimpleCollection<short> value = new GxSimpleCollection<short>();
          ArrayList list = new ArrayList(domain.Keys);
          list.Sort();
          foreach (short item in list)
          {
-            valuesCollection.Add((short)item);
+            value.Add((short)item);
          }
 
-         return valuesCollection;
+         return value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)] static public short getValue( string key)
@@ -312,17 +312,17 @@ namespace GeneXus.Programs {
 
       public static GxSimpleCollection<string> getValues( )
       {
-         GxSimpleCollection<string> valuesCollection = new GxSimpleCollection<string>();
+         GxSimpleCollection<string> value = new GxSimpleCollection<string>();
          ArrayList list = new ArrayList(domain.Keys);
          // Ordinal letter order is not guaranteed by the default comparer. With these keys, "C"
          // sorts before "P".
          list.Sort();
          foreach (string item in list)
          {
-            valuesCollection.Add((string)item);
+            value.Add((string)item);
          }
 
-         return valuesCollection;
+         return value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)] static public string getValue( string key)
@@ -372,15 +372,15 @@ namespace GeneXus.Programs {
 
       public static GxSimpleCollection<string> getValues( )
       {
-         GxSimpleCollection<string> valuesCollection = new GxSimpleCollection<string>();
+         GxSimpleCollection<string> value = new GxSimpleCollection<string>();
          ArrayList list = new ArrayList(domain.Keys);
          list.Sort();
          foreach (string item in list)
          {
-            valuesCollection.Add((string)item);
+            value.Add((string)item);
          }
 
-         return valuesCollection;
+         return value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)] static public string getValue( string key)
@@ -441,15 +441,15 @@ namespace GeneXus.Programs {
 
       public static GxSimpleCollection<string> getValues( )
       {
-         GxSimpleCollection<string> valuesCollection = new GxSimpleCollection<string>();
+         GxSimpleCollection<string> value = new GxSimpleCollection<string>();
          ArrayList list = new ArrayList(domain.Keys);
          list.Sort();
          foreach (string item in list)
          {
-            valuesCollection.Add((string)item);
+            value.Add((string)item);
          }
 
-         return valuesCollection;
+         return value;
       }
 
       /// <summary>
@@ -503,15 +503,15 @@ namespace GeneXus.Programs {
 
       public static GxSimpleCollection<string> getValues( )
       {
-         GxSimpleCollection<string> valuesCollection = new GxSimpleCollection<string>();
+         GxSimpleCollection<string> value = new GxSimpleCollection<string>();
          ArrayList list = new ArrayList(domain.Keys);
          list.Sort();
          foreach (string item in list)
          {
-            valuesCollection.Add((string)item);
+            value.Add((string)item);
          }
 
-         return valuesCollection;
+         return value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)] static public string getValue( string key)
@@ -554,15 +554,15 @@ namespace GeneXus.Programs {
 
       public static GxSimpleCollection<short> getValues( )
       {
-         GxSimpleCollection<short> valuesCollection = new GxSimpleCollection<short>();
+         GxSimpleCollection<short> value = new GxSimpleCollection<short>();
          ArrayList list = new ArrayList(domain.Keys);
          list.Sort();
          foreach (short item in list)
          {
-            valuesCollection.Add((short)item);
+            value.Add((short)item);
          }
 
-         return valuesCollection;
+         return value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)] static public short getValue( string key)
@@ -604,15 +604,15 @@ namespace GeneXus.Programs {
 
       public static GxSimpleCollection<short> getValues( )
       {
-         GxSimpleCollection<short> valuesCollection = new GxSimpleCollection<short>();
+         GxSimpleCollection<short> value = new GxSimpleCollection<short>();
          ArrayList list = new ArrayList(domain.Keys);
          list.Sort();
          foreach (short item in list)
          {
-            valuesCollection.Add((short)item);
+            value.Add((short)item);
          }
 
-         return valuesCollection;
+         return value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)] static public short getValue( string key)
@@ -655,15 +655,15 @@ namespace GeneXus.Programs {
 
       public static GxSimpleCollection<short> getValues( )
       {
-         GxSimpleCollection<short> valuesCollection = new GxSimpleCollection<short>();
+         GxSimpleCollection<short> value = new GxSimpleCollection<short>();
          ArrayList list = new ArrayList(domain.Keys);
          list.Sort();
          foreach (short item in list)
          {
-            valuesCollection.Add((short)item);
+            value.Add((short)item);
          }
 
-         return valuesCollection;
+         return value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)] static public short getValue( string key)
@@ -712,15 +712,15 @@ namespace GeneXus.Programs {
 
       public static GxSimpleCollection<string> getValues( )
       {
-         GxSimpleCollection<string> valuesCollection = new GxSimpleCollection<string>();
+         GxSimpleCollection<string> value = new GxSimpleCollection<string>();
          ArrayList list = new ArrayList(domain.Keys);
          list.Sort();
          foreach (string item in list)
          {
-            valuesCollection.Add((string)item);
+            value.Add((string)item);
          }
 
-         return valuesCollection;
+         return value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)] static public string getValue( string key)

@@ -22,8 +22,8 @@ namespace GeneXus.Programs
 		public static string getDescription(IGxContext context, short key)
 		{
 			// A code outside 1 to 3 gives "" and does not throw.
-			String gxTv_SdtFB_sqlserver_Domain=(string)(domain[(object)((short)key)]==null ? "" : domain[(object)((short)key)]);
-			return gxTv_SdtFB_sqlserver_Domain;
+			String value=(string)(domain[(object)((short)key)]==null ? "" : domain[(object)((short)key)]);
+			return value;
 		}
 
 		public static GeneXus.Utils.GxSimpleCollection<short> getValues()

@@ -229,15 +229,15 @@ namespace GeneXus.Programs
 		/// </summary>
 		public static GxSimpleCollection<String> getValues( )
 		{
-			GxSimpleCollection<String> gxcolvalues = new GxSimpleCollection<String>() ;
+			GxSimpleCollection<String> value = new GxSimpleCollection<String>() ;
 			ArrayList keys = new ArrayList( domain.Keys);
 			keys.Sort( );
 			foreach ( String key in keys)
 
 			{
-				gxcolvalues.Add(key);
+				value.Add(key);
 			}
-			return gxcolvalues ;
+			return value ;
 		}
 		/// <summary>
 		/// The lock makes sure only one thread fills domainMap on first use. Because the map is

@@ -25,15 +25,15 @@ namespace GeneXus.Programs {
 
       public static GxSimpleCollection<String> getValues( )
       {
-         GxSimpleCollection<String> values = new GxSimpleCollection<String>();
+         GxSimpleCollection<String> value = new GxSimpleCollection<String>();
          IList keys = new ArrayList(domain.Keys);
          // Sorted result: column, false, fullscreen, row.
          keys.Sort();
          foreach ( string key in keys )
          {
-            values.Add(key);
+            value.Add(key);
          }
-         return values ;
+         return value ;
       }
 
       private static Hashtable domain = new Hashtable ()

@@ -46,14 +46,14 @@ return description  ;
 /// </summary>
 public static GxSimpleCollection<string> getValues( )
 {
-   GxSimpleCollection<string> values = new GxSimpleCollection<string>();
+   GxSimpleCollection<string> value = new GxSimpleCollection<string>();
    string key;
    ArrayList keys = new ArrayList(domain.Keys);
    keys.Sort();
-IEnumerator keysEnum = keys.GetEnumerator();while (keysEnum.MoveNext()) {key = (string) keysEnum.Current;
-values.Add(key);
+IEnumerator iterator = keys.GetEnumerator();while (iterator.MoveNext()) {key = (string) iterator.Current;
+value.Add(key);
 }
-return values  ;
+return value  ;
 }
 
 /// <summary>

@@ -48,16 +48,16 @@ namespace GeneXus.Programs
 
     public static GxSimpleCollection<string> getValues( )
     {
-      GxSimpleCollection<string> values = new GxSimpleCollection<string>() ;
+      GxSimpleCollection<string> value = new GxSimpleCollection<string>() ;
       ArrayList tempArray = new ArrayList(domain.Keys) ;
       // Keys are sorted with the default string comparer, so callers get a stable order regardless
       // of hashtable layout.
       tempArray.Sort() ;
       foreach (String item in tempArray)
       {
-        values.Add(item);
+        value.Add(item);
       }
-      return values ;
+      return value ;
     }
 
     /// <summary>

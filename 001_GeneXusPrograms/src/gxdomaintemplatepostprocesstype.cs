@@ -22,8 +22,8 @@ namespace GeneXus.Programs
 		{
 			// Trimming lets padded codes such as "html  " find their entry; an unknown code
 			// returns null.
-			string pooledKey = StringUtil.Trim(key);
-			return (string)domain[pooledKey];
+			string trimmedKey = StringUtil.Trim(key);
+			return (string)domain[trimmedKey];
 		}
 
 		public static GxSimpleCollection getValues()

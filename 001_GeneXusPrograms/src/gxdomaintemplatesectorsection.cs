@@ -19,8 +19,8 @@ namespace GeneXus.Programs
 		{
 			// The code is trimmed before lookup, so "H " still matches, while a lowercase "h"
 			// returns null.
-			string pooledKey = StringUtil.Trim(key);
-			return (string)domain[pooledKey];
+			string trimmedKey = StringUtil.Trim(key);
+			return (string)domain[trimmedKey];
 		}
 
 		public static GxSimpleCollection getValues()

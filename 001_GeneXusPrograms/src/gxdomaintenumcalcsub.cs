@@ -35,22 +35,22 @@ namespace GeneXus.Programs
 		{
 			// A null or unknown option gives an empty description.
 			String gxOnlyKey = (key==null ? "" : StringUtil.Trim(key));
-			string rtkey =(string)(domain[gxOnlyKey]==null?"":domain[gxOnlyKey]);
-			return rtkey ;
+			string value =(string)(domain[gxOnlyKey]==null?"":domain[gxOnlyKey]);
+			return value ;
 		}
 		public static GxSimpleCollection<String> getValues()
 		{
-			GxSimpleCollection<String> gxAV1;
-			gxAV1 = new GxSimpleCollection<String>();
+			GxSimpleCollection<String> value;
+			value = new GxSimpleCollection<String>();
 			
 			ArrayList keys = new ArrayList(domain.Keys);
 			// Sorting puts TEnumCalcSub_Destaca before TEnumCalcSub_Retem.
 			keys.Sort();
 			foreach (string k in keys)
 			{
-				gxAV1.Add(k);
+				value.Add(k);
 			}
-			return gxAV1;
+			return value;
 		}
 		static Hashtable domainMap;
 		[MethodImpl(MethodImplOptions.Synchronized)]

@@ -40,16 +40,16 @@ namespace GeneXus.Programs
 
       public static GxSimpleCollection<String> getValues( )
       {
-         GxSimpleCollection<String> gxcolvalues = new GxSimpleCollection<String>();
+         GxSimpleCollection<String> value = new GxSimpleCollection<String>();
          ArrayList list = new ArrayList(domain.Keys);
          // Hashtable order is arbitrary, so the keys are sorted to give callers a stable list.
          // Sort uses the default comparer, so string order follows the current culture.
          list.Sort();
          foreach (string key in list)
          {
-            gxcolvalues.Add(key);
+            value.Add(key);
          }
-         return gxcolvalues ;
+         return value ;
       }
 
       /// <summary>

@@ -22,21 +22,21 @@ public class gxdomaintenummodeloimpressora
                                             String key )
 	{
 		string keyValue = key == null ? "" : StringUtil.Trim( (string)key);
-		string sCodigoRetorno = (string)(domain[keyValue]==null?"":domain[keyValue]);
+		string value = (string)(domain[keyValue]==null?"":domain[keyValue]);
 
-		return sCodigoRetorno ;
+		return value ;
 	}
 	public static GxSimpleCollection<String> getValues( )
 	{
-		GxSimpleCollection<String> gxcol = new GxSimpleCollection<String>();
+		GxSimpleCollection<String> value = new GxSimpleCollection<String>();
 		// Sorted because Hashtable enumeration order is unspecified.
 		ArrayList keys = new ArrayList(domain.Keys);
 		keys.Sort();
 		foreach(string sTmp in keys)
 		{
-			gxcol.Add(sTmp);
+			value.Add(sTmp);
 		}
-		return gxcol;
+		return value;
 	}
 
 

@@ -40,16 +40,16 @@ namespace GeneXus.Programs
 
       public static GxSimpleCollection<string> getValues()
       {
-         GxSimpleCollection<string> gxValues = new GxSimpleCollection<string>();
+         GxSimpleCollection<string> value = new GxSimpleCollection<string>();
          ArrayList tempValues =  new ArrayList( domain.Keys);
          // String sort orders entries by the digit after the prefix, 0 through 8, since every key
          // shares the same prefix.
          tempValues.Sort();
          foreach (string itemValue in tempValues )
          {
-            gxValues.Add(itemValue);
+            value.Add(itemValue);
          }
-         return gxValues;
+         return value;
       }
 
       /// <summary>

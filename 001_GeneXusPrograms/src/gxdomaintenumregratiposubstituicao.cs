@@ -31,8 +31,8 @@ namespace GeneXus.Programs
 		{
 			// The input is trimmed, so a padded enum name still matches. Null or unknown input
 			// gives "".
-			String gxTv_gxdomaintenumregratiposubstituicao_Key = ( key == null ) ? "" : StringUtil.Trim( key);
-			string description = (String)(domain[(object)(gxTv_gxdomaintenumregratiposubstituicao_Key)]==null?"":domain[(object)(gxTv_gxdomaintenumregratiposubstituicao_Key)]);
+			String trimmedKey = ( key == null ) ? "" : StringUtil.Trim( key);
+			string description = (String)(domain[(object)(trimmedKey)]==null?"":domain[(object)(trimmedKey)]);
 			return description ;
 		}
 
@@ -42,9 +42,9 @@ namespace GeneXus.Programs
 		public static GxSimpleCollection<string> getValues()
 		{
 			GxSimpleCollection<string> value = new GxSimpleCollection<string>();
-			ArrayList key = new ArrayList(domain.Keys);
-			key.Sort();
-			foreach(string k in key)
+			ArrayList keys = new ArrayList(domain.Keys);
+			keys.Sort();
+			foreach(string k in keys)
 			{
 				value.Add(k);
 			}

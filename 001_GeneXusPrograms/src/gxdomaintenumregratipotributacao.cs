@@ -24,22 +24,22 @@ public class gxdomaintenumregratipotributacao
 		// A null key is looked up as "", and surrounding spaces are trimmed. An unknown key yields
 		// "" rather than null.
 		string keyValue = key == null ? "" : StringUtil.Trim( (string)key);
-		string sCodigoRetorno = (string)(domain[keyValue]==null?"":domain[keyValue]);
+		string value = (string)(domain[keyValue]==null?"":domain[keyValue]);
 
-		return sCodigoRetorno ;
+		return value ;
 	}
 	public static GxSimpleCollection<String> getValues( )
 	{
-		GxSimpleCollection<String> gxcol = new GxSimpleCollection<String>();
+		GxSimpleCollection<String> value = new GxSimpleCollection<String>();
 		// Hashtable key order is unspecified, so the keys are sorted to give callers a stable
 		// list.
 		ArrayList keys = new ArrayList(domain.Keys);
 		keys.Sort();
 		foreach(string sTmp in keys)
 		{
-			gxcol.Add(sTmp);
+			value.Add(sTmp);
 		}
-		return gxcol;
+		return value;
 	}
 
 

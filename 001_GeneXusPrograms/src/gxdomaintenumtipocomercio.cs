@@ -28,15 +28,15 @@ namespace GeneXus.Programs
 		}
 			public static GxSimpleCollection<string> getValues()
 			{
-				GxSimpleCollection<string> values = new GxSimpleCollection<string>();
+				GxSimpleCollection<string> value = new GxSimpleCollection<string>();
 				System.Collections.ArrayList keys;
 				keys = new System.Collections.ArrayList(domain.Keys);
 				keys.Sort();
 				foreach (string key in keys)
 				{
-					values.Add(key);
+					value.Add(key);
 				}
-				return values;
+				return value;
 			}
 		/// <summary>
 		/// The name must match a key exactly and is not trimmed. An unknown name returns null.

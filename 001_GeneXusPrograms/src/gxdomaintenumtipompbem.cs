@@ -45,7 +45,7 @@ namespace GeneXus.Programs
 
       public static GxSimpleCollection<String> getValues( )
       {
-         GxSimpleCollection<String> gxcolvalues = new GxSimpleCollection<String>();
+         GxSimpleCollection<String> value = new GxSimpleCollection<String>();
          ArrayList list = new ArrayList(domain.Keys);
          // Sorting is needed because Hashtable order is arbitrary. The result is culture-ordered
          // by string, not in declaration order, so TEnumTipoMPBem_AllinOne sorts before
@@ -53,9 +53,9 @@ namespace GeneXus.Programs
          list.Sort();
          foreach (string key in list)
          {
-            gxcolvalues.Add(key);
+            value.Add(key);
          }
-         return gxcolvalues ;
+         return value ;
       }
 
       /// <summary>

@@ -36,8 +36,8 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public static string getDescription(IGxContext context, string key)
 		{
-			string value = key == null ? "" : StringUtil.Trim(key);
-			string description = (String)(domain[value]??"");
+			string trimmedKey = key == null ? "" : StringUtil.Trim(key);
+			string description = (String)(domain[trimmedKey]??"");
 			return description;
  		}
 

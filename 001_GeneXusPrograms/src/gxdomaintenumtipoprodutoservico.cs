@@ -33,15 +33,15 @@ namespace GeneXus.Programs
 
       public static GxSimpleCollection<string> getValues()
       {
-         GxSimpleCollection<string> gxValues = new GxSimpleCollection<string>();
+         GxSimpleCollection<string> value = new GxSimpleCollection<string>();
          ArrayList tempValues =  new ArrayList( domain.Keys);
          // Ordinal sort puts "tpsProduto" before "tpsServico".
          tempValues.Sort();
          foreach (string itemValue in tempValues )
          {
-            gxValues.Add(itemValue);
+            value.Add(itemValue);
          }
-         return gxValues;
+         return value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]

@@ -34,15 +34,15 @@ namespace GeneXus.Programs {
 
 		public static GxSimpleCollection getValues()
 		{
-			GxSimpleCollection value_list = new GxSimpleCollection();
+			GxSimpleCollection value = new GxSimpleCollection();
 			ArrayList key_list = new ArrayList((ICollection)domain.Keys);
 			// The sorted result is 1 through 6.
 			key_list.Sort();
 			foreach (short key in key_list)
 			{
-				value_list.Add(key);
+				value.Add(key);
 			}
-			return value_list ;
+			return value ;
 		}
 	}
 

@@ -32,8 +32,8 @@ namespace GeneXus.Programs
 		{
 			// Null becomes "" and unknown codes also give "". The match is case-sensitive after
 			// trimming.
-			string value = (( key==null)?"":StringUtil.Trim(key));
-			string description = (string)(domain[value]??"");
+			string trimmedKey = (( key==null)?"":StringUtil.Trim(key));
+			string description = (string)(domain[trimmedKey]??"");
 			return description;
 		}
 

@@ -57,13 +57,13 @@ namespace GeneXus.Programs
 		/// </summary>
 		public static GxSimpleCollection<String> getValues()
 		{
-			GxSimpleCollection<String> gxAV1 = new GxSimpleCollection<String>();
+			GxSimpleCollection<String> value = new GxSimpleCollection<String>();
 			ArrayList keys = new ArrayList(domain.Keys);
 			keys.Sort();
 			foreach(object key in keys){
-				gxAV1.Add(key);
+				value.Add(key);
 			}
-			return gxAV1;
+			return value;
 		}
 
 		/// <summary>

@@ -33,8 +33,8 @@ namespace GeneXus.Programs
 		{
 			// Trimming makes a padded fixed-width code still find its label. Otherwise the match
 			// is exact and case-sensitive.
-			string value = (( key==null)?"":StringUtil.Trim(key));
-			string description = (string)(domain[value]??"");
+			string trimmedKey = (( key==null)?"":StringUtil.Trim(key));
+			string description = (string)(domain[trimmedKey]??"");
 			return description;
 		}
 

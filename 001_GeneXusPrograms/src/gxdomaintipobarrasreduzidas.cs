@@ -26,14 +26,14 @@ namespace GeneXus.Programs
 
 		public static GxSimpleCollection<string> getValues()
 		{
-			GxSimpleCollection<string> gxValues = new GxSimpleCollection<string>();
+			GxSimpleCollection<string> value = new GxSimpleCollection<string>();
 
 			ArrayList keys = new ArrayList(domain.Keys);
 			keys.Sort();
 			foreach (String itemKey in keys) {
-				gxValues.Add(itemKey);
+				value.Add(itemKey);
 			}
-			return gxValues;
+			return value;
 		} 
 
 		[MethodImpl(MethodImplOptions.Synchronized)]

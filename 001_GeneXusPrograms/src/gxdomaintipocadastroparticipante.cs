@@ -28,15 +28,15 @@ namespace GeneXus.Programs
 		}
 			public static GxSimpleCollection<short> getValues()
 			{
-				GxSimpleCollection<short> values = new GxSimpleCollection<short>();
+				GxSimpleCollection<short> value = new GxSimpleCollection<short>();
 				System.Collections.ArrayList keys;
 				keys = new System.Collections.ArrayList(domain.Keys);
 				keys.Sort();
 				foreach (short key in keys)
 				{
-					values.Add(key);
+					value.Add(key);
 				}
-				return values;
+				return value;
 			}
 		/// <summary>
 		/// The map is built on the first call, under a lock on the type. A name other than "Update"

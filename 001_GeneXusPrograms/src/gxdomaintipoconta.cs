@@ -25,15 +25,15 @@ namespace GeneXus.Programs
 
 		public static GxSimpleCollection<short> getValues()
 		{
-			GxSimpleCollection<short> gxcolvalues = new GxSimpleCollection<short>();
+			GxSimpleCollection<short> value = new GxSimpleCollection<short>();
 			ArrayList keys = new ArrayList(domain.Keys);
 			// Sorted because Hashtable order is not defined, so the keys always come back as 1, 2.
 			keys.Sort();
 			foreach(short key in keys)
 			{
-				gxcolvalues.Add(key);
+				value.Add(key);
 			}
-         return gxcolvalues;
+         return value;
       }
 
       public static short getValue(string key)

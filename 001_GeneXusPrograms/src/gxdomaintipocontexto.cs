@@ -39,8 +39,8 @@ namespace GeneXus.Programs
 		public static string getDescription( IGxContext context ,
 		                                     string key )
 		{
-			String gxTv_gxdomaintipocontexto_Key = ( key == null ) ? "" : StringUtil.Trim( key);
-			string description = (String)(domain[(object)(gxTv_gxdomaintipocontexto_Key)]==null?"":domain[(object)(gxTv_gxdomaintipocontexto_Key)]);
+			String trimmedKey = ( key == null ) ? "" : StringUtil.Trim( key);
+			string description = (String)(domain[(object)(trimmedKey)]==null?"":domain[(object)(trimmedKey)]);
 			return description ;
 		}
 
@@ -51,9 +51,9 @@ namespace GeneXus.Programs
 		public static GxSimpleCollection<string> getValues()
 		{
 			GxSimpleCollection<string> value = new GxSimpleCollection<string>();
-			ArrayList key = new ArrayList(domain.Keys);
-			key.Sort();
-			foreach(string k in key)
+			ArrayList keys = new ArrayList(domain.Keys);
+			keys.Sort();
+			foreach(string k in keys)
 			{
 				value.Add(k);
 			}

@@ -25,9 +25,9 @@ namespace GeneXus.Programs
 		{
 			// Null becomes empty and padding is trimmed, so " E " finds "Emisión". Codes not in
 			// the table give "", never null.
-			String value=key==null?"":StringUtil.Trim(key);
+			String trimmedKey=key==null?"":StringUtil.Trim(key);
 			string answer;
-			answer = (string)domain[value]==null?"":(string)domain[value];
+			answer = (string)domain[trimmedKey]==null?"":(string)domain[trimmedKey];
 return answer ;
 		}
 		public static GxSimpleCollection<string> getValues()

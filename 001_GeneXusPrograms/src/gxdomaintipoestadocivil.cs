@@ -33,14 +33,14 @@ namespace GeneXus.Programs
 		
 		public static GxSimpleCollection<short> getValues()
 		{
-			GxSimpleCollection<short> gxgenCollection = new GxSimpleCollection<short>();
+			GxSimpleCollection<short> value = new GxSimpleCollection<short>();
 			ArrayList keys = new ArrayList(domain.Keys);
 			keys.Sort();
 			foreach (short key in keys)
 			{
-				gxgenCollection.Add(key);
+				value.Add(key);
 			}
-			return gxgenCollection;
+			return value;
 		}
 
 		static public short getValue( String key )

@@ -58,16 +58,16 @@ namespace GeneXus.Programs
 		}
 		public static GxSimpleCollection<short> getValues( )
 		{
-			GxSimpleCollection<short> gxcolvalues = new GxSimpleCollection<short>() ;
+			GxSimpleCollection<short> value = new GxSimpleCollection<short>() ;
 			ArrayList keys = new ArrayList( domain.Keys);
 			// Numeric order of boxed shorts, so the result is always 0 through 6.
 			keys.Sort( );
 			foreach ( short key in keys)
 
 			{
-				gxcolvalues.Add(key);
+				value.Add(key);
 			}
-			return gxcolvalues ;
+			return value ;
 		}
 		/// <summary>
 		/// The lock makes sure only one thread fills domainMap on first use.

@@ -28,9 +28,9 @@ namespace GeneXus.Programs
   		{
 			// Null becomes an empty key and other keys are trimmed, so " N " resolves like "N";
 			// unknown keys give an empty description.
-			String value = ((String) key==null ? "" : StringUtil.Trim(key)) ;
+			String trimmedKey = ((String) key==null ? "" : StringUtil.Trim(key)) ;
 			String description ;
-			description = (String)(domain[value]==null?"":domain[value]);
+			description = (String)(domain[trimmedKey]==null?"":domain[trimmedKey]);
 			return description ;
 		}
 

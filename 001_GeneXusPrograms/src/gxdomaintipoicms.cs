@@ -33,8 +33,8 @@ namespace GeneXus.Programs {
 		public static string getDescription(IGxContext context, string key)
 		{
 			// Surrounding spaces are ignored, so " 2 " describes as "Isento".
-			string value = key == null ? "" : StringUtil.Trim(key);
-			string description = (String)(domain[value]??"");
+			string trimmedKey = key == null ? "" : StringUtil.Trim(key);
+			string description = (String)(domain[trimmedKey]??"");
 			return description;
  		}
 

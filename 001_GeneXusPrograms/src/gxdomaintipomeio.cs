@@ -38,22 +38,22 @@ namespace GeneXus.Programs
 		{
 			// Null becomes an empty key and surrounding spaces are trimmed, so " H " gives
 			// "Cheque"; an unknown code gives an empty string, never null.
-			string value = (String) (key == null ? "" : StringUtil.Trim( key)) ;
-			string description = (string) (((string)domain[value]==null) ? (object)"" : domain[value]);
+			string trimmedKey = (String) (key == null ? "" : StringUtil.Trim( key)) ;
+			string description = (string) (((string)domain[trimmedKey]==null) ? (object)"" : domain[trimmedKey]);
 			return description;
 		}
 		public static GxSimpleCollection<string> getValues()
 		{
-			GxSimpleCollection<string> gxcol = new GxSimpleCollection<string>();
+			GxSimpleCollection<string> value = new GxSimpleCollection<string>();
 			// Hashtable key order is unspecified; sorting gives a stable order with digits first:
 			// 1, 2, 3, 4, 5, 9, B, C.
 			ArrayList keys = new ArrayList(domain.Keys);
 			keys.Sort();
 			foreach(string key in keys)
 			{
-				gxcol.Add(key);
+				value.Add(key);
 			}
-			return gxcol;
+			return value;
 		}
 
         /// <summary>

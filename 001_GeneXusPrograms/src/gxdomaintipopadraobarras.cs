@@ -23,16 +23,16 @@ namespace GeneXus.Programs
 
 		public static GxSimpleCollection<short> getValues()
 		{
-			GxSimpleCollection<short> gxValues = new GxSimpleCollection<short>();
+			GxSimpleCollection<short> value = new GxSimpleCollection<short>();
 
 			ArrayList keys = new ArrayList(domain.Keys);
 			// Sorted so the values come back in ascending order no matter how the Hashtable stores
 			// them.
 			keys.Sort();
 			foreach (short itemKey in keys) {
-				gxValues.Add(itemKey);
+				value.Add(itemKey);
 			}
-			return gxValues;
+			return value;
 		} 
 
 		[MethodImpl(MethodImplOptions.Synchronized)]

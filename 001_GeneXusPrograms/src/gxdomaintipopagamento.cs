@@ -41,15 +41,15 @@ namespace GeneXus.Programs
 			/// </summary>
 			public static GxSimpleCollection<string> getValues()
 			{
-				GxSimpleCollection<string> values = new GxSimpleCollection<string>();
+				GxSimpleCollection<string> value = new GxSimpleCollection<string>();
 				System.Collections.ArrayList keys;
 				keys = new System.Collections.ArrayList(domain.Keys);
 				keys.Sort();
 				foreach (string key in keys)
 				{
-					values.Add(key);
+					value.Add(key);
 				}
-				return values;
+				return value;
 			}
 		/// <summary>
 		/// Names are short forms, not the labels: "Credito" gives "03". An unknown name returns

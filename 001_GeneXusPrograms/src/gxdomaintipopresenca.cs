@@ -44,9 +44,9 @@ namespace GeneXus.Programs
 		public static GxSimpleCollection<short> getValues()
 		{
 			GxSimpleCollection<short> value = new GxSimpleCollection<short>();
-			ArrayList key = new ArrayList(domain.Keys);
-			key.Sort();
-			foreach(short k in key)
+			ArrayList keys = new ArrayList(domain.Keys);
+			keys.Sort();
+			foreach(short k in keys)
 			{
 				value.Add(k);
 			}

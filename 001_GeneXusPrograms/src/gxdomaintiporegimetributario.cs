@@ -36,15 +36,15 @@ namespace GeneXus.Programs
 
       public static GxSimpleCollection<string> getValues()
       {
-         GxSimpleCollection<string> gxValues = new GxSimpleCollection<string>();
+         GxSimpleCollection<string> value = new GxSimpleCollection<string>();
          ArrayList tempValues =  new ArrayList( domain.Keys);
          // Ordinal sort of the letters gives E, P, R, S, not insertion order.
          tempValues.Sort();
          foreach (string itemValue in tempValues )
          {
-            gxValues.Add(itemValue);
+            value.Add(itemValue);
          }
-         return gxValues;
+         return value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]

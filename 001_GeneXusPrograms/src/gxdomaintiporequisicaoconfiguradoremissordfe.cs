@@ -27,9 +27,9 @@ namespace GeneXus.Programs
 		/// </summary>
 		public static string getDescription(IGxContext context,short key)
 		{
-			string AV20Description;
-			AV20Description = (string)(domain[key] == null ? "" : domain[key]);
-			return AV20Description ;
+			string value;
+			value = (string)(domain[key] == null ? "" : domain[key]);
+			return value ;
 		}
 
 		public static GxSimpleCollection<short> getValues()

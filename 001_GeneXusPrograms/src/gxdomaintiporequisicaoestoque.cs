@@ -34,18 +34,18 @@ namespace GeneXus.Programs
 
 		public static GxSimpleCollection<short> getValues()
 		{
-			GxSimpleCollection<short> result;
+			GxSimpleCollection<short> value;
 			ArrayList source;
-			result = new GxSimpleCollection<short>();
+			value = new GxSimpleCollection<short>();
 			source = new ArrayList(gxdomaintiporequisicaoestoque.domain.Keys);
 			// Hashtable key order is unspecified, so the codes are sorted to always return them in
 			// the order 1 to 7.
 			source.Sort();
 			foreach (short i in source)
 			{
-				result.Add(i);
+				value.Add(i);
 			}
-			return result;
+			return value;
 		}
 
 		public static short getValue(string key)

@@ -31,14 +31,14 @@ namespace GeneXus.Programs
 
       public static GxSimpleCollection<short> getValues( )
       {
-         GxSimpleCollection<short> gxcolvalues = new GxSimpleCollection<short>();
+         GxSimpleCollection<short> value = new GxSimpleCollection<short>();
          ArrayList list = new ArrayList(domain.Keys);
          list.Sort();
          foreach (short key in list)
          {
-            gxcolvalues.Add(key);
+            value.Add(key);
          }
-         return gxcolvalues ;
+         return value ;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]

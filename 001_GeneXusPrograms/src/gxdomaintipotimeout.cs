@@ -34,15 +34,15 @@ namespace GeneXus.Programs
 
       public static GxSimpleCollection<int> getValues()
       {
-         GxSimpleCollection<int> gxValues = new GxSimpleCollection<int>();
+         GxSimpleCollection<int> value = new GxSimpleCollection<int>();
          ArrayList tempValues =  new ArrayList( domain.Keys);
          // Boxed ints sort numerically: 30, 300, 600, 900, 18000.
          tempValues.Sort();
          foreach (int itemValue in tempValues )
          {
-            gxValues.Add(itemValue);
+            value.Add(itemValue);
          }
-         return gxValues;
+         return value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]

@@ -55,16 +55,16 @@ namespace GeneXus.Programs
 		}
 		public static GxSimpleCollection<short> getValues( )
 		{
-			GxSimpleCollection<short> gxcolvalues = new GxSimpleCollection<short>() ;
+			GxSimpleCollection<short> value = new GxSimpleCollection<short>() ;
 			ArrayList keys = new ArrayList( domain.Keys);
 			keys.Sort( );
 			// Sorting boxed shorts gives numeric order: 0, 1, 2, 9.
 			foreach ( short key in keys)
 
 			{
-				gxcolvalues.Add(key);
+				value.Add(key);
 			}
-			return gxcolvalues ;
+			return value ;
 		}
 		/// <summary>
 		/// The lock makes sure only one thread fills domainMap on first use.

@@ -27,9 +27,9 @@ namespace GeneXus.Programs
   		{
 			// Null keys become empty and others are trimmed before lookup; unmatched keys give an
 			// empty description.
-			String value = ((String) key==null ? "" : StringUtil.Trim(key)) ;
+			String trimmedKey = ((String) key==null ? "" : StringUtil.Trim(key)) ;
 			String description ;
-			description = (String)(domain[value]==null?"":domain[value]);
+			description = (String)(domain[trimmedKey]==null?"":domain[trimmedKey]);
 			return description ;
 		}
 

@@ -24,8 +24,8 @@ namespace GeneXus.Programs {
 			// Null becomes empty and the key is trimmed, so " B " matches "B". Unknown keys return
 			// an empty string rather than null.
 			string key_aux = key==null ? "" : StringUtil.Trim(key);
-			string gxcolvalue = (string)(domain[key_aux]==null?"":domain[key_aux]);
-			return (gxcolvalue) ;
+			string value = (string)(domain[key_aux]==null?"":domain[key_aux]);
+			return (value) ;
 		}
 
 		public static GxSimpleCollection<String> getValues( )

@@ -62,14 +62,14 @@ namespace GeneXus.Programs
 		/// </summary>
 		public static GxSimpleCollection<short> getValues()
 		{
-			GxSimpleCollection<short> gxcolValues = new GxSimpleCollection<short>();
+			GxSimpleCollection<short> value = new GxSimpleCollection<short>();
 			var keys = new ArrayList(domain.Keys);
 			keys.Sort();
 			foreach (short key in keys)
 			{
-				gxcolValues.Add(key);
+				value.Add(key);
 			}
-			return gxcolValues;
+			return value;
 		}
 
 		static Hashtable domainMap;

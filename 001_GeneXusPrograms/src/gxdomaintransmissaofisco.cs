@@ -24,16 +24,16 @@ namespace GeneXus.Programs
 
 		public static GxSimpleCollection<short> getValues()
 		{
-			GxSimpleCollection<short> gxValues = new GxSimpleCollection<short>();
+			GxSimpleCollection<short> value = new GxSimpleCollection<short>();
 
 			ArrayList keys = new ArrayList(domain.Keys);
 			// Hashtable order is not defined, so the keys are sorted to give callers an ascending,
 			// stable list.
 			keys.Sort();
 			foreach (short itemKey in keys) {
-				gxValues.Add(itemKey);
+				value.Add(itemKey);
 			}
-			return gxValues;
+			return value;
 		} 
 
 		/// <summary>

@@ -81,9 +81,9 @@ namespace GeneXus.Programs
       public static string getDescription( GeneXus.Application.IGxContext context ,
                                            string key )
       {
-         string keyCondensate = "" ;
-         keyCondensate = ((key==null) ? "" : StringUtil.Trim( key));
-         return (string)((domain[(Object)(keyCondensate)]==null) ? "" : domain[(Object)(keyCondensate)]) ;
+         string trimmedKey = "" ;
+         trimmedKey = ((key==null) ? "" : StringUtil.Trim( key));
+         return (string)((domain[(Object)(trimmedKey)]==null) ? "" : domain[(Object)(trimmedKey)]) ;
       }
 
       /// <summary>

@@ -41,11 +41,11 @@ namespace GeneXus.Programs {
       public static string getDescription( IGxContext context ,
                                            string key )
       {
-         String gxdic0 ;
+         String trimmedKey ;
          // Null becomes empty and surrounding spaces are trimmed, so " 4.00 " still finds its
          // description.
-         gxdic0 = (key == null) ? "" : StringUtil.Trim(key) ;
-         return  (String)((domain[(object)gxdic0]==null) ? "" : domain[(object)gxdic0]) ;
+         trimmedKey = (key == null) ? "" : StringUtil.Trim(key) ;
+         return  (String)((domain[(object)trimmedKey]==null) ? "" : domain[(object)trimmedKey]) ;
       }
 
       public static GxSimpleCollection<string> getValues( )

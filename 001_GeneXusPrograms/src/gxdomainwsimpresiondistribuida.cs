@@ -21,8 +21,8 @@ namespace GeneXus.Programs
 		public static string getDescription(IGxContext context, short key)
 		{
 			// Any code other than 1 or 2 gives "".
-			String gxTv_SdtFB_sqlserver_Domain=(string)(domain[(object)((short)key)]==null ? "" : domain[(object)((short)key)]);
-			return gxTv_SdtFB_sqlserver_Domain;
+			String value=(string)(domain[(object)((short)key)]==null ? "" : domain[(object)((short)key)]);
+			return value;
 		}
 
 		public static GeneXus.Utils.GxSimpleCollection<short> getValues()

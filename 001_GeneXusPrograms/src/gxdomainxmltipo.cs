@@ -25,8 +25,8 @@ namespace GeneXus.Programs
 		public static string getDescription(IGxContext context, String key)
 		{
 			// The lookup is trimmed and case-sensitive. Null or unknown keys give "".
-			String gxTv_SdtFB_sqlserver_Domain=(String)key==null ? "" : StringUtil.Trim((String)key);
-			return (string)(domain[(object)(gxTv_SdtFB_sqlserver_Domain)]==null ? "" : domain[(object)(gxTv_SdtFB_sqlserver_Domain)]);
+			String trimmedKey=(String)key==null ? "" : StringUtil.Trim((String)key);
+			return (string)(domain[(object)(trimmedKey)]==null ? "" : domain[(object)(trimmedKey)]);
 		}
 
 		public static GeneXus.Utils.GxSimpleCollection<String> getValues()

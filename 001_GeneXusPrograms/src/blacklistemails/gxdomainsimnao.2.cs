@@ -40,16 +40,16 @@ namespace GeneXus.Programs.blacklistemails {
 
       public static GxSimpleCollection<string> getValues( )
       {
-         GxSimpleCollection<string> valuesCollection = new GxSimpleCollection<string>();
+         GxSimpleCollection<string> value = new GxSimpleCollection<string>();
          ArrayList list = new ArrayList(domain.Keys);
          // The keys are sorted as strings, so "N" comes before "S".
          list.Sort();
          foreach (string item in list)
          {
-            valuesCollection.Add((string)item);
+            value.Add((string)item);
          }
 
-         return valuesCollection;
+         return value;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)] static public string getValue( string key)

@@ -23,15 +23,15 @@ namespace GeneXus.Programs.calque {
 
       public static GxSimpleCollection<String> getValues( )
       {
-         GxSimpleCollection<String> values = new GxSimpleCollection<String>();
+         GxSimpleCollection<String> value = new GxSimpleCollection<String>();
          IList keys = new ArrayList(domain.Keys);
          // The result is always "AU", "E", "RE", whatever order the Hashtable enumerates in.
          keys.Sort();
          foreach ( string key in keys )
          {
-            values.Add(key);
+            value.Add(key);
          }
-         return values ;
+         return value ;
       }
 
       private static Hashtable domain = new Hashtable ()

@@ -23,23 +23,23 @@ namespace GeneXus.Programs.calque {
       public static string getDescription( IGxContext context ,
                                            String key )
       {
-         String value;
+         String trimmedKey;
          // Null or unknown codes give "". Trimming lets "V " match.
-         value = (key==null ? "" : StringUtil.Trim( key));
+         trimmedKey = (key==null ? "" : StringUtil.Trim( key));
          String description;
-         description =  (String)(domain[(Object)(value)]==null?"":domain[(Object)(value)]);
+         description =  (String)(domain[(Object)(trimmedKey)]==null?"":domain[(Object)(trimmedKey)]);
          return description  ;
       }
 
       public static GxSimpleCollection<String> getValues( )
       {
-         GxSimpleCollection<String> gxValues = new GxSimpleCollection<String>();
+         GxSimpleCollection<String> value = new GxSimpleCollection<String>();
          ArrayList temp = new ArrayList(domain.Keys);
          // Sorted as E, O, V, not the declaration order.
          temp.Sort();
          foreach (String item in temp)
-               gxValues.Add(item);
-         return gxValues ;
+               value.Add(item);
+         return value ;
       }
 
       /// <summary>

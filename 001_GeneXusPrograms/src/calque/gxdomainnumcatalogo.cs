@@ -41,15 +41,15 @@ namespace GeneXus.Programs.calque {
 
       public static GxSimpleCollection<int> getValues( )
       {
-         GxSimpleCollection<int> gxValues = new GxSimpleCollection<int>();
+         GxSimpleCollection<int> value = new GxSimpleCollection<int>();
          ArrayList temp = new ArrayList(domain.Keys);
          // Boxed ints compare numerically, so the order is 1, 2, …, 13, not 1, 10, 11.
          temp.Sort();
          // The cast needs every key to be an int. A key of another type in the table would throw
          // InvalidCastException here.
          foreach (int item in temp)
-               gxValues.Add(item);
-         return gxValues ;
+               value.Add(item);
+         return value ;
       }
 
       /// <summary>

@@ -31,15 +31,15 @@ namespace GeneXus.Programs.frentecaixa {
 
       public static GxSimpleCollection<String> getValues( )
       {
-         GxSimpleCollection<String> values = new GxSimpleCollection<String>() ;
+         GxSimpleCollection<String> value = new GxSimpleCollection<String>() ;
          ArrayList tempArray = new ArrayList(domain.Keys) ;
          // Sorted output is C, J, R, not the order of declaration.
          tempArray.Sort() ;
          foreach (String item in tempArray)
          {
-            values.Add(item);
+            value.Add(item);
          }
-         return values ;
+         return value ;
       }
 
       [MethodImpl(MethodImplOptions.Synchronized)]

@@ -29,14 +29,14 @@ namespace GeneXus.Programs.frentecaixa
 
 		public static GxSimpleCollection<short> getValues()
 		{
-			GxSimpleCollection<short> sdt = new GxSimpleCollection<short>();
+			GxSimpleCollection<short> value = new GxSimpleCollection<short>();
 			ArrayList keys = new ArrayList(domain.Keys);
 			keys.Sort();
 			foreach (short aux in keys)
 			{
-				sdt.Add((short)(aux));
+				value.Add((short)(aux));
 			}
-			return sdt;
+			return value;
 		}
 
 		[MethodImpl(MethodImplOptions.Synchronized)]

@@ -30,16 +30,16 @@ namespace GeneXus.Programs.frentecaixa
 
 		public static GxSimpleCollection<short> getValues()
 		{
-			GxSimpleCollection<short> sdt = new GxSimpleCollection<short>();
+			GxSimpleCollection<short> value = new GxSimpleCollection<short>();
 			ArrayList keys = new ArrayList(domain.Keys);
 			// Sorting works because all keys are boxed shorts; mixing key types would make Sort
 			// throw.
 			keys.Sort();
 			foreach (short aux in keys)
 			{
-				sdt.Add((short)(aux));
+				value.Add((short)(aux));
 			}
-			return sdt;
+			return value;
 		}
 
 		/// <summary>

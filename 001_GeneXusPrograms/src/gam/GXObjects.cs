@@ -32,18 +32,18 @@ public class gxdomaingammessagetype
 
       public static GxSimpleCollection<string> getValues( )
       {
-         GxSimpleCollection<string> gxcolvalue = new GxSimpleCollection<string>();
+         GxSimpleCollection<string> value = new GxSimpleCollection<string>();
          // Copied into an ArrayList and sorted because Hashtable enumeration order is unspecified;
          // callers get Error, Message, Warning.
          ArrayList keys = new ArrayList(domain.Keys);
          keys.Sort();
-         IEnumerator GXem10gam_msg_type = keys.GetEnumerator();
-         while (GXem10gam_msg_type.MoveNext())
+         IEnumerator iterator = keys.GetEnumerator();
+         while (iterator.MoveNext())
          {
-            object gxvalue = (object) GXem10gam_msg_type.Current;
-            gxcolvalue.Add((string)(gxvalue));
+            object gxvalue = (object) iterator.Current;
+            value.Add((string)(gxvalue));
          }
-         return gxcolvalue ;
+         return value ;
       }
 
       /// <summary>

@@ -23,15 +23,15 @@ namespace GeneXus.Programs.landador {
 
       public static GxSimpleCollection<String> getValues( )
       {
-         GxSimpleCollection<String> values = new GxSimpleCollection<String>();
+         GxSimpleCollection<String> value = new GxSimpleCollection<String>();
          ArrayList keys = new ArrayList(domain.Keys);
          // Sorted result: A, N, S.
          keys.Sort();
          foreach ( string key in keys )
          {
-            values.Add(key);
+            value.Add(key);
          }
-         return values ;
+         return value ;
       }
 
       private static Hashtable domain = new Hashtable ()

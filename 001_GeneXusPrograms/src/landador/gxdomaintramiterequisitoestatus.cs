@@ -42,15 +42,15 @@ namespace GeneXus.Programs.landador {
          // Codes come back alphabetically as CO, EX, PE, PP, VA, not in declaration order.
          aKeys.Sort();
          String key;
-         IEnumerator aKeysEnumerator = aKeys.GetEnumerator();
-         while (aKeysEnumerator.MoveNext())
+         IEnumerator iterator = aKeys.GetEnumerator();
+         while (iterator.MoveNext())
          {
-            key = (String)(aKeysEnumerator.Current);
+            key = (String)(iterator.Current);
             value.Add(key);
          }
-         if (aKeysEnumerator is IDisposable)
+         if (iterator is IDisposable)
          {
-            (aKeysEnumerator as IDisposable).Dispose();
+            (iterator as IDisposable).Dispose();
          }
          return value ;
       }

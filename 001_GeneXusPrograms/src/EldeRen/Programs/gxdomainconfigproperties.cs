@@ -33,15 +33,15 @@ namespace GeneXus.Programs
 
 		public static GxSimpleCollection getValues()
 		{
-			GxSimpleCollection data = new GxSimpleCollection();
+			GxSimpleCollection value = new GxSimpleCollection();
 			System.Collections.ArrayList dKeys = new System.Collections.ArrayList(domain.Keys);
 			// Keys are returned alphabetically, not in the order they were added.
 			dKeys.Sort();
 			foreach (string sKey in dKeys)
 			{
-				data.Add(sKey);
+				value.Add(sKey);
 			}
-			return data;
+			return value;
 		}
 	}
 } // end of namespace GeneXus.Programs

@@ -28,16 +28,16 @@ namespace GeneXus.Programs
 
 		public static GxSimpleCollection getValues()
 		{
-			GxSimpleCollection data = new GxSimpleCollection();
+			GxSimpleCollection value = new GxSimpleCollection();
 			System.Collections.ArrayList dKeys = new System.Collections.ArrayList(domain.Keys);
 			// Sorted as strings, so the all-zero-prefixed key comes first, then "dc...", then
 			// "ec...".
 			dKeys.Sort();
 			foreach (string sKey in dKeys)
 			{
-				data.Add(sKey);
+				value.Add(sKey);
 			}
-			return data;
+			return value;
 		}
 	}
 } // end of namespace GeneXus.Programs

@@ -23,10 +23,10 @@ namespace GeneXus.Programs
       public static string getDescription( IGxContext context ,
                                               String key )
       {
-         string sValue;
+         string trimmedKey;
          // Keys are trimmed, so " OK " finds "OK"; null or unknown keys give an empty string.
-         sValue = ( (key == null) ? "" : StringUtil.Trim( (string)key));
-         string value = (string)(((domain[(Object)sValue] == null)) ? "" : domain[(Object)sValue]);
+         trimmedKey = ( (key == null) ? "" : StringUtil.Trim( (string)key));
+         string value = (string)(((domain[(Object)trimmedKey] == null)) ? "" : domain[(Object)trimmedKey]);
          return value;
       }
 

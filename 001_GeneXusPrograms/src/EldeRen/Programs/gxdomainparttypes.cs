@@ -72,16 +72,16 @@ namespace GeneXus.Programs
 
 		public static GxSimpleCollection getValues()
 		{
-			GxSimpleCollection data = new GxSimpleCollection();
+			GxSimpleCollection value = new GxSimpleCollection();
 			System.Collections.ArrayList dKeys = new System.Collections.ArrayList(domain.Keys);
 			// Sorting is by key text, not by label, so the returned order groups by GUID
 			// characters, with the two "I" keys last among these.
 			dKeys.Sort();
 			foreach (string sKey in dKeys)
 			{
-				data.Add(sKey);
+				value.Add(sKey);
 			}
-			return data;
+			return value;
 		}
 	}
 } // end of namespace GeneXus.Programs

@@ -33,16 +33,16 @@ namespace GeneXus.Programs
 
 		public static GxSimpleCollection getValues()
 		{
-			GxSimpleCollection data = new GxSimpleCollection();
+			GxSimpleCollection value = new GxSimpleCollection();
 			System.Collections.ArrayList dKeys = new System.Collections.ArrayList(domain.Keys);
 			// Sorting is ordinal string comparison, so a future "10" would sort between "1" and
 			// "2".
 			dKeys.Sort();
 			foreach (string sKey in dKeys)
 			{
-				data.Add(sKey);
+				value.Add(sKey);
 			}
-			return data;
+			return value;
 		}
 	}
 } // end of namespace GeneXus.Programs

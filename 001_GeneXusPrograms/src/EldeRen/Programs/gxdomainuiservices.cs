@@ -34,16 +34,16 @@ namespace GeneXus.Programs
 
 		public static GxSimpleCollection getValues()
 		{
-			GxSimpleCollection data = new GxSimpleCollection();
+			GxSimpleCollection value = new GxSimpleCollection();
 			System.Collections.ArrayList dKeys = new System.Collections.ArrayList(domain.Keys);
 			// Hashtable order is unspecified, so keys are sorted to give callers a stable,
 			// alphabetical list.
 			dKeys.Sort();
 			foreach (string sKey in dKeys)
 			{
-				data.Add(sKey);
+				value.Add(sKey);
 			}
-			return data;
+			return value;
 		}
 	}
 } // end of namespace GeneXus.Programs
