@@ -164,13 +164,13 @@ namespace GeneXus.Programs
 			// The XML declaration is written only when includeHeader is true.
 			settings.OmitXmlDeclaration = false == includeHeader;
 			
-			XmlWriter w =  XmlWriter.Create(stateStream,settings);
+			XmlWriter writer =  XmlWriter.Create(stateStream,settings);
 			
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix makes sNameSpace the default namespace, so elements carry
 			// no prefix.
 			ns.Add( String.Empty, sNameSpace );
-			xs.Serialize( w, this, ns);
+			xs.Serialize( writer, this, ns);
 			ms.Seek(0,System.IO.SeekOrigin.Begin);
 
 			StreamReader sr = new StreamReader(ms);

@@ -53,15 +53,15 @@ namespace GeneXus.Programs
 		{
 			string sXml;
 		   XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-		   MemoryStream memoryStream = new MemoryStream();
-		   XmlWriter writer = XmlWriter.Create(memoryStream, new XmlWriterSettings() {OmitXmlDeclaration=!includeHeader});
+		   MemoryStream stream = new MemoryStream();
+		   XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() {OmitXmlDeclaration=!includeHeader});
 		   XmlSerializerNamespaces ns = new XmlSerializerNamespaces(); 
 		   ns.Add("", sNameSpace);    
 		   ser.Serialize(writer,this, ns);
-		   memoryStream.Seek(0, SeekOrigin.Begin);
-		   StreamReader reader = new StreamReader(memoryStream);
+		   stream.Seek(0, SeekOrigin.Begin);
+		   StreamReader reader = new StreamReader(stream);
 		   sXml = reader.ReadToEnd();
-		   memoryStream.Close();
+		   stream.Close();
 		   return sXml;
 		}
 
@@ -311,15 +311,15 @@ namespace GeneXus.Programs
 		{
 			string sXml;
 		   XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-		   MemoryStream memoryStream = new MemoryStream();
-		   XmlWriter writer = XmlWriter.Create(memoryStream, new XmlWriterSettings() {OmitXmlDeclaration=!includeHeader});
+		   MemoryStream stream = new MemoryStream();
+		   XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() {OmitXmlDeclaration=!includeHeader});
 		   XmlSerializerNamespaces ns = new XmlSerializerNamespaces(); 
 		   ns.Add("", sNameSpace);    
 		   ser.Serialize(writer,this, ns);
-		   memoryStream.Seek(0, SeekOrigin.Begin);
-		   StreamReader reader = new StreamReader(memoryStream);
+		   stream.Seek(0, SeekOrigin.Begin);
+		   StreamReader reader = new StreamReader(stream);
 		   sXml = reader.ReadToEnd();
-		   memoryStream.Close();
+		   stream.Close();
 		   return sXml;
 		}
 

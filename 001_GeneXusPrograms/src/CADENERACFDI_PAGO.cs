@@ -52,9 +52,9 @@ namespace GeneXus.Programs {
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
          System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(memoryStream, settings);
-         System.Xml.Serialization.XmlSerializerNamespaces namespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-         namespaces.Add(String.Empty, sNameSpace);
-         sSerializer.Serialize(writer, this, namespaces);
+         System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+         ns.Add(String.Empty, sNameSpace);
+         sSerializer.Serialize(writer, this, ns);
          // The stream is rewound after writing so the reader starts at the first byte.
          stream.Seek(0, System.IO.SeekOrigin.Begin);
          System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
@@ -380,9 +380,9 @@ namespace GeneXus.Programs {
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
          System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(memoryStream, settings);
-         System.Xml.Serialization.XmlSerializerNamespaces namespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-         namespaces.Add(String.Empty, sNameSpace);
-         sSerializer.Serialize(writer, this, namespaces);
+         System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+         ns.Add(String.Empty, sNameSpace);
+         sSerializer.Serialize(writer, this, ns);
          stream.Seek(0, System.IO.SeekOrigin.Begin);
          System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          sXML = streamReader.ReadToEnd();

@@ -234,15 +234,15 @@ namespace GeneXus.Programs
 		 	XmlSerializer oSerializer=new XmlSerializer(this.GetType(),sNameSpace);
 			System.IO.MemoryStream oStream=new System.IO.MemoryStream();
 			MemoryStream  oMemoryStream=oStream;
-			XmlWriter oXmlWriter;
+			XmlWriter writer;
 			XmlSerializerNamespaces ns;
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			oXmlWriter = XmlWriter.Create(oMemoryStream,settings);
+			writer = XmlWriter.Create(oMemoryStream,settings);
 			ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
 
-			oSerializer.Serialize(oXmlWriter,this,ns);
+			oSerializer.Serialize(writer,this,ns);
 			// The stream must be rewound before reading, because serialization leaves the position
 			// at the end.
 			oStream.Seek(0,SeekOrigin.Begin);

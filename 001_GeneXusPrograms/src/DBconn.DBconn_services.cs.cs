@@ -74,23 +74,23 @@ namespace GeneXus.Programs
       {
          string sXMLRes;
          XmlSerializer xmlSerializer;
-         System.IO.MemoryStream mem;
-         mem = new System.IO.MemoryStream() ;
+         System.IO.MemoryStream stream;
+         stream = new System.IO.MemoryStream() ;
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          // The XML declaration appears only when includeHeader is true.
          settings.OmitXmlDeclaration = !includeHeader;
-         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(mem, settings);
-         System.Xml.Serialization.XmlSerializerNamespaces xmlSerializerNS = new System.Xml.Serialization.XmlSerializerNamespaces();
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
+         System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // Binding the empty prefix to sNameSpace makes it the default namespace, so elements
          // carry no prefix.
-         xmlSerializerNS.Add("",sNameSpace);
+         ns.Add("",sNameSpace);
          xmlSerializer = new XmlSerializer( this.GetType(), sNameSpace);
-         xmlSerializer.Serialize(writer, (object)this, xmlSerializerNS);         
+         xmlSerializer.Serialize(writer, (object)this, ns);         
          // The writer filled the stream, so it is rewound before reading it back as text.
-         mem.Seek(0,System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader = new System.IO.StreamReader(mem);
+         stream.Seek(0,System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          sXMLRes = streamReader.ReadToEnd();
-         mem.Close();
+         stream.Close();
          return sXMLRes;
       }
 

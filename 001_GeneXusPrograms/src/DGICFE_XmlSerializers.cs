@@ -220,22 +220,22 @@ namespace GeneXus.Programs {
        // Serialization follows the XmlElement attributes and the ShouldSerialize methods, so only
        // non-null parts are written.
        xmlSer = new XmlSerializer(this.GetType(), sNameSpace);
-       MemoryStream m = new MemoryStream();
+       MemoryStream stream = new MemoryStream();
        StreamReader sr = null;
        XmlWriterSettings settings = new XmlWriterSettings();
        settings.OmitXmlDeclaration = !includeHeader;
-       XmlWriter w = XmlWriter.Create(m, settings);
+       XmlWriter writer = XmlWriter.Create(stream, settings);
        ns = new System.Xml.Serialization.XmlSerializerNamespaces();
        // Binding the empty prefix to the namespace makes it the default namespace, so elements are
        // written without prefixes.
        ns.Add(String.Empty, sNameSpace);
-       xmlSer.Serialize(w, this, ns);
+       xmlSer.Serialize(writer, this, ns);
        // The writer filled the stream; rewinding is needed or ReadToEnd would return an empty
        // string.
-       m.Seek(0, SeekOrigin.Begin);
-       sr = new StreamReader(m);
+       stream.Seek(0, SeekOrigin.Begin);
+       sr = new StreamReader(stream);
        sXMLStr = sr.ReadToEnd();
-       m.Close();
+       stream.Close();
        return sXMLStr ;
     }
 

@@ -186,9 +186,9 @@ namespace GeneXus.Programs
 				var settings = new XmlWriterSettings();
 				settings.OmitXmlDeclaration = !includeHeader;
 				var writer = XmlWriter.Create(stream, settings);
-				var namespaces = new XmlSerializerNamespaces();
-				namespaces.Add(String.Empty, sNameSpace);
-				serializer.Serialize(writer, this, namespaces);
+				var ns = new XmlSerializerNamespaces();
+				ns.Add(String.Empty, sNameSpace);
+				serializer.Serialize(writer, this, ns);
 				// The writer's buffered output must be in the stream before it is rewound and read
 				// back.
 				stream.Seek(0, SeekOrigin.Begin);
@@ -703,9 +703,9 @@ namespace GeneXus.Programs
 				var settings = new XmlWriterSettings();
 				settings.OmitXmlDeclaration = !includeHeader;
 				var writer = XmlWriter.Create(stream, settings);
-				var namespaces = new XmlSerializerNamespaces();
-				namespaces.Add(String.Empty, sNameSpace);
-				serializer.Serialize(writer, this, namespaces);
+				var ns = new XmlSerializerNamespaces();
+				ns.Add(String.Empty, sNameSpace);
+				serializer.Serialize(writer, this, ns);
 				stream.Seek(0, SeekOrigin.Begin);
 				var reader = new StreamReader(stream);
 				var xml = reader.ReadToEnd();

@@ -42,10 +42,10 @@ namespace GeneXus.Programs
          string xml = "";
          XmlSerializer xs = new XmlSerializer(this.GetType(), sNameSpace);
          System.IO.MemoryStream stream = new System.IO.MemoryStream();
-         System.Xml.XmlWriter w = System.Xml.XmlWriter.Create( stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader } );
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create( stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader } );
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          ns.Add(string.Empty, sNameSpace);
-         xs.Serialize(w, this, ns);
+         xs.Serialize(writer, this, ns);
          stream.Seek(0, System.IO.SeekOrigin.Begin);
          System.IO.StreamReader sr = new System.IO.StreamReader(stream);
          xml = sr.ReadToEnd();

@@ -59,10 +59,10 @@ namespace GeneXus.Programs
          string xml = "";
          XmlSerializer xs = new XmlSerializer(this.GetType(), sNameSpace);
          System.IO.MemoryStream stream = new System.IO.MemoryStream();
-         System.Xml.XmlWriter w = System.Xml.XmlWriter.Create( stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader } );
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create( stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader } );
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          ns.Add(string.Empty, sNameSpace);
-         xs.Serialize(w, this, ns);
+         xs.Serialize(writer, this, ns);
          // The writer has not been flushed or closed before the stream is rewound and read, so
          // this read relies on the writer having already pushed its output to the stream.
          stream.Seek(0, System.IO.SeekOrigin.Begin);

@@ -177,20 +177,20 @@ namespace GeneXus.Programs {
 			{
 				string sResult;
 				XmlSerializer serializer = new XmlSerializer(GetType(), sNameSpace);
-				System.IO.MemoryStream ms = new System.IO.MemoryStream();
-				XmlWriter xw;
-				XmlWriterSettings xws = new XmlWriterSettings();
-				xws.OmitXmlDeclaration = !includeHeader;
-				xw = XmlWriter.Create(ms, xws);
+				System.IO.MemoryStream stream = new System.IO.MemoryStream();
+				XmlWriter writer;
+				XmlWriterSettings settings = new XmlWriterSettings();
+				settings.OmitXmlDeclaration = !includeHeader;
+				writer = XmlWriter.Create(stream, settings);
 				XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 				// An empty prefix maps sNameSpace as the default namespace, so the output has no
 				// prefixed tags.
 				ns.Add(string.Empty, sNameSpace);
-				serializer.Serialize(xw, this, ns);
-				ms.Seek(0L, System.IO.SeekOrigin.Begin);
-				System.IO.StreamReader sr = new System.IO.StreamReader(ms);
+				serializer.Serialize(writer, this, ns);
+				stream.Seek(0L, System.IO.SeekOrigin.Begin);
+				System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 				sResult = sr.ReadToEnd();
-				ms.Close();
+				stream.Close();
 				return sResult;
 			}
 			public override void FromXml(string s, string name)

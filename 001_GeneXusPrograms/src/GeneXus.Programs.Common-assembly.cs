@@ -104,10 +104,10 @@ namespace GeneXus.Programs
 			string sXml;
 			XmlSerializer oSerializer = new XmlSerializer(this.GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
-			XmlWriter oWriter = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			oSerializer.Serialize(oWriter, this, ns);
+			oSerializer.Serialize(writer, this, ns);
 			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader reader = new StreamReader(stream);
 			sXml = reader.ReadToEnd();

@@ -69,10 +69,10 @@ namespace GeneXus.Programs {
       MemoryStream memStream = new MemoryStream();
       MemoryStream sW = memStream;
       XmlWriter writer;
-      XmlWriterSettings ws = new XmlWriterSettings();
+      XmlWriterSettings settings = new XmlWriterSettings();
       // With includeHeader false, the <?xml ...?> declaration is left out.
-      ws.OmitXmlDeclaration = !includeHeader;      
-		writer = XmlWriter.Create(sW,ws);
+      settings.OmitXmlDeclaration = !includeHeader;      
+		writer = XmlWriter.Create(sW,settings);
       XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
       ns.Add(String.Empty, sNameSpace);
       serializer.Serialize(writer, this, ns);
@@ -435,9 +435,9 @@ namespace GeneXus.Programs {
       MemoryStream memStream = new MemoryStream();
       MemoryStream sW = memStream;
       XmlWriter writer;
-      XmlWriterSettings ws = new XmlWriterSettings();
-      ws.OmitXmlDeclaration = !includeHeader;      
-		writer = XmlWriter.Create(sW,ws);
+      XmlWriterSettings settings = new XmlWriterSettings();
+      settings.OmitXmlDeclaration = !includeHeader;      
+		writer = XmlWriter.Create(sW,settings);
       XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
       ns.Add(String.Empty, sNameSpace);
       serializer.Serialize(writer, this, ns);

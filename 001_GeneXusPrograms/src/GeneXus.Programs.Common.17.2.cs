@@ -457,9 +457,9 @@ namespace GeneXus.Programs
 			// namespace prefix rules of writexml do not apply here.
 			settings.OmitXmlDeclaration = !includeHeader;
 			XmlWriter writer = XmlWriter.Create(stream, settings);
-			XmlSerializerNamespaces xmlns = new XmlSerializerNamespaces();
-			xmlns.Add(String.Empty, sNameSpace);
-			serializer.Serialize(writer, this, xmlns);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			serializer.Serialize(writer, this, ns);
 			// The stream is rewound so the reader starts at the beginning of the serialized text.
 			stream.Seek(0L, SeekOrigin.Begin);
 			StreamReader reader = new StreamReader(stream);

@@ -382,17 +382,17 @@ namespace GeneXus.Programs {
          // XmlSerializer path, separate from writexml. sNameSpace becomes the default namespace
          // with an empty prefix, so elements carry no prefix.
          XmlSerializer serializer = new XmlSerializer(this.GetType(),sNameSpace);
-         MemoryStream ms = new MemoryStream();
+         MemoryStream stream = new MemoryStream();
          // includeHeader controls only the XML declaration. includeState and name are not used.
-         XmlWriter xmlWriter = XmlWriter.Create(ms, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+         XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(string.Empty, sNameSpace);
 
-         serializer.Serialize(xmlWriter, this, ns);
-         ms.Seek(0, SeekOrigin.Begin);
-         StreamReader reader = new StreamReader(ms);
+         serializer.Serialize(writer, this, ns);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader reader = new StreamReader(stream);
          sXMLRet = reader.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return sXMLRet;
       }
 
@@ -734,16 +734,16 @@ namespace GeneXus.Programs {
       {
          string sXMLRet;
          XmlSerializer serializer = new XmlSerializer(this.GetType(),sNameSpace);
-         MemoryStream ms = new MemoryStream();
-         XmlWriter xmlWriter = XmlWriter.Create(ms, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+         MemoryStream stream = new MemoryStream();
+         XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(string.Empty, sNameSpace);
 
-         serializer.Serialize(xmlWriter, this, ns);
-         ms.Seek(0, SeekOrigin.Begin);
-         StreamReader reader = new StreamReader(ms);
+         serializer.Serialize(writer, this, ns);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader reader = new StreamReader(stream);
          sXMLRet = reader.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return sXMLRet;
       }
 

@@ -44,12 +44,12 @@ namespace GeneXus.Programs {
          MemoryStream stream = new MemoryStream();
          // The XML declaration is left out unless includeHeader is set. includeState and name are
          // not used.
-         XmlWriter xmlWriter = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+         XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          // Maps the given namespace to the empty prefix, so the output carries a default xmlns
          // instead of generated prefixes.
          ns.Add("", sNameSpace);
-         serializer.Serialize(xmlWriter, this, ns);
+         serializer.Serialize(writer, this, ns);
          // Rewind first. After serializing, the position is at the end and ReadToEnd would return
          // nothing.
          stream.Seek(0, SeekOrigin.Begin);
@@ -420,11 +420,11 @@ namespace GeneXus.Programs {
          System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
          MemoryStream stream = new MemoryStream();
          // The declaration appears only when includeHeader is true.
-         XmlWriter xmlWriter = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+         XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          // Empty prefix: the namespace is emitted as the default xmlns.
          ns.Add("", sNameSpace);
-         serializer.Serialize(xmlWriter, this, ns);
+         serializer.Serialize(writer, this, ns);
          // Rewind, or ReadToEnd returns an empty string.
          stream.Seek(0, SeekOrigin.Begin);
          StreamReader sr = new StreamReader(stream);

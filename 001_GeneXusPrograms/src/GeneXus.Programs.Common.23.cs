@@ -72,13 +72,13 @@ namespace GeneXus.Programs {
 			string outString =StringUtil.EmptyString();
 			System.Xml.Serialization.XmlSerializer xmlserializer = new System.Xml.Serialization.XmlSerializer(GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			System.Xml.XmlWriterSettings writerSettings = new System.Xml.XmlWriterSettings();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// The XML declaration is written only when includeHeader is true.
-			writerSettings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(stream, writerSettings);
-			XmlSerializerNamespaces xmlNamespaces = new XmlSerializerNamespaces();
-			xmlNamespaces.Add(string.Empty, sNameSpace);
-			xmlserializer.Serialize(xmlWriter, this, xmlNamespaces);
+			settings.OmitXmlDeclaration = !includeHeader;
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
+			xmlserializer.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			outString = streamReader.ReadToEnd();

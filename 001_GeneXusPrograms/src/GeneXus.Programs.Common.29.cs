@@ -58,17 +58,17 @@ namespace GeneXus.Programs {
           // collection. The ShouldSerialize methods leave out fields still flagged null.
           XmlSerializer xmlSer = new XmlSerializer(this.GetType() , sNameSpace);
           System.IO.MemoryStream stream = new System.IO.MemoryStream() ;
-          XmlWriter xmlWr;
+          XmlWriter writer;
           XmlWriterSettings settings = new XmlWriterSettings();
           // The XML declaration is written only when includeHeader is true.
           settings.OmitXmlDeclaration = !includeHeader;
-          xmlWr = XmlWriter.Create(stream, settings);
-          XmlSerializerNamespaces xN = new XmlSerializerNamespaces();
+          writer = XmlWriter.Create(stream, settings);
+          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
           // The empty prefix makes sNameSpace the default namespace, so the elements have no
           // prefix.
-          xN.Add(String.Empty, sNameSpace);
+          ns.Add(String.Empty, sNameSpace);
           
-          xmlSer.Serialize( xmlWr ,this, xN);
+          xmlSer.Serialize( writer ,this, ns);
           // Rewind so the reader starts at the beginning of what was just written.
           stream.Seek(0, System.IO.SeekOrigin.Begin);
           System.IO.StreamReader sr = new System.IO.StreamReader(stream);

@@ -140,16 +140,16 @@ namespace GeneXus.Programs {
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.IO.MemoryStream ms = stream;
-			System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// When includeHeader is false the <?xml ...?> declaration is left out, which lets the
 			// text be embedded in a larger document.
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(ms, xmlWriterSettings);
+			settings.OmitXmlDeclaration = !includeHeader;
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(ms, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Binds the given namespace as the default one with no prefix, so the output carries
 			// no generated xsi or xsd prefixes.
 			ns.Add( string.Empty, sNameSpace);
-			ser.Serialize(xmlWriter, this, ns );
+			ser.Serialize(writer, this, ns );
 			// The writer filled the stream from the start, so it is rewound before being read back
 			// as text.
 			stream.Seek( 0, System.IO.SeekOrigin.Begin );

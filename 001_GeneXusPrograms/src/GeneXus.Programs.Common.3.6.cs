@@ -134,16 +134,16 @@ namespace GeneXus.Programs
          // The serializer uses the caller's namespace as its default. Registering that namespace
          // with an empty prefix below makes elements come out unprefixed.
          System.Xml.Serialization.XmlSerializer intermediateSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream ms = new System.IO.MemoryStream();
-         System.Xml.XmlWriter intermediateWriter = System.Xml.XmlWriter.Create(ms, new System.Xml.XmlWriterSettings {OmitXmlDeclaration = !includeHeader});
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings {OmitXmlDeclaration = !includeHeader});
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          ns.Add( string.Empty, sNameSpace);
-         intermediateSerializer.Serialize(intermediateWriter, this, ns);
+         intermediateSerializer.Serialize(writer, this, ns);
          // The stream is rewound so that the reader starts from the first serialized byte.
-         ms.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader intermediateReader      = new System.IO.StreamReader(ms);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader intermediateReader      = new System.IO.StreamReader(stream);
          intermediateBuffer = intermediateReader.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return intermediateBuffer ;
       }
 
@@ -495,15 +495,15 @@ namespace GeneXus.Programs
       {
          String intermediateBuffer;
          System.Xml.Serialization.XmlSerializer intermediateSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream ms = new System.IO.MemoryStream();
-         System.Xml.XmlWriter intermediateWriter = System.Xml.XmlWriter.Create(ms, new System.Xml.XmlWriterSettings {OmitXmlDeclaration = !includeHeader});
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings {OmitXmlDeclaration = !includeHeader});
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          ns.Add( string.Empty, sNameSpace);
-         intermediateSerializer.Serialize(intermediateWriter, this, ns);
-         ms.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader intermediateReader      = new System.IO.StreamReader(ms);
+         intermediateSerializer.Serialize(writer, this, ns);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader intermediateReader      = new System.IO.StreamReader(stream);
          intermediateBuffer = intermediateReader.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return intermediateBuffer ;
       }
 

@@ -43,25 +43,25 @@ namespace GeneXus.Programs
 		public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
 			System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream memStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 
-			System.Xml.XmlWriterSettings writerSettings = new System.Xml.XmlWriterSettings();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// The XML declaration is written only when includeHeader is true.
-			writerSettings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memStream, writerSettings);
+			settings.OmitXmlDeclaration = !includeHeader;
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Mapping the namespace to the empty prefix writes it as the default xmlns, so
 			// elements carry no prefix.
 			ns.Add("", sNameSpace);
-			ser.Serialize(xmlWriter, this, ns);
+			ser.Serialize(writer, this, ns);
 
 			// The stream must be rewound after serializing, or the reader would start at the end
 			// and return an empty string.
-			memStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader reader = new System.IO.StreamReader(memStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader reader = new System.IO.StreamReader(stream);
 
 			string xml = reader.ReadToEnd();
-			memStream.Close();
+			stream.Close();
 			return xml;
 		}
 

@@ -55,11 +55,11 @@ public class SdtSDT_WS_TesteEnvio_Grupo : GxUserType
       System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
       System.IO.MemoryStream stream = new System.IO.MemoryStream();
       // The XML declaration is written only when includeHeader is true.
-      System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader});
+      System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader});
 
       System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
       ns.Add("", sNameSpace);
-      ser.Serialize(xmlWriter, this, ns);
+      ser.Serialize(writer, this, ns);
       stream.Seek(0, System.IO.SeekOrigin.Begin);
       System.IO.StreamReader sr = new System.IO.StreamReader(stream);
       string xml = sr.ReadToEnd();
@@ -311,11 +311,11 @@ public class SdtSDTColEmpresas_Empresa : GxUserType
    {
       System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
       System.IO.MemoryStream stream = new System.IO.MemoryStream();
-      System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader});
+      System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader});
 
       System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
       ns.Add("", sNameSpace);
-      ser.Serialize(xmlWriter, this, ns);
+      ser.Serialize(writer, this, ns);
       stream.Seek(0, System.IO.SeekOrigin.Begin);
       System.IO.StreamReader sr = new System.IO.StreamReader(stream);
       string xml = sr.ReadToEnd();

@@ -44,18 +44,18 @@ namespace GeneXus.Programs
 			string ret;
 			// The namespace passed in becomes the default namespace of the root element.
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream ms = new MemoryStream() ;
-			XmlWriter xmlWriter = XmlWriter.Create(ms, new XmlWriterSettings {OmitXmlDeclaration = !includeHeader});
-			XmlSerializerNamespaces xmlnsEmpty = new XmlSerializerNamespaces();
+			MemoryStream stream = new MemoryStream() ;
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings {OmitXmlDeclaration = !includeHeader});
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace makes elements unprefixed instead of using
 			// generated prefixes.
-			xmlnsEmpty.Add(string.Empty, sNameSpace);
-			xmlSerializer.Serialize(xmlWriter, this, xmlnsEmpty);
+			ns.Add(string.Empty, sNameSpace);
+			xmlSerializer.Serialize(writer, this, ns);
 			// Rewinds the stream so the reader starts from the first byte that was written.
-			ms.Seek(0, System.IO.SeekOrigin.Begin) ;
-			StreamReader reader = new StreamReader(ms);
+			stream.Seek(0, System.IO.SeekOrigin.Begin) ;
+			StreamReader reader = new StreamReader(stream);
 			ret = reader.ReadToEnd();
-			ms.Close() ;
+			stream.Close() ;
 			return ret;
 		}
 

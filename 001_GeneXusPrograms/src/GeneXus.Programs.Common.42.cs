@@ -77,17 +77,17 @@ namespace GeneXus.Programs {
 		public override String ToXml(bool includeHeader,  bool includeState ,  String name ,  String sNameSpace )
 		{
 			XmlSerializer serializer = new XmlSerializer( GetType(),sNameSpace);
-			XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Binding the empty prefix to the namespace makes it the default namespace, so
 			// elements are written without a prefix.
-			namespaces.Add("", sNameSpace);
+			ns.Add("", sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.IO.MemoryStream ms = stream;
 			XmlWriterSettings settings = new XmlWriterSettings();
 			// Omitting the declaration lets the result be embedded inside a larger document.
 			settings.OmitXmlDeclaration = !( includeHeader);
-			XmlWriter xmlWriter = XmlWriter.Create(ms, settings);
-			serializer.Serialize(xmlWriter, this, namespaces);
+			XmlWriter writer = XmlWriter.Create(ms, settings);
+			serializer.Serialize(writer, this, ns);
 			// Rewinds so the reader starts at the beginning; without it ReadToEnd would return an
 			// empty string.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

@@ -53,24 +53,24 @@ namespace GeneXus.Programs
       {
          string sXMLResult;
          XmlSerializer TemplateOptions_Serializer;
-         // The namespace comes from the caller and becomes the default namespace through nss.
+         // The namespace comes from the caller and becomes the default namespace through ns.
          // FromXml, however, always reads with "WelvoRia".
          TemplateOptions_Serializer = new XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream TemplateOptions_StringWriter = new System.IO.MemoryStream();
-         XmlWriter TemplateOptions_Writer;
-         XmlWriterSettings TemplateOptions_WriterSettings = new XmlWriterSettings();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         XmlWriter writer;
+         XmlWriterSettings settings = new XmlWriterSettings();
          // The XML declaration is written only when includeHeader is true.
-         TemplateOptions_WriterSettings.OmitXmlDeclaration = !includeHeader;
-         TemplateOptions_Writer = XmlWriter.Create(TemplateOptions_StringWriter, TemplateOptions_WriterSettings);
-         XmlSerializerNamespaces nss = new XmlSerializerNamespaces();
-         nss.Add("",sNameSpace);
-         TemplateOptions_Serializer.Serialize(TemplateOptions_Writer, this, nss);
+         settings.OmitXmlDeclaration = !includeHeader;
+         writer = XmlWriter.Create(stream, settings);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add("",sNameSpace);
+         TemplateOptions_Serializer.Serialize(writer, this, ns);
          // The stream position sits at the end after serializing, so it must be rewound before the
          // reader can see any content.
-         TemplateOptions_StringWriter.Seek(0L, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader sr = new System.IO.StreamReader(TemplateOptions_StringWriter);
+         stream.Seek(0L, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader sr = new System.IO.StreamReader(stream);
          sXMLResult = sr.ReadToEnd();
-         TemplateOptions_StringWriter.Close();
+         stream.Close();
          return sXMLResult;
       }
 

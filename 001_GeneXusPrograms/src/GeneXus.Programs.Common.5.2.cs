@@ -255,25 +255,25 @@ namespace GeneXus.Programs
 			// The name and includeState arguments are not used. Element names come from the
 			// XmlElement attributes on the properties.
 			System.Xml.Serialization.XmlSerializer xmlserializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 
-			System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Registering the namespace with an empty prefix makes it the default namespace, so
 			// the elements carry no prefix.
 			ns.Add("", sNameSpace);
-			xmlserializer.Serialize(xmlWriter, this, ns);
+			xmlserializer.Serialize(writer, this, ns);
 
 			// Rewinds the stream after writing; without this, ReadToEnd starts at the end and
 			// returns "".
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			sXml = streamReader.ReadToEnd();
 
-			memoryStream.Close();
+			stream.Close();
 			return sXml;
 		}
 

@@ -129,21 +129,21 @@ namespace GeneXus.Programs {
          string sXml;
          XmlSerializer ser;
          MemoryStream stream;
-         XmlWriter xmlWriter;
-         XmlSerializerNamespaces xmlns;
+         XmlWriter writer;
+         XmlSerializerNamespaces ns;
          // The namespace given here becomes the default namespace of the serialized elements.
          ser = new XmlSerializer(this.GetType(), sNameSpace);
          stream = new MemoryStream();
          // When includeHeader is false the XML declaration is left out. This lets the result be
          // embedded inside another document.
-         xmlWriter = XmlWriter.Create(stream,
+         writer = XmlWriter.Create(stream,
             new XmlWriterSettings(){
               OmitXmlDeclaration = !includeHeader});
-         xmlns = new XmlSerializerNamespaces();
+         ns = new XmlSerializerNamespaces();
          // Maps the empty prefix to sNameSpace. Elements then carry a default xmlns instead of a
          // generated prefix.
-         xmlns.Add(String.Empty, sNameSpace);
-         ser.Serialize(xmlWriter, this, xmlns);
+         ns.Add(String.Empty, sNameSpace);
+         ser.Serialize(writer, this, ns);
          // The writer has filled the memory stream, which is now at its end. It must be rewound
          // before ReadToEnd, or the result is empty.
          stream.Seek(0,SeekOrigin.Begin);

@@ -133,10 +133,10 @@ namespace GeneXus.Programs
 			String sXML;
 			XmlSerializer serializer;
 			MemoryStream stream = new MemoryStream();
-			XmlWriterSettings writerSettings = new XmlWriterSettings();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// The declaration line is written only when includeHeader is true.
-			writerSettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = XmlWriter.Create(stream, writerSettings);
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			// The serializer is built for the runtime type rather than this class, so a derived
 			// type is written with its own members.
 			serializer = new XmlSerializer(GetType(), sNameSpace);

@@ -48,14 +48,14 @@ namespace GeneXus.Programs {
          XmlSerializer xmlSerializer = new XmlSerializer( this.GetType(), sNameSpace ) ;
          MemoryStream MS = new MemoryStream() ;
          MemoryStream recMemoryStream = MS ;
-         XmlWriterSettings xmlWriterSettings = new XmlWriterSettings() ;
+         XmlWriterSettings settings = new XmlWriterSettings() ;
          // When includeHeader is false, the output starts directly at the root element with no XML
          // declaration.
-         xmlWriterSettings.OmitXmlDeclaration = !(includeHeader) ;
-         XmlWriter recXmlTextWriter = XmlWriter.Create( recMemoryStream, xmlWriterSettings );
-         XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
-         xmlSerializerNamespaces.Add("", sNameSpace);
-         xmlSerializer.Serialize( recXmlTextWriter, this, xmlSerializerNamespaces) ;
+         settings.OmitXmlDeclaration = !(includeHeader) ;
+         XmlWriter writer = XmlWriter.Create( recMemoryStream, settings );
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add("", sNameSpace);
+         xmlSerializer.Serialize( writer, this, ns) ;
          // The stream must be rewound before reading, or ReadToEnd would start at the end and
          // return an empty string.
          MS.Seek(0, System.IO.SeekOrigin.Begin) ;
@@ -276,12 +276,12 @@ namespace GeneXus.Programs {
          XmlSerializer xmlSerializer = new XmlSerializer( this.GetType(), sNameSpace ) ;
          MemoryStream MS = new MemoryStream() ;
          MemoryStream recMemoryStream = MS ;
-         XmlWriterSettings xmlWriterSettings = new XmlWriterSettings() ;
-         xmlWriterSettings.OmitXmlDeclaration = !(includeHeader) ;
-         XmlWriter recXmlTextWriter = XmlWriter.Create( recMemoryStream, xmlWriterSettings );
-         XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
-         xmlSerializerNamespaces.Add("", sNameSpace);
-         xmlSerializer.Serialize( recXmlTextWriter, this, xmlSerializerNamespaces) ;
+         XmlWriterSettings settings = new XmlWriterSettings() ;
+         settings.OmitXmlDeclaration = !(includeHeader) ;
+         XmlWriter writer = XmlWriter.Create( recMemoryStream, settings );
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add("", sNameSpace);
+         xmlSerializer.Serialize( writer, this, ns) ;
          MS.Seek(0, System.IO.SeekOrigin.Begin) ;
          StreamReader recStreamReader = new StreamReader( MS ) ;
          sXML=recStreamReader.ReadToEnd() ;
@@ -503,12 +503,12 @@ namespace GeneXus.Programs {
          XmlSerializer xmlSerializer = new XmlSerializer( this.GetType(), sNameSpace ) ;
          MemoryStream MS = new MemoryStream() ;
          MemoryStream recMemoryStream = MS ;
-         XmlWriterSettings xmlWriterSettings = new XmlWriterSettings() ;
-         xmlWriterSettings.OmitXmlDeclaration = !(includeHeader) ;
-         XmlWriter recXmlTextWriter = XmlWriter.Create( recMemoryStream, xmlWriterSettings );
-         XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
-         xmlSerializerNamespaces.Add("", sNameSpace);
-         xmlSerializer.Serialize( recXmlTextWriter, this, xmlSerializerNamespaces) ;
+         XmlWriterSettings settings = new XmlWriterSettings() ;
+         settings.OmitXmlDeclaration = !(includeHeader) ;
+         XmlWriter writer = XmlWriter.Create( recMemoryStream, settings );
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add("", sNameSpace);
+         xmlSerializer.Serialize( writer, this, ns) ;
          MS.Seek(0, System.IO.SeekOrigin.Begin) ;
          StreamReader recStreamReader = new StreamReader( MS ) ;
          sXML=recStreamReader.ReadToEnd() ;

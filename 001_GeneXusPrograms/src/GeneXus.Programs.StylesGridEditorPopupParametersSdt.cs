@@ -124,21 +124,21 @@ namespace GeneXus.Programs
 		{
 			string sXml;
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			XmlWriterSettings settings;
 
 			settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 
-			XmlWriter writer = XmlWriter.Create(memoryStream, settings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
 			ser.Serialize(writer, this, ns);
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader streamReader = new StreamReader(memoryStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader streamReader = new StreamReader(stream);
 			sXml = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXml;
 		}
 

@@ -47,22 +47,22 @@ namespace GeneXus.Programs
 		{
 			string sXMLNs;
 			XmlSerializer serializer;
-			MemoryStream memoryStream = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			XmlWriter writer = null;
-			XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			writer = XmlWriter.Create(memoryStream, xmlWriterSettings);
-			XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
-			xmlSerializerNamespaces.Add(string.Empty, sNameSpace);
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
 			// The caller's namespace becomes the default namespace, so elements are written
 			// without a prefix.
 			serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			serializer.Serialize(writer, this, xmlSerializerNamespaces);
+			serializer.Serialize(writer, this, ns);
 
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader streamReader = new StreamReader(memoryStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader streamReader = new StreamReader(stream);
 			sXMLNs = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXMLNs;
 		}
 

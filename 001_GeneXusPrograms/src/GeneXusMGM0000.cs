@@ -77,28 +77,28 @@ namespace GeneXus.Programs {
       {
          string sXML;
          XmlSerializer sXmlSer;
-         MemoryStream oStream;
-         XmlWriter oWriter;
-         XmlSerializerNamespaces oNamespaces;
+         MemoryStream stream;
+         XmlWriter writer;
+         XmlSerializerNamespaces ns;
          StreamReader oReader;
-         XmlWriterSettings oSettings ;
+         XmlWriterSettings settings ;
 
-         oSettings = new XmlWriterSettings( );
+         settings = new XmlWriterSettings( );
          // The XML declaration is written only when includeHeader is true.
-         oSettings.OmitXmlDeclaration = !includeHeader;
+         settings.OmitXmlDeclaration = !includeHeader;
          // The XmlSerializer route is separate from writexml/readxml. Element names here come from
          // the XmlRoot/XmlElement attributes, and the given namespace becomes the default one.
          sXmlSer = new XmlSerializer( this.GetType(), sNameSpace);
-         oStream = new MemoryStream();
-         oWriter = XmlWriter.Create(oStream, oSettings);
-         oNamespaces = new XmlSerializerNamespaces();
-         oNamespaces.Add("", sNameSpace);
-         sXmlSer.Serialize( oWriter, this , oNamespaces);
+         stream = new MemoryStream();
+         writer = XmlWriter.Create(stream, settings);
+         ns = new XmlSerializerNamespaces();
+         ns.Add("", sNameSpace);
+         sXmlSer.Serialize( writer, this , ns);
          // The stream must be rewound before reading, otherwise ReadToEnd returns an empty string.
-         oStream.Seek(0, SeekOrigin.Begin);
-         oReader = new StreamReader( oStream );
+         stream.Seek(0, SeekOrigin.Begin);
+         oReader = new StreamReader( stream );
          sXML = oReader.ReadToEnd();
-         oStream.Close();
+         stream.Close();
          return sXML;
       }
 
@@ -365,24 +365,24 @@ namespace GeneXus.Programs {
       {
          string sXML;
          XmlSerializer sXmlSer;
-         MemoryStream oStream;
-         XmlWriter oWriter;
-         XmlSerializerNamespaces oNamespaces;
+         MemoryStream stream;
+         XmlWriter writer;
+         XmlSerializerNamespaces ns;
          StreamReader oReader;
-         XmlWriterSettings oSettings ;
+         XmlWriterSettings settings ;
 
-         oSettings = new XmlWriterSettings( );
-         oSettings.OmitXmlDeclaration = !includeHeader;
+         settings = new XmlWriterSettings( );
+         settings.OmitXmlDeclaration = !includeHeader;
          sXmlSer = new XmlSerializer( this.GetType(), sNameSpace);
-         oStream = new MemoryStream();
-         oWriter = XmlWriter.Create(oStream, oSettings);
-         oNamespaces = new XmlSerializerNamespaces();
-         oNamespaces.Add("", sNameSpace);
-         sXmlSer.Serialize( oWriter, this , oNamespaces);
-         oStream.Seek(0, SeekOrigin.Begin);
-         oReader = new StreamReader( oStream );
+         stream = new MemoryStream();
+         writer = XmlWriter.Create(stream, settings);
+         ns = new XmlSerializerNamespaces();
+         ns.Add("", sNameSpace);
+         sXmlSer.Serialize( writer, this , ns);
+         stream.Seek(0, SeekOrigin.Begin);
+         oReader = new StreamReader( stream );
          sXML = oReader.ReadToEnd();
-         oStream.Close();
+         stream.Close();
          return sXML;
       }
 
@@ -719,24 +719,24 @@ namespace GeneXus.Programs {
       {
          string sXML;
          XmlSerializer sXmlSer;
-         MemoryStream oStream;
-         XmlWriter oWriter;
-         XmlSerializerNamespaces oNamespaces;
+         MemoryStream stream;
+         XmlWriter writer;
+         XmlSerializerNamespaces ns;
          StreamReader oReader;
-         XmlWriterSettings oSettings ;
+         XmlWriterSettings settings ;
 
-         oSettings = new XmlWriterSettings( );
-         oSettings.OmitXmlDeclaration = !includeHeader;
+         settings = new XmlWriterSettings( );
+         settings.OmitXmlDeclaration = !includeHeader;
          sXmlSer = new XmlSerializer( this.GetType(), sNameSpace);
-         oStream = new MemoryStream();
-         oWriter = XmlWriter.Create(oStream, oSettings);
-         oNamespaces = new XmlSerializerNamespaces();
-         oNamespaces.Add("", sNameSpace);
-         sXmlSer.Serialize( oWriter, this , oNamespaces);
-         oStream.Seek(0, SeekOrigin.Begin);
-         oReader = new StreamReader( oStream );
+         stream = new MemoryStream();
+         writer = XmlWriter.Create(stream, settings);
+         ns = new XmlSerializerNamespaces();
+         ns.Add("", sNameSpace);
+         sXmlSer.Serialize( writer, this , ns);
+         stream.Seek(0, SeekOrigin.Begin);
+         oReader = new StreamReader( stream );
          sXML = oReader.ReadToEnd();
-         oStream.Close();
+         stream.Close();
          return sXML;
       }
 

@@ -223,20 +223,20 @@ namespace GeneXus.Programs {
 		{
 			string ris;
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream ms = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			using (XmlWriter writer = XmlWriter.Create(ms, settings)) {
+			using (XmlWriter writer = XmlWriter.Create(stream, settings)) {
 				XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 				ns.Add(string.Empty, sNameSpace);
 				ser.Serialize(writer, this, ns);
 			}
 			// The stream must be rewound after writing, or the reader would start at the end and
 			// return an empty string.
-			ms.Seek(0, SeekOrigin.Begin);
-			StreamReader reader = new StreamReader(ms);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader reader = new StreamReader(stream);
 			ris = reader.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return ris;
 		}
 

@@ -94,23 +94,23 @@ namespace GeneXus.Programs {
          XmlSerializer xserializer ;
          System.IO.MemoryStream memoryStream ;
          System.IO.MemoryStream stream ;
-         XmlWriter xmlWriter;
-         System.Xml.Serialization.XmlSerializerNamespaces xmlSerializerNamespaces ;
+         XmlWriter writer;
+         System.Xml.Serialization.XmlSerializerNamespaces ns ;
          System.IO.StreamReader streamReader ;
-         XmlWriterSettings wSettings ;
+         XmlWriterSettings settings ;
          // The caller's namespace is used as the default namespace, and it overrides the namespace
          // set on the XmlType attribute.
          xserializer = new XmlSerializer(GetType(), sNameSpace );
          memoryStream = new System.IO.MemoryStream();
          stream = memoryStream;
-         wSettings = new XmlWriterSettings();
+         settings = new XmlWriterSettings();
          // The XML declaration is left out unless the caller asks for a header.
-         wSettings.OmitXmlDeclaration = !includeHeader ;
-         xmlWriter = XmlWriter.Create(
-         (System.IO.Stream) stream,wSettings);
-         xmlSerializerNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-         xmlSerializerNamespaces.Add("",sNameSpace);
-         xserializer.Serialize( xmlWriter, this, xmlSerializerNamespaces);
+         settings.OmitXmlDeclaration = !includeHeader ;
+         writer = XmlWriter.Create(
+         (System.IO.Stream) stream,settings);
+         ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+         ns.Add("",sNameSpace);
+         xserializer.Serialize( writer, this, ns);
          // The stream is rewound before reading back, because serialising leaves the position at
          // the end and ReadToEnd would otherwise return an empty string.
          memoryStream.Seek(0, System.IO.SeekOrigin.Begin);

@@ -193,11 +193,11 @@ namespace GeneXus.Programs {
 			System.Xml.Serialization.XmlSerializer xs = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			// OmitXmlDeclaration is the reverse of includeHeader.
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlTextWriter.Create(stream, new  System.Xml.XmlWriterSettings(){OmitXmlDeclaration  = !includeHeader});
+			System.Xml.XmlWriter writer = System.Xml.XmlTextWriter.Create(stream, new  System.Xml.XmlWriterSettings(){OmitXmlDeclaration  = !includeHeader});
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Binds the default prefix to sNameSpace, so no other prefixes are added.
 			ns.Add( String.Empty,sNameSpace) ;
-			xs.Serialize(xmlWriter, this, ns);
+			xs.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin );
 			StreamReader sr=new StreamReader(stream);
 			string outPublicString=sr.ReadToEnd();

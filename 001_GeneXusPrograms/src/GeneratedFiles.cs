@@ -53,9 +53,9 @@ namespace GeneXus.Programs {
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(textWriter, settings);
-			System.Xml.Serialization.XmlSerializerNamespaces namespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-			namespaces.Add("", sNameSpace);
-			ser.Serialize(writer, this, namespaces);
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			ser.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			string xml = sr.ReadToEnd();
@@ -388,9 +388,9 @@ namespace GeneXus.Programs {
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(textWriter, settings);
-			System.Xml.Serialization.XmlSerializerNamespaces namespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-			namespaces.Add("", sNameSpace);
-			ser.Serialize(writer, this, namespaces);
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			ser.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			string xml = sr.ReadToEnd();
@@ -597,9 +597,9 @@ namespace GeneXus.Programs {
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(textWriter, settings);
-			System.Xml.Serialization.XmlSerializerNamespaces namespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-			namespaces.Add("", sNameSpace);
-			ser.Serialize(writer, this, namespaces);
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			ser.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			string xml = sr.ReadToEnd();

@@ -54,17 +54,17 @@ namespace GeneXus.Programs
 			// The caller's namespace becomes the default namespace and the XML declaration is
 			// written only when includeHeader is set.
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream XmlStream = new MemoryStream();
-			XmlWriter xmlWriter = XmlWriter.Create(XmlStream, new XmlWriterSettings {
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings {
 				OmitXmlDeclaration = !includeHeader
 			});
-			XmlSerializerNamespaces nameSpaces = new XmlSerializerNamespaces();
-			nameSpaces.Add(string.Empty, sNameSpace);
-			xmlSerializer.Serialize(xmlWriter, this, nameSpaces);
-			XmlStream.Seek(0, SeekOrigin.Begin);
-			StreamReader reader = new StreamReader(XmlStream);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
+			xmlSerializer.Serialize(writer, this, ns);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader reader = new StreamReader(stream);
 			string xml = reader.ReadToEnd();
-			XmlStream.Close();
+			stream.Close();
 			return xml;
 		}
 

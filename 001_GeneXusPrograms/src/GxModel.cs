@@ -55,10 +55,10 @@ public class SdtSelectAttributePopupParameters : GxUserType
       // ignored and the root element name comes from the XmlRoot attribute.
       XmlSerializer serializer = new XmlSerializer( this.GetType(), sNameSpace);
       MemoryStream stream = new MemoryStream();
-      XmlWriterSettings writerSettings = new XmlWriterSettings();
+      XmlWriterSettings settings = new XmlWriterSettings();
       // includeHeader only controls the XML declaration. includeState has no effect on the output.
-      writerSettings.OmitXmlDeclaration = !includeHeader;
-      XmlWriter writer = XmlWriter.Create( stream, writerSettings);
+      settings.OmitXmlDeclaration = !includeHeader;
+      XmlWriter writer = XmlWriter.Create( stream, settings);
       XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
       ns.Add("", sNameSpace);
       serializer.Serialize( writer , this, ns);
@@ -358,9 +358,9 @@ public class SdtExtendedEntityPropertyChangeEventInfo : GxUserType
    {
       XmlSerializer serializer = new XmlSerializer( this.GetType(), sNameSpace);
       MemoryStream stream = new MemoryStream();
-      XmlWriterSettings writerSettings = new XmlWriterSettings();
-      writerSettings.OmitXmlDeclaration = !includeHeader;
-      XmlWriter writer = XmlWriter.Create( stream, writerSettings);
+      XmlWriterSettings settings = new XmlWriterSettings();
+      settings.OmitXmlDeclaration = !includeHeader;
+      XmlWriter writer = XmlWriter.Create( stream, settings);
       XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
       ns.Add("", sNameSpace);
       serializer.Serialize( writer , this, ns);

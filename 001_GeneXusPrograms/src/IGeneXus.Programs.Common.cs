@@ -52,10 +52,10 @@ namespace GeneXus.Programs {
 		{
 			XmlSerializer serializer = new XmlSerializer(GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
-			XmlWriter xmlWriter = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
-			XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
-			namespaces.Add(string.Empty, sNameSpace);
-			serializer.Serialize(xmlWriter, this, namespaces);
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
+			serializer.Serialize(writer, this, ns);
 			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader sr = new StreamReader(stream);
 			string xml = sr.ReadToEnd();
@@ -478,10 +478,10 @@ namespace GeneXus.Programs {
 		{
 			XmlSerializer serializer = new XmlSerializer(GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
-			XmlWriter xmlWriter = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
-			XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
-			namespaces.Add(string.Empty, sNameSpace);
-			serializer.Serialize(xmlWriter, this, namespaces);
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
+			serializer.Serialize(writer, this, ns);
 			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader sr = new StreamReader(stream);
 			string xml = sr.ReadToEnd();

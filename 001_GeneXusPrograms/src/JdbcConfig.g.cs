@@ -38,15 +38,15 @@ namespace GeneXus.Programs {
 		public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace) {
 			string sXMLSerialized;
 			XmlSerializer s = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
-			XmlWriter w = XmlWriter.Create(ms, new XmlWriterSettings { OmitXmlDeclaration = !(includeHeader) });
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !(includeHeader) });
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
-			s.Serialize(w, this, ns);
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader sr = new System.IO.StreamReader(ms);
+			s.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			sXMLSerialized = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return sXMLSerialized;
 		}
 

@@ -49,16 +49,16 @@ namespace GeneXus.Programs {
          // The namespace argument becomes the default namespace, and the prefix mapping below
          // keeps the output from carrying an extra prefix declaration.
          System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-         System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader }) ;
-         System.Xml.Serialization.XmlSerializerNamespaces xmlSerializerNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces() ;
-         xmlSerializerNamespaces.Add("", sNameSpace);
-         xmlSerializer.Serialize(xmlWriter, this, xmlSerializerNamespaces);
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader }) ;
+         System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces() ;
+         ns.Add("", sNameSpace);
+         xmlSerializer.Serialize(writer, this, ns);
          // The stream is rewound so that the reader starts at the first written byte.
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          sXMLSerialized = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return sXMLSerialized ;
       }
 
@@ -369,15 +369,15 @@ namespace GeneXus.Programs {
       {
          string sXMLSerialized;
          System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-         System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader }) ;
-         System.Xml.Serialization.XmlSerializerNamespaces xmlSerializerNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces() ;
-         xmlSerializerNamespaces.Add("", sNameSpace);
-         xmlSerializer.Serialize(xmlWriter, this, xmlSerializerNamespaces);
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader }) ;
+         System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces() ;
+         ns.Add("", sNameSpace);
+         xmlSerializer.Serialize(writer, this, ns);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          sXMLSerialized = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return sXMLSerialized ;
       }
 

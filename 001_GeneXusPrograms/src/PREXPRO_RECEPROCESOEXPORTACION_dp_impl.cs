@@ -64,16 +64,16 @@ public class SdtSDTDadosRUTDGI_ContactosItem : GxUserType
 		// serialized elements unprefixed.
 		XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
 
-		using (System.IO.MemoryStream mem = new System.IO.MemoryStream())
-		using (System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(mem, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader }))
+		using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
+		using (System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader }))
 		{
-			XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
-			xmlSerializerNamespaces.Add("", sNameSpace);
-			serializer.Serialize(xmlWriter, this, xmlSerializerNamespaces);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			serializer.Serialize(writer, this, ns);
 			// The stream is rewound so that the reader returns everything the serializer wrote.
 			// The XML declaration appears only when includeHeader is true.
-			mem.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(mem);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			xmlAsString = streamReader.ReadToEnd();
 		}
 		return xmlAsString ;
@@ -372,14 +372,14 @@ public class SdtSDTDadosRUTDGI_ComplementosItem : GxUserType
 		String xmlAsString ;
 		XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
 
-		using (System.IO.MemoryStream mem = new System.IO.MemoryStream())
-		using (System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(mem, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader }))
+		using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
+		using (System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader }))
 		{
-			XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
-			xmlSerializerNamespaces.Add("", sNameSpace);
-			serializer.Serialize(xmlWriter, this, xmlSerializerNamespaces);
-			mem.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(mem);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			serializer.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			xmlAsString = streamReader.ReadToEnd();
 		}
 		return xmlAsString ;

@@ -66,19 +66,19 @@ namespace GeneXus.Programs {
 			String intState;
 			XmlSerializer serializer = new XmlSerializer (GetType(), sNameSpace);
 
-			var xmlStream = new System.IO.MemoryStream();
-			XmlWriter xmlWriter = XmlWriter.Create(xmlStream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			var stream = new System.IO.MemoryStream();
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// The empty prefix makes sNameSpace the default namespace, so no element carries a
 			// prefix.
 			ns.Add("", sNameSpace);
-			serializer.Serialize (xmlWriter, (SdtQueryViewerLayoutChangeEventInfo) this, ns);
+			serializer.Serialize (writer, (SdtQueryViewerLayoutChangeEventInfo) this, ns);
 			
 			// The stream is rewound so the whole written document is read back into the string.
-			xmlStream.Seek(0, System.IO.SeekOrigin.Begin);
-			StreamReader reader = new StreamReader ( xmlStream );
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			StreamReader reader = new StreamReader ( stream );
 			intState = reader.ReadToEnd();
-			xmlStream.Close();
+			stream.Close();
 			return intState;
 		}
 
@@ -496,16 +496,16 @@ namespace GeneXus.Programs {
 			String intState;
 			XmlSerializer serializer = new XmlSerializer (GetType(), sNameSpace);
 
-			var xmlStream = new System.IO.MemoryStream();
-			XmlWriter xmlWriter = XmlWriter.Create(xmlStream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			var stream = new System.IO.MemoryStream();
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			serializer.Serialize (xmlWriter, (SdtUserPreferencesSDT) this, ns);
+			serializer.Serialize (writer, (SdtUserPreferencesSDT) this, ns);
 			
-			xmlStream.Seek(0, System.IO.SeekOrigin.Begin);
-			StreamReader reader = new StreamReader ( xmlStream );
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			StreamReader reader = new StreamReader ( stream );
 			intState = reader.ReadToEnd();
-			xmlStream.Close();
+			stream.Close();
 			return intState;
 		}
 

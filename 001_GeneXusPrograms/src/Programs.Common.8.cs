@@ -88,19 +88,19 @@ namespace GeneXus.Programs
 		{
 			String xml;
 			XmlSerializer xmlSerializer = new XmlSerializer( this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
-			XmlWriter xmlWriter = XmlWriter.Create(memoryStream, new XmlWriterSettings() {OmitXmlDeclaration = !includeHeader});
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() {OmitXmlDeclaration = !includeHeader});
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace makes it the default namespace, so elements
 			// come out without a prefix.
 			ns.Add("", sNameSpace);
-			xmlSerializer.Serialize( xmlWriter, this, ns);
+			xmlSerializer.Serialize( writer, this, ns);
 			// The stream is rewound because the serializer leaves the position at the end, and
 			// ReadToEnd would return nothing.
-			memoryStream.Seek( 0, SeekOrigin.Begin );
-			StreamReader streamReader = new StreamReader(memoryStream);
+			stream.Seek( 0, SeekOrigin.Begin );
+			StreamReader streamReader = new StreamReader(stream);
 			xml = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return xml;
 		}
 

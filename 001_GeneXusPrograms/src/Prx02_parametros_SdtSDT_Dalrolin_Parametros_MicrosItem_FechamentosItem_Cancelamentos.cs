@@ -60,7 +60,7 @@ namespace GeneXus.Programs
 			System.IO.MemoryStream stream;
 			System.Xml.XmlWriter writer;
 			System.IO.StreamReader rdr;
-			XmlSerializerNamespaces xmlnsSerializer;
+			XmlSerializerNamespaces ns;
 
 			// The namespace given here becomes the default namespace of the root element.
 			ser  = new XmlSerializer(this.GetType(), sNameSpace);
@@ -70,9 +70,9 @@ namespace GeneXus.Programs
 			// embedded in other XML.
 			XmlWriterSettings settings = new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader };
 			writer = System.Xml.XmlWriter.Create(stream, settings);
-			xmlnsSerializer = new XmlSerializerNamespaces();
-			xmlnsSerializer.Add(String.Empty, sNameSpace);
-			ser.Serialize(writer, this, xmlnsSerializer);
+			ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			ser.Serialize(writer, this, ns);
 
 			// Rewound so the reader starts at the first byte written.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

@@ -57,7 +57,7 @@ namespace GeneXus.Programs
 			System.IO.MemoryStream stream;
 			System.Xml.XmlWriter writer;
 			System.IO.StreamReader rdr;
-			XmlSerializerNamespaces xmlnsSerializer;
+			XmlSerializerNamespaces ns;
 
 			// sNameSpace becomes the root's default namespace.
 			ser  = new XmlSerializer(this.GetType(), sNameSpace);
@@ -66,9 +66,9 @@ namespace GeneXus.Programs
 			// With no header requested the declaration is omitted so the output can be embedded.
 			XmlWriterSettings settings = new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader };
 			writer = System.Xml.XmlWriter.Create(stream, settings);
-			xmlnsSerializer = new XmlSerializerNamespaces();
-			xmlnsSerializer.Add(String.Empty, sNameSpace);
-			ser.Serialize(writer, this, xmlnsSerializer);
+			ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			ser.Serialize(writer, this, ns);
 
 			// Rewinds so the reader gets the whole output.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

@@ -60,25 +60,25 @@ namespace GeneXus.Programs
          // The type is serialized with sNameSpace as its default namespace. The same value is
          // registered with an empty prefix below, so no prefix is written on the elements.
          XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          System.IO.StreamReader streamReader ;
          XmlWriterSettings settings ;
-         XmlWriter xmlWriter;
+         XmlWriter writer;
          XmlSerializerNamespaces ns ;
          
          settings = new XmlWriterSettings();
          // The XML declaration is written only when includeHeader is true.
          settings.OmitXmlDeclaration = !includeHeader ;
-         xmlWriter =  XmlWriter.Create(memoryStream , settings);
+         writer =  XmlWriter.Create(stream , settings);
          ns = new XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
-         xmlserializer.Serialize( xmlWriter , this, ns);
+         xmlserializer.Serialize( writer , this, ns);
          // The stream must be rewound before reading, or ReadToEnd would start at the end and
          // return an empty string.
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         streamReader = new System.IO.StreamReader(memoryStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         streamReader = new System.IO.StreamReader(stream);
          sXml = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return sXml ;
       }
 
@@ -385,23 +385,23 @@ namespace GeneXus.Programs
       {
          String sXml ;
          XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          System.IO.StreamReader streamReader ;
          XmlWriterSettings settings ;
-         XmlWriter xmlWriter;
+         XmlWriter writer;
          XmlSerializerNamespaces ns ;
          
          settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader ;
-         xmlWriter =  XmlWriter.Create(memoryStream , settings);
+         writer =  XmlWriter.Create(stream , settings);
          ns = new XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
-         xmlserializer.Serialize( xmlWriter , this, ns);
+         xmlserializer.Serialize( writer , this, ns);
          // Rewind before reading, or the result would be empty.
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         streamReader = new System.IO.StreamReader(memoryStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         streamReader = new System.IO.StreamReader(stream);
          sXml = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return sXml ;
       }
 

@@ -99,9 +99,9 @@ namespace GeneXus.Programs {
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
-			XmlSerializerNamespaces xmlns = new XmlSerializerNamespaces();
-			xmlns.Add(String.Empty, sNameSpace);
-			xmlSer.Serialize(writer, this, xmlns);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			xmlSer.Serialize(writer, this, ns);
 			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader sReader = new StreamReader(stream);
 			string s = sReader.ReadToEnd();

@@ -284,18 +284,18 @@ namespace GeneXus.Programs {
          String sOutXMLString;
          System.IO.MemoryStream stream ;
          XmlWriter writer ;
-         XmlSerializerNamespaces namespaces;
+         XmlSerializerNamespaces ns;
          XmlSerializer serializer;
-         XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
-         xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
+         XmlWriterSettings settings = new XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;
          // The namespace passed in becomes the default namespace, and registering it with an empty
          // prefix keeps the output free of generated prefixes.
          serializer = new XmlSerializer(this.GetType(), sNameSpace);
          stream = new System.IO.MemoryStream();
-         writer = System.Xml.XmlWriter.Create(stream, xmlWriterSettings);
-         namespaces = new XmlSerializerNamespaces();
-         namespaces.Add(string.Empty, sNameSpace);
-         serializer.Serialize(writer, this,namespaces);
+         writer = System.Xml.XmlWriter.Create(stream, settings);
+         ns = new XmlSerializerNamespaces();
+         ns.Add(string.Empty, sNameSpace);
+         serializer.Serialize(writer, this,ns);
          // The stream must be rewound after serializing, otherwise the reader starts at the end
          // and returns an empty string.
          stream.Seek(0, System.IO.SeekOrigin.Begin);

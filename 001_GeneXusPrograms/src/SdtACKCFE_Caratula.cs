@@ -46,14 +46,14 @@ namespace GeneXus.Programs
          // prefixes.
          XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
          MemoryStream stream = new MemoryStream() ; 
-         XmlWriter xmlWriter ; 
+         XmlWriter writer ; 
          XmlSerializerNamespaces ns;
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         xmlWriter  = XmlWriter.Create(stream, settings);
+         writer  = XmlWriter.Create(stream, settings);
          ns = new XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
-         xmlSerializer.Serialize( xmlWriter , this, ns);
+         xmlSerializer.Serialize( writer , this, ns);
          // The stream has to be rewound after serializing, because the reader starts at the
          // current position. Without the rewind the result would be empty.
          stream.Seek(0, SeekOrigin.Begin);

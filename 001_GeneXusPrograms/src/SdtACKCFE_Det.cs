@@ -45,17 +45,17 @@ namespace GeneXus.Programs
 			string value;
 			XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
-			XmlWriter xmlWriter;
+			XmlWriter writer;
 	        XmlWriterSettings settings = new XmlWriterSettings();
 	        // With includeHeader false, the output has no "<?xml ...?>" declaration, so it can be
 	        // embedded in another document.
 	        settings.OmitXmlDeclaration = !includeHeader;
-	        xmlWriter = XmlWriter.Create(stream, settings );
+	        writer = XmlWriter.Create(stream, settings );
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 		    // Maps the empty prefix to the namespace, so elements come out unprefixed rather than
 		    // with a generated prefix.
 		    ns.Add("", sNameSpace);
-			xmlserializer.Serialize(xmlWriter, this, ns);
+			xmlserializer.Serialize(writer, this, ns);
 			// Rewinds the stream so the reader starts at the first byte the serializer wrote.
 			stream.Seek(0, SeekOrigin.Begin);
             StreamReader sr = new StreamReader(stream);

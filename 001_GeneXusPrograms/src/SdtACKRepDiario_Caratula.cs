@@ -40,21 +40,21 @@ namespace GeneXus.Programs
       {
          string sXml;
          XmlSerializer s = new XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream ms = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          // The XML declaration is written only when includeHeader is true; the includeState and
          // name arguments have no effect here.
-         XmlWriter xmlWriter = XmlWriter.Create(ms, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+         XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          // Binding the empty prefix to sNameSpace puts the root in the default namespace, with no
          // generated prefixes.
          ns.Add("", sNameSpace);
-         s.Serialize(xmlWriter, this, ns);
+         s.Serialize(writer, this, ns);
          // The writer has to be flushed into the stream before rewinding, or the read can return
          // nothing or a truncated document.
-         ms.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader sr = new System.IO.StreamReader(ms);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader sr = new System.IO.StreamReader(stream);
          sXml = sr.ReadToEnd();
-          ms.Close();
+          stream.Close();
           return sXml;
       }
       public override void FromXml(string s, string name)

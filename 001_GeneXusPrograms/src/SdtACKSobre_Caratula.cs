@@ -89,11 +89,11 @@ namespace GeneXus.Programs
 		{
 			String s ;
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace );
-			MemoryStream memStream = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			// The XML declaration is written only when includeHeader is true.
 			settings.OmitXmlDeclaration = !includeHeader ;
-			XmlWriter writer = XmlWriter.Create(memStream, settings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace makes it the default namespace, so elements
 			// are written without a prefix.
@@ -101,11 +101,11 @@ namespace GeneXus.Programs
 			ser.Serialize(writer, this, ns);
 			// The writer leaves the stream at its end, so it must be rewound before reading it
 			// back.
-			memStream.Seek(0, SeekOrigin.Begin) ;
-			StreamReader reader = new StreamReader(memStream);
+			stream.Seek(0, SeekOrigin.Begin) ;
+			StreamReader reader = new StreamReader(stream);
 
 			s  = reader.ReadToEnd( );
-			memStream.Close() ;
+			stream.Close() ;
 
 			return s ;
 		}

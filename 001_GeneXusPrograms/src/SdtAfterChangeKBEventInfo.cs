@@ -35,11 +35,11 @@ namespace GeneXus.Programs
 		{
 			string sXMLSerialized;
 			XmlSerializer oSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream mStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			// The XML declaration is written only when includeHeader is true.
 			settings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = XmlWriter.Create(mStream, settings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Maps the empty prefix to sNameSpace, so elements get a default namespace instead of
 			// a generated prefix.
@@ -47,10 +47,10 @@ namespace GeneXus.Programs
 			oSerializer.Serialize(writer, this, ns);
 			// The stream must be rewound, or the reader would start at its end and return an empty
 			// string.
-			mStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader oStreamReader = new System.IO.StreamReader(mStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader oStreamReader = new System.IO.StreamReader(stream);
 			sXMLSerialized = oStreamReader.ReadToEnd();
-			mStream.Close();
+			stream.Close();
 			return sXMLSerialized;
 		}
 

@@ -57,24 +57,24 @@ namespace GeneXus.Programs
       {
          string sXMLValue ;
          XmlSerializer xmlserializer;
-         MemoryStream memoryStream;
-         XmlWriter xmlwriter;
+         MemoryStream stream;
+         XmlWriter writer;
          XmlSerializerNamespaces ns;
          sXMLValue = "";
          xmlserializer = new XmlSerializer( GetType(), sNameSpace );
-         memoryStream = new MemoryStream();
-         var xmlWriterSettings = new XmlWriterSettings();
-         xmlWriterSettings.OmitXmlDeclaration = !includeHeader ;
-         xmlwriter = XmlWriter.Create(memoryStream, xmlWriterSettings);
+         stream = new MemoryStream();
+         var settings = new XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader ;
+         writer = XmlWriter.Create(stream, settings);
          ns = new XmlSerializerNamespaces();
          // Mapping the empty prefix keeps elements unprefixed in sNameSpace.
          ns.Add(String.Empty, sNameSpace);
-         xmlserializer.Serialize(xmlwriter, this, ns);
+         xmlserializer.Serialize(writer, this, ns);
          // The stream must be rewound first, or ReadToEnd returns nothing.
-         memoryStream.Seek(0, SeekOrigin.Begin);
-         StreamReader streamReader = new StreamReader(memoryStream);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader streamReader = new StreamReader(stream);
          sXMLValue = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return sXMLValue ;
       }
 

@@ -41,9 +41,9 @@ namespace GeneXus.Programs
          XmlSerializerNamespaces ns;
          System.IO.StreamReader reader;
 
-         System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
-         xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-         xmlWriter = System.Xml.XmlWriter.Create(writer, xmlWriterSettings);
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;
+         xmlWriter = System.Xml.XmlWriter.Create(writer, settings);
 
          ns = new XmlSerializerNamespaces();
 

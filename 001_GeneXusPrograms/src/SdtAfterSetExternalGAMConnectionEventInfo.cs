@@ -43,15 +43,15 @@ namespace GeneXus.Programs
 		{
 			string sXMLSerialized;
 			System.Xml.Serialization.XmlSerializer oXmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream oMemoryStream = new System.IO.MemoryStream();
-			System.Xml.XmlWriter oXmlWriter = System.Xml.XmlWriter.Create(oMemoryStream, new System.Xml.XmlWriterSettings{OmitXmlDeclaration = !includeHeader});
-			System.Xml.Serialization.XmlSerializerNamespaces oNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-			oNamespaces.Add(string.Empty,sNameSpace);
-			oXmlSerializer.Serialize(oXmlWriter, this,oNamespaces);
-			oMemoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader oStreamReader = new System.IO.StreamReader(oMemoryStream);
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings{OmitXmlDeclaration = !includeHeader});
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add(string.Empty,sNameSpace);
+			oXmlSerializer.Serialize(writer, this,ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader oStreamReader = new System.IO.StreamReader(stream);
 			sXMLSerialized = oStreamReader.ReadToEnd();
-			oMemoryStream.Close();
+			stream.Close();
 			return sXMLSerialized;
 		}
 		/// <summary>

@@ -43,21 +43,21 @@ namespace GeneXus.Programs {
       {
          string sXml;
          XmlSerializer xmlSerial = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream memStream = new MemoryStream();
+         MemoryStream stream = new MemoryStream();
          XmlWriter writer;
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          StreamReader reader;
-         XmlWriterSettings writerSettings = new XmlWriterSettings();
+         XmlWriterSettings settings = new XmlWriterSettings();
          // When includeHeader is false, the XML declaration is left out, so the result can be
          // embedded inside another document.
-         writerSettings.OmitXmlDeclaration = !includeHeader;
-         writer = XmlWriter.Create( memStream , writerSettings);
+         settings.OmitXmlDeclaration = !includeHeader;
+         writer = XmlWriter.Create( stream , settings);
          ns.Add( string.Empty, sNameSpace);
          xmlSerial.Serialize( writer, this, ns);
-         memStream.Seek(0, SeekOrigin.Begin);
-         reader = new StreamReader(memStream);
+         stream.Seek(0, SeekOrigin.Begin);
+         reader = new StreamReader(stream);
          sXml = reader.ReadToEnd();
-         memStream.Close();
+         stream.Close();
          return sXml ;
       }
 

@@ -106,17 +106,17 @@ namespace GeneXus.Programs
 			// XmlSerializer output is written to a memory stream, then rewound and read back as
 			// text; without the Seek the reader would start at the end and return an empty string.
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = XmlWriter.Create(memoryStream, settings);
-			XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
-			namespaces.Add("", sNameSpace);
-			xmlSerializer.Serialize(writer, this, namespaces);
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			xmlSerializer.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			sXmlResponseDocument = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXmlResponseDocument;
 		}
 
@@ -706,17 +706,17 @@ namespace GeneXus.Programs {
 		{
 			string sXmlResponseDocument;
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = XmlWriter.Create(memoryStream, settings);
-			XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
-			namespaces.Add("", sNameSpace);
-			xmlSerializer.Serialize(writer, this, namespaces);
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			xmlSerializer.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			sXmlResponseDocument = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXmlResponseDocument;
 		}
 

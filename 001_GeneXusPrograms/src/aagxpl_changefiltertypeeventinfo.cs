@@ -45,17 +45,17 @@ namespace GeneXus.Programs {
 		{
 			String strValue;
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream ms = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			// The XML declaration is written only when includeHeader is true, and the empty prefix
 			// is bound to sNameSpace.
-			XmlWriter writer = XmlWriter.Create(ms, new XmlWriterSettings{OmitXmlDeclaration = !includeHeader});
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings{OmitXmlDeclaration = !includeHeader});
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
 			serializer.Serialize(writer, this, ns);
-			ms.Seek(0, SeekOrigin.Begin);
-			StreamReader sReader =  new StreamReader(ms);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader sReader =  new StreamReader(stream);
 			strValue = sReader.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return strValue ;
 		}
 

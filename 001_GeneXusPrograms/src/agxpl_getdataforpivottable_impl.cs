@@ -65,20 +65,20 @@ namespace GeneXus.Programs
 			// The given namespace becomes the serializer's default. The empty prefix added below
 			// makes the elements use it without a generated prefix.
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream ms = new MemoryStream();
-			System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+			MemoryStream stream = new MemoryStream();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// The XML declaration is written only when includeHeader is true.
-			xmlWriterSettings.OmitXmlDeclaration  = !includeHeader;
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(ms, xmlWriterSettings);
+			settings.OmitXmlDeclaration  = !includeHeader;
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			xmlSerializer.Serialize(xmlWriter, this, ns);
+			xmlSerializer.Serialize(writer, this, ns);
 			// The writer filled the stream from the start, so the stream is rewound before the
 			// text is read back.
-			ms.Seek(0, SeekOrigin.Begin);
-			StreamReader sr = new StreamReader(ms);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader sr = new StreamReader(stream);
 			serializedStr = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return serializedStr;
 		}
 
@@ -528,18 +528,18 @@ namespace GeneXus.Programs
 			string serializedStr;
 			// The given namespace becomes the default namespace, with no prefix, in the output.
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream ms = new MemoryStream();
-			System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
-			xmlWriterSettings.OmitXmlDeclaration  = !includeHeader;
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(ms, xmlWriterSettings);
+			MemoryStream stream = new MemoryStream();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration  = !includeHeader;
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			xmlSerializer.Serialize(xmlWriter, this, ns);
+			xmlSerializer.Serialize(writer, this, ns);
 			// The stream is rewound before reading back what the writer produced.
-			ms.Seek(0, SeekOrigin.Begin);
-			StreamReader sr = new StreamReader(ms);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader sr = new StreamReader(stream);
 			serializedStr = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return serializedStr;
 		}
 

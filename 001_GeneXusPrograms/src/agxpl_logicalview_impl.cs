@@ -49,12 +49,12 @@ namespace GeneXus.Programs {
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			XmlWriter writer = XmlWriter.Create(stream, settings);
-			XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
-			namespaces.Add(String.Empty, sNameSpace);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
 
 			// Output goes through XmlSerializer, so the element names follow the XmlElement
 			// attributes on the gxTpr_ properties, not writexml.
-			ser.Serialize( writer, this, namespaces);
+			ser.Serialize( writer, this, ns);
 
 			// The stream must be rewound after Serialize, or ReadToEnd would return an empty
 			// string.
@@ -436,10 +436,10 @@ namespace GeneXus.Programs {
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			XmlWriter writer = XmlWriter.Create(stream, settings);
-			XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
-			namespaces.Add(String.Empty, sNameSpace);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
 
-			ser.Serialize( writer, this, namespaces);
+			ser.Serialize( writer, this, ns);
 
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader reader = new System.IO.StreamReader( stream);

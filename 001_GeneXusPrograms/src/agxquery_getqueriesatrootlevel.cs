@@ -59,19 +59,19 @@ namespace GeneXus.Programs {
 			String sXml;
 			XmlSerializer oSerializer =
 				new XmlSerializer(this.GetType(),sNameSpace);
-			MemoryStream oStream = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			// With includeHeader false, the XML declaration is left out so the text can be
 			// embedded in another document.
-			XmlWriter oWriter = XmlWriter.Create(oStream,new XmlWriterSettings() {OmitXmlDeclaration = !includeHeader});
+			XmlWriter writer = XmlWriter.Create(stream,new XmlWriterSettings() {OmitXmlDeclaration = !includeHeader});
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// An empty prefix makes sNameSpace the default namespace of the output.
 			ns.Add("", sNameSpace);
-			oSerializer.Serialize(oWriter, this, ns);
+			oSerializer.Serialize(writer, this, ns);
 			// The stream is rewound so the reader starts at the first written byte.
-			oStream.Seek(0, SeekOrigin.Begin);
-			StreamReader oStreamReader = new StreamReader(oStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader oStreamReader = new StreamReader(stream);
 			sXml = oStreamReader.ReadToEnd();
-			oStream.Close();
+			stream.Close();
 			return sXml;
 		}
 
@@ -627,15 +627,15 @@ namespace GeneXus.Programs {
 			String sXml;
 			XmlSerializer oSerializer =
 				new XmlSerializer(this.GetType(),sNameSpace);
-			MemoryStream oStream = new MemoryStream();
-			XmlWriter oWriter = XmlWriter.Create(oStream,new XmlWriterSettings() {OmitXmlDeclaration = !includeHeader});
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer = XmlWriter.Create(stream,new XmlWriterSettings() {OmitXmlDeclaration = !includeHeader});
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			oSerializer.Serialize(oWriter, this, ns);
-			oStream.Seek(0, SeekOrigin.Begin);
-			StreamReader oStreamReader = new StreamReader(oStream);
+			oSerializer.Serialize(writer, this, ns);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader oStreamReader = new StreamReader(stream);
 			sXml = oStreamReader.ReadToEnd();
-			oStream.Close();
+			stream.Close();
 			return sXml;
 		}
 

@@ -70,11 +70,11 @@ namespace GeneXus.Programs
 			XmlWriterSettings settings = new  XmlWriterSettings();
 
 			settings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter xmlWriter = XmlWriter.Create(stream, settings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 
 			ns.Add("",sNameSpace);
-			serializer.Serialize(xmlWriter, this, ns) ;
+			serializer.Serialize(writer, this, ns) ;
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader reader = new System.IO.StreamReader(stream);
 			intValue = reader.ReadToEnd();

@@ -62,23 +62,23 @@ namespace GeneXus.Programs
 			string stateXml;
 			// A new serializer is built on every call, with the caller's namespace as the default.
 			XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-			XmlWriter xmlWriter;
-			XmlWriterSettings xmlSettings = new XmlWriterSettings();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			XmlWriter writer;
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// The declaration is written only when includeHeader is true.
-			xmlSettings.OmitXmlDeclaration = !includeHeader;
-			xmlWriter = XmlWriter.Create(memoryStream, xmlSettings);
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
 
-			XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
-			xmlSerializerNamespaces.Add(String.Empty, sNameSpace);
-			xmlserializer.Serialize(xmlWriter, this, xmlSerializerNamespaces);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			xmlserializer.Serialize(writer, this, ns);
 			// The stream is rewound before reading because the writer leaves the position at the
-			// end. Reading happens without flushing xmlWriter first, so the result depends on how
+			// end. Reading happens without flushing writer first, so the result depends on how
 			// much the writer has already pushed to the stream.
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			stateXml = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return stateXml;
 		}
 

@@ -55,15 +55,15 @@ namespace GeneXus.Programs
          // The serializer's default namespace is the caller's sNameSpace, and it is also bound to
          // the empty prefix, so elements come out unprefixed.
          XmlSerializer serXml = new XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream ms = new System.IO.MemoryStream();
-         System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(ms, new System.Xml.XmlWriterSettings(){OmitXmlDeclaration = !(includeHeader)});
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings(){OmitXmlDeclaration = !(includeHeader)});
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
-         serXml.Serialize(xmlWriter, this, ns);
-         ms.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader sr = new System.IO.StreamReader(ms);
+         serXml.Serialize(writer, this, ns);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader sr = new System.IO.StreamReader(stream);
          sXMLValue = sr.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return sXMLValue ;
       }
 

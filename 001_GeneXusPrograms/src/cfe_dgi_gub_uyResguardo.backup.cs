@@ -132,14 +132,14 @@ namespace GeneXus.Programs
 		{
 			string sXmlize;
 			XmlSerializer ws  = new XmlSerializer(this.GetType(),sNameSpace);
-			System.IO.MemoryStream mem = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriter writer;
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			System.IO.StreamReader reader;
 
-			System.Xml.XmlWriterSettings ws2 = new System.Xml.XmlWriterSettings();
-			ws2.OmitXmlDeclaration = !includeHeader;
-			writer = System.Xml.XmlWriter.Create(mem, ws2);
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Mapping the empty prefix to the target namespace makes that namespace the default,
 			// so elements are written without a prefix.
@@ -147,10 +147,10 @@ namespace GeneXus.Programs
 			ws.Serialize(writer, this, ns);
 			// The writer fills the memory stream, so it must be rewound before reading the text
 			// back.
-			mem.Seek(0, System.IO.SeekOrigin.Begin);
-			reader = new System.IO.StreamReader(mem);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			reader = new System.IO.StreamReader(stream);
 			sXmlize = reader.ReadToEnd( );
-			mem.Close( );
+			stream.Close( );
 			return sXmlize;
 		}
 
@@ -470,21 +470,21 @@ namespace GeneXus.Programs
 		{
 			string sXmlize;
 			XmlSerializer ws  = new XmlSerializer(this.GetType(),sNameSpace);
-			System.IO.MemoryStream mem = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriter writer;
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			System.IO.StreamReader reader;
 
-			System.Xml.XmlWriterSettings ws2 = new System.Xml.XmlWriterSettings();
-			ws2.OmitXmlDeclaration = !includeHeader;
-			writer = System.Xml.XmlWriter.Create(mem, ws2);
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add(string.Empty, sNameSpace);
 			ws.Serialize(writer, this, ns);
-			mem.Seek(0, System.IO.SeekOrigin.Begin);
-			reader = new System.IO.StreamReader(mem);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			reader = new System.IO.StreamReader(stream);
 			sXmlize = reader.ReadToEnd( );
-			mem.Close( );
+			stream.Close( );
 			return sXmlize;
 		}
 

@@ -35,7 +35,7 @@ namespace GeneXus.Programs
 
 		public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
-			System.IO.MemoryStream ms;
+			System.IO.MemoryStream stream;
 			System.Xml.XmlWriterSettings settings;
 			System.Xml.XmlWriter writer;
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
@@ -44,21 +44,21 @@ namespace GeneXus.Programs
 			// XmlSerializer here honours the ShouldSerialize methods, so fields whose null flag is
 			// set are left out of this output as well.
 			System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace); 
-			ms = new System.IO.MemoryStream();
+			stream = new System.IO.MemoryStream();
 			settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			writer = System.Xml.XmlWriter.Create(ms, settings);
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Binding the empty prefix to the namespace makes it the default namespace, so element
 			// names are written without a prefix.
 			ns.Add(String.Empty, sNameSpace);
 			serializer.Serialize(writer, this, ns);
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader sr = new System.IO.StreamReader( ms );
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader sr = new System.IO.StreamReader( stream );
 			sXmlString = sr.ReadToEnd();
 			// The writer is not flushed before reading back; the text read depends on what it has
 			// already pushed to the stream.
-			ms.Close();
+			stream.Close();
 			return sXmlString;
 		}
 

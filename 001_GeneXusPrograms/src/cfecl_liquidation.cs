@@ -197,10 +197,10 @@ namespace GeneXus.Programs
 			System.IO.Stream stream = memoryStream;
 			XmlWriter writer = null;
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
-			XmlWriterSettings writerSettings = new XmlWriterSettings();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// The XML declaration is written only when includeHeader is true.
-			writerSettings.OmitXmlDeclaration = !includeHeader;
-			writer = XmlWriter.Create(stream, writerSettings);
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
 			// Maps the given namespace to the empty prefix so the output uses a default xmlns
 			// instead of a generated prefix.
 			ns.Add(string.Empty, sNameSpace);

@@ -41,15 +41,15 @@ namespace GeneXus.Programs {
          System.Xml.Serialization.XmlSerializer xmlserializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
          System.IO.MemoryStream stream = new System.IO.MemoryStream();
          System.IO.MemoryStream streamMemoryStream = stream ;
-         System.Xml.XmlWriter xmlWriter;
+         System.Xml.XmlWriter writer;
          System.Xml.Serialization.XmlSerializerNamespaces ns;
          System.IO.StreamReader streamReader;
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         xmlWriter = System.Xml.XmlWriter.Create(streamMemoryStream, settings);
+         writer = System.Xml.XmlWriter.Create(streamMemoryStream, settings);
          ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
-         xmlserializer.Serialize(xmlWriter, this, ns);
+         xmlserializer.Serialize(writer, this, ns);
          stream.Seek(0, System.IO.SeekOrigin.Begin);
          streamReader = new System.IO.StreamReader(stream);
          sXml = streamReader.ReadToEnd();

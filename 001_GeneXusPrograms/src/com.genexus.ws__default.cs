@@ -39,18 +39,18 @@ namespace GeneXus.Programs{
 			string sXMLCode;
 			System.Xml.Serialization.XmlSerializer oXmlSerializer =
 				new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream oXMLMemoryStream = new System.IO.MemoryStream();
-			System.Xml.XmlWriter oXmlWriter;
-			System.Xml.XmlWriterSettings oSettings = new System.Xml.XmlWriterSettings();
-			oSettings.OmitXmlDeclaration = !includeHeader;
-			oXmlWriter = System.Xml.XmlWriter.Create(oXMLMemoryStream, oSettings);
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriter writer;
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			 ns.Add("", sNameSpace);
-			oXmlSerializer.Serialize(oXmlWriter, this, ns);
-			oXMLMemoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader oStreamReader = new System.IO.StreamReader(oXMLMemoryStream);
+			oXmlSerializer.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader oStreamReader = new System.IO.StreamReader(stream);
 			sXMLCode = oStreamReader.ReadToEnd();
-			oXMLMemoryStream.Close();			return sXMLCode;
+			stream.Close();			return sXMLCode;
 		}
 		/// <summary>
 		/// Empty or all-blank input returns early and leaves every field as it was.

@@ -65,12 +65,12 @@ namespace GeneXus.Programs
 			// When includeHeader is false, the result has no XML declaration, so it can be
 			// embedded inside another document.
 			settings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter xmlw = XmlWriter.Create(stream, settings);
-			XmlSerializerNamespaces xmlns = new XmlSerializerNamespaces();
+			XmlWriter writer = XmlWriter.Create(stream, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace makes that namespace the default one, so
 			// child elements are written without a prefix.
-			xmlns.Add(String.Empty, sNameSpace);
-			xmls.Serialize(xmlw, this, xmlns);
+			ns.Add(String.Empty, sNameSpace);
+			xmls.Serialize(writer, this, ns);
 			// The writer has filled the stream, so it is rewound before it is read back as text.
 			stream.Seek(0L, SeekOrigin.Begin);
 			StreamReader sr = new StreamReader(stream);

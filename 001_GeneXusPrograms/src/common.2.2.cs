@@ -55,17 +55,17 @@ namespace GeneXus.Programs {
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
          System.IO.MemoryStream stm = (System.IO.MemoryStream) stream;
-         System.Xml.XmlWriter xmlWriter;
+         System.Xml.XmlWriter writer;
          System.Xml.Serialization.XmlSerializerNamespaces ns;
          System.IO.StreamReader stmRedr;
-         System.Xml.XmlWriterSettings ws = new System.Xml.XmlWriterSettings();
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          // The XML declaration is emitted only when includeHeader is true.
-         ws.OmitXmlDeclaration = !includeHeader;
-         xmlWriter = System.Xml.XmlWriter.Create(stm, ws);
+         settings.OmitXmlDeclaration = !includeHeader;
+         writer = System.Xml.XmlWriter.Create(stm, settings);
          ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // Maps the given namespace to the empty prefix so elements are written without a prefix.
          ns.Add("", sNameSpace );
-			ser.Serialize(xmlWriter, this,ns);
+			ser.Serialize(writer, this,ns);
 			// The stream must be rewound before reading, otherwise ReadToEnd returns an empty
 			// string.
 			stream.Seek(0L, SeekOrigin.Begin);

@@ -257,15 +257,15 @@ namespace GeneXus.Programs {
 		   // The default namespace is set to sNameSpace so that the root element carries no
 		   // prefix. The name and includeState parameters have no effect on the output.
 		   XmlSerializer oXmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-		   System.IO.MemoryStream oXmlStream = new System.IO.MemoryStream() ;
-		   System.Xml.XmlWriter oXmlWriter = System.Xml.XmlWriter.Create(oXmlStream,new System.Xml.XmlWriterSettings(){OmitXmlDeclaration=!includeHeader});
-		   XmlSerializerNamespaces oSerNamespaces = new XmlSerializerNamespaces();
-		   oSerNamespaces.Add(String.Empty, sNameSpace);
-		   oXmlSerializer.Serialize(oXmlWriter, this, oSerNamespaces);
-		   oXmlStream.Seek(0, System.IO.SeekOrigin.Begin);
-		   System.IO.StreamReader sReader = new System.IO.StreamReader(oXmlStream);
+		   System.IO.MemoryStream stream = new System.IO.MemoryStream() ;
+		   System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream,new System.Xml.XmlWriterSettings(){OmitXmlDeclaration=!includeHeader});
+		   XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+		   ns.Add(String.Empty, sNameSpace);
+		   oXmlSerializer.Serialize(writer, this, ns);
+		   stream.Seek(0, System.IO.SeekOrigin.Begin);
+		   System.IO.StreamReader sReader = new System.IO.StreamReader(stream);
 		   sXMLStream = sReader.ReadToEnd();
-		   oXmlStream.Close();
+		   stream.Close();
 		   return sXMLStream ;
 		}
 
@@ -492,15 +492,15 @@ namespace GeneXus.Programs {
 		{
 		   string sXMLStream;
 		   XmlSerializer oXmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-		   System.IO.MemoryStream oXmlStream = new System.IO.MemoryStream() ;
-		   System.Xml.XmlWriter oXmlWriter = System.Xml.XmlWriter.Create(oXmlStream,new System.Xml.XmlWriterSettings(){OmitXmlDeclaration=!includeHeader});
-		   XmlSerializerNamespaces oSerNamespaces = new XmlSerializerNamespaces();
-		   oSerNamespaces.Add(String.Empty, sNameSpace);
-		   oXmlSerializer.Serialize(oXmlWriter, this, oSerNamespaces);
-		   oXmlStream.Seek(0, System.IO.SeekOrigin.Begin);
-		   System.IO.StreamReader sReader = new System.IO.StreamReader(oXmlStream);
+		   System.IO.MemoryStream stream = new System.IO.MemoryStream() ;
+		   System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream,new System.Xml.XmlWriterSettings(){OmitXmlDeclaration=!includeHeader});
+		   XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+		   ns.Add(String.Empty, sNameSpace);
+		   oXmlSerializer.Serialize(writer, this, ns);
+		   stream.Seek(0, System.IO.SeekOrigin.Begin);
+		   System.IO.StreamReader sReader = new System.IO.StreamReader(stream);
 		   sXMLStream = sReader.ReadToEnd();
-		   oXmlStream.Close();
+		   stream.Close();
 		   return sXMLStream ;
 		}
 
@@ -712,15 +712,15 @@ namespace GeneXus.Programs {
 		{
 		   string sXMLStream;
 		   XmlSerializer oXmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-		   System.IO.MemoryStream oXmlStream = new System.IO.MemoryStream() ;
-		   System.Xml.XmlWriter oXmlWriter = System.Xml.XmlWriter.Create(oXmlStream,new System.Xml.XmlWriterSettings(){OmitXmlDeclaration=!includeHeader});
-		   XmlSerializerNamespaces oSerNamespaces = new XmlSerializerNamespaces();
-		   oSerNamespaces.Add(String.Empty, sNameSpace);
-		   oXmlSerializer.Serialize(oXmlWriter, this, oSerNamespaces);
-		   oXmlStream.Seek(0, System.IO.SeekOrigin.Begin);
-		   System.IO.StreamReader sReader = new System.IO.StreamReader(oXmlStream);
+		   System.IO.MemoryStream stream = new System.IO.MemoryStream() ;
+		   System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream,new System.Xml.XmlWriterSettings(){OmitXmlDeclaration=!includeHeader});
+		   XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+		   ns.Add(String.Empty, sNameSpace);
+		   oXmlSerializer.Serialize(writer, this, ns);
+		   stream.Seek(0, System.IO.SeekOrigin.Begin);
+		   System.IO.StreamReader sReader = new System.IO.StreamReader(stream);
 		   sXMLStream = sReader.ReadToEnd();
-		   oXmlStream.Close();
+		   stream.Close();
 		   return sXMLStream ;
 		}
 

@@ -53,16 +53,16 @@ namespace GeneXus.Programs
 		  // includeState are not used.
 		  System.Xml.Serialization.XmlSerializer oSerializer =
 			  new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-		  System.IO.MemoryStream ms = new System.IO.MemoryStream();	  
-		  System.Xml.XmlWriter oTextWriter = System.Xml.XmlWriter.Create(ms, 
+		  System.IO.MemoryStream stream = new System.IO.MemoryStream();	  
+		  System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, 
 				new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
 		  System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 		  ns.Add( String.Empty , sNameSpace);
-		  oSerializer.Serialize(oTextWriter, this, ns);
-		  ms.Seek(0, System.IO.SeekOrigin.Begin);
-		  System.IO.StreamReader sr = new System.IO.StreamReader(ms);
+		  oSerializer.Serialize(writer, this, ns);
+		  stream.Seek(0, System.IO.SeekOrigin.Begin);
+		  System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 		  sXMLResult = sr.ReadToEnd();
-		  ms.Close();
+		  stream.Close();
 		  
 		  return sXMLResult;
 		}

@@ -60,16 +60,16 @@ namespace GeneXus.Programs
 			// object can be written under a different namespace than the one in its attributes.
 			serializer = new XmlSerializer(this.GetType(), sNameSpace);
 			stream = new MemoryStream();
-			XmlWriter writer0;
-			XmlWriterSettings xmlWriterSettings___0 = new XmlWriterSettings();
-			xmlWriterSettings___0.OmitXmlDeclaration = !includeHeader;
-			writer0 = XmlWriter.Create(stream, xmlWriterSettings___0);
+			XmlWriter writer;
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns;
 			ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to the namespace makes it the default xmlns, so elements
 			// carry no prefix.
 			ns.Add( "" ,  sNameSpace ) ;
-			serializer.Serialize( writer0 ,  this, ns );
+			serializer.Serialize( writer ,  this, ns );
 			// The writer is not flushed or closed before the stream is rewound, so the text read
 			// back depends on what the XmlWriter has already pushed into the stream.
 			stream.Seek(0, SeekOrigin.Begin);
@@ -349,14 +349,14 @@ namespace GeneXus.Programs
 			MemoryStream stream;
 			serializer = new XmlSerializer(this.GetType(), sNameSpace);
 			stream = new MemoryStream();
-			XmlWriter writer0;
-			XmlWriterSettings xmlWriterSettings___0 = new XmlWriterSettings();
-			xmlWriterSettings___0.OmitXmlDeclaration = !includeHeader;
-			writer0 = XmlWriter.Create(stream, xmlWriterSettings___0);
+			XmlWriter writer;
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns;
 			ns = new XmlSerializerNamespaces();
 			ns.Add( "" ,  sNameSpace ) ;
-			serializer.Serialize( writer0 ,  this, ns );
+			serializer.Serialize( writer ,  this, ns );
 			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader streamReader;
 			streamReader = new StreamReader(stream);

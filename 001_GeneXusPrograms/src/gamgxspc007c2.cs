@@ -51,9 +51,9 @@ namespace GeneXus.Programs {
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !(includeHeader);
          XmlWriter writer = XmlWriter.Create(stream, settings);
-         XmlSerializerNamespaces emptyNamespace = new XmlSerializerNamespaces();
-         emptyNamespace.Add(string.Empty, sNameSpace);
-         ser.Serialize(writer, this, emptyNamespace);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(string.Empty, sNameSpace);
+         ser.Serialize(writer, this, ns);
          stream.Seek(0, SeekOrigin.Begin);
          StreamReader reader = new StreamReader(stream);
          sXMLSerialized = reader.ReadToEnd();
@@ -466,9 +466,9 @@ namespace GeneXus.Programs {
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !(includeHeader);
          XmlWriter writer = XmlWriter.Create(stream, settings);
-         XmlSerializerNamespaces emptyNamespace = new XmlSerializerNamespaces();
-         emptyNamespace.Add(string.Empty, sNameSpace);
-         ser.Serialize(writer, this, emptyNamespace);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(string.Empty, sNameSpace);
+         ser.Serialize(writer, this, ns);
          stream.Seek(0, SeekOrigin.Begin);
          StreamReader reader = new StreamReader(stream);
          sXMLSerialized = reader.ReadToEnd();

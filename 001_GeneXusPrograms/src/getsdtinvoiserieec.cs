@@ -104,20 +104,20 @@ namespace GeneXus.Programs
          // The serializer uses the caller's namespace as the default, and the empty prefix mapping
          // below keeps elements unprefixed.
          System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(),sNameSpace);
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-         System.Xml.XmlWriterSettings xmlSettings = new System.Xml.XmlWriterSettings();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          // Passing includeHeader false drops the XML declaration so the result can be embedded in
          // a larger document.
-         xmlSettings.OmitXmlDeclaration = !includeHeader;
-         System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlSettings);
+         settings.OmitXmlDeclaration = !includeHeader;
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          ns.Add(String.Empty, sNameSpace);
-         xmlSerializer.Serialize(xmlWriter, this, ns);
+         xmlSerializer.Serialize(writer, this, ns);
          // The stream must be rewound after writing, or ReadToEnd would return an empty string.
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          string xmlString = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return xmlString;
       }
 
@@ -431,17 +431,17 @@ namespace GeneXus.Programs
       public override string ToXml( bool includeHeader ,  bool includeState ,  string name ,  string sNameSpace )
       {
          System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(),sNameSpace);
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-         System.Xml.XmlWriterSettings xmlSettings = new System.Xml.XmlWriterSettings();
-         xmlSettings.OmitXmlDeclaration = !includeHeader;
-         System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlSettings);
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          ns.Add(String.Empty, sNameSpace);
-         xmlSerializer.Serialize(xmlWriter, this, ns);
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+         xmlSerializer.Serialize(writer, this, ns);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          string xmlString = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return xmlString;
       }
 
@@ -757,17 +757,17 @@ namespace GeneXus.Programs
       public override string ToXml( bool includeHeader ,  bool includeState ,  string name ,  string sNameSpace )
       {
          System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(),sNameSpace);
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-         System.Xml.XmlWriterSettings xmlSettings = new System.Xml.XmlWriterSettings();
-         xmlSettings.OmitXmlDeclaration = !includeHeader;
-         System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlSettings);
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          ns.Add(String.Empty, sNameSpace);
-         xmlSerializer.Serialize(xmlWriter, this, ns);
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+         xmlSerializer.Serialize(writer, this, ns);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          string xmlString = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return xmlString;
       }
 

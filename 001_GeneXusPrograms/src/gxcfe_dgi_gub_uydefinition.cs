@@ -98,21 +98,21 @@ public class Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_DscRcgGlobal : GxUserType
 	{
 		string sXML;
 		XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-		MemoryStream memoryStream = new MemoryStream();
+		MemoryStream stream = new MemoryStream();
 		XmlWriterSettings settings = new XmlWriterSettings();
 		settings.OmitXmlDeclaration = !includeHeader;
-		XmlWriter xmlWriter = XmlWriter.Create(memoryStream, settings);
+		XmlWriter writer = XmlWriter.Create(stream, settings);
 		XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 		// Mapping the empty prefix to the target namespace makes it the default namespace, so
 		// elements are written without a prefix.
 		ns.Add("", sNameSpace);
-		serializer.Serialize(xmlWriter, this, ns);
+		serializer.Serialize(writer, this, ns);
 		// The stream must be rewound after serializing, otherwise ReadToEnd would start at the end
 		// and return an empty string.
-		memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-		StreamReader streamReader = new StreamReader(memoryStream);
+		stream.Seek(0, System.IO.SeekOrigin.Begin);
+		StreamReader streamReader = new StreamReader(stream);
 		sXML = streamReader.ReadToEnd();
-		memoryStream.Close();
+		stream.Close();
 		return sXML;
 	}
 
@@ -426,17 +426,17 @@ public class Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_MediosPago : GxUserType
 	{
 		string sXML;
 		XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-		MemoryStream memoryStream = new MemoryStream();
+		MemoryStream stream = new MemoryStream();
 		XmlWriterSettings settings = new XmlWriterSettings();
 		settings.OmitXmlDeclaration = !includeHeader;
-		XmlWriter xmlWriter = XmlWriter.Create(memoryStream, settings);
+		XmlWriter writer = XmlWriter.Create(stream, settings);
 		XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 		ns.Add("", sNameSpace);
-		serializer.Serialize(xmlWriter, this, ns);
-		memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-		StreamReader streamReader = new StreamReader(memoryStream);
+		serializer.Serialize(writer, this, ns);
+		stream.Seek(0, System.IO.SeekOrigin.Begin);
+		StreamReader streamReader = new StreamReader(stream);
 		sXML = streamReader.ReadToEnd();
-		memoryStream.Close();
+		stream.Close();
 		return sXML;
 	}
 

@@ -93,9 +93,9 @@ namespace GeneXus.Programs
 			XmlSerializer oXmlSerializer =  new XmlSerializer(this.GetType(), sNameSpace);
 
 			MemoryStream stream = new MemoryStream();
-			System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, xmlWriterSettings);
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
 			oXmlSerializer.Serialize(writer, this, ns);

@@ -47,26 +47,26 @@ namespace GeneXus.Programs
       public override string ToXml(bool includeHeader, bool includeState,
                                    string name, System.String sNameSpace)
       {
-         var ms = new System.IO.MemoryStream();
+         var stream = new System.IO.MemoryStream();
          XmlSerializer serializer;
          XmlWriter writer;
-         XmlSerializerNamespaces xmlNameSpaces;
+         XmlSerializerNamespaces ns;
          // The serializer is built for the caller's namespace, and the same namespace is then
          // bound as the default prefix so elements come out unprefixed.
          serializer = new XmlSerializer(this.GetType(), sNameSpace);
-         writer = XmlWriter.Create(ms, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader});
-         xmlNameSpaces = new XmlSerializerNamespaces();
-         xmlNameSpaces.Add(String.Empty, sNameSpace);
+         writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader});
+         ns = new XmlSerializerNamespaces();
+         ns.Add(String.Empty, sNameSpace);
 
-         serializer.Serialize(writer, this, xmlNameSpaces);
+         serializer.Serialize(writer, this, ns);
          // Rewinds the stream after writing so the reader starts at the first byte rather than at
          // the end.
-         ms.Seek(0, System.IO.SeekOrigin.Begin);
-         var reader = new System.IO.StreamReader(ms);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         var reader = new System.IO.StreamReader(stream);
 
          string xmlString = reader.ReadToEnd();
                                               
-         ms.Close();
+         stream.Close();
 
          return xmlString ;
 

@@ -47,25 +47,25 @@ namespace GeneXus.Programs
       public override string ToXml(bool includeHeader, bool includeState,
                                    string name, System.String sNameSpace)
       {
-         var ms = new System.IO.MemoryStream();
+         var stream = new System.IO.MemoryStream();
          XmlSerializer serializer;
          XmlWriter writer;
-         XmlSerializerNamespaces xmlNameSpaces;
+         XmlSerializerNamespaces ns;
          // The serializer uses the caller's namespace, and that namespace is bound as the default
          // so elements carry no prefix.
          serializer = new XmlSerializer(this.GetType(), sNameSpace);
-         writer = XmlWriter.Create(ms, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader});
-         xmlNameSpaces = new XmlSerializerNamespaces();
-         xmlNameSpaces.Add(String.Empty, sNameSpace);
+         writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader});
+         ns = new XmlSerializerNamespaces();
+         ns.Add(String.Empty, sNameSpace);
 
-         serializer.Serialize(writer, this, xmlNameSpaces);
+         serializer.Serialize(writer, this, ns);
          // Rewinds before reading back, since the serializer leaves the position at the end.
-         ms.Seek(0, System.IO.SeekOrigin.Begin);
-         var reader = new System.IO.StreamReader(ms);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         var reader = new System.IO.StreamReader(stream);
 
          string xmlString = reader.ReadToEnd();
                                               
-         ms.Close();
+         stream.Close();
 
          return xmlString ;
 

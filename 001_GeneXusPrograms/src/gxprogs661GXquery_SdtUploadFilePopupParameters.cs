@@ -46,25 +46,25 @@ namespace GeneXus.Programs
       public override string ToXml(bool includeHeader, bool includeState,
                                    string name, System.String sNameSpace)
       {
-         var ms = new System.IO.MemoryStream();
+         var stream = new System.IO.MemoryStream();
          XmlSerializer serializer;
          XmlWriter writer;
-         XmlSerializerNamespaces xmlNameSpaces;
+         XmlSerializerNamespaces ns;
          // Serializes under the caller's namespace and binds it as the default so no prefix is
          // written.
          serializer = new XmlSerializer(this.GetType(), sNameSpace);
-         writer = XmlWriter.Create(ms, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader});
-         xmlNameSpaces = new XmlSerializerNamespaces();
-         xmlNameSpaces.Add(String.Empty, sNameSpace);
+         writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader});
+         ns = new XmlSerializerNamespaces();
+         ns.Add(String.Empty, sNameSpace);
 
-         serializer.Serialize(writer, this, xmlNameSpaces);
+         serializer.Serialize(writer, this, ns);
          // Resets the position so ReadToEnd returns the whole document.
-         ms.Seek(0, System.IO.SeekOrigin.Begin);
-         var reader = new System.IO.StreamReader(ms);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         var reader = new System.IO.StreamReader(stream);
 
          string xmlString = reader.ReadToEnd();
                                               
-         ms.Close();
+         stream.Close();
 
          return xmlString ;
 

@@ -57,10 +57,10 @@ namespace GeneXus.Programs
 			System.IO.MemoryStream stream2 = stream;
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter xmlWriter = XmlWriter.Create(stream2, settings);
-			XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
-			namespaces.Add("", sNameSpace);
-			serializer.Serialize(xmlWriter, this, namespaces);
+			XmlWriter writer = XmlWriter.Create(stream2, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			serializer.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader reader = new System.IO.StreamReader(stream);
 			string serialized = reader.ReadToEnd();

@@ -119,17 +119,17 @@ namespace GeneXus.Programs {
       public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
       {
          var ser = new XmlSerializer(this.GetType(), sNameSpace);
-         using (MemoryStream ms = new MemoryStream())
+         using (MemoryStream stream = new MemoryStream())
          {
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.OmitXmlDeclaration = !includeHeader;
-            XmlWriter writer = XmlWriter.Create(ms, settings);
+            XmlWriter writer = XmlWriter.Create(stream, settings);
             XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
             ns.Add(String.Empty, sNameSpace);
             ser.Serialize(writer, this, ns);
             // The stream is rewound so the reader starts at the first serialized byte.
-            ms.Seek(0, SeekOrigin.Begin);
-            StreamReader sr = new StreamReader(ms);
+            stream.Seek(0, SeekOrigin.Begin);
+            StreamReader sr = new StreamReader(stream);
             return sr.ReadToEnd();
          }
       }

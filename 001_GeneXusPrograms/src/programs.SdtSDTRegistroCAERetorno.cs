@@ -58,14 +58,14 @@ namespace GeneXus.Programs
 			ser = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream mem = new System.IO.MemoryStream();
 			System.IO.MemoryStream ms = mem;
-			System.Xml.XmlWriter XmlWriter;
+			System.Xml.XmlWriter writer;
 			XmlSerializerNamespaces ns ;
             System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
             settings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter = System.Xml.XmlWriter.Create(ms,settings);
+			writer = System.Xml.XmlWriter.Create(ms,settings);
 			ns = new XmlSerializerNamespaces();
 			ns.Add(string.Empty, sNameSpace);
-			ser.Serialize(XmlWriter,this, ns);
+			ser.Serialize(writer,this, ns);
 			mem.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader sr = new System.IO.StreamReader(mem);
 			s = sr.ReadToEnd();

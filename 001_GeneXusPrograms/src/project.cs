@@ -53,18 +53,18 @@ namespace GeneXus.Programs {
 		{
 			String S ;
 			System.Xml.Serialization.XmlSerializer sSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-            System.IO.MemoryStream ms = new System.IO.MemoryStream();
+            System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(ms, settings);
-			System.Xml.Serialization.XmlSerializerNamespaces sNameSpace1 = new System.Xml.Serialization.XmlSerializerNamespaces();
-			sNameSpace1.Add("", sNameSpace);
-			sSerializer.Serialize( writer ,  this,  sNameSpace1);
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			sSerializer.Serialize( writer ,  this,  ns);
             // Rewinds the stream so ReadToEnd reads the serialized text from the start.
-            ms.Seek(0,System.IO.SeekOrigin.Begin);
-            System.IO.StreamReader sReader = new System.IO.StreamReader(ms);
+            stream.Seek(0,System.IO.SeekOrigin.Begin);
+            System.IO.StreamReader sReader = new System.IO.StreamReader(stream);
             S = sReader.ReadToEnd() ;
-            ms.Close() ;
+            stream.Close() ;
 
 			return  S ;
 		}

@@ -597,24 +597,24 @@ namespace GeneXus.Programs
          System.Xml.Serialization.XmlSerializer oSerializer =
             new System.Xml.Serialization.XmlSerializer(GetType(),
             sNameSpace);
-         System.IO.MemoryStream oStream = new System.IO.MemoryStream();
-         System.Xml.XmlWriter oWriter;
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         System.Xml.XmlWriter writer;
          System.Xml.Serialization.XmlSerializerNamespaces ns;
          System.IO.StreamReader oReader;
-         System.Xml.XmlWriterSettings wSettings = new System.Xml.XmlWriterSettings();
-         wSettings.OmitXmlDeclaration = !includeHeader;
-         oWriter = System.Xml.XmlWriter.Create (oStream, wSettings);
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;
+         writer = System.Xml.XmlWriter.Create (stream, settings);
          ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // An empty prefix puts sNameSpace on the root element as the default namespace, with no
          // prefix on the elements.
          ns.Add(string.Empty, sNameSpace);
-         oSerializer.Serialize(oWriter, this, ns);
+         oSerializer.Serialize(writer, this, ns);
          // Serialize leaves the stream positioned at its end. Rewinding is needed, or ReadToEnd
          // returns an empty string.
-         oStream.Seek(0,System.IO.SeekOrigin.Begin);
-         oReader = new System.IO.StreamReader(oStream);
+         stream.Seek(0,System.IO.SeekOrigin.Begin);
+         oReader = new System.IO.StreamReader(stream);
          sXml = oReader.ReadToEnd();
-         oStream.Close();
+         stream.Close();
          return sXml;
       }
 

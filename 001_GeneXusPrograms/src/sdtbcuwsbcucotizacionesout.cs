@@ -45,14 +45,14 @@ namespace GeneXus.Programs
 			// Uses the reflection-based XmlSerializer and its attributes, not the hand-written
 			// writexml further down.
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			XmlWriter writer;			
 			XmlWriterSettings settings = new XmlWriterSettings();
 			
 			// The XML declaration is written only when includeHeader is true.
 			settings.OmitXmlDeclaration = !includeHeader;
 
-			writer = XmlWriter.Create(memoryStream, settings);
+			writer = XmlWriter.Create(stream, settings);
 			
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// An empty prefix makes sNameSpace the default namespace, so elements are written
@@ -61,11 +61,11 @@ namespace GeneXus.Programs
 			xmlSerializer.Serialize(writer, this, ns);
 
 			// Rewinds the stream so the reader starts from the first serialized byte.
-			memoryStream.Seek(0, SeekOrigin.Begin);
+			stream.Seek(0, SeekOrigin.Begin);
 
-			StreamReader streamReader = new StreamReader(memoryStream);
+			StreamReader streamReader = new StreamReader(stream);
 		   	r = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 
 			return r;
 		}

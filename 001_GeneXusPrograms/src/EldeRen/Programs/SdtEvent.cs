@@ -35,15 +35,15 @@ namespace GeneXus.Programs
 		{
 			System.IO.MemoryStream stream;
 			XmlSerializer xmlserializer;
-			XmlWriterSettings writerSettings;
+			XmlWriterSettings settings;
 			string sXML;
 			// The serializer is given the caller's namespace as its default, and the empty-prefix
 			// mapping below writes it as the plain xmlns.
 			xmlserializer =  new XmlSerializer(this.GetType(), sNameSpace );
 			stream = new System.IO.MemoryStream();
-			writerSettings = new XmlWriterSettings();
-			writerSettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = XmlWriter.Create(stream, writerSettings);
+			settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
 			xmlserializer.Serialize(writer, this, ns);
