@@ -285,13 +285,13 @@ namespace GeneXus.Programs {
 
 	public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 	{
-		short readStatus = 1;
+		short GXSoapError = 1;
 		sTagName = oReader.Name;
 		if ( oReader.IsSimple == 0 )
 		{
-			readStatus = oReader.Read();
+			GXSoapError = oReader.Read();
 			nOutParmCount = 0;
-			while ( ((GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 )) && ( readStatus > 0 ) )
+			while ( ((GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 )) && ( GXSoapError > 0 ) )
 			{
 				readOk = 0;
 
@@ -299,42 +299,42 @@ namespace GeneXus.Programs {
 				{
 				gxTv_SdtSDTCFE001_RetPercItem_Retpercseq = (short)(GeneXus.Utils.NumberUtil.Val( oReader.Value, "."));
 				gxTv_SdtSDTCFE001_RetPercItem_Retpercseq_N = 0;
-				if ( readStatus > 0 )
+				if ( GXSoapError > 0 )
 				{
 				readOk = 1;
 				}
-				readStatus = oReader.Read();
+				GXSoapError = oReader.Read();
 				}
 				if ( GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "RetPercCodigo") )
 				{
 				gxTv_SdtSDTCFE001_RetPercItem_Retperccodigo = oReader.Value;
 				gxTv_SdtSDTCFE001_RetPercItem_Retperccodigo_N = 0;
-				if ( readStatus > 0 )
+				if ( GXSoapError > 0 )
 				{
 				readOk = 1;
 				}
-				readStatus = oReader.Read();
+				GXSoapError = oReader.Read();
 				}
 				if ( GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "RetPercVal") )
 				{
 				gxTv_SdtSDTCFE001_RetPercItem_Retpercval = NumberUtil.Val( oReader.Value, ".");
 				gxTv_SdtSDTCFE001_RetPercItem_Retpercval_N = 0;
-				if ( readStatus > 0 )
+				if ( GXSoapError > 0 )
 				{
 				readOk = 1;
 				}
-				readStatus = oReader.Read();
+				GXSoapError = oReader.Read();
 				}
 				nOutParmCount = (short)(nOutParmCount + 1);
 				if ( readOk == 0 )
 				{
 				context.sSOAPErrMsg += "Error reading " + sTagName + GeneXus.Utils.StringUtil.NewLine( ) ;
 				context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML() ;
-				readStatus = (short)(nOutParmCount*-1);
+				GXSoapError = (short)(nOutParmCount*-1);
 				}
 			}
 		}
-		return readStatus ;
+		return GXSoapError ;
 	}
 
 	public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

@@ -121,15 +121,15 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short errCode = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            errCode = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop continues while the reader is not back at the closing tag of this record
             // (NodeType 1 is a start element) and the last read succeeded.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( errCode > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteCodSeq") )
@@ -137,47 +137,47 @@ namespace GeneXus.Programs {
                   // Parsed with "." as the decimal separator and then cast to short, so any
                   // fraction is cut off.
                   gxTv_SdtSDTDIG017Saida_Campos_ItensItem_CodiItem_Cfeitecodseq = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteCodTpoCodigo") )
                {
                   gxTv_SdtSDTDIG017Saida_Campos_ItensItem_CodiItem_Cfeitecodtpocodigo = oReader.Value;
-                  if ( errCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteCodTpoCodigoValidaMsg") )
                {
                   gxTv_SdtSDTDIG017Saida_Campos_ItensItem_CodiItem_Cfeitecodtpocodigovalidamsg = oReader.Value;
-                  if ( errCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteCodCodigo") )
                {
                   gxTv_SdtSDTDIG017Saida_Campos_ItensItem_CodiItem_Cfeitecodcodigo = oReader.Value;
-                  if ( errCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteCodCodigoValidaMsg") )
                {
                   gxTv_SdtSDTDIG017Saida_Campos_ItensItem_CodiItem_Cfeitecodcodigovalidamsg = oReader.Value;
-                  if ( errCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Counts every child visited, matched or not, so the negative error code points at
                // the element that failed.
@@ -186,11 +186,11 @@ namespace GeneXus.Programs {
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-                  errCode = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return errCode ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,
@@ -469,72 +469,72 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short errCode = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            errCode = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( errCode > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteSubDescSeq") )
                {
                   gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdescseq = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteSubDescTipo") )
                {
                   // The type is parsed as a number and cast to short, so "1.9" is stored as 1.
                   gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdesctipo = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( errCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteSubDescTipoValidaMsg") )
                {
                   gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdesctipovalidamsg = oReader.Value;
-                  if ( errCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteSubDescValor") )
                {
                   // Kept as a decimal, with "." as the separator, so "12.50" is read as 12.5.
                   gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdescvalor = NumberUtil.Val( oReader.Value, ".");
-                  if ( errCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteSubDescValorValidaMsg") )
                {
                   gxTv_SdtSDTDIG017Saida_Campos_ItensItem_SubDescItem_Cfeitesubdescvalorvalidamsg = oReader.Value;
-                  if ( errCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  errCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-                  errCode = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return errCode ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -92,16 +92,16 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName  )
 		{
-			short iErrCode = 1 ;
+			short GXSoapError = 1 ;
 			sTagName = oReader.Name ;
 			if ( oReader.IsSimple == 0 )
 			{
-				iErrCode = oReader.Read() ;
+				GXSoapError = oReader.Read() ;
 				nOutParmCount = 0 ;
 				// Loops until the reader returns to the closing tag of the element it started on,
 				// or a read fails; the NodeType check keeps going when a child element has the
 				// same name as the outer tag.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( iErrCode > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0 ;
 					// The elements may come in any order; a missing element leaves its field at
@@ -111,29 +111,29 @@ namespace GeneXus.Programs
 						// The text is parsed with "." as the decimal separator and cast to short,
 						// so a value beyond the short range does not round-trip.
 						gxTv_SdtSDTDIG033Entrada_Dados_Item_SubAdicItem_Cfeitesubadiseq = (short)(NumberUtil.Val( oReader.Value, ".")) ;
-						if ( iErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1 ;
 						}
-						iErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFEIteSubAdiTipo" ) )
 					{
 						gxTv_SdtSDTDIG033Entrada_Dados_Item_SubAdicItem_Cfeitesubaditipo = (short)(NumberUtil.Val( oReader.Value, ".")) ;
-						if ( iErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1 ;
 						}
-						iErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFEIteSubAdiValor" ) )
 					{
 						gxTv_SdtSDTDIG033Entrada_Dados_Item_SubAdicItem_Cfeitesubadivalor = NumberUtil.Val( oReader.Value, ".");
-						if ( iErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1 ;
 						}
-						iErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// A child element matching none of the three names is a read error; the
@@ -143,11 +143,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg =  context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg =  context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML() ;
-						iErrCode = (short) ( nOutParmCount*-1);
+						GXSoapError = (short) ( nOutParmCount*-1);
 					}
 				}
 			}
-			return iErrCode ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -95,13 +95,13 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short StateValue=1;
+			short GXSoapError=1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				StateValue = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0);
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( StateValue > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ErrorCode") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
@@ -109,40 +109,40 @@ namespace GeneXus.Programs
 						// NumberUtil.Val output is truncated to short, so fractional input loses
 						// its fraction.
 						gxTv_SdtSDTEmissionPDE_Datos_OfflineItem_Erro_Errorcode = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( StateValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						StateValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ErrorDsc") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
 					{
 						gxTv_SdtSDTEmissionPDE_Datos_OfflineItem_Erro_Errordsc = oReader.Value;
-						if ( StateValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						StateValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "TipoLog") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
 					{
 						gxTv_SdtSDTEmissionPDE_Datos_OfflineItem_Erro_Tipolog = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( StateValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						StateValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						StateValue = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return StateValue ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -124,15 +124,15 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short StateValue=1;
+			short GXSoapError=1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				StateValue = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0);
 				// The loop goes on while the current node is not the closing tag of this element
 				// (any start element, NodeType 1, keeps it going) and the last read succeeded.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( StateValue > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					// Each check skips NodeType 2 and needs an empty namespace, so elements in
@@ -142,47 +142,47 @@ namespace GeneXus.Programs
 						// NumberUtil.Val parses with "." as the decimal separator, and any
 						// fraction is dropped by the cast to long.
 						gxTv_SdtSDTEmissionPDE_Datos_OfflineItem_Empcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( StateValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						StateValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEStatus") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
 					{
 						gxTv_SdtSDTEmissionPDE_Datos_OfflineItem_Cfestatus = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( StateValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						StateValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEXML") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
 					{
 						gxTv_SdtSDTEmissionPDE_Datos_OfflineItem_Cfexml = oReader.Value;
-						if ( StateValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						StateValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEXMLOriginal") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
 					{
 						gxTv_SdtSDTEmissionPDE_Datos_OfflineItem_Cfexmloriginal = oReader.Value;
-						if ( StateValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						StateValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CerSequencial") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
 					{
 						gxTv_SdtSDTEmissionPDE_Datos_OfflineItem_Cersequencial = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( StateValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						StateValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Erros") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
 					{
@@ -196,13 +196,13 @@ namespace GeneXus.Programs
 						// items.
 						if ( oReader.IsSimple == 0 )
 						{
-							StateValue = gxTv_SdtSDTEmissionPDE_Datos_OfflineItem_Erros.readxmlcollection(oReader, "Erros", "Erro");
+							GXSoapError = gxTv_SdtSDTEmissionPDE_Datos_OfflineItem_Erros.readxmlcollection(oReader, "Erros", "Erro");
 						}
-						if ( StateValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						StateValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// The count goes up for every element, recognized or not, so the negative
 					// state tells which position failed.
@@ -213,11 +213,11 @@ namespace GeneXus.Programs
 						// from earlier reads stay there.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						StateValue = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return StateValue ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -162,15 +162,15 @@ namespace GeneXus.Programs
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
 
-			short resultXml = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				resultXml = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The NodeType == 1 check keeps the loop going when a start element has the same
 				// name as the enclosing tag.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0 )||(oReader.NodeType == 1)) && (resultXml > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0 )||(oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					// NodeType 2 is excluded so that a match can only happen on an element node.
@@ -179,55 +179,55 @@ namespace GeneXus.Programs
 						gxTv_SdtSDTEntradaImpresionDelSocio_RepImpresa_Cfetipo = oReader.Value;
 						gxTv_SdtSDTEntradaImpresionDelSocio_RepImpresa_Cfetipo_N = 0;
 
-						if ( resultXml > 0 )
+						if ( GXSoapError > 0 )
 						{ 
 							readOk = 1;
 						}
-						resultXml = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFESerie") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
 						gxTv_SdtSDTEntradaImpresionDelSocio_RepImpresa_Cfeserie = oReader.Value;
 						gxTv_SdtSDTEntradaImpresionDelSocio_RepImpresa_Cfeserie_N = 0;
 
-						if ( resultXml > 0 )
+						if ( GXSoapError > 0 )
 						{ 
 							readOk = 1;
 						}
-						resultXml = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFENumero") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
 						gxTv_SdtSDTEntradaImpresionDelSocio_RepImpresa_Cfenumero = oReader.Value;
 						gxTv_SdtSDTEntradaImpresionDelSocio_RepImpresa_Cfenumero_N = 0;
 
-						if ( resultXml > 0 )
+						if ( GXSoapError > 0 )
 						{ 
 							readOk = 1;
 						}
-						resultXml = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFENumReferencia") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
 						gxTv_SdtSDTEntradaImpresionDelSocio_RepImpresa_Cfenumreferencia = oReader.Value;
 						gxTv_SdtSDTEntradaImpresionDelSocio_RepImpresa_Cfenumreferencia_N = 0;
 
-						if ( resultXml > 0 )
+						if ( GXSoapError > 0 )
 						{ 
 							readOk = 1;
 						}
-						resultXml = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFERepImpresa") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
 						gxTv_SdtSDTEntradaImpresionDelSocio_RepImpresa_Cferepimpresa = oReader.Value;
 						gxTv_SdtSDTEntradaImpresionDelSocio_RepImpresa_Cferepimpresa_N = 0;
 
-						if ( resultXml > 0 )
+						if ( GXSoapError > 0 )
 						{ 
 							readOk = 1;
 						}
-						resultXml = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// The count goes up once per pass, whether or not anything matched. This is
 					// the number used in the negative error code.
@@ -236,11 +236,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML() ;
-						resultXml = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return resultXml ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -112,15 +112,15 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName )
       {
-         short nRC = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            nRC = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Keeps going while the reader is not back on the closing tag with the same name. A
             // start tag of that name nested inside still counts as content.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( nRC > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // Matches the element only when it has no namespace. A namespaced CFENro falls
@@ -129,23 +129,23 @@ namespace GeneXus.Programs {
                {
                   gxTv_SdtSDTEntradaImpresion_Filtros_CFEsEspecificosItem_Cfenro = oReader.Value;
                   gxTv_SdtSDTEntradaImpresion_Filtros_CFEsEspecificosItem_Cfenro_N = 0;
-                  if ( nRC > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
                   // Advances past the value so the next check sees the following node. This lets
                   // both fields match in one pass when they arrive in this order.
-                  nRC = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFENumReferencia") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaImpresion_Filtros_CFEsEspecificosItem_Cfenumreferencia = oReader.Value;
                   gxTv_SdtSDTEntradaImpresion_Filtros_CFEsEspecificosItem_Cfenumreferencia_N = 0;
-                  if ( nRC > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRC = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -154,11 +154,11 @@ namespace GeneXus.Programs {
                   // must check the negative return.
                   context.sSOAPErrMsg += "Error reading " + sTagName+ StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML() ;
-                  nRC = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return nRC ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -107,13 +107,13 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName )
       {
-         short nRC = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            nRC = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( nRC > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // Only a namespace-free CFENroIni matches. Reading the end before the start still
@@ -122,22 +122,22 @@ namespace GeneXus.Programs {
                {
                   gxTv_SdtSDTEntradaImpresion_Filtros_CFEsFaixa_Cfenroini = oReader.Value;
                   gxTv_SdtSDTEntradaImpresion_Filtros_CFEsFaixa_Cfenroini_N = 0;
-                  if ( nRC > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
                   // Advancing here lets CFENroFin be matched in the same pass.
-                  nRC = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFENroFin") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaImpresion_Filtros_CFEsFaixa_Cfenrofin = oReader.Value;
                   gxTv_SdtSDTEntradaImpresion_Filtros_CFEsFaixa_Cfenrofin_N = 0;
-                  if ( nRC > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRC = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -145,11 +145,11 @@ namespace GeneXus.Programs {
                   // Failures are appended to the context message, not thrown.
                   context.sSOAPErrMsg += "Error reading " + sTagName+ StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML() ;
-                  nRC = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return nRC ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -85,53 +85,53 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short RETURN  = 1 ;
+			short GXSoapError  = 1 ;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				RETURN  = oReader.Read() ;
+				GXSoapError  = oReader.Read() ;
 				nOutParmCount = 0 ;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RETURN  > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError  > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ObjectId"))
 					{
 						gxTv_SdtCatalogPropertyChangeEventInfo_Objectid = oReader.Value;
-						if ( RETURN  > 0 )
+						if ( GXSoapError  > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN  = oReader.Read() ;
+						GXSoapError  = oReader.Read() ;
 					}
 					// Separate ifs let consecutive known children be consumed in one pass; the
 					// three fields may arrive in any order.
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PropertyKey"))
 					{
 						gxTv_SdtCatalogPropertyChangeEventInfo_Propertykey = oReader.Value;
-						if ( RETURN  > 0 )
+						if ( GXSoapError  > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN  = oReader.Read() ;
+						GXSoapError  = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PropertyValue"))
 					{
 						gxTv_SdtCatalogPropertyChangeEventInfo_Propertyvalue = oReader.Value;
-						if ( RETURN  > 0 )
+						if ( GXSoapError  > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN  = oReader.Read() ;
+						GXSoapError  = oReader.Read() ;
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						RETURN  = (short)(nOutParmCount*-1) ;
+						GXSoapError  = (short)(nOutParmCount*-1) ;
 					}
 				}
 			}
-			return RETURN  ;
+			return GXSoapError  ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

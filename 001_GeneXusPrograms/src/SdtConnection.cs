@@ -89,13 +89,13 @@ namespace GeneXus.Programs
 
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
       {
-         short RETURN_VALUE = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            RETURN_VALUE = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RETURN_VALUE > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // Child elements are accepted only when they are not attributes and are in the
@@ -104,56 +104,56 @@ namespace GeneXus.Programs
                if ( StringUtil.StrCmp2(oReader.LocalName, "Name")  && (oReader.NodeType!=2) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtConnection_Name = oReader.Value;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_VALUE = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Repository")  && (oReader.NodeType!=2) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtConnection_Repository = oReader.Value;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_VALUE = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "UserName")  && (oReader.NodeType!=2) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtConnection_Username = oReader.Value;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_VALUE = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "UserPassword")  && (oReader.NodeType!=2) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtConnection_Userpassword = oReader.Value;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_VALUE = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Type")  && (oReader.NodeType!=2) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtConnection_Type = oReader.Value;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_VALUE = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Language")  && (oReader.NodeType!=2) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtConnection_Language = oReader.Value;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_VALUE = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Properties")  && (oReader.NodeType!=2) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -167,23 +167,23 @@ namespace GeneXus.Programs
                   // one keeps the earlier read status.
                   if ( oReader.IsSimple == 0 )
                   {
-                     RETURN_VALUE = gxTv_SdtConnection_Properties.readxmlcollection(oReader, "Properties", "Property");
+                     GXSoapError = gxTv_SdtConnection_Properties.readxmlcollection(oReader, "Properties", "Property");
                   }
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_VALUE = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-                  RETURN_VALUE = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return RETURN_VALUE ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -85,15 +85,15 @@ namespace GeneXus.Programs {
                                      string sName
                                     )
       {
-         short readResult = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            readResult = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the closing tag of the starting element is reached. Each pass tries
             // ObjectId, PropertyKey and PropertyValue in that order.
-            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && readResult > 0 )
+            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && GXSoapError > 0 )
             {
                readOk = (short)(0) ;
                if ( StringUtil.StrCmp2(oReader.LocalName, "ObjectId") )
@@ -101,25 +101,25 @@ namespace GeneXus.Programs {
                   // The value is taken exactly as read, with no trimming. Blanks are trimmed only
                   // when the record is written or read through the REST view.
                   gxTv_SdtCurrentRepositoryPropertyChangeEventInfo_Objectid = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                      readOk = 1;
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Independent checks rather than else-if: one pass can consume several consecutive
                // elements, and an element that is absent keeps its empty default.
                if ( StringUtil.StrCmp2(oReader.LocalName, "PropertyKey") )
                {
                   gxTv_SdtCurrentRepositoryPropertyChangeEventInfo_Propertykey = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                      readOk = 1;
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "PropertyValue") )
                {
                   gxTv_SdtCurrentRepositoryPropertyChangeEventInfo_Propertyvalue = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                      readOk = 1;
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                // A pass where no name matched ends reading with a negative count. For example, an
@@ -128,11 +128,11 @@ namespace GeneXus.Programs {
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-                  readResult = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return readResult ;
+         return GXSoapError ;
       }
       public override void writexml( GXXMLWriter oWriter ,
                                      string sName ,

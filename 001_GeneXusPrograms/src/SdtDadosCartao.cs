@@ -168,18 +168,18 @@ namespace GeneXus.Programs
 			// Return contract: a positive value means success. A negative value means the element
 			// was rejected, and its magnitude is the 1-based position of the child where reading
 			// stopped. For example, an unknown third child returns -3.
-			short aux = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A self-closing <DadosCartao/> skips the loop and returns 1. All fields keep their
 			// current values in that case.
 			if ( oReader.IsSimple == 0 )
 			{
-				aux = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop runs until the reader is back on an element with the starting tag name
 				// that is not a start element, or until a read fails. Child names are compared
 				// without regard to order, so the elements may arrive in any sequence.
-				while ( ( (String.Compare(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( aux > 0 ) )
+				while ( ( (String.Compare(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// readOk is reset for every pass. If no child name matched in this pass, the
 					// whole read fails below.
@@ -189,107 +189,107 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2(oReader.LocalName, "TipoTransacao") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Tipotransacao = oReader.Value;
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ValorCartao") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						// Decimals are parsed with "." as the separator whatever the locale. For
 						// example, "1234.50" becomes 1234.50m.
 						gxTv_SdtDadosCartao_Valorcartao = NumberUtil.Val( oReader.Value, ".");
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ValorDinheiro") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Valordinheiro = NumberUtil.Val( oReader.Value, ".");
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ValorTaxaServico") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Valortaxaservico = NumberUtil.Val( oReader.Value, ".");
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "QuantidadeParcelas") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						// The cast to short drops any fraction, so "3.9" becomes 3. A value above
 						// 32767 overflows when cast.
 						gxTv_SdtDadosCartao_Quantidadeparcelas = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ValorParcela") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Valorparcela = NumberUtil.Val( oReader.Value, ".");
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "TipoOperacao") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Tipooperacao = oReader.Value;
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DataDebito") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Datadebito = oReader.Value;
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PermiteAlteracao") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						// Only "true" or "1" produce true. Any other text, including "True" or
 						// "yes", yields false.
 						gxTv_SdtDadosCartao_Permitealteracao = (bool)((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0));
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "NumeroNSU") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Numeronsu = oReader.Value;
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "NumeroCupom") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Numerocupom = oReader.Value;
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DTEF_InformacoesAdic") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -303,202 +303,202 @@ namespace GeneXus.Programs
 						// still counts as a match and leaves the fresh default object in place.
 						if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
 						{
-							aux = gxTv_SdtDadosCartao_Dtef_informacoesadic.readxml(oReader, "DTEF_InformacoesAdic");
+							GXSoapError = gxTv_SdtDadosCartao_Dtef_informacoesadic.readxml(oReader, "DTEF_InformacoesAdic");
 						}
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "NumeroPagamento") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Numeropagamento = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Identificacao") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Identificacao = oReader.Value;
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ValorPagamento") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Valorpagamento = NumberUtil.Val( oReader.Value, ".");
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "StatusTransacao") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Statustransacao = oReader.Value;
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "NomeRede") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Nomerede = oReader.Value;
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CodigoTransacao") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Codigotransacao = oReader.Value;
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DataTransacao") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Datatransacao = oReader.Value;
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "HoraTransacao") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Horatransacao = oReader.Value;
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Finaliza") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Finaliza = oReader.Value;
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "TextoOperador") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Textooperador = oReader.Value;
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "TextoCliente") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Textocliente = oReader.Value;
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "NomeAdiministradora") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Nomeadiministradora = oReader.Value;
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CodigoTipoTransacaoTEF") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Codigotipotransacaotef = oReader.Value;
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ValorOriginal") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Valororiginal = oReader.Value;
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ValorSaque") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Valorsaque = oReader.Value;
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ValorDesconto") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Valordesconto = oReader.Value;
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CancelamentoTEF") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Cancelamentotef = (bool)((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0));
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CodigoAutorizacaoTransacao") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Codigoautorizacaotransacao = oReader.Value;
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "NumeroDocumentoTransacao") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Numerodocumentotransacao = oReader.Value;
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "QuantidadeItensPrimeiraVia") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Quantidadeitensprimeiravia = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "QuantidadeItens") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Quantidadeitens = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ViaUnicaComprovante") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -511,22 +511,22 @@ namespace GeneXus.Programs
 						if ( oReader.IsSimple == 0 )
 						{
 							// Receipt lines are read as repeated <Item> string children.
-							aux = gxTv_SdtDadosCartao_Viaunicacomprovante.readxmlcollection(oReader, "ViaUnicaComprovante", "Item");
+							GXSoapError = gxTv_SdtDadosCartao_Viaunicacomprovante.readxmlcollection(oReader, "ViaUnicaComprovante", "Item");
 						}
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "QtdItensCupomReduzido") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Qtditenscupomreduzido = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ViaCupomReduzido") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -536,22 +536,22 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							aux = gxTv_SdtDadosCartao_Viacupomreduzido.readxmlcollection(oReader, "ViaCupomReduzido", "Item");
+							GXSoapError = gxTv_SdtDadosCartao_Viacupomreduzido.readxmlcollection(oReader, "ViaCupomReduzido", "Item");
 						}
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "QtdItensViaCliente") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Qtditensviacliente = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ViaClienteComprovante") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -561,22 +561,22 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							aux = gxTv_SdtDadosCartao_Viaclientecomprovante.readxmlcollection(oReader, "ViaClienteComprovante", "Item");
+							GXSoapError = gxTv_SdtDadosCartao_Viaclientecomprovante.readxmlcollection(oReader, "ViaClienteComprovante", "Item");
 						}
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "QtdItensViaEstabelec") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDadosCartao_Qtditensviaestabelec = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ViaEstabelecComprovante") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -586,13 +586,13 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							aux = gxTv_SdtDadosCartao_Viaestabeleccomprovante.readxmlcollection(oReader, "ViaEstabelecComprovante", "Item");
+							GXSoapError = gxTv_SdtDadosCartao_Viaestabeleccomprovante.readxmlcollection(oReader, "ViaEstabelecComprovante", "Item");
 						}
-						if ( aux > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						aux = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts the passes. The count becomes the negative return value on failure.
 					nOutParmCount = (short)(nOutParmCount + 1);
@@ -603,12 +603,12 @@ namespace GeneXus.Programs
 						// throw.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						// Setting aux negative ends the loop on the next test.
-						aux = (short)(nOutParmCount * -1);
+						// Setting GXSoapError negative ends the loop on the next test.
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return aux ;
+			return GXSoapError ;
 		}
 
 		/// <summary>

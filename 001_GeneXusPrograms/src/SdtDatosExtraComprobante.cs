@@ -118,23 +118,23 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName )
 		{
-			short GX_I = 1 ;
+			short GXSoapError = 1 ;
 			// The current element name is saved so the loop can detect its matching end tag.
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple != 0 )
 			{
 				// An element with no content gives no fields. Every member keeps its current
 				// value.
-				GX_I = (short)(0) ;
+				GXSoapError = (short)(0) ;
 			}
 			else
 			{
-				GX_I = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0) ;
 				// The loop continues while the reader is not on the end tag of sTagName. A start
 				// element with the same name (NodeType 1) does not stop it. The loop also stops
 				// when Read reports no more input.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GX_I > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// Each pass must match at least one known child. Otherwise readOk stays 0 and
 					// the read fails below.
@@ -147,21 +147,21 @@ namespace GeneXus.Programs
 					{
 						gxTv_SdtDatosExtraComprobante_Fefacturaidunico = oReader.Value;
 						gxTv_SdtDatosExtraComprobante_Fefacturaidunico_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "FEIDDocSerie") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDatosExtraComprobante_Feiddocserie = oReader.Value;
 						gxTv_SdtDatosExtraComprobante_Feiddocserie_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "FEIDDocNro") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -169,41 +169,41 @@ namespace GeneXus.Programs
 						// the cast. For example, "12.9" becomes 12.
 						gxTv_SdtDatosExtraComprobante_Feiddocnro = (int)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtDatosExtraComprobante_Feiddocnro_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "FEEstadoFactura") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDatosExtraComprobante_Feestadofactura = oReader.Value;
 						gxTv_SdtDatosExtraComprobante_Feestadofactura_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "FEEstadoFacturaEE") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDatosExtraComprobante_Feestadofacturaee = oReader.Value;
 						gxTv_SdtDatosExtraComprobante_Feestadofacturaee_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "FECorreoReceptor") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDatosExtraComprobante_Fecorreoreceptor = oReader.Value;
 						gxTv_SdtDatosExtraComprobante_Fecorreoreceptor_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "FECABTmstFirma") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -223,41 +223,41 @@ namespace GeneXus.Programs
 							// zero parts.
 							gxTv_SdtDatosExtraComprobante_Fecabtmstfirma = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 						}
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "FECAEDNro") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDatosExtraComprobante_Fecaednro = (int)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtDatosExtraComprobante_Fecaednro_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "FECAEHnro") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDatosExtraComprobante_Fecaehnro = (int)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtDatosExtraComprobante_Fecaehnro_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "FECAENA") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDatosExtraComprobante_Fecaena = (long)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtDatosExtraComprobante_Fecaena_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "FECAEFVD") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -274,71 +274,71 @@ namespace GeneXus.Programs
 						// _N is cleared even when the value read was nil. writexml then emits an
 						// explicit nil element instead of omitting the element.
 						gxTv_SdtDatosExtraComprobante_Fecaefvd_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "FEHash") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDatosExtraComprobante_Fehash = oReader.Value;
 						gxTv_SdtDatosExtraComprobante_Fehash_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "FEQRLink") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDatosExtraComprobante_Feqrlink = oReader.Value;
 						gxTv_SdtDatosExtraComprobante_Feqrlink_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "FEQRImage") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDatosExtraComprobante_Feqrimage = oReader.Value;
 						gxTv_SdtDatosExtraComprobante_Feqrimage_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "FEAptaResumen") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDatosExtraComprobante_Feaptaresumen = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtDatosExtraComprobante_Feaptaresumen_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "FESuperaTope") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDatosExtraComprobante_Fesuperatope = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtDatosExtraComprobante_Fesuperatope_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "SobreId") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDatosExtraComprobante_Sobreid = (long)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtDatosExtraComprobante_Sobreid_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "SobreConsultaFechaHora") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -352,41 +352,41 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtDatosExtraComprobante_Sobreconsultafechahora = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 						}
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "FENroOrdId") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDatosExtraComprobante_Fenroordid = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtDatosExtraComprobante_Fenroordid_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "SobreEEId") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDatosExtraComprobante_Sobreeeid = (long)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtDatosExtraComprobante_Sobreeeid_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "FENroOrdIDEE") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDatosExtraComprobante_Fenroordidee = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtDatosExtraComprobante_Fenroordidee_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "FEFechaAlta") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -399,41 +399,41 @@ namespace GeneXus.Programs
 							gxTv_SdtDatosExtraComprobante_Fefechaalta = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
 						}
 						gxTv_SdtDatosExtraComprobante_Fefechaalta_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "FECabId") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDatosExtraComprobante_Fecabid = (long)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtDatosExtraComprobante_Fecabid_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "Error") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDatosExtraComprobante_Error = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtDatosExtraComprobante_Error_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp(oReader.LocalName, "ErrorMsg") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtDatosExtraComprobante_Errormsg = oReader.Value;
 						gxTv_SdtDatosExtraComprobante_Errormsg_N = 0;
-						if ( GX_I > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						GX_I = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts passes, not fields. The count is used only to build the negative
 					// return value on failure.
@@ -443,13 +443,13 @@ namespace GeneXus.Programs
 						// The failure is appended to the shared SOAP error text on the context,
 						// and the other fields already read keep their values.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						// Negative GX_I ends the loop. For example, a failure on the third pass
+						// Negative GXSoapError ends the loop. For example, a failure on the third pass
 						// returns -3.
-						GX_I = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return GX_I ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

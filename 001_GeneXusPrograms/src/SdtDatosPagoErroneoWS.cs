@@ -43,15 +43,15 @@ namespace GeneXus.Programs{
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short ExitCode = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				ExitCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Stops at the end tag matching the first tag name. A start element that has the
 				// same name keeps the loop running.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ExitCode > 0 )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && GXSoapError > 0 )
 				{
 					readOk = 0;
 					// These are independent if statements, not else-if. After each Read, the next
@@ -60,48 +60,48 @@ namespace GeneXus.Programs{
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PagoEnLineaOrdenId") )
 					{
 						gxTv_SdtDatosPagoErroneoWS_Pagoenlineaordenid = oReader.Value;
-						if ( ExitCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ExitCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PagoEnLineaReferencia") )
 					{
 						gxTv_SdtDatosPagoErroneoWS_Pagoenlineareferencia = oReader.Value;
-						if ( ExitCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ExitCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CodigoRespuesta") )
 					{
 						gxTv_SdtDatosPagoErroneoWS_Codigorespuesta = oReader.Value;
-						if ( ExitCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ExitCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Importe") )
 					{
 						// Parsed with "." as the decimal separator, regardless of locale.
 						gxTv_SdtDatosPagoErroneoWS_Importe = NumberUtil.Val( oReader.Value, ".");
-						if ( ExitCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ExitCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CorreoElectronico") )
 					{
 						gxTv_SdtDatosPagoErroneoWS_Correoelectronico = oReader.Value;
-						if ( ExitCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ExitCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					// Nothing matched this node, so the error message and the negative exit code
@@ -110,11 +110,11 @@ namespace GeneXus.Programs{
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						ExitCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ExitCode ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

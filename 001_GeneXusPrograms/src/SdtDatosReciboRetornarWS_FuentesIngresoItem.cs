@@ -36,17 +36,17 @@ namespace GeneXus.Programs{
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short ExitCode = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A self-closing element carries no children, so it returns 1 and leaves every field
 			// at its current value.
 			if ( oReader.IsSimple == 0 )
 			{
-				ExitCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag with the starting name is reached. The NodeType
 				// check keeps going when a child element shares the parent's tag name.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ExitCode > 0 )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && GXSoapError > 0 )
 				{
 					readOk = 0;
 					// The checks run in sequence, not as else-if branches. After one field calls
@@ -55,31 +55,31 @@ namespace GeneXus.Programs{
 					if ( StringUtil.StrCmp2(oReader.LocalName, "FuenteIngreso") )
 					{
 						gxTv_SdtDatosReciboRetornarWS_FuentesIngresoItem_Fuenteingreso = oReader.Value;
-						if ( ExitCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ExitCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ConcentoFuente") )
 					{
 						gxTv_SdtDatosReciboRetornarWS_FuentesIngresoItem_Concentofuente = oReader.Value;
-						if ( ExitCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ExitCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Importe") )
 					{
 						// The amount is parsed with "." as the decimal separator, whatever the
 						// culture.
 						gxTv_SdtDatosReciboRetornarWS_FuentesIngresoItem_Importe = NumberUtil.Val( oReader.Value, ".");
-						if ( ExitCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ExitCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					// If no known field matched, the element is not skipped. The error is appended
@@ -89,11 +89,11 @@ namespace GeneXus.Programs{
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						ExitCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ExitCode ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -73,11 +73,11 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short nRet = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				nRet = oReader.Read();
+				GXSoapError = oReader.Read();
 				 nOutParmCount = (short)(0) ;
 				do
 				{
@@ -85,22 +85,22 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp(oReader.LocalName, "ParentComponent" ) == 0 )
 					{
 						gxTv_SdtEnableRestrictionToolbarEventInfo_Parentcomponent = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "ToolbarEnabled" ) == 0 )
 					{
 						 // Only "true" and "1" give true; anything else, including "True" or empty
 						 // text, gives false without an error.
 						 gxTv_SdtEnableRestrictionToolbarEventInfo_Toolbarenabled = (bool)((StringUtil.StrCmp(oReader.Value, "true")==0||StringUtil.StrCmp(oReader.Value, "1")==0));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
@@ -108,12 +108,12 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						// Negative return value gives the position of the unrecognized child, e.g.
 						// -1 for the first.
-						nRet = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( nRet > 0 ) );
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) );
 			}
-			return nRet ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -90,39 +90,39 @@ namespace GeneXus.Programs
 
       public override short readxml(GXXMLReader oReader, string sName)
       {
-         short iRet = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            iRet = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the closing tag of the starting element is reached, or until a read
             // fails.
-            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && iRet > 0 )
+            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && GXSoapError > 0 )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2( oReader.LocalName, "EventId") )
                {
                   // Non-numeric or fractional text is converted by Val and then truncated to int.
                   this.gxTv_SdtEventDetailsPopupParameters_Eventid = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( iRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  iRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
-               // Any element not recognised here adds an error message, and iRet is set to minus
+               // Any element not recognised here adds an error message, and GXSoapError is set to minus
                // the number of elements read so far, which stops the loop and reports where it
                // stopped.
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
-                  iRet = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return iRet ;
+         return GXSoapError ;
       }
 
       public override void writexml( GXXMLWriter oWriter ,

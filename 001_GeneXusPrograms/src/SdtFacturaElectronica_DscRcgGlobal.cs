@@ -180,16 +180,16 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short status = 1;
+			short GXSoapError = 1;
 			// The opening tag name is kept so the loop can stop at the matching end tag.
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				status = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until it reaches the end tag with the same name, or until the reader
 				// reports failure (status of 0 or less).
-				while ((( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 )) && ( status > 0 ))
+				while ((( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 )) && ( GXSoapError > 0 ))
 				{
 					// readOk records whether any branch in this pass matched the current child.
 					readOk = 0;
@@ -201,226 +201,226 @@ namespace GeneXus.Programs
 						// Numbers are parsed with "." as the decimal separator, whatever the
 						// culture. The result is narrowed to short.
 						gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgnrolindr = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DRGTpoMovDR") )
 					{
 						gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgtpomovdr = oReader.Value;
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DRGTpoDR") )
 					{
 						gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgtpodr = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DRGCodDR") )
 					{
 						gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgcoddr = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DRGGlosaDR") )
 					{
 						gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgglosadr = oReader.Value;
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DRGValorDR") )
 					{
 						// The amount is kept as decimal, with no narrowing.
 						gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgvalordr = NumberUtil.Val( oReader.Value, ".");
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DRGIndFactDR") )
 					{
 						gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgindfactdr = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
                if (StringUtil.StrCmp2(oReader.LocalName, "Mode"))
                {
                   gxTv_SdtFacturaElectronica_DscRcgGlobal_Mode = oReader.Value;
-                  if (status > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
 
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if (StringUtil.StrCmp2(oReader.LocalName, "Modified"))
                {
                   gxTv_SdtFacturaElectronica_DscRcgGlobal_Modified = (short)(NumberUtil.Val(oReader.Value, "."));
-                  if (status > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
 
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if (StringUtil.StrCmp2(oReader.LocalName, "Initialized"))
                {
                   gxTv_SdtFacturaElectronica_DscRcgGlobal_Initialized = (short)(NumberUtil.Val(oReader.Value, "."));
-                  if (status > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
 
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if (StringUtil.StrCmp2(oReader.LocalName, "DRGNroLinDR_Z"))
                {
                   gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgnrolindr_Z = (short)(NumberUtil.Val(oReader.Value, "."));
-                  if (status > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
 
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if (StringUtil.StrCmp2(oReader.LocalName, "DRGTpoMovDR_Z"))
                {
                   gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgtpomovdr_Z = oReader.Value;
-                  if (status > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
 
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if (StringUtil.StrCmp2(oReader.LocalName, "DRGTpoDR_Z"))
                {
                   gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgtpodr_Z = (short)(NumberUtil.Val(oReader.Value, "."));
-                  if (status > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
 
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if (StringUtil.StrCmp2(oReader.LocalName, "DRGCodDR_Z"))
                {
                   gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgcoddr_Z = (short)(NumberUtil.Val(oReader.Value, "."));
-                  if (status > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
 
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if (StringUtil.StrCmp2(oReader.LocalName, "DRGGlosaDR_Z"))
                {
                   gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgglosadr_Z = oReader.Value;
-                  if (status > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
 
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if (StringUtil.StrCmp2(oReader.LocalName, "DRGValorDR_Z"))
                {
                   gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgvalordr_Z = NumberUtil.Val(oReader.Value, ".");
-                  if (status > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
 
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if (StringUtil.StrCmp2(oReader.LocalName, "DRGIndFactDR_Z"))
                {
                   gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgindfactdr_Z = (short)(NumberUtil.Val(oReader.Value, "."));
-                  if (status > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
 
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if (StringUtil.StrCmp2(oReader.LocalName, "DRGTpoMovDR_N"))
                {
                   gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgtpomovdr_N = (short)(NumberUtil.Val(oReader.Value, "."));
-                  if (status > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
 
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if (StringUtil.StrCmp2(oReader.LocalName, "DRGTpoDR_N"))
                {
                   gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgtpodr_N = (short)(NumberUtil.Val(oReader.Value, "."));
-                  if (status > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
 
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if (StringUtil.StrCmp2(oReader.LocalName, "DRGCodDR_N"))
                {
                   gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgcoddr_N = (short)(NumberUtil.Val(oReader.Value, "."));
-                  if (status > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
 
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if (StringUtil.StrCmp2(oReader.LocalName, "DRGGlosaDR_N"))
                {
                   gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgglosadr_N = (short)(NumberUtil.Val(oReader.Value, "."));
-                  if (status > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
 
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if (StringUtil.StrCmp2(oReader.LocalName, "DRGValorDR_N"))
                {
                   gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgvalordr_N = (short)(NumberUtil.Val(oReader.Value, "."));
-                  if (status > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
 
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if (StringUtil.StrCmp2(oReader.LocalName, "DRGIndFactDR_N"))
                {
                   gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgindfactdr_N = (short)(NumberUtil.Val(oReader.Value, "."));
-                  if (status > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
 
-                  status = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // nOutParmCount counts loop passes and is used only to build the error status.
                nOutParmCount = (short)((nOutParmCount) + 1);
@@ -430,11 +430,11 @@ namespace GeneXus.Programs
 					if (readOk == 0)
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine() ;
-						status = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return status ;
+			return GXSoapError ;
 		}
 		/// <summary>
 		/// Writes the full element including all state members.

@@ -114,62 +114,62 @@ namespace GeneXus.Programs
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,
 		string sName )
 		{
-			short ErrCode = 1;
+			short GXSoapError = 1;
 
 			// The start tag's name is saved so the loop can spot the matching end tag.
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				ErrCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ErrCode > 0 ) ){
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) ){
 						readOk = 0;
 						// These are separate ifs, not else-ifs, so after one Read the next element
 						// can be matched in the same pass.
 						if ( StringUtil.StrCmp2(oReader.LocalName, "FEEMITelefono") )
 						{
 							gxTv_SdtFacturaElectronica_EmiTelefonos_Feemitelefono = oReader.Value;
-							if ( ErrCode > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = 1;
 							}
-							ErrCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 						if ( StringUtil.StrCmp2(oReader.LocalName, "Mode") )
 						{
 							gxTv_SdtFacturaElectronica_EmiTelefonos_Mode = oReader.Value;
-							if ( ErrCode > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = 1;
 							}
-							ErrCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 						if ( StringUtil.StrCmp2(oReader.LocalName, "Modified") )
 						{
 							gxTv_SdtFacturaElectronica_EmiTelefonos_Modified = (short)(NumberUtil.Val( oReader.Value, "."));
-							if ( ErrCode > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = 1;
 							}
-							ErrCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 						if ( StringUtil.StrCmp2(oReader.LocalName, "Initialized") )
 						{
 							gxTv_SdtFacturaElectronica_EmiTelefonos_Initialized = (short)(NumberUtil.Val( oReader.Value, "."));
-							if ( ErrCode > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = 1;
 							}
-							ErrCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 						if ( StringUtil.StrCmp2(oReader.LocalName, "FEEMITelefono_Z") )
 						{
 							gxTv_SdtFacturaElectronica_EmiTelefonos_Feemitelefono_Z = oReader.Value;
-							if ( ErrCode > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = 1;
 							}
-							ErrCode = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 						// Counts every pass of the loop, matched or not. This count becomes the
 						// negative error code.
@@ -177,11 +177,11 @@ namespace GeneXus.Programs
 						if ( readOk == 0 )
 						{
 							context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
-							ErrCode = (short)(nOutParmCount*-1);
+							GXSoapError = (short)(nOutParmCount*-1);
 						}
 				}
 			}
-			return ErrCode ;
+			return GXSoapError ;
 		}
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace )
 		{

@@ -178,18 +178,18 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
       {
-         short returnValue = 1;
+         short GXSoapError = 1;
          // The opening tag name is saved so the loop can tell when the matching end tag is
          // reached.
          sTagName = oReader.Name;
          if (oReader.IsSimple == 0)
          {
-            returnValue = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop keeps going until it sits on the end tag with the saved name, counting an
             // element node with the same name as a nested start rather than the end. It also stops
             // as soon as the reader reports a result of 0 or less.
-            while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!= 0) || ( oReader.NodeType == 1 )) && returnValue > 0 )
+            while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!= 0) || ( oReader.NodeType == 1 )) && GXSoapError > 0 )
             {
                // readOk records whether any known child was consumed in this pass. Every branch
                // advances the reader, and the checks follow the order writexml emits. So a
@@ -202,56 +202,56 @@ namespace GeneXus.Programs {
                   // then cast down. Text that is not numeric ends up as the default numeric result
                   // rather than raising an error.
                   gxTv_SdtFacturaElectronica_Referencia_Refnrolinref = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "REFIndGlobal") )
                {
                   gxTv_SdtFacturaElectronica_Referencia_Refindglobal = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "REFTpoDocRef") )
                {
                   gxTv_SdtFacturaElectronica_Referencia_Reftpodocref = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "REFSerie") )
                {
                   gxTv_SdtFacturaElectronica_Referencia_Refserie = oReader.Value;
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "REFNroCFERef") )
                {
                   gxTv_SdtFacturaElectronica_Referencia_Refnrocferef = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "REFRazonRef") )
                {
                   gxTv_SdtFacturaElectronica_Referencia_Refrazonref = oReader.Value;
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "REFFechaCFEref") )
                {
@@ -268,92 +268,92 @@ namespace GeneXus.Programs {
                      // ignored.
                      gxTv_SdtFacturaElectronica_Referencia_Reffechacferef = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
                   }
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Mode") )
                {
                   gxTv_SdtFacturaElectronica_Referencia_Mode = oReader.Value;
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Modified") )
                {
                   gxTv_SdtFacturaElectronica_Referencia_Modified = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Initialized") )
                {
                   gxTv_SdtFacturaElectronica_Referencia_Initialized = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "REFNroLinRef_Z") )
                {
                   gxTv_SdtFacturaElectronica_Referencia_Refnrolinref_Z = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "REFIndGlobal_Z") )
                {
                   gxTv_SdtFacturaElectronica_Referencia_Refindglobal_Z = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "REFTpoDocRef_Z") )
                {
                   gxTv_SdtFacturaElectronica_Referencia_Reftpodocref_Z = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "REFSerie_Z") )
                {
                   gxTv_SdtFacturaElectronica_Referencia_Refserie_Z = oReader.Value;
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "REFNroCFERef_Z") )
                {
                   gxTv_SdtFacturaElectronica_Referencia_Refnrocferef_Z = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "REFRazonRef_Z") )
                {
                   gxTv_SdtFacturaElectronica_Referencia_Refrazonref_Z = oReader.Value;
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "REFFechaCFEref_Z") )
                {
@@ -366,80 +366,80 @@ namespace GeneXus.Programs {
                   {
                      gxTv_SdtFacturaElectronica_Referencia_Reffechacferef_Z = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
                   }
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "REFIndGlobal_N") )
                {
                   gxTv_SdtFacturaElectronica_Referencia_Refindglobal_N = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "REFTpoDocRef_N") )
                {
                   gxTv_SdtFacturaElectronica_Referencia_Reftpodocref_N = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "REFSerie_N") )
                {
                   gxTv_SdtFacturaElectronica_Referencia_Refserie_N = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "REFNroCFERef_N") )
                {
                   gxTv_SdtFacturaElectronica_Referencia_Refnrocferef_N = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "REFRazonRef_N") )
                {
                   gxTv_SdtFacturaElectronica_Referencia_Refrazonref_N = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "REFFechaCFEref_N") )
                {
                   gxTv_SdtFacturaElectronica_Referencia_Reffechacferef_N = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  returnValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // nOutParmCount counts passes, not fields. It only feeds the negative error code
                // below.
                nOutParmCount = (short)(nOutParmCount+1);
                // A pass that recognised no child (an unknown element or an unexpected node)
-               // appends a message to the context's SOAP error text. It also makes returnValue
+               // appends a message to the context's SOAP error text. It also makes GXSoapError
                // negative, which ends the loop.
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-                  returnValue = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return returnValue;
+         return GXSoapError;
       }
 
       /// <summary>

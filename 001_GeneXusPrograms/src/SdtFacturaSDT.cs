@@ -85,29 +85,29 @@ namespace GeneXus.Programs
 
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short result = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// An empty or self-closing root element returns 1 without reading further and leaves
 			// every field as it was.
 			if (oReader.IsSimple == 0)
 			{
-				result = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop ends on the closing tag whose name matches the start tag, or when
-				// result drops to zero or below. NodeType 1 keeps it going past a nested start tag
+				// GXSoapError drops to zero or below. NodeType 1 keeps it going past a nested start tag
 				// that reuses the outer name.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && result > 0)
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && GXSoapError > 0)
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "Version"))
 					{
 						gxTv_SdtFacturaSDT_Version = oReader.Value;
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					// These are separate ifs, not else-ifs. After one branch reads ahead, the next
@@ -116,45 +116,45 @@ namespace GeneXus.Programs
 					if (StringUtil.StrCmp2(oReader.LocalName, "Serie"))
 					{
 						gxTv_SdtFacturaSDT_Serie = oReader.Value;
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if (StringUtil.StrCmp2(oReader.LocalName, "Folio"))
 					{
 						gxTv_SdtFacturaSDT_Folio = oReader.Value;
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if (StringUtil.StrCmp2(oReader.LocalName, "Fecha"))
 					{
 						gxTv_SdtFacturaSDT_Fecha = oReader.Value;
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if (StringUtil.StrCmp2(oReader.LocalName, "FormaPago"))
 					{
 						gxTv_SdtFacturaSDT_Formapago = oReader.Value;
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					// Element names are matched case-sensitively by local name, so "SubTotal" and
@@ -164,78 +164,78 @@ namespace GeneXus.Programs
 						// Amounts are kept as the raw text read, with no numeric parsing or range
 						// check.
 						gxTv_SdtFacturaSDT_Subtotal = oReader.Value;
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if (StringUtil.StrCmp2(oReader.LocalName, "Descuento"))
 					{
 						gxTv_SdtFacturaSDT_Descuento = oReader.Value;
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if (StringUtil.StrCmp2(oReader.LocalName, "Moneda"))
 					{
 						gxTv_SdtFacturaSDT_Moneda = oReader.Value;
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if (StringUtil.StrCmp2(oReader.LocalName, "Total"))
 					{
 						gxTv_SdtFacturaSDT_Total = oReader.Value;
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if (StringUtil.StrCmp2(oReader.LocalName, "TipoDeComprobante"))
 					{
 						gxTv_SdtFacturaSDT_Tipodecomprobante = oReader.Value;
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if (StringUtil.StrCmp2(oReader.LocalName, "MetodoPago"))
 					{
 						gxTv_SdtFacturaSDT_Metodopago = oReader.Value;
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if (StringUtil.StrCmp2(oReader.LocalName, "LugarExpedicion"))
 					{
 						gxTv_SdtFacturaSDT_Lugarexpedicion = oReader.Value;
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					// An empty Emisor element still creates the object. Its own readxml runs only
@@ -249,15 +249,15 @@ namespace GeneXus.Programs
 
 						if (oReader.IsSimple == 0 || oReader.AttributeCount > 0)
 						{
-							result = gxTv_SdtFacturaSDT_Emisor.readxml(oReader, "Emisor");
+							GXSoapError = gxTv_SdtFacturaSDT_Emisor.readxml(oReader, "Emisor");
 						}
 
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if (StringUtil.StrCmp2(oReader.LocalName, "Receptor"))
@@ -269,15 +269,15 @@ namespace GeneXus.Programs
 
 						if (oReader.IsSimple == 0 || oReader.AttributeCount > 0)
 						{
-							result = gxTv_SdtFacturaSDT_Receptor.readxml(oReader, "Receptor");
+							GXSoapError = gxTv_SdtFacturaSDT_Receptor.readxml(oReader, "Receptor");
 						}
 
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if (StringUtil.StrCmp2(oReader.LocalName, "Conceptos"))
@@ -293,15 +293,15 @@ namespace GeneXus.Programs
 						// is not read.
 						if (oReader.IsSimple == 0)
 						{
-							result = gxTv_SdtFacturaSDT_Conceptos.readxmlcollection(oReader, "Conceptos", "Concepto");
+							GXSoapError = gxTv_SdtFacturaSDT_Conceptos.readxmlcollection(oReader, "Conceptos", "Concepto");
 						}
 
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if (StringUtil.StrCmp2(oReader.LocalName, "Impuestos"))
@@ -313,15 +313,15 @@ namespace GeneXus.Programs
 
 						if (oReader.IsSimple == 0 || oReader.AttributeCount > 0)
 						{
-							result = gxTv_SdtFacturaSDT_Impuestos.readxml(oReader, "Impuestos");
+							GXSoapError = gxTv_SdtFacturaSDT_Impuestos.readxml(oReader, "Impuestos");
 						}
 
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					// This counts loop passes, not elements. Several elements taken in one pass
@@ -332,12 +332,12 @@ namespace GeneXus.Programs
 					if (readOk == 0)
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
-						result = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
 
-			return result;
+			return GXSoapError;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)

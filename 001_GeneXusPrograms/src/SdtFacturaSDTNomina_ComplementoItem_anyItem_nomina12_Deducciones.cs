@@ -38,15 +38,15 @@ namespace GeneXus.Programs
       {
          // Starts at 1, so a simple element (IsSimple non-zero) returns 1 without reading further.
          // The fields then keep the values they already held.
-         short RealParmCount = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            RealParmCount = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Stops on a node carrying this record's own tag name whose node type is not 1, or
             // once a read returns 0 or less.
-            while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || ( oReader.NodeType == 1 )) && (RealParmCount>0) )
+            while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || ( oReader.NodeType == 1 )) && (GXSoapError>0) )
             {
                // The three checks below are not exclusive. Elements in declared order can all be
                // consumed in one pass, and one out of order is matched on a later pass.
@@ -54,20 +54,20 @@ namespace GeneXus.Programs
                if ( StringUtil.StrCmp2(oReader.LocalName, "TotalOtrasDeducciones") )
                {
                   gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_Deducciones_Totalotrasdeducciones = oReader.Value;
-                  if ( RealParmCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RealParmCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "TotalImpuestosRetenidos") )
                {
                   gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_Deducciones_Totalimpuestosretenidos = oReader.Value;
-                  if ( RealParmCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RealParmCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // The collection is created before reading. Even an empty Deduccion element
                // therefore leaves it non-null, and it will be written back out.
@@ -79,13 +79,13 @@ namespace GeneXus.Programs
                   }
                   if ( oReader.IsSimple == 0 )
                   {
-                     RealParmCount = gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_Deducciones_Deduccion.readxmlcollection(oReader, "Deduccion", "DeduccionItem");
+                     GXSoapError = gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_Deducciones_Deduccion.readxmlcollection(oReader, "Deduccion", "DeduccionItem");
                   }
-                  if ( RealParmCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RealParmCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount + 1);
                // Nothing matched, or the collection read returned 0 or less. The error is appended
@@ -94,11 +94,11 @@ namespace GeneXus.Programs
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  RealParmCount = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return RealParmCount ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -39,15 +39,15 @@ namespace GeneXus.Programs
          // Starts at 1, so a simple element (IsSimple non-zero) returns 1 without reading further.
          // readxml never resets fields, so an element absent from the input keeps the value the
          // object already held.
-         short RealParmCount = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            RealParmCount = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Stops on a node carrying this record's own tag name whose node type is not 1, or
             // once a read returns 0 or less.
-            while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || ( oReader.NodeType == 1 )) && (RealParmCount>0) )
+            while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || ( oReader.NodeType == 1 )) && (GXSoapError>0) )
             {
                // The four checks are not exclusive. A pass can consume TipoDeduccion through
                // Importe in that order, and an element out of order is matched on a later pass.
@@ -55,38 +55,38 @@ namespace GeneXus.Programs
                if ( StringUtil.StrCmp2(oReader.LocalName, "TipoDeduccion") )
                {
                   gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_Deducciones_DeduccionItem_Tipodeduccion = oReader.Value;
-                  if ( RealParmCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RealParmCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Clave") )
                {
                   gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_Deducciones_DeduccionItem_Clave = oReader.Value;
-                  if ( RealParmCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RealParmCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Concepto") )
                {
                   gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_Deducciones_DeduccionItem_Concepto = oReader.Value;
-                  if ( RealParmCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RealParmCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Importe") )
                {
                   gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_Deducciones_DeduccionItem_Importe = oReader.Value;
-                  if ( RealParmCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RealParmCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount + 1);
                // No known element matched in this pass, so any other child element fails the whole
@@ -96,11 +96,11 @@ namespace GeneXus.Programs
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  RealParmCount = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return RealParmCount ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

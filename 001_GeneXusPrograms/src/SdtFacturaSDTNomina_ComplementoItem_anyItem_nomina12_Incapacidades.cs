@@ -37,13 +37,13 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short formattedCount = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            formattedCount = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( formattedCount > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "Incapacidad") )
@@ -59,13 +59,13 @@ namespace GeneXus.Programs
                   // reader, attributes are not checked here.
                   if ( oReader.IsSimple == 0 )
                   {
-                     formattedCount = gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_Incapacidades_Incapacidad.readxmlcollection(oReader, "Incapacidad", "IncapacidadItem");
+                     GXSoapError = gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_Incapacidades_Incapacidad.readxmlcollection(oReader, "Incapacidad", "IncapacidadItem");
                   }
-                  if ( formattedCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  formattedCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -73,11 +73,11 @@ namespace GeneXus.Programs
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
                   // A pass that matched nothing returns the negated pass count, for example -2 on
                   // the second pass, and the loop ends.
-                  formattedCount = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return formattedCount ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -35,15 +35,15 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      String sName )
       {
-         short RealParmCount = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            RealParmCount = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Stops on a node carrying this record's own tag name whose node type is not 1, or
             // once a read returns 0 or less.
-            while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || ( oReader.NodeType == 1 )) && (RealParmCount>0) )
+            while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || ( oReader.NodeType == 1 )) && (GXSoapError>0) )
             {
                readOk = 0;
                // OtroPago is the only accepted child, so any other element fails the read. The
@@ -56,13 +56,13 @@ namespace GeneXus.Programs
                   }
                   if ( oReader.IsSimple == 0 )
                   {
-                     RealParmCount = gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_OtrosPagos_Otropago.readxmlcollection(oReader, "OtroPago", "OtroPagoItem");
+                     GXSoapError = gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_OtrosPagos_Otropago.readxmlcollection(oReader, "OtroPago", "OtroPagoItem");
                   }
-                  if ( RealParmCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RealParmCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount + 1);
                // A non-OtroPago element, or a collection read returning 0 or less, appends an
@@ -70,11 +70,11 @@ namespace GeneXus.Programs
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  RealParmCount = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return RealParmCount ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

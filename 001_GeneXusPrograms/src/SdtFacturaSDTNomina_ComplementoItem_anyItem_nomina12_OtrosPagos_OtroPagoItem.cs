@@ -48,15 +48,15 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short formattedCount = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            formattedCount = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Stops once the reader is back on a node with the outer tag's name that is not of
             // node type 1, or once a read returns zero or less.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( formattedCount > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // These are separate ifs, not else-ifs. Each match advances the reader, so children
@@ -65,39 +65,39 @@ namespace GeneXus.Programs
                if ( StringUtil.StrCmp2(oReader.LocalName, "TipoOtroPago") )
                {
                   gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_OtrosPagos_OtroPagoItem_Tipootropago = oReader.Value;
-                  if ( formattedCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  formattedCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Clave") )
                {
                   gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_OtrosPagos_OtroPagoItem_Clave = oReader.Value;
-                  if ( formattedCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  formattedCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Concepto") )
                {
                   gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_OtrosPagos_OtroPagoItem_Concepto = oReader.Value;
-                  if ( formattedCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  formattedCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Importe") )
                {
                   // Kept verbatim as text; no numeric format is enforced.
                   gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_OtrosPagos_OtroPagoItem_Importe = oReader.Value;
-                  if ( formattedCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  formattedCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "SubsidioAlEmpleo") )
                {
@@ -111,23 +111,23 @@ namespace GeneXus.Programs
                   // keeps its current values. Either way the reader then moves past it.
                   if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
                   {
-                     formattedCount = gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_OtrosPagos_OtroPagoItem_Subsidioalempleo.readxml(oReader, "SubsidioAlEmpleo");
+                     GXSoapError = gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_OtrosPagos_OtroPagoItem_Subsidioalempleo.readxml(oReader, "SubsidioAlEmpleo");
                   }
-                  if ( formattedCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  formattedCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
-                  formattedCount = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return formattedCount ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

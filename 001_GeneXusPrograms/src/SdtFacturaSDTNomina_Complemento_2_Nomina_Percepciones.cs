@@ -37,15 +37,15 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  String sName )
 		{
-			short result = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				result = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0);
 				// The loop stops when the reader is back on the opening tag's name and that node
 				// is not a start element, or when a read fails.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( result > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// The flag is reset on every pass. A pass that matches none of the checks
 					// below leaves it at 0, and that ends the loop with a negative result.
@@ -57,29 +57,29 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2( oReader.LocalName, "TotalSueldos") )
 					{
 						gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Percepciones_Totalsueldos = oReader.Value;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "TotalGravado") )
 					{
 						gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Percepciones_Totalgravado = oReader.Value;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "TotalExento") )
 					{
 						gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Percepciones_Totalexento = oReader.Value;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Percepcion") )
 					{
@@ -92,23 +92,23 @@ namespace GeneXus.Programs
 						// An empty Percepcion element still leaves an empty, non-null list behind.
 						if ( oReader.IsSimple == 0 )
 						{
-							result = gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Percepciones_Percepcion.readxmlcollection(oReader, "Percepcion", "PercepcionItem");
+							GXSoapError = gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Percepciones_Percepcion.readxmlcollection(oReader, "Percepcion", "PercepcionItem");
 						}
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+GeneXus.Utils.StringUtil.NewLine( );
-						result = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return result ;
+			return GXSoapError ;
 		}
 
 		/// <summary>
@@ -355,13 +355,13 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  String sName )
 		{
-			short result = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				result = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0);
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( result > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// The checks run in the order TipoPercepcion, Clave, Concepto, ImporteGravado,
@@ -369,57 +369,57 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2( oReader.LocalName, "TipoPercepcion") )
 					{
 						gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Percepciones_PercepcionItem_Tipopercepcion = oReader.Value;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Clave") )
 					{
 						gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Percepciones_PercepcionItem_Clave = oReader.Value;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Concepto") )
 					{
 						gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Percepciones_PercepcionItem_Concepto = oReader.Value;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ImporteGravado") )
 					{
 						gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Percepciones_PercepcionItem_Importegravado = oReader.Value;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ImporteExento") )
 					{
 						gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Percepciones_PercepcionItem_Importeexento = oReader.Value;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+GeneXus.Utils.StringUtil.NewLine( );
-						result = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return result ;
+			return GXSoapError ;
 		}
 
 		/// <summary>

@@ -38,7 +38,7 @@ namespace GeneXus.Programs
                                      string sName
                                    )
       {
-         short GXen = 1;
+         short GXSoapError = 1;
          // The opening tag name is kept so the loop can recognise where the element ends. The loop
          // stops at the first non-start node carrying this name, normally the matching end tag.
          sTagName = oReader.Name;
@@ -46,43 +46,43 @@ namespace GeneXus.Programs
          // field changes.
          if (oReader.IsSimple == 0)
          {
-            GXen = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop runs until the closing tag with the opening name is reached, or until a
-            // read fails or the error branch makes GXen negative. Each pass tests every known
+            // read fails or the error branch makes GXSoapError negative. Each pass tests every known
             // element in the order writexml emits them. A well-ordered document is therefore
             // consumed in one pass, while out-of-order elements need extra passes.
-            while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 )) && (GXen > 0) )
+            while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 )) && (GXSoapError > 0) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "Curp") )
                {
                   gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Receptor_Curp = oReader.Value;
-                  // The value is stored even when GXen is not positive. Only the readOk flag
-                  // depends on it, and here GXen still holds the result of the previous Read.
-                  if ( GXen > 0 )
+                  // The value is stored even when GXSoapError is not positive. Only the readOk flag
+                  // depends on it, and here GXSoapError still holds the result of the previous Read.
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GXen = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "NumSeguridadSocial") )
                {
                   gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Receptor_Numseguridadsocial = oReader.Value;
-                  if ( GXen > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GXen = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "FechaInicioRelLaboral") )
                {
                   gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Receptor_Fechainiciorellaboral = oReader.Value;
-                  if ( GXen > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GXen = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // The tag name contains a non-ASCII ü and is compared exactly. An element spelled
                // without the diaeresis is not matched, and if nothing else matches in that pass it
@@ -90,65 +90,65 @@ namespace GeneXus.Programs
                if ( StringUtil.StrCmp2(oReader.LocalName, "Antigüedad") )
                {
                   gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Receptor_Antigüedad = oReader.Value;
-                  if ( GXen > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GXen = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "TipoContrato") )
                {
                   gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Receptor_Tipocontrato = oReader.Value;
-                  if ( GXen > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GXen = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "TipoJornada") )
                {
                   gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Receptor_Tipojornada = oReader.Value;
-                  if ( GXen > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GXen = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "TipoRegimen") )
                {
                   gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Receptor_Tiporegimen = oReader.Value;
-                  if ( GXen > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GXen = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "NumEmpleado") )
                {
                   gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Receptor_Numempleado = oReader.Value;
-                  if ( GXen > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GXen = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Departamento") )
                {
                   gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Receptor_Departamento = oReader.Value;
-                  if ( GXen > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GXen = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Puesto") )
                {
                   gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Receptor_Puesto = oReader.Value;
-                  if ( GXen > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GXen = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RiesgoPuesto") )
                {
@@ -156,65 +156,65 @@ namespace GeneXus.Programs
                   // decimal separator, and the cast to int drops any fraction, so "2.9" is stored
                   // as 2.
                   gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Receptor_Riesgopuesto = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GXen > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GXen = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "PeriodicidadPago") )
                {
                   gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Receptor_Periodicidadpago = oReader.Value;
-                  if ( GXen > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GXen = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Banco") )
                {
                   gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Receptor_Banco = oReader.Value;
-                  if ( GXen > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GXen = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CuentaBancaria") )
                {
                   gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Receptor_Cuentabancaria = oReader.Value;
-                  if ( GXen > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GXen = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "SalarioBaseCotApor") )
                {
                   gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Receptor_Salariobasecotapor = oReader.Value;
-                  if ( GXen > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GXen = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "SalarioDiarioIntegrado") )
                {
                   gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Receptor_Salariodiariointegrado = oReader.Value;
-                  if ( GXen > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GXen = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ClaveEntFed") )
                {
                   gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Receptor_Claveentfed = oReader.Value;
-                  if ( GXen > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GXen = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // nOutParmCount counts passes through the loop, not fields read. If a pass matched
                // no element, the result becomes the negated pass count. That ends the loop and
@@ -226,13 +226,13 @@ namespace GeneXus.Programs
                   // The message names the enclosing tag, not the unrecognised element, and is
                   // appended to any earlier messages on the shared context.
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  GXen = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
          // A positive result means success. Zero or below signals a failed read or an unrecognised
          // element.
-         return GXen ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

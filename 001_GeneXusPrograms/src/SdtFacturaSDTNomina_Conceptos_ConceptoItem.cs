@@ -34,15 +34,15 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string  sName)
       {
-         short RcdFound = 1 ;
+         short GXSoapError = 1 ;
          sTagName      =  oReader.Name ;
          if ( oReader.IsSimple == 0 )
          {
-            RcdFound = oReader.Read() ;
+            GXSoapError = oReader.Read() ;
             nOutParmCount = 0 ;
             // A start node with the same name keeps the loop going, so only the matching end tag
             // stops it, or a failed read.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RcdFound > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0 ;
                // These name checks are not else-if. After a match the reader advances, so several
@@ -51,79 +51,79 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2(oReader.LocalName, "ClaveProdServ") )
                {
                   gxTv_SdtFacturaSDTNomina_Conceptos_ConceptoItem_Claveprodserv = oReader.Value ;
-                  if ( RcdFound > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  RcdFound = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Cantidad") )
                {
                   // This parses with "." as the decimal separator whatever the culture, which
                   // matches the text writexml produces.
                   gxTv_SdtFacturaSDTNomina_Conceptos_ConceptoItem_Cantidad = NumberUtil.Val( oReader.Value, ".");
-                  if ( RcdFound > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  RcdFound = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ClaveUnidad") )
                {
                   gxTv_SdtFacturaSDTNomina_Conceptos_ConceptoItem_Claveunidad = oReader.Value ;
-                  if ( RcdFound > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  RcdFound = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Descripcion") )
                {
                   gxTv_SdtFacturaSDTNomina_Conceptos_ConceptoItem_Descripcion = oReader.Value ;
-                  if ( RcdFound > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  RcdFound = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ValorUnitario") )
                {
                   // The amount fields are kept as raw text and never parsed. Any string
                   // round-trips unchanged, except that writexml trims trailing spaces.
                   gxTv_SdtFacturaSDTNomina_Conceptos_ConceptoItem_Valorunitario = oReader.Value ;
-                  if ( RcdFound > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  RcdFound = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Importe") )
                {
                   gxTv_SdtFacturaSDTNomina_Conceptos_ConceptoItem_Importe = oReader.Value ;
-                  if ( RcdFound > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  RcdFound = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Descuento") )
                {
                   gxTv_SdtFacturaSDTNomina_Conceptos_ConceptoItem_Descuento = oReader.Value ;
-                  if ( RcdFound > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  RcdFound = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  RcdFound = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return RcdFound ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string  sName ,  string  sNameSpace)

@@ -56,16 +56,16 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short RcdFound11 ;
-         RcdFound11 = 1 ;
+         short GXSoapError ;
+         GXSoapError = 1 ;
          sTagName = oReader.Name ;
          if ( oReader.IsSimple  == 0 )
          {
-            RcdFound11 = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop ends on the wrapper's closing node (same name, node type other than 1) or
             // when a read returns zero or less.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RcdFound11 > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // The eight checks are sequential, not alternatives. Children in the listed order
                // can all be consumed in one pass, and a child out of order waits for a later pass.
@@ -73,57 +73,57 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2( oReader.LocalName, "ClaveProdServ") )
                {
                   gxTv_SdtFacturaSDT_Concepto_Claveprodserv = oReader.Value;
-                  if ( RcdFound11 > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RcdFound11 = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "NoIdentificacion") )
                {
                   gxTv_SdtFacturaSDT_Concepto_Noidentificacion = oReader.Value;
-                  if ( RcdFound11 > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RcdFound11 = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Cantidad") )
                {
                   // Cantidad is parsed with "." as the decimal separator.
                   gxTv_SdtFacturaSDT_Concepto_Cantidad = NumberUtil.Val( oReader.Value, ".");
-                  if ( RcdFound11 > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RcdFound11 = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "ClaveUnidad") )
                {
                   gxTv_SdtFacturaSDT_Concepto_Claveunidad = oReader.Value;
-                  if ( RcdFound11 > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RcdFound11 = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Unidad") )
                {
                   gxTv_SdtFacturaSDT_Concepto_Unidad = oReader.Value;
-                  if ( RcdFound11 > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RcdFound11 = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Descripcion") )
                {
                   gxTv_SdtFacturaSDT_Concepto_Descripcion = oReader.Value;
-                  if ( RcdFound11 > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RcdFound11 = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "ValorUnitario") )
                {
@@ -131,20 +131,20 @@ namespace GeneXus.Programs {
                   // parsing. Importe is not derived from Cantidad and ValorUnitario anywhere in
                   // this record.
                   gxTv_SdtFacturaSDT_Concepto_Valorunitario = oReader.Value;
-                  if ( RcdFound11 > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RcdFound11 = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Importe") )
                {
                   gxTv_SdtFacturaSDT_Concepto_Importe = oReader.Value;
-                  if ( RcdFound11 > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RcdFound11 = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // A pass that matched no field fails the whole read. For example, an unknown
                // element on the fourth pass returns -4 and ends the loop.
@@ -152,11 +152,11 @@ namespace GeneXus.Programs {
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-                  RcdFound11 = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return RcdFound11 ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

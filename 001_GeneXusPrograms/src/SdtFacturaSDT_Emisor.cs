@@ -56,16 +56,16 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short RcdFound8 ;
-         RcdFound8 = 1 ;
+         short GXSoapError ;
+         GXSoapError = 1 ;
          sTagName = oReader.Name ;
          if ( oReader.IsSimple  == 0 )
          {
-            RcdFound8 = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop ends on the wrapper's own closing node (same name, node type other than 1)
             // or when a read returns zero or less.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RcdFound8 > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // These checks are not exclusive. After one field is taken, the next check sees the
                // following node, so children in the listed order can all be read in one pass.
@@ -74,29 +74,29 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2( oReader.LocalName, "Rfc") )
                {
                   gxTv_SdtFacturaSDT_Emisor_Rfc = oReader.Value;
-                  if ( RcdFound8 > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RcdFound8 = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Nombre") )
                {
                   gxTv_SdtFacturaSDT_Emisor_Nombre = oReader.Value;
-                  if ( RcdFound8 > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RcdFound8 = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "RegimenFiscal") )
                {
                   gxTv_SdtFacturaSDT_Emisor_Regimenfiscal = oReader.Value;
-                  if ( RcdFound8 > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RcdFound8 = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Any unknown child fails the whole read. For example, an unknown element met on
                // the third pass sets the result to -3, and that also ends the loop.
@@ -104,11 +104,11 @@ namespace GeneXus.Programs {
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-                  RcdFound8 = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return RcdFound8 ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

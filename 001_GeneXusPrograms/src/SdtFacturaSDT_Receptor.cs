@@ -55,16 +55,16 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short RcdFound7 ;
-         RcdFound7 = 1 ;
+         short GXSoapError ;
+         GXSoapError = 1 ;
          sTagName = oReader.Name ;
          if ( oReader.IsSimple  == 0 )
          {
-            RcdFound7 = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop stops at the wrapper's closing node (same name, node type other than 1) or
             // when a read returns zero or less.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RcdFound7 > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // The field checks run one after another in the same pass. Children that follow the
                // listed order are taken together, and children out of order are picked up in later
@@ -73,29 +73,29 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2( oReader.LocalName, "Rfc") )
                {
                   gxTv_SdtFacturaSDT_Receptor_Rfc = oReader.Value;
-                  if ( RcdFound7 > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RcdFound7 = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Nombre") )
                {
                   gxTv_SdtFacturaSDT_Receptor_Nombre = oReader.Value;
-                  if ( RcdFound7 > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RcdFound7 = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "UsoCFDI") )
                {
                   gxTv_SdtFacturaSDT_Receptor_Usocfdi = oReader.Value;
-                  if ( RcdFound7 > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RcdFound7 = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // An unmatched child makes the result negative. For example, an unknown element in
                // the second pass returns -2, which also ends the loop.
@@ -103,11 +103,11 @@ namespace GeneXus.Programs {
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-                  RcdFound7 = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return RcdFound7 ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -31,13 +31,13 @@ namespace GeneXus.Programs
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,string sName )
       {
-         short resultado = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if (oReader.IsSimple == 0)
          {
-            resultado = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( resultado > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp(oReader.LocalName, "Pagos") == 0 )
@@ -52,25 +52,25 @@ namespace GeneXus.Programs
                   // as read.
                   if ( (oReader.IsSimple == 0) || (oReader.AttributeCount > 0) )
                   {
-                     resultado = gxTv_SdtFacturasSDTComplementos_Complemento_Pagos.readxml(oReader, "Pagos");
+                     GXSoapError = gxTv_SdtFacturasSDTComplementos_Complemento_Pagos.readxml(oReader, "Pagos");
                   }
                   // A negative result from Pagos leaves readOk at 0. The failure is then reported
-                  // again at this level, and resultado becomes this level's negative pass count.
-                  if ( resultado > 0 )
+                  // again at this level, and GXSoapError becomes this level's negative pass count.
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  resultado = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount + 1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-                  resultado = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return resultado ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,string sName ,string sNameSpace )

@@ -35,23 +35,23 @@ namespace GeneXus.Programs
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,string sName )
       {
-         short resultado = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if (oReader.IsSimple == 0)
          {
-            resultado = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( resultado > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp(oReader.LocalName, "Version") == 0 )
                {
                   gxTv_SdtFacturasSDTComplementos_Complemento_Pagos_Version = oReader.Value;
-                  if ( resultado > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  resultado = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp(oReader.LocalName, "Pago") == 0 )
                {
@@ -65,23 +65,23 @@ namespace GeneXus.Programs
                   // A self-closing <Pago/> leaves an empty collection, not null.
                   if ( oReader.IsSimple == 0 )
                   {
-                     resultado = gxTv_SdtFacturasSDTComplementos_Complemento_Pagos_Pago.readxmlcollection(oReader, "Pago", "PagoItem");
+                     GXSoapError = gxTv_SdtFacturasSDTComplementos_Complemento_Pagos_Pago.readxmlcollection(oReader, "Pago", "PagoItem");
                   }
-                  if ( resultado > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  resultado = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount + 1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-                  resultado = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return resultado ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,string sName ,string sNameSpace )

@@ -31,15 +31,15 @@ namespace GeneXus.Programs {
 
 		override public short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short tmpReadOk = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name ;
 			if (oReader.IsSimple == 0)
 			{
-				tmpReadOk = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 				nOutParmCount = (short)(0);
 				// Ends at the closing tag of the element that began the read; a nested start tag
 				// with that name keeps the loop going.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( tmpReadOk > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					if (StringUtil.StrCmp2(oReader.LocalName, "Concepto") )
@@ -49,28 +49,28 @@ namespace GeneXus.Programs {
 							gxTv_SdtFacturasSDTComplementos_Conceptos_Concepto = new GxObjectCollection( context, "FacturasSDTComplementos.Conceptos.ConceptoItem", "", "SdtFacturasSDTComplementos_Conceptos_ConceptoItem", "GeneXus.Programs");
 						}
 						// An empty Concepto element still leaves an empty collection behind, and
-						// tmpReadOk keeps its earlier value.
+						// GXSoapError keeps its earlier value.
 						if ( oReader.IsSimple == 0 )
 						{
 							// A non-positive result from the collection leaves readOk at 0, so the
 							// whole read fails with the negated pass count.
-							tmpReadOk = (short)(gxTv_SdtFacturasSDTComplementos_Conceptos_Concepto.readxmlcollection(oReader, "Concepto", "ConceptoItem"));
+							GXSoapError = (short)(gxTv_SdtFacturasSDTComplementos_Conceptos_Concepto.readxmlcollection(oReader, "Concepto", "ConceptoItem"));
 						}
-						if (tmpReadOk > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						tmpReadOk = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						tmpReadOk = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return tmpReadOk;
+			return GXSoapError;
 		}
 
 		override public void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

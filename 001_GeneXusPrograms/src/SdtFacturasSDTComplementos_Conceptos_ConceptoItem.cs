@@ -41,17 +41,17 @@ namespace GeneXus.Programs
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,string sName )
       {
-         short resultado = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          // A self-closing element has no children, so every field keeps its current value and 1 is
          // returned.
          if (oReader.IsSimple == 0)
          {
-            resultado = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop ends when the reader reaches a node with the opening tag's name whose
             // NodeType is not 1, or when a read returns 0 or less.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( resultado > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // These are separate ifs, not else-ifs. After a match the reader has moved on, so
@@ -60,86 +60,86 @@ namespace GeneXus.Programs
                if ( StringUtil.StrCmp(oReader.LocalName, "ClaveProdServ") == 0 )
                {
                   gxTv_SdtFacturasSDTComplementos_Conceptos_ConceptoItem_Claveprodserv = oReader.Value;
-                  // resultado still holds the previous Read's result here, so readOk only says the
+                  // GXSoapError still holds the previous Read's result here, so readOk only says the
                   // reader was on a valid node when the value was taken.
-                  if ( resultado > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  resultado = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp(oReader.LocalName, "NoIdentificacion") == 0 )
                {
                   gxTv_SdtFacturasSDTComplementos_Conceptos_ConceptoItem_Noidentificacion = oReader.Value;
-                  if ( resultado > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  resultado = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp(oReader.LocalName, "Cantidad") == 0 )
                {
                   // Parsed with "." as the decimal separator, so "2.5" gives 2.5.
                   gxTv_SdtFacturasSDTComplementos_Conceptos_ConceptoItem_Cantidad = NumberUtil.Val( oReader.Value, ".");
-                  if ( resultado > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  resultado = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp(oReader.LocalName, "ClaveUnidad") == 0 )
                {
                   gxTv_SdtFacturasSDTComplementos_Conceptos_ConceptoItem_Claveunidad = oReader.Value;
-                  if ( resultado > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  resultado = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp(oReader.LocalName, "Unidad") == 0 )
                {
                   gxTv_SdtFacturasSDTComplementos_Conceptos_ConceptoItem_Unidad = oReader.Value;
-                  if ( resultado > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  resultado = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp(oReader.LocalName, "Descripcion") == 0 )
                {
                   gxTv_SdtFacturasSDTComplementos_Conceptos_ConceptoItem_Descripcion = oReader.Value;
-                  if ( resultado > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  resultado = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp(oReader.LocalName, "ValorUnitario") == 0 )
                {
                   gxTv_SdtFacturasSDTComplementos_Conceptos_ConceptoItem_Valorunitario = oReader.Value;
-                  if ( resultado > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  resultado = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp(oReader.LocalName, "Importe") == 0 )
                {
                   gxTv_SdtFacturasSDTComplementos_Conceptos_ConceptoItem_Importe = oReader.Value;
-                  if ( resultado > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  resultado = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp(oReader.LocalName, "Descuento") == 0 )
                {
                   gxTv_SdtFacturasSDTComplementos_Conceptos_ConceptoItem_Descuento = oReader.Value;
-                  if ( resultado > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  resultado = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // This counts loop passes, not fields read. The count becomes the size of the
                // negative result.
@@ -148,11 +148,11 @@ namespace GeneXus.Programs
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
                   // A negative value ends the loop, and the rest of the element is left unread.
-                  resultado = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return resultado ;
+         return GXSoapError ;
       }
 
       /// <summary>

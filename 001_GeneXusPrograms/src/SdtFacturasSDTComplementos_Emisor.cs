@@ -31,16 +31,16 @@ namespace GeneXus.Programs {
 
 		override public short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short tmpReadOk = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name ;
 			// An empty element skips the loop, returns 1 and leaves every field unchanged.
 			if (oReader.IsSimple == 0)
 			{
-				tmpReadOk = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 				nOutParmCount = (short)(0);
 				// Loops until the closing tag of the element that started the read. NodeType 1 is
 				// an element start, so a nested element reusing that name does not end the loop.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( tmpReadOk > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					// These are separate ifs, not else-if. After a match the reader advances, so
@@ -49,29 +49,29 @@ namespace GeneXus.Programs {
 					if (StringUtil.StrCmp2(oReader.LocalName, "Rfc") )
 					{
 						gxTv_SdtFacturasSDTComplementos_Emisor_Rfc = oReader.Value;
-						if (tmpReadOk > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						tmpReadOk = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Nombre") )
 					{
 						gxTv_SdtFacturasSDTComplementos_Emisor_Nombre = oReader.Value;
-						if (tmpReadOk > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						tmpReadOk = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "RegimenFiscal") )
 					{
 						gxTv_SdtFacturasSDTComplementos_Emisor_Regimenfiscal = oReader.Value;
-						if (tmpReadOk > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						tmpReadOk = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// An unrecognised child stops the read and returns the negated pass count. For
@@ -79,11 +79,11 @@ namespace GeneXus.Programs {
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						tmpReadOk = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return tmpReadOk;
+			return GXSoapError;
 		}
 
 		override public void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -31,17 +31,17 @@ namespace GeneXus.Programs {
 
 		override public short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short tmpReadOk = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name ;
 			// For an empty element the loop is skipped, 1 is returned and the fields keep their
 			// current values.
 			if (oReader.IsSimple == 0)
 			{
-				tmpReadOk = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 				nOutParmCount = (short)(0);
 				// Reads children until the closing tag matching the starting element's name; a
 				// start tag with that same name does not stop the loop.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( tmpReadOk > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					// Checks are chained ifs, not else-if. Each match advances the reader, so Rfc,
@@ -49,29 +49,29 @@ namespace GeneXus.Programs {
 					if (StringUtil.StrCmp2(oReader.LocalName, "Rfc") )
 					{
 						gxTv_SdtFacturasSDTComplementos_Receptor_Rfc = oReader.Value;
-						if (tmpReadOk > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						tmpReadOk = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Nombre") )
 					{
 						gxTv_SdtFacturasSDTComplementos_Receptor_Nombre = oReader.Value;
-						if (tmpReadOk > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						tmpReadOk = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "UsoCFDI") )
 					{
 						gxTv_SdtFacturasSDTComplementos_Receptor_Usocfdi = oReader.Value;
-						if (tmpReadOk > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = (short)(1);
 						}
-						tmpReadOk = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// A child with no matching name ends the read with the pass count negated. For
@@ -79,11 +79,11 @@ namespace GeneXus.Programs {
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						tmpReadOk = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return tmpReadOk;
+			return GXSoapError;
 		}
 
 		override public void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -91,52 +91,52 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short ret=1;
+			short GXSoapError=1;
 			
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				ret = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType==1)) && (ret>0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType==1)) && (GXSoapError>0))
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "AttName") )
 					{
 					gxTv_SdtFilterList_Attname = oReader.Value;
-						if (ret > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "AttDsc") )
 					{
 					gxTv_SdtFilterList_Attdsc = oReader.Value;
-						if (ret > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "GXType") )
 					{
 					gxTv_SdtFilterList_Gxtype = oReader.Value;
-						if (ret > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ExcludeValues") )
 					{
 					// Only "true" or "1" is read as true.
 					gxTv_SdtFilterList_Excludevalues = (StringUtil.StrCmp(oReader.Value, "true")==0) || (StringUtil.StrCmp(oReader.Value, "1")==0)?true:false;
-						if (ret > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Values") )
 					{
@@ -148,23 +148,23 @@ namespace GeneXus.Programs
 					// to the collection reader.
 					if (oReader.IsSimple == 0)
 					{
-					ret = gxTv_SdtFilterList_Values.readxmlcollection(oReader, "Values", "Value");
+					GXSoapError = gxTv_SdtFilterList_Values.readxmlcollection(oReader, "Values", "Value");
 					}
-						if (ret > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-							ret = (short)(nOutParmCount*-1);
+							GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ret;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -127,15 +127,15 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short status = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				status = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0);
 				// The loop stops at the closing tag that has the same name as the opening one, or
 				// when Read reports end or error.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( status > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					if ( StringUtil.StrCmp2(oReader.LocalName, "FolderId") )
@@ -143,29 +143,29 @@ namespace GeneXus.Programs {
 						// The value is parsed with '.' as the decimal separator and truncated to
 						// short, so "12.7" becomes 12.
 						gxTv_SdtFolders_FoldersItem_Folderid = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "FolderName") )
 					{
 						gxTv_SdtFolders_FoldersItem_Foldername = oReader.Value;
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "FolderParent") )
 					{
 						gxTv_SdtFolders_FoldersItem_Folderparent = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts every child element, recognised or not, so the negative status points
 					// to the position of the failing child.
@@ -173,12 +173,12 @@ namespace GeneXus.Programs {
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( );
-						status = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
 
-			return status ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

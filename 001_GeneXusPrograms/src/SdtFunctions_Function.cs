@@ -81,23 +81,23 @@ namespace GeneXus.Programs {
 
 		public override short readxml(XML.GXXMLReader oReader, string sName)
 		{
-			short RETURN_VALUE = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				RETURN_VALUE = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RETURN_VALUE > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Name") )
 					{
 						gxTv_SdtFunctions_Function_Name = oReader.Value;
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// DataTypes and Parameters may arrive as empty elements. The collection is
 					// still created then, so a received empty list stays distinct from an absent
@@ -110,22 +110,22 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							RETURN_VALUE = gxTv_SdtFunctions_Function_Datatypes.readxmlcollection(oReader, "DataTypes", "DataType");
+							GXSoapError = gxTv_SdtFunctions_Function_Datatypes.readxmlcollection(oReader, "DataTypes", "DataType");
 						}
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Help") )
 					{
 						gxTv_SdtFunctions_Function_Help = oReader.Value;
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Parameters") )
 					{
@@ -135,13 +135,13 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							RETURN_VALUE = gxTv_SdtFunctions_Function_Parameters.readxmlcollection(oReader, "Parameters", "Parameter");
+							GXSoapError = gxTv_SdtFunctions_Function_Parameters.readxmlcollection(oReader, "Parameters", "Parameter");
 						}
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Every pass counts, successful or not, so a failure's negative return is
 					// minus its pass number, e.g. -2 if the second child is unknown.
@@ -149,11 +149,11 @@ namespace GeneXus.Programs {
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						RETURN_VALUE = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RETURN_VALUE ;
+			return GXSoapError ;
 		}
 
 		#endregion

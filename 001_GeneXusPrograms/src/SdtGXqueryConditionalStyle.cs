@@ -86,17 +86,17 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short StateStandAlone = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A simple (empty) element has no children, so the method returns 1 and every member
 			// keeps its value.
 			if ( oReader.IsSimple == 0 )
 			{
-				StateStandAlone = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop runs until the closing tag that matches the opening name, or until a
 				// read fails.
-				while ( ( (GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( StateStandAlone > 0 ) )
+				while ( ( (GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// Each child that matches no known name leaves readOk at 0 and ends the loop
 					// with an error.
@@ -104,38 +104,38 @@ namespace GeneXus.Programs
 					if ( GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "Operator") )
 					{
 						gxTv_SdtGXqueryConditionalStyle_Operator = oReader.Value;
-						if ( StateStandAlone > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						StateStandAlone = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "Value1") )
 					{
 						gxTv_SdtGXqueryConditionalStyle_Value1 = oReader.Value;
-						if ( StateStandAlone > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						StateStandAlone = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "Value2") )
 					{
 						gxTv_SdtGXqueryConditionalStyle_Value2 = oReader.Value;
-						if ( StateStandAlone > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						StateStandAlone = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "Style") )
 					{
 						gxTv_SdtGXqueryConditionalStyle_Style = oReader.Value;
-						if ( StateStandAlone > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						StateStandAlone = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// nOutParmCount counts the children visited, so a failure at the third child
 					// returns -3.
@@ -144,11 +144,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + GeneXus.Utils.StringUtil.NewLine( ) ;
 						// A negative return value reports failure and stops the loop.
-						StateStandAlone = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return StateStandAlone;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

@@ -89,74 +89,74 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short StateOK=1;
+			short GXSoapError=1;
 
 		sTagName = oReader.Name ;
 		if ( oReader.IsSimple == 0 )
 		{
-			StateOK = oReader.Read();
+			GXSoapError = oReader.Read();
 			nOutParmCount = 0;
 			// NodeType 1 is an opening element, so an inner element that shares the outer tag name
 			// does not stop the loop.
-			while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && ( StateOK > 0 ))
+			while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && ( GXSoapError > 0 ))
 			{
 				readOk = 0;
 				if ( StringUtil.StrCmp2(oReader.LocalName, "Name") )
 				{
 					gxTv_SdtGXqueryConnectionInfo_Name = oReader.Value ;
-					if ( StateOK > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					StateOK = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				// Independent ifs are used because each successful read advances the reader,
 				// possibly onto the next known element.
 				if ( StringUtil.StrCmp2(oReader.LocalName, "Datastore") )
 				{
 					gxTv_SdtGXqueryConnectionInfo_Datastore = oReader.Value ;
-					if ( StateOK > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					StateOK = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "UserName") )
 				{
 					gxTv_SdtGXqueryConnectionInfo_Username = oReader.Value ;
-					if ( StateOK > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					StateOK = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "UserPassword") )
 				{
 					gxTv_SdtGXqueryConnectionInfo_Userpassword = oReader.Value ;
-					if ( StateOK > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					StateOK = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "ConnectionData") )
 				{
 					gxTv_SdtGXqueryConnectionInfo_Connectiondata = oReader.Value ;
-					if ( StateOK > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					StateOK = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				nOutParmCount = (short)(nOutParmCount + 1);
 				if ( readOk == 0 )
 				{
 				context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + GeneXus.Utils.StringUtil.NewLine( );
-				StateOK = (short) (nOutParmCount*-1);
+				GXSoapError = (short) (nOutParmCount*-1);
 				}
 			}
 		}
-		return StateOK ;
+		return GXSoapError ;
 	}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)
 		{

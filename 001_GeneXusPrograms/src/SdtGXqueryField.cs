@@ -149,16 +149,16 @@ namespace GeneXus.Programs
         }
         public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
         {
-            short rc = 1;
+            short GXSoapError = 1;
             sTagName = oReader.Name;
             if (oReader.IsSimple == 0)
             {
-                rc = oReader.Read();
+                GXSoapError = oReader.Read();
                 nOutParmCount = 0;
                 // The loop runs until the reader is back on the closing tag of this element. A
                 // start tag with the same name, such as a nested element also called sTagName,
                 // does not end it, because NodeType 1 keeps the loop going.
-                while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (rc > 0))
+                while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
                 {
                     // Each pass must consume at least one known child element. If nothing matched,
                     // readOk stays 0 and the pass is reported as an error below.
@@ -170,49 +170,49 @@ namespace GeneXus.Programs
                     if (StringUtil.StrCmp2(oReader.LocalName, "Name"))
                     {
                         gxTv_SdtGXqueryField_Name = oReader.Value;
-                        if (rc > 0)
+                        if (GXSoapError > 0)
                         {
                             readOk = 1;
                         }
-                        rc = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if (StringUtil.StrCmp2(oReader.LocalName, "Caption"))
                     {
                         gxTv_SdtGXqueryField_Caption = oReader.Value;
-                        if (rc > 0)
+                        if (GXSoapError > 0)
                         {
                             readOk = 1;
                         }
-                        rc = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if (StringUtil.StrCmp2(oReader.LocalName, "DataField"))
                     {
                         gxTv_SdtGXqueryField_Datafield = oReader.Value;
-                        if (rc > 0)
+                        if (GXSoapError > 0)
                         {
                             readOk = 1;
                         }
-                        rc = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if (StringUtil.StrCmp2(oReader.LocalName, "GXType"))
                     {
                         gxTv_SdtGXqueryField_Gxtype = oReader.Value;
-                        if (rc > 0)
+                        if (GXSoapError > 0)
                         {
                             readOk = 1;
                         }
-                        rc = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if (StringUtil.StrCmp2(oReader.LocalName, "IsGroupingField"))
                     {
                         // Only the exact texts "true" and "1" give true. Any other text, including
                         // an empty element, leaves the flag false instead of raising an error.
                         gxTv_SdtGXqueryField_Isgroupingfield = (StringUtil.StrCmp(oReader.Value, "true")==0 || StringUtil.StrCmp(oReader.Value, "1")==0) ? true : false;
-                        if (rc > 0)
+                        if (GXSoapError > 0)
                         {
                             readOk = 1;
                         }
-                        rc = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if (StringUtil.StrCmp2(oReader.LocalName, "Grouping"))
                     {
@@ -229,67 +229,67 @@ namespace GeneXus.Programs
                         {
                             // The child's return code is checked just below, but it is then
                             // replaced by the result of the next Read.
-                            rc = gxTv_SdtGXqueryField_Grouping.readxml(oReader, "Grouping");
+                            GXSoapError = gxTv_SdtGXqueryField_Grouping.readxml(oReader, "Grouping");
                         }
-                        if (rc > 0)
+                        if (GXSoapError > 0)
                         {
                             readOk = 1;
                         }
-                        rc = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if (StringUtil.StrCmp2(oReader.LocalName, "IsPercentage"))
                     {
                         gxTv_SdtGXqueryField_Ispercentage = (StringUtil.StrCmp(oReader.Value, "true")==0 || StringUtil.StrCmp(oReader.Value, "1")==0) ? true : false;
-                        if (rc > 0)
+                        if (GXSoapError > 0)
                         {
                             readOk = 1;
                         }
-                        rc = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if (StringUtil.StrCmp2(oReader.LocalName, "IsClientSideFormula"))
                     {
                         gxTv_SdtGXqueryField_Isclientsideformula = (StringUtil.StrCmp(oReader.Value, "true")==0 || StringUtil.StrCmp(oReader.Value, "1")==0) ? true : false;
-                        if (rc > 0)
+                        if (GXSoapError > 0)
                         {
                             readOk = 1;
                         }
-                        rc = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if (StringUtil.StrCmp2(oReader.LocalName, "ClientSideFormula"))
                     {
                         gxTv_SdtGXqueryField_Clientsideformula = oReader.Value;
-                        if (rc > 0)
+                        if (GXSoapError > 0)
                         {
                             readOk = 1;
                         }
-                        rc = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if (StringUtil.StrCmp2(oReader.LocalName, "Subtotals"))
                     {
                         gxTv_SdtGXqueryField_Subtotals = oReader.Value;
-                        if (rc > 0)
+                        if (GXSoapError > 0)
                         {
                             readOk = 1;
                         }
-                        rc = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if (StringUtil.StrCmp2(oReader.LocalName, "CanDragToPages"))
                     {
                         gxTv_SdtGXqueryField_Candragtopages = oReader.Value;
-                        if (rc > 0)
+                        if (GXSoapError > 0)
                         {
                             readOk = 1;
                         }
-                        rc = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if (StringUtil.StrCmp2(oReader.LocalName, "Style"))
                     {
                         gxTv_SdtGXqueryField_Style = oReader.Value;
-                        if (rc > 0)
+                        if (GXSoapError > 0)
                         {
                             readOk = 1;
                         }
-                        rc = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if (StringUtil.StrCmp2(oReader.LocalName, "ConditionalStyles"))
                     {
@@ -305,13 +305,13 @@ namespace GeneXus.Programs
                         if (oReader.IsSimple == 0)
                         {
                             // Items are expected under the element name "Item".
-                            rc = gxTv_SdtGXqueryField_Conditionalstyles.readxmlcollection(oReader, "ConditionalStyles", "Item");
+                            GXSoapError = gxTv_SdtGXqueryField_Conditionalstyles.readxmlcollection(oReader, "ConditionalStyles", "Item");
                         }
-                        if (rc > 0)
+                        if (GXSoapError > 0)
                         {
                             readOk = 1;
                         }
-                        rc = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if (StringUtil.StrCmp2(oReader.LocalName, "ValuesStyles"))
                     {
@@ -321,13 +321,13 @@ namespace GeneXus.Programs
                         }
                         if (oReader.IsSimple == 0)
                         {
-                            rc = gxTv_SdtGXqueryField_Valuesstyles.readxmlcollection(oReader, "ValuesStyles", "Item");
+                            GXSoapError = gxTv_SdtGXqueryField_Valuesstyles.readxmlcollection(oReader, "ValuesStyles", "Item");
                         }
-                        if (rc > 0)
+                        if (GXSoapError > 0)
                         {
                             readOk = 1;
                         }
-                        rc = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if (StringUtil.StrCmp2(oReader.LocalName, "Axis"))
                     {
@@ -337,31 +337,31 @@ namespace GeneXus.Programs
                         }
                         if (!((oReader.IsSimple!=0) && !(oReader.AttributeCount > 0)))
                         {
-                            rc = gxTv_SdtGXqueryField_Axis.readxml(oReader, "Axis");
+                            GXSoapError = gxTv_SdtGXqueryField_Axis.readxml(oReader, "Axis");
                         }
-                        if (rc > 0)
+                        if (GXSoapError > 0)
                         {
                             readOk = 1;
                         }
-                        rc = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if (StringUtil.StrCmp2(oReader.LocalName, "Picture"))
                     {
                         gxTv_SdtGXqueryField_Picture = oReader.Value;
-                        if (rc > 0)
+                        if (GXSoapError > 0)
                         {
                             readOk = 1;
                         }
-                        rc = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if (StringUtil.StrCmp2(oReader.LocalName, "Color"))
                     {
                         gxTv_SdtGXqueryField_Color = oReader.Value;
-                        if (rc > 0)
+                        if (GXSoapError > 0)
                         {
                             readOk = 1;
                         }
-                        rc = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if (StringUtil.StrCmp2(oReader.LocalName, "ExpandCollapse"))
                     {
@@ -371,13 +371,13 @@ namespace GeneXus.Programs
                         }
                         if (!((oReader.IsSimple!=0) && !(oReader.AttributeCount > 0)))
                         {
-                            rc = gxTv_SdtGXqueryField_Expandcollapse.readxml(oReader, "ExpandCollapse");
+                            GXSoapError = gxTv_SdtGXqueryField_Expandcollapse.readxml(oReader, "ExpandCollapse");
                         }
-                        if (rc > 0)
+                        if (GXSoapError > 0)
                         {
                             readOk = 1;
                         }
-                        rc = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if (StringUtil.StrCmp2(oReader.LocalName, "Order"))
                     {
@@ -387,13 +387,13 @@ namespace GeneXus.Programs
                         }
                         if (!((oReader.IsSimple!=0) && !(oReader.AttributeCount > 0)))
                         {
-                            rc = gxTv_SdtGXqueryField_Order.readxml(oReader, "Order");
+                            GXSoapError = gxTv_SdtGXqueryField_Order.readxml(oReader, "Order");
                         }
-                        if (rc > 0)
+                        if (GXSoapError > 0)
                         {
                             readOk = 1;
                         }
-                        rc = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if (StringUtil.StrCmp2(oReader.LocalName, "Filter"))
                     {
@@ -403,30 +403,30 @@ namespace GeneXus.Programs
                         }
                         if (!((oReader.IsSimple!=0) && !(oReader.AttributeCount > 0)))
                         {
-                            rc = gxTv_SdtGXqueryField_Filter.readxml(oReader, "Filter");
+                            GXSoapError = gxTv_SdtGXqueryField_Filter.readxml(oReader, "Filter");
                         }
-                        if (rc > 0)
+                        if (GXSoapError > 0)
                         {
                             readOk = 1;
                         }
-                        rc = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     // The count of passes is used below to build the error code.
                     nOutParmCount = (short)(nOutParmCount + 1);
-                    // An unknown or misplaced child element ends the whole read. rc becomes minus
+                    // An unknown or misplaced child element ends the whole read. GXSoapError becomes minus
                     // the number of passes made so far. For example, a failure on the third pass
-                    // gives -3. The loop stops because rc is no longer positive, and the message
+                    // gives -3. The loop stops because GXSoapError is no longer positive, and the message
                     // is added to the context's SOAP error text rather than thrown.
                     if (readOk == 0)
                     {
                         context.sSOAPErrMsg += "Error reading "+sTagName+StringUtil.NewLine();
-                        rc = (short)(nOutParmCount*-1);
+                        GXSoapError = (short)(nOutParmCount*-1);
                     }
                 }
             }
             // The return value is 1 for an empty element, the last Read result on success, or the
             // negative pass count on failure.
-            return rc;
+            return GXSoapError;
         }
         /// <summary>
         /// The short overload always includes state.

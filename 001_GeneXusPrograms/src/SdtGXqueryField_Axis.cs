@@ -117,16 +117,16 @@ namespace GeneXus.Programs {
       {
          // Status rule: a positive value means success. On an unknown element it becomes minus the
          // count of elements read so far, e.g. -3 when the third child is not recognised.
-         short sStatus = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          // A self-closing element has no children, so the defaults stay and the status stays 1.
          if (oReader.IsSimple == 0)
          {
-            sStatus = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the matching end tag is reached; a start tag with the same name does not
             // stop it. Any read status of zero or below also ends the loop.
-            while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && ( sStatus > 0 ) )
+            while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // The two checks are not exclusive alternatives: after Type is read the reader has
@@ -134,22 +134,22 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2( oReader.LocalName, "Type") )
                {
                   gxTv_SdtGXqueryField_Axis_Type = oReader.Value;
-                  if ( sStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Position") )
                {
                   // Parsed with "." as the decimal separator, whatever the culture; the cast to
                   // int drops any fraction.
                   gxTv_SdtGXqueryField_Axis_Position = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( sStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // The counter advances on every pass, matched or not, so the negative status marks
                // which element failed.
@@ -157,11 +157,11 @@ namespace GeneXus.Programs {
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  sStatus = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return sStatus ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter,

@@ -107,25 +107,25 @@ namespace GeneXus.Programs {
       {
          // A positive result means success. A negative result is minus the number of elements read
          // when an unknown one was met.
-         short sStatus = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if (oReader.IsSimple == 0)
          {
-            sStatus = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Stops at the matching end tag or on a non-positive read status; a nested start tag
             // with the same name keeps the loop going.
-            while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && ( sStatus > 0 ) )
+            while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2( oReader.LocalName, "Type") )
                {
                   gxTv_SdtGXqueryField_ExpandCollapse_Type = oReader.Value;
-                  if ( sStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Values") )
                {
@@ -141,23 +141,23 @@ namespace GeneXus.Programs {
                   {
                      // A failing collection read sets the status to zero or below, which leaves
                      // readOk at 0 and ends the loop.
-                     sStatus = gxTv_SdtGXqueryField_ExpandCollapse_Values.readxmlcollection(oReader, "Values", "Value");
+                     GXSoapError = gxTv_SdtGXqueryField_ExpandCollapse_Values.readxmlcollection(oReader, "Values", "Value");
                   }
-                  if ( sStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  sStatus = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return sStatus ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter,

@@ -100,26 +100,26 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short StateOK=1;
+			short GXSoapError=1;
 
 		sTagName = oReader.Name ;
 		if ( oReader.IsSimple == 0 )
 		{
-			StateOK = oReader.Read();
+			GXSoapError = oReader.Read();
 			nOutParmCount = 0;
 			// NodeType 1 is an opening element, so a nested element with the same name as the
 			// outer tag does not end the loop.
-			while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && ( StateOK > 0 ))
+			while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && ( GXSoapError > 0 ))
 			{
 				readOk = 0;
 				if ( StringUtil.StrCmp2(oReader.LocalName, "Type") )
 				{
 					gxTv_SdtGXqueryField_Filter_Type = oReader.Value ;
-					if ( StateOK > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					StateOK = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				// This is a separate if and not an else-if, because after Type is read the reader
 				// has already moved to the next node, which may be Values.
@@ -133,25 +133,25 @@ namespace GeneXus.Programs
 					}
 					if ( oReader.IsSimple == 0 )
 					{
-						StateOK = gxTv_SdtGXqueryField_Filter_Values.readxmlcollection(oReader, "Values", "Value");
+						GXSoapError = gxTv_SdtGXqueryField_Filter_Values.readxmlcollection(oReader, "Values", "Value");
 					}
-					if ( StateOK > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					StateOK = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				nOutParmCount = (short)(nOutParmCount + 1);
-				// For example, an unknown element met on the third pass sets StateOK to -3, which
+				// For example, an unknown element met on the third pass sets GXSoapError to -3, which
 				// ends the loop and points to where reading failed.
 				if ( readOk == 0 )
 				{
 				context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + GeneXus.Utils.StringUtil.NewLine( );
-				StateOK = (short) (nOutParmCount*-1);
+				GXSoapError = (short) (nOutParmCount*-1);
 				}
 			}
 		}
-		return StateOK ;
+		return GXSoapError ;
 	}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)
 		{

@@ -108,24 +108,24 @@ namespace GeneXus.Programs {
       {
          // Returns a positive status on success. On an unrecognised element it returns minus the
          // number of elements processed.
-         short sStatus = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if (oReader.IsSimple == 0)
          {
-            sStatus = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Only the closing tag of this element ends the loop; so does a failed read.
-            while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && ( sStatus > 0 ) )
+            while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2( oReader.LocalName, "Type") )
                {
                   gxTv_SdtGXqueryField_Order_Type = oReader.Value;
-                  if ( sStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Values") )
                {
@@ -139,23 +139,23 @@ namespace GeneXus.Programs {
                   {
                      // A nested read failure with a non-positive status leaves readOk at 0, so the
                      // element is reported as an error.
-                     sStatus = gxTv_SdtGXqueryField_Order_Values.readxmlcollection(oReader, "Values", "Value");
+                     GXSoapError = gxTv_SdtGXqueryField_Order_Values.readxmlcollection(oReader, "Values", "Value");
                   }
-                  if ( sStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  sStatus = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return sStatus ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter,

@@ -85,21 +85,21 @@ namespace GeneXus.Programs {
       /// </summary>
       /// <param name="oReader">GXXMLReader</param>
       /// <param name="sName">Nombre del nodo padre a leer</param>
-      /// <returns>readResult: valor que indica si la lectura fue exitosa.</returns> 
+      /// <returns>GXSoapError: valor que indica si la lectura fue exitosa.</returns> 
       public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
       {
-         short readResult = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          // An empty parent element is not read into at all; the method returns 1 and leaves every
          // field unchanged.
          if ( oReader.IsSimple == 0 )
          {
-            readResult = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loop until the closing tag of the parent element is reached. Reading stops early
-            // once readResult drops to zero or below, either because the reader ended or because
+            // once GXSoapError drops to zero or below, either because the reader ended or because
             // of the error branch further down.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readResult > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // Reset on every pass so the unknown-element check below only reflects this pass.
                readOk = 0;
@@ -110,75 +110,75 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2(oReader.LocalName, "Id") )
                {
                   gxTv_SdtGXqueryMetadata_Id = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
                   /* Read next element. */
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Name") )
                {
                   gxTv_SdtGXqueryMetadata_Name = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
                   /* Read next element. */
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Status") )
                {
                   gxTv_SdtGXqueryMetadata_Status = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
                   /* Read next element. */
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ExistsInKBCatalog") )
                {
                   // Only text equal to "true" or "1" sets the flag; anything else, including an
                   // empty value, reads as false.
                   gxTv_SdtGXqueryMetadata_Existsinkbcatalog = Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0)) ? 1 : 0);
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
                   /* Read next element. */
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "FolderExists") )
                {
                   // Same rule as ExistsInKBCatalog: only "true" or "1" give true.
                   gxTv_SdtGXqueryMetadata_Folderexists = Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0)) ? 1 : 0);
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
                   /* Read next element. */
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "KBDir") )
                {
                   gxTv_SdtGXqueryMetadata_Kbdir = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
                   /* Read next element. */
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "SourceKBId") )
                {
                   gxTv_SdtGXqueryMetadata_Sourcekbid = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
                   /* Read next element. */
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                // No field matched in this pass, so the element is unknown. The error is appended
@@ -187,11 +187,11 @@ namespace GeneXus.Programs {
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine( );
-                  readResult = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return readResult ;
+         return GXSoapError ;
       }
 
       [SoapElement(ElementName="Id" )]

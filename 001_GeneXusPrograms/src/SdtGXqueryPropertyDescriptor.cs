@@ -85,16 +85,16 @@ namespace GeneXus.Programs {
 
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
       {
-			short ReadCnt = 1 ;
+			short GXSoapError = 1 ;
          sTagName = oReader.Name;
          if ( (short)(oReader.IsSimple) == 0 )
          {
-				ReadCnt = oReader.Read() ;
+				GXSoapError = oReader.Read() ;
 				nOutParmCount = 0 ;
             // Loops until the closing tag of this element is reached (same name and not a start
             // element) or the reader runs out. Each pass handles one child element, and any
             // element the reader does not recognise stops the read with a negative count.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ReadCnt > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
                // This is reset on every pass, so a child matching none of the names below leaves
                // it at 0 and ends the read through the error branch.
@@ -102,41 +102,41 @@ namespace GeneXus.Programs {
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Name") )
 					{
 							gxTv_SdtGXqueryPropertyDescriptor_Name = oReader.Value;
-							if ( ReadCnt > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk =  1;
 							}
-						ReadCnt = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Value") )
 					{
 							gxTv_SdtGXqueryPropertyDescriptor_Value = oReader.Value;
-							if ( ReadCnt > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk =  1;
 							}
-						ReadCnt = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IsDefault") )
 					{
 							// Only the exact text "true" or "1" counts as true. "True", "yes" or
 							// an empty element are read as false.
 							gxTv_SdtGXqueryPropertyDescriptor_Isdefault = Convert.ToBoolean( ((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0));
-							if ( ReadCnt > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk =  1;
 							}
-						ReadCnt = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IsReadonly") )
 					{
 							// Follows the same rule as IsDefault: only "true" or "1" give true.
 							gxTv_SdtGXqueryPropertyDescriptor_Isreadonly = Convert.ToBoolean( ((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0));
-							if ( ReadCnt > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk =  1;
 							}
-						ReadCnt = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "StdValues") )
 					{
@@ -153,13 +153,13 @@ namespace GeneXus.Programs {
 						   // The count returned by the collection read is what decides readOk for
 						   // this element, so a failed item read turns the whole element into an
 						   // error.
-						   ReadCnt = gxTv_SdtGXqueryPropertyDescriptor_Stdvalues.readxmlcollection(oReader, "StdValues", "Item") ;
+						   GXSoapError = gxTv_SdtGXqueryPropertyDescriptor_Stdvalues.readxmlcollection(oReader, "StdValues", "Item") ;
                   }
-							if ( ReadCnt > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk =  1;
 							}
-						ReadCnt = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
@@ -168,11 +168,11 @@ namespace GeneXus.Programs {
 						// A failure returns minus the number of children visited so far, so a
 						// caller can tell that reading failed and about where. Two children read
 						// followed by an unknown one give -3.
-						ReadCnt = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
             }
          }
-         return ReadCnt ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

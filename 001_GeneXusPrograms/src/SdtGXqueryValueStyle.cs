@@ -73,44 +73,44 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short StateStandAlone = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				StateStandAlone = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop reads children until the matching closing tag or a failed read.
-				while ( ( (GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( StateStandAlone > 0 ) )
+				while ( ( (GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "Value") )
 					{
 						gxTv_SdtGXqueryValueStyle_Value = oReader.Value;
-						if ( StateStandAlone > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						StateStandAlone = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "Style") )
 					{
 						gxTv_SdtGXqueryValueStyle_Style = oReader.Value;
-						if ( StateStandAlone > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						StateStandAlone = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "Propagate") )
 					{
 						// Only "true" or "1" give true, compared case-sensitively. Any other text,
 						// such as "True", gives false.
 						gxTv_SdtGXqueryValueStyle_Propagate = (bool)(Convert.ToBoolean(StringUtil.StrCmp(oReader.Value, "true")==0||StringUtil.StrCmp(oReader.Value, "1")==0));
-						if ( StateStandAlone > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						StateStandAlone = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// On failure the return value is minus the number of children visited, so a
 					// failure at the second child returns -2.
@@ -118,11 +118,11 @@ namespace GeneXus.Programs
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + GeneXus.Utils.StringUtil.NewLine( ) ;
-						StateStandAlone = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return StateStandAlone;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

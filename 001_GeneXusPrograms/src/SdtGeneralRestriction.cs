@@ -72,11 +72,11 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short nRet = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				nRet = oReader.Read();
+				GXSoapError = oReader.Read();
 				 nOutParmCount = (short)(0) ;
 				do
 				{
@@ -84,11 +84,11 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp(oReader.LocalName, "AttName" ) == 0 )
 					{
 						gxTv_SdtGeneralRestriction_Attname = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Repeated "Values" elements append into the same collection, since an
 					// existing one is kept and only null is replaced.
@@ -102,13 +102,13 @@ namespace GeneXus.Programs
 						// non-null collection.
 						if ( oReader.IsSimple == 0 )
 						{
-							nRet = gxTv_SdtGeneralRestriction_Values.readxmlcollection(oReader, "Values", "Value");
+							GXSoapError = gxTv_SdtGeneralRestriction_Values.readxmlcollection(oReader, "Values", "Value");
 						}
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
@@ -116,12 +116,12 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						// A negative count identifies the failing element position, e.g. -2 for
 						// the second child; messages accumulate in the context.
-						nRet = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( nRet > 0 ) );
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) );
 			}
-			return nRet ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -32,13 +32,13 @@ namespace GeneXus.Programs
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,
 		                               string sName )
 		{
-			short rc = 1 ;
+			short GXSoapError = 1 ;
 			sTagName = oReader.Name ;
 			if ( ( oReader.IsSimple == 0 ) )
 			{
-				rc = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( rc > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// Not an else chain with the Elementos test below, so both elements can be
@@ -48,11 +48,11 @@ namespace GeneXus.Programs
 						// Parsed with "." as the decimal separator and truncated to int; for
 						// example, "125.9" becomes 125.
 						gxTv_SdtGuardaColindanciaImportacion_GuardaColindanciaImportacionItem_Solicitudaltapredio = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( rc > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						rc = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// An existing collection is reused, so items read here are added to whatever
 					// it already holds.
@@ -64,13 +64,13 @@ namespace GeneXus.Programs
 						}
 						if ( ( oReader.IsSimple == 0 ) )
 						{
-							rc = gxTv_SdtGuardaColindanciaImportacion_GuardaColindanciaImportacionItem_Elementos.readxmlcollection(oReader, "Elementos", "ElementosItem");
+							GXSoapError = gxTv_SdtGuardaColindanciaImportacion_GuardaColindanciaImportacionItem_Elementos.readxmlcollection(oReader, "Elementos", "ElementosItem");
 						}
-						if ( rc > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						rc = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Every pass is counted, so an unrecognized child returns minus its position,
 					// for example -2 for the second one.
@@ -78,11 +78,11 @@ namespace GeneXus.Programs
 					if ( ( readOk == 0 ) )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						rc = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return rc ;
+			return GXSoapError ;
 		}
 
 		/// <summary>

@@ -24,16 +24,16 @@ initialize();
 
 		public override  short readxml( GXXMLReader oReader ,  String  sName )
 		{
-			short OldStatus = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				OldStatus = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loop until the closing tag of the element named on entry, or until a read fails;
 				// an element with the same name but node type 1 is an opening tag, so it does not
 				// end the loop.
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && OldStatus > 0 )
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && GXSoapError > 0 )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "FolioPredio") )
@@ -41,20 +41,20 @@ initialize();
 						// A folio that cannot be parsed yields whatever NumberUtil.Val returns; no
 						// error is raised here.
 						gxTv_SdtGuardaFolioPredios_GuardaFolioPrediosItem_Foliopredio = (long) (NumberUtil.Val( oReader.Value, "."));
-						if ( OldStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						OldStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ClaveCatastral") )
 					{
 						gxTv_SdtGuardaFolioPredios_GuardaFolioPrediosItem_Clavecatastral = oReader.Value;
-						if ( OldStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						OldStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if  ( readOk == 0 )
@@ -63,11 +63,11 @@ initialize();
 						// A child that matches neither field stops the loop with a negative status
 						// equal to minus the number of children seen, so the caller can tell how
 						// far reading got.
-						OldStatus = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return OldStatus ;
+			return GXSoapError ;
 		}
 
 		public override  void writexml( GXXMLWriter oWriter ,  String  sName ,  String  sNameSpace )

@@ -33,23 +33,23 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string  sName)
       {
-         short RcdFound = 1 ;
+         short GXSoapError = 1 ;
          sTagName      =  oReader.Name ;
          if ( oReader.IsSimple == 0 )
          {
-            RcdFound = oReader.Read() ;
+            GXSoapError = oReader.Read() ;
             nOutParmCount = 0 ;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RcdFound > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0 ;
                if ( StringUtil.StrCmp2(oReader.LocalName, "CveFteMT") )
                {
                   gxTv_SdtGuardaParametrosFacturas_Cveftemt = oReader.Value ;
-                  if ( RcdFound > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  RcdFound = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CveCaja") )
                {
@@ -57,11 +57,11 @@ namespace GeneXus.Programs {
                   // dropped (12.9 becomes 12), and a value outside -32768..32767 throws
                   // OverflowException.
                   gxTv_SdtGuardaParametrosFacturas_Cvecaja = (short)(NumberUtil.Val( oReader.Value, ".")) ;
-                  if ( RcdFound > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  RcdFound = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CveFecAsi") )
                {
@@ -78,30 +78,30 @@ namespace GeneXus.Programs {
                      // 2. Anything after position 10 is ignored.
                      gxTv_SdtGuardaParametrosFacturas_Cvefecasi = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), "."))) ;
                   }
-                  if ( RcdFound > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  RcdFound = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CveCajero") )
                {
                   gxTv_SdtGuardaParametrosFacturas_Cvecajero = oReader.Value ;
-                  if ( RcdFound > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  RcdFound = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  RcdFound = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return RcdFound ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string  sName ,  string  sNameSpace)

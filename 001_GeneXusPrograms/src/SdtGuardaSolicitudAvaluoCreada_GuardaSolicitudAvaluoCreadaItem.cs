@@ -38,15 +38,15 @@ namespace GeneXus.Programs
 
 		public override  short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short gxTags = 1 ;
+			short GXSoapError = 1 ;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				gxTags = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Reads children until the element's own close tag; a failed read or unknown child
 				// ends the loop with a non-positive count.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( gxTags > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "SolicitudAvaluoCreadaId") )
@@ -54,22 +54,22 @@ namespace GeneXus.Programs
 						// Both numbers are parsed with "." as separator and truncated to int, so
 						// "105.9" yields 105.
 						gxTv_SdtGuardaSolicitudAvaluoCreada_GuardaSolicitudAvaluoCreadaItem_Solicitudavaluocreadaid = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( gxTags > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Tested after the id branch advanced the reader, so id followed by
 					// registration is read in a single iteration.
 					if ( StringUtil.StrCmp2(oReader.LocalName, "SolicitudAvaluoRegistro") )
 					{
 						gxTv_SdtGuardaSolicitudAvaluoCreada_GuardaSolicitudAvaluoCreadaItem_Solicitudavaluoregistro = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( gxTags > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
@@ -77,11 +77,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
 						// Negative child count marks the position of the failure, e.g. -2 for an
 						// unknown second child.
-						gxTags = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			 return gxTags ;
+			 return GXSoapError ;
 		}
 
 		public override  void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -90,14 +90,14 @@ namespace GeneXus.Programs
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  String sName )
       {
-     short nRet = 1;
+     short GXSoapError = 1;
      sTagName = oReader.Name;
      if (oReader.IsSimple == 0)
      {
-     nRet = oReader.Read();
+     GXSoapError = oReader.Read();
      nOutParmCount = 0;
      // Loops until the reader reaches the end tag with the starting name or stops returning data.
-     while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1) ) && nRet > 0)
+     while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1) ) && GXSoapError > 0)
      {
      // One pass can consume several known elements, in the order QueryName, OutputFormatId,
      // InitializationInfo. A pass that matches none leaves readOk at 0.
@@ -105,20 +105,20 @@ namespace GeneXus.Programs
      if ( StringUtil.StrCmp2(oReader.LocalName, "QueryName") )
      {
      gxTv_SdtInitializeQryStructureEventInfo_Queryname = oReader.Value;
-     if (nRet > 0)
+     if (GXSoapError > 0)
      {
      readOk = 1;
      }
-     nRet = oReader.Read();
+     GXSoapError = oReader.Read();
      }
      if ( StringUtil.StrCmp2(oReader.LocalName, "OutputFormatId") )
      {
      gxTv_SdtInitializeQryStructureEventInfo_Outputformatid = oReader.Value;
-     if (nRet > 0)
+     if (GXSoapError > 0)
      {
      readOk = 1;
      }
-     nRet = oReader.Read();
+     GXSoapError = oReader.Read();
      }
      if ( StringUtil.StrCmp2(oReader.LocalName, "InitializationInfo") )
      {
@@ -129,13 +129,13 @@ namespace GeneXus.Programs
      // An empty element with no attributes is not parsed and keeps the new default instance.
      if (oReader.IsSimple == 0 || (oReader.AttributeCount>0) )
      {
-     nRet = gxTv_SdtInitializeQryStructureEventInfo_Initializationinfo.readxml(oReader, "InitializationInfo");
+     GXSoapError = gxTv_SdtInitializeQryStructureEventInfo_Initializationinfo.readxml(oReader, "InitializationInfo");
      }
-     if (nRet > 0)
+     if (GXSoapError > 0)
      {
      readOk = 1;
      }
-     nRet = oReader.Read();
+     GXSoapError = oReader.Read();
      }
      // Counts passes so that a failure can report its position through the negative return.
      nOutParmCount = (short)(nOutParmCount + 1);
@@ -143,11 +143,11 @@ namespace GeneXus.Programs
      {
      context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + GeneXus.Utils.StringUtil.NewLine( ) ;
      // A negative value ends the loop and is returned to the caller.
-     nRet = (short)(nOutParmCount*-1);
+     GXSoapError = (short)(nOutParmCount*-1);
      }
      }
      }
-     return nRet ;
+     return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  String sName ,  String sNameSpace )

@@ -97,61 +97,61 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short ret = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				ret = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1)) && ( ret > 0 ))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1)) && ( GXSoapError > 0 ))
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "Id") )
 					{
 						gxTv_SdtJsGraphIt_Id = oReader.Value;
-						if ( ret > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Label") )
 					{
 						gxTv_SdtJsGraphIt_Label = oReader.Value;
-						if ( ret > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Type") )
 					{
 						gxTv_SdtJsGraphIt_Type = oReader.Value;
-						if ( ret > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "BackgroundColor") )
 					{
 						gxTv_SdtJsGraphIt_Backgroundcolor = oReader.Value;
-						if ( ret > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Selected") )
 					{
 						// Only the exact strings "true" or "1" give true. Any other value,
 						// including "True", gives false.
 						gxTv_SdtJsGraphIt_Selected = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0)) ? 1 : 0));
-						if ( ret > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Creates the collection on demand, then lets it read its own Item elements.
 					// An empty or self-closing Children element (IsSimple != 0) leaves the
@@ -164,13 +164,13 @@ namespace GeneXus.Programs
 						}
 						if (oReader.IsSimple == 0)
 						{
-							ret = gxTv_SdtJsGraphIt_Children.readxmlcollection(oReader, "Children", "Item");
+							GXSoapError = gxTv_SdtJsGraphIt_Children.readxmlcollection(oReader, "Children", "Item");
 						}
-						if ( ret > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Every element read adds to the count, so a failure returns minus the
 					// position of the element that was not recognized.
@@ -179,11 +179,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						ret = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ret;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

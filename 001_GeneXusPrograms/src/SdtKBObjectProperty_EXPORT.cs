@@ -87,16 +87,16 @@ namespace GeneXus.Programs
 
       public override short readxml(GXXMLReader oReader, string sName)
       {
-         short iRet = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            iRet = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The element tests below are separate ifs, not an else-if chain. After a match the
             // reader advances, so the next test looks at the following element; this lets
             // consecutive elements be read in one pass in the order they are written.
-            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && iRet > 0 )
+            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && GXSoapError > 0 )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2( oReader.LocalName, "KBObjectType") )
@@ -104,51 +104,51 @@ namespace GeneXus.Programs
                   // The raw text is stored without trimming. Trailing blanks are removed only when
                   // the value is written out.
                   gxTv_SdtKBObjectProperty_EXPORT_Kbobjecttype = oReader.Value;
-                  if ( iRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  iRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "KBObjectName") )
                {
                   gxTv_SdtKBObjectProperty_EXPORT_Kbobjectname = oReader.Value;
-                  if ( iRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  iRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Id") )
                {
                   gxTv_SdtKBObjectProperty_EXPORT_Id = oReader.Value;
-                  if ( iRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  iRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Value") )
                {
                   gxTv_SdtKBObjectProperty_EXPORT_Value = oReader.Value;
-                  if ( iRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  iRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
-               // readOk is still 0 only when none of the four names matched. In that case iRet
+               // readOk is still 0 only when none of the four names matched. In that case GXSoapError
                // becomes minus the count of elements read so far, which ends the loop with an
                // error.
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
-                  iRet = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return iRet ;
+         return GXSoapError ;
       }
 
       public override void writexml( GXXMLWriter oWriter ,

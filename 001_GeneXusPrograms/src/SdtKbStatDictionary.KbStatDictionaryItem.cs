@@ -79,16 +79,16 @@ namespace GeneXus.Programs
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName  )
 		{
-			short Errcode = 1 ;
+			short GXSoapError = 1 ;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				Errcode  = oReader.Read();
+				GXSoapError  = oReader.Read();
 				nOutParmCount  = (short)(0);
 				// Loop until the reader reaches the closing tag named like the opening one; a
-				// start element with that same name still counts as content, and any Errcode at or
+				// start element with that same name still counts as content, and any GXSoapError at or
 				// below zero stops the loop.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( Errcode > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// readOk is reset for each child, so a child whose name matches none of the
 					// six branches leaves it at 0 and ends the read with an error.
@@ -96,58 +96,58 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2(oReader.LocalName, "KbName") )
 					{
 						gxTv_SdtKbStatDictionary_KbStatDictionaryItem_Kbname = oReader.Value;
-						if ( Errcode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						Errcode  = oReader.Read();
+						GXSoapError  = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "kbNameLowerCase") )
 					{
 						gxTv_SdtKbStatDictionary_KbStatDictionaryItem_Kbnamelowercase = oReader.Value;
-						if ( Errcode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						Errcode  = oReader.Read();
+						GXSoapError  = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Week") )
 					{
 						// NumberUtil.Val takes "." as the decimal separator; the result is cast to
 						// int, so the count arrives as a whole number.
 						gxTv_SdtKbStatDictionary_KbStatDictionaryItem_Week = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( Errcode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						Errcode  = oReader.Read();
+						GXSoapError  = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Month") )
 					{
 						gxTv_SdtKbStatDictionary_KbStatDictionaryItem_Month = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( Errcode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						Errcode  = oReader.Read();
+						GXSoapError  = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Year") )
 					{
 						gxTv_SdtKbStatDictionary_KbStatDictionaryItem_Year = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( Errcode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						Errcode  = oReader.Read();
+						GXSoapError  = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Total") )
 					{
 						gxTv_SdtKbStatDictionary_KbStatDictionaryItem_Total = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( Errcode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						Errcode  = oReader.Read();
+						GXSoapError  = oReader.Read();
 					}
 					// nOutParmCount counts loop passes, so the negative code returned on failure
 					// gives the position of the bad child, e.g. -3 when the third child is
@@ -157,13 +157,13 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						// A negative Errcode ends the loop, so a single unknown child aborts the
+						// A negative GXSoapError ends the loop, so a single unknown child aborts the
 						// rest of the element and leaves the earlier fields already assigned.
-						Errcode  = (short)(nOutParmCount*-1);
+						GXSoapError  = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return Errcode ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

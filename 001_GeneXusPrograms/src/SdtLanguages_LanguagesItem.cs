@@ -82,16 +82,16 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short ret = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				ret = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag that matches the element name saved on entry, or
 				// until a read fails. An opening tag with the same name (NodeType 1) does not end
 				// the loop, so a nested element named like the outer one is still read.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1)) && ( ret > 0 ))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1)) && ( GXSoapError > 0 ))
 				{
 					readOk = 0;
 					// The checks are not an else-if chain. After LangName is read the reader has
@@ -100,20 +100,20 @@ namespace GeneXus.Programs
 					if (StringUtil.StrCmp2(oReader.LocalName, "LangName") )
 					{
 						gxTv_SdtLanguages_LanguagesItem_Langname = oReader.Value;
-						if ( ret > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "LangDescription") )
 					{
 						gxTv_SdtLanguages_LanguagesItem_Langdescription = oReader.Value;
-						if ( ret > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					// An element matching neither name is logged to the context's SOAP error text.
@@ -124,11 +124,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						ret = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ret;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -94,44 +94,44 @@ namespace GeneXus.Programs
       /// </summary>
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
       {
-         short RETURN_VALUE = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            RETURN_VALUE = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop runs until the reader returns to the closing tag of the element it started
             // on, or a read fails.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RETURN_VALUE > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // Elements are matched by local name only, so any namespace is accepted here.
                if ( StringUtil.StrCmp2(oReader.LocalName, "Name") )
                {
                   gxTv_SdtMetadata_Exp_V2_Name = oReader.Value;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_VALUE = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "KBDir") )
                {
                   gxTv_SdtMetadata_Exp_V2_Kbdir = oReader.Value;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_VALUE = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "SourceKBId") )
                {
                   gxTv_SdtMetadata_Exp_V2_Sourcekbid = oReader.Value;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_VALUE = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Counts every loop pass, so the negative error code gives the position of the
                // element that was not recognised.
@@ -139,11 +139,11 @@ namespace GeneXus.Programs
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-                  RETURN_VALUE = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return RETURN_VALUE ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

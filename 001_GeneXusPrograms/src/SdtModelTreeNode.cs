@@ -88,63 +88,63 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      String sName )
       {
-         short GXSoapError1=1;
+         short GXSoapError=1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            GXSoapError1 = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0 ;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError1 > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                if (StringUtil.StrCmp2(oReader.LocalName, "id") )
                {
                   gxTv_SdtModelTreeNode_Id = oReader.Value ;
-                  if ( GXSoapError1 > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  GXSoapError1 = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if (StringUtil.StrCmp2(oReader.LocalName, "text") )
                {
                   gxTv_SdtModelTreeNode_Text = oReader.Value ;
-                  if ( GXSoapError1 > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  GXSoapError1 = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if (StringUtil.StrCmp2(oReader.LocalName, "leaf") )
                {
                   // Only "true" or "1", compared exactly, give true. Anything else, including
                   // "True", gives false.
                   gxTv_SdtModelTreeNode_Leaf = Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0));
-                  if ( GXSoapError1 > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  GXSoapError1 = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if (StringUtil.StrCmp2(oReader.LocalName, "icon") )
                {
                   gxTv_SdtModelTreeNode_Icon = oReader.Value ;
-                  if ( GXSoapError1 > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  GXSoapError1 = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine( );
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-                  GXSoapError1 = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return GXSoapError1 ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

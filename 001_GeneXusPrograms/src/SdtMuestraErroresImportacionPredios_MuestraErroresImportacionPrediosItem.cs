@@ -39,25 +39,25 @@ namespace GeneXus.Programs
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,
 		                               string sName )
 		{
-			short rc = 1 ;
+			short GXSoapError = 1 ;
 			sTagName = oReader.Name ;
 			if ( ( oReader.IsSimple == 0 ) )
 			{
-				rc = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// NodeType 1 marks an opening tag, so a nested element that has the same name as
 				// this one does not end the loop.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( rc > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp(oReader.LocalName, "ClaveCatastral") == 0 )
 					{
 						gxTv_SdtMuestraErroresImportacionPredios_MuestraErroresImportacionPrediosItem_Clavecatastral = oReader.Value;
-						if ( rc > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						rc = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// This test is not an else branch. After ClaveCatastral the reader has already
 					// moved on, so Detalle can be consumed in the same pass.
@@ -71,13 +71,13 @@ namespace GeneXus.Programs
 						}
 						if ( ( oReader.IsSimple == 0 ) )
 						{
-							rc = gxTv_SdtMuestraErroresImportacionPredios_MuestraErroresImportacionPrediosItem_Detalle.readxmlcollection(oReader, "Detalle", "DetalleItem");
+							GXSoapError = gxTv_SdtMuestraErroresImportacionPredios_MuestraErroresImportacionPrediosItem_Detalle.readxmlcollection(oReader, "Detalle", "DetalleItem");
 						}
-						if ( rc > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						rc = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts every pass, recognized or not, so the negative return code gives the
 					// position of the failing child.
@@ -85,11 +85,11 @@ namespace GeneXus.Programs
 					if ( ( readOk == 0 ) )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						rc = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return rc ;
+			return GXSoapError ;
 		}
 
 		/// <summary>

@@ -37,45 +37,45 @@ namespace GeneXus.Programs
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,
 		                               string sName )
 		{
-			short rc = 1 ;
+			short GXSoapError = 1 ;
 			sTagName = oReader.Name ;
 			if ( ( oReader.IsSimple == 0 ) )
 			{
-				rc = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( rc > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp(oReader.LocalName, "DatoNoImportado") == 0 )
 					{
 						gxTv_SdtMuestraErroresImportacionPredios_MuestraErroresImportacionPrediosItem_DetalleItem_Datonoimportado = oReader.Value;
-						if ( rc > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						rc = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Not an else branch: once DatoNoImportado is read, Error can follow in the
 					// same pass.
 					if ( StringUtil.StrCmp(oReader.LocalName, "Error") == 0 )
 					{
 						gxTv_SdtMuestraErroresImportacionPredios_MuestraErroresImportacionPrediosItem_DetalleItem_Error = oReader.Value;
-						if ( rc > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						rc = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts every pass, so a failure reports which child position went wrong.
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( ( readOk == 0 ) )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						rc = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return rc ;
+			return GXSoapError ;
 		}
 
 		/// <summary>

@@ -38,16 +38,16 @@ namespace GeneXus.Programs
 
 		public override  short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short gxTags = 1 ;
+			short GXSoapError = 1 ;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				gxTags = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element this reader started on; a start tag
 				// (node type 1) with the same name still counts as content, so a nested element of
 				// equal name does not end the loop.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( gxTags > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "SolicitudAvaluoId") )
@@ -56,11 +56,11 @@ namespace GeneXus.Programs
 						// becomes 12; a value that is not numeric gives whatever NumberUtil.Val
 						// returns, not an error here.
 						gxTv_SdtMuestraErroresImportacionSolAvaluo_MuestraErroresImportacionSolAvaluoItem_Solicitudavaluoid = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( gxTags > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Checked after the id branch has already advanced the reader, so both
 					// elements can be consumed in one pass when they appear in this order.
@@ -74,13 +74,13 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							gxTags = gxTv_SdtMuestraErroresImportacionSolAvaluo_MuestraErroresImportacionSolAvaluoItem_Detalle.readxmlcollection( oReader, "Detalle", "DetalleItem") ;
+							GXSoapError = gxTv_SdtMuestraErroresImportacionSolAvaluo_MuestraErroresImportacionSolAvaluoItem_Detalle.readxmlcollection( oReader, "Detalle", "DetalleItem") ;
 						}
-						if ( gxTags > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts child elements seen; on an unknown element the negative of this count
 					// is returned, so -3 means the third child failed.
@@ -90,11 +90,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
 						// A negative result ends the loop and tells the caller which child broke;
 						// the message is appended, keeping earlier errors.
-						gxTags = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			 return gxTags ;
+			 return GXSoapError ;
 		}
 
 		public override  void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -39,15 +39,15 @@ namespace GeneXus.Programs
 
 		public override  short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short gxTags = 1 ;
+			short GXSoapError = 1 ;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				gxTags = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Same termination rule as the parent item: stop at the matching close tag, or as
 				// soon as a read fails or reports an unknown child.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( gxTags > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DatoNoImportado") )
@@ -55,20 +55,20 @@ namespace GeneXus.Programs
 						// Text is taken as is; trailing blanks are only trimmed on XML output, not
 						// when read or sent as JSON.
 						gxTv_SdtMuestraErroresImportacionSolAvaluo_MuestraErroresImportacionSolAvaluoItem_DetalleItem_Datonoimportado = (string)(oReader.Value);
-						if ( gxTags > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Error") )
 					{
 						gxTv_SdtMuestraErroresImportacionSolAvaluo_MuestraErroresImportacionSolAvaluoItem_DetalleItem_Error = (string)(oReader.Value);
-						if ( gxTags > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Either or both elements may be absent; only an element with another name
 					// sets the failure code, equal to minus the child count.
@@ -76,11 +76,11 @@ namespace GeneXus.Programs
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
-						gxTags = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			 return gxTags ;
+			 return GXSoapError ;
 		}
 
 		public override  void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

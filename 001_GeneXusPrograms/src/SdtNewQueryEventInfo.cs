@@ -79,67 +79,67 @@ namespace GeneXus.Programs {
 		}
 
 		public override short readxml(GXXMLReader oReader, string sName) {
-			short ret = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0) {
-				ret = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element that was current on entry. A start
 				// element with the same name (NodeType 1) does not end the loop, and any read
 				// result of zero or below stops it.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && ret > 0) {
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && GXSoapError > 0) {
 					readOk = 0;
 					// The field checks are separate ifs, not else-ifs, so after one value is
 					// consumed the next element can match in the same pass. That only works while
 					// the elements arrive in this order.
 					if (StringUtil.StrCmp2(oReader.LocalName, "QueryName")) {
 						gxTv_SdtNewQueryEventInfo_Queryname = oReader.Value;
-						if (ret > 0) {
+						if (GXSoapError > 0) {
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "QueryDsc")) {
 						gxTv_SdtNewQueryEventInfo_Querydsc = oReader.Value;
-						if (ret > 0) {
+						if (GXSoapError > 0) {
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "FolderName")) {
 						gxTv_SdtNewQueryEventInfo_Foldername = oReader.Value;
-						if (ret > 0) {
+						if (GXSoapError > 0) {
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "OutputType")) {
 						gxTv_SdtNewQueryEventInfo_Outputtype = oReader.Value;
-						if (ret > 0) {
+						if (GXSoapError > 0) {
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "ChartType")) {
 						gxTv_SdtNewQueryEventInfo_Charttype = oReader.Value;
-						if (ret > 0) {
+						if (GXSoapError > 0) {
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts passes through the loop. The negative return value encodes how many
 					// passes had run when an unrecognised element was met, for example -3 on the
 					// third pass.
 					nOutParmCount++;
 					// No field matched in this pass. An error is appended to the shared SOAP
-					// message and ret becomes negative, which also ends the loop.
+					// message and GXSoapError becomes negative, which also ends the loop.
 					if (readOk == 0) {
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
-						ret = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return ret;
+			return GXSoapError;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace) {

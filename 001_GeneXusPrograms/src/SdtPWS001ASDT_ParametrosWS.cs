@@ -168,13 +168,13 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName )
 		{
-			short nRet = 1;
+			short GXSoapError = 1;
 			this.sTagName = oReader.Name;
-			// An element with no children (IsSimple non-zero) is not entered, and nRet stays 1, so
+			// An element with no children (IsSimple non-zero) is not entered, and GXSoapError stays 1, so
 			// an empty record reads as success and keeps its current values.
 			if (oReader.IsSimple == 0)
 			{
-				nRet = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0);
 				do 
 				{
@@ -193,131 +193,131 @@ namespace GeneXus.Programs
 						gxTv_SdtPWS001ASDT_ParametrosWS_Wbempcod = (short)(NumberUtil.Val( oReader.Value, "."));
 						// readOk is set only when the previous Read succeeded. Otherwise the field
 						// is assigned but the turn still counts as unread.
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBEmpdes" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Wbempdes = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBFILCOD" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Wbfilcod = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBFilDes" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Wbfildes = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBENTCOD" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						// This code is an int, wider than the short company and branch codes. The
 						// writer formats it with 9 digits.
 						gxTv_SdtPWS001ASDT_ParametrosWS_Wbentcod = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBEntDes" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Wbentdes = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBCxaInfCxa" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						// The register number is a long, written back with 12 digits.
 						gxTv_SdtPWS001ASDT_ParametrosWS_Wbcxainfcxa = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBTipCod" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Wbtipcod = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBTipDes" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Wbtipdes = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBEntIDE" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Wbentide = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBEnPCNPJ" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Wbenpcnpj = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBEnPCPF" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Wbenpcpf = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBMVCSeq" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Wbmvcseq = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBSisCod" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Wbsiscod = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBMVPPar" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
@@ -325,29 +325,29 @@ namespace GeneXus.Programs
 						// 12.345 goes out as 12.35 or 12.34, depending on how StringUtil.Str
 						// rounds.
 						gxTv_SdtPWS001ASDT_ParametrosWS_Wbmvppar = NumberUtil.Val( oReader.Value, ".");
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBMVMIte" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Wbmvmite = NumberUtil.Val( oReader.Value, ".");
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Operacao" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Operacao = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "DtaIni" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
@@ -367,11 +367,11 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtPWS001ASDT_ParametrosWS_Dtaini = (DateTime)(DateTime.MinValue);
 						}
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "DtaFin" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
@@ -387,155 +387,155 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtPWS001ASDT_ParametrosWS_Dtafin = (DateTime)(DateTime.MinValue);
 						}
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBMVCSts" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Wbmvcsts = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "AN18" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_An18 = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "BN18" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Bn18 = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Commit" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Commit = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "WBEmpCodMS" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Wbempcodms = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ServerName" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Servername = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ContextWBEmpCod" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Contextwbempcod = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ContextWBEmpDes" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Contextwbempdes = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ContextWBFilCod" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Contextwbfilcod = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ContextWBFilDes" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Contextwbfildes = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ContextWBEntCod" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Contextwbentcod = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ContextWBEntDes" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Contextwbentdes = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ContextWBCxaInfCxa" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Contextwbcxainfcxa = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ContextWBTipCod" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Contextwbtipcod = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ContextWBTipDes" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Contextwbtipdes = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ContextWBEntIde" ) && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtPWS001ASDT_ParametrosWS_Contextwbentide = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// The turn counter grows by one per loop turn, not per element read. It feeds
 					// the negative error code below.
@@ -546,14 +546,14 @@ namespace GeneXus.Programs
 						// messages from several records accumulate in one call.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + this.sTagName + StringUtil.NewLine( );
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						// A negative nRet ends the loop and tells the caller on which turn reading
+						// A negative GXSoapError ends the loop and tells the caller on which turn reading
 						// stopped.
-						nRet = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
-				while ( ((StringUtil.StrCmp(oReader.Name, this.sTagName) != 0) || (oReader.NodeType == 1)) && (nRet > 0) );
+				while ( ((StringUtil.StrCmp(oReader.Name, this.sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0) );
 			}
-			return nRet ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -76,15 +76,15 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short isBeingRead = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				isBeingRead = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop stops at the closing tag of the element it started on; an element node
 				// with the same name (NodeType 1) does not end it.
-				while ( isBeingRead > 0 && ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 )))
+				while ( GXSoapError > 0 && ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 )))
 				{
 					readOk = 0;
 					// The three checks are not exclusive: after one field is read the reader has
@@ -93,29 +93,29 @@ namespace GeneXus.Programs {
 					if ( StringUtil.StrCmp2( oReader.LocalName,  "ObjectId" )  )
 					{
 						gxTv_SdtParameterPropertyChangeEventInfo_Objectid = oReader.Value;
-						if ( isBeingRead > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						isBeingRead = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName,  "PropertyKey" )  )
 					{
 						gxTv_SdtParameterPropertyChangeEventInfo_Propertykey = oReader.Value;
-						if ( isBeingRead > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						isBeingRead = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName,  "PropertyValue" )  )
 					{
 						gxTv_SdtParameterPropertyChangeEventInfo_Propertyvalue = oReader.Value;
-						if ( isBeingRead > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						isBeingRead = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// nOutParmCount counts passes through the loop, not fields read, and is used
 					// to build the error code below.
@@ -125,13 +125,13 @@ namespace GeneXus.Programs {
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 						// A pass that matched no known element stops the loop with a negative
 						// result equal to minus the pass count, e.g. -3 when the third pass fails.
-						isBeingRead = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
 			// Returns 1 for a simple element without reading it; otherwise returns the last Read
 			// result or the negative error code.
-			return isBeingRead ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)

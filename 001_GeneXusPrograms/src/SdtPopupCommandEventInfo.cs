@@ -70,50 +70,50 @@ namespace GeneXus.Programs {
 		}
 
 		public override short readxml(GXXMLReader oReader, string sName) {
-			short ret = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0) {
-				ret = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Runs until the end tag matching the entry element. A nested start element with
 				// the same name continues the loop.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && ret > 0) {
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && GXSoapError > 0) {
 					readOk = 0;
 					// These are independent ifs, so several in-order elements can be consumed in
 					// one pass, but elements out of order cost extra passes.
 					if (StringUtil.StrCmp2(oReader.LocalName, "Target")) {
 						gxTv_SdtPopupCommandEventInfo_Target = oReader.Value;
-						if (ret > 0) {
+						if (GXSoapError > 0) {
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Command")) {
 						gxTv_SdtPopupCommandEventInfo_Command = oReader.Value;
-						if (ret > 0) {
+						if (GXSoapError > 0) {
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Parameters")) {
 						gxTv_SdtPopupCommandEventInfo_Parameters = oReader.Value;
-						if (ret > 0) {
+						if (GXSoapError > 0) {
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// The count of passes becomes the negative return code, for example -2 when
 					// the second pass finds no known element.
 					nOutParmCount++;
-					// An unknown element appends to the SOAP error text and makes ret negative,
+					// An unknown element appends to the SOAP error text and makes GXSoapError negative,
 					// which ends the loop.
 					if (readOk == 0) {
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
-						ret = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return ret;
+			return GXSoapError;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace) {

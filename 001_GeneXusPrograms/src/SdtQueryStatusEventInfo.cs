@@ -88,55 +88,55 @@ namespace GeneXus.Programs
       {
          // Return value is the reader state. It stays positive while reading succeeds and turns
          // negative when an element is not recognised.
-         short sStateId = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          // A self-closing element skips the loop: the result is 1 with no fields changed.
          if ( oReader.IsSimple == 0 )
          {
-            sStateId = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop runs until the closing tag with the starting name is reached, or until the
             // reader or an unknown element drives the state to zero or below.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( sStateId > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "QueryName") )
                {
                   gxTv_SdtQueryStatusEventInfo_Queryname = oReader.Value ;
-                  if ( sStateId > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sStateId = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "IsDirty") )
                {
                   // Only the exact strings "true" and "1" give true. "True", "yes" and anything
                   // else give false.
                   gxTv_SdtQueryStatusEventInfo_Isdirty = (bool)(Convert.ToBoolean(StringUtil.StrCmp(oReader.Value, "true")==0 || StringUtil.StrCmp(oReader.Value, "1")==0 ? 1 : 0));
-                  if ( sStateId > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sStateId = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "SQLIsInvalid") )
                {
                   gxTv_SdtQueryStatusEventInfo_Sqlisinvalid = (bool)(Convert.ToBoolean(StringUtil.StrCmp(oReader.Value, "true")==0 || StringUtil.StrCmp(oReader.Value, "1")==0 ? 1 : 0));
-                  if ( sStateId > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sStateId = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ViewIsInvalid") )
                {
                   gxTv_SdtQueryStatusEventInfo_Viewisinvalid = (bool)(Convert.ToBoolean(StringUtil.StrCmp(oReader.Value, "true")==0 || StringUtil.StrCmp(oReader.Value, "1")==0 ? 1 : 0));
-                  if ( sStateId > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sStateId = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -144,11 +144,11 @@ namespace GeneXus.Programs
                   context.sSOAPErrMsg += "Error reading " + sTagName + "" + StringUtil.NewLine( ) ;
                   // Ends the loop with minus the count of elements seen. For example, an unknown
                   // third element yields -3.
-                  sStateId = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return sStateId ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

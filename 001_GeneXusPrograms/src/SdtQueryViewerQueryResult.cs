@@ -101,16 +101,16 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short ret=1;
+			short GXSoapError=1;
 			
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				ret = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// NodeType 1 is an element start, so an element that has the same name as the
 				// wrapper but is nested inside it does not end the loop.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType==1)) && (ret>0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType==1)) && (GXSoapError>0))
 				{
 					// readOk is reset for each child. Each recognised branch advances the reader,
 					// so several of the checks below can match during one pass.
@@ -118,20 +118,20 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Metadata") )
 					{
 					gxTv_SdtQueryViewerQueryResult_Metadata = oReader.Value;
-						if (ret > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Data") )
 					{
 					gxTv_SdtQueryViewerQueryResult_Data = oReader.Value;
-						if (ret > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ExecutedOutput") )
 					{
@@ -144,43 +144,43 @@ namespace GeneXus.Programs
 					// place.
 					if ( (oReader.IsSimple == 0) || (oReader.AttributeCount>0) )
 					{
-					ret = gxTv_SdtQueryViewerQueryResult_Executedoutput.readxml(oReader, "ExecutedOutput");
+					GXSoapError = gxTv_SdtQueryViewerQueryResult_Executedoutput.readxml(oReader, "ExecutedOutput");
 					}
-						if (ret > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "RememberLayout") )
 					{
 					// Only the exact text "true" or "1" gives true. Any other value, including
 					// "True", gives false.
 					gxTv_SdtQueryViewerQueryResult_Rememberlayout = (StringUtil.StrCmp(oReader.Value, "true")==0) || (StringUtil.StrCmp(oReader.Value, "1")==0)?true:false;
-						if (ret > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "UseCache") )
 					{
 					gxTv_SdtQueryViewerQueryResult_Usecache = (StringUtil.StrCmp(oReader.Value, "true")==0) || (StringUtil.StrCmp(oReader.Value, "1")==0)?true:false;
-						if (ret > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-							ret = (short)(nOutParmCount*-1);
+							GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ret;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

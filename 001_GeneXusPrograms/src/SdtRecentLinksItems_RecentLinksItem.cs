@@ -75,37 +75,37 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short sStatus = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            sStatus = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the closing tag of the element that started the read. A start element
             // with the same name (NodeType 1) is a nested child and does not end the loop. A
             // non-positive status from the reader also ends it.
-            while ( ( ( GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( sStatus > 0 ) )
+            while ( ( ( GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "Caption") )
                {
                   gxTv_SdtRecentLinksItems_RecentLinksItem_Caption = oReader.Value;
-                  if ( sStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // This is a separate if, not an else. After Caption is consumed the reader may
                // already be on URL, so both fields can be read in one pass.
                if ( StringUtil.StrCmp2(oReader.LocalName, "URL") )
                {
                   gxTv_SdtRecentLinksItems_RecentLinksItem_Url = oReader.Value;
-                  if ( sStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -114,11 +114,11 @@ namespace GeneXus.Programs {
                   // An element that matches no known name turns the status negative, which ends
                   // the loop. The magnitude is how many elements were visited, so failing on the
                   // 3rd gives -3.
-                  sStatus = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return sStatus ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

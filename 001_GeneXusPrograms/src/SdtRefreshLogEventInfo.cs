@@ -73,46 +73,46 @@ namespace GeneXus.Programs
       {
          // A positive return means success. An unknown child returns minus the count of children
          // visited, for example -1 when the first child is unknown.
-         short readElemCount = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            readElemCount = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Ends at the end tag matching the start tag's name, or when the read count drops to
             // zero or below.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readElemCount > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "MetaId") )
                {
                   gxTv_SdtRefreshLogEventInfo_Metaid = oReader.Value;
-                  if ( readElemCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readElemCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Separate checks allow MetaId and LogType to be read in one pass when they appear
                // in that order.
                if ( StringUtil.StrCmp2(oReader.LocalName, "LogType") )
                {
                   gxTv_SdtRefreshLogEventInfo_Logtype = oReader.Value;
-                  if ( readElemCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readElemCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount + 1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( );
-                  readElemCount = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return readElemCount ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace )

@@ -79,25 +79,25 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short outParmCount = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name ;
 			if ( oReader.IsSimple == 0 )
 			{
-				outParmCount = oReader.Read() ;
+				GXSoapError = oReader.Read() ;
 				nOutParmCount = 0 ;
 				// The loop ends at the closing tag that has the same name as the opening one, or
 				// as soon as a read returns zero or less.
-				while ( ! ( ( StringUtil.StrCmp(oReader.Name, sTagName) == 0 ) && ( oReader.NodeType != 1 ) ) && ( outParmCount > 0 ) )
+				while ( ! ( ( StringUtil.StrCmp(oReader.Name, sTagName) == 0 ) && ( oReader.NodeType != 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 				if ( StringUtil.StrCmp(oReader.LocalName, "AttName") == 0 )
 				{
 				gxTv_SdtRestriction_Attname = oReader.Value;
-				if ( outParmCount > 0 )
+				if ( GXSoapError > 0 )
 				{
 				readOk = 1;
 				}
-					outParmCount = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp(oReader.LocalName, "Properties") == 0 )
 				{
@@ -109,13 +109,13 @@ namespace GeneXus.Programs {
 				// reader is only called when there is content.
 				if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 				{
-				outParmCount = gxTv_SdtRestriction_Properties.readxml(oReader, "Properties");
+				GXSoapError = gxTv_SdtRestriction_Properties.readxml(oReader, "Properties");
 				}
-				if ( outParmCount > 0 )
+				if ( GXSoapError > 0 )
 				{
 				readOk = 1;
 				}
-					outParmCount = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				// This counts every child element visited, whether or not it was recognised.
 				nOutParmCount = (short)(nOutParmCount + 1);
@@ -124,11 +124,11 @@ namespace GeneXus.Programs {
 				context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine( );
 				// A negative result signals failure, and its size tells how far reading got:
 				// failing on the third child returns -3.
-				outParmCount = (short)(nOutParmCount*-1);
+				GXSoapError = (short)(nOutParmCount*-1);
 				}
 				}
 			}
-			return outParmCount ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -78,13 +78,13 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short nRet = 1;
+			short GXSoapError = 1;
 			// The opening tag name is remembered so the loop below can stop at the matching end
 			// tag.
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				nRet = oReader.Read();
+				GXSoapError = oReader.Read();
 				 nOutParmCount = (short)(0) ;
 				do
 				{
@@ -94,20 +94,20 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp(oReader.LocalName, "ParentComponent" ) == 0 )
 					{
 						gxTv_SdtRestrictionValuesCommandEventInfo_Parentcomponent = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "Command" ) == 0 )
 					{
 						gxTv_SdtRestrictionValuesCommandEventInfo_Command = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// The counter makes the return value identify the failing element: an unknown
 					// second child returns -2.
@@ -117,12 +117,12 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						// A negative result ends the loop and tells the caller which element
 						// failed; the message is appended, so earlier errors remain.
-						nRet = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( nRet > 0 ) );
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) );
 			}
-			return nRet ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

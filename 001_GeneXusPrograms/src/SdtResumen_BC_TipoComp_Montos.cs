@@ -180,18 +180,18 @@ namespace GeneXus.Programs {
       /// </summary>
       public override  short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short result = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name;
          // A self-closing element (IsSimple non-zero) holds no children. The method returns 1 and
          // leaves the reader where it is, so every field keeps its value.
          if (oReader.IsSimple == 0)
          {
-            result = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the closing tag of the element that was open on entry. The NodeType 1
             // test keeps going when a child start element happens to share that name. A read
             // result of zero or less also ends the loop.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( result > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // Each if-block below consumes one element and advances the reader. The blocks are
                // tested in writexml order, so elements in that order can all be consumed in a
@@ -209,196 +209,196 @@ namespace GeneXus.Programs {
                      // produces wrong parts.
                      gxTv_SdtResumen_BC_TipoComp_Montos_Repfecha = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
                   }
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepCodSuc") )
                {
                   // Val returns a decimal. The explicit cast to short throws OverflowException for
                   // values outside -32768..32767.
                   gxTv_SdtResumen_BC_TipoComp_Montos_Repcodsuc = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepIndPagCta3ros") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Repindpagcta3ros = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepTotMntNoGrv") )
                {
                   // Amounts are parsed with "." as the decimal separator, matching what writexml
                   // emits.
                   gxTv_SdtResumen_BC_TipoComp_Montos_Reptotmntnogrv = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepTotMntExpyAsim") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Reptotmntexpyasim = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepTotMntImpPerc") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Reptotmntimpperc = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepTotMntIVAenSusp") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Reptotmntivaensusp = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepTotMntIVATasaMin") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Reptotmntivatasamin = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepTotMntIVATasaBas") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Reptotmntivatasabas = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepTotMntIVAOtra") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Reptotmntivaotra = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepMntIVATasaMin") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Repmntivatasamin = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepMntIVATasaBas") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Repmntivatasabas = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepMntIVAOtra") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Repmntivaotra = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepIVATasaMin") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Repivatasamin = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepIVATasaBas") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Repivatasabas = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepTotMntTotal") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Reptotmnttotal = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepTotMntRetenido") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Reptotmntretenido = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepTotMntCredFisc") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Reptotmntcredfisc = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Mode") )
                {
                   // Mode is taken as raw text with no trimming; writexml emits it right-trimmed.
                   gxTv_SdtResumen_BC_TipoComp_Montos_Mode = oReader.Value;
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Modified") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Modified = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Initialized") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Initialized = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // The original-value date uses the same nil and "0000-00-00" rules as RepFecha.
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepFecha_Z") )
@@ -408,164 +408,164 @@ namespace GeneXus.Programs {
                   {
                      gxTv_SdtResumen_BC_TipoComp_Montos_Repfecha_Z = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
                   }
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepCodSuc_Z") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Repcodsuc_Z = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepIndPagCta3ros_Z") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Repindpagcta3ros_Z = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepTotMntNoGrv_Z") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Reptotmntnogrv_Z = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepTotMntExpyAsim_Z") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Reptotmntexpyasim_Z = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepTotMntImpPerc_Z") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Reptotmntimpperc_Z = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepTotMntIVAenSusp_Z") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Reptotmntivaensusp_Z = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepTotMntIVATasaMin_Z") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Reptotmntivatasamin_Z = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepTotMntIVATasaBas_Z") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Reptotmntivatasabas_Z = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepTotMntIVAOtra_Z") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Reptotmntivaotra_Z = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepMntIVATasaMin_Z") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Repmntivatasamin_Z = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepMntIVATasaBas_Z") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Repmntivatasabas_Z = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepMntIVAOtra_Z") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Repmntivaotra_Z = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepIVATasaMin_Z") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Repivatasamin_Z = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepIVATasaBas_Z") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Repivatasabas_Z = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepTotMntTotal_Z") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Reptotmnttotal_Z = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepTotMntRetenido_Z") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Reptotmntretenido_Z = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RepTotMntCredFisc_Z") )
                {
                   gxTv_SdtResumen_BC_TipoComp_Montos_Reptotmntcredfisc_Z = NumberUtil.Val( oReader.Value, ".");
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Counts loop passes, so the negative error result tells how far reading got before
                // an unknown element.
@@ -575,11 +575,11 @@ namespace GeneXus.Programs {
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( );
-                  result = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return result ;
+         return GXSoapError ;
       }
 
       /// <summary>

@@ -102,14 +102,14 @@ namespace GeneXus.Programs {
 		}
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short sStateVar;
-			sStateVar = 1;
+			short GXSoapError;
+			GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				sStateVar = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (sStateVar > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp(oReader.LocalName, "Encabezado") == 0)
@@ -125,11 +125,11 @@ namespace GeneXus.Programs {
 						// header default.
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
 						{
-							sStateVar = gxTv_SdtSDTAnulacionCFE_Encabezado.readxml(oReader, "Encabezado");
+							GXSoapError = gxTv_SdtSDTAnulacionCFE_Encabezado.readxml(oReader, "Encabezado");
 						}
-						if (sStateVar > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						sStateVar = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp(oReader.LocalName, "AnulacionCFE") == 0)
 					{
@@ -141,11 +141,11 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							sStateVar = gxTv_SdtSDTAnulacionCFE_Anulacioncfe.readxmlcollection(oReader, "AnulacionCFE", "RangoCFE");
+							GXSoapError = gxTv_SdtSDTAnulacionCFE_Anulacioncfe.readxmlcollection(oReader, "AnulacionCFE", "RangoCFE");
 						}
-						if (sStateVar > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						sStateVar = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if (readOk == 0)
@@ -154,11 +154,11 @@ namespace GeneXus.Programs {
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
 						// Negative state equals minus the position of the first unrecognised
 						// child.
-						sStateVar = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return sStateVar;
+			return GXSoapError;
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
 		{

@@ -107,16 +107,16 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short StateOk = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A self-closing element has no children, so all fields keep their current values.
 			if ( oReader.IsSimple == 0 )
 			{
-				StateOk = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop runs until the reader comes back to the closing tag of this element, or
 				// until a read fails.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( StateOk > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// Each child matches only by local name with an empty namespace URI, and
@@ -126,31 +126,31 @@ namespace GeneXus.Programs
 						// Non-numeric text is parsed by NumberUtil.Val and then cast to long; the
 						// value written back uses at most 10 digits.
 						gxTv_SdtSDTAnulacionCFERetorno_Encabezado_Empcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( StateOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						StateOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( (StringUtil.StrCmp2(oReader.LocalName, "MsgCod") && (oReader.NodeType != 2)) && ((StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)) )
 					{
 						// The cast to short wraps values above 32767; writexml formats this field
 						// with at most 4 digits.
 						gxTv_SdtSDTAnulacionCFERetorno_Encabezado_Msgcod = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( StateOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						StateOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( (StringUtil.StrCmp2(oReader.LocalName, "MsgDsc") && (oReader.NodeType != 2)) && ((StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)) )
 					{
 						gxTv_SdtSDTAnulacionCFERetorno_Encabezado_Msgdsc = oReader.Value;
-						if ( StateOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						StateOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts how many children have been seen, so a failure returns the negative
 					// position of the element that was not recognized.
@@ -161,11 +161,11 @@ namespace GeneXus.Programs
 						// stops on the next loop check.
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						StateOk = (short)(-nOutParmCount);
+						GXSoapError = (short)(-nOutParmCount);
 					}
 				}
 			}
-			return StateOk ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

@@ -84,15 +84,15 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short sPos = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				sPos = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loop until the closing tag of the element that started this record; a start node
 				// with the same name (NodeType 1) does not end it.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( sPos > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// Each matching branch reads the next node, so several ifs can fire in one
@@ -101,61 +101,61 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2( oReader.LocalName, "RucE") )
 					{
 						gxTv_SdtSDTCAEDA_Ruce = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( sPos > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sPos = oReader.Read();
+						GXSoapError = oReader.Read();
 						
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "TCFE") )
 					{
 						gxTv_SdtSDTCAEDA_Tcfe = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( sPos > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sPos = oReader.Read();
+						GXSoapError = oReader.Read();
 						
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Serie") )
 					{
 						gxTv_SdtSDTCAEDA_Serie = oReader.Value;
-						if ( sPos > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sPos = oReader.Read();
+						GXSoapError = oReader.Read();
 						
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "DNro") )
 					{
 						gxTv_SdtSDTCAEDA_Dnro = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( sPos > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sPos = oReader.Read();
+						GXSoapError = oReader.Read();
 						
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "HNro") )
 					{
 						gxTv_SdtSDTCAEDA_Hnro = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( sPos > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sPos = oReader.Read();
+						GXSoapError = oReader.Read();
 						
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "NA") )
 					{
 						gxTv_SdtSDTCAEDA_Na = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( sPos > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sPos = oReader.Read();
+						GXSoapError = oReader.Read();
 						
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "FA") )
@@ -173,11 +173,11 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtSDTCAEDA_Fa = DateTime.MinValue;
 						}
-						if ( sPos > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sPos = oReader.Read();
+						GXSoapError = oReader.Read();
 						
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "FVD") )
@@ -190,33 +190,33 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtSDTCAEDA_Fvd = DateTime.MinValue;
 						}
-						if ( sPos > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sPos = oReader.Read();
+						GXSoapError = oReader.Read();
 						
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CAEEspecial") )
 					{
 						gxTv_SdtSDTCAEDA_Caeespecial = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtSDTCAEDA_Caeespecial_N = 0;
-						if ( sPos > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sPos = oReader.Read();
+						GXSoapError = oReader.Read();
 						
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CausalCAEEsp") )
 					{
 						gxTv_SdtSDTCAEDA_Causalcaeesp = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtSDTCAEDA_Causalcaeesp_N = 0;
-						if ( sPos > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sPos = oReader.Read();
+						GXSoapError = oReader.Read();
 						
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
@@ -228,11 +228,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 						// Example: a failure on the third element returns -3, which reports where
 						// reading stopped.
-						sPos = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return sPos ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

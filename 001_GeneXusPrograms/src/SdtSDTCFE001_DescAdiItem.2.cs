@@ -108,17 +108,17 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short sOutCount = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            sOutCount = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the closing tag of the element that started this read, or until Read
-            // reports end of input or a failure turns sOutCount non-positive. A start element with
+            // reports end of input or a failure turns GXSoapError non-positive. A start element with
             // the same name as the outer tag does not end the loop, because NodeType 1 keeps it
             // going.
-            while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && sOutCount > 0 )
+            while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && GXSoapError > 0 )
             {
                readOk = 0;
                // The field checks are sequential ifs, not else-ifs, so after one field consumes
@@ -132,71 +132,71 @@ namespace GeneXus.Programs
                   // yields, and the field is still marked as set.
                   gxTv_SdtSDTCFE001_DescAdiItem_Cfedescadiseq = (short)(NumberUtil.Val( oReader.Value, "."));
                   gxTv_SdtSDTCFE001_DescAdiItem_Cfedescadiseq_N = 0;
-                  if ( sOutCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sOutCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp(oReader.LocalName, "CFEDescAdiTipMovimento") == 0 )
                {
                   gxTv_SdtSDTCFE001_DescAdiItem_Cfedescaditipmovimento = oReader.Value;
                   gxTv_SdtSDTCFE001_DescAdiItem_Cfedescaditipmovimento_N = 0;
-                  if ( sOutCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sOutCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp(oReader.LocalName, "CFEDescAdiTipo") == 0 )
                {
                   gxTv_SdtSDTCFE001_DescAdiItem_Cfedescaditipo = (short)(NumberUtil.Val( oReader.Value, "."));
                   gxTv_SdtSDTCFE001_DescAdiItem_Cfedescaditipo_N = 0;
-                  if ( sOutCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sOutCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp(oReader.LocalName, "CFEDescAdiCodigo") == 0 )
                {
                   gxTv_SdtSDTCFE001_DescAdiItem_Cfedescadicodigo = (short)(NumberUtil.Val( oReader.Value, "."));
                   gxTv_SdtSDTCFE001_DescAdiItem_Cfedescadicodigo_N = 0;
-                  if ( sOutCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sOutCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp(oReader.LocalName, "CFEDescAdiDescricao") == 0 )
                {
                   gxTv_SdtSDTCFE001_DescAdiItem_Cfedescadidescricao = oReader.Value;
                   gxTv_SdtSDTCFE001_DescAdiItem_Cfedescadidescricao_N = 0;
-                  if ( sOutCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sOutCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp(oReader.LocalName, "CFEDescAdiValor") == 0 )
                {
                   gxTv_SdtSDTCFE001_DescAdiItem_Cfedescadivalor = NumberUtil.Val( oReader.Value, ".");
                   gxTv_SdtSDTCFE001_DescAdiItem_Cfedescadivalor_N = 0;
-                  if ( sOutCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sOutCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp(oReader.LocalName, "CFEDescAdiIndFaturacao") == 0 )
                {
                   gxTv_SdtSDTCFE001_DescAdiItem_Cfedescadiindfaturacao = (short)(NumberUtil.Val( oReader.Value, "."));
                   gxTv_SdtSDTCFE001_DescAdiItem_Cfedescadiindfaturacao_N = 0;
-                  if ( sOutCount > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  sOutCount = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount + 1);
                // No known element matched on this iteration, so the unread XML is appended to the
@@ -206,11 +206,11 @@ namespace GeneXus.Programs
                {
                   context.sSOAPErrMsg = StringUtil.Concat( context.sSOAPErrMsg, "Error reading ", sTagName, StringUtil.NewLine( ));
                   context.sSOAPErrMsg = StringUtil.Concat( context.sSOAPErrMsg, "Message: ", oReader.ReadRawXML(), "");
-                  sOutCount = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return sOutCount ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -124,16 +124,16 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short RETURN  = 1 ;
+         short GXSoapError  = 1 ;
 
          sTagName = oReader.Name ;
          if ( oReader.IsSimple == 0 )
          {
-            RETURN = (short)(oReader.Read());
+            GXSoapError = (short)(oReader.Read());
             nOutParmCount = (short)(0);
             // Stop at the end tag with this element's name. An opening tag with the same name is
             // still read, because NodeType 1 is an element start.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RETURN > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // Each of the following checks runs after the previous match has advanced the
                // reader. This lets several consecutive children in this exact order be consumed in
@@ -145,82 +145,82 @@ namespace GeneXus.Programs
                   // cast to short.
                   gxTv_SdtSDTCFE001_ItensItem_ItensRetPercItem_Cfeiteretpercseq = (short)(NumberUtil.Val( oReader.Value, "."));
                   gxTv_SdtSDTCFE001_ItensItem_ItensRetPercItem_Cfeiteretpercseq_N = 0;
-                  if ( RETURN > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  RETURN = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteRetPercCodigo") )
                {
                   gxTv_SdtSDTCFE001_ItensItem_ItensRetPercItem_Cfeiteretperccodigo = oReader.Value;
                   gxTv_SdtSDTCFE001_ItensItem_ItensRetPercItem_Cfeiteretperccodigo_N = 0;
-                  if ( RETURN > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  RETURN = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteRetPercDescricao") )
                {
                   gxTv_SdtSDTCFE001_ItensItem_ItensRetPercItem_Cfeiteretpercdescricao = oReader.Value;
                   gxTv_SdtSDTCFE001_ItensItem_ItensRetPercItem_Cfeiteretpercdescricao_N = 0;
-                  if ( RETURN > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  RETURN = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteRetPercTaxa") )
                {
                   gxTv_SdtSDTCFE001_ItensItem_ItensRetPercItem_Cfeiteretperctaxa = NumberUtil.Val( oReader.Value, ".");
                   gxTv_SdtSDTCFE001_ItensItem_ItensRetPercItem_Cfeiteretperctaxa_N = 0;
-                  if ( RETURN > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  RETURN = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteRetPercValSujRetencao") )
                {
                   gxTv_SdtSDTCFE001_ItensItem_ItensRetPercItem_Cfeiteretpercvalsujretencao = NumberUtil.Val( oReader.Value, ".");
                   gxTv_SdtSDTCFE001_ItensItem_ItensRetPercItem_Cfeiteretpercvalsujretencao_N = 0;
-                  if ( RETURN > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  RETURN = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteRetPercValRetencao") )
                {
                   gxTv_SdtSDTCFE001_ItensItem_ItensRetPercItem_Cfeiteretpercvalretencao = NumberUtil.Val( oReader.Value, ".");
                   gxTv_SdtSDTCFE001_ItensItem_ItensRetPercItem_Cfeiteretpercvalretencao_N = 0;
-                  if ( RETURN > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  RETURN = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteRetPerc") )
                {
                   gxTv_SdtSDTCFE001_ItensItem_ItensRetPercItem_Cfeiteretperc = oReader.Value;
                   gxTv_SdtSDTCFE001_ItensItem_ItensRetPercItem_Cfeiteretperc_N = 0;
-                  if ( RETURN > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  RETURN = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteRetPercInfoAdicional") )
                {
                   // The additional information has no _N flag, so reading it changes no presence
                   // state.
                   gxTv_SdtSDTCFE001_ItensItem_ItensRetPercItem_Cfeiteretpercinfoadicional = oReader.Value;
-                  if ( RETURN > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  RETURN = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                nOutParmCount = (short)(nOutParmCount+1);
                // No known element matched at this position. The raw XML is added to the SOAP error
@@ -229,11 +229,11 @@ namespace GeneXus.Programs
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-                  RETURN = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return RETURN  ;
+         return GXSoapError  ;
       }
 
       /// <summary>

@@ -105,15 +105,15 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName )
 		{
-			short errorOccurs = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				errorOccurs = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop runs until the reader reaches the end tag that has this element's own
 				// name. Any element node keeps it going, even one that repeats that name.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && errorOccurs >0 )
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && GXSoapError >0 )
 				{
 					readOk = 0;
 					// The three tests run one after another in the same pass. Each branch reads
@@ -122,11 +122,11 @@ namespace GeneXus.Programs {
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Email") )
 					{
 						gxTv_SdtSDTCFEExportacao_Email = oReader.Value;
-						if ( errorOccurs > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errorOccurs = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "SDTCFE001Chaves") )
 					{
@@ -138,33 +138,33 @@ namespace GeneXus.Programs {
 						// object stays at its defaults.
 						if (oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
 						{
-							errorOccurs = gxTv_SdtSDTCFEExportacao_Sdtcfe001chaves.readxml(oReader, "SDTCFE001Chaves");
+							GXSoapError = gxTv_SdtSDTCFEExportacao_Sdtcfe001chaves.readxml(oReader, "SDTCFE001Chaves");
 						}
-						if ( errorOccurs > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errorOccurs = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ArquivoExportacao") )
 					{
 						gxTv_SdtSDTCFEExportacao_Arquivoexportacao = oReader.Value;
-						if ( errorOccurs > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errorOccurs = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						errorOccurs = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return errorOccurs;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -397,18 +397,18 @@ namespace GeneXus.Programs
   }
   public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName )
   {
-     short gxTags199 = 1 ;
+     short GXSoapError = 1 ;
      sTagName = oReader.Name ;
      bool isSdt199 = (oReader.IsSimple==0) ;
 
      if (isSdt199)
      {
-        gxTags199 = oReader.Read();
+        GXSoapError = oReader.Read();
         nOutParmCount = 0;
         // The loop keeps reading until it reaches the closing tag of the element it started on. A
         // start element with the same name still counts as content, because NodeType 1 keeps the
         // loop going. It also stops as soon as a read returns zero or less.
-        while (((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || (oReader.NodeType == 1)) && (gxTags199>0))
+        while (((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || (oReader.NodeType == 1)) && (GXSoapError>0))
         {
            // readOk records whether any known child element matched in this pass. An unrecognised
            // element leaves it at 0 and ends the read with an error.
@@ -421,29 +421,29 @@ namespace GeneXus.Programs
               // The parsed value is cast to short, so out-of-range numbers do not raise an error
               // here.
               gxTv_SdtSDTCFEItensValoresTotais_Cfetipo = (short)(NumberUtil.Val( oReader.Value, "."));
-              if (gxTags199>0) readOk = 1;
-              gxTags199 = oReader.Read();
+              if (GXSoapError>0) readOk = 1;
+              GXSoapError = oReader.Read();
            }
 
            if (StringUtil.StrCmp2(oReader.LocalName, "CFEMntBruto"))
            {
               gxTv_SdtSDTCFEItensValoresTotais_Cfemntbruto = (short)(NumberUtil.Val( oReader.Value, "."));
-              if (gxTags199>0) readOk = 1;
-              gxTags199 = oReader.Read();
+              if (GXSoapError>0) readOk = 1;
+              GXSoapError = oReader.Read();
            }
 
            if (StringUtil.StrCmp2(oReader.LocalName, "CFEAnulacao"))
            {
               gxTv_SdtSDTCFEItensValoresTotais_Cfeanulacao = oReader.Value;
-              if (gxTags199>0) readOk = 1;
-              gxTags199 = oReader.Read();
+              if (GXSoapError>0) readOk = 1;
+              GXSoapError = oReader.Read();
            }
 
            if (StringUtil.StrCmp2(oReader.LocalName, "CFEOrigem"))
            {
               gxTv_SdtSDTCFEItensValoresTotais_Cfeorigem = (short)(NumberUtil.Val( oReader.Value, "."));
-              if (gxTags199>0) readOk = 1;
-              gxTags199 = oReader.Read();
+              if (GXSoapError>0) readOk = 1;
+              GXSoapError = oReader.Read();
            }
 
            if (StringUtil.StrCmp2(oReader.LocalName, "CFETotIVAOutra"))
@@ -451,8 +451,8 @@ namespace GeneXus.Programs
               // The decimal text is parsed with "." as the decimal separator, whatever the current
               // culture.
               gxTv_SdtSDTCFEItensValoresTotais_Cfetotivaoutra = NumberUtil.Val( oReader.Value, ".");
-              if (gxTags199>0) readOk = 1;
-              gxTags199 = oReader.Read();
+              if (GXSoapError>0) readOk = 1;
+              GXSoapError = oReader.Read();
            }
 
            if (StringUtil.StrCmp2(oReader.LocalName, "Itens"))
@@ -465,10 +465,10 @@ namespace GeneXus.Programs
               // so after reading it IsNull reports false.
               if ( oReader.IsSimple == 0 )
               {
-                 gxTags199 = gxTv_SdtSDTCFEItensValoresTotais_Itens.readxmlcollection(oReader, "Itens", "ItensItem");
+                 GXSoapError = gxTv_SdtSDTCFEItensValoresTotais_Itens.readxmlcollection(oReader, "Itens", "ItensItem");
               }
-              if (gxTags199>0) readOk = 1;
-              gxTags199 = oReader.Read();
+              if (GXSoapError>0) readOk = 1;
+              GXSoapError = oReader.Read();
            }
            if (StringUtil.StrCmp2(oReader.LocalName, "DescAdi"))
            {
@@ -478,10 +478,10 @@ namespace GeneXus.Programs
               }
               if ( oReader.IsSimple == 0 )
               {
-                 gxTags199 = gxTv_SdtSDTCFEItensValoresTotais_Descadi.readxmlcollection(oReader, "DescAdi", "DescAdiItem");
+                 GXSoapError = gxTv_SdtSDTCFEItensValoresTotais_Descadi.readxmlcollection(oReader, "DescAdi", "DescAdiItem");
               }
-              if (gxTags199>0) readOk = 1;
-              gxTags199 = oReader.Read();
+              if (GXSoapError>0) readOk = 1;
+              GXSoapError = oReader.Read();
            }
            if (StringUtil.StrCmp2(oReader.LocalName, "Valida"))
            {
@@ -493,10 +493,10 @@ namespace GeneXus.Programs
               // attributes.
               if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
               {
-                 gxTags199 = gxTv_SdtSDTCFEItensValoresTotais_Valida.readxml(oReader, "Valida");
+                 GXSoapError = gxTv_SdtSDTCFEItensValoresTotais_Valida.readxml(oReader, "Valida");
               }
-              if (gxTags199>0) readOk = 1;
-              gxTags199 = oReader.Read();
+              if (GXSoapError>0) readOk = 1;
+              GXSoapError = oReader.Read();
            }
            nOutParmCount = (short)(nOutParmCount + 1);
            if ( readOk == 0 )
@@ -505,11 +505,11 @@ namespace GeneXus.Programs
               context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
               // A negative return signals failure, and its size is the number of elements visited.
               // Example: failing on the third element returns -3.
-              gxTags199 = (short)(nOutParmCount*-1);
+              GXSoapError = (short)(nOutParmCount*-1);
            }
         }
      }
-     return gxTags199 ;
+     return GXSoapError ;
   }
   public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
   {

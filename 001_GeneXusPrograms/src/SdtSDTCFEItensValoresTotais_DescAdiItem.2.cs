@@ -113,16 +113,16 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short formatError = (short)(1);
+			short GXSoapError = (short)(1);
 			this.sTagName = oReader.Name ;
 			if ( oReader.IsSimple == 0 )
 			{
-				formatError = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0 ;
 				// The loop runs until the closing tag of the element that started it, or until
 				// Read reports a failure. Children may arrive in any order, because each pass
 				// tests all seven names.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, this.sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( formatError > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, this.sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEDescAdiSeq") )
@@ -130,76 +130,76 @@ namespace GeneXus.Programs {
 						// The numeric fields are parsed with '.' as the decimal separator and then
 						// cast to short. Values outside the short range are not checked here.
 						gxTv_SdtSDTCFEItensValoresTotais_DescAdiItem_Cfedescadiseq = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEDescAdiTipMovimento") )
 					{
 						gxTv_SdtSDTCFEItensValoresTotais_DescAdiItem_Cfedescaditipmovimento = oReader.Value;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEDescAdiTipo") )
 					{
 						gxTv_SdtSDTCFEItensValoresTotais_DescAdiItem_Cfedescaditipo = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEDescAdiCodigo") )
 					{
 						gxTv_SdtSDTCFEItensValoresTotais_DescAdiItem_Cfedescadicodigo = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEDescAdiDescricao") )
 					{
 						gxTv_SdtSDTCFEItensValoresTotais_DescAdiItem_Cfedescadidescricao = oReader.Value;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEDescAdiValor") )
 					{
 						gxTv_SdtSDTCFEItensValoresTotais_DescAdiItem_Cfedescadivalor = NumberUtil.Val( oReader.Value, ".");
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEDescAdiIndFaturacao") )
 					{
 						gxTv_SdtSDTCFEItensValoresTotais_DescAdiItem_Cfedescadiindfaturacao = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + this.sTagName + StringUtil.NewLine( );
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						formatError = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return formatError ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

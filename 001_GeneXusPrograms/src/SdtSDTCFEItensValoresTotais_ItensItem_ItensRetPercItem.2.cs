@@ -104,16 +104,16 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short formatError = (short)(1);
+			short GXSoapError = (short)(1);
 			this.sTagName = oReader.Name ;
 			if ( oReader.IsSimple == 0 )
 			{
-				formatError = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0 ;
 				// The loop runs until the closing tag of the element that started it, or until
 				// Read reports a failure. Children may arrive in any order, because each pass
 				// tests all known names.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, this.sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( formatError > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, this.sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteRetPercSeq") )
@@ -121,40 +121,40 @@ namespace GeneXus.Programs {
 						// The value is parsed with '.' as the decimal separator and then cast to
 						// short. Values outside the short range are not checked here.
 						gxTv_SdtSDTCFEItensValoresTotais_ItensItem_ItensRetPercItem_Cfeiteretpercseq = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteRetPercCodigo") )
 					{
 						gxTv_SdtSDTCFEItensValoresTotais_ItensItem_ItensRetPercItem_Cfeiteretperccodigo = oReader.Value;
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteRetPercValRetencao") )
 					{
 						gxTv_SdtSDTCFEItensValoresTotais_ItensItem_ItensRetPercItem_Cfeiteretpercvalretencao = NumberUtil.Val( oReader.Value, ".");
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + this.sTagName + StringUtil.NewLine( );
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						formatError = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return formatError ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

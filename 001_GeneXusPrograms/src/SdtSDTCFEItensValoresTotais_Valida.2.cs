@@ -85,16 +85,16 @@ namespace GeneXus.Programs {
                                      string sName
                                    )
       {
-         short readStatus = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            readStatus = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop goes on until the closing tag of the element that started the read is
             // reached. A nested start tag with the same name still counts as content, because
             // NodeType 1 keeps the loop running.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readStatus > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // readOk is reset for every child node. Only one of the three name checks needs to
                // match for the node to count as read.
@@ -102,11 +102,11 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2(oReader.LocalName, "EmpValidarDadosV15") )
                {
                   gxTv_SdtSDTCFEItensValoresTotais_Valida_Empvalidardadosv15 = oReader.Value;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Totais") )
                {
@@ -120,13 +120,13 @@ namespace GeneXus.Programs {
                   {
                      // The child reader consumes everything up to its own end tag. The Read that
                      // follows then moves past that end tag.
-                     readStatus = gxTv_SdtSDTCFEItensValoresTotais_Valida_Totais.readxml(oReader, "Totais");
+                     GXSoapError = gxTv_SdtSDTCFEItensValoresTotais_Valida_Totais.readxml(oReader, "Totais");
                   }
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RetPerc") )
                {
@@ -138,13 +138,13 @@ namespace GeneXus.Programs {
                   {
                      // Items are accepted under the RetPercItem element name. An empty <RetPerc/>
                      // leaves the collection allocated but with no items.
-                     readStatus = gxTv_SdtSDTCFEItensValoresTotais_Valida_Retperc.readxmlcollection(oReader, "RetPerc", "RetPercItem");
+                     GXSoapError = gxTv_SdtSDTCFEItensValoresTotais_Valida_Retperc.readxmlcollection(oReader, "RetPerc", "RetPercItem");
                   }
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -153,11 +153,11 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: " + oReader.ReadRawXML();
                   // A negative status ends the while loop, and callers see the failure through the
                   // sign of the result.
-                  readStatus = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return readStatus ;
+         return GXSoapError ;
       }
 
 

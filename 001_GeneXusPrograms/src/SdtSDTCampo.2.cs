@@ -105,15 +105,15 @@ namespace GeneXus.Programs
 
 		public  override short readxml( GXXMLReader oReader ,  string sName )
 		{
-			short RETCODE = 1 ;
+			short GXSoapError = 1 ;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				RETCODE = oReader.Read() ;
+				GXSoapError = oReader.Read() ;
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element we started on. A nested element with
 				// the same name keeps the loop going because it is an Element node.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == XmlNodeType.Element ) ) && ( RETCODE > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == XmlNodeType.Element ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					// Each known child stores its text and advances the reader. Both checks run
@@ -121,20 +121,20 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Nome") )
 					{
 						gxTv_SdtSDTCampo_Nome = oReader.Value;
-						if ( RETCODE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						RETCODE = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Descricao") )
 					{
 						gxTv_SdtSDTCampo_Descricao = oReader.Value;
-						if ( RETCODE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						RETCODE = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// An unknown child stops the read. The negative result is the count of
@@ -143,11 +143,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						RETCODE = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RETCODE ;
+			return GXSoapError ;
 		}
 
 		#region Json

@@ -111,48 +111,48 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short readSuccess = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				readSuccess = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element that started this read; a start tag
 				// with the same name (NodeType 1) does not end it.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && readSuccess > 0)
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && GXSoapError > 0)
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "WebEmpRuc"))
 					{
 						gxTv_SdtSDTChavesTabela_TWEB001_Webempruc = oReader.Value;
 						gxTv_SdtSDTChavesTabela_TWEB001_Webempruc_N = 0;
-						if (readSuccess > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						readSuccess = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "WebCFETipo"))
 					{
 						gxTv_SdtSDTChavesTabela_TWEB001_Webcfetipo = (short)(NumberUtil.Val(oReader.Value, "."));
 						gxTv_SdtSDTChavesTabela_TWEB001_Webcfetipo_N = 0;
-						if (readSuccess > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						readSuccess = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "WebCFESerie"))
 					{
 						gxTv_SdtSDTChavesTabela_TWEB001_Webcfeserie = oReader.Value;
 						gxTv_SdtSDTChavesTabela_TWEB001_Webcfeserie_N = 0;
-						if (readSuccess > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						readSuccess = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "WebCFENumero"))
 					{
 						gxTv_SdtSDTChavesTabela_TWEB001_Webcfenumero = (int)(NumberUtil.Val(oReader.Value, "."));
 						gxTv_SdtSDTChavesTabela_TWEB001_Webcfenumero_N = 0;
-						if (readSuccess > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						readSuccess = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// An element that matched none of the four names leaves readOk at 0 and is
@@ -163,11 +163,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
 						// A negative result reports failure, and its magnitude is the count of
 						// elements read so far, e.g. failing on the third child returns -3.
-						readSuccess = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return readSuccess;
+			return GXSoapError;
 		}
 
 		override public void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

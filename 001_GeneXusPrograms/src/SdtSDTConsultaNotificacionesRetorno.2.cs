@@ -76,16 +76,16 @@ namespace GeneXus.Programs {
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName ) {
-         short GX_ErrCode = (short)(1);
+         short GXSoapError = (short)(1);
          sTagName = oReader.Name;
          if ( ( oReader.IsSimple == 0 ) )
          {
-            GX_ErrCode = (short)(oReader.Read());
+            GXSoapError = (short)(oReader.Read());
             nOutParmCount = (short)(0);
             // Loops until the closing tag of the element that started the read is reached; a start
             // node (type 1) with the same name as the outer tag is still processed. Any
             // non-positive error code also ends the loop.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( ( oReader.NodeType == 1 ) ) ) && ( GX_ErrCode > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( ( oReader.NodeType == 1 ) ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                if ( ( StringUtil.StrCmp2( oReader.LocalName , "Encabezado" ) ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
@@ -98,16 +98,16 @@ namespace GeneXus.Programs {
                   // header still exists afterwards, created above, and is marked not null.
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     GX_ErrCode = (short)(gxTv_SdtSDTConsultaNotificacionesRetorno_Encabezado.readxml(oReader, "Encabezado"));
+                     GXSoapError = (short)(gxTv_SdtSDTConsultaNotificacionesRetorno_Encabezado.readxml(oReader, "Encabezado"));
                   }
                   gxTv_SdtSDTConsultaNotificacionesRetorno_Encabezado_N = 0;
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
                   // Advances past the header so the ListaNotificaciones check below can match the
                   // following sibling in the same pass.
-                  GX_ErrCode = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName , "ListaNotificaciones" ) ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -117,14 +117,14 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 )
                   {
-                     GX_ErrCode = (short)(gxTv_SdtSDTConsultaNotificacionesRetorno_Listanotificaciones.readxmlcollection(oReader, "ListaNotificaciones", "Notificacion"));
+                     GXSoapError = (short)(gxTv_SdtSDTConsultaNotificacionesRetorno_Listanotificaciones.readxmlcollection(oReader, "ListaNotificaciones", "Notificacion"));
                   }
                   gxTv_SdtSDTConsultaNotificacionesRetorno_Listanotificaciones_N = 0;
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  GX_ErrCode = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                nOutParmCount = (short)(nOutParmCount + 1);
                // A child that is neither Encabezado nor ListaNotificaciones leaves readOk at 0 and
@@ -135,11 +135,11 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
                   // The error code becomes the negative count of children seen so far, so a
                   // failure on the third child returns -3 and stops the loop.
-                  GX_ErrCode = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return GX_ErrCode ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace) {

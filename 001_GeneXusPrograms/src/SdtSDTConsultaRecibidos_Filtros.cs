@@ -306,17 +306,17 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short intValue = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A simple (empty) element has no children to walk, so the method returns 1 without
 			// changing any field.
 			if ( oReader.IsSimple == 0 )
 			{
-				intValue = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0);
 				// The loop runs until the closing tag of the element that opened the call is
 				// reached, or until Read reports no more input.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && intValue > 0 )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && GXSoapError > 0 )
 				{
 					// readOk is reset for each element, so only the element just visited decides
 					// whether this pass is an error.
@@ -326,94 +326,94 @@ namespace GeneXus.Programs
 						gxTv_SdtSDTConsultaRecibidos_Filtros_Emirut = oReader.Value;
 						// readOk is set only while the previous Read succeeded, so a value found
 						// after the input ended is still reported as an error.
-						if ( intValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						intValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "EmiCodDGISucursal") )
 					{
 						// The number is read with "." as the decimal separator and then cast to
 						// the field's type.
 						gxTv_SdtSDTConsultaRecibidos_Filtros_Emicoddgisucursal = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( intValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						intValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFETipo") )
 					{
 						gxTv_SdtSDTConsultaRecibidos_Filtros_Cfetipo = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( intValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						intValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFESerie") )
 					{
 						gxTv_SdtSDTConsultaRecibidos_Filtros_Cfeserie = oReader.Value;
-						if ( intValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						intValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFENumeroIni") )
 					{
 						gxTv_SdtSDTConsultaRecibidos_Filtros_Cfenumeroini = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( intValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						intValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFENumeroFin") )
 					{
 						gxTv_SdtSDTConsultaRecibidos_Filtros_Cfenumerofin = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( intValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						intValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "EstadoSobre") )
 					{
 						gxTv_SdtSDTConsultaRecibidos_Filtros_Estadosobre = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( intValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						intValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "EstadoRespuesta") )
 					{
 						gxTv_SdtSDTConsultaRecibidos_Filtros_Estadorespuesta = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( intValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						intValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "EstadoCFE") )
 					{
 						gxTv_SdtSDTConsultaRecibidos_Filtros_Estadocfe = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( intValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						intValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "NSUInicial") )
 					{
 						gxTv_SdtSDTConsultaRecibidos_Filtros_Nsuinicial = (long)((long)(NumberUtil.Val( oReader.Value, ".")));
-						if ( intValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						intValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "FechaIni") )
 					{
@@ -431,11 +431,11 @@ namespace GeneXus.Programs
 							// other layout gives wrong parts rather than a failure.
 							gxTv_SdtSDTConsultaRecibidos_Filtros_Fechaini = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
 						}
-						if ( intValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						intValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "FechaFin") )
 					{
@@ -447,11 +447,11 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtSDTConsultaRecibidos_Filtros_Fechafin = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
 						}
-						if ( intValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						intValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
@@ -462,11 +462,11 @@ namespace GeneXus.Programs
 						// negative result equal to the number of elements looked at so far. For
 						// example, an unknown third element returns -3, and the raw XML is added
 						// to the SOAP error message.
-						intValue = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return intValue  ;
+			return GXSoapError  ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

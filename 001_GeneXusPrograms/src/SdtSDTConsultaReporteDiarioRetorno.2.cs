@@ -205,15 +205,15 @@ namespace GeneXus.Programs
 		}
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,string sName)
 		{
-			short nStatus = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				nStatus = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0 ;
 				// Reads child nodes until the end tag matching the element's own name, or until a
 				// read fails; an element node with that same name does not stop the loop.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( nStatus > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Encabezado") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
@@ -226,15 +226,15 @@ namespace GeneXus.Programs
 						// element leaves a fresh default header.
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							nStatus = gxTv_SdtSDTConsultaReporteDiarioRetorno_Encabezado.readxml(oReader, "Encabezado");
+							GXSoapError = gxTv_SdtSDTConsultaReporteDiarioRetorno_Encabezado.readxml(oReader, "Encabezado");
 						}
-						if ( nStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 						// Advances past the end of the child just read, so the next iteration
 						// starts on its sibling.
-						nStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ListaReportesDiarios") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -246,14 +246,14 @@ namespace GeneXus.Programs
 						// collection.
 						if ( oReader.IsSimple == 0 )
 						{
-							nStatus = gxTv_SdtSDTConsultaReporteDiarioRetorno_Listareportesdiarios.readxmlcollection(oReader, "ListaReportesDiarios", "ReporteDiario");
+							GXSoapError = gxTv_SdtSDTConsultaReporteDiarioRetorno_Listareportesdiarios.readxmlcollection(oReader, "ListaReportesDiarios", "ReporteDiario");
 						}
 						gxTv_SdtSDTConsultaReporteDiarioRetorno_Listareportesdiarios_N = 0;
-						if ( nStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// A child matching neither known name counts as a failure: the raw XML is
@@ -263,11 +263,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						nStatus = (short)((nOutParmCount * -1));
+						GXSoapError = (short)((nOutParmCount * -1));
 					}
 				}
 			}
-			return nStatus ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,string sName ,string sNameSpace)

@@ -85,26 +85,26 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short readResult = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				readResult = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag matching the element that opened this call is
-				// reached, or the reader reports end or error (readResult <= 0).
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readResult > 0 ) )
+				// reached, or the reader reports end or error (GXSoapError <= 0).
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2( oReader.LocalName, "EstadoCFE") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTDGIAckConsultaEstadoCFE_Estadocfe = oReader.Value;
-						if ( readResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 
-						readResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IdEmisor") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
@@ -112,23 +112,23 @@ namespace GeneXus.Programs {
 						// NumberUtil.Val parses with "." as the decimal separator; the result is
 						// truncated to long, so "12.7" gives 12.
 						gxTv_SdtSDTDGIAckConsultaEstadoCFE_Idemisor = (long)(GeneXus.Utils.NumberUtil.Val( oReader.Value, "."));
-						if ( readResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 
-						readResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IdReceptor") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTDGIAckConsultaEstadoCFE_Idreceptor = (long)(GeneXus.Utils.NumberUtil.Val( oReader.Value, "."));
-						if ( readResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 
-						readResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ParamConsulta") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
@@ -141,14 +141,14 @@ namespace GeneXus.Programs {
 						// child object is still created so the property is non-null afterwards.
 						if (oReader.IsSimple == 0 || ( oReader.AttributeCount>0))
 						{
-							readResult = gxTv_SdtSDTDGIAckConsultaEstadoCFE_Paramconsulta.readxml(oReader, "ParamConsulta");
+							GXSoapError = gxTv_SdtSDTDGIAckConsultaEstadoCFE_Paramconsulta.readxml(oReader, "ParamConsulta");
 						}
-						if ( readResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 
-						readResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					// nOutParmCount counts the child nodes seen; on an unrecognized child the
@@ -161,11 +161,11 @@ namespace GeneXus.Programs {
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						readResult = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return readResult;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

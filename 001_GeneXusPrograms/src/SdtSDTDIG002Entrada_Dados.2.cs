@@ -138,15 +138,15 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short currMember = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				currMember = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// NodeType 1 is an element start, so the loop keeps going even when a nested
 				// element has the same name as the outer tag.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == (short)(1) ) ) && ( currMember > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == (short)(1) ) ) && ( GXSoapError > 0 ) )
 				{
 					// Each branch below consumes its element and advances the reader. Several
 					// branches can match in one pass when elements come in this order. readOk
@@ -157,38 +157,38 @@ namespace GeneXus.Programs
 						// The numeric text is parsed with "." as the decimal separator and then
 						// truncated by the cast to short.
 						gxTv_SdtSDTDIG002Entrada_Dados_Cfetipo = (short)(NumberUtil.Val( oReader.Value,"."));
-						if ( currMember > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						currMember = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFESerie") )
 					{
 						gxTv_SdtSDTDIG002Entrada_Dados_Cfeserie = oReader.Value;
-						if ( currMember > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						currMember = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFENumero") )
 					{
 						gxTv_SdtSDTDIG002Entrada_Dados_Cfenumero = (int)(NumberUtil.Val( oReader.Value,"."));
-						if ( currMember > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						currMember = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFEStatus") )
 					{
 						gxTv_SdtSDTDIG002Entrada_Dados_Cfestatus = (short)(NumberUtil.Val( oReader.Value,"."));
-						if ( currMember > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						currMember = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IniCFEDatEmiss" ) )
 					{
@@ -204,11 +204,11 @@ namespace GeneXus.Programs
 							// part after the date is ignored.
 							gxTv_SdtSDTDIG002Entrada_Dados_Inicfedatemiss = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
 						}
-						if ( currMember > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						currMember = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "FimCFEDatEmiss" ) )
 					{
@@ -220,65 +220,65 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtSDTDIG002Entrada_Dados_Fimcfedatemiss = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
 						}
-						if ( currMember > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						currMember = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFERcpRazSocial") )
 					{
 						gxTv_SdtSDTDIG002Entrada_Dados_Cfercprazsocial = oReader.Value;
-						if ( currMember > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						currMember = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "DigCFETipo") )
 					{
 						gxTv_SdtSDTDIG002Entrada_Dados_Digcfetipo = (short)(NumberUtil.Val( oReader.Value,"."));
-						if ( currMember > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						currMember = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "DigCFESerie") )
 					{
 						gxTv_SdtSDTDIG002Entrada_Dados_Digcfeserie = oReader.Value;
-						if ( currMember > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						currMember = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "DigCFENumero") )
 					{
 						gxTv_SdtSDTDIG002Entrada_Dados_Digcfenumero = (int)(NumberUtil.Val( oReader.Value,"."));
-						if ( currMember > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						currMember = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "OrgiemComprovante") )
 					{
 						gxTv_SdtSDTDIG002Entrada_Dados_Orgiemcomprovante = oReader.Value;
-						if ( currMember > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						currMember = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "EntEstRespuesta") )
 					{
 						gxTv_SdtSDTDIG002Entrada_Dados_Entestrespuesta = (short)(NumberUtil.Val( oReader.Value,"."));
-						if ( currMember > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						currMember = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "SDTDIG006ENTRADA") )
 					{
@@ -292,24 +292,24 @@ namespace GeneXus.Programs
 						// tag the nested record keeps its defaults.
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							currMember = gxTv_SdtSDTDIG002Entrada_Dados_Sdtdig006entrada.readxml(oReader, "SDTDIG006ENTRADA");
+							GXSoapError = gxTv_SdtSDTDIG002Entrada_Dados_Sdtdig006entrada.readxml(oReader, "SDTDIG006ENTRADA");
 						}
-						if ( currMember > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						currMember = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML( ) ;
-						currMember = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return currMember ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

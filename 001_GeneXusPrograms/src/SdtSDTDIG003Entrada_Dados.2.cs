@@ -168,17 +168,17 @@ namespace GeneXus.Programs
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short RETURN_VALUE = (short)(1) ;
+         short GXSoapError = (short)(1) ;
          sTagName = oReader.Name ;
          // A simple (self-closing) element has no children, so the fields keep their current
          // values and the method returns 1.
          if ( oReader.IsSimple == 0 )
          {
-            RETURN_VALUE = oReader.Read() ;
+            GXSoapError = oReader.Read() ;
             nOutParmCount = (short)(0) ;
             // The loop also ends as soon as Read returns 0 or less, which happens at end of input
             // or after the negative error code is set.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RETURN_VALUE > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0) ;
                // Each test requires an empty namespace URI, which matches the xmlns="" that
@@ -187,11 +187,11 @@ namespace GeneXus.Programs
                if ( ( StringUtil.StrCmp2( oReader.LocalName , "Modo") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTDIG003Entrada_Dados_Modo = oReader.Value ;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  RETURN_VALUE = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                // The checks run in declaration order inside a single pass. Elements that arrive in
                // that same order can all be consumed in one iteration. Out-of-order elements take
@@ -201,160 +201,160 @@ namespace GeneXus.Programs
                   // NumberUtil.Val is given "." as the decimal separator, so parsing does not
                   // depend on the thread culture. The cast to long truncates any fractional part.
                   gxTv_SdtSDTDIG003Entrada_Dados_Empcodigo = (long)(NumberUtil.Val( oReader.Value, ".")) ;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  RETURN_VALUE = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName , "EmpRuc") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTDIG003Entrada_Dados_Empruc = oReader.Value ;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  RETURN_VALUE = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName , "CadRcpCodigo") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTDIG003Entrada_Dados_Cadrcpcodigo = (long)(NumberUtil.Val( oReader.Value, ".")) ;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  RETURN_VALUE = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName , "CadRcpRazSocial") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTDIG003Entrada_Dados_Cadrcprazsocial = oReader.Value ;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  RETURN_VALUE = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName , "CadRcpTipDoc") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   // The parsed value is cast to short. writexml writes this field with a width of
                   // 2.
                   gxTv_SdtSDTDIG003Entrada_Dados_Cadrcptipdoc = (short)(NumberUtil.Val( oReader.Value, ".")) ;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  RETURN_VALUE = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName , "CadRcpTipDocDsc") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTDIG003Entrada_Dados_Cadrcptipdocdsc = oReader.Value ;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  RETURN_VALUE = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName , "CadRcpNroDocumento") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTDIG003Entrada_Dados_Cadrcpnrodocumento = oReader.Value ;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  RETURN_VALUE = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName , "CadRcpEndereco") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTDIG003Entrada_Dados_Cadrcpendereco = oReader.Value ;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  RETURN_VALUE = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName , "CadRcpEmail") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTDIG003Entrada_Dados_Cadrcpemail = oReader.Value ;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  RETURN_VALUE = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName , "CadRcpDepartamento") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTDIG003Entrada_Dados_Cadrcpdepartamento = oReader.Value ;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  RETURN_VALUE = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName , "CadRcpCodPostal") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   // The parsed value is cast to int. writexml writes this field with a width of 5.
                   gxTv_SdtSDTDIG003Entrada_Dados_Cadrcpcodpostal = (int)(NumberUtil.Val( oReader.Value, ".")) ;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  RETURN_VALUE = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName , "CadRcpCodPais") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTDIG003Entrada_Dados_Cadrcpcodpais = oReader.Value ;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  RETURN_VALUE = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName , "CadRcpCidade") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTDIG003Entrada_Dados_Cadrcpcidade = oReader.Value ;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  RETURN_VALUE = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName , "CadRcpInfoAdicional") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTDIG003Entrada_Dados_Cadrcpinfoadicional = oReader.Value ;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  RETURN_VALUE = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName , "CadRcpEndPais") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTDIG003Entrada_Dados_Cadrcpendpais = oReader.Value ;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  RETURN_VALUE = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName , "CadRcpEndDstEntrega") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTDIG003Entrada_Dados_Cadrcpenddstentrega = oReader.Value ;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  RETURN_VALUE = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( ( StringUtil.StrCmp2( oReader.LocalName , "CadRcpEmlArchivos") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   // The parsed value is cast to short. writexml writes this field with a width of
                   // 1.
                   gxTv_SdtSDTDIG003Entrada_Dados_Cadrcpemlarchivos = (short)(NumberUtil.Val( oReader.Value, ".")) ;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  RETURN_VALUE = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                // Counts passes, not fields. Its value becomes the magnitude of the error code when
                // a pass reads nothing.
@@ -365,11 +365,11 @@ namespace GeneXus.Programs
                   // must check for a negative return value.
                   context.sSOAPErrMsg += "Error reading " + sTagName+ StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-                  RETURN_VALUE = (short)(nOutParmCount*-1) ;
+                  GXSoapError = (short)(nOutParmCount*-1) ;
                }
             }
          }
-         return RETURN_VALUE ;
+         return GXSoapError ;
       }
 
       /// <summary>

@@ -141,25 +141,25 @@ namespace GeneXus.Programs {
 
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
       {
-         short ReturnVal = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if (oReader.IsSimple == 0)
          {
-            ReturnVal = (short)(oReader.Read());
+            GXSoapError = (short)(oReader.Read());
             nOutParmCount = 0;
             // Stops at the matching end tag. The NodeType 1 check keeps going when a nested start
             // tag has the same name.
-            while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && ReturnVal > 0)
+            while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && GXSoapError > 0)
             {
                readOk = 0;
                if (StringUtil.StrCmp2(oReader.LocalName, "CK"))
                {
                   gxTv_SdtSDTDIG005Entrada_Ck = oReader.Value;
-                  if (ReturnVal > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
-                  ReturnVal = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if (StringUtil.StrCmp2(oReader.LocalName, "Dados"))
                {
@@ -171,14 +171,14 @@ namespace GeneXus.Programs {
                   // Dados still counts as read and stays created.
                   if (oReader.IsSimple == 0 || (oReader.AttributeCount > 0))
                   {
-                     ReturnVal = gxTv_SdtSDTDIG005Entrada_Dados.readxml(oReader, "Dados");
+                     GXSoapError = gxTv_SdtSDTDIG005Entrada_Dados.readxml(oReader, "Dados");
                   }
-                  if (ReturnVal > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
                   // Moves past the element just handled, so the next pass sees the next sibling.
-                  ReturnVal = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                nOutParmCount = (short)(nOutParmCount + 1);
                if (readOk == 0)
@@ -187,11 +187,11 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
                   // Negative return codes encode the position of the child that failed. Callers
                   // treat any value of 0 or less as failure.
-                  ReturnVal = (short)(nOutParmCount * -1);
+                  GXSoapError = (short)(nOutParmCount * -1);
                }
             }
          }
-         return ReturnVal;
+         return GXSoapError;
       }
 
       public override	void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

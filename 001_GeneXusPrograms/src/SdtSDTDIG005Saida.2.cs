@@ -75,16 +75,16 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short R028 = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( ( oReader.IsSimple == 0 ) )
 			{
-				R028 = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element that was entered, or until the reader
-				// reports end or error (R028 <= 0). A start element with the same name as the
+				// reports end or error (GXSoapError <= 0). A start element with the same name as the
 				// outer tag does not end the loop.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( R028 > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpCodigo") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
@@ -92,20 +92,20 @@ namespace GeneXus.Programs
 						// The value is parsed with "." as the decimal separator, then truncated to
 						// long.
 						gxTv_SdtSDTDIG005Saida_Empcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( R028 > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						R028 = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpRuc") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
 						gxTv_SdtSDTDIG005Saida_Empruc = oReader.Value;
-						if ( R028 > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						R028 = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Receptor") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
@@ -117,29 +117,29 @@ namespace GeneXus.Programs
 						{
 							// A self-closing Receptor element skips readxmlcollection and leaves
 							// the collection empty but not null.
-							R028 = gxTv_SdtSDTDIG005Saida_Receptor.readxmlcollection(oReader, "Receptor", "ReceptorItem");
+							GXSoapError = gxTv_SdtSDTDIG005Saida_Receptor.readxmlcollection(oReader, "Receptor", "ReceptorItem");
 						}
-						if ( R028 > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						R028 = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// nOutParmCount counts loop passes. On an unrecognised child it gives the
 					// negative return value, so the third pass failing returns -3.
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// A child matching none of the three names leaves readOk at 0. That appends
-					// the tag and raw XML to context.sSOAPErrMsg and makes R028 negative, which
+					// the tag and raw XML to context.sSOAPErrMsg and makes GXSoapError negative, which
 					// ends the loop.
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						R028 = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return R028 ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -83,15 +83,15 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short result = 1;
+			short GXSoapError = 1;
 			sTagName = (string) (oReader.Name) ;
 			if ( (oReader.IsSimple == 0) )
 			{
-				result = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 				nOutParmCount = 0;
 				// Loop until the closing tag of this record is reached; an element start with the
 				// same name as the record does not end the loop. A negative result also ends it.
-				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && (result>0) )
+				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && (GXSoapError>0) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteSubAdiSeq") )
@@ -100,29 +100,29 @@ namespace GeneXus.Programs
 						// The value read here comes from the current node, and only the read that
 						// follows it advances the reader. So readOk shows that the earlier read
 						// succeeded, not that the value is numeric.
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteSubAdiTipo") )
 					{
 						gxTv_SdtSDTDIG008Saida_Item_SubAdicItem_Cfeitesubaditipo = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEIteSubAdiValor") )
 					{
 						gxTv_SdtSDTDIG008Saida_Item_SubAdicItem_Cfeitesubadivalor = NumberUtil.Val( oReader.Value, ".");
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					// An element that matches none of the three names makes the result negative:
@@ -132,11 +132,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						result = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return (short)(result) ;
+			return (short)(GXSoapError) ;
 		}
 
 		public override  void writexml( GeneXus.XML.GXXMLWriter oWriter ,  String sName ,  String sNameSpace )

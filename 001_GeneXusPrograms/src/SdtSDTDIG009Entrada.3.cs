@@ -136,27 +136,27 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short ReturnVal = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A self-closing element (IsSimple != 0) is accepted as empty and returns 1 without
 			// reading children.
 			if (oReader.IsSimple == 0)
 			{
-				ReturnVal = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element it started on. NodeType 1 (element)
 				// keeps the loop going when a child has the same name as the parent.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && ReturnVal > 0)
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && GXSoapError > 0)
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2( oReader.LocalName , "CK" ) )
 					{
 						gxTv_SdtSDTDIG009Entrada_Ck = oReader.Value;
-						if (ReturnVal > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ReturnVal = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName , "Dados" ) )
 					{
@@ -167,13 +167,13 @@ namespace GeneXus.Programs {
 
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							ReturnVal = gxTv_SdtSDTDIG009Entrada_Dados.readxml(oReader, "Dados");
+							GXSoapError = gxTv_SdtSDTDIG009Entrada_Dados.readxml(oReader, "Dados");
 						}
-						if (ReturnVal > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ReturnVal = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// An unrecognised child sets a negative result equal to minus the count of
@@ -183,11 +183,11 @@ namespace GeneXus.Programs {
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine() ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						ReturnVal = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ReturnVal ;
+			return GXSoapError ;
 		}
 
 		public override	void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

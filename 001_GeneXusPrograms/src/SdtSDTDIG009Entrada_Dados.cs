@@ -108,13 +108,13 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short ReturnVal = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				ReturnVal = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 				nOutParmCount = 0;
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && ReturnVal > 0)
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && GXSoapError > 0)
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2( oReader.LocalName , "EmpCodigo" ) )
@@ -122,20 +122,20 @@ namespace GeneXus.Programs {
 						// Parses with "." as the decimal separator whatever the culture, then
 						// truncates to long. For example, "12.9" becomes 12.
 						gxTv_SdtSDTDIG009Entrada_Dados_Empcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-						if (ReturnVal > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ReturnVal = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName , "EmpRuc" ) )
 					{
 						gxTv_SdtSDTDIG009Entrada_Dados_Empruc = oReader.Value;
-						if (ReturnVal > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ReturnVal = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// Any element other than EmpCodigo or EmpRuc fails the read with a negative
@@ -144,11 +144,11 @@ namespace GeneXus.Programs {
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine() ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						ReturnVal = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ReturnVal ;
+			return GXSoapError ;
 		}
 
 		public override	void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -104,25 +104,25 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short soapError = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				soapError = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the reader reaches this element's own end tag, or until a read
 				// fails.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( soapError > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CK") )
 					{
 						gxTv_SdtSDTDIG014Entrada_Ck = oReader.Value;
-						if ( soapError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						soapError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Dados") )
 					{
@@ -134,24 +134,24 @@ namespace GeneXus.Programs {
 						// attribute-less element keeps the freshly created block.
 						if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
 						{
-							soapError = gxTv_SdtSDTDIG014Entrada_Dados.readxml(oReader, "Dados");
+							GXSoapError = gxTv_SdtSDTDIG014Entrada_Dados.readxml(oReader, "Dados");
 						}
-						if ( soapError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						soapError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						soapError = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return soapError ;
+			return GXSoapError ;
 		}
 
 

@@ -106,15 +106,15 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
       {
-         short readStatus = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            readStatus  = oReader.Read() ;
+            GXSoapError  = oReader.Read() ;
             nOutParmCount = 0 ;
             // Stops on the end tag with the starting name; an opening tag that reuses that name
             // does not end the loop because NodeType 1 keeps it going.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readStatus > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "MsgCod") )
@@ -122,29 +122,29 @@ namespace GeneXus.Programs {
                   // Values too large for a short, or with decimals, are cut by the cast rather
                   // than rejected.
                   gxTv_SdtSDTDIG015Saida_Msgcod = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus  = oReader.Read() ;
+                  GXSoapError  = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "MsgDsc") )
                {
                   gxTv_SdtSDTDIG015Saida_Msgdsc = oReader.Value;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus  = oReader.Read() ;
+                  GXSoapError  = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEFmaPagamento") )
                {
                   gxTv_SdtSDTDIG015Saida_Cfefmapagamento = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus  = oReader.Read() ;
+                  GXSoapError  = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEDtaVencimento") )
                {
@@ -161,11 +161,11 @@ namespace GeneXus.Programs {
                      // and 7.
                      gxTv_SdtSDTDIG015Saida_Cfedtavencimento = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
                   }
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus  = oReader.Read() ;
+                  GXSoapError  = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEMeioPag") )
                {
@@ -179,13 +179,13 @@ namespace GeneXus.Programs {
                   // items.
                   if ( oReader.IsSimple == 0 )
                   {
-                     readStatus  = gxTv_SdtSDTDIG015Saida_Cfemeiopag.readxmlcollection( oReader, "CFEMeioPag", "CFEMeioPagItem") ;
+                     GXSoapError  = gxTv_SdtSDTDIG015Saida_Cfemeiopag.readxmlcollection( oReader, "CFEMeioPag", "CFEMeioPagItem") ;
                   }
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus  = oReader.Read() ;
+                  GXSoapError  = oReader.Read() ;
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -194,11 +194,11 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML() ;
                   // Keeps the failing element's raw XML in the shared SOAP error text and makes
                   // the status non-positive, which ends the loop.
-                  readStatus  = (short)(nOutParmCount*-1) ;
+                  GXSoapError  = (short)(nOutParmCount*-1) ;
                }
             }
          }
-         return readStatus ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -87,45 +87,45 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
       {
-         short readStatus = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            readStatus  = oReader.Read() ;
+            GXSoapError  = oReader.Read() ;
             nOutParmCount = 0 ;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readStatus > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEMeioPagDescricao") )
                {
                   gxTv_SdtSDTDIG015Saida_CFEMeioPagItem_Cfemeiopagdescricao = oReader.Value;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus  = oReader.Read() ;
+                  GXSoapError  = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEMeioPagValor") )
                {
                   // Only "." is accepted as the decimal separator, so "12,50" does not read as
                   // twelve and a half.
                   gxTv_SdtSDTDIG015Saida_CFEMeioPagItem_Cfemeiopagvalor = NumberUtil.Val( oReader.Value, ".");
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus  = oReader.Read() ;
+                  GXSoapError  = oReader.Read() ;
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML() ;
-                  readStatus  = (short)(nOutParmCount*-1) ;
+                  GXSoapError  = (short)(nOutParmCount*-1) ;
                }
             }
          }
-         return readStatus ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

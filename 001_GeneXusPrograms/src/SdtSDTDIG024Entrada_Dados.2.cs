@@ -89,13 +89,13 @@ namespace GeneXus.Programs
 
 		public override short readxml( GXXMLReader oReader, string sName )
 		{
-			short GXReadItem = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				GXReadItem = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXReadItem > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpCodigo") )
@@ -103,31 +103,31 @@ namespace GeneXus.Programs
 						// Numbers are parsed with "." as the decimal separator and truncated by
 						// the cast; unparseable text gives the parser's default.
 						gxTv_SdtSDTDIG024Entrada_Dados_Empcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXReadItem > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXReadItem = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFENumero") )
 					{
 						gxTv_SdtSDTDIG024Entrada_Dados_Cfenumero = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXReadItem > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXReadItem = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFESerie") )
 					{
 						gxTv_SdtSDTDIG024Entrada_Dados_Cfeserie = oReader.Value;
-						if ( GXReadItem > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXReadItem = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFETipo") )
@@ -135,21 +135,21 @@ namespace GeneXus.Programs
 						// A value beyond the short range overflows in the cast rather than raising
 						// an error.
 						gxTv_SdtSDTDIG024Entrada_Dados_Cfetipo = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXReadItem > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXReadItem = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFESubTotSeq") )
 					{
 						gxTv_SdtSDTDIG024Entrada_Dados_Cfesubtotseq = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXReadItem > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXReadItem = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					nOutParmCount = (short)(nOutParmCount + 1);
@@ -157,11 +157,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						GXReadItem = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return GXReadItem ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)

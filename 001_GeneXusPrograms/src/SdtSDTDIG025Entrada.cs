@@ -81,23 +81,23 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short result = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				result = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ((StringUtil.StrCmp(oReader.Name, sTagName)!=0 || (oReader.NodeType==1)) && (result > 0))
+				while ((StringUtil.StrCmp(oReader.Name, sTagName)!=0 || (oReader.NodeType==1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "CK"))
 					{
 						gxTv_SdtSDTDIG025Entrada_Ck = oReader.Value;
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Dados"))
 					{
@@ -110,24 +110,24 @@ namespace GeneXus.Programs
 						// An empty element leaves Dados at its defaults.
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ))
 						{
-							result = gxTv_SdtSDTDIG025Entrada_Dados.readxml(oReader, "Dados");
+							GXSoapError = gxTv_SdtSDTDIG025Entrada_Dados.readxml(oReader, "Dados");
 						}
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if (readOk==0)
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine() ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						result = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return result;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -110,15 +110,15 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short result = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				result = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The NodeType check keeps a nested start tag that shares the outer name from
 				// ending the loop.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName)!=0 || (oReader.NodeType==1)) && (result > 0))
+				while ((StringUtil.StrCmp(oReader.Name, sTagName)!=0 || (oReader.NodeType==1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					// These checks are separate ifs, not else-ifs, so elements in declared order
@@ -128,47 +128,47 @@ namespace GeneXus.Programs
 						// The text is parsed with "." as the decimal separator and then narrowed
 						// to short.
 						gxTv_SdtSDTDIG026Entrada_Dados_CFEMeioPagItem_Cfemeiopagseq = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFEMeioPagCodigo"))
 					{
 						gxTv_SdtSDTDIG026Entrada_Dados_CFEMeioPagItem_Cfemeiopagcodigo = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFEMeioPagDescricao"))
 					{
 						gxTv_SdtSDTDIG026Entrada_Dados_CFEMeioPagItem_Cfemeiopagdescricao = oReader.Value;
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFEMeioPagOrdem"))
 					{
 						gxTv_SdtSDTDIG026Entrada_Dados_CFEMeioPagItem_Cfemeiopagordem = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFEMeioPagValor"))
 					{
 						gxTv_SdtSDTDIG026Entrada_Dados_CFEMeioPagItem_Cfemeiopagvalor = NumberUtil.Val( oReader.Value, ".");
-						if (result > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts elements visited, and this count becomes the negative error code.
 					nOutParmCount = (short)(nOutParmCount + 1);
@@ -178,11 +178,11 @@ namespace GeneXus.Programs
 						// messages are kept.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine() ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						result = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return result;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

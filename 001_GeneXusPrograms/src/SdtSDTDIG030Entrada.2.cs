@@ -104,25 +104,25 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short GXReadOk = 1;
+			short GXSoapError = 1;
 			sTagName= oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				GXReadOk = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element it started on. A same-named start tag
 				// (NodeType 1) does not end the loop.
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && (GXReadOk>0) )
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && (GXSoapError>0) )
 				{
 					readOk=0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CK") )
 					{
 						gxTv_SdtSDTDIG030Entrada_Ck = oReader.Value;
-						if ( GXReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// This is an independent if, not an else, so after CK is consumed the next
 					// element is tested within the same pass.
@@ -136,24 +136,24 @@ namespace GeneXus.Programs {
 						// the nested read.
 						if ((oReader.IsSimple==0 || oReader.AttributeCount>0))
 						{
-							GXReadOk = gxTv_SdtSDTDIG030Entrada_Dados.readxml(oReader, "Dados");
+							GXSoapError = gxTv_SdtSDTDIG030Entrada_Dados.readxml(oReader, "Dados");
 						}
-						if ( GXReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine() ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						GXReadOk = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return GXReadOk ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

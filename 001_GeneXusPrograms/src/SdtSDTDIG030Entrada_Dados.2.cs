@@ -86,13 +86,13 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short GXReadOk = 1;
+			short GXSoapError = 1;
 			sTagName= oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				GXReadOk = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && (GXReadOk>0) )
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && (GXSoapError>0) )
 				{
 					readOk=0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpCodigo") )
@@ -101,38 +101,38 @@ namespace GeneXus.Programs {
 						// cast down to long, int or short, so fractions are dropped and
 						// out-of-range values are truncated by the cast.
 						gxTv_SdtSDTDIG030Entrada_Dados_Empcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFENumero") )
 					{
 						gxTv_SdtSDTDIG030Entrada_Dados_Cfenumero = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFESerie") )
 					{
 						gxTv_SdtSDTDIG030Entrada_Dados_Cfeserie = oReader.Value;
-						if ( GXReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFETipo") )
 					{
 						gxTv_SdtSDTDIG030Entrada_Dados_Cfetipo = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Refer") )
 					{
@@ -144,24 +144,24 @@ namespace GeneXus.Programs {
 						// written back as an empty Refer element.
 						if ((oReader.IsSimple==0))
 						{
-							GXReadOk = gxTv_SdtSDTDIG030Entrada_Dados_Refer.readxmlcollection(oReader, "Refer", "ReferItem");
+							GXSoapError = gxTv_SdtSDTDIG030Entrada_Dados_Refer.readxmlcollection(oReader, "Refer", "ReferItem");
 						}
-						if ( GXReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine() ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						GXReadOk = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return GXReadOk ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

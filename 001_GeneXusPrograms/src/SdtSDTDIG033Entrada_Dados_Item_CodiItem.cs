@@ -100,15 +100,15 @@ namespace GeneXus.Programs {
 
        public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
        {
-          short nRet = 1;
+          short GXSoapError = 1;
           sTagName = oReader.Name;
           if ( (oReader.IsSimple == 0) )
           {
-             nRet = (short)(oReader.Read());
+             GXSoapError = (short)(oReader.Read());
              nOutParmCount = 0;
              // Loops until the closing tag of the element that was current on entry; a start tag
              // of the same name (NodeType 1) does not end it.
-             while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( nRet > 0 ) )
+             while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
              {
                 readOk = 0;
                 if ( StringUtil.StrCmp(oReader.LocalName, "CFEIteCodSeq") == 0 )
@@ -116,29 +116,29 @@ namespace GeneXus.Programs {
                    // NumberUtil.Val with "." as the decimal mark, then narrowed to short, so a
                    // fraction or a value past 32767 does not survive intact.
                    gxTv_SdtSDTDIG033Entrada_Dados_Item_CodiItem_Cfeitecodseq = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-                   if ( nRet > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   nRet = (short)(oReader.Read());
+                   GXSoapError = (short)(oReader.Read());
                 }
                 if ( StringUtil.StrCmp(oReader.LocalName, "CFEIteCodTpoCodigo") == 0 )
                 {
                    gxTv_SdtSDTDIG033Entrada_Dados_Item_CodiItem_Cfeitecodtpocodigo = oReader.Value;
-                   if ( nRet > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   nRet = (short)(oReader.Read());
+                   GXSoapError = (short)(oReader.Read());
                 }
                 if ( StringUtil.StrCmp(oReader.LocalName, "CFEIteCodCodigo") == 0 )
                 {
                    gxTv_SdtSDTDIG033Entrada_Dados_Item_CodiItem_Cfeitecodcodigo = oReader.Value;
-                   if ( nRet > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   nRet = (short)(oReader.Read());
+                   GXSoapError = (short)(oReader.Read());
                 }
                 // Counts elements read so the error result shows where reading stopped, e.g. a
                 // failure on the third element returns -3.
@@ -149,11 +149,11 @@ namespace GeneXus.Programs {
                 {
                    context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine() ;
                    context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML() ;
-                   nRet = (short)(nOutParmCount*-1);
+                   GXSoapError = (short)(nOutParmCount*-1);
                 }
              }
           }
-          return nRet ;
+          return GXSoapError ;
        }
 
        public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

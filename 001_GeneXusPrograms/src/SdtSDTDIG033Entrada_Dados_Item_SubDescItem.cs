@@ -93,15 +93,15 @@ namespace GeneXus.Programs {
 
        public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
        {
-          short nRet = 1;
+          short GXSoapError = 1;
           sTagName = oReader.Name;
           if ( (oReader.IsSimple == 0) )
           {
-             nRet = (short)(oReader.Read());
+             GXSoapError = (short)(oReader.Read());
              nOutParmCount = 0;
              // Stops at the end tag of the entry element; nested start tags of the same name keep
              // the loop going.
-             while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( nRet > 0 ) )
+             while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
              {
                 readOk = 0;
                 if ( StringUtil.StrCmp(oReader.LocalName, "CFEIteSubDescSeq") == 0 )
@@ -109,31 +109,31 @@ namespace GeneXus.Programs {
                    // Both sequence and type go through Val and a cast to short, so a decimal like
                    // 1.7 is cut to 1.
                    gxTv_SdtSDTDIG033Entrada_Dados_Item_SubDescItem_Cfeitesubdescseq = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-                   if ( nRet > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   nRet = (short)(oReader.Read());
+                   GXSoapError = (short)(oReader.Read());
                 }
                 if ( StringUtil.StrCmp(oReader.LocalName, "CFEIteSubDescTipo") == 0 )
                 {
                    gxTv_SdtSDTDIG033Entrada_Dados_Item_SubDescItem_Cfeitesubdesctipo = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-                   if ( nRet > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   nRet = (short)(oReader.Read());
+                   GXSoapError = (short)(oReader.Read());
                 }
                 if ( StringUtil.StrCmp(oReader.LocalName, "CFEIteSubDescValor") == 0 )
                 {
                    // The amount keeps its full decimal precision from the text; only the writers
                    // round it.
                    gxTv_SdtSDTDIG033Entrada_Dados_Item_SubDescItem_Cfeitesubdescvalor = NumberUtil.Val( oReader.Value, ".");
-                   if ( nRet > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   nRet = (short)(oReader.Read());
+                   GXSoapError = (short)(oReader.Read());
                 }
                 nOutParmCount = (short)(nOutParmCount+1);
                 // Any unknown child aborts the read with a negative count, e.g. -2 when the second
@@ -142,11 +142,11 @@ namespace GeneXus.Programs {
                 {
                    context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine() ;
                    context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML() ;
-                   nRet = (short)(nOutParmCount*-1);
+                   GXSoapError = (short)(nOutParmCount*-1);
                 }
              }
           }
-          return nRet ;
+          return GXSoapError ;
        }
 
        public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

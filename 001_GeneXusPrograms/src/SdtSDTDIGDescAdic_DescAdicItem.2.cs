@@ -109,15 +109,15 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                      string sName )
       {
-         short RETURN_VALUE = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            RETURN_VALUE = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the closing tag of the element it started on; a child with the same name
             // but NodeType 1 (start element) does not end the loop.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RETURN_VALUE > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // Each pass must match at least one known child, or reading stops with an error.
                readOk = 0;
@@ -126,58 +126,58 @@ namespace GeneXus.Programs {
                   // Numbers are parsed with "." as the decimal separator whatever the culture, so
                   // "12.50" gives 12.5.
                   gxTv_SdtSDTDIGDescAdic_DescAdicItem_Cfedescadivalor = NumberUtil.Val( oReader.Value, ".");
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_VALUE = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEDescAdiDescricao") )
                {
                   gxTv_SdtSDTDIGDescAdic_DescAdicItem_Cfedescadidescricao = oReader.Value;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_VALUE = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEDescAdiIndFaturacao") )
                {
                   // The parsed value is cast to short without a range check, so out-of-range input
                   // does not raise an error here.
                   gxTv_SdtSDTDIGDescAdic_DescAdicItem_Cfedescadiindfaturacao = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_VALUE = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEDescAdiTipMovimento") )
                {
                   gxTv_SdtSDTDIGDescAdic_DescAdicItem_Cfedescaditipmovimento = oReader.Value;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_VALUE = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEDescAdiTipo") )
                {
                   gxTv_SdtSDTDIGDescAdic_DescAdicItem_Cfedescaditipo = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_VALUE = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEDescAdiCodigo") )
                {
                   gxTv_SdtSDTDIGDescAdic_DescAdicItem_Cfedescadicodigo = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_VALUE = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // The counter records how many children were visited so a failure can report its
                // position as a negative result.
@@ -187,11 +187,11 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML( );
                   // A negative result marks failure; an unknown third child gives -3.
-                  RETURN_VALUE = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return RETURN_VALUE ;
+         return GXSoapError ;
       }
 
 

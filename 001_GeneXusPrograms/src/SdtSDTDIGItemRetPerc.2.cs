@@ -88,13 +88,13 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                      string sName )
       {
-         short RETURN_VALUE = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            RETURN_VALUE = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RETURN_VALUE > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "RetPerc") )
@@ -108,24 +108,24 @@ namespace GeneXus.Programs {
                   // items.
                   if ( oReader.IsSimple == 0 )
                   {
-                     RETURN_VALUE = gxTv_SdtSDTDIGItemRetPerc_Retperc.readxmlcollection(oReader, "RetPerc", "RetPercItem");
+                     GXSoapError = gxTv_SdtSDTDIGItemRetPerc_Retperc.readxmlcollection(oReader, "RetPerc", "RetPercItem");
                   }
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_VALUE = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML( );
-                  RETURN_VALUE = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return RETURN_VALUE ;
+         return GXSoapError ;
       }
 
 

@@ -77,13 +77,13 @@ namespace GeneXus.Programs {
 
       public  override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short GXValue = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            GXValue = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == XmlNodeType.Element ) ) && ( GXValue > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == XmlNodeType.Element ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2( oReader.LocalName, "SubAdi") )
@@ -94,24 +94,24 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 )
                   {
-                     GXValue = gxTv_SdtSDTDIGItemSubAdic_Subadi.readxmlcollection(oReader, "SubAdi", "SubAdiItem");
+                     GXSoapError = gxTv_SdtSDTDIGItemSubAdic_Subadi.readxmlcollection(oReader, "SubAdi", "SubAdiItem");
                   }
-                  if ( GXValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GXValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML() ;
-                  GXValue = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return GXValue ;
+         return GXSoapError ;
       }
 
       public  override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )
@@ -310,16 +310,16 @@ namespace GeneXus.Programs {
 
       public  override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short GXValue = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            GXValue = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the closing tag of the element that was opened, or until a read fails
-            // (GXValue at or below zero); a nested element with the same name still counts because
+            // (GXSoapError at or below zero); a nested element with the same name still counts because
             // its node type is Element.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == XmlNodeType.Element ) ) && ( GXValue > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == XmlNodeType.Element ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2( oReader.LocalName, "CFEIteSubAdiTipo") )
@@ -327,22 +327,22 @@ namespace GeneXus.Programs {
                   // A value outside the range of short cannot be held by this cast, so the stored
                   // code may differ from the text that was read.
                   gxTv_SdtSDTDIGItemSubAdic_SubAdiItem_Cfeitesubaditipo = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GXValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GXValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Not an else-if: after the type element is read, the reader may already sit on the
                // value element, so both checks can succeed in one pass.
                if ( StringUtil.StrCmp2( oReader.LocalName, "CFEIteSubAdiValor") )
                {
                   gxTv_SdtSDTDIGItemSubAdic_SubAdiItem_Cfeitesubadivalor = NumberUtil.Val( oReader.Value, ".") ;
-                  if ( GXValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GXValue = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -352,11 +352,11 @@ namespace GeneXus.Programs {
                   // A failed read returns the negated count of child elements seen so far, so a
                   // caller can tell an error (negative) from success (positive), and roughly where
                   // it happened: failing on the third child gives -3.
-                  GXValue = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return GXValue ;
+         return GXSoapError ;
       }
 
       public  override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

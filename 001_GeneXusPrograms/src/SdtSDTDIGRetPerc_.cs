@@ -97,18 +97,18 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short errorCode = 1;
+         short GXSoapError = 1;
          sTagName =  oReader.Name;
-         // For an empty (simple) element nothing is read and errorCode stays 1, which counts as
+         // For an empty (simple) element nothing is read and GXSoapError stays 1, which counts as
          // success with no children.
          if ( oReader.IsSimple == 0 )
          {
-            errorCode = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loop until the reader is back on this element's own tag, unless that node is an
             // element start (NodeType 1), which is a nested child of the same name; a non-positive
-            // errorCode from the reader also ends the loop.
-            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == (short)(1) ) && errorCode > 0 )
+            // GXSoapError from the reader also ends the loop.
+            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == (short)(1) ) && GXSoapError > 0 )
             {
                readOk = (short)(0);
                if ( StringUtil.StrCmp2(oReader.LocalName, "RetPerc") )
@@ -119,18 +119,18 @@ namespace GeneXus.Programs {
                      // one leaves the field null.
                      gxTv_SdtSDTDIGRetPerc_Retperc = new GxObjectCollection( context, "SDTDIGRetPerc.RetPercItem", "KB_DorraViaUY", "SdtSDTDIGRetPerc_RetPercItem", "GeneXus.Programs");
                   }
-                  // When RetPerc is an empty element, no items are read, but errorCode keeps its
+                  // When RetPerc is an empty element, no items are read, but GXSoapError keeps its
                   // previous positive value, so the field still counts as read.
                   if ( oReader.IsSimple == 0 )
                   {
-                     errorCode = gxTv_SdtSDTDIGRetPerc_Retperc.readxmlcollection(oReader, "RetPerc", "RetPercItem");
+                     GXSoapError = gxTv_SdtSDTDIGRetPerc_Retperc.readxmlcollection(oReader, "RetPerc", "RetPercItem");
                   }
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
                   // Move past the RetPerc end tag before testing the loop condition again.
-                  errorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -141,11 +141,11 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML() ;
                   // A negative count marks failure: when the third child node is unrecognised,
                   // readxml returns -3, so the caller can tell how far reading got.
-                  errorCode = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return errorCode ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,
@@ -432,13 +432,13 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short errorCode = 1;
+         short GXSoapError = 1;
          sTagName =  oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            errorCode = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
-            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == (short)(1) ) && errorCode > 0 )
+            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == (short)(1) ) && GXSoapError > 0 )
             {
                readOk = (short)(0);
                // The two field checks are not else-linked. After RetPercCodigo is read, the reader
@@ -446,32 +446,32 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2(oReader.LocalName, "RetPercCodigo") )
                {
                   gxTv_SdtSDTDIGRetPerc_RetPercItem_Retperccodigo = oReader.Value;
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  errorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RetPercVal") )
                {
                   // Amounts are parsed with '.' as the decimal separator, independent of culture.
                   gxTv_SdtSDTDIGRetPerc_RetPercItem_Retpercval = NumberUtil.Val( oReader.Value, ".");
-                  if ( errorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  errorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine() ;
                   context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML() ;
-                  errorCode = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return errorCode ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

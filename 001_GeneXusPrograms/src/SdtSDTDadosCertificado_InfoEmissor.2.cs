@@ -111,16 +111,16 @@ namespace GeneXus.Programs {
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName )
 		{
-			short sStateLocal = (short)(1);
+			short GXSoapError = (short)(1);
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				sStateLocal = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0);
 				// Loop until the closing tag with the same name as the opening one; a start
 				// element with that name (NodeType 1) still counts as content, so nesting does not
 				// end the loop early.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( sStateLocal > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					// Element names are matched one after another rather than as else-if branches,
@@ -129,47 +129,47 @@ namespace GeneXus.Programs {
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CommonName") )
 					{
 						gxTv_SdtSDTDadosCertificado_InfoEmissor_Commonname = oReader.Value;
-						if ( sStateLocal > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						sStateLocal = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Locality") )
 					{
 						gxTv_SdtSDTDadosCertificado_InfoEmissor_Locality = oReader.Value;
-						if ( sStateLocal > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						sStateLocal = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Organization") )
 					{
 						gxTv_SdtSDTDadosCertificado_InfoEmissor_Organization = oReader.Value;
-						if ( sStateLocal > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						sStateLocal = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "OrganizationUnit") )
 					{
 						gxTv_SdtSDTDadosCertificado_InfoEmissor_Organizationunit = oReader.Value;
-						if ( sStateLocal > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						sStateLocal = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Country") )
 					{
 						gxTv_SdtSDTDadosCertificado_InfoEmissor_Country = oReader.Value;
-						if ( sStateLocal > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						sStateLocal = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					// No known element matched in this pass, so the read fails; the returned value
@@ -180,12 +180,12 @@ namespace GeneXus.Programs {
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
 						// A negative state also ends the while loop, since the loop needs
-						// sStateLocal above zero.
-						sStateLocal = (short)(nOutParmCount*-1);
+						// GXSoapError above zero.
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return sStateLocal ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

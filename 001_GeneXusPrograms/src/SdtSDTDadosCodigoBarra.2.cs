@@ -129,18 +129,18 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short errorCode = 1;
+			short GXSoapError = 1;
 
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				errorCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 
 				// Loops until the closing tag of the element that started the read; a start
 				// element with the same name (NodeType 1) does not end the loop. It also stops
-				// once errorCode drops to zero or below.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (errorCode > 0))	
+				// once GXSoapError drops to zero or below.
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))	
 				{
 					readOk = 0;
 					// Each field test is a separate if, not else-if, so after one match and Read()
@@ -149,47 +149,47 @@ namespace GeneXus.Programs
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFECodBarCasa") )
 					{
 						gxTv_SdtSDTDadosCodigoBarra_Cfecodbarcasa = oReader.Value;
-						if (errorCode > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFECodBarTipDocumento") )
 					{
 						gxTv_SdtSDTDadosCodigoBarra_Cfecodbartipdocumento =  (short) (NumberUtil.Val( oReader.Value, ".") );
-						if (errorCode > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFECodBarNroDocumento") )
 					{
 						gxTv_SdtSDTDadosCodigoBarra_Cfecodbarnrodocumento =  (int) (NumberUtil.Val( oReader.Value, ".") );
-						if (errorCode > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFECodBarCodEmpresa") )
 					{
 						gxTv_SdtSDTDadosCodigoBarra_Cfecodbarcodempresa = oReader.Value;
-						if (errorCode > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFECodBarNroCliente") )
 					{
 						gxTv_SdtSDTDadosCodigoBarra_Cfecodbarnrocliente =  (int) (NumberUtil.Val( oReader.Value, ".") );
-						if (errorCode > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFECodBarFchVencimiento") )
 					{
@@ -207,106 +207,106 @@ namespace GeneXus.Programs
 							// "2024-03-05" gives year 2024, month 3, day 5.
 							gxTv_SdtSDTDadosCodigoBarra_Cfecodbarfchvencimiento = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
 						}
-						if (errorCode > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFECodBarMoneda") )
 					{
 						gxTv_SdtSDTDadosCodigoBarra_Cfecodbarmoneda =  (short) (NumberUtil.Val( oReader.Value, ".") );
-						if (errorCode > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFECodBarImpMinimo") )
 					{
 						gxTv_SdtSDTDadosCodigoBarra_Cfecodbarimpminimo = NumberUtil.Val( oReader.Value, ".");
-						if (errorCode > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFECodBarImpTotal") )
 					{
 						gxTv_SdtSDTDadosCodigoBarra_Cfecodbarimptotal = NumberUtil.Val( oReader.Value, ".");
-						if (errorCode > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFECodBarCuenta") )
 					{
 						gxTv_SdtSDTDadosCodigoBarra_Cfecodbarcuenta =  (int) (NumberUtil.Val( oReader.Value, ".") );
-						if (errorCode > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFECodBarMora") )
 					{
 						gxTv_SdtSDTDadosCodigoBarra_Cfecodbarmora =  (short) (NumberUtil.Val( oReader.Value, ".") );
-						if (errorCode > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFECodBarCuota") )
 					{
 						gxTv_SdtSDTDadosCodigoBarra_Cfecodbarcuota =  (short) (NumberUtil.Val( oReader.Value, ".") );
-						if (errorCode > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFECodBarChkDigit") )
 					{
 						gxTv_SdtSDTDadosCodigoBarra_Cfecodbarchkdigit =  (short) (NumberUtil.Val( oReader.Value, ".") );
-						if (errorCode > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFECodBarPrimera") )
 					{
 						gxTv_SdtSDTDadosCodigoBarra_Cfecodbarprimera = oReader.Value;
-						if (errorCode > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFECodBarSegunda") )
 					{
 						gxTv_SdtSDTDadosCodigoBarra_Cfecodbarsegunda = oReader.Value;
-						if (errorCode > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errorCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// No known element matched in this pass. The message is appended to
-					// context.sSOAPErrMsg, and errorCode becomes minus the pass count (third pass
+					// context.sSOAPErrMsg, and GXSoapError becomes minus the pass count (third pass
 					// gives -3), which also ends the loop.
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						errorCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return errorCode ;
+			return GXSoapError ;
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace){
 			this.writexml(oWriter, sName, sNameSpace, true);

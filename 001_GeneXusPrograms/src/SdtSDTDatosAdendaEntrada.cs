@@ -78,13 +78,13 @@ namespace GeneXus.Programs
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName )
 		{
-			short count=1;
+			short GXSoapError=1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				count = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 				nOutParmCount = 0;
-				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1) ) && (count > 0) )
+				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1) ) && (GXSoapError > 0) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFEAdendaCol") && oReader.NodeType != 2 && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
@@ -95,30 +95,30 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtSDTDatosAdendaEntrada_Cfeadendacol = new GxObjectCollection( context, "SDTDatosAdendaEntrada.CFEAdendaColItem", "", "SdtSDTDatosAdendaEntrada_CFEAdendaColItem", "GeneXus.Programs");
 						}
-						// An empty <CFEAdendaCol/> creates an empty collection; count stays
+						// An empty <CFEAdendaCol/> creates an empty collection; GXSoapError stays
 						// positive and the read still succeeds.
 						if (oReader.IsSimple == 0 )
 						{
-							count = (short) (gxTv_SdtSDTDatosAdendaEntrada_Cfeadendacol.readxmlcollection(oReader, "CFEAdendaCol", "CFEAdendaColItem"));
+							GXSoapError = (short) (gxTv_SdtSDTDatosAdendaEntrada_Cfeadendacol.readxmlcollection(oReader, "CFEAdendaCol", "CFEAdendaColItem"));
 						}
-						if ( count > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						count = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: " + oReader.ReadRawXML();
-						// A negative count stops the loop and reports the position of the
+						// A negative GXSoapError stops the loop and reports the position of the
 						// unrecognized child.
-						count = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return count;
+			return GXSoapError;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace )

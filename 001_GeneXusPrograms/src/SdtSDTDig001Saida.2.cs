@@ -116,99 +116,99 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short EventCode  = 1; 
+			short GXSoapError  = 1; 
 			sTagName = oReader.Name;
 
-			// For a simple (empty) element the loop is skipped and EventCode stays 1.
+			// For a simple (empty) element the loop is skipped and GXSoapError stays 1.
 			if ( oReader.IsSimple == 0 )
 			{
-				EventCode = oReader.Read() ;
+				GXSoapError = oReader.Read() ;
 				nOutParmCount = 0;
 				// The loop keeps going until the closing tag with the same name is reached, or the
 				// reader reports an end or an error.
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && ( EventCode > 0 ) )
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "MsgCod") )
 					{
 						gxTv_SdtSDTDig001Saida_Msgcod = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ((EventCode>0) )
+						if ((GXSoapError>0) )
 						{
 							readOk = 1;
 						}
-						EventCode = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "MsgDsc") )
 					{
 						gxTv_SdtSDTDig001Saida_Msgdsc = oReader.Value;
-						if ((EventCode>0) )
+						if ((GXSoapError>0) )
 						{
 							readOk = 1;
 						}
-						EventCode = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpCodigo") )
 					{
 						gxTv_SdtSDTDig001Saida_Empcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ((EventCode>0) )
+						if ((GXSoapError>0) )
 						{
 							readOk = 1;
 						}
-						EventCode = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFETipo") )
 					{
 						gxTv_SdtSDTDig001Saida_Cfetipo = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ((EventCode>0) )
+						if ((GXSoapError>0) )
 						{
 							readOk = 1;
 						}
-						EventCode = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFESerie") )
 					{
 						gxTv_SdtSDTDig001Saida_Cfeserie = oReader.Value;
-						if ((EventCode>0) )
+						if ((GXSoapError>0) )
 						{
 							readOk = 1;
 						}
-						EventCode = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CFENumero") )
 					{
 						gxTv_SdtSDTDig001Saida_Cfenumero = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ((EventCode>0) )
+						if ((GXSoapError>0) )
 						{
 							readOk = 1;
 						}
-						EventCode = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpRuc") )
 					{
 						gxTv_SdtSDTDig001Saida_Empruc = oReader.Value;
-						if ((EventCode>0) )
+						if ((GXSoapError>0) )
 						{
 							readOk = 1;
 						}
-						EventCode = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CAESeq") )
 					{
 						gxTv_SdtSDTDig001Saida_Caeseq = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ((EventCode>0) )
+						if ((GXSoapError>0) )
 						{
 							readOk = 1;
 						}
-						EventCode = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "FxaCodigo") )
 					{
 						gxTv_SdtSDTDig001Saida_Fxacodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ((EventCode>0) )
+						if ((GXSoapError>0) )
 						{
 							readOk = 1;
 						}
-						EventCode = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					// Counts loop passes, not fields that were read, so the negative code shows
 					// where reading stopped.
@@ -218,11 +218,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
 						// A negative value ends the loop on the next check.
-						EventCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return EventCode ;
+			return GXSoapError ;
 		}
 
 		#region Json

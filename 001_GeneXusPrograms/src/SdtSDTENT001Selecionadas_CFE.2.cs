@@ -392,35 +392,35 @@ namespace GeneXus.Programs
 		#region GeneXusXmlSerializable
 		public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName )
 		{
-			short   dtRead = 1;
+			short   GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				dtRead = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0);
 				// The loop runs until the reader returns to the closing tag of the element it
 				// started on, or a read fails. A child element with the same name as the outer tag
 				// still counts as content, because its node type marks it as a start element.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( dtRead > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpRuc") )
 					{
 						gxTv_SdtSDTENT001Selecionadas_CFE_Empruc = oReader.Value;
-						if ( dtRead > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						dtRead = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ENTRucEmi") )
 					{
 						gxTv_SdtSDTENT001Selecionadas_CFE_Entrucemi = oReader.Value;
-						if ( dtRead > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						dtRead = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ENTCodDGISucursal") )
 					{
@@ -428,83 +428,83 @@ namespace GeneXus.Programs
 						// Fractional text is truncated, so "12.9" becomes 12, and a value past the
 						// range of short, long or int overflows in the cast.
 						gxTv_SdtSDTENT001Selecionadas_CFE_Entcoddgisucursal = (short)(NumberUtil.Val( oReader.Value, ".")) ;
-						if ( dtRead > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						dtRead = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ENTIDEmisor") )
 					{
 						gxTv_SdtSDTENT001Selecionadas_CFE_Entidemisor = (long)(NumberUtil.Val( oReader.Value, ".")) ;
-						if ( dtRead > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						dtRead = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ENTIDRespuesta") )
 					{
 						gxTv_SdtSDTENT001Selecionadas_CFE_Entidrespuesta = (long)(NumberUtil.Val( oReader.Value, ".")) ;
-						if ( dtRead > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						dtRead = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ENTTipo") )
 					{
 						gxTv_SdtSDTENT001Selecionadas_CFE_Enttipo = (short)(NumberUtil.Val( oReader.Value, ".")) ;
-						if ( dtRead > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						dtRead = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ENTSerie") )
 					{
 						gxTv_SdtSDTENT001Selecionadas_CFE_Entserie = oReader.Value;
-						if ( dtRead > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						dtRead = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ENTNumero") )
 					{
 						gxTv_SdtSDTENT001Selecionadas_CFE_Entnumero = (int)(NumberUtil.Val( oReader.Value, ".")) ;
-						if ( dtRead > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						dtRead = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ENTEmiEmail") )
 					{
 						gxTv_SdtSDTENT001Selecionadas_CFE_Entemiemail = oReader.Value;
-						if ( dtRead > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						dtRead = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ENTEmiRazSocial") )
 					{
 						gxTv_SdtSDTENT001Selecionadas_CFE_Entemirazsocial = oReader.Value;
-						if ( dtRead > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						dtRead = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "StatusAceptacionUsuario") )
 					{
 						gxTv_SdtSDTENT001Selecionadas_CFE_Statusaceptacionusuario = oReader.Value;
-						if ( dtRead > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						dtRead = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// The collection is created before reading so that repeated reads add to one
 					// list. An empty (self-closing) element leaves it empty but not null, and a
@@ -517,13 +517,13 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							dtRead = gxTv_SdtSDTENT001Selecionadas_CFE_Motivosrechazo.readxmlcollection(oReader, "MotivosRechazo", "Motivo");
+							GXSoapError = gxTv_SdtSDTENT001Selecionadas_CFE_Motivosrechazo.readxmlcollection(oReader, "MotivosRechazo", "Motivo");
 						}
-						if ( dtRead > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						dtRead = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Each pass counts one child. When no known element matched, the error text is
 					// appended to the context and the count is returned negated, so a failure on
@@ -533,11 +533,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						dtRead = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return dtRead ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -123,93 +123,93 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short refObj = (short)(1);
+			short GXSoapError = (short)(1);
 			sTagName = oReader.Name;
 			// An empty element (IsSimple != 0) is not read into at all; the method returns 1 and
 			// every field keeps its current value.
 			if ( ( oReader.IsSimple == 0 ) )
 			{
-				refObj = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 				nOutParmCount = (short)(0);
 				// Loops until the closing tag named like the start element is reached, or until
-				// refObj drops to zero or below (end of input or a read error). Each pass must
+				// GXSoapError drops to zero or below (end of input or a read error). Each pass must
 				// consume at least one known child element, or the pass is treated as an error.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( refObj > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					if ( StringUtil.StrCmp(oReader.LocalName, "EmpRuc") == 0 )
 					{
 						gxTv_SdtSDTENTAceptacion_ACKCFEItem_Empruc = oReader.Value;
-						if ( refObj > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						refObj = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "ENTRucEmi") == 0 )
 					{
 						gxTv_SdtSDTENTAceptacion_ACKCFEItem_Entrucemi = oReader.Value;
-						if ( refObj > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						refObj = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "ENTCodDGISucursal") == 0 )
 					{
 						// Numeric values are parsed with "." as the decimal separator and then
 						// cast to the field's integer type.
 						gxTv_SdtSDTENTAceptacion_ACKCFEItem_Entcoddgisucursal = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( refObj > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						refObj = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "ENTIDEmisor") == 0 )
 					{
 						gxTv_SdtSDTENTAceptacion_ACKCFEItem_Entidemisor = (long)((long)(NumberUtil.Val( oReader.Value, ".")));
-						if ( refObj > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						refObj = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "ENTIDRespuesta") == 0 )
 					{
 						gxTv_SdtSDTENTAceptacion_ACKCFEItem_Entidrespuesta = (long)((long)(NumberUtil.Val( oReader.Value, ".")));
-						if ( refObj > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						refObj = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "ENTEmiRazSocial") == 0 )
 					{
 						gxTv_SdtSDTENTAceptacion_ACKCFEItem_Entemirazsocial = oReader.Value;
-						if ( refObj > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						refObj = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "MensagemProcessamento") == 0 )
 					{
 						gxTv_SdtSDTENTAceptacion_ACKCFEItem_Mensagemprocessamento = oReader.Value;
-						if ( refObj > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						refObj = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "MensagemTipo") == 0 )
 					{
 						gxTv_SdtSDTENTAceptacion_ACKCFEItem_Mensagemtipo = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( refObj > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						refObj = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "ACKCFE_Det") == 0 )
 					{
@@ -221,27 +221,27 @@ namespace GeneXus.Programs
 						// behind, so writexml and ToJSON will emit it afterwards.
 						if ( oReader.IsSimple == 0 )
 						{
-							refObj = (short)(gxTv_SdtSDTENTAceptacion_ACKCFEItem_Ackcfe_det.readxmlcollection(oReader, "ACKCFE_Det", "ACKCFE_DetItem"));
+							GXSoapError = (short)(gxTv_SdtSDTENTAceptacion_ACKCFEItem_Ackcfe_det.readxmlcollection(oReader, "ACKCFE_Det", "ACKCFE_DetItem"));
 						}
-						if ( refObj > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						refObj = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					// No child name matched on this pass. The error text is appended to
-					// context.sSOAPErrMsg, and refObj becomes the negative count of passes made so
+					// context.sSOAPErrMsg, and GXSoapError becomes the negative count of passes made so
 					// far, which also ends the loop. For example, an unknown third child gives -3.
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML( ) ;
-						refObj = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return refObj ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -86,17 +86,17 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      String sName )
       {
-         short Count;
-         Count = 1;
+         short GXSoapError;
+         GXSoapError = 1;
          // The tag name is remembered so the loop can recognise this element's own end tag.
          sTagName = oReader.Name ;
          if ( oReader.IsSimple == 0 )
          {
-            Count = (short)(oReader.Read()) ;
+            GXSoapError = (short)(oReader.Read()) ;
             nOutParmCount = 0 ;
             // Keep reading until the reader reaches the end tag whose name matches the element
             // this call started on. The loop also stops early when Read returns zero or less.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( Count > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0 ;
                // Only elements in the empty namespace match. Attribute nodes (NodeType 2) are
@@ -111,14 +111,14 @@ namespace GeneXus.Programs {
                   // simple element leaves the freshly created default instance in place.
                   if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
                   {
-                     Count = gxTv_SdtSDTEmissionPDE_Encabezado.readxml(oReader, "Encabezado");
+                     GXSoapError = gxTv_SdtSDTEmissionPDE_Encabezado.readxml(oReader, "Encabezado");
                   }
-                  if ( Count > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
                   // Advance past the child node so the next test sees the following sibling.
-                  Count = (short)(oReader.Read()) ;
+                  GXSoapError = (short)(oReader.Read()) ;
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Datos") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
@@ -128,13 +128,13 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
                   {
-                     Count = gxTv_SdtSDTEmissionPDE_Datos.readxml(oReader, "Datos");
+                     GXSoapError = gxTv_SdtSDTEmissionPDE_Datos.readxml(oReader, "Datos");
                   }
-                  if ( Count > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  Count = (short)(oReader.Read()) ;
+                  GXSoapError = (short)(oReader.Read()) ;
 
                }
                nOutParmCount = (short)(nOutParmCount+1) ;
@@ -144,13 +144,13 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML() ;
                   // A negative result tells the caller that reading failed, and its size is the
                   // number of child elements handled so far. For example, a failure on the second
-                  // element returns -2. It also ends the loop, because Count is no longer above
+                  // element returns -2. It also ends the loop, because GXSoapError is no longer above
                   // zero.
-                  Count = (short)(nOutParmCount*-1) ;
+                  GXSoapError = (short)(nOutParmCount*-1) ;
                }
             }
          }
-         return Count ;
+         return GXSoapError ;
       }
 
       public override  void writexml( GeneXus.XML.GXXMLWriter oWriter ,

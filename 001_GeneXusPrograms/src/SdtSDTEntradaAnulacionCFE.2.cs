@@ -92,13 +92,13 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short StateOk = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				StateOk = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( StateOk > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( (StringUtil.StrCmp2(oReader.LocalName, "Encabezado") && (oReader.NodeType != 2)) && ((StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)) )
@@ -111,16 +111,16 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							StateOk = gxTv_SdtSDTEntradaAnulacionCFE_Encabezado.readxml(oReader, "Encabezado");
+							GXSoapError = gxTv_SdtSDTEntradaAnulacionCFE_Encabezado.readxml(oReader, "Encabezado");
 						}
 						// The _N fields are set to 0 once a value is present and to 1 by SetNull
 						// or initialize; nothing shown in this class reads them.
 						gxTv_SdtSDTEntradaAnulacionCFE_Encabezado_N = 0;
-						if ( StateOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						StateOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( (StringUtil.StrCmp2(oReader.LocalName, "AnulacionCFE") && (oReader.NodeType != 2)) && ((StringUtil.StrCmp(oReader.NamespaceURI, "") == 0)) )
 					{
@@ -132,25 +132,25 @@ namespace GeneXus.Programs
 						{
 							// The child reader moves through the whole list, and the Read that
 							// follows moves past the closing AnulacionCFE tag.
-							StateOk = gxTv_SdtSDTEntradaAnulacionCFE_Anulacioncfe.readxmlcollection(oReader, "AnulacionCFE", "RangoCFE");
+							GXSoapError = gxTv_SdtSDTEntradaAnulacionCFE_Anulacioncfe.readxmlcollection(oReader, "AnulacionCFE", "RangoCFE");
 						}
 						gxTv_SdtSDTEntradaAnulacionCFE_Anulacioncfe_N = 0;
-						if ( StateOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						StateOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						StateOk = (short)(-nOutParmCount);
+						GXSoapError = (short)(-nOutParmCount);
 					}
 				}
 			}
-			return StateOk ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

@@ -132,16 +132,16 @@ namespace GeneXus.Programs
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short result = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            result = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Each loop pass handles at most one child element. The loop stops at the closing tag
             // of the outer element or when the reader reports no more input, because a read result
             // of zero or less ends it.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( result > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // Matching needs three things: the local name, a node type other than 2, and an
@@ -153,73 +153,73 @@ namespace GeneXus.Programs
                   // A value read from XML marks the field as present, even when the element is
                   // empty. An empty element therefore is written back out later.
                   gxTv_SdtSDTEntradaConsultaDatosGenerales_Filtros_DatosCAE_Caedatos_N = 0;
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
                   // The reader moves on only after a match. If there is no match, the node is left
                   // for the error branch, which ends the loop through the negative result.
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CAENroAutorizacion") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "")==0 )
                {
                   gxTv_SdtSDTEntradaConsultaDatosGenerales_Filtros_DatosCAE_Caenroautorizacion = oReader.Value;
                   gxTv_SdtSDTEntradaConsultaDatosGenerales_Filtros_DatosCAE_Caenroautorizacion_N = 0;
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CAETipo") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "")==0 )
                {
                   gxTv_SdtSDTEntradaConsultaDatosGenerales_Filtros_DatosCAE_Caetipo = oReader.Value;
                   gxTv_SdtSDTEntradaConsultaDatosGenerales_Filtros_DatosCAE_Caetipo_N = 0;
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CAESerie") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "")==0 )
                {
                   gxTv_SdtSDTEntradaConsultaDatosGenerales_Filtros_DatosCAE_Caeserie = oReader.Value;
                   gxTv_SdtSDTEntradaConsultaDatosGenerales_Filtros_DatosCAE_Caeserie_N = 0;
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CAEFchVencimientoHasta") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "")==0 )
                {
                   gxTv_SdtSDTEntradaConsultaDatosGenerales_Filtros_DatosCAE_Caefchvencimientohasta = oReader.Value;
                   gxTv_SdtSDTEntradaConsultaDatosGenerales_Filtros_DatosCAE_Caefchvencimientohasta_N = 0;
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CAEEspecial") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "")==0 )
                {
                   gxTv_SdtSDTEntradaConsultaDatosGenerales_Filtros_DatosCAE_Caeespecial = oReader.Value;
                   gxTv_SdtSDTEntradaConsultaDatosGenerales_Filtros_DatosCAE_Caeespecial_N = 0;
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CAECodCausal") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "")==0 )
                {
                   gxTv_SdtSDTEntradaConsultaDatosGenerales_Filtros_DatosCAE_Caecodcausal = oReader.Value;
                   gxTv_SdtSDTEntradaConsultaDatosGenerales_Filtros_DatosCAE_Caecodcausal_N = 0;
-                  if ( result > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  result = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                // The pass failed when no known element name matched the current node. Both the tag
@@ -232,11 +232,11 @@ namespace GeneXus.Programs
                   // A negative result carries the number of passes made before the failure. For
                   // example, an unknown child on the third pass returns -3. Callers can tell this
                   // apart from the success value 1.
-                  result = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return result ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -96,17 +96,17 @@ namespace GeneXus.Programs
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,
 													string sName )
 		{
-			short formattedCount = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A self-closing root element has no children, so 1 is returned and both parts keep
 			// their prior values.
 			if ( oReader.IsSimple == 0 )
 			{
-				formattedCount = oReader.Read() ;
+				GXSoapError = oReader.Read() ;
 				nOutParmCount = 0;
 				// Loops until the closing tag of the root; a non-positive count from the reader or
 				// a child ends it early.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( formattedCount > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// Node type 2 is skipped so an attribute with the same local name is not taken
@@ -121,16 +121,16 @@ namespace GeneXus.Programs
 						// but reads nothing into it.
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							formattedCount = gxTv_SdtSDTEntradaConsultaNotificaciones_Encabezado.readxml(oReader, "Encabezado");
+							GXSoapError = gxTv_SdtSDTEntradaConsultaNotificaciones_Encabezado.readxml(oReader, "Encabezado");
 						}
 						gxTv_SdtSDTEntradaConsultaNotificaciones_Encabezado_N = 0;
-						if ( formattedCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 						// Moves past the child's closing tag, so the Filtros check below can see
 						// the next sibling in the same pass.
-						formattedCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Filtros") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -140,14 +140,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							formattedCount = gxTv_SdtSDTEntradaConsultaNotificaciones_Filtros.readxml(oReader, "Filtros");
+							GXSoapError = gxTv_SdtSDTEntradaConsultaNotificaciones_Filtros.readxml(oReader, "Filtros");
 						}
 						gxTv_SdtSDTEntradaConsultaNotificaciones_Filtros_N = 0;
-						if ( formattedCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formattedCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts loop passes, not parts read, so the negative value below tells how
 					// far reading got.
@@ -158,12 +158,12 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
 						// Example: failing on the third pass returns -3; callers treat any value
 						// of 0 or less as an error.
-						formattedCount = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
 
-			return formattedCount ;
+			return GXSoapError ;
 		}
 
 		public override  void writexml( GeneXus.XML.GXXMLWriter oWriter ,

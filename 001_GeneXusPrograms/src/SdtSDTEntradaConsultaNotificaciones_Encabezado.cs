@@ -92,13 +92,13 @@ namespace GeneXus.Programs
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,
 													string sName )
 		{
-			short formattedCount = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				formattedCount = oReader.Read() ;
+				GXSoapError = oReader.Read() ;
 				nOutParmCount = 0;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( formattedCount > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpCodigo") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
@@ -107,33 +107,33 @@ namespace GeneXus.Programs
 						// trims them.
 						gxTv_SdtSDTEntradaConsultaNotificaciones_Encabezado_Empcodigo = oReader.Value;
 						gxTv_SdtSDTEntradaConsultaNotificaciones_Encabezado_Empcodigo_N = 0;
-						if ( formattedCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 						// Advances past the element, so the next checks in the same pass can see
 						// the following sibling.
-						formattedCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpPK") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTEntradaConsultaNotificaciones_Encabezado_Emppk = oReader.Value;
 						gxTv_SdtSDTEntradaConsultaNotificaciones_Encabezado_Emppk_N = 0;
-						if ( formattedCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formattedCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpCK") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTEntradaConsultaNotificaciones_Encabezado_Empck = oReader.Value;
 						gxTv_SdtSDTEntradaConsultaNotificaciones_Encabezado_Empck_N = 0;
-						if ( formattedCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formattedCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
@@ -142,12 +142,12 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
 						// Example: an unknown element on the second pass returns -2, the negated
 						// number of passes so far.
-						formattedCount = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
 
-			return formattedCount ;
+			return GXSoapError ;
 		}
 
 		public override  void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -87,15 +87,15 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short errorSetting = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				errorSetting = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag that matches the opening element name. A start
 				// element with the same name, as in nesting, keeps the loop going.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (errorSetting > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					// Only RUT in the empty namespace is accepted, and attributes (NodeType 2) are
@@ -106,11 +106,11 @@ namespace GeneXus.Programs {
 						// set even when it is empty.
 						gxTv_SdtSDTEntradaConsultaRUT_DatosRUT_Rut = oReader.Value;
 						gxTv_SdtSDTEntradaConsultaRUT_DatosRUT_Rut_N = 0;
-						if (errorSetting > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						errorSetting = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// Any element other than RUT stops parsing. The return value is minus the
@@ -119,16 +119,16 @@ namespace GeneXus.Programs {
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						errorSetting = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 						break;
 					}
-					if (errorSetting <= 0)
+					if (GXSoapError <= 0)
 					{
 						break;
 					}
 				}
 			}
-			return errorSetting;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -139,16 +139,16 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short outParmCount = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0) 
 			{
-				outParmCount = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop ends on the closing tag with the same name as the opening one (NodeType
 				// 1 is an element start, so a start tag with that name does not end it), or when a
 				// read returns zero or less.
-				while ( !((StringUtil.StrCmp(oReader.Name, sTagName)==0 && oReader.NodeType!=1) || outParmCount <= 0 ))
+				while ( !((StringUtil.StrCmp(oReader.Name, sTagName)==0 && oReader.NodeType!=1) || GXSoapError <= 0 ))
 				{
 					// readOk is cleared on every pass. A pass that matches none of the known child
 					// names falls through to the error branch below.
@@ -169,16 +169,16 @@ namespace GeneXus.Programs
 						// so the child keeps its freshly initialized values.
 						if (oReader.IsSimple == 0 || oReader.AttributeCount>0)
 						{
-							outParmCount = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Iddoc.readxml(oReader, "IdDoc");
+							GXSoapError = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Iddoc.readxml(oReader, "IdDoc");
 						}
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Iddoc_N = 0;
-						if ( outParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 						// This advances past the child so the next if can test the following
 						// sibling in the same pass.
-						outParmCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Emisor")&&(oReader.NodeType!=2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "")==0)
 					{
@@ -188,14 +188,14 @@ namespace GeneXus.Programs
 						}
 						if (oReader.IsSimple == 0 || oReader.AttributeCount>0)
 						{
-							outParmCount = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor.readxml(oReader, "Emisor");
+							GXSoapError = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor.readxml(oReader, "Emisor");
 						}
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_N = 0;
-						if ( outParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						outParmCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Receptor")&&(oReader.NodeType!=2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "")==0)
 					{
@@ -205,14 +205,14 @@ namespace GeneXus.Programs
 						}
 						if (oReader.IsSimple == 0 || oReader.AttributeCount>0)
 						{
-							outParmCount = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor.readxml(oReader, "Receptor");
+							GXSoapError = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor.readxml(oReader, "Receptor");
 						}
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Receptor_N = 0;
-						if ( outParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						outParmCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Mandante")&&(oReader.NodeType!=2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "")==0)
 					{
@@ -222,14 +222,14 @@ namespace GeneXus.Programs
 						}
 						if (oReader.IsSimple == 0 || oReader.AttributeCount>0)
 						{
-							outParmCount = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mandante.readxml(oReader, "Mandante");
+							GXSoapError = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mandante.readxml(oReader, "Mandante");
 						}
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mandante_N = 0;
-						if ( outParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						outParmCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "PropietarioMercaderia")&&(oReader.NodeType!=2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "")==0)
 					{
@@ -239,14 +239,14 @@ namespace GeneXus.Programs
 						}
 						if (oReader.IsSimple == 0 || oReader.AttributeCount>0)
 						{
-							outParmCount = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia.readxml(oReader, "PropietarioMercaderia");
+							GXSoapError = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia.readxml(oReader, "PropietarioMercaderia");
 						}
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Propietariomercaderia_N = 0;
-						if ( outParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						outParmCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Totales")&&(oReader.NodeType!=2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "")==0)
 					{
@@ -256,14 +256,14 @@ namespace GeneXus.Programs
 						}
 						if (oReader.IsSimple == 0 || oReader.AttributeCount>0)
 						{
-							outParmCount = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales.readxml(oReader, "Totales");
+							GXSoapError = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales.readxml(oReader, "Totales");
 						}
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Totales_N = 0;
-						if ( outParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						outParmCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CodBarras")&&(oReader.NodeType!=2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "")==0)
 					{
@@ -273,14 +273,14 @@ namespace GeneXus.Programs
 						}
 						if (oReader.IsSimple == 0 || oReader.AttributeCount>0)
 						{
-							outParmCount = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras.readxml(oReader, "CodBarras");
+							GXSoapError = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras.readxml(oReader, "CodBarras");
 						}
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Codbarras_N = 0;
-						if ( outParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						outParmCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Detalle")&&(oReader.NodeType!=2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "")==0)
 					{
@@ -292,14 +292,14 @@ namespace GeneXus.Programs
 						// yields an empty collection, not a null one.
 						if (oReader.IsSimple==0)
 						{
-							outParmCount = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Detalle.readxmlcollection(oReader, "Detalle", "Item");
+							GXSoapError = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Detalle.readxmlcollection(oReader, "Detalle", "Item");
 						}
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Detalle_N = 0;
-						if ( outParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						outParmCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "SubTotInfo")&&(oReader.NodeType!=2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "")==0)
 					{
@@ -309,14 +309,14 @@ namespace GeneXus.Programs
 						}
 						if (oReader.IsSimple==0)
 						{
-							outParmCount = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Subtotinfo.readxmlcollection(oReader, "SubTotInfo", "STIItem");
+							GXSoapError = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Subtotinfo.readxmlcollection(oReader, "SubTotInfo", "STIItem");
 						}
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Subtotinfo_N = 0;
-						if ( outParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						outParmCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "DscRcgGlobal")&&(oReader.NodeType!=2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "")==0)
 					{
@@ -326,14 +326,14 @@ namespace GeneXus.Programs
 						}
 						if (oReader.IsSimple==0)
 						{
-							outParmCount = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Dscrcgglobal.readxmlcollection(oReader, "DscRcgGlobal", "DRGItem");
+							GXSoapError = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Dscrcgglobal.readxmlcollection(oReader, "DscRcgGlobal", "DRGItem");
 						}
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Dscrcgglobal_N = 0;
-						if ( outParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						outParmCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "MediosPago")&&(oReader.NodeType!=2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "")==0)
 					{
@@ -343,14 +343,14 @@ namespace GeneXus.Programs
 						}
 						if (oReader.IsSimple==0)
 						{
-							outParmCount = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mediospago.readxmlcollection(oReader, "MediosPago", "MediosPagoItem");
+							GXSoapError = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mediospago.readxmlcollection(oReader, "MediosPago", "MediosPagoItem");
 						}
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Mediospago_N = 0;
-						if ( outParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						outParmCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Referencia")&&(oReader.NodeType!=2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "")==0)
 					{
@@ -360,14 +360,14 @@ namespace GeneXus.Programs
 						}
 						if (oReader.IsSimple==0)
 						{
-							outParmCount = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Referencia.readxmlcollection(oReader, "Referencia", "ReferenciaItem");
+							GXSoapError = gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Referencia.readxmlcollection(oReader, "Referencia", "ReferenciaItem");
 						}
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Referencia_N = 0;
-						if ( outParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						outParmCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// nOutParmCount counts loop passes, not elements read.
 					nOutParmCount = (short)(nOutParmCount + 1);
@@ -377,11 +377,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
 						// The negative pass count shows where reading stopped. For example, a
 						// failure on the third pass returns -3, and that value also ends the loop.
-						outParmCount = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return outParmCount ;
+			return GXSoapError ;
 		}
 
 		/// <summary>

@@ -105,17 +105,17 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short RETURN_VALUE ;
-         RETURN_VALUE = 1;
+         short GXSoapError ;
+         GXSoapError = 1;
          // The opening tag name is remembered so the loop can stop at its matching end element.
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            RETURN_VALUE = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Continues until the end tag of the opening element, or until a read fails; a start
             // element of the same name does not end the loop.
-            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && ( RETURN_VALUE > 0 ) )
+            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // A non-simple element or one with attributes is delegated; an empty self-closing
@@ -128,13 +128,13 @@ namespace GeneXus.Programs
                   }
                   if ( (oReader.IsSimple == 0) || (oReader.AttributeCount > 0) )
                   {
-                     RETURN_VALUE = gxTv_SdtSDTEntradaEnvioCFE_Encabezado.readxml(oReader, "Encabezado");
+                     GXSoapError = gxTv_SdtSDTEntradaEnvioCFE_Encabezado.readxml(oReader, "Encabezado");
                   }
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_VALUE = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Both checks run in the same pass, so a header followed directly by the collection
                // is consumed in one iteration.
@@ -146,16 +146,16 @@ namespace GeneXus.Programs
                   }
                   if ( oReader.IsSimple == 0 )
                   {
-                     RETURN_VALUE = gxTv_SdtSDTEntradaEnvioCFE_Cfe.readxmlcollection(oReader, "CFE", "CFEItem");
+                     GXSoapError = gxTv_SdtSDTEntradaEnvioCFE_Cfe.readxmlcollection(oReader, "CFE", "CFEItem");
                   }
                   // Seeing the element at all marks the collection as present, even when it is
                   // empty.
                   gxTv_SdtSDTEntradaEnvioCFE_Cfe_N = 0;
-                  if ( RETURN_VALUE > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_VALUE = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Counts processed children so a failure reports its position as a negative value,
                // e.g. failing on the third child returns -3.
@@ -165,11 +165,11 @@ namespace GeneXus.Programs
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML( ) ;
-                  RETURN_VALUE = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return RETURN_VALUE ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -144,18 +144,18 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short formatError;
-         formatError = 1;
+         short GXSoapError;
+         GXSoapError = 1;
          sTagName = oReader.Name;
          // A simple (empty) element has no children to read, so the method returns 1 and leaves
          // every field as it was.
          if ( ( oReader.IsSimple == 0 ) )
          {
-            formatError = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop runs until the end tag with the same name as the start element is reached,
             // or a Read reports failure (zero or below).
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( formatError > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // Each test runs on whatever node the previous branch left current. Children in
@@ -167,81 +167,81 @@ namespace GeneXus.Programs
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarAbitab_Codbarabtcodempresa_N = 0;
                   // readOk records that this pass matched a known element. The Read() that follows
                   // moves to the next node, so the next test sees the following sibling.
-                  if ( formatError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  formatError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CodBarAbtNroCliente") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarAbitab_Codbarabtnrocliente = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarAbitab_Codbarabtnrocliente_N = 0;
-                  if ( formatError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  formatError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CodBarAbtFchVencimiento") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarAbitab_Codbarabtfchvencimiento = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarAbitab_Codbarabtfchvencimiento_N = 0;
-                  if ( formatError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  formatError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CodBarAbtMoneda") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarAbitab_Codbarabtmoneda = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarAbitab_Codbarabtmoneda_N = 0;
-                  if ( formatError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  formatError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CodBarAbtImporte") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarAbitab_Codbarabtimporte = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarAbitab_Codbarabtimporte_N = 0;
-                  if ( formatError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  formatError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CodBarAbtCuota") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarAbitab_Codbarabtcuota = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarAbitab_Codbarabtcuota_N = 0;
-                  if ( formatError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  formatError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CodBarAbtMora") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarAbitab_Codbarabtmora = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarAbitab_Codbarabtmora_N = 0;
-                  if ( formatError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  formatError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CodBarAbtCuenta") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarAbitab_Codbarabtcuenta = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_CodBarras_CodBarAbitab_Codbarabtcuenta_N = 0;
-                  if ( formatError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  formatError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                // No known element matched in this pass. The error text is added to the SOAP
@@ -251,11 +251,11 @@ namespace GeneXus.Programs
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine( );
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: "+oReader.ReadRawXML();
-                  formatError = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return formatError ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -123,16 +123,16 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short GX_ErrCode = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0 )
 			{
-				GX_ErrCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loop until the closing tag of this element is reached, or until a read reports
-				// an error (GX_ErrCode <= 0). A child element whose name equals sTagName but is a
+				// an error (GXSoapError <= 0). A child element whose name equals sTagName but is a
 				// start node (NodeType 1) does not end the loop.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GX_ErrCode > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// readOk is reset on each pass. Each known child element that matches sets it
 					// to 1. If a pass matches none of the seven names, the pass counts as a read
@@ -147,11 +147,11 @@ namespace GeneXus.Programs {
 						// Clearing the _N flag marks the field as present. An empty element
 						// therefore still counts as set and is written back by writexml.
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_DRGItem_Dscrcgnrolindr_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// These checks run in sequence within one pass, not as an else-if chain. If
 					// the children appear in declaration order, several of them can be consumed in
@@ -160,61 +160,61 @@ namespace GeneXus.Programs {
 					{
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_DRGItem_Dscrcgtpomovdr = oReader.Value;
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_DRGItem_Dscrcgtpomovdr_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( (StringUtil.StrCmp(oReader.LocalName, "DscRcgTpoDR")==0) && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_DRGItem_Dscrcgtpodr = oReader.Value;
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_DRGItem_Dscrcgtpodr_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( (StringUtil.StrCmp(oReader.LocalName, "DscRcgCodDR")==0) && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_DRGItem_Dscrcgcoddr = oReader.Value;
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_DRGItem_Dscrcgcoddr_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( (StringUtil.StrCmp(oReader.LocalName, "DscRcgGlosaDR")==0) && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_DRGItem_Dscrcgglosadr = oReader.Value;
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_DRGItem_Dscrcgglosadr_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( (StringUtil.StrCmp(oReader.LocalName, "DscRcgValorDR")==0) && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_DRGItem_Dscrcgvalordr = oReader.Value;
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_DRGItem_Dscrcgvalordr_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( (StringUtil.StrCmp(oReader.LocalName, "DscRcgIndFactDR")==0) && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_DRGItem_Dscrcgindfactdr = oReader.Value;
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_DRGItem_Dscrcgindfactdr_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// nOutParmCount counts loop passes. On failure its negated value is returned,
 					// so the caller can tell at which pass reading stopped, e.g. -3 for the third
@@ -228,12 +228,12 @@ namespace GeneXus.Programs {
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
 						// Setting a negative code also ends the while loop, because it requires
-						// GX_ErrCode > 0.
-						GX_ErrCode = (short)(nOutParmCount*-1);
+						// GXSoapError > 0.
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return GX_ErrCode;
+			return GXSoapError;
 		}
 		public override  void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
 		{

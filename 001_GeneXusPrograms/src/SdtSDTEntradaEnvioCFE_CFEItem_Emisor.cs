@@ -138,18 +138,18 @@ namespace GeneXus.Programs
       {
          // Positive means success. A negative value reports how many passes had run when an
          // unrecognised element stopped the read.
-         short soapError = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name;
          // Only a non-simple element is walked. Otherwise the method returns 1 and leaves every
          // field unchanged.
          if ( oReader.IsSimple == 0 )
          {
-            soapError = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop runs until the reader is back on the element named sTagName that is not a
             // start node, or until a read fails. The tag name is captured before the first Read
             // because the reader moves on from there.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( soapError > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // The checks are separate ifs, not else-ifs. Several consecutive children can be
@@ -159,11 +159,11 @@ namespace GeneXus.Programs
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emirut = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emirut_N = 0;
-                  if ( soapError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  soapError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EmiCodDGISucursal") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -171,121 +171,121 @@ namespace GeneXus.Programs
                   // so any fractional part is discarded.
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emicoddgisucursal = (short)(NumberUtil.Val( oReader.Value, "."));
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emicoddgisucursal_N = 0;
-                  if ( soapError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  soapError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EmiRznSoc") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emirznsoc = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emirznsoc_N = 0;
-                  if ( soapError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  soapError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EmiComercial") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emicomercial = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emicomercial_N = 0;
-                  if ( soapError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  soapError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EmiGiroEmis") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emigiroemis = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emigiroemis_N = 0;
-                  if ( soapError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  soapError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EmiTelefono") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emitelefono = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emitelefono_N = 0;
-                  if ( soapError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  soapError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EmiTelefono2") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emitelefono2 = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emitelefono2_N = 0;
-                  if ( soapError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  soapError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EmiCorreoEmisor") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emicorreoemisor = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emicorreoemisor_N = 0;
-                  if ( soapError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  soapError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EmiSucursal") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emisucursal = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emisucursal_N = 0;
-                  if ( soapError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  soapError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EmiDomFiscal") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emidomfiscal = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emidomfiscal_N = 0;
-                  if ( soapError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  soapError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EmiCiudad") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emiciudad = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emiciudad_N = 0;
-                  if ( soapError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  soapError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EmiDepartamento") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emidepartamento = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emidepartamento_N = 0;
-                  if ( soapError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  soapError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EmiInfAdicional") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emiinfadicional = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Emisor_Emiinfadicional_N = 0;
-                  if ( soapError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  soapError = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // The count grows on every pass, whether or not a child matched. It is used only to
                // build the negative error code.
@@ -297,11 +297,11 @@ namespace GeneXus.Programs
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + GeneXus.Utils.StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-                  soapError = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return soapError ;
+         return GXSoapError ;
       }
 
       /// <summary>

@@ -68,26 +68,26 @@ namespace GeneXus.Programs{
 
 		public override short readxml( GXXMLReader oReader ,  string sName )
 		{
-			short RealParmCount = 1 ;
+			short GXSoapError = 1 ;
 			sTagName = oReader.Name ;
 			if ( oReader.IsSimple == 0 )
 			{
-				RealParmCount = oReader.Read( ) ;
+				GXSoapError = oReader.Read( ) ;
 				nOutParmCount = (short)(0) ;
 				// The loop ends on the closing tag with the same name as the opening one, or when
 				// a read returns zero or less.
-				while ( ! ( ( StringUtil.StrCmp(oReader.Name, sTagName) == 0 ) && ( oReader.NodeType != 1 ) ) && ( RealParmCount > 0 ) )
+				while ( ! ( ( StringUtil.StrCmp(oReader.Name, sTagName) == 0 ) && ( oReader.NodeType != 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0) ;
 					// Name is the only recognized child, so any other element makes the read fail.
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Name") )
 					{
 						gxTv_SdtSaveQueryEventInfo_Name = oReader.Value ;
-						if ( RealParmCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						RealParmCount = oReader.Read( ) ;
+						GXSoapError = oReader.Read( ) ;
 					}
 					nOutParmCount = (short)(nOutParmCount+1) ;
 					if ( ( readOk == 0 ) )
@@ -95,11 +95,11 @@ namespace GeneXus.Programs{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						// The negative count tells the caller how many children were reached
 						// before failing, e.g. -2 on the second.
-						RealParmCount = (short)(nOutParmCount*-1) ;
+						GXSoapError = (short)(nOutParmCount*-1) ;
 					}
 				}
 			}
-			return RealParmCount ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GXXMLWriter oWriter ,  string sName , string sNameSpace )

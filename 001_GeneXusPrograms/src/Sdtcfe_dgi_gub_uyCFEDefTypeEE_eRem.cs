@@ -88,15 +88,15 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short status = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				status = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag that shares the opening element's name; the NodeType
 				// 1 test keeps going when a nested start tag reuses that same name.
-				while ( (GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && (status > 0) )
+				while ( (GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && (GXSoapError > 0) )
 				{
 					// Each pass must match at least one known child, or it ends below as an error.
 					// Several checks can fire in one pass, because each matched branch reads
@@ -109,11 +109,11 @@ namespace GeneXus.Programs
 					{
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Tmstfirma = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Tmstfirma_N = 0;
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if  ( GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "Encabezado") )
 					{
@@ -125,16 +125,16 @@ namespace GeneXus.Programs
 						// still creates the child object and marks it as set.
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							status = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado.readxml(oReader, "Encabezado");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado.readxml(oReader, "Encabezado");
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado_N = 0;
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 						// Moves past the end tag of the child that was just read, so the next
 						// check sees the following sibling.
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if  ( GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "Detalle") )
 					{
@@ -144,14 +144,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							status = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Detalle.readxml(oReader, "Detalle");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Detalle.readxml(oReader, "Detalle");
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Detalle_N = 0;
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if  ( (GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "CAEData") && oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ))
 					{
@@ -161,14 +161,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							status = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Caedata.readxml(oReader, "CAEData");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Caedata.readxml(oReader, "CAEData");
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Caedata_N = 0;
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if  ( GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "SubTotInfo") )
 					{
@@ -178,14 +178,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							status = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Subtotinfo.readxml(oReader, "SubTotInfo");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Subtotinfo.readxml(oReader, "SubTotInfo");
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Subtotinfo_N = 0;
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if  ( GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "Referencia") )
 					{
@@ -195,14 +195,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							status = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Referencia.readxml(oReader, "Referencia");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Referencia.readxml(oReader, "Referencia");
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Referencia_N = 0;
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts passes. When a pass matches nothing, status becomes minus this count,
 					// so a stray element on the third pass returns -3. The negative status also
@@ -211,11 +211,11 @@ namespace GeneXus.Programs
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + GeneXus.Utils.StringUtil.NewLine() ;
-						status = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return status ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

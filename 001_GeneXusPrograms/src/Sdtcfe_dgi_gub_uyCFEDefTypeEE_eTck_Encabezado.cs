@@ -100,17 +100,17 @@ namespace GeneXus.Programs {
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  String sName )
 		{
-			short ret = 1 ;
+			short GXSoapError = 1 ;
 
 			sTagName = oReader.Name;
-			// A simple (self-closing) element has no children, so ret stays 1 and nothing is read.
+			// A simple (self-closing) element has no children, so GXSoapError stays 1 and nothing is read.
 			if ( ( oReader.IsSimple == 0 ) )
 			{
-				ret = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element the reader started on, or until a
 				// read fails.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ret > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IdDoc") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
@@ -123,18 +123,18 @@ namespace GeneXus.Programs {
 						// present, but its own reader is not called.
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
 						{
-							ret = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Iddoc.readxml(oReader, "IdDoc");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Iddoc.readxml(oReader, "IdDoc");
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Iddoc_N = 0;
 						
-						if ( ret > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 						// Each matched block advances the reader itself, so the next if may match
 						// the following sibling in the same pass; elements must arrive in this
 						// order to be taken in one pass.
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Emisor") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
@@ -144,15 +144,15 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
 						{
-							ret = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Emisor.readxml(oReader, "Emisor");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Emisor.readxml(oReader, "Emisor");
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Emisor_N = 0;
 						
-						if ( ret > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Receptor") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
@@ -162,15 +162,15 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
 						{
-							ret = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Receptor.readxml(oReader, "Receptor");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Receptor.readxml(oReader, "Receptor");
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Receptor_N = 0;
 						
-						if ( ret > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Totales") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
@@ -180,15 +180,15 @@ namespace GeneXus.Programs {
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
 						{
-							ret = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Totales.readxml(oReader, "Totales");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Totales.readxml(oReader, "Totales");
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Totales_N = 0;
 						
-						if ( ret > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts loop passes so a failure can report where it happened as a negative
 					// number.
@@ -196,13 +196,13 @@ namespace GeneXus.Programs {
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + "" + StringUtil.NewLine( ) ;
-						// A negative ret stops the loop; for example a failure on the third pass
+						// A negative GXSoapError stops the loop; for example a failure on the third pass
 						// returns -3, and the message is appended to the context, not thrown.
-						ret = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ret ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  String sName ,  String sNameSpace )

@@ -83,7 +83,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short errorCode = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
@@ -92,11 +92,11 @@ namespace GeneXus.Programs
 				{
 					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Compl_Fiscal_Compl_fiscal_item.ClearCollection();
 				}
-				errorCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the end tag of the starting element. A start tag with the same name
 				// does not end the loop.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( errorCode > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// Only Compl_Fiscal_Data children are accepted. Any other child fails the
@@ -107,9 +107,9 @@ namespace GeneXus.Programs
 						{
 							gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Compl_Fiscal_Compl_fiscal_item = new GxObjectCollection(context, "Compl_Fiscal_Data", "", "Sdtcfe_dgi_gub_uyCompl_Fiscal_Data", "GeneXus.Programs");
 						}
-						errorCode = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Compl_Fiscal_Compl_fiscal_item.readxmlcollection(oReader, "", "Compl_Fiscal_Data");
+						GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Compl_Fiscal_Compl_fiscal_item.readxmlcollection(oReader, "", "Compl_Fiscal_Data");
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Compl_Fiscal_Compl_fiscal_item_N = 0;
-						if ( errorCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
@@ -118,11 +118,11 @@ namespace GeneXus.Programs
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine() ;
-						errorCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return errorCode ;
+			return GXSoapError ;
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
 		{

@@ -87,7 +87,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short errorCode = (short)(1);
+			short GXSoapError = (short)(1);
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
@@ -99,11 +99,11 @@ namespace GeneXus.Programs
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle_Items.ClearCollection();
 					}
 				}
-				errorCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0);
 				// Loops until the closing tag of the element that started the read; NodeType 1
 				// keeps the loop going when an opening tag repeats the same name.
-				while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 )) && (errorCode > 0) )
+				while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 )) && (GXSoapError > 0) )
 				{
 					readOk = (short)(0);
 					if ( StringUtil.StrCmp(oReader.LocalName, "Item") == 0 )
@@ -113,11 +113,11 @@ namespace GeneXus.Programs
 							{
 								gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle_Items = new GxObjectCollection( context, "Item_Det_Fact", "", "Sdtcfe_dgi_gub_uyItem_Det_Fact", "GeneXus.Programs");
 							}
-							errorCode = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle_Items.readxmlcollection(oReader, "", "Item");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle_Items.readxmlcollection(oReader, "", "Item");
 							// Marks the list as present once an Item element has been read, even
 							// if that read failed.
 							gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle_Items_N = (short)(0);
-							if ( errorCode > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = (short)(1);
 							}
@@ -129,11 +129,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						// Example: a bad third child gives -3; the negative value also ends the
 						// loop.
-						errorCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return errorCode ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

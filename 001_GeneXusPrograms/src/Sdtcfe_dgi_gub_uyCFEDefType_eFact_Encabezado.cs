@@ -89,17 +89,17 @@ namespace GeneXus.Programs
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName )
 		{
-			short returnValue = 1;
+			short GXSoapError = 1;
 			// The opening tag name is remembered so the loop stops at its matching end tag.
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				returnValue = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Keeps reading until the end tag with the same name arrives; a start element of
 				// that name, as in nested recursion, does not end the loop. A non-positive
-				// returnValue ends it early.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( returnValue > 0 ) )
+				// GXSoapError ends it early.
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// Children are matched by local name and namespace only, not by position, so
@@ -115,16 +115,16 @@ namespace GeneXus.Programs
 						// fresh, empty child object.
 						if ( oReader.IsSimple == 0 || (oReader.IsSimple == 1 && oReader.AttributeCount > 0) )
 						{
-							returnValue = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Iddoc.readxml(oReader, "IdDoc");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Iddoc.readxml(oReader, "IdDoc");
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Iddoc_N = 0;
-						if ( returnValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 						// Advance past the child just handled so the next check sees the following
 						// node.
-						returnValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Emisor") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 )
 					{
@@ -134,14 +134,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || (oReader.IsSimple == 1 && oReader.AttributeCount > 0) )
 						{
-							returnValue = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Emisor.readxml(oReader, "Emisor");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Emisor.readxml(oReader, "Emisor");
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Emisor_N = 0;
-						if ( returnValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						returnValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Receptor") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 )
 					{
@@ -151,14 +151,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || (oReader.IsSimple == 1 && oReader.AttributeCount > 0) )
 						{
-							returnValue = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Receptor.readxml(oReader, "Receptor");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Receptor.readxml(oReader, "Receptor");
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Receptor_N = 0;
-						if ( returnValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						returnValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Totales") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 )
 					{
@@ -168,29 +168,29 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || (oReader.IsSimple == 1 && oReader.AttributeCount > 0) )
 						{
-							returnValue = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Totales.readxml(oReader, "Totales");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Totales.readxml(oReader, "Totales");
 						}
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Totales_N = 0;
-						if ( returnValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						returnValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts the iterations of this loop; the count becomes the negative error
 					// code.
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
-						// An unrecognised node is reported and returnValue becomes minus the
+						// An unrecognised node is reported and GXSoapError becomes minus the
 						// iteration count, for example -3 on the third pass, which also ends the
 						// loop.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
-						returnValue = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return returnValue;
+			return GXSoapError;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -82,7 +82,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short errorCode = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
@@ -92,11 +92,11 @@ namespace GeneXus.Programs
 				{
 					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Referencia_Referencia.ClearCollection();
 				}
-				errorCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until it reaches the end tag of the element it started on. A start tag
 				// with the same name (NodeType 1) does not stop the loop.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( errorCode > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// Any child other than Referencia leaves readOk at 0 and fails the whole read.
@@ -106,9 +106,9 @@ namespace GeneXus.Programs
 						{
 							gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Referencia_Referencia = new GxObjectCollection(context, "Referencia", "", "Sdtcfe_dgi_gub_uyReferencia", "GeneXus.Programs");
 						}
-						errorCode = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Referencia_Referencia.readxmlcollection(oReader, "", "Referencia");
+						GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Referencia_Referencia.readxmlcollection(oReader, "", "Referencia");
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Referencia_Referencia_N = 0;
-						if ( errorCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
@@ -117,11 +117,11 @@ namespace GeneXus.Programs
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine() ;
-						errorCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return errorCode ;
+			return GXSoapError ;
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
 		{

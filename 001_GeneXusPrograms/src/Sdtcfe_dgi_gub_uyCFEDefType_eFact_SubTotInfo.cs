@@ -82,7 +82,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short errorCode = (short)(1);
+			short GXSoapError = (short)(1);
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
@@ -94,11 +94,11 @@ namespace GeneXus.Programs
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_SubTotInfo_Sti_item.ClearCollection();
 					}
 				}
-				errorCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0);
 				// Stops at the closing tag that matches the starting element name, or when a read
 				// fails.
-				while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 )) && (errorCode > 0) )
+				while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 )) && (GXSoapError > 0) )
 				{
 					readOk = (short)(0);
 					if ( StringUtil.StrCmp(oReader.LocalName, "STI_Item") == 0 )
@@ -108,11 +108,11 @@ namespace GeneXus.Programs
 							{
 								gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_SubTotInfo_Sti_item = new GxObjectCollection( context, "SubTotInfo", "", "Sdtcfe_dgi_gub_uySubTotInfo", "GeneXus.Programs");
 							}
-							errorCode = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_SubTotInfo_Sti_item.readxmlcollection(oReader, "", "STI_Item");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_SubTotInfo_Sti_item.readxmlcollection(oReader, "", "STI_Item");
 							// The list is marked present once STI_Item is read, whether or not the
 							// read succeeded.
 							gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_SubTotInfo_Sti_item_N = (short)(0);
-							if ( errorCode > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = (short)(1);
 							}
@@ -123,11 +123,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						// Example: an unexpected second child yields -2 and ends the loop.
-						errorCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return errorCode ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

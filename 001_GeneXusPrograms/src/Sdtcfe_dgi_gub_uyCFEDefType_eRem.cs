@@ -113,15 +113,15 @@ namespace GeneXus.Programs {
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short intScanKeyword = 1 ;
+         short GXSoapError = 1 ;
          this.sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            intScanKeyword = oReader.Read() ;
+            GXSoapError = oReader.Read() ;
             this.nOutParmCount = 0 ;
             // The loop runs until the closing tag matching the element this object started on, or
             // until the reader reports the end of input (zero or less).
-            while ( ( ( StringUtil.StrCmp(oReader.Name, this.sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( intScanKeyword > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, this.sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // readOk is cleared at the top of every pass; if no branch below matches the
                // current node it stays 0 and the loop is ended with an error code.
@@ -133,13 +133,13 @@ namespace GeneXus.Programs {
                {
                   this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Tmstfirma = oReader.Value ;
                   gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Tmstfirma_N = 0 ;
-                  if ( intScanKeyword > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      this.readOk = 1;
                   }
                   // Each matched branch advances the reader, so several children can be consumed
                   // in one pass when they appear in the order tested here.
-                  intScanKeyword = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if (  StringUtil.StrCmp2( oReader.LocalName , "Encabezado" ) )
                {
@@ -151,16 +151,16 @@ namespace GeneXus.Programs {
                   // its null flag, but nothing is read into it.
                   if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
                   {
-                     intScanKeyword = this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado.readxml(oReader, "Encabezado") ;
+                     GXSoapError = this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado.readxml(oReader, "Encabezado") ;
                   }
                   // The null flag is cleared whether or not the nested read succeeded, so a partly
                   // read child still counts as present.
                   gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_N = 0 ;
-                  if ( intScanKeyword > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      this.readOk = 1;
                   }
-                  intScanKeyword = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if (  StringUtil.StrCmp2( oReader.LocalName , "Detalle" ) )
                {
@@ -170,14 +170,14 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
                   {
-                     intScanKeyword = this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Detalle.readxml(oReader, "Detalle") ;
+                     GXSoapError = this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Detalle.readxml(oReader, "Detalle") ;
                   }
                   gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Detalle_N = 0 ;
-                  if ( intScanKeyword > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      this.readOk = 1;
                   }
-                  intScanKeyword = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if (  StringUtil.StrCmp2( oReader.LocalName , "SubTotInfo" ) )
                {
@@ -187,14 +187,14 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
                   {
-                     intScanKeyword = this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Subtotinfo.readxml(oReader, "SubTotInfo") ;
+                     GXSoapError = this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Subtotinfo.readxml(oReader, "SubTotInfo") ;
                   }
                   gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Subtotinfo_N = 0 ;
-                  if ( intScanKeyword > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      this.readOk = 1;
                   }
-                  intScanKeyword = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if (  StringUtil.StrCmp2( oReader.LocalName , "Referencia" ) )
                {
@@ -204,14 +204,14 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
                   {
-                     intScanKeyword = this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Referencia.readxml(oReader, "Referencia") ;
+                     GXSoapError = this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Referencia.readxml(oReader, "Referencia") ;
                   }
                   gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Referencia_N = 0 ;
-                  if ( intScanKeyword > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      this.readOk = 1;
                   }
-                  intScanKeyword = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if (  StringUtil.StrCmp2( oReader.LocalName , "CAEData" ) && oReader.NodeType != 2 && StringUtil.StrCmp( oReader.NamespaceURI , "http://cfe.dgi.gub.uy" ) == 0 )
                {
@@ -221,14 +221,14 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
                   {
-                     intScanKeyword = this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Caedata.readxml(oReader, "CAEData") ;
+                     GXSoapError = this.gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Caedata.readxml(oReader, "CAEData") ;
                   }
                   gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Caedata_N = 0 ;
-                  if ( intScanKeyword > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      this.readOk = 1;
                   }
-                  intScanKeyword = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                this.nOutParmCount = (short)(this.nOutParmCount+1);
                if ( this.readOk == 0 )
@@ -237,11 +237,11 @@ namespace GeneXus.Programs {
                   // Reading stops by turning the scan result negative: after the third pass, for
                   // example, it becomes -3, which fails the loop test and is returned so the
                   // caller can see how far reading got.
-                  intScanKeyword = (short)(this.nOutParmCount*-( 1 ));
+                  GXSoapError = (short)(this.nOutParmCount*-( 1 ));
                }
             }
          }
-         return intScanKeyword ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter , string sName , string sNameSpace )

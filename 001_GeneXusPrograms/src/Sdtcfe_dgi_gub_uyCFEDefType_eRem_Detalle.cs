@@ -94,7 +94,7 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short ReadOk = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
@@ -105,9 +105,9 @@ namespace GeneXus.Programs {
 					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Detalle_Items.ClearCollection();
 				}
 
-				ReadOk = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( ReadOk > 0 ) )
+				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// Item is matched by local name only, without a namespace check; each call
@@ -120,9 +120,9 @@ namespace GeneXus.Programs {
 							// collection null.
 							gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Detalle_Items = new GxObjectCollection( context, "Item_Rem", "", "Sdtcfe_dgi_gub_uyItem_Rem", "GeneXus.Programs");
 						}
-						ReadOk = (short)(gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Detalle_Items.readxmlcollection(oReader, "", "Item"));
+						GXSoapError = (short)(gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Detalle_Items.readxmlcollection(oReader, "", "Item"));
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Detalle_Items_N = 0;
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
@@ -133,11 +133,11 @@ namespace GeneXus.Programs {
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						// On failure the result is the negated count of elements processed, and
 						// the error text is appended to the context.
-						ReadOk = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ReadOk ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

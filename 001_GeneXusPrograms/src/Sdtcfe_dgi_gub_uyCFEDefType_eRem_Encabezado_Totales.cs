@@ -95,16 +95,16 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short ReadOk = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
 
-				ReadOk = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the start element is reached or the reader fails;
 				// an opening tag with the same name does not end it.
-				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( ReadOk > 0 ) )
+				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// Only CantLinDet in the authority namespace is read, and node type 2 is
@@ -115,11 +115,11 @@ namespace GeneXus.Programs {
 						// fractions and values beyond the short range are not kept intact.
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Totales_Cantlindet = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado_Totales_Cantlindet_N = 0;
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
@@ -127,11 +127,11 @@ namespace GeneXus.Programs {
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						// A failure returns the negated element count, e.g. failing on the 2nd
 						// element returns -2, and the error text is appended to the context.
-						ReadOk = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ReadOk ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

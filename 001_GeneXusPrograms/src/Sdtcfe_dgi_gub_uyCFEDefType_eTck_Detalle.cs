@@ -78,7 +78,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short errorReceived = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
@@ -88,20 +88,20 @@ namespace GeneXus.Programs
 				{
 					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Detalle_Items.ClearCollection();
 				}
-				errorReceived = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of this element is reached; an opening tag with the
 				// same name does not end the loop.
-				while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && (errorReceived > 0))
+				while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && (GXSoapError > 0))
 				{
 					 readOk = 0;
 					if ( StringUtil.StrCmp(oReader.LocalName, "Item") == 0 )
 					{
 						if (gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Detalle_Items==null)
 							gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Detalle_Items = new GxObjectCollection(context, "Item_Det_Fact", "", "Sdtcfe_dgi_gub_uyItem_Det_Fact", "GeneXus.Programs");
-						errorReceived = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Detalle_Items.readxmlcollection(oReader, "", "Item");
+						GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Detalle_Items.readxmlcollection(oReader, "", "Item");
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Detalle_Items_N = 0;
-						if (errorReceived > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
@@ -110,11 +110,11 @@ namespace GeneXus.Programs
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine() ;
-						errorReceived = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return errorReceived ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

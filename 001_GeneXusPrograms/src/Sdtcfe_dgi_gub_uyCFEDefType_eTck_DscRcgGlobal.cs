@@ -84,7 +84,7 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short RcdFound = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
@@ -94,11 +94,11 @@ namespace GeneXus.Programs
 					// refilled by the read.
 					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_DscRcgGlobal_Drg_item.ClearCollection();
 				}
-				RcdFound = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the matching end tag of the element opened at entry, or until a read
 				// fails.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0|| oReader.NodeType==1)&&RcdFound>0)
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0|| oReader.NodeType==1)&&GXSoapError>0)
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp(oReader.LocalName, "DRG_Item") == 0)
@@ -107,9 +107,9 @@ namespace GeneXus.Programs
 						{
 							gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_DscRcgGlobal_Drg_item = new GxObjectCollection(context, "DscRcgGlobal", "", "Sdtcfe_dgi_gub_uyDscRcgGlobal", "GeneXus.Programs");
 						}
-						RcdFound = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_DscRcgGlobal_Drg_item.readxmlcollection(oReader, "", "DRG_Item");
+						GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_DscRcgGlobal_Drg_item.readxmlcollection(oReader, "", "DRG_Item");
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_DscRcgGlobal_Drg_item_N = 0;
-						if (RcdFound > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
@@ -121,11 +121,11 @@ namespace GeneXus.Programs
 						// On an unrecognised child the result turns negative, equal to minus the
 						// count of children seen so far, which also ends the loop; for example a
 						// failure on the third child returns -3.
-						RcdFound = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RcdFound ;
+			return GXSoapError ;
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
 		{

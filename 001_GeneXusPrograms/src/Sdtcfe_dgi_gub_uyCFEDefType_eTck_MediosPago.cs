@@ -83,7 +83,7 @@ namespace GeneXus.Programs
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,
 									   String sName )
 		{
-			short errorCode = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
@@ -93,11 +93,11 @@ namespace GeneXus.Programs
 				{
 					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_MediosPago_Mediopago.ClearCollection();
 				}
-				errorCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element that started the read; an opening tag
 				// with the same name (NodeType 1) does not end the loop.
-				while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 )) && (errorCode > 0) )
+				while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 )) && (GXSoapError > 0) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp(oReader.LocalName, "MedioPago") == 0 )
@@ -106,9 +106,9 @@ namespace GeneXus.Programs
 						{
 							gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_MediosPago_Mediopago = new GxObjectCollection(context, "MediosPago", "", "Sdtcfe_dgi_gub_uyMediosPago", "GeneXus.Programs");
 						}
-						errorCode = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_MediosPago_Mediopago.readxmlcollection(oReader, "", "MedioPago");
+						GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_MediosPago_Mediopago.readxmlcollection(oReader, "", "MedioPago");
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_MediosPago_Mediopago_N = 0;
-						if ( errorCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
@@ -119,12 +119,12 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 						// On an unrecognised child the error code becomes the negative count of
 						// children read so far, for example -3 when the third child fails, which
-						// also ends the loop because it requires errorCode > 0.
-						errorCode = (short)(nOutParmCount*-1);
+						// also ends the loop because it requires GXSoapError > 0.
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return errorCode ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

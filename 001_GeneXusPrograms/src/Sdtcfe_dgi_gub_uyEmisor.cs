@@ -154,7 +154,7 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short ErrCode = 1 ;
+         short GXSoapError = 1 ;
          this.sTagName = oReader.Name ;
          if ( oReader.IsSimple == 0 )
          {
@@ -164,12 +164,12 @@ namespace GeneXus.Programs {
             {
                gxTv_Sdtcfe_dgi_gub_uyEmisor_Telefonos.ClearCollection();
             }
-            ErrCode = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = (short)(0);
             // Keeps going until the reader is back on an end node with this tag's name, or a read
             // fails. A nested element with the same name is still an element node, so it does not
             // stop the loop.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ErrCode > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                // The if-blocks run in the same order the elements are written. Elements that
@@ -182,41 +182,41 @@ namespace GeneXus.Programs {
                   gxTv_Sdtcfe_dgi_gub_uyEmisor_Rucemisor_N = 0;
                   // readOk reflects whether the reader was still healthy before this field was
                   // consumed. The following Read can fail without clearing readOk.
-                  if ( ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "RznSoc") )&&( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
                {
                   gxTv_Sdtcfe_dgi_gub_uyEmisor_Rznsoc = oReader.Value;
                   gxTv_Sdtcfe_dgi_gub_uyEmisor_Rznsoc_N = 0;
-                  if ( ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "NomComercial") )&&( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
                {
                   gxTv_Sdtcfe_dgi_gub_uyEmisor_Nomcomercial = oReader.Value;
                   gxTv_Sdtcfe_dgi_gub_uyEmisor_Nomcomercial_N = 0;
-                  if ( ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "GiroEmis") )&&( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
                {
                   gxTv_Sdtcfe_dgi_gub_uyEmisor_Giroemis = oReader.Value;
                   gxTv_Sdtcfe_dgi_gub_uyEmisor_Giroemis_N = 0;
-                  if ( ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Unlike the scalar fields, this match checks only the local name and ignores both
                // namespace and node type. readxmlcollection consumes the whole run of consecutive
@@ -227,8 +227,8 @@ namespace GeneXus.Programs {
                   {
                      gxTv_Sdtcfe_dgi_gub_uyEmisor_Telefonos = new GeneXus.Utils.GxSimpleCollection();
                   }
-                  ErrCode = gxTv_Sdtcfe_dgi_gub_uyEmisor_Telefonos.readxmlcollection(oReader, "", "Telefono");
-                  if ( ErrCode > 0 )
+                  GXSoapError = gxTv_Sdtcfe_dgi_gub_uyEmisor_Telefonos.readxmlcollection(oReader, "", "Telefono");
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
@@ -237,21 +237,21 @@ namespace GeneXus.Programs {
                {
                   gxTv_Sdtcfe_dgi_gub_uyEmisor_Correoemisor = oReader.Value;
                   gxTv_Sdtcfe_dgi_gub_uyEmisor_Correoemisor_N = 0;
-                  if ( ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "EmiSucursal") )&&( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
                {
                   gxTv_Sdtcfe_dgi_gub_uyEmisor_Emisucursal = oReader.Value;
                   gxTv_Sdtcfe_dgi_gub_uyEmisor_Emisucursal_N = 0;
-                  if ( ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CdgDGISucur") )&&( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
                {
@@ -260,51 +260,51 @@ namespace GeneXus.Programs {
                   // error here.
                   gxTv_Sdtcfe_dgi_gub_uyEmisor_Cdgdgisucur = (short)(NumberUtil.Val( oReader.Value, "."));
                   gxTv_Sdtcfe_dgi_gub_uyEmisor_Cdgdgisucur_N = 0;
-                  if ( ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "DomFiscal") )&&( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
                {
                   gxTv_Sdtcfe_dgi_gub_uyEmisor_Domfiscal = oReader.Value;
                   gxTv_Sdtcfe_dgi_gub_uyEmisor_Domfiscal_N = 0;
-                  if ( ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "Ciudad") )&&( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
                {
                   gxTv_Sdtcfe_dgi_gub_uyEmisor_Ciudad = oReader.Value;
                   gxTv_Sdtcfe_dgi_gub_uyEmisor_Ciudad_N = 0;
-                  if ( ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "Departamento") )&&( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
                {
                   gxTv_Sdtcfe_dgi_gub_uyEmisor_Departamento = oReader.Value;
                   gxTv_Sdtcfe_dgi_gub_uyEmisor_Departamento_N = 0;
-                  if ( ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "InfoAdicionalEmisor") )&&( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
                {
                   gxTv_Sdtcfe_dgi_gub_uyEmisor_Infoadicionalemisor = oReader.Value;
                   gxTv_Sdtcfe_dgi_gub_uyEmisor_Infoadicionalemisor_N = 0;
-                  if ( ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Counted even when a field was read, so the error code tells how many passes were
                // made before the failure. For example, failing on the third pass returns -3.
@@ -314,11 +314,11 @@ namespace GeneXus.Programs {
                   // Appends to the context's SOAP error message, so context must not be null when
                   // unknown content is met.
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  ErrCode = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return ErrCode ;
+         return GXSoapError ;
       }
 
       /// <summary>

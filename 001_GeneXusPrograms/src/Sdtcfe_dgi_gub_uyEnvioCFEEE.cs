@@ -101,15 +101,15 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
 																string sName )
 		{
-			short rToken;
-			rToken = 1;
+			short GXSoapError;
+			GXSoapError = 1;
 			// The version attribute is read before the reader moves into child elements, while it
 			// still sits on the envelope's start tag.
 			if ( oReader.ExistsAttribute("version") == 1)
 			{
 				gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_Version = oReader.GetAttributeByName("version");
 				gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_Version_N = 0;
-				if (rToken > 0)
+				if (GXSoapError > 0)
 				{
 					readOk = 1;
 				}
@@ -124,11 +124,11 @@ namespace GeneXus.Programs {
 				{
 					gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_Cfe_adenda.ClearCollection();
 				}
-				rToken = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of this element, stopping early if the reader
 				// reports end of input or an error (token 0 or less).
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( rToken > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Caratula") )
@@ -141,17 +141,17 @@ namespace GeneXus.Programs {
 						// but still counts as present.
 						if ( oReader.IsSimple == 0  || oReader.AttributeCount > 0 )
 						{
-							rToken = gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_Caratula.readxml(oReader, "Caratula");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_Caratula.readxml(oReader, "Caratula");
 						}
 						gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_Caratula_N = 0;
-						if (rToken > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 						// Caratula's reader stops on its own end tag, so one more Read is needed
 						// here; the collection reader below advances past its items itself, so no
 						// Read follows it.
-						rToken = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "CFE_Adenda") == 0 )
 					{
@@ -159,9 +159,9 @@ namespace GeneXus.Programs {
 						{
 							gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_Cfe_adenda = new GxObjectCollection(context, "cfe_dgi_gub_uyEnvioCFEEE.CFE_Adenda", "http://cfe.dgi.gub.uy", "Sdtcfe_dgi_gub_uyEnvioCFEEE_CFE_Adenda", "GeneXus.Programs");
 						}
-						rToken = gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_Cfe_adenda.readxmlcollection(oReader, "", "CFE_Adenda");
+						GXSoapError = gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_Cfe_adenda.readxmlcollection(oReader, "", "CFE_Adenda");
 						gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_Cfe_adenda_N = 0;
-						if (rToken > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
@@ -176,11 +176,11 @@ namespace GeneXus.Programs {
 					if ( ( readOk == 0 ) )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						rToken = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return rToken ;
+			return GXSoapError ;
 		}
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -95,16 +95,16 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short sSomeoneWereBuiltForMe = (short)(1);
+			short GXSoapError = (short)(1);
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				sSomeoneWereBuiltForMe = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0);
 				// Loop until the closing tag of this element is reached, or a read fails. A
 				// NodeType of 1 (element) with the same name is a nested start tag, so it does not
 				// end the loop.
-				while ( (GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && sSomeoneWereBuiltForMe > 0)
+				while ( (GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && GXSoapError > 0)
 				{
 					readOk = (short)(0);
 					if ( GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "CFE") )
@@ -118,44 +118,44 @@ namespace GeneXus.Programs {
 						if ( ! ( oReader.IsSimple != 0 && oReader.AttributeCount <= 0 ) )
 						{
 
-							sSomeoneWereBuiltForMe = gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_CFE_Adenda_Cfe.readxml(oReader, "CFE");
+							GXSoapError = gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_CFE_Adenda_Cfe.readxml(oReader, "CFE");
 						}
 						gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_CFE_Adenda_Cfe_N = (short)(0);
-						if ( sSomeoneWereBuiltForMe > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						sSomeoneWereBuiltForMe = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "Adenda") )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_CFE_Adenda_Adenda = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_CFE_Adenda_Adenda_N = (short)(0);
-						if ( sSomeoneWereBuiltForMe > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						sSomeoneWereBuiltForMe = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "CorreoReceptor") )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_CFE_Adenda_Correoreceptor = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_CFE_Adenda_Correoreceptor_N = (short)(0);
-						if ( sSomeoneWereBuiltForMe > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						sSomeoneWereBuiltForMe = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( GeneXus.Utils.StringUtil.StrCmp2(oReader.LocalName, "IDUnico") )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_CFE_Adenda_Idunico = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyEnvioCFEEE_CFE_Adenda_Idunico_N = (short)(0);
-						if ( sSomeoneWereBuiltForMe > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						sSomeoneWereBuiltForMe = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
@@ -164,11 +164,11 @@ namespace GeneXus.Programs {
 						// A failed child turns the result negative, scaled by how many children
 						// were visited, so the caller sees both the failure and roughly where it
 						// happened. The negative value also ends the loop.
-						sSomeoneWereBuiltForMe = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return sSomeoneWereBuiltForMe ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -116,16 +116,16 @@ namespace GeneXus.Programs
 			// The opening tag name is remembered, because the loop ends when the reader returns to
 			// a node with that name that is not a start element.
 			sTagName = oReader.Name;
-			short GX_ErrCode = 1;
+			short GXSoapError = 1;
 			if ( oReader.IsSimple == 0 )
 			{
-				GX_ErrCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				// Counts loop passes. Its only use is to build the negative error code, for
 				// example -3 when the third pass matched nothing.
 				nOutParmCount = 0;
 				// Keeps going while the reader is not on the closing tag, or is on a nested start
 				// tag with the same name, and no read has failed.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GX_ErrCode > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// Reset each pass. Only a match on one of the known elements sets it again.
 					readOk = 0;
@@ -142,162 +142,162 @@ namespace GeneXus.Programs
 						// Reading an element marks its field as set, even when the text is empty
 						// and parses to 0.
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Tipocfe_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Serie") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Serie = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Serie_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Nro") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						// Nro is the only numeric field held as an int. The others are shorts.
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Nro = (int)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Nro_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "NroInterno") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Nrointerno = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Nrointerno_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "FchEmis") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Fchemis = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Fchemis_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PeriodoDesde") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Periododesde = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Periododesde_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PeriodoHasta") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Periodohasta = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Periodohasta_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "MntBruto") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Mntbruto = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Mntbruto_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "FmaPago") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Fmapago = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Fmapago_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "FchVenc") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Fchvenc = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Fchvenc_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "InfoAdicionalDoc") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Infoadicionaldoc = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Infoadicionaldoc_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IVAalDia") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Ivaaldia = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Ivaaldia_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "SecProf") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Secprof = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Secprof_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IndPagCta3ros") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Indpagcta3ros = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Indpagcta3ros_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IndCobPropia") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Indcobpropia = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Indcobpropia_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IndCompraMEReventa") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Indcompramereventa = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Boleta_Indcompramereventa_N = 0;
-						if ( GX_ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GX_ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counted on every pass, whether or not anything matched.
 					nOutParmCount = (short)(nOutParmCount + 1);
@@ -306,11 +306,11 @@ namespace GeneXus.Programs
 						// Appends to the context's accumulated SOAP error text instead of
 						// replacing it, so errors from nested reads add up.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine( );
-						GX_ErrCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return GX_ErrCode ;
+			return GXSoapError ;
 		}
 
 		/// <summary>

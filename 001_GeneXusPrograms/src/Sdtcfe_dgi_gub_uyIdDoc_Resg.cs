@@ -99,14 +99,14 @@ namespace GeneXus.Programs {
 
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
       {
-         short ErrCode = 1;
+         short GXSoapError = 1;
          // The opening tag name is kept so the loop can stop when the matching end tag is reached.
          sTagName = oReader.Name;
          // A simple (empty) element has no children, so the method returns 1 without reading any
          // field.
          if ( oReader.IsSimple == 0 )
          {
-            ErrCode = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = (short)(0);
             do
             {
@@ -124,81 +124,81 @@ namespace GeneXus.Programs {
                   gxTv_Sdtcfe_dgi_gub_uyIdDoc_Resg_Tipocfe_N = 0;
                   // readOk records that at least one known element was consumed in this pass; it
                   // is set only while the reader has not reported an error.
-                  if ( ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp(oReader.LocalName, "Serie") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
                {
                   gxTv_Sdtcfe_dgi_gub_uyIdDoc_Resg_Serie = oReader.Value;
                   gxTv_Sdtcfe_dgi_gub_uyIdDoc_Resg_Serie_N = 0;
-                  if ( ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp(oReader.LocalName, "Nro") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
                {
                   gxTv_Sdtcfe_dgi_gub_uyIdDoc_Resg_Nro = (int)(NumberUtil.Val( oReader.Value, "."));
                   gxTv_Sdtcfe_dgi_gub_uyIdDoc_Resg_Nro_N = 0;
-                  if ( ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp(oReader.LocalName, "NroInterno") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
                {
                   gxTv_Sdtcfe_dgi_gub_uyIdDoc_Resg_Nrointerno = oReader.Value;
                   gxTv_Sdtcfe_dgi_gub_uyIdDoc_Resg_Nrointerno_N = 0;
-                  if ( ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp(oReader.LocalName, "FchEmis") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
                {
                   gxTv_Sdtcfe_dgi_gub_uyIdDoc_Resg_Fchemis = oReader.Value;
                   gxTv_Sdtcfe_dgi_gub_uyIdDoc_Resg_Fchemis_N = 0;
-                  if ( ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp(oReader.LocalName, "FchValor") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
                {
                   gxTv_Sdtcfe_dgi_gub_uyIdDoc_Resg_Fchvalor = oReader.Value;
                   gxTv_Sdtcfe_dgi_gub_uyIdDoc_Resg_Fchvalor_N = 0;
-                  if ( ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp(oReader.LocalName, "InfoAdicionalDoc") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
                {
                   gxTv_Sdtcfe_dgi_gub_uyIdDoc_Resg_Infoadicionaldoc = oReader.Value;
                   gxTv_Sdtcfe_dgi_gub_uyIdDoc_Resg_Infoadicionaldoc_N = 0;
-                  if ( ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp(oReader.LocalName, "SecProf") == 0 ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
                {
                   gxTv_Sdtcfe_dgi_gub_uyIdDoc_Resg_Secprof = (short)(NumberUtil.Val( oReader.Value, "."));
                   gxTv_Sdtcfe_dgi_gub_uyIdDoc_Resg_Secprof_N = 0;
-                  if ( ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // nOutParmCount counts passes through the loop and becomes the negative error code
                // when a pass recognises nothing.
@@ -209,12 +209,12 @@ namespace GeneXus.Programs {
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + GeneXus.Utils.StringUtil.NewLine( ) ;
-                  ErrCode = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
-            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && ( ErrCode > 0 ) );
+            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && ( GXSoapError > 0 ) );
          }
-         return ErrCode ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -124,18 +124,18 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short errCode = 1;
+			short GXSoapError = 1;
 			// The outer element name is kept so the loop can recognise its own end tag.
 			sTagName = oReader.Name;
-			// A simple (leaf) node has no children to walk, so errCode stays 1.
+			// A simple (leaf) node has no children to walk, so GXSoapError stays 1.
 			if ( oReader.IsSimple == 0 )
 			{
-				errCode = oReader.Read();
+				GXSoapError = oReader.Read();
 
 				nOutParmCount = 0;
 				// The loop keeps going while the current node is not the outer end tag, or is a
 				// start node of type 1, and the last Read did not fail.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( errCode > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// readOk records whether any field matched in this pass. Several fields can
 					// match in one pass, as long as they appear in the same order as the checks
@@ -148,21 +148,21 @@ namespace GeneXus.Programs
 						// value that parses to 0 is still written back out.
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Tipocfe = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Tipocfe_N = 0;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Serie") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Serie = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Serie_N = 0;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Nro") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
@@ -170,141 +170,141 @@ namespace GeneXus.Programs
 						// narrowed to short.
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Nro = (int)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Nro_N = 0;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "NroInterno") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Nrointerno = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Nrointerno_N = 0;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "FchEmis") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Fchemis = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Fchemis_N = 0;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PeriodoDesde") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Periododesde = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Periododesde_N = 0;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PeriodoHasta") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Periodohasta = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Periodohasta_N = 0;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "MntBruto") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Mntbruto = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Mntbruto_N = 0;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "FmaPago") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Fmapago = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Fmapago_N = 0;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "FchVenc") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Fchvenc = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Fchvenc_N = 0;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ModVenta") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Modventa = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Modventa_N = 0;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "InfoAdicionalDoc") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Infoadicionaldoc = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Infoadicionaldoc_N = 0;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IVAalDia") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Ivaaldia = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Ivaaldia_N = 0;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "SecProf") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Secprof = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Secprof_N = 0;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IndPagCta3ros") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Indpagcta3ros = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Indpagcta3ros_N = 0;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IndCobPropia") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Indcobpropia = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyIdDoc_Tck_Indcobpropia_N = 0;
-						if ( errCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// The pass counter goes up whether or not a field matched. It only feeds the
 					// negative error code below.
@@ -315,11 +315,11 @@ namespace GeneXus.Programs
 						// errors from several objects add up in the context.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						// A negative code stops the loop and tells the caller which pass failed.
-						errCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return errCode ;
+			return GXSoapError ;
 		}
 
 		/// <summary>

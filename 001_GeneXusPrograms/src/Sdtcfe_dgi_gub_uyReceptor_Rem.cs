@@ -109,19 +109,19 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override  short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short nRet = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A tag with no content is not entered, and the method returns 1 with every field left
 			// as it was.
 			if ( oReader.IsSimple == 0 )
 			{
-				nRet = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Each if block below moves the reader forward after a match. A single pass can
 				// therefore take in several consecutive elements, provided they come in the order
 				// these blocks are tested. An element that appears out of that order is picked up
 				// on a later pass.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( nRet > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// readOk is reset on every pass. A pass that matches none of the names below
 					// marks the whole read as failed.
@@ -132,31 +132,31 @@ namespace GeneXus.Programs
 						// any fraction is dropped.
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Tipodocrecep = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Tipodocrecep_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2( oReader.LocalName, "CodPaisRecep" ) && (oReader.NodeType != 2) ) && (StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Codpaisrecep = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Codpaisrecep_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2( oReader.LocalName, "DocRecep" ) && (oReader.NodeType != 2) ) && (StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Docrecep = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Docrecep_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// This test and the ones for PaisRecep, InfoAdicional, LugarDestEnt and
 					// CompraID compare only the local name, with no node-type or namespace check.
@@ -166,61 +166,61 @@ namespace GeneXus.Programs
 					{
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Docrecepext = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Docrecepext_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2( oReader.LocalName, "RznSocRecep" ) && (oReader.NodeType != 2) ) && (StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Rznsocrecep = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Rznsocrecep_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2( oReader.LocalName, "DirRecep" ) && (oReader.NodeType != 2) ) && (StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Dirrecep = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Dirrecep_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2( oReader.LocalName, "CiudadRecep" ) && (oReader.NodeType != 2) ) && (StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Ciudadrecep = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Ciudadrecep_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2( oReader.LocalName, "DeptoRecep" ) && (oReader.NodeType != 2) ) && (StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Deptorecep = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Deptorecep_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "PaisRecep" ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Paisrecep = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Paisrecep_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2( oReader.LocalName, "CP" ) && (oReader.NodeType != 2) ) && (StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0) )
 					{
@@ -228,53 +228,53 @@ namespace GeneXus.Programs
 						// therefore not kept. For example, "01100" is stored as 1100.
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Cp = (int)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Cp_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "InfoAdicional" ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Infoadicional = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Infoadicional_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "LugarDestEnt" ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Lugardestent = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Lugardestent_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CompraID" ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Compraid = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Rem_Compraid_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						// The error text is added to the shared context rather than thrown, and
-						// parsing stops because nRet is now not positive.
+						// parsing stops because GXSoapError is now not positive.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine( );
-						nRet = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return nRet ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

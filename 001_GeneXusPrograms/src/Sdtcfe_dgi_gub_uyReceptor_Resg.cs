@@ -103,17 +103,17 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short RCode	= (short)(1);
+			short GXSoapError	= (short)(1);
 			sTagName = oReader.Name;
 			// A simple (empty) element has no children, so the method returns 1 and the fields are
 			// left as they were.
 			if ( oReader.IsSimple == 0 )
 			{
-				RCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Keeps going while the reader is not on this element's end tag, or is on a start
 				// tag of the same name, and the last Read succeeded.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RCode > 0 ) ) {
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) ) {
 					readOk = 0;
 					// Matched elements must be in the cfe.dgi.gub.uy namespace and must not be
 					// attributes (NodeType 2).
@@ -122,31 +122,31 @@ namespace GeneXus.Programs
 						// Parses with "." as the decimal separator, then truncates to short.
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Resg_Tipodocrecep = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Resg_Tipodocrecep_N = 0;
-						if ( RCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CodPaisRecep") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Resg_Codpaisrecep = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Resg_Codpaisrecep_N = 0;
-						if ( RCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DocRecep") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Resg_Docrecep = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Resg_Docrecep_N = 0;
-						if ( RCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// DocRecepExt is matched by local name only, with no namespace or node-type
 					// test, just as its property's XmlElement has no Namespace.
@@ -154,87 +154,87 @@ namespace GeneXus.Programs
 					{
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Resg_Docrecepext = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Resg_Docrecepext_N = 0;
-						if ( RCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "RznSocRecep") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Resg_Rznsocrecep = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Resg_Rznsocrecep_N = 0;
-						if ( RCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DirRecep") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Resg_Dirrecep = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Resg_Dirrecep_N = 0;
-						if ( RCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CiudadRecep") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Resg_Ciudadrecep = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Resg_Ciudadrecep_N = 0;
-						if ( RCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DeptoRecep") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Resg_Deptorecep = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Resg_Deptorecep_N = 0;
-						if ( RCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CP") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						// Parses with "." as the decimal separator, then truncates to int.
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Resg_Cp = (int)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Resg_Cp_N = 0;
-						if ( RCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// InfoAdicional is matched by local name only, like DocRecepExt.
 					if ( StringUtil.StrCmp2(oReader.LocalName, "InfoAdicional") )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Resg_Infoadicional = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyReceptor_Resg_Infoadicional_N = 0;
-						if ( RCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts loop passes. The count becomes the magnitude of the negative return
 					// code.
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
-						// The message piles up in the shared context across calls. Setting RCode
+						// The message piles up in the shared context across calls. Setting GXSoapError
 						// negative ends the loop.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						RCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RCode ;
+			return GXSoapError ;
 		}
 
 		/// <summary>

@@ -93,27 +93,27 @@ namespace GeneXus.Programs {
 		public override short readxml(GXXMLReader oReader,
                               String sName)
 		{
-			short ReturnedValue = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				ReturnedValue = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the reader is back on this element's own closing tag (same name,
 				// node type other than 1) or a read fails. Each pass checks the five fields in
 				// schema order, so elements in that order are consumed in a single pass.
-				while ( (!( (oReader.Name == sTagName ) && ( oReader.NodeType != 1 ) ) && ( ReturnedValue > 0 )) )
+				while ( (!( (oReader.Name == sTagName ) && ( oReader.NodeType != 1 ) ) && ( GXSoapError > 0 )) )
 				{
 					readOk = 0;
 					if ( (oReader.LocalName=="CodRet") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyRetPerc_Resg_Codret = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyRetPerc_Resg_Codret_N = 0;
-						if ( ReturnedValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReturnedValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( (oReader.LocalName=="Tasa") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
@@ -121,41 +121,41 @@ namespace GeneXus.Programs {
 						// culture, matching the way writexml formats them.
 						gxTv_Sdtcfe_dgi_gub_uyRetPerc_Resg_Tasa = NumberUtil.Val( oReader.Value, ".");
 						gxTv_Sdtcfe_dgi_gub_uyRetPerc_Resg_Tasa_N = 0;
-						if ( ReturnedValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReturnedValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( (oReader.LocalName=="MntSujetoaRet") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyRetPerc_Resg_Mntsujetoaret = NumberUtil.Val( oReader.Value, ".");
 						gxTv_Sdtcfe_dgi_gub_uyRetPerc_Resg_Mntsujetoaret_N = 0;
-						if ( ReturnedValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReturnedValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( (oReader.LocalName=="InfoAdicionalRet") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyRetPerc_Resg_Infoadicionalret = oReader.Value;
 						gxTv_Sdtcfe_dgi_gub_uyRetPerc_Resg_Infoadicionalret_N = 0;
-						if ( ReturnedValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReturnedValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( (oReader.LocalName=="ValRetPerc") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "http://cfe.dgi.gub.uy") == 0 ) )
 					{
 						gxTv_Sdtcfe_dgi_gub_uyRetPerc_Resg_Valretperc = NumberUtil.Val( oReader.Value, ".");
 						gxTv_Sdtcfe_dgi_gub_uyRetPerc_Resg_Valretperc_N = 0;
-						if ( ReturnedValue > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReturnedValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts passes, not fields. A pass that matched no known element makes the
 					// return value minus the pass count (for example -3 on the third pass), which
@@ -166,11 +166,11 @@ namespace GeneXus.Programs {
 						// The error text is appended to the shared context, so messages from
 						// several records pile up there instead of replacing each other.
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
-						ReturnedValue = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ReturnedValue ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter,

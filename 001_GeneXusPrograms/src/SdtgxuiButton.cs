@@ -128,17 +128,17 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName  )
 		{
-			short ErrCode = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// An empty element such as <gxuiButton/> has no children. The code keeps its current
 			// values and returns 1.
 			if ( oReader.IsSimple == 0 )
 			{
-				ErrCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop stops at the end tag whose name equals the opening tag, or when a read
 				// fails. A start tag with the same name, as in a nested button, does not stop it.
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( ErrCode > 0 ) )
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// readOk is reset on each pass. At least one of the checks below must match,
 					// or the pass counts as an error.
@@ -149,56 +149,56 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Id") )
 					{
 						gxTv_SdtgxuiButton_Id = oReader.Value;
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Text") )
 					{
 						gxTv_SdtgxuiButton_Text = oReader.Value;
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Tooltip") )
 					{
 						gxTv_SdtgxuiButton_Tooltip = oReader.Value;
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Icon") )
 					{
 						gxTv_SdtgxuiButton_Icon = oReader.Value;
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IconCls") )
 					{
 						gxTv_SdtgxuiButton_Iconcls = oReader.Value;
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Cls") )
 					{
 						gxTv_SdtgxuiButton_Cls = oReader.Value;
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EnableToggle") )
 					{
@@ -206,74 +206,74 @@ namespace GeneXus.Programs
 						// including an empty value, gives false. The same rule applies to every
 						// flag below.
 						gxTv_SdtgxuiButton_Enabletoggle = (bool)(Convert.ToBoolean((StringUtil.StrCmp(oReader.Value, "true")==0) || (StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0));
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Pressed") )
 					{
 						gxTv_SdtgxuiButton_Pressed = (bool)(Convert.ToBoolean((StringUtil.StrCmp(oReader.Value, "true")==0) || (StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0));
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Disabled") )
 					{
 						gxTv_SdtgxuiButton_Disabled = (bool)(Convert.ToBoolean((StringUtil.StrCmp(oReader.Value, "true")==0) || (StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0));
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Type") )
 					{
 						gxTv_SdtgxuiButton_Type = oReader.Value;
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IsDropTarget") )
 					{
 						gxTv_SdtgxuiButton_Isdroptarget = (bool)(Convert.ToBoolean((StringUtil.StrCmp(oReader.Value, "true")==0) || (StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0));
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "RefreshData") )
 					{
 						gxTv_SdtgxuiButton_Refreshdata = (bool)(Convert.ToBoolean((StringUtil.StrCmp(oReader.Value, "true")==0) || (StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0));
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Hidden") )
 					{
 						gxTv_SdtgxuiButton_Hidden = (bool)(Convert.ToBoolean((StringUtil.StrCmp(oReader.Value, "true")==0) || (StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0));
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "AskConfirmation") )
 					{
 						gxTv_SdtgxuiButton_Askconfirmation = (bool)(Convert.ToBoolean((StringUtil.StrCmp(oReader.Value, "true")==0) || (StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0));
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Confirmation") )
 					{
@@ -287,13 +287,13 @@ namespace GeneXus.Programs
 						// current values.
 						if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
 						{
-							ErrCode = gxTv_SdtgxuiButton_Confirmation.readxml(oReader, "Confirmation");
+							GXSoapError = gxTv_SdtgxuiButton_Confirmation.readxml(oReader, "Confirmation");
 						}
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Items") )
 					{
@@ -306,23 +306,23 @@ namespace GeneXus.Programs
 						if ( oReader.IsSimple == 0 )
 						{
 							// Each sub-button is expected as an "Item" child of Items.
-							ErrCode = gxTv_SdtgxuiButton_Items.readxmlcollection(oReader, "Items", "Item");
+							GXSoapError = gxTv_SdtgxuiButton_Items.readxmlcollection(oReader, "Items", "Item");
 						}
-						if ( ErrCode > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
-						ErrCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ( ErrCode) ;
+			return ( GXSoapError) ;
 		}
 		/// <summary>
 		/// Writes with state included.

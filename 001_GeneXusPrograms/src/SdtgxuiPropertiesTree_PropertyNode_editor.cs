@@ -92,16 +92,16 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      String sName )
       {
-         short GXSoapError1=1;
+         short GXSoapError=1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            GXSoapError1 = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0 ;
             // Keeps looping while the reader is on a start element, even one that has the outer
             // tag's name, or on anything other than the outer tag. It stops on the matching end
             // tag or on a read failure.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError1 > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                // The name checks run one after another, not as else-if. After one match the reader
@@ -109,40 +109,40 @@ namespace GeneXus.Programs
                if (StringUtil.StrCmp2(oReader.LocalName, "type") )
                {
                   gxTv_SdtgxuiPropertiesTree_PropertyNode_editor_Type = oReader.Value ;
-                  if ( GXSoapError1 > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  GXSoapError1 = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if (StringUtil.StrCmp2(oReader.LocalName, "store") )
                {
                   gxTv_SdtgxuiPropertiesTree_PropertyNode_editor_Store = oReader.Value ;
-                  if ( GXSoapError1 > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  GXSoapError1 = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if (StringUtil.StrCmp2(oReader.LocalName, "cfg") )
                {
                   gxTv_SdtgxuiPropertiesTree_PropertyNode_editor_Cfg = oReader.Value ;
-                  if ( GXSoapError1 > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  GXSoapError1 = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine( );
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-                  GXSoapError1 = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return GXSoapError1 ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -193,7 +193,7 @@ namespace GeneXus.Programs
 									   string sName
 									   )
 		{
-			short RealCount=1;
+			short GXSoapError=1;
 			// The opening tag name is kept so the loop below can recognise the matching end tag.
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
@@ -203,12 +203,12 @@ namespace GeneXus.Programs
 					// Clearing first makes a second read replace the items instead of appending to
 					// those already loaded.
 					gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Detalle_Items.ClearCollection();				}
-				RealCount = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0);
 				// The loop runs until the reader reaches the end tag with the same name (a start
 				// node of that name does not end it), or until a read or a child fails and
-				// RealCount drops to zero or below.
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( RealCount > 0 ) )
+				// GXSoapError drops to zero or below.
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					if ( StringUtil.StrCmp(oReader.LocalName, "Item") == 0 )
@@ -218,11 +218,11 @@ namespace GeneXus.Programs
 						{
 							gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Detalle_Items = new GxObjectCollection( context, "Item_Det_Fact", "", "Sdtcfe_dgi_gub_uyItem_Det_Fact", "GeneXus.Programs");
 						}
-						RealCount = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Detalle_Items.readxmlcollection(oReader, "", "Item");
+						GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Detalle_Items.readxmlcollection(oReader, "", "Item");
 						// Once an "Item" element has been read, the collection counts as set, even
 						// if it came back empty.
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Detalle_Items_N = (short)(0);
-						if ( RealCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
@@ -233,11 +233,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg = (string)(context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine( ));
 						// A negative count ends the loop and tells the caller how far reading got
 						// before the failure.
-						RealCount = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RealCount ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,
@@ -541,7 +541,7 @@ namespace GeneXus.Programs
 									   string sName
 									   )
 		{
-			short RealCount=1;
+			short GXSoapError=1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
@@ -550,11 +550,11 @@ namespace GeneXus.Programs
 					// Clearing first makes a repeated read replace the existing entries instead of
 					// appending to them.
 					gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_SubTotInfo_Sti_item.ClearCollection();				}
-				RealCount = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0);
-				// The loop stops at the matching end tag, or when RealCount drops to zero or
+				// The loop stops at the matching end tag, or when GXSoapError drops to zero or
 				// below. Any child other than "STI_Item" makes the result negative.
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( RealCount > 0 ) )
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					if ( StringUtil.StrCmp(oReader.LocalName, "STI_Item") == 0 )
@@ -564,9 +564,9 @@ namespace GeneXus.Programs
 						{
 							gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_SubTotInfo_Sti_item = new GxObjectCollection( context, "SubTotInfo", "", "Sdtcfe_dgi_gub_uySubTotInfo", "GeneXus.Programs");
 						}
-						RealCount = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_SubTotInfo_Sti_item.readxmlcollection(oReader, "", "STI_Item");
+						GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_SubTotInfo_Sti_item.readxmlcollection(oReader, "", "STI_Item");
 						gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_SubTotInfo_Sti_item_N = (short)(0);
-						if ( RealCount > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
@@ -575,11 +575,11 @@ namespace GeneXus.Programs
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = (string)(context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine( ));
-						RealCount = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RealCount ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

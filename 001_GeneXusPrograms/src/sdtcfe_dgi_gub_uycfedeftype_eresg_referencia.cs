@@ -70,7 +70,7 @@ namespace GeneXus.Programs
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short readResult = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
@@ -80,11 +80,11 @@ namespace GeneXus.Programs
             {
                gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia_Referencia.ClearCollection() ;
             }
-            readResult = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Stops at the end tag named like the opening element, or when the reader reports no
             // more input.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readResult > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // Cleared for each child, so the error check applies to that child alone.
                readOk = 0;
@@ -94,9 +94,9 @@ namespace GeneXus.Programs
                   {
                      gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia_Referencia = new GxObjectCollection( context, "Referencia", "", "Sdtcfe_dgi_gub_uyReferencia", "GeneXus.Programs");
                   }
-                  readResult = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia_Referencia.readxmlcollection(oReader, "", "Referencia");
+                  GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia_Referencia.readxmlcollection(oReader, "", "Referencia");
                   gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia_Referencia_N = 0;
-                  if ( (readResult > 0) )
+                  if ( (GXSoapError > 0) )
                   {
                      readOk = 1;
                   }
@@ -106,11 +106,11 @@ namespace GeneXus.Programs
                {
                   // Appends, so several failures in one context are all kept.
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  readResult = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return readResult ;
+         return GXSoapError ;
       }
 
       public  override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

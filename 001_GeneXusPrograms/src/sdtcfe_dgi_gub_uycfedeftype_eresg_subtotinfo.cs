@@ -73,7 +73,7 @@ namespace GeneXus.Programs
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short readResult = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
@@ -83,11 +83,11 @@ namespace GeneXus.Programs
             {
                gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_SubTotInfo_Sti_item.ClearCollection() ;
             }
-            readResult = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Runs until the end tag with the same name as the opening element. A start tag with
             // that name (NodeType 1) does not stop the loop.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readResult > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // Reset for each child, so one good element cannot hide a later bad one.
                readOk = 0;
@@ -97,9 +97,9 @@ namespace GeneXus.Programs
                   {
                      gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_SubTotInfo_Sti_item = new GxObjectCollection( context, "SubTotInfo", "", "Sdtcfe_dgi_gub_uySubTotInfo", "GeneXus.Programs");
                   }
-                  readResult = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_SubTotInfo_Sti_item.readxmlcollection(oReader, "", "STI_Item");
+                  GXSoapError = gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_SubTotInfo_Sti_item.readxmlcollection(oReader, "", "STI_Item");
                   gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_SubTotInfo_Sti_item_N = 0;
-                  if ( (readResult > 0) )
+                  if ( (GXSoapError > 0) )
                   {
                      readOk = 1;
                   }
@@ -110,11 +110,11 @@ namespace GeneXus.Programs
                   // Messages are appended, so every failing read in the same context stays in
                   // sSOAPErrMsg.
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  readResult = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return readResult ;
+         return GXSoapError ;
       }
 
       public  override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -95,37 +95,37 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short nRet = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 
 			// A simple (empty) element has no children, so nothing is read and 1 is returned.
 			if (oReader.IsSimple == 0)
 			{
-				nRet = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 
 				// NodeType 1 is an element start, so a nested element sharing the outer tag name
 				// does not end the loop.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && (nRet > 0))
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "RUCEmisor") )
 					{
 						gxTv_SdtCFEs_Anulados_x_RechazoDGI_Caratula_Rucemisor = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "RUCReceptor") )
 					{
 						gxTv_SdtCFEs_Anulados_x_RechazoDGI_Caratula_Rucreceptor = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IDComunicacion") )
 					{
@@ -133,43 +133,43 @@ namespace GeneXus.Programs
 						// A present IDComunicacion element clears the null flag so writexml will
 						// emit it again.
 						gxTv_SdtCFEs_Anulados_x_RechazoDGI_Caratula_Idcomunicacion_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CantCFEAnulados") )
 					{
 						gxTv_SdtCFEs_Anulados_x_RechazoDGI_Caratula_Cantcfeanulados = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Tmst") )
 					{
 						gxTv_SdtCFEs_Anulados_x_RechazoDGI_Caratula_Tmst = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts every element visited, recognised or not, so the negative return
 					// value tells how far reading got.
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// An element matching none of the known names appends to the context's SOAP
-					// error text and stops the loop through a negative nRet.
+					// error text and stops the loop through a negative GXSoapError.
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-						nRet = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return nRet;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

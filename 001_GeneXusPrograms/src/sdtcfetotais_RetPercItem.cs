@@ -121,15 +121,15 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short readResult = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            readResult = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop runs while the reader is on a different name or on a start element. This
             // way a child that has the same name as the parent does not end the loop.
-            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( readResult > 0 ) )
+            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "RetPercSeq") )
@@ -138,31 +138,31 @@ namespace GeneXus.Programs {
                   // not rejected. Values are parsed with "." as the decimal separator, whatever
                   // the culture.
                   gxTv_SdtSDTCFETotais_RetPercItem_Retpercseq = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
                   // After each match the reader moves on, so the next check sees the following
                   // node. Elements that come in schema order are therefore all read in one pass.
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RetPercCodigo") )
                {
                   gxTv_SdtSDTCFETotais_RetPercItem_Retperccodigo = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "RetPercVal") )
                {
                   gxTv_SdtSDTCFETotais_RetPercItem_Retpercval = NumberUtil.Val( oReader.Value, ".");
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                // An element that matched none of the names gets the raw XML appended to the SOAP
@@ -171,11 +171,11 @@ namespace GeneXus.Programs {
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( );
                   context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-                  readResult = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return readResult ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -40,16 +40,16 @@ namespace GeneXus.Programs {
 		public override short readxml( GXXMLReader oReader ,
 													String sName )
 		{
-			short RETURN_VALUE = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A self-closing Acuse returns 1 and leaves every field as it was.
 			if ( oReader.IsSimple == 0 )
 			{
-				RETURN_VALUE = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 				nOutParmCount = 0;
 				// NodeType 1 is a start element. A nested element named like the outer one is read
 				// as a child and does not end the loop.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RETURN_VALUE > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// Matching uses LocalName, so a prefixed element such as "a:Estado" still
@@ -60,47 +60,47 @@ namespace GeneXus.Programs {
 						gxTv_SdtConsultaCFDIServiceAcuse_Codigoestatus = oReader.Value;
 						// The value is stored either way. A pass counts as read only if the reader
 						// had not already failed.
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "EsCancelable") )
 					{
 						gxTv_SdtConsultaCFDIServiceAcuse_Escancelable = oReader.Value;
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Estado") )
 					{
 						gxTv_SdtConsultaCFDIServiceAcuse_Estado = oReader.Value;
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "EstatusCancelacion") )
 					{
 						gxTv_SdtConsultaCFDIServiceAcuse_Estatuscancelacion = oReader.Value;
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ValidacionEFOS") )
 					{
 						gxTv_SdtConsultaCFDIServiceAcuse_Validacionefos = oReader.Value;
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// Any element outside these five names stops reading with minus the pass
@@ -108,11 +108,11 @@ namespace GeneXus.Programs {
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine() ;
-						RETURN_VALUE = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RETURN_VALUE ;
+			return GXSoapError ;
 		}
 
 		/// <summary>

@@ -67,15 +67,15 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName )
 		{
-			short nRet = 1;
+			short GXSoapError = 1;
 			sTagName =  oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				nRet = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the start element is reached; a child element
 				// with the same name keeps the loop going because its node type is 1.
-				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && (nRet > 0) )
+				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && (GXSoapError > 0) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IdReceptor") )
@@ -84,34 +84,34 @@ namespace GeneXus.Programs {
 						// long; no error is raised here.
 						gxTv_SdtConsultaCFE_Idreceptor = (long)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtConsultaCFE_Idreceptor_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Token") )
 					{
 						gxTv_SdtConsultaCFE_Token = oReader.Value;
 						gxTv_SdtConsultaCFE_Token_N = 0;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
-					// A child matching neither known name makes nRet negative, its size the count
+					// A child matching neither known name makes GXSoapError negative, its size the count
 					// of children seen so far, which ends the loop and reports the failure
 					// position to the caller.
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						nRet = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return nRet ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

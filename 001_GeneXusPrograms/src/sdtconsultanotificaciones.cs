@@ -152,15 +152,15 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short gxcounter = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            gxcounter = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Reading continues until the closing tag of the element that opened the read, and
             // stops early when the reader reports end of input (zero) or an error (negative).
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( gxcounter > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2( oReader.LocalName, "EmpCodigo") )
@@ -169,11 +169,11 @@ namespace GeneXus.Programs {
                   // separator before the cast to long, so no exception is raised here for bad
                   // digits.
                   gxTv_SdtSDTConsultaNotificaciones_Encabezado_Empcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( gxcounter > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxcounter = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount + 1);
                if ( readOk == 0 )
@@ -182,11 +182,11 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML( );
                   // A negative result signals failure to the caller, and its size is the number of
                   // elements read so far, for example -2 when the second child was not recognised.
-                  gxcounter = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return gxcounter ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

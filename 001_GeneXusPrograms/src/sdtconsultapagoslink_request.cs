@@ -39,16 +39,16 @@ namespace GeneXus.Programs {
 		public override short readxml( GXXMLReader oReader ,
 													String sName )
 		{
-			short RETURN_VALUE = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A self-closing element returns 1 and leaves every field as it was.
 			if ( oReader.IsSimple == 0 )
 			{
-				RETURN_VALUE = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 				nOutParmCount = 0;
 				// NodeType 1 is a start element. A nested element that reuses the outer tag name
 				// is therefore read as a child and does not end the loop.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RETURN_VALUE > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// These are separate ifs, not else-ifs. Children that arrive in declared order
@@ -59,47 +59,47 @@ namespace GeneXus.Programs {
 						gxTv_SdtConsultaPagosLink_request_Action = oReader.Value;
 						// The value is stored either way. A pass counts as read only if the reader
 						// had not already failed.
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "business_key") )
 					{
 						gxTv_SdtConsultaPagosLink_request_Business_key = oReader.Value;
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "module") )
 					{
 						gxTv_SdtConsultaPagosLink_request_Module = oReader.Value;
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "payment_module_id") )
 					{
 						gxTv_SdtConsultaPagosLink_request_Payment_module_id = oReader.Value;
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "link_payment_id") )
 					{
 						gxTv_SdtConsultaPagosLink_request_Link_payment_id = oReader.Value;
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					// This counts loop passes, not fields. One pass may consume several
 					// consecutive children.
@@ -109,11 +109,11 @@ namespace GeneXus.Programs {
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine() ;
-						RETURN_VALUE = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RETURN_VALUE ;
+			return GXSoapError ;
 		}
 
 		/// <summary>

@@ -101,16 +101,16 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short gxTags;
-			gxTags = 1;
+			short GXSoapError;
+			GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				gxTags = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the starting element is reached, or until Read
 				// reports the end of input.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( gxTags > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// The field checks are written in this order, so when elements arrive in the
@@ -118,29 +118,29 @@ namespace GeneXus.Programs
 					if ( ( StringUtil.StrCmp2(oReader.LocalName, "EmpCodigo") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTConsultaRecibidosRetorno_Encabezado_Empcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( gxTags > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2(oReader.LocalName, "MsgCod") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTConsultaRecibidosRetorno_Encabezado_Msgcod = (short)(NumberUtil.Val( oReader.Value, ".")) ;
-						if ( gxTags > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2(oReader.LocalName, "MsgDsc") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTConsultaRecibidosRetorno_Encabezado_Msgdsc = oReader.Value;
-						if ( gxTags > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
@@ -150,11 +150,11 @@ namespace GeneXus.Programs
 						// On an unknown element the count is stored as a negative value, which
 						// ends the loop and tells the caller how far reading got. For example, a
 						// failure on the second pass returns -2.
-						gxTags = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return gxTags ;
+			return GXSoapError ;
 		}
 		public override  void writexml( GeneXus.XML.GXXMLWriter oWriter, String sName, string sNameSpace)
 		{

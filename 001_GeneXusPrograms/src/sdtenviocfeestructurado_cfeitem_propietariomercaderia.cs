@@ -271,16 +271,16 @@ namespace GeneXus.Programs
 		{
 			// The return value starts at 1, so a self-closing element (IsSimple != 0) returns 1
 			// and leaves every field at its initialized value.
-			short oldVersion = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
 				nOutParmCount = 0;
-				oldVersion = oReader.Read();
+				GXSoapError = oReader.Read();
 				// The loop runs until the closing tag of the element that started the read, or
-				// until a Read or an error makes oldVersion non-positive. A start element with the
+				// until a Read or an error makes GXSoapError non-positive. A start element with the
 				// same name (NodeType 1) does not end the loop.
-				while ((( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 )) && (oldVersion > 0))
+				while ((( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 )) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PrmTipDocumento") )
@@ -294,11 +294,11 @@ namespace GeneXus.Programs
 							// A value read from XML counts as set even when it is empty. This
 							// means writexml will emit it again.
 							gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_PropietarioMercaderia_Prmtipdocumento_N = 0;
-							if ( oldVersion > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = 1;
 							}
-							oldVersion = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PrmNroDocumento") )
@@ -307,11 +307,11 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_PropietarioMercaderia_Prmnrodocumento = oReader.Value;
 							gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_PropietarioMercaderia_Prmnrodocumento_N = 0;
-							if ( oldVersion > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = 1;
 							}
-							oldVersion = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PrmTipDocDsc") )
@@ -320,11 +320,11 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_PropietarioMercaderia_Prmtipdocdsc = oReader.Value;
 							gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_PropietarioMercaderia_Prmtipdocdsc_N = 0;
-							if ( oldVersion > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = 1;
 							}
-							oldVersion = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PrmRznSocial") )
@@ -333,11 +333,11 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_PropietarioMercaderia_Prmrznsocial = oReader.Value;
 							gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_PropietarioMercaderia_Prmrznsocial_N = 0;
-							if ( oldVersion > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = 1;
 							}
-							oldVersion = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PrmCodPais") )
@@ -346,11 +346,11 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_PropietarioMercaderia_Prmcodpais = oReader.Value;
 							gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_PropietarioMercaderia_Prmcodpais_N = 0;
-							if ( oldVersion > 0 )
+							if ( GXSoapError > 0 )
 							{
 								readOk = 1;
 							}
-							oldVersion = oReader.Read();
+							GXSoapError = oReader.Read();
 						}
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
@@ -362,11 +362,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: "+oReader.ReadRawXML();
-						oldVersion = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return oldVersion ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -96,41 +96,41 @@ namespace GeneXus.Programs
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short list = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name ;
 			// A simple (empty) element has no children to read, so the result stays 1 and every
 			// field keeps its current value and _N flag.
 			if ( oReader.IsSimple == 0 )
 			{
-				list = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop runs until the reader is back at the closing tag whose name matches the
 				// element that was opened. A start element with the same name (NodeType 1) does
 				// not end it. The loop also stops once Read returns 0 or less.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( list > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( ( StringUtil.StrCmp2(oReader.LocalName, "IteCodiTpoCod") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_CodItemItem_Itecoditpocod = oReader.Value ;
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_CodItemItem_Itecoditpocod_N = 0;
-						if ( list > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 						// Advancing here lets the next check see the following node, so both
 						// fields can be consumed in one pass when they arrive in order.
-						list = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2(oReader.LocalName, "IteCodiCod") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_CodItemItem_Itecodicod = oReader.Value ;
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_CodItemItem_Itecodicod_N = 0;
-						if ( list > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						list = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// This counts the nodes visited. On an unrecognized node the count is returned
 					// negated, so a failure at the third node gives -3, and the caller can tell
@@ -143,11 +143,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						list = (short)((-nOutParmCount));
+						GXSoapError = (short)((-nOutParmCount));
 					}
 				}
 			}
-			return list ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
@@ -359,36 +359,36 @@ namespace GeneXus.Programs
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short list = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name ;
 			if ( oReader.IsSimple == 0 )
 			{
-				list = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Same termination rule as in the item-code reader: stop at the matching closing
 				// tag or when Read returns 0 or less.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( list > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( ( StringUtil.StrCmp2(oReader.LocalName, "SubDescDescTipo") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_SubDescuentoItem_Subdescdesctipo = oReader.Value ;
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_SubDescuentoItem_Subdescdesctipo_N = 0;
-						if ( list > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						list = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2(oReader.LocalName, "SubDescDescVal") ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_SubDescuentoItem_Subdescdescval = oReader.Value ;
 						gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_Item_SubDescuentoItem_Subdescdescval_N = 0;
-						if ( list > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						list = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
@@ -396,11 +396,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
 						// The negated node count reports where reading failed and ends the loop.
-						list = (short)((-nOutParmCount));
+						GXSoapError = (short)((-nOutParmCount));
 					}
 				}
 			}
-			return list ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -39,15 +39,15 @@ namespace GeneXus.Programs {
 		public override short readxml( GXXMLReader oReader ,
 													String sName )
 		{
-			short RETURN_VALUE = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				RETURN_VALUE = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 				nOutParmCount = 0;
 				// NodeType 1 is a start element. A nested element with the outer tag's name is
 				// read as a child and does not end the loop.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RETURN_VALUE > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// These are separate ifs, so several children in declared order can be
@@ -57,38 +57,38 @@ namespace GeneXus.Programs {
 						// The text is parsed with "." as the decimal separator, and the cast to
 						// int truncates toward zero. For example, "12.7" is stored as 12.
 						gxTv_SdtErroresImportacionDatos_ErroresImportacionDatosItem_Renglon = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Columna") )
 					{
 						gxTv_SdtErroresImportacionDatos_ErroresImportacionDatosItem_Columna = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "DatoNoImportado") )
 					{
 						gxTv_SdtErroresImportacionDatos_ErroresImportacionDatosItem_Datonoimportado = oReader.Value;
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Error") )
 					{
 						gxTv_SdtErroresImportacionDatos_ErroresImportacionDatosItem_Error = oReader.Value;
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// An unknown element leaves the reader in place and ends the loop with a
@@ -96,11 +96,11 @@ namespace GeneXus.Programs {
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine() ;
-						RETURN_VALUE = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RETURN_VALUE ;
+			return GXSoapError ;
 		}
 
 		public override  void writexml( GXXMLWriter oWriter ,

@@ -31,15 +31,15 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short aRet = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				aRet = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the end tag of the element entered, counting the children. A start
 				// tag with the same name still counts as a child.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( aRet > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp(oReader.LocalName, "Retencion") == 0 )
@@ -53,26 +53,26 @@ namespace GeneXus.Programs
 						// empty, and it still counts as read.
 						if ( oReader.IsSimple == 0 )
 						{
-							aRet = (short)(gxTv_SdtFacturaDonatariaSDT_Impuestos_Retenciones_Retencion.readxmlcollection(oReader, "Retencion", "RetencionItem"));
+							GXSoapError = (short)(gxTv_SdtFacturaDonatariaSDT_Impuestos_Retenciones_Retencion.readxmlcollection(oReader, "Retencion", "RetencionItem"));
 						}
-						if ( aRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						aRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
-					// A child not named Retencion is an error. aRet becomes minus the child count,
+					// A child not named Retencion is an error. GXSoapError becomes minus the child count,
 					// so an unknown third child returns -3, which also ends the loop.
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
-						aRet = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
 
-			return aRet ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

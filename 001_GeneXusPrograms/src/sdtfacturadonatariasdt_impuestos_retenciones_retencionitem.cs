@@ -31,69 +31,69 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short aRet = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				aRet = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The four checks are not exclusive. Each match reads ahead, so one pass can
 				// consume several fields that come in the order Impuesto, TipoFactor, TasaOCuota,
 				// Importe. A pass that matches none reports an error and returns minus the number
 				// of passes made.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( aRet > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp(oReader.LocalName, "Impuesto") == 0 )
 					{
 						gxTv_SdtFacturaDonatariaSDT_Impuestos_Retenciones_RetencionItem_Impuesto = oReader.Value;
-						if ( aRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						aRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "TipoFactor") == 0 )
 					{
 						gxTv_SdtFacturaDonatariaSDT_Impuestos_Retenciones_RetencionItem_Tipofactor = oReader.Value;
-						if ( aRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						aRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "TasaOCuota") == 0 )
 					{
 						// Parsed with "." as the decimal separator regardless of the current
 						// culture.
 						gxTv_SdtFacturaDonatariaSDT_Impuestos_Retenciones_RetencionItem_Tasaocuota = NumberUtil.Val( oReader.Value, ".");
-						if ( aRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						aRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "Importe") == 0 )
 					{
 						// The amount stays text. It is neither parsed on read nor reformatted on
 						// write.
 						gxTv_SdtFacturaDonatariaSDT_Impuestos_Retenciones_RetencionItem_Importe = oReader.Value;
-						if ( aRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						aRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
-						aRet = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
 
-			return aRet ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -31,15 +31,15 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short aRet = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				aRet = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Stops at the end tag of the element entered. A start tag with the same name is
 				// still read as a child.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( aRet > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp(oReader.LocalName, "Traslado") == 0 )
@@ -51,26 +51,26 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							aRet = (short)(gxTv_SdtFacturaDonatariaSDT_Impuestos_Traslados_Traslado.readxmlcollection(oReader, "Traslado", "TrasladoItem"));
+							GXSoapError = (short)(gxTv_SdtFacturaDonatariaSDT_Impuestos_Traslados_Traslado.readxmlcollection(oReader, "Traslado", "TrasladoItem"));
 						}
-						if ( aRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						aRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
-					// A child other than Traslado sets aRet to minus the number of children seen,
+					// A child other than Traslado sets GXSoapError to minus the number of children seen,
 					// which ends the loop and signals failure to the caller.
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
-						aRet = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
 
-			return aRet ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -132,7 +132,7 @@ namespace GeneXus.Programs
 
 		{
 
-			short	gxTags = 1;
+			short	GXSoapError = 1;
 
 			sTagName = oReader.Name;
 
@@ -142,13 +142,13 @@ namespace GeneXus.Programs
 
 			{
 
-				gxTags = oReader.Read();
+				GXSoapError = oReader.Read();
 
 				nOutParmCount = 0;
 
 				// Loops until the closing tag of the element that started this read, or until a
-				// read fails (gxTags drops to zero or below).
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (gxTags > 0)) 
+				// read fails (GXSoapError drops to zero or below).
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0)) 
 
 				{
 
@@ -161,101 +161,101 @@ namespace GeneXus.Programs
 						// A value outside the short range gets truncated by the cast rather than
 						// rejected.
 						gxTv_SdtFacturaElectronica_Detalle_DETCodItems_Detcoditemid = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (gxTags > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DETTpoCod") )
 					{
 						gxTv_SdtFacturaElectronica_Detalle_DETCodItems_Dettpocod = oReader.Value;
-						if (gxTags > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DETCod") )
 					{
 						gxTv_SdtFacturaElectronica_Detalle_DETCodItems_Detcod = oReader.Value;
-						if (gxTags > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Mode") )
 					{
 						gxTv_SdtFacturaElectronica_Detalle_DETCodItems_Mode = oReader.Value;
-						if (gxTags > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Modified") )
 					{
 						gxTv_SdtFacturaElectronica_Detalle_DETCodItems_Modified = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (gxTags > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Initialized") )
 					{
 						gxTv_SdtFacturaElectronica_Detalle_DETCodItems_Initialized = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (gxTags > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DETCodItemId_Z") )
 					{
 						gxTv_SdtFacturaElectronica_Detalle_DETCodItems_Detcoditemid_Z = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (gxTags > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DETTpoCod_Z") )
 					{
 						gxTv_SdtFacturaElectronica_Detalle_DETCodItems_Dettpocod_Z = oReader.Value;
-						if (gxTags > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DETCod_Z") )
 					{
 						gxTv_SdtFacturaElectronica_Detalle_DETCodItems_Detcod_Z = oReader.Value;
-						if (gxTags > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DETTpoCod_N") )
 					{
 						gxTv_SdtFacturaElectronica_Detalle_DETCodItems_Dettpocod_N = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (gxTags > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DETCod_N") )
 					{
 						gxTv_SdtFacturaElectronica_Detalle_DETCodItems_Detcod_N = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (gxTags > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						gxTags = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts loop passes, not fields read, so the error code reflects how far into
 					// the element the failure occurred.
@@ -266,12 +266,12 @@ namespace GeneXus.Programs
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine( );
-						gxTags = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
 
-			return gxTags;
+			return GXSoapError;
 
 		}
 

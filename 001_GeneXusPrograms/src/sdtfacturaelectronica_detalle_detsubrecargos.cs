@@ -132,16 +132,16 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short result = 1 ;
+			short GXSoapError = 1 ;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				result = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = (short)(0) ;
 				// The loop runs until the reader is back on an element named like the opening tag
 				// that is not a start element, which means the matching end tag. It also stops
-				// when Read reports no more input (result <= 0).
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( result > 0 ) )
+				// when Read reports no more input (GXSoapError <= 0).
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// readOk is reset for each pass. If no known element name matches on this
 					// pass, the record counts as unreadable.
@@ -155,101 +155,101 @@ namespace GeneXus.Programs
 						// to short, so a fractional or out-of-range value is cut down by the cast
 						// rather than rejected.
 						gxTv_SdtFacturaElectronica_Detalle_DETSubRecargos_Detrecargoid = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DETRecargoTipo") )
 					{
 						gxTv_SdtFacturaElectronica_Detalle_DETSubRecargos_Detrecargotipo = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DETRecargoVal") )
 					{
 						gxTv_SdtFacturaElectronica_Detalle_DETSubRecargos_Detrecargoval = NumberUtil.Val( oReader.Value, ".");
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Mode") )
 					{
 						gxTv_SdtFacturaElectronica_Detalle_DETSubRecargos_Mode = oReader.Value;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Modified") )
 					{
 						gxTv_SdtFacturaElectronica_Detalle_DETSubRecargos_Modified = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Initialized") )
 					{
 						gxTv_SdtFacturaElectronica_Detalle_DETSubRecargos_Initialized = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DetRecargoId_Z") )
 					{
 						gxTv_SdtFacturaElectronica_Detalle_DETSubRecargos_Detrecargoid_Z = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DETRecargoTipo_Z") )
 					{
 						gxTv_SdtFacturaElectronica_Detalle_DETSubRecargos_Detrecargotipo_Z = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DETRecargoVal_Z") )
 					{
 						gxTv_SdtFacturaElectronica_Detalle_DETSubRecargos_Detrecargoval_Z = NumberUtil.Val( oReader.Value, ".");
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DETRecargoTipo_N") )
 					{
 						gxTv_SdtFacturaElectronica_Detalle_DETSubRecargos_Detrecargotipo_N = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "DETRecargoVal_N") )
 					{
 						gxTv_SdtFacturaElectronica_Detalle_DETSubRecargos_Detrecargoval_N = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// nOutParmCount counts loop passes, not matched elements. On failure the
 					// negative count shows how far the reader got, for example -3 when the third
@@ -260,11 +260,11 @@ namespace GeneXus.Programs
 						// Errors are appended to the shared SOAP error message instead of
 						// replacing it, so messages from earlier elements survive.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-						result = (short)(nOutParmCount*-1) ;
+						GXSoapError = (short)(nOutParmCount*-1) ;
 					}
 				}
 			}
-			return result ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

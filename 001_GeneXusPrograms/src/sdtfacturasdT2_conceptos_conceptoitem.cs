@@ -48,15 +48,15 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short nRet = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            nRet = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Keep going while the reader sits on anything but this element's end tag, including a
             // nested start tag with the same name, and the last Read succeeded.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( nRet > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // The checks are independent ifs, not else-if. After one field is read and the
@@ -66,96 +66,96 @@ namespace GeneXus.Programs {
                {
                   gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Claveprodserv = oReader.Value;
                   // A field only counts as read when the Read before it succeeded.
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "NoIdentificacion") )
                {
                   gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Noidentificacion = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Cantidad") )
                {
                   // Parsed with "." as the decimal separator whatever the culture; no other field
                   // is converted.
                   gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Cantidad = NumberUtil.Val( oReader.Value, ".");
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ClaveUnidad") )
                {
                   gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Claveunidad = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Unidad") )
                {
                   gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Unidad = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Descripcion") )
                {
                   gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Descripcion = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ValorUnitario") )
                {
                   gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Valorunitario = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Importe") )
                {
                   gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Importe = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Descuento") )
                {
                   gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Descuento = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Counts passes through the loop so a failure can report where it happened.
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-                  nRet = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return nRet ;
+         return GXSoapError ;
       }
 
       /// <summary>

@@ -37,32 +37,32 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short nRet = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            nRet = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( nRet > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "TotalImpuestosRetenidos") )
                {
                   gxTv_SdtFacturaSDT2_Impuestos_Totalimpuestosretenidos = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "TotalImpuestosTrasladados") )
                {
                   gxTv_SdtFacturaSDT2_Impuestos_Totalimpuestostrasladados = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Retenciones") )
                {
@@ -77,16 +77,16 @@ namespace GeneXus.Programs {
                   // null.
                   if ( oReader.IsSimple == 0 || (oReader.AttributeCount>0) )
                   {
-                     nRet = gxTv_SdtFacturaSDT2_Impuestos_Retenciones.readxml(oReader, "Retenciones");
+                     GXSoapError = gxTv_SdtFacturaSDT2_Impuestos_Retenciones.readxml(oReader, "Retenciones");
                   }
                   // A non-positive result from the nested reader leaves readOk at 0, so the pass
                   // is reported as failed.
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
                   // Advances past the nested element.
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Traslados") )
                {
@@ -96,23 +96,23 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 || (oReader.AttributeCount>0) )
                   {
-                     nRet = gxTv_SdtFacturaSDT2_Impuestos_Traslados.readxml(oReader, "Traslados");
+                     GXSoapError = gxTv_SdtFacturaSDT2_Impuestos_Traslados.readxml(oReader, "Traslados");
                   }
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-                  nRet = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return nRet ;
+         return GXSoapError ;
       }
 
       /// <summary>

@@ -39,15 +39,15 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short result = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				result = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Stops at the closing tag with the same name as the opening one, or when the
 				// reader reports end of input.
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && ( result > 0 ) )
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1 ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// These checks are sequential ifs, so children in the order Base, Impuesto,
@@ -55,47 +55,47 @@ namespace GeneXus.Programs {
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Base") )
 					{
 						gxTv_SdtFacturaSDT_Impuestos_Traslado_Base = NumberUtil.Val( oReader.Value, ".");
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Impuesto") )
 					{
 						gxTv_SdtFacturaSDT_Impuestos_Traslado_Impuesto = oReader.Value;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "TipoFactor") )
 					{
 						gxTv_SdtFacturaSDT_Impuestos_Traslado_Tipofactor = oReader.Value;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "TasaOCuota") )
 					{
 						gxTv_SdtFacturaSDT_Impuestos_Traslado_Tasaocuota = NumberUtil.Val( oReader.Value, ".");
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Importe") )
 					{
 						gxTv_SdtFacturaSDT_Impuestos_Traslado_Importe = oReader.Value;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					// No known child matched in this pass, so the element is treated as
@@ -104,11 +104,11 @@ namespace GeneXus.Programs {
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( );
 						// A failure on the third pass gives -3, which also ends the loop.
-						result = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return result ;
+			return GXSoapError ;
 		}
 
 		/// <summary>

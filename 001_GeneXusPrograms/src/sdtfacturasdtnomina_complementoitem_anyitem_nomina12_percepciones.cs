@@ -62,15 +62,15 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short startCount = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				startCount = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Stops at the closing tag of the element reading started on, or as soon as a Read
 				// returns zero or less.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( startCount > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// These tests are not else-if. After one child is consumed the reader sits on
@@ -79,23 +79,23 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2(oReader.LocalName, "TotalSueldos") )
 					{
 						gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_Percepciones_Totalsueldos = oReader.Value;
-						if (startCount > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						startCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "TotalGravado") )
 					{
 						gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_Percepciones_Totalgravado = oReader.Value;
-						if (startCount > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						startCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "TotalExento") )
 					{
 						gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_Percepciones_Totalexento = oReader.Value;
-						if (startCount > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						startCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Percepcion") )
 					{
@@ -107,21 +107,21 @@ namespace GeneXus.Programs
 						// writexml will then emit it.
 						if ( oReader.IsSimple == 0 )
 						{
-							startCount = gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_Percepciones_Percepcion.readxmlcollection(oReader, "Percepcion", "PercepcionItem") ;
+							GXSoapError = gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_Percepciones_Percepcion.readxmlcollection(oReader, "Percepcion", "PercepcionItem") ;
 						}
-						if (startCount > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						startCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
-						startCount = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return startCount ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

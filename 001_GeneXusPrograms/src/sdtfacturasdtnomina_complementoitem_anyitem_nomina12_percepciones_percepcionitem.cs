@@ -61,15 +61,15 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short startCount = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				startCount = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Stops on the closing tag matching the element reading started on, or when a Read
 				// returns zero or less. A start node carrying that same name keeps the loop going.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( startCount > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// These checks are independent rather than else-if. Each one advances the
@@ -78,37 +78,37 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2(oReader.LocalName, "TipoPercepcion") )
 					{
 						gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_Percepciones_PercepcionItem_Tipopercepcion = oReader.Value;
-						if (startCount > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						startCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Clave") )
 					{
 						gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_Percepciones_PercepcionItem_Clave = oReader.Value;
-						if (startCount > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						startCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Concepto") )
 					{
 						gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_Percepciones_PercepcionItem_Concepto = oReader.Value;
-						if (startCount > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						startCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ImporteGravado") )
 					{
 						gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_Percepciones_PercepcionItem_Importegravado = oReader.Value;
-						if (startCount > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						startCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ImporteExento") )
 					{
 						gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_Percepciones_PercepcionItem_Importeexento = oReader.Value;
-						if (startCount > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						startCount = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// This counts loop passes, not fields, so the negative error value reflects
 					// passes completed.
@@ -116,11 +116,11 @@ namespace GeneXus.Programs
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
-						startCount = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return startCount ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -91,15 +91,15 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName )
 		{
-			short debugLevel = 1;
+			short GXSoapError = 1;
 			 sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				debugLevel =  oReader.Read();
+				GXSoapError =  oReader.Read();
 				nOutParmCount = 0;
 				// Loop until this record's closing tag is reached or a read reports a non-positive
 				// level. A nested start element named like the record continues the loop.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1  ) ) && ( debugLevel > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1  ) ) && ( GXSoapError > 0 ) )
 				{
 					// A pass counts as successful only if one of the three known names matched.
 					// Each match advances the reader to the next node before the next name test.
@@ -107,29 +107,29 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ObjectId") )
 					{
 						gxTv_SdtFilterPropertyChangeEventInfo_Objectid = oReader.Value;
-						if ( debugLevel > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						debugLevel = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PropertyKey") )
 					{
 						gxTv_SdtFilterPropertyChangeEventInfo_Propertykey = oReader.Value;
-						if ( debugLevel > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						debugLevel = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PropertyValue") )
 					{
 						gxTv_SdtFilterPropertyChangeEventInfo_Propertyvalue = oReader.Value;
-						if ( debugLevel > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						debugLevel = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
@@ -138,11 +138,11 @@ namespace GeneXus.Programs
 						// An unmatched child ends reading with the negated count of children
 						// visited. For example, an unknown first child gives -1. The error text is
 						// appended to the context's SOAP message.
-						debugLevel = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return debugLevel ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -95,19 +95,19 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short nRet = 1;
+			short GXSoapError = 1;
 			this.sTagName = oReader.Name;
 
 			// A simple element has no children; the method returns 1 and every field is left
 			// unchanged.
 			if (oReader.IsSimple == 0)
 			{
-				nRet = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 
 				// Stops at a node named like the opening tag that is not of node type 1, or when a
 				// read fails.
-				while (((GeneXus.Utils.StringUtil.StrCmp(oReader.Name, this.sTagName) != 0) || (oReader.NodeType == 1)) && (nRet > 0))
+				while (((GeneXus.Utils.StringUtil.StrCmp(oReader.Name, this.sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
 
@@ -118,12 +118,12 @@ namespace GeneXus.Programs
 					{
 						gxTv_SdtFormulaEditorUpdateToolbarEventInfo_Parentcomponent = oReader.Value;
 
-						if (nRet > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if (StringUtil.StrCmp2(oReader.LocalName, "AddAttributeVisible"))
@@ -132,52 +132,52 @@ namespace GeneXus.Programs
 						// an empty value, yields false.
 						gxTv_SdtFormulaEditorUpdateToolbarEventInfo_Addattributevisible = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true") == 0) || (StringUtil.StrCmp(oReader.Value, "1") == 0)) ? 1 : 0));
 
-						if (nRet > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if (StringUtil.StrCmp2(oReader.LocalName, "AddFunctionVisible"))
 					{
 						gxTv_SdtFormulaEditorUpdateToolbarEventInfo_Addfunctionvisible = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true") == 0) || (StringUtil.StrCmp(oReader.Value, "1") == 0)) ? 1 : 0));
 
-						if (nRet > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if (StringUtil.StrCmp2(oReader.LocalName, "AddParameterVisible"))
 					{
 						gxTv_SdtFormulaEditorUpdateToolbarEventInfo_Addparametervisible = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true") == 0) || (StringUtil.StrCmp(oReader.Value, "1") == 0)) ? 1 : 0));
 
-						if (nRet > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
 
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					// Counts passes through the loop, not individual fields.
 					nOutParmCount = (short)(nOutParmCount + 1);
 
 					// No element matched in this pass. An error line is appended to the context,
-					// and nRet becomes, for example, -2 on the second pass, which stops the loop.
+					// and GXSoapError becomes, for example, -2 on the second pass, which stops the loop.
 					if (readOk == 0)
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + GeneXus.Utils.StringUtil.NewLine();
-						nRet = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
 
-			return nRet;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, string sNameSpace)

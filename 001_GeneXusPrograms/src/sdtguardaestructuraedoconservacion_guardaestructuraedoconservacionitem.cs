@@ -31,16 +31,16 @@ namespace GeneXus.Programs
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short readStatus = 1;
+         short GXSoapError = 1;
 
          sTagName = oReader.Name;
          // A self-closing element leaves both fields unchanged.
          if ( oReader.IsSimple == 0 )
          {
-            readStatus = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Stops on the matching end tag or when Read gives a status of 0 or less.
-            while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( readStatus > 0 ) )
+            while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "EstructuraEdoConservacionId") )
@@ -48,20 +48,20 @@ namespace GeneXus.Programs
                   // The id is kept as text, so it is written back as read, apart from trailing
                   // blanks trimmed on output.
                   gxTv_SdtGuardaEstructuraEdoConservacion_GuardaEstructuraEdoConservacionItem_Estructuraedoconservacionid = oReader.Value;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "EstructuraEdoConservacionDescripcion") )
                {
                   gxTv_SdtGuardaEstructuraEdoConservacion_GuardaEstructuraEdoConservacionItem_Estructuraedoconservaciondescripcion = oReader.Value;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Counts passes through the loop. That count is the magnitude of the negative
                // status returned on failure.
@@ -71,11 +71,11 @@ namespace GeneXus.Programs
                   // The error is appended to the context message. It does not throw, and the
                   // negative status ends the loop.
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-                  readStatus = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return readStatus ;
+         return GXSoapError ;
       }
 
       /// <summary>

@@ -32,14 +32,14 @@ namespace GeneXus.Programs
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short readStatus = 1;
+         short GXSoapError = 1;
 
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            readStatus = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
-            while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( readStatus > 0 ) )
+            while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "TipoInmuebleId") )
@@ -47,20 +47,20 @@ namespace GeneXus.Programs
                   // Parsed with "." as the separator and cast to int, so any fractional part is
                   // dropped.
                   gxTv_SdtGuardaTipoInmueble_GuardaTipoInmuebleItem_Tipoinmuebleid = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "TipoInmuebleDescripcion") )
                {
                   gxTv_SdtGuardaTipoInmueble_GuardaTipoInmuebleItem_Tipoinmuebledescripcion = oReader.Value;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Counts passes through the loop, so a failure on the second pass gives -2.
                nOutParmCount = (short)(nOutParmCount + 1);
@@ -69,11 +69,11 @@ namespace GeneXus.Programs
                   // The message is added to the context rather than thrown, and the negative
                   // status ends the loop.
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-                  readStatus = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return readStatus ;
+         return GXSoapError ;
       }
 
       /// <summary>

@@ -76,33 +76,33 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short readElement = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				readElement = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Reads child elements until the closing tag of this item. Field order in the
 				// input does not matter, because each child is matched by local name.
-				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1) ) && ( readElement > 0 ) ){
+				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1) ) && ( GXSoapError > 0 ) ){
 					readOk = 0;
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Name") )
 					{
 						gxTv_SdtHostedKbCollection_Item_Name = oReader.Value;
-						if ( readElement > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						readElement = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "HomeUrl") )
 					{
 						gxTv_SdtHostedKbCollection_Item_Homeurl = oReader.Value;
-						if ( readElement > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						readElement = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// The element name is "DocumentationURL" in upper case, unlike "HomeUrl". The
 					// readers, the writer, JSON and REST all use the same exact spellings, so
@@ -110,11 +110,11 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2( oReader.LocalName, "DocumentationURL") )
 					{
 						gxTv_SdtHostedKbCollection_Item_Documentationurl = oReader.Value;
-						if ( readElement > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						readElement = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
@@ -124,11 +124,11 @@ namespace GeneXus.Programs
 						// An unrecognized child aborts the read with minus the number of children
 						// processed. The raw XML of the offending node is appended to the
 						// context's SOAP error message.
-						readElement = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return readElement;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

@@ -83,7 +83,7 @@ namespace GeneXus.Programs
 
 		public override short readxml( GXXMLReader oReader, string sName )
 		{
-			short nRet = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A self-closing element has no children to read, so 0 is returned and the fields keep
 			// their current values.
@@ -93,12 +93,12 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				nRet = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loop until the closing tag of the element that was open on entry; an opening tag
 				// with the same name (NodeType 1) is read as content, not as the end. Any read
 				// result of zero or less stops the loop.
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( nRet > 0 ) )
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Encabezado") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "" )==0 ) )
@@ -111,13 +111,13 @@ namespace GeneXus.Programs
 						// counts as read, leaving the newly created default header in place.
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
 						{
-							nRet = gxTv_SdtSDTImpresionFactura_Encabezado.readxml(oReader, "Encabezado");
+							GXSoapError = gxTv_SdtSDTImpresionFactura_Encabezado.readxml(oReader, "Encabezado");
 						}
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Filtros") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "" )==0 ) )
 					{
@@ -127,28 +127,28 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
 						{
-							nRet = gxTv_SdtSDTImpresionFactura_Filtros.readxml(oReader, "Filtros");
+							GXSoapError = gxTv_SdtSDTImpresionFactura_Filtros.readxml(oReader, "Filtros");
 						}
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					// A node that matched no known child makes the result negative, equal to minus
 					// the number of nodes read so far (the third unknown node gives -3), and adds
-					// the raw XML to the SOAP error text; the loop then stops because nRet is not
+					// the raw XML to the SOAP error text; the loop then stops because GXSoapError is not
 					// positive.
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						nRet = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return nRet ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GXXMLWriter oWriter ,  string sName ,  string sNameSpace  )
@@ -436,7 +436,7 @@ namespace GeneXus.Programs
 
 		public override short readxml( GXXMLReader oReader, string sName )
 		{
-			short nRet = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple != 0 )
 			{
@@ -444,9 +444,9 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				nRet = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( nRet > 0 ) )
+				while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpCodigo") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "" )==0 ) )
@@ -454,40 +454,40 @@ namespace GeneXus.Programs
 						// NumberUtil.Val with "." as the decimal separator; the cast to long drops
 						// any fraction, so "12.9" stores 12.
 						gxTv_SdtSDTImpresionFactura_Encabezado_Empcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpPK") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "" )==0 ) )
 					{
 						gxTv_SdtSDTImpresionFactura_Encabezado_Emppk = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpCK") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "" )==0 ) )
 					{
 						gxTv_SdtSDTImpresionFactura_Encabezado_Empck = oReader.Value;
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						nRet = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return nRet ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GXXMLWriter oWriter ,  string sName ,  string sNameSpace  )

@@ -85,62 +85,62 @@ namespace GeneXus.Programs
 
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
       {
-         short readResult = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            readResult = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the closing tag with the same name as the opening one is reached, or a
             // read fails; an element node with that name (NodeType 1) does not end the loop, so a
             // nested start tag of the same name is read rather than treated as the end.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readResult > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "Icon") )
                {
                   gxTv_SdtJSCookMenuItem_Icon = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Title") )
                {
                   gxTv_SdtJSCookMenuItem_Title = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Url") )
                {
                   gxTv_SdtJSCookMenuItem_Url = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Target") )
                {
                   gxTv_SdtJSCookMenuItem_Target = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Description") )
                {
                   gxTv_SdtJSCookMenuItem_Description = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Childs") )
                {
@@ -154,13 +154,13 @@ namespace GeneXus.Programs
                   // existing, possibly empty, collection in place.
                   if ( oReader.IsSimple == 0 )
                   {
-                     readResult = gxTv_SdtJSCookMenuItem_Childs.readxmlcollection(oReader, "Childs", "Item");
+                     GXSoapError = gxTv_SdtJSCookMenuItem_Childs.readxmlcollection(oReader, "Childs", "Item");
                   }
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // nOutParmCount counts elements visited; on an unrecognized element the negated
                // count becomes the result, which is non-positive and stops the loop, so the
@@ -169,11 +169,11 @@ namespace GeneXus.Programs
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  readResult = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return readResult ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -35,18 +35,18 @@ namespace GeneXus.Programs
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short readStatus = 1;
+         short GXSoapError = 1;
 
          sTagName = oReader.Name;
          // A simple (self-closing) element has no children, so the fields keep their current
          // values and 1 is returned.
          if ( oReader.IsSimple == 0 )
          {
-            readStatus = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop keeps going while the reader sits on another name or on an opening node. It
             // stops at the matching end tag or when Read reports the end of input.
-            while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( readStatus > 0 ) )
+            while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // The checks are not exclusive. After one match, Read moves on, and the next check
@@ -54,76 +54,76 @@ namespace GeneXus.Programs
                if ( StringUtil.StrCmp2(oReader.LocalName, "ListPref") )
                {
                   gxTv_SdtListaPreferencias_Preferencia_Listpref = oReader.Value;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ValOpcio") )
                {
                   gxTv_SdtListaPreferencias_Preferencia_Valopcio = oReader.Value;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ValNumer") )
                {
                   // Parsed with "." as the decimal separator whatever the culture, to match the
                   // format writexml emits.
                   gxTv_SdtListaPreferencias_Preferencia_Valnumer = (decimal)(NumberUtil.Val( oReader.Value, "."));
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ValTexto") )
                {
                   gxTv_SdtListaPreferencias_Preferencia_Valtexto = oReader.Value;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "VTexLarg") )
                {
                   gxTv_SdtListaPreferencias_Preferencia_Vtexlarg = oReader.Value;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "NomDesa") )
                {
                   gxTv_SdtListaPreferencias_Preferencia_Nomdesa = oReader.Value;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "FecCreP") )
                {
                   gxTv_SdtListaPreferencias_Preferencia_Feccrep = oReader.Value;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ExpPbref") )
                {
                   gxTv_SdtListaPreferencias_Preferencia_Exppbref = oReader.Value;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Counts passes through the loop, not fields read. The count becomes the negative
                // status that shows where reading failed.
@@ -131,14 +131,14 @@ namespace GeneXus.Programs
                if ( readOk == 0 )
                {
                   // The error is appended to the shared context message rather than thrown.
-                  // readStatus goes negative, so the loop ends after this pass.
+                  // GXSoapError goes negative, so the loop ends after this pass.
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
                   // Failing on the third pass, for example, returns -3.
-                  readStatus = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return readStatus ;
+         return GXSoapError ;
       }
 
       /// <summary>

@@ -112,83 +112,83 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml( GeneXus.XML.GXXMLReader oReader, string sName )
 		{
-			short nOutParms = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				nOutParms = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount=0;
-				while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || (oReader.NodeType==1)) && (nOutParms>0) ) {
+				while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || (oReader.NodeType==1)) && (GXSoapError>0) ) {
 				readOk = 0;
 				if ( StringUtil.StrCmp2(oReader.LocalName, "Id") )
 				{
 					// The value is parsed with "." as the decimal separator and then cast to
 					// short. Values beyond the short range wrap instead of raising an error.
 					gxTv_SdtMessageInfo_Id = (short)(NumberUtil.Val( oReader.Value, "."));
-					if (nOutParms > 0)
+					if (GXSoapError > 0)
 						readOk = 1;
-					nOutParms = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "Parameter") )
 				{
 					gxTv_SdtMessageInfo_Parameter = oReader.Value;
-					if (nOutParms > 0)
+					if (GXSoapError > 0)
 						readOk = 1;
-					nOutParms = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "Type") )
 				{
 					gxTv_SdtMessageInfo_Type = oReader.Value;
-					if (nOutParms > 0)
+					if (GXSoapError > 0)
 						readOk = 1;
-					nOutParms = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "Message") )
 				{
 					gxTv_SdtMessageInfo_Message = oReader.Value;
-					if (nOutParms > 0)
+					if (GXSoapError > 0)
 						readOk = 1;
-					nOutParms = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "ButtonOK") )
 				{
 					// Only the exact text "true" or "1" gives true. "True", "yes" and an empty
 					// value all give false.
 					gxTv_SdtMessageInfo_Buttonok = Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0)) ? 1 : 0);
-					if (nOutParms > 0)
+					if (GXSoapError > 0)
 						readOk = 1;
-					nOutParms = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "ButtonYes") )
 				{
 					gxTv_SdtMessageInfo_Buttonyes = Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0)) ? 1 : 0);
-					if (nOutParms > 0)
+					if (GXSoapError > 0)
 						readOk = 1;
-					nOutParms = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "ButtonNo") )
 				{
 					gxTv_SdtMessageInfo_Buttonno = Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0)) ? 1 : 0);
-					if (nOutParms > 0)
+					if (GXSoapError > 0)
 						readOk = 1;
-					nOutParms = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "ButtonCancel") )
 				{
 					gxTv_SdtMessageInfo_Buttoncancel = Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0)) ? 1 : 0);
-					if (nOutParms > 0)
+					if (GXSoapError > 0)
 						readOk = 1;
-					nOutParms = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				nOutParmCount = (short)(nOutParmCount+1);
 				if ( readOk == 0 )
 				{
 					context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-					nOutParms = (short)(nOutParmCount*-1);
+					GXSoapError = (short)(nOutParmCount*-1);
 				}
 				}
 			}
-			return nOutParms ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -78,26 +78,26 @@ namespace GeneXus.Programs {
 
 		public override short readxml( GXXMLReader oReader ,  string sName )
 		{
-			short sStatus = 1 ;
+			short GXSoapError = 1 ;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				sStatus = oReader.Read() ;
+				GXSoapError = oReader.Read() ;
 				nOutParmCount = 0 ;
 				// Loops until the closing tag that has the same name as the opening tag, so child
 				// elements are consumed one by one. A start element that shares the parent's name
 				// (NodeType 1) does not end the loop.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (sStatus > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0 ;
 					if ( StringUtil.StrCmp2( oReader.LocalName,  "Picture") )
 					{
 						gxTv_SdtPictureEditorPopupParameters_Picture = oReader.Value;
-						if ( sStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// This is a separate if rather than an else, because after the Picture branch
 					// reads on, the reader may already sit on GXType, and both can be consumed in
@@ -105,11 +105,11 @@ namespace GeneXus.Programs {
 					if ( StringUtil.StrCmp2( oReader.LocalName,  "GXType") )
 					{
 						gxTv_SdtPictureEditorPopupParameters_Gxtype = oReader.Value;
-						if ( sStatus > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						sStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts the nodes visited so that a failure reports its position. For
 					// example, an unknown element at the third node returns -3.
@@ -119,11 +119,11 @@ namespace GeneXus.Programs {
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						// A negative status ends the loop and tells the caller which node failed,
 						// and the error text builds up in the shared context.
-						sStatus = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return sStatus ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, String sName, string sNameSpace)

@@ -96,15 +96,15 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short ret = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            ret = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop continues while the reader is on another element, or on a start element
             // with the same name, such as a nested element named like the parent.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ret > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // The checks are separate ifs rather than else-ifs, so after a value is read the
@@ -112,47 +112,47 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2(oReader.LocalName, "Name") )
                {
                   gxTv_SdtPropertyDefinition_Name = oReader.Value;
-                  if ( ret > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ret = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "DisplayName") )
                {
                   gxTv_SdtPropertyDefinition_Displayname = oReader.Value;
-                  if ( ret > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ret = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Category") )
                {
                   gxTv_SdtPropertyDefinition_Category = oReader.Value;
-                  if ( ret > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ret = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Type") )
                {
                   gxTv_SdtPropertyDefinition_Type = oReader.Value;
-                  if ( ret > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ret = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Editor") )
                {
                   gxTv_SdtPropertyDefinition_Editor = oReader.Value;
-                  if ( ret > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ret = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "EditorCfg") )
                {
@@ -166,25 +166,25 @@ namespace GeneXus.Programs {
                   // collection.
                   if ( oReader.IsSimple == 0 )
                   {
-                     ret = gxTv_SdtPropertyDefinition_Editorcfg.readxmlcollection(oReader, "EditorCfg", "EditorCfgItem") ;
+                     GXSoapError = gxTv_SdtPropertyDefinition_Editorcfg.readxmlcollection(oReader, "EditorCfg", "EditorCfgItem") ;
                   }
-                  if ( ret > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ret = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                // Error text is appended to the shared context, so several failed reads add up
-               // there. The loop then stops because ret is no longer positive.
+               // there. The loop then stops because GXSoapError is no longer positive.
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine( ) ;
-                  ret = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return ret ;
+         return GXSoapError ;
       }
 
       public override  void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -98,18 +98,18 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName )
 		{
-			short debugLevel = 1;
+			short GXSoapError = 1;
 			 sTagName = oReader.Name;
 			// A simple (empty) element has no children to read, so the fields keep their current
 			// values and 1 is returned.
 			if ( oReader.IsSimple == 0 )
 			{
-				debugLevel =  oReader.Read();
+				GXSoapError =  oReader.Read();
 				nOutParmCount = 0;
 				// Loop until the reader is back on this record's closing tag. A start element that
 				// reuses the record's own name does not end the loop, because NodeType 1 keeps it
 				// going. The loop also stops as soon as a read reports a non-positive level.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1  ) ) && ( debugLevel > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1  ) ) && ( GXSoapError > 0 ) )
 				{
 					// readOk is reset for each child and set only when one of the three known
 					// names matches. Each match advances the reader, so later checks in the same
@@ -118,29 +118,29 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2(oReader.LocalName, "ObjectId") )
 					{
 						gxTv_SdtQueryElementPropertyChangeEventInfo_Objectid = oReader.Value;
-						if ( debugLevel > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						debugLevel = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PropertyKey") )
 					{
 						gxTv_SdtQueryElementPropertyChangeEventInfo_Propertykey = oReader.Value;
-						if ( debugLevel > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						debugLevel = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "PropertyValue") )
 					{
 						gxTv_SdtQueryElementPropertyChangeEventInfo_Propertyvalue = oReader.Value;
-						if ( debugLevel > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						debugLevel = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
@@ -150,11 +150,11 @@ namespace GeneXus.Programs
 						// the number of children visited so far. For example, an unknown third
 						// child returns -3. The message is appended to the context, so repeated
 						// failures accumulate in sSOAPErrMsg.
-						debugLevel = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return debugLevel ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

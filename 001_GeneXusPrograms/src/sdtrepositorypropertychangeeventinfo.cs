@@ -91,15 +91,15 @@ namespace GeneXus.Programs
       /// </summary>
       public override short readxml(GXXMLReader oReader, string sName)
       {
-         short ret = 1 ;
+         short GXSoapError = 1 ;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            ret = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Stops at the closing tag of the outer element or when a read fails. A nested start
             // tag with the same name keeps the loop going.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ret > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // The three checks run in sequence within one pass. readOk stays 0 only when none
@@ -108,39 +108,39 @@ namespace GeneXus.Programs
                {
                   // Values are stored exactly as read. Only the writers strip trailing spaces.
                   gxTv_SdtRepositoryPropertyChangeEventInfo_Objectid = oReader.Value;
-                  if ( ret > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ret = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "PropertyKey") )
                {
                   gxTv_SdtRepositoryPropertyChangeEventInfo_Propertykey = oReader.Value;
-                  if ( ret > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ret = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "PropertyValue") )
                {
                   gxTv_SdtRepositoryPropertyChangeEventInfo_Propertyvalue = oReader.Value;
-                  if ( ret > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  ret = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine() ;
-                  ret = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return ret;
+         return GXSoapError;
       }
 
       public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)

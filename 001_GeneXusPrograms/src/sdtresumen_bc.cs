@@ -227,16 +227,16 @@ public class SdtResumen_BC : GxSilentTrnSdt, System.Web.SessionState.IRequiresSe
 	public override short readxml( GeneXus.XML.GXXMLReader oReader ,
 								   string sName )
 	{
-		short soapError = 1;
+		short GXSoapError = 1;
 		sTagName = oReader.Name;
 		// An element with no children is left unread and returns 1.
 		if ( oReader.IsSimple == 0 )
 		{
-			soapError = (short)(oReader.Read());
+			GXSoapError = (short)(oReader.Read());
 			nOutParmCount = 0;
 			// Loops until the closing tag of the element opened at the start, and stops at the
 			// first read failure.
-			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( soapError > 0 ) )
+			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 			{
 				// readOk is reset for each child and set by any matching branch, so an unmatched
 				// child causes the error below.
@@ -244,20 +244,20 @@ public class SdtResumen_BC : GxSilentTrnSdt, System.Web.SessionState.IRequiresSe
 				if ( StringUtil.StrCmp2(oReader.LocalName, "EmpresaId") )
 				{
 					gxTv_SdtResumen_BC_Empresaid = (long)(NumberUtil.Val( oReader.Value, "."));
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "RepRUCEmisor") )
 				{
 					gxTv_SdtResumen_BC_Reprucemisor = (long)(NumberUtil.Val( oReader.Value, "."));
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "RepFechaResumen") )
 				{
@@ -274,29 +274,29 @@ public class SdtResumen_BC : GxSilentTrnSdt, System.Web.SessionState.IRequiresSe
 						// layouts are parsed at the same positions.
 						gxTv_SdtResumen_BC_Repfecharesumen = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
 					}
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "RepSecEnvio") )
 				{
 					gxTv_SdtResumen_BC_Repsecenvio = (short)(NumberUtil.Val( oReader.Value, "."));
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "RepIdEmisor") )
 				{
 					gxTv_SdtResumen_BC_Repidemisor = (long)(NumberUtil.Val( oReader.Value, "."));
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "RepFechaFirma") )
 				{
@@ -313,20 +313,20 @@ public class SdtResumen_BC : GxSilentTrnSdt, System.Web.SessionState.IRequiresSe
 						// gives 14:03:09.
 						gxTv_SdtResumen_BC_Repfechafirma = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 					}
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "RepCantidadComprobantes") )
 				{
 					gxTv_SdtResumen_BC_Repcantidadcomprobantes = (long)(NumberUtil.Val( oReader.Value, "."));
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "TipoComp") )
 				{
@@ -338,49 +338,49 @@ public class SdtResumen_BC : GxSilentTrnSdt, System.Web.SessionState.IRequiresSe
 					// with no attributes is skipped, leaving the collection empty but not null.
 					if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 					{
-						soapError = ((GeneXus.Utils.GxSimpleCollection)gxTv_SdtResumen_BC_Tipocomp).readxml(oReader, "TipoComp");
+						GXSoapError = ((GeneXus.Utils.GxSimpleCollection)gxTv_SdtResumen_BC_Tipocomp).readxml(oReader, "TipoComp");
 					}
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "Mode") )
 				{
 					gxTv_SdtResumen_BC_Mode = oReader.Value;
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "Initialized") )
 				{
 					gxTv_SdtResumen_BC_Initialized = (short)(NumberUtil.Val( oReader.Value, "."));
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "EmpresaId_Z") )
 				{
 					gxTv_SdtResumen_BC_Empresaid_Z = (long)(NumberUtil.Val( oReader.Value, "."));
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "RepRUCEmisor_Z") )
 				{
 					gxTv_SdtResumen_BC_Reprucemisor_Z = (long)(NumberUtil.Val( oReader.Value, "."));
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "RepFechaResumen_Z") )
 				{
@@ -392,29 +392,29 @@ public class SdtResumen_BC : GxSilentTrnSdt, System.Web.SessionState.IRequiresSe
 					{
 						gxTv_SdtResumen_BC_Repfecharesumen_Z = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
 					}
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "RepSecEnvio_Z") )
 				{
 					gxTv_SdtResumen_BC_Repsecenvio_Z = (short)(NumberUtil.Val( oReader.Value, "."));
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "RepIdEmisor_Z") )
 				{
 					gxTv_SdtResumen_BC_Repidemisor_Z = (long)(NumberUtil.Val( oReader.Value, "."));
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "RepFechaFirma_Z") )
 				{
@@ -426,20 +426,20 @@ public class SdtResumen_BC : GxSilentTrnSdt, System.Web.SessionState.IRequiresSe
 					{
 						gxTv_SdtResumen_BC_Repfechafirma_Z = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 					}
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				if ( StringUtil.StrCmp2(oReader.LocalName, "RepCantidadComprobantes_Z") )
 				{
 					gxTv_SdtResumen_BC_Repcantidadcomprobantes_Z = (long)(NumberUtil.Val( oReader.Value, "."));
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = (short)(oReader.Read());
+					GXSoapError = (short)(oReader.Read());
 				}
 				// The child counter is incremented even for recognized elements, so the negative
 				// error code reflects the position of the failing child.
@@ -447,11 +447,11 @@ public class SdtResumen_BC : GxSilentTrnSdt, System.Web.SessionState.IRequiresSe
 				if ( readOk == 0 )
 				{
 					context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine( );
-					soapError = (short)(nOutParmCount*-1);
+					GXSoapError = (short)(nOutParmCount*-1);
 				}
 			}
 		}
-		return soapError ;
+		return GXSoapError ;
 	}
 
 	/// <summary>

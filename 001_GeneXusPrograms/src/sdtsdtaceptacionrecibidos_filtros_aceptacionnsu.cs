@@ -124,15 +124,15 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short RETURN_PARM = 1;
+			short GXSoapError = 1;
 			sTagName = (String)(oReader.Name);
 			if ( oReader.IsSimple == 0 )
 			{
-				RETURN_PARM = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element this call started on, or until a read
 				// fails.
-				while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 )) && (RETURN_PARM > 0) )
+				while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 )) && (GXSoapError > 0) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "NSUInicial") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
@@ -140,29 +140,29 @@ namespace GeneXus.Programs {
 						// Non-numeric text is parsed by NumberUtil.Val, with "." as the decimal
 						// separator, then truncated to long.
 						gxTv_SdtSDTAceptacionRecibidos_Filtros_AceptacionNSU_Nsuinicial = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( RETURN_PARM > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_PARM = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "NSUFinal") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
 						gxTv_SdtSDTAceptacionRecibidos_Filtros_AceptacionNSU_Nsufinal = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( RETURN_PARM > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_PARM = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EstadoRespuesta") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
 						gxTv_SdtSDTAceptacionRecibidos_Filtros_AceptacionNSU_Estadorespuesta = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( RETURN_PARM > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_PARM = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "MotivosRechazo") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
@@ -175,13 +175,13 @@ namespace GeneXus.Programs {
 						// An empty MotivosRechazo element leaves the collection created but empty.
 						if ( oReader.IsSimple == 0 )
 						{
-							RETURN_PARM = gxTv_SdtSDTAceptacionRecibidos_Filtros_AceptacionNSU_Motivosrechazo.readxmlcollection(oReader, "MotivosRechazo", "Motivo");
+							GXSoapError = gxTv_SdtSDTAceptacionRecibidos_Filtros_AceptacionNSU_Motivosrechazo.readxmlcollection(oReader, "MotivosRechazo", "Motivo");
 						}
-						if ( RETURN_PARM > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_PARM = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// Any element not matched above counts as a failure, so the readers and
@@ -190,11 +190,11 @@ namespace GeneXus.Programs {
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						RETURN_PARM = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RETURN_PARM ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

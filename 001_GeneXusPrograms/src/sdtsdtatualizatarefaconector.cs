@@ -79,13 +79,13 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short result = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				result = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && ( result > 0 ))
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && ( GXSoapError > 0 ))
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "Encabezado") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
@@ -100,11 +100,11 @@ namespace GeneXus.Programs
 						// is accepted as-is and still counts as read.
 						if ((oReader.IsSimple == 0) || (oReader.AttributeCount > 0))
 						{
-							result = gxTv_SdtSDTAtualizaTarefaConector_Encabezado.readxml(oReader, "Encabezado");
+							GXSoapError = gxTv_SdtSDTAtualizaTarefaConector_Encabezado.readxml(oReader, "Encabezado");
 						}
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "Tareas") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
@@ -118,11 +118,11 @@ namespace GeneXus.Programs
 						// rather than null.
 						if (oReader.IsSimple == 0)
 						{
-							result = gxTv_SdtSDTAtualizaTarefaConector_Tareas.readxmlcollection(oReader, "Tareas", "TareaFila");
+							GXSoapError = gxTv_SdtSDTAtualizaTarefaConector_Tareas.readxmlcollection(oReader, "Tareas", "TareaFila");
 						}
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if (readOk == 0)
@@ -135,7 +135,7 @@ namespace GeneXus.Programs
 					}
 				}
 			}
-			return result;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

@@ -99,15 +99,15 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short result = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				result = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Stops at the end tag with the starting name; an opening tag of the same name
 				// does not stop the loop because NodeType 1 keeps it running.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && ( result > 0 ))
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && ( GXSoapError > 0 ))
 				{
 					readOk = 0;
 					// The three checks run in sequence rather than as else-if, so after one field
@@ -118,25 +118,25 @@ namespace GeneXus.Programs
 						// Non-numeric text becomes whatever Val returns, and values beyond the
 						// long range are cast without a range check.
 						gxTv_SdtSDTAtualizaTarefaConectorRetorno_Encabezado_Pdecodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "MsgCod") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
 						// The value is narrowed to short, so codes outside -32768 to 32767 do not
 						// survive the cast.
 						gxTv_SdtSDTAtualizaTarefaConectorRetorno_Encabezado_Msgcod = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "MsgDsc") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
 						gxTv_SdtSDTAtualizaTarefaConectorRetorno_Encabezado_Msgdsc = oReader.Value;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 							readOk = 1;
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if (readOk == 0)
@@ -149,7 +149,7 @@ namespace GeneXus.Programs
 					}
 				}
 			}
-			return result;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

@@ -118,16 +118,16 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short sStateVar;
-			sStateVar = 1;
+			short GXSoapError;
+			GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				sStateVar = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element it started on; a start tag with the
 				// same name (NodeType 1) does not end the loop.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (sStateVar > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp(oReader.LocalName, "EmpCodigo") == 0)
@@ -135,37 +135,37 @@ namespace GeneXus.Programs {
 						// Non-numeric text is not rejected here; the value is whatever
 						// NumberUtil.Val returns, cast to long.
 						gxTv_SdtSDTCFE001Chaves_CFEItem_Empcodigo = (long)(NumberUtil.Val(oReader.Value, "."));
-						if (sStateVar > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						sStateVar = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp(oReader.LocalName, "CFEtipo") == 0)
 					{
 						gxTv_SdtSDTCFE001Chaves_CFEItem_Cfetipo = (short)(NumberUtil.Val(oReader.Value, "."));
-						if (sStateVar > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						sStateVar = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp(oReader.LocalName, "CFESerie") == 0)
 					{
 						gxTv_SdtSDTCFE001Chaves_CFEItem_Cfeserie = oReader.Value;
-						if (sStateVar > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						sStateVar = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp(oReader.LocalName, "CFENumero") == 0)
 					{
 						gxTv_SdtSDTCFE001Chaves_CFEItem_Cfenumero = (int)(NumberUtil.Val(oReader.Value, "."));
-						if (sStateVar > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						sStateVar = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp(oReader.LocalName, "CFEStatus") == 0)
 					{
 						gxTv_SdtSDTCFE001Chaves_CFEItem_Cfestatus = (short)(NumberUtil.Val(oReader.Value, "."));
-						if (sStateVar > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						sStateVar = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counted before the check so the negative state identifies the failing child
 					// by position.
@@ -174,11 +174,11 @@ namespace GeneXus.Programs {
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						sStateVar = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return sStateVar;
+			return GXSoapError;
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
 		{

@@ -108,16 +108,16 @@ namespace GeneXus.Programs
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short RC = 1 ;
+			short GXSoapError = 1 ;
 
 			this.sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				RC = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loop until the closing tag of this element is reached (same name but not a start
 				// node), or until a read fails.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, this.sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RC > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, this.sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// Each pass must match at least one known child element; otherwise the pass
 					// counts as a failure below.
@@ -127,47 +127,47 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp(oReader.LocalName, "RetPercSeq") == 0 )
 					{
 						gxTv_SdtSDTCFEValidacao_RetPercItem_Retpercseq = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( RC > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						RC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "RetPercCodigo") == 0 )
 					{
 						gxTv_SdtSDTCFEValidacao_RetPercItem_Retperccodigo = oReader.Value;
-						if ( RC > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						RC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "RetPercVal") == 0 )
 					{
 						gxTv_SdtSDTCFEValidacao_RetPercItem_Retpercval = NumberUtil.Val( oReader.Value, ".");
-						if ( RC > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						RC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "RetPercErrorCode") == 0 )
 					{
 						gxTv_SdtSDTCFEValidacao_RetPercItem_Retpercerrorcode = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( RC > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						RC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp(oReader.LocalName, "RetPercErrorDsc") == 0 )
 					{
 						gxTv_SdtSDTCFEValidacao_RetPercItem_Retpercerrordsc = oReader.Value;
-						if ( RC > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						RC = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
@@ -176,11 +176,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML() ;
 						// A negative result carries how many passes were made before the unknown
 						// element, so callers can tell a read error from success.
-						RC = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RC ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -100,36 +100,36 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short GXSOAPContext = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				GXSOAPContext = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag with the same name as the opening one is reached, or
 				// until a read returns zero or less.
-				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSOAPContext > 0))
+				while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "EmpRuc"))
 					{
 						gxTv_SdtSDTChavesTabela_TENT001_Empruc = oReader.Value;
-						if (GXSOAPContext > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						GXSOAPContext = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "EntRutEmi"))
 					{
 						gxTv_SdtSDTChavesTabela_TENT001_Entrutemi = oReader.Value;
 						gxTv_SdtSDTChavesTabela_TENT001_Entrutemi_N = 0;
-						if (GXSOAPContext > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						GXSOAPContext = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "EntTipo"))
 					{
@@ -137,31 +137,31 @@ namespace GeneXus.Programs
 						// narrows the value to short.
 						gxTv_SdtSDTChavesTabela_TENT001_Enttipo = (short)(NumberUtil.Val(oReader.Value, "."));
 						gxTv_SdtSDTChavesTabela_TENT001_Enttipo_N = 0;
-						if (GXSOAPContext > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						GXSOAPContext = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "EntSerie"))
 					{
 						gxTv_SdtSDTChavesTabela_TENT001_Entserie = oReader.Value;
 						gxTv_SdtSDTChavesTabela_TENT001_Entserie_N = 0;
-						if (GXSOAPContext > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						GXSOAPContext = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "EntNumero"))
 					{
 						gxTv_SdtSDTChavesTabela_TENT001_Entnumero = (int)(NumberUtil.Val(oReader.Value, "."));
 						gxTv_SdtSDTChavesTabela_TENT001_Entnumero_N = 0;
-						if (GXSOAPContext > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						GXSOAPContext = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// An element that matched none of the known names leaves readOk at 0. The loop
@@ -171,11 +171,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						GXSOAPContext = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return GXSOAPContext;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -96,18 +96,18 @@ namespace GeneXus.Programs
       /// </summary>
       public override  short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
       {
-         short RETURN_VALUE;
-         RETURN_VALUE = 1;
+         short GXSoapError;
+         GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple != 0 )
          {
             return 1 ;
          }
-         RETURN_VALUE = oReader.Read();
+         GXSoapError = oReader.Read();
          nOutParmCount = 0;
          // Loops until the closing tag of the starting element is reached or the reader reports
          // end or error.
-         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RETURN_VALUE > 0 ) )
+         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
          {
             readOk = 0;
             if ( ( StringUtil.StrCmp2(oReader.LocalName, "Encabezado") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
@@ -120,13 +120,13 @@ namespace GeneXus.Programs
                // being parsed.
                if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                {
-                  RETURN_VALUE = gxTv_SdtSDTConsultaRecibidosRetorno_Encabezado.readxml(oReader, "Encabezado");
+                  GXSoapError = gxTv_SdtSDTConsultaRecibidosRetorno_Encabezado.readxml(oReader, "Encabezado");
                }
-               if ( RETURN_VALUE > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               RETURN_VALUE = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             if ( ( StringUtil.StrCmp2(oReader.LocalName, "RespuestaConsultaCFERecibidos") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
             {
@@ -136,23 +136,23 @@ namespace GeneXus.Programs
                }
                if ( oReader.IsSimple == 0 )
                {
-                  RETURN_VALUE = gxTv_SdtSDTConsultaRecibidosRetorno_Respuestaconsultacferecibidos.readxmlcollection(oReader, "RespuestaConsultaCFERecibidos", "CFE");
+                  GXSoapError = gxTv_SdtSDTConsultaRecibidosRetorno_Respuestaconsultacferecibidos.readxmlcollection(oReader, "RespuestaConsultaCFERecibidos", "CFE");
                }
-               if ( RETURN_VALUE > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               RETURN_VALUE = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             // Each element tried counts, so an unknown third element yields -3.
             nOutParmCount = (short)(nOutParmCount+1);
             if ( readOk == 0 )
             {
                context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine()+"Message: "+oReader.ReadRawXML();
-               RETURN_VALUE = (short)(nOutParmCount*-1);
+               GXSoapError = (short)(nOutParmCount*-1);
             }
          }
-         return RETURN_VALUE ;
+         return GXSoapError ;
       }
 
       public override  void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

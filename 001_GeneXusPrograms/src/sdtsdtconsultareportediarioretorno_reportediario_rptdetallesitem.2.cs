@@ -95,17 +95,17 @@ namespace GeneXus.Programs {
 
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
 		{
-			short outResult;
-			outResult = 1;
+			short GXSoapError;
+			GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( ! ( oReader.IsSimple != 0 ) )
 			{
-				outResult = oReader.Read() ;
+				GXSoapError = oReader.Read() ;
 				nOutParmCount = (short)(0) ;
 				// Reads children until the closing tag of the element that started the read; a
 				// start element with the same name as the parent does not end the loop. A
 				// non-positive read result also stops it.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( outResult > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0) ;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "RptTipo") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
@@ -114,11 +114,11 @@ namespace GeneXus.Programs {
 						// so fractional or out-of-range input is truncated by the cast.
 						gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_Rpttipo = (short)(NumberUtil.Val( oReader.Value, ".")) ;
 						gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_Rpttipo_N = 0;
-						if ( outResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						outResult = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "RptDetallesMontos") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -130,14 +130,14 @@ namespace GeneXus.Programs {
 						// collection marked as set.
 						if ( oReader.IsSimple == 0 )
 						{
-							outResult = gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_Rptdetallesmontos.readxmlcollection(oReader, "RptDetallesMontos", "RptDetallesMontosItem") ;
+							GXSoapError = gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_Rptdetallesmontos.readxmlcollection(oReader, "RptDetallesMontos", "RptDetallesMontosItem") ;
 						}
 						gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_Rptdetallesmontos_N = 0;
-						if ( outResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						outResult = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "RptDetallesDocs") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -149,14 +149,14 @@ namespace GeneXus.Programs {
 						// the amounts collection.
 						if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
 						{
-							outResult = gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_Rptdetallesdocs.readxml(oReader, "RptDetallesDocs") ;
+							GXSoapError = gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_Rptdetallesdocs.readxml(oReader, "RptDetallesDocs") ;
 						}
 						gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_Rptdetallesdocs_N = 0;
-						if ( outResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1) ;
 						}
-						outResult = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					// nOutParmCount counts passes through the loop, not fields read, and feeds the
 					// negative error code below.
@@ -168,11 +168,11 @@ namespace GeneXus.Programs {
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + GeneXus.Utils.StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML() ;
-						outResult = (short)(nOutParmCount*-1) ;
+						GXSoapError = (short)(nOutParmCount*-1) ;
 					}
 				}
 			}
-			return outResult ;
+			return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter  oWriter ,  string sName ,  string sNameSpace )

@@ -114,19 +114,19 @@ namespace GeneXus.Programs {
       
       public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
       {
-         // currSt stays 1 for an element with no children (IsSimple != 0): nothing is read and
+         // GXSoapError stays 1 for an element with no children (IsSimple != 0): nothing is read and
          // every field keeps its prior value.
-         short currSt = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( (oReader.IsSimple == 0) )
          {
-            currSt = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = (short)(0);
             // Loops until the closing tag of the element that started this call. A start element
             // with the same name (NodeType 1) does not end the loop, so a nested element of that
             // name is read as a child. The loop also stops as soon as Read reports end or error
-            // (currSt <= 0).
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( currSt > 0 ) )
+            // (GXSoapError <= 0).
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // Each pass must match at least one known child name. Otherwise the block after the
                // field checks records an error and stops the loop.
@@ -139,56 +139,56 @@ namespace GeneXus.Programs {
                   // Only the exact text "true" or "1" gives true. "True", "yes" or an empty value
                   // all give false.
                   gxTv_SdtSDTDIG002Saida_CFEsItem_Selecionado = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0)));
-                  if ( currSt > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  currSt = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "EmpCodigo") )
                {
                   gxTv_SdtSDTDIG002Saida_CFEsItem_Empcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( currSt > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  currSt = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFETipo") )
                {
                   gxTv_SdtSDTDIG002Saida_CFEsItem_Cfetipo = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( currSt > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  currSt = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFESerie") )
                {
                   gxTv_SdtSDTDIG002Saida_CFEsItem_Cfeserie = oReader.Value;
-                  if ( currSt > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  currSt = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFENumero") )
                {
                   gxTv_SdtSDTDIG002Saida_CFEsItem_Cfenumero = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( currSt > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  currSt = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFERcpRazSocial") )
                {
                   gxTv_SdtSDTDIG002Saida_CFEsItem_Cfercprazsocial = oReader.Value;
-                  if ( currSt > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  currSt = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEDatEmiss") )
                {
@@ -206,65 +206,65 @@ namespace GeneXus.Programs {
                      // set, which only the context constructor does.
                      gxTv_SdtSDTDIG002Saida_CFEsItem_Cfedatemiss = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
                   }
-                  if ( currSt > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  currSt = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEStatus") )
                {
                   gxTv_SdtSDTDIG002Saida_CFEsItem_Cfestatus = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( currSt > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  currSt = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFEtpoAnulacao") )
                {
                   gxTv_SdtSDTDIG002Saida_CFEsItem_Cfetpoanulacao = oReader.Value;
-                  if ( currSt > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  currSt = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "CFETotMntPagar") )
                {
                   gxTv_SdtSDTDIG002Saida_CFEsItem_Cfetotmntpagar = NumberUtil.Val( oReader.Value, ".");
-                  if ( currSt > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  currSt = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Motivo") )
                {
                   gxTv_SdtSDTDIG002Saida_CFEsItem_Motivo = oReader.Value;
-                  if ( currSt > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  currSt = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "OrigemComprovante") )
                {
                   gxTv_SdtSDTDIG002Saida_CFEsItem_Origemcomprovante = oReader.Value;
-                  if ( currSt > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  currSt = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "EntEstRespuesta") )
                {
                   gxTv_SdtSDTDIG002Saida_CFEsItem_Entestrespuesta = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( currSt > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  currSt = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // nOutParmCount counts loop passes. It supplies the negative return value, so a
                // failure on the third pass returns -3.
@@ -273,13 +273,13 @@ namespace GeneXus.Programs {
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine( );
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-                  // A negative currSt ends the loop and is returned to the caller as the error
+                  // A negative GXSoapError ends the loop and is returned to the caller as the error
                   // code. The details are appended to context.sSOAPErrMsg.
-                  currSt = (short)(-nOutParmCount);
+                  GXSoapError = (short)(-nOutParmCount);
                }
             }
          }
-         return currSt ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

@@ -108,17 +108,17 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short errCode = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A simple (self-closing) element has no children, so the method returns 1 and fields
 			// are left as they were.
 			if (oReader.IsSimple == 0)
 			{
-				errCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag matching the opening element is reached or a read
 				// fails; a start element with the same name as the root does not end the loop.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == 1)) && (errCode > 0))
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					// Each pass must match at least one known child; an unknown element leaves
 					// readOk at zero and turns into an error.
@@ -129,58 +129,58 @@ namespace GeneXus.Programs
 						// then cast to short; the cast can truncate values outside the short
 						// range.
 						gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercseq = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (errCode > 0)
+						if (GXSoapError > 0)
 						{ readOk = 1; }
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFEIteRetPercCodigo") )
 					{
 						gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretperccodigo = oReader.Value;
-						if (errCode > 0)
+						if (GXSoapError > 0)
 						{ readOk = 1; }
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFEIteRetPercDescricao") )
 					{
 						gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercdescricao = oReader.Value;
-						if (errCode > 0)
+						if (GXSoapError > 0)
 						{ readOk = 1; }
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFEIteRetPercTaxa") )
 					{
 						gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretperctaxa = NumberUtil.Val( oReader.Value, ".");
-						if (errCode > 0)
+						if (GXSoapError > 0)
 						{ readOk = 1; }
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFEIteRetPercValSujRetencao") )
 					{
 						gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercvalsujretencao = NumberUtil.Val( oReader.Value, ".");
-						if (errCode > 0)
+						if (GXSoapError > 0)
 						{ readOk = 1; }
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFEIteRetPercValRetencao") )
 					{
 						gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercvalretencao = NumberUtil.Val( oReader.Value, ".");
-						if (errCode > 0)
+						if (GXSoapError > 0)
 						{ readOk = 1; }
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFEIteRetPerc") )
 					{
 						gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretperc = oReader.Value;
-						if (errCode > 0)
+						if (GXSoapError > 0)
 						{ readOk = 1; }
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFEIteRetPercInfoAdicional") )
 					{
 						gxTv_SdtSDTDIG008Saida_Item_ItensRetPercItem_Cfeiteretpercinfoadicional = oReader.Value;
-						if (errCode > 0)
+						if (GXSoapError > 0)
 						{ readOk = 1; }
-						errCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counted on every pass, including passes that matched nothing, so the count
 					// is what the negative error code reports.
@@ -193,11 +193,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
 						// The negative error code encodes how many elements had been visited, so a
 						// failure on the third child returns -3.
-						errCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return errCode ;
+			return GXSoapError ;
 		}
 
 		#endregion

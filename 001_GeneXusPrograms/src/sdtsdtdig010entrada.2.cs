@@ -181,18 +181,18 @@ namespace GeneXus.Programs
 
         public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
         {
-            short ReadOk = 1;
+            short GXSoapError = 1;
             sTagName = oReader.Name;
             if (oReader.IsSimple == 0)
             {
-                ReadOk = oReader.Read();
+                GXSoapError = oReader.Read();
                 nOutParmCount = 0;
                 // Loops until the reader returns to the closing tag of the element it started on,
                 // or a read fails. A nested element with the same name as the outer tag still
                 // continues the loop, because its NodeType is 1.
-                while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && ( ReadOk > 0 ) )
+                while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 )) && ( GXSoapError > 0 ) )
                 {
-                    // readOk marks whether any known element matched on this pass; ReadOk is the
+                    // readOk marks whether any known element matched on this pass; GXSoapError is the
                     // reader status returned to the caller.
                     readOk = 0;
                     if ( StringUtil.StrCmp2(oReader.LocalName, "EmpCodigo") )
@@ -200,96 +200,96 @@ namespace GeneXus.Programs
                         // NumberUtil.Val parses with "." as the decimal separator. The cast to
                         // long drops any fractional part.
                         gxTv_SdtSDTDIG010Entrada_Dados_Empcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-                        if ( ReadOk > 0 )
+                        if ( GXSoapError > 0 )
                         {
                             readOk = 1;
                         }
                         // Each match advances the reader, so several elements can be consumed in
                         // one pass when they appear in this order. An element out of order is
                         // picked up on a later pass.
-                        ReadOk = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if ( StringUtil.StrCmp2(oReader.LocalName, "EmpRuc") )
                     {
                         gxTv_SdtSDTDIG010Entrada_Dados_Empruc = oReader.Value;
-                        if ( ReadOk > 0 )
+                        if ( GXSoapError > 0 )
                         {
                             readOk = 1;
                         }
-                        ReadOk = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if ( StringUtil.StrCmp2(oReader.LocalName, "CadIteCodigo") )
                     {
                         gxTv_SdtSDTDIG010Entrada_Dados_Caditecodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-                        if ( ReadOk > 0 )
+                        if ( GXSoapError > 0 )
                         {
                             readOk = 1;
                         }
-                        ReadOk = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if ( StringUtil.StrCmp2(oReader.LocalName, "CadIteNome") )
                     {
                         gxTv_SdtSDTDIG010Entrada_Dados_Caditenome = oReader.Value;
-                        if ( ReadOk > 0 )
+                        if ( GXSoapError > 0 )
                         {
                             readOk = 1;
                         }
-                        ReadOk = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if ( StringUtil.StrCmp2(oReader.LocalName, "CadIteDescricao") )
                     {
                         gxTv_SdtSDTDIG010Entrada_Dados_Caditedescricao = oReader.Value;
-                        if ( ReadOk > 0 )
+                        if ( GXSoapError > 0 )
                         {
                             readOk = 1;
                         }
-                        ReadOk = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if ( StringUtil.StrCmp2(oReader.LocalName, "CadIteAgeResponsavel") )
                     {
                         gxTv_SdtSDTDIG010Entrada_Dados_Caditeageresponsavel = oReader.Value;
-                        if ( ReadOk > 0 )
+                        if ( GXSoapError > 0 )
                         {
                             readOk = 1;
                         }
-                        ReadOk = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if ( StringUtil.StrCmp2(oReader.LocalName, "CadIteUniMedida") )
                     {
                         gxTv_SdtSDTDIG010Entrada_Dados_Caditeunimedida = oReader.Value;
-                        if ( ReadOk > 0 )
+                        if ( GXSoapError > 0 )
                         {
                             readOk = 1;
                         }
-                        ReadOk = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if ( StringUtil.StrCmp2(oReader.LocalName, "CadIteIndFaturacao") )
                     {
                         // The cast to short truncates the parsed value.
                         gxTv_SdtSDTDIG010Entrada_Dados_Caditeindfaturacao = (short)(NumberUtil.Val( oReader.Value, "."));
-                        if ( ReadOk > 0 )
+                        if ( GXSoapError > 0 )
                         {
                             readOk = 1;
                         }
-                        ReadOk = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if ( StringUtil.StrCmp2(oReader.LocalName, "CadIteValUnitario") )
                     {
                         gxTv_SdtSDTDIG010Entrada_Dados_Caditevalunitario = NumberUtil.Val( oReader.Value, ".");
-                        if ( ReadOk > 0 )
+                        if ( GXSoapError > 0 )
                         {
                             readOk = 1;
                         }
-                        ReadOk = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     if ( StringUtil.StrCmp2(oReader.LocalName, "CadIteQtdDecimais") )
                     {
                         gxTv_SdtSDTDIG010Entrada_Dados_Caditeqtddecimais = (short)(NumberUtil.Val( oReader.Value, "."));
-                        if ( ReadOk > 0 )
+                        if ( GXSoapError > 0 )
                         {
                             readOk = 1;
                         }
-                        ReadOk = oReader.Read();
+                        GXSoapError = oReader.Read();
                     }
                     // Counts passes through the loop, not fields read, so the count includes
                     // passes that did match.
@@ -300,12 +300,12 @@ namespace GeneXus.Programs
                         context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
                         // A pass that matches no element sets a negative status equal to minus the
                         // number of passes so far. For example, an unknown third child gives -3,
-                        // and the loop stops because ReadOk is no longer positive.
-                        ReadOk = (short)(nOutParmCount*-1);
+                        // and the loop stops because GXSoapError is no longer positive.
+                        GXSoapError = (short)(nOutParmCount*-1);
                     }
                 }
             }
-            return ReadOk ;
+            return GXSoapError ;
         }
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -105,25 +105,25 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml( GXXMLReader oReader, string sName )
 		{
-			short GXReadItem = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				GXReadItem = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element being read, or until the reader
 				// reports end or an error.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXReadItem > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "CK") )
 					{
 						gxTv_SdtSDTDIG024Entrada_Ck = oReader.Value;
-						if ( GXReadItem > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXReadItem = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Dados") )
@@ -136,13 +136,13 @@ namespace GeneXus.Programs
 						// an empty element leaves the default object.
 						if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
 						{
-							GXReadItem = gxTv_SdtSDTDIG024Entrada_Dados.readxml(oReader, "Dados");
+							GXSoapError = gxTv_SdtSDTDIG024Entrada_Dados.readxml(oReader, "Dados");
 						}
-						if ( GXReadItem > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXReadItem = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 
 					// Counts every element visited, so the negated value marks where reading
@@ -152,11 +152,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						GXReadItem = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return GXReadItem ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)

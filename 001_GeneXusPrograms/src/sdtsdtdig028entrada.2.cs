@@ -105,15 +105,15 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      String sName )
       {
-         short readResult = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name ;
          if ( oReader.IsSimple == 0 )
          {
-            readResult = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop runs until the closing tag with the same name as the opening one. NodeType
             // 1 keeps it going when a nested start element reuses that name.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || (oReader.NodeType == 1) ) && ( readResult > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || (oReader.NodeType == 1) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // Both ifs are tested on every pass, so CK followed by Dados can be consumed in a
@@ -121,11 +121,11 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2(oReader.LocalName, "CK"))
                {
                   gxTv_SdtSDTDIG028Entrada_Ck = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Dados"))
                {
@@ -137,24 +137,24 @@ namespace GeneXus.Programs {
                   // non-null, default Dados object.
                   if ( oReader.IsSimple == 0 || (oReader.AttributeCount > 0) )
                   {
-                     readResult = gxTv_SdtSDTDIG028Entrada_Dados.readxml(oReader, "Dados");
+                     GXSoapError = gxTv_SdtSDTDIG028Entrada_Dados.readxml(oReader, "Dados");
                   }
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + GeneXus.Utils.StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML() ;
-                  readResult = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return readResult;
+         return GXSoapError;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -486,18 +486,18 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short returnValue = 1;
+			short GXSoapError = 1;
 			this.sTagName = oReader.Name;
 			// When the element is simple, nothing is read and 1 is returned with no fields
 			// changed.
 			if (oReader.IsSimple == 0)
 			{
-				returnValue = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// A single pass can consume several consecutive fields, because each matching
 				// block advances the reader before the next name test. For this reason, the blocks
 				// only work in this order when the input follows the same element order.
-				while ((StringUtil.StrCmp(oReader.Name, this.sTagName) != 0 || oReader.NodeType == 1) && returnValue > 0)
+				while ((StringUtil.StrCmp(oReader.Name, this.sTagName) != 0 || oReader.NodeType == 1) && GXSoapError > 0)
 				{
 					readOk = 0;
 					// Only elements in no namespace are accepted. A child qualified with any
@@ -506,111 +506,111 @@ namespace GeneXus.Programs
 					{
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Emirut = oReader.Value;
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Emirut_N = 0;
-						if (returnValue > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						returnValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "EmiCodDGISucursal") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "")== 0 )
 					{
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Emicoddgisucursal = oReader.Value;
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Emicoddgisucursal_N = 0;
-						if (returnValue > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						returnValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFETipo") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "")== 0 )
 					{
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Cfetipo = oReader.Value;
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Cfetipo_N = 0;
-						if (returnValue > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						returnValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFESerie") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "")== 0 )
 					{
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Cfeserie = oReader.Value;
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Cfeserie_N = 0;
-						if (returnValue > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						returnValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFENumeroIni") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "")== 0 )
 					{
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Cfenumeroini = oReader.Value;
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Cfenumeroini_N = 0;
-						if (returnValue > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						returnValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFENumeroFin") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "")== 0 )
 					{
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Cfenumerofin = oReader.Value;
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Cfenumerofin_N = 0;
-						if (returnValue > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						returnValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "EstadoSobre") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "")== 0 )
 					{
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Estadosobre = oReader.Value;
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Estadosobre_N = 0;
-						if (returnValue > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						returnValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "EstadoRespuesta") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "")== 0 )
 					{
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Estadorespuesta = oReader.Value;
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Estadorespuesta_N = 0;
-						if (returnValue > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						returnValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "NSUInicial") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "")== 0 )
 					{
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Nsuinicial = oReader.Value;
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Nsuinicial_N = 0;
-						if (returnValue > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						returnValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "FechaIni") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "")== 0 )
 					{
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Fechaini = oReader.Value;
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Fechaini_N = 0;
-						if (returnValue > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						returnValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "FechaFin") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "")== 0 )
 					{
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Fechafin = oReader.Value;
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Fechafin_N = 0;
-						if (returnValue > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						returnValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CFE") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "")== 0 )
 					{
@@ -624,34 +624,34 @@ namespace GeneXus.Programs
 						// flagged as set and the pass is treated as successful.
 						if (oReader.IsSimple == 0)
 						{
-							returnValue = gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Cfe.readxmlcollection(oReader, "CFE", "CFEItem");
+							GXSoapError = gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Cfe.readxmlcollection(oReader, "CFE", "CFEItem");
 						}
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Cfe_N = 0;
-						if (returnValue > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						returnValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "TipoRetornoXML") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "")== 0 )
 					{
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Tiporetornoxml = oReader.Value;
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Tiporetornoxml_N = 0;
-						if (returnValue > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						returnValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "RepImpresa") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "")== 0 )
 					{
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Repimpresa = oReader.Value;
 						gxTv_SdtSDTEntradaDescargaRecibidos_Filtros_Repimpresa_N = 0;
-						if (returnValue > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						returnValue = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// If no block matched in this pass, the raw XML is appended to the SOAP error
@@ -660,11 +660,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + this.sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						returnValue = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return returnValue;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
