@@ -450,70 +450,70 @@ namespace GeneXus.Programs
 			// wrapper. A reader can therefore tell "never set" from "empty".
 			if ( gxTv_SdtCollectQueryInfoEventInfo_Queryelements != null)
 			{
-				string oNodeName;
+				string sNameSpace1;
 				// When the outer namespace is already GXquery, collection items get the nosend
 				// marker and do not repeat the xmlns declaration.
 				if ( StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
 				{
-					oNodeName = "[*:nosend]GXquery";
+					sNameSpace1 = "[*:nosend]GXquery";
 				}
 				else
 				{
-					oNodeName = "GXquery";
+					sNameSpace1 = "GXquery";
 				}
-				gxTv_SdtCollectQueryInfoEventInfo_Queryelements.writexmlcollection(oWriter, "QueryElements", oNodeName, "QueryElement", oNodeName);
+				gxTv_SdtCollectQueryInfoEventInfo_Queryelements.writexmlcollection(oWriter, "QueryElements", sNameSpace1, "QueryElement", sNameSpace1);
 			}
 			if ( gxTv_SdtCollectQueryInfoEventInfo_Filters != null)
 			{
-				string oNodeName;
+				string sNameSpace1;
 				if ( StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
 				{
-					oNodeName = "[*:nosend]GXquery";
+					sNameSpace1 = "[*:nosend]GXquery";
 				}
 				else
 				{
-					oNodeName = "GXquery";
+					sNameSpace1 = "GXquery";
 				}
-				gxTv_SdtCollectQueryInfoEventInfo_Filters.writexmlcollection(oWriter, "Filters", oNodeName, "QueryFilter", oNodeName);
+				gxTv_SdtCollectQueryInfoEventInfo_Filters.writexmlcollection(oWriter, "Filters", sNameSpace1, "QueryFilter", sNameSpace1);
 			}
 			if ( gxTv_SdtCollectQueryInfoEventInfo_Orderbyelements != null)
 			{
-				string oNodeName;
+				string sNameSpace1;
 				if ( StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
 				{
-					oNodeName = "[*:nosend]GXquery";
+					sNameSpace1 = "[*:nosend]GXquery";
 				}
 				else
 				{
-					oNodeName = "GXquery";
+					sNameSpace1 = "GXquery";
 				}
-				gxTv_SdtCollectQueryInfoEventInfo_Orderbyelements.writexmlcollection(oWriter, "OrderByElements", oNodeName, "OrderByElement", oNodeName);
+				gxTv_SdtCollectQueryInfoEventInfo_Orderbyelements.writexmlcollection(oWriter, "OrderByElements", sNameSpace1, "OrderByElement", sNameSpace1);
 			}
 			if ( gxTv_SdtCollectQueryInfoEventInfo_Formats != null)
 			{
-				string oNodeName;
+				string sNameSpace1;
 				if ( StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
 				{
-					oNodeName = "[*:nosend]GXquery";
+					sNameSpace1 = "[*:nosend]GXquery";
 				}
 				else
 				{
-					oNodeName = "GXquery";
+					sNameSpace1 = "GXquery";
 				}
-				gxTv_SdtCollectQueryInfoEventInfo_Formats.writexmlcollection(oWriter, "Formats", oNodeName, "OutputFormat", oNodeName);
+				gxTv_SdtCollectQueryInfoEventInfo_Formats.writexmlcollection(oWriter, "Formats", sNameSpace1, "OutputFormat", sNameSpace1);
 			}
 			if ( gxTv_SdtCollectQueryInfoEventInfo_Parameters != null)
 			{
-				string oNodeName;
+				string sNameSpace1;
 				if ( StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
 				{
-					oNodeName = "[*:nosend]GXquery";
+					sNameSpace1 = "[*:nosend]GXquery";
 				}
 				else
 				{
-					oNodeName = "GXquery";
+					sNameSpace1 = "GXquery";
 				}
-				gxTv_SdtCollectQueryInfoEventInfo_Parameters.writexmlcollection(oWriter, "Parameters", oNodeName, "Parameter", oNodeName);
+				gxTv_SdtCollectQueryInfoEventInfo_Parameters.writexmlcollection(oWriter, "Parameters", sNameSpace1, "Parameter", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

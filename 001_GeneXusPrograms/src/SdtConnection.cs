@@ -193,7 +193,7 @@ namespace GeneXus.Programs
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
       {
-         string sDelimiter;
+         string sNameSpace1;
          if ( ( StringUtil.StrCmp(StringUtil.RTrim( sName), "") == 0 ) )
          {
             sName = "Connection";
@@ -250,13 +250,13 @@ namespace GeneXus.Programs
             // attributes on the list and its items.
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               sDelimiter = "[*:nosend]" ;
+               sNameSpace1 = "[*:nosend]" ;
             }
             else
             {
-               sDelimiter = "" ;
+               sNameSpace1 = "" ;
             }
-            gxTv_SdtConnection_Properties.writexmlcollection(oWriter, "Properties", sDelimiter, "Property", sDelimiter);
+            gxTv_SdtConnection_Properties.writexmlcollection(oWriter, "Properties", sNameSpace1, "Property", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

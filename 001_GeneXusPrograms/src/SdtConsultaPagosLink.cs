@@ -75,7 +75,7 @@ public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,
                                string sName ,
                                string sNameSpace )
 {
-   string sOutputValue;
+   string sNameSpace1;
    if ( StringUtil.StrCmp(StringUtil.RTrim( sName), "") == 0 )
    {
       sName = "ConsultaPagosLink";
@@ -99,13 +99,13 @@ public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,
       // Otherwise the child declares Facturacion itself.
       if ( StringUtil.StrCmp(sNameSpace, "Facturacion") == 0 )
       {
-         sOutputValue = "[*:nosend]" + "Facturacion";
+         sNameSpace1 = "[*:nosend]" + "Facturacion";
       }
       else
       {
-         sOutputValue = "Facturacion";
+         sNameSpace1 = "Facturacion";
       }
-      gxTv_SdtConsultaPagosLink_Request.writexml(oWriter, "request", sOutputValue);
+      gxTv_SdtConsultaPagosLink_Request.writexml(oWriter, "request", sNameSpace1);
    }
    oWriter.WriteEndElement();
 }

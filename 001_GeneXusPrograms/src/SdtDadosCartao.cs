@@ -633,7 +633,7 @@ namespace GeneXus.Programs
 		/// <param name="sIncludeState">Serialize SDT state.</param>
 		public override void writexml(GXXMLWriter oWriter, String sName, String sNameSpace, bool sIncludeState)
 		{
-			string sServerPx;
+			string sNameSpace1;
 
 			// A blank element name falls back to DadosCartao.
 			if ((string.IsNullOrEmpty(StringUtil.RTrim( sName))))
@@ -729,13 +729,13 @@ namespace GeneXus.Programs
 				// no namespace.
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sServerPx = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sServerPx = "";
+					sNameSpace1 = "";
 				}
-				gxTv_SdtDadosCartao_Dtef_informacoesadic.writexml(oWriter, "DTEF_InformacoesAdic", sServerPx);
+				gxTv_SdtDadosCartao_Dtef_informacoesadic.writexml(oWriter, "DTEF_InformacoesAdic", sNameSpace1);
 			}
 			oWriter.WriteElement("NumeroPagamento", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtDadosCartao_Numeropagamento), 2, 0)));
 			if ( StringUtil.StrCmp(sNameSpace, "") != 0 )
@@ -848,14 +848,14 @@ namespace GeneXus.Programs
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sServerPx = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sServerPx = "";
+					sNameSpace1 = "";
 				}
 				// The same prefix is used for the collection element and for each <Item>.
-				gxTv_SdtDadosCartao_Viaunicacomprovante.writexmlcollection(oWriter, "ViaUnicaComprovante", sServerPx, "Item", sServerPx);
+				gxTv_SdtDadosCartao_Viaunicacomprovante.writexmlcollection(oWriter, "ViaUnicaComprovante", sNameSpace1, "Item", sNameSpace1);
 			}
 			oWriter.WriteElement("QtdItensCupomReduzido", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtDadosCartao_Qtditenscupomreduzido), 4, 0)));
 			if ( StringUtil.StrCmp(sNameSpace, "") != 0 )
@@ -866,13 +866,13 @@ namespace GeneXus.Programs
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sServerPx = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sServerPx = "";
+					sNameSpace1 = "";
 				}
-				gxTv_SdtDadosCartao_Viacupomreduzido.writexmlcollection(oWriter, "ViaCupomReduzido", sServerPx, "Item", sServerPx);
+				gxTv_SdtDadosCartao_Viacupomreduzido.writexmlcollection(oWriter, "ViaCupomReduzido", sNameSpace1, "Item", sNameSpace1);
 			}
 			oWriter.WriteElement("QtdItensViaCliente", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtDadosCartao_Qtditensviacliente), 4, 0)));
 			if ( StringUtil.StrCmp(sNameSpace, "") != 0 )
@@ -883,13 +883,13 @@ namespace GeneXus.Programs
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sServerPx = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sServerPx = "";
+					sNameSpace1 = "";
 				}
-				gxTv_SdtDadosCartao_Viaclientecomprovante.writexmlcollection(oWriter, "ViaClienteComprovante", sServerPx, "Item", sServerPx);
+				gxTv_SdtDadosCartao_Viaclientecomprovante.writexmlcollection(oWriter, "ViaClienteComprovante", sNameSpace1, "Item", sNameSpace1);
 			}
 			oWriter.WriteElement("QtdItensViaEstabelec", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtDadosCartao_Qtditensviaestabelec), 4, 0)));
 			if ( StringUtil.StrCmp(sNameSpace, "") != 0 )
@@ -900,13 +900,13 @@ namespace GeneXus.Programs
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sServerPx = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sServerPx = "";
+					sNameSpace1 = "";
 				}
-				gxTv_SdtDadosCartao_Viaestabeleccomprovante.writexmlcollection(oWriter, "ViaEstabelecComprovante", sServerPx, "Item", sServerPx);
+				gxTv_SdtDadosCartao_Viaestabeleccomprovante.writexmlcollection(oWriter, "ViaEstabelecComprovante", sNameSpace1, "Item", sNameSpace1);
 			}
 			// Element order here must stay aligned with the XmlElement order and the readxml
 			// cases. The reader tolerates any order, but other consumers of this XML may not.

@@ -165,18 +165,18 @@ namespace GeneXus.Programs
 				oWriter.WriteAttribute("xmlns", "GXquery");
 			if ( gxTv_SdtDrillDownPopupParameters_Drilldowncontext != null)
 			{
-				String sDet;
+				String sNameSpace1;
 				// When this element is already in "GXquery", the child gets the nosend marker so
 				// it does not repeat the same xmlns declaration.
 				if (StringUtil.StrCmp(sNameSpace, "GXquery") == 0)
 				{
-					sDet = "[*:nosend]GXquery";
+					sNameSpace1 = "[*:nosend]GXquery";
 				}
 				else
 				{
-					sDet = "GXquery";
+					sNameSpace1 = "GXquery";
 				}
-				gxTv_SdtDrillDownPopupParameters_Drilldowncontext.writexml(oWriter, "DrillDownContext", sDet);
+				gxTv_SdtDrillDownPopupParameters_Drilldowncontext.writexml(oWriter, "DrillDownContext", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

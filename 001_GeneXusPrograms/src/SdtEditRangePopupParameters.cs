@@ -290,31 +290,31 @@ namespace GeneXus.Programs {
          // GXquery, the marker prefix stops the nested writer from repeating the declaration.
          if ( gxTv_SdtEditRangePopupParameters_Range != null )
          {
-            String sNameSpace2;
+            String sNameSpace1;
             if ( StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
             {
-               sNameSpace2 = "[*:nosend]GXquery";
+               sNameSpace1 = "[*:nosend]GXquery";
             }
             else
             {
-               sNameSpace2 = "GXquery";
+               sNameSpace1 = "GXquery";
             }
-            gxTv_SdtEditRangePopupParameters_Range.writexml(oWriter, "Range", sNameSpace2);
+            gxTv_SdtEditRangePopupParameters_Range.writexml(oWriter, "Range", sNameSpace1);
          }
          // A null collection is written as nothing, while an empty one still writes an empty
          // ValidParameters element.
          if ( gxTv_SdtEditRangePopupParameters_Validparameters != null )
          {
-            String sNameSpace2;
+            String sNameSpace1;
             if ( StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
             {
-               sNameSpace2 = "[*:nosend]GXquery";
+               sNameSpace1 = "[*:nosend]GXquery";
             }
             else
             {
-               sNameSpace2 = "GXquery";
+               sNameSpace1 = "GXquery";
             }
-            gxTv_SdtEditRangePopupParameters_Validparameters.writexmlcollection(oWriter, "ValidParameters", sNameSpace2, "Item", sNameSpace2);
+            gxTv_SdtEditRangePopupParameters_Validparameters.writexmlcollection(oWriter, "ValidParameters", sNameSpace1, "Item", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

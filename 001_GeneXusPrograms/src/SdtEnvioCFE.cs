@@ -174,7 +174,7 @@ namespace GeneXus.Programs
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			string sDefNameSpace;
+			string sNameSpace1;
 			if (String.IsNullOrEmpty(StringUtil.RTrim( sName)))
 			{
 				sName = "";
@@ -198,21 +198,21 @@ namespace GeneXus.Programs
 			{
 				// With no outer namespace, children are told not to emit xmlns, so they inherit
 				// the parent's empty default namespace.
-				sDefNameSpace = "";
+				sNameSpace1 = "";
 				if (StringUtil.StrCmp(sNameSpace, "") == 0)
 				{
-					sDefNameSpace = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
-				gxTv_SdtEnvioCFE_Encabezado.writexml(oWriter, "Encabezado", sDefNameSpace);
+				gxTv_SdtEnvioCFE_Encabezado.writexml(oWriter, "Encabezado", sNameSpace1);
 			}
 			if ( gxTv_SdtEnvioCFE_Cfe != null )
 			{
-				sDefNameSpace = "";
+				sNameSpace1 = "";
 				if (StringUtil.StrCmp(sNameSpace, "") == 0)
 				{
-		           sDefNameSpace = "[*:nosend]";
+		           sNameSpace1 = "[*:nosend]";
 				}
-				gxTv_SdtEnvioCFE_Cfe.writexmlcollection(oWriter, "CFE", sDefNameSpace, "CFEItem", sDefNameSpace);
+				gxTv_SdtEnvioCFE_Cfe.writexmlcollection(oWriter, "CFE", sNameSpace1, "CFEItem", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

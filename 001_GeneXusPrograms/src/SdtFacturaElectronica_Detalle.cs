@@ -695,7 +695,7 @@ namespace GeneXus.Programs
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
 
-			string ns;
+			string sNameSpace1;
 			// A blank name or namespace falls back to the type's own element name and the cfe
 			// namespace.
 			if (string.IsNullOrEmpty(StringUtil.RTrim( sName)))
@@ -811,49 +811,49 @@ namespace GeneXus.Programs
 					// gets the plain namespace and declares it itself.
 					if (StringUtil.StrCmp(sNameSpace, "cfe.facturacionElectronica.com.uy")==0)
 					{
-						ns = "[*:nosend]cfe.facturacionElectronica.com.uy";
+						sNameSpace1 = "[*:nosend]cfe.facturacionElectronica.com.uy";
 					}
 					else
 					{
-						ns = "cfe.facturacionElectronica.com.uy";
+						sNameSpace1 = "cfe.facturacionElectronica.com.uy";
 					}
-					gxTv_SdtFacturaElectronica_Detalle_Detcoditems.writexml(oWriter, "DETCodItems", ns);
+					gxTv_SdtFacturaElectronica_Detalle_Detcoditems.writexml(oWriter, "DETCodItems", sNameSpace1);
 				}
 				if (gxTv_SdtFacturaElectronica_Detalle_Detsubdescuentos != null)
 				{
 					if (StringUtil.StrCmp(sNameSpace, "cfe.facturacionElectronica.com.uy")==0)
 					{
-						ns = "[*:nosend]cfe.facturacionElectronica.com.uy";
+						sNameSpace1 = "[*:nosend]cfe.facturacionElectronica.com.uy";
 					}
 					else
 					{
-						ns = "cfe.facturacionElectronica.com.uy";
+						sNameSpace1 = "cfe.facturacionElectronica.com.uy";
 					}
-					gxTv_SdtFacturaElectronica_Detalle_Detsubdescuentos.writexml(oWriter, "DETSubDescuentos", ns);
+					gxTv_SdtFacturaElectronica_Detalle_Detsubdescuentos.writexml(oWriter, "DETSubDescuentos", sNameSpace1);
 				}
 				if (gxTv_SdtFacturaElectronica_Detalle_Detsubrecargos != null)
 				{
 					if (StringUtil.StrCmp(sNameSpace, "cfe.facturacionElectronica.com.uy")==0)
 					{
-						ns = "[*:nosend]cfe.facturacionElectronica.com.uy";
+						sNameSpace1 = "[*:nosend]cfe.facturacionElectronica.com.uy";
 					}
 					else
 					{
-						ns = "cfe.facturacionElectronica.com.uy";
+						sNameSpace1 = "cfe.facturacionElectronica.com.uy";
 					}
-					gxTv_SdtFacturaElectronica_Detalle_Detsubrecargos.writexml(oWriter, "DETSubRecargos", ns);
+					gxTv_SdtFacturaElectronica_Detalle_Detsubrecargos.writexml(oWriter, "DETSubRecargos", sNameSpace1);
 				}
 				if (gxTv_SdtFacturaElectronica_Detalle_Detretencperceps != null)
 				{
 					if (StringUtil.StrCmp(sNameSpace, "cfe.facturacionElectronica.com.uy")==0)
 					{
-						ns = "[*:nosend]cfe.facturacionElectronica.com.uy";
+						sNameSpace1 = "[*:nosend]cfe.facturacionElectronica.com.uy";
 					}
 					else
 					{
-						ns = "cfe.facturacionElectronica.com.uy";
+						sNameSpace1 = "cfe.facturacionElectronica.com.uy";
 					}
-					gxTv_SdtFacturaElectronica_Detalle_Detretencperceps.writexml(oWriter, "DETRetencPerceps", ns);
+					gxTv_SdtFacturaElectronica_Detalle_Detretencperceps.writexml(oWriter, "DETRetencPerceps", sNameSpace1);
 				}
 				oWriter.WriteElement("Mode", StringUtil.RTrim( gxTv_SdtFacturaElectronica_Detalle_Mode));
 				if ((StringUtil.StrCmp(sNameSpace, "cfe.facturacionElectronica.com.uy")!=0))

@@ -75,7 +75,7 @@ namespace GeneXus.Programs
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
 		{
-			string sDateCnv;
+			string sNameSpace1;
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "FacturaSDTNomina.Complemento_2";
@@ -101,13 +101,13 @@ namespace GeneXus.Programs
 				// repeating the xmlns attribute.
 				if ( StringUtil.StrCmp(sNameSpace, "Facturacion") == 0 )
 				{
-					sDateCnv = "[*:nosend]Facturacion";
+					sNameSpace1 = "[*:nosend]Facturacion";
 				}
 				else
 				{
-					sDateCnv = "Facturacion";
+					sNameSpace1 = "Facturacion";
 				}
-				gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina.writexml(oWriter, "Nomina", sDateCnv);
+				gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina.writexml(oWriter, "Nomina", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -174,7 +174,7 @@ namespace GeneXus.Programs
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			String sAuxNamespace ;
+			String sNameSpace1 ;
 			if (string.IsNullOrEmpty(StringUtil.RTrim( sName)))
 			{
 				sName = "FilterList";
@@ -223,13 +223,13 @@ namespace GeneXus.Programs
 			// The nosend form stops the collection and its items from declaring GXquery again.
 			if (StringUtil.StrCmp(sNameSpace, "GXquery") == 0)
 			{
-				sAuxNamespace = "[*:nosend]GXquery";
+				sNameSpace1 = "[*:nosend]GXquery";
 			}
 			else
 			{
-				sAuxNamespace = "GXquery";
+				sNameSpace1 = "GXquery";
 			}
-			gxTv_SdtFilterList_Values.writexmlcollection(oWriter, "Values", sAuxNamespace, "Value", sAuxNamespace);
+			gxTv_SdtFilterList_Values.writexmlcollection(oWriter, "Values", sNameSpace1, "Value", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -166,7 +166,7 @@ namespace GeneXus.Programs {
 
 		public override void writexml( XML.GXXMLWriter oWriter, string sName, string sNameSpace,bool sIncludeState)
 		{
-			string sDateCnv;
+			string sNameSpace1;
 			if ( StringUtil.StrCmp(StringUtil.RTrim( sName), "") == 0 )
 			{
 				sName = "Functions.Function";
@@ -195,13 +195,13 @@ namespace GeneXus.Programs {
 				// does not repeat the namespace declaration.
 				if ( StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
 				{
-					sDateCnv = "[*:nosend]GXquery";
+					sNameSpace1 = "[*:nosend]GXquery";
 				}
 				else
 				{
-					sDateCnv = "GXquery";
+					sNameSpace1 = "GXquery";
 				}
-				gxTv_SdtFunctions_Function_Datatypes.writexmlcollection(oWriter, "DataTypes", sDateCnv, "DataType", sDateCnv);
+				gxTv_SdtFunctions_Function_Datatypes.writexmlcollection(oWriter, "DataTypes", sNameSpace1, "DataType", sNameSpace1);
 			}
 			oWriter.WriteElement("Help", StringUtil.RTrim( gxTv_SdtFunctions_Function_Help));
 			if ( StringUtil.StrCmp(sNameSpace, "GXquery") != 0 )
@@ -212,13 +212,13 @@ namespace GeneXus.Programs {
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
 				{
-					sDateCnv = "[*:nosend]GXquery";
+					sNameSpace1 = "[*:nosend]GXquery";
 				}
 				else
 				{
-					sDateCnv = "GXquery";
+					sNameSpace1 = "GXquery";
 				}
-				gxTv_SdtFunctions_Function_Parameters.writexmlcollection(oWriter, "Parameters", sDateCnv, "Parameter", sDateCnv);
+				gxTv_SdtFunctions_Function_Parameters.writexmlcollection(oWriter, "Parameters", sNameSpace1, "Parameter", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -119,18 +119,18 @@ namespace GeneXus.Programs
 			}
 			if ( gxTv_SdtGuardaColindanciaImportacion_GuardaColindanciaImportacionItem_Elementos != null )
 			{
-				string sNameSpace2;
+				string sNameSpace1;
 				// Children of a parent already in Galvelix_23 get the marker so they do not
 				// redeclare the namespace.
 				if ( (StringUtil.StrCmp(sNameSpace, "Galvelix_23") == 0) )
 				{
-					sNameSpace2 = "[*:nosend]Galvelix_23";
+					sNameSpace1 = "[*:nosend]Galvelix_23";
 				}
 				else
 				{
-					sNameSpace2 = "Galvelix_23";
+					sNameSpace1 = "Galvelix_23";
 				}
-				gxTv_SdtGuardaColindanciaImportacion_GuardaColindanciaImportacionItem_Elementos.writexmlcollection(oWriter, "Elementos", sNameSpace2, "ElementosItem", sNameSpace2);
+				gxTv_SdtGuardaColindanciaImportacion_GuardaColindanciaImportacionItem_Elementos.writexmlcollection(oWriter, "Elementos", sNameSpace1, "ElementosItem", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -161,7 +161,7 @@ namespace GeneXus.Programs
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			string sDocName;
+			string sNameSpace1;
 			if (string.IsNullOrEmpty(StringUtil.RTrim(sName)))
 			{
 			   sName = "InitializeRestrictionPropertiesDialogEventInfo";
@@ -192,15 +192,15 @@ namespace GeneXus.Programs
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
 				{
-					sDocName = "[*:nosend]" + "GXquery";
+					sNameSpace1 = "[*:nosend]" + "GXquery";
 				}
 				else
 				{
-					sDocName = "GXquery";
+					sNameSpace1 = "GXquery";
 				}
 				// The nested record is written under the element name "Properties" and, when the
 				// namespaces match, receives the nosend form so it does not repeat xmlns.
-				gxTv_SdtInitializeRestrictionPropertiesDialogEventInfo_Properties.writexml(oWriter, "Properties", sDocName);
+				gxTv_SdtInitializeRestrictionPropertiesDialogEventInfo_Properties.writexml(oWriter, "Properties", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -270,34 +270,34 @@ namespace GeneXus.Programs {
          /* Array */
          if (gxTv_SdtMethods_Method_Appliesto != null)
          {
-            String GXKey = "";
+            String sNameSpace1 = "";
             // Collections inherit the enclosing GXquery namespace with the nosend marker, so it is
             // not declared again on every item.
             if ( StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
             {
-               GXKey = "[*:nosend]GXquery";
+               sNameSpace1 = "[*:nosend]GXquery";
             }
             else
             {
-               GXKey = "GXquery";
+               sNameSpace1 = "GXquery";
             }
             // A null collection is skipped entirely, while an empty but existing one still writes
             // its wrapper element.
-            gxTv_SdtMethods_Method_Appliesto.writexmlcollection(oWriter, "AppliesTo", GXKey, "Item", GXKey);
+            gxTv_SdtMethods_Method_Appliesto.writexmlcollection(oWriter, "AppliesTo", sNameSpace1, "Item", sNameSpace1);
          }
          /* Array */
          if (gxTv_SdtMethods_Method_Datatypes != null)
          {
-            String GXKey = "";
+            String sNameSpace1 = "";
             if ( StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
             {
-               GXKey = "[*:nosend]GXquery";
+               sNameSpace1 = "[*:nosend]GXquery";
             }
             else
             {
-               GXKey = "GXquery";
+               sNameSpace1 = "GXquery";
             }
-            gxTv_SdtMethods_Method_Datatypes.writexmlcollection(oWriter, "DataTypes", GXKey, "Item", GXKey);
+            gxTv_SdtMethods_Method_Datatypes.writexmlcollection(oWriter, "DataTypes", sNameSpace1, "Item", sNameSpace1);
          }
          oWriter.WriteElement("Help", StringUtil.RTrim( gxTv_SdtMethods_Method_Help));
 
@@ -308,16 +308,16 @@ namespace GeneXus.Programs {
          /* Array */
          if (gxTv_SdtMethods_Method_Parameters != null)
          {
-            String GXKey = "";
+            String sNameSpace1 = "";
             if ( StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
             {
-               GXKey = "[*:nosend]GXquery";
+               sNameSpace1 = "[*:nosend]GXquery";
             }
             else
             {
-               GXKey = "GXquery";
+               sNameSpace1 = "GXquery";
             }
-            gxTv_SdtMethods_Method_Parameters.writexmlcollection(oWriter, "Parameters", GXKey, "Parameter", GXKey);
+            gxTv_SdtMethods_Method_Parameters.writexmlcollection(oWriter, "Parameters", sNameSpace1, "Parameter", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

@@ -127,18 +127,18 @@ namespace GeneXus.Programs
 			}
 			if ( gxTv_SdtMuestraErroresImportacionPredios_MuestraErroresImportacionPrediosItem_Detalle != null )
 			{
-				string sNameSpace2;
+				string sNameSpace1;
 				// When the parent is already in Galvelix_23, the collection gets the marker so the
 				// declaration is not repeated on every item.
 				if ( (StringUtil.StrCmp(sNameSpace, "Galvelix_23") == 0) )
 				{
-					sNameSpace2 = "[*:nosend]Galvelix_23";
+					sNameSpace1 = "[*:nosend]Galvelix_23";
 				}
 				else
 				{
-					sNameSpace2 = "Galvelix_23";
+					sNameSpace1 = "Galvelix_23";
 				}
-				gxTv_SdtMuestraErroresImportacionPredios_MuestraErroresImportacionPrediosItem_Detalle.writexmlcollection(oWriter, "Detalle", sNameSpace2, "DetalleItem", sNameSpace2);
+				gxTv_SdtMuestraErroresImportacionPredios_MuestraErroresImportacionPrediosItem_Detalle.writexmlcollection(oWriter, "Detalle", sNameSpace1, "DetalleItem", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -189,18 +189,18 @@ namespace GeneXus.Programs
 				oWriter.WriteAttribute("xmlns", "GXquery");
 			if ( gxTv_SdtParametersPopupParameters_Runtimeparameters != null)
 			{
-				String sDet;
+				String sNameSpace1;
 				if (StringUtil.StrCmp(sNameSpace, "GXquery") == 0)
 				{
-					sDet = "[*:nosend]GXquery";
+					sNameSpace1 = "[*:nosend]GXquery";
 				}
 				else
 				{
-					sDet = "GXquery";
+					sNameSpace1 = "GXquery";
 				}
 				// The collection writes its wrapper as RuntimeParameters and each entry as "Item",
 				// passing the same nosend-marked namespace to both levels.
-				gxTv_SdtParametersPopupParameters_Runtimeparameters.writexmlcollection(oWriter, "RuntimeParameters", sDet, "Item", sDet);
+				gxTv_SdtParametersPopupParameters_Runtimeparameters.writexmlcollection(oWriter, "RuntimeParameters", sNameSpace1, "Item", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -171,7 +171,7 @@ namespace GeneXus.Programs
       }
       public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
       {
-         string sDefNameSpace ;
+         string sNameSpace1 ;
          if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "QryStructureInitializationInfo";
@@ -201,37 +201,37 @@ namespace GeneXus.Programs
             // the xmlns declaration; any other namespace makes them declare GXquery themselves.
             if ( StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
             {
-               sDefNameSpace = "[*:nosend]GXquery";
+               sNameSpace1 = "[*:nosend]GXquery";
             }
             else
             {
-               sDefNameSpace = "GXquery";
+               sNameSpace1 = "GXquery";
             }
-            gxTv_SdtQryStructureInitializationInfo_Elements.writexmlcollection(oWriter, "Elements", sDefNameSpace, "QueryElement", sDefNameSpace);
+            gxTv_SdtQryStructureInitializationInfo_Elements.writexmlcollection(oWriter, "Elements", sNameSpace1, "QueryElement", sNameSpace1);
          }
          if ( gxTv_SdtQryStructureInitializationInfo_Filters != null )
          {
             if ( StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
             {
-               sDefNameSpace = "[*:nosend]GXquery";
+               sNameSpace1 = "[*:nosend]GXquery";
             }
             else
             {
-               sDefNameSpace = "GXquery";
+               sNameSpace1 = "GXquery";
             }
-            gxTv_SdtQryStructureInitializationInfo_Filters.writexmlcollection(oWriter, "Filters", sDefNameSpace, "QueryFilter", sDefNameSpace);
+            gxTv_SdtQryStructureInitializationInfo_Filters.writexmlcollection(oWriter, "Filters", sNameSpace1, "QueryFilter", sNameSpace1);
          }
          if ( gxTv_SdtQryStructureInitializationInfo_Orderby != null )
          {
             if ( StringUtil.StrCmp(sNameSpace, "GXquery") == 0 )
             {
-               sDefNameSpace = "[*:nosend]GXquery";
+               sNameSpace1 = "[*:nosend]GXquery";
             }
             else
             {
-               sDefNameSpace = "GXquery";
+               sNameSpace1 = "GXquery";
             }
-            gxTv_SdtQryStructureInitializationInfo_Orderby.writexmlcollection(oWriter, "OrderBy", sDefNameSpace, "QueryOrderBy", sDefNameSpace);
+            gxTv_SdtQryStructureInitializationInfo_Orderby.writexmlcollection(oWriter, "OrderBy", sNameSpace1, "QueryOrderBy", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

@@ -194,7 +194,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			String sAuxNamespace ;
+			String sNameSpace1 ;
 			if (string.IsNullOrEmpty(StringUtil.RTrim( sName)))
 			{
 				sName = "QueryViewerQueryResult";
@@ -235,13 +235,13 @@ namespace GeneXus.Programs
 			// does not declare xmlns again.
 			if (StringUtil.StrCmp(sNameSpace, "GXquery") == 0)
 			{
-				sAuxNamespace = "[*:nosend]GXquery";
+				sNameSpace1 = "[*:nosend]GXquery";
 			}
 			else
 			{
-				sAuxNamespace = "GXquery";
+				sNameSpace1 = "GXquery";
 			}
-			gxTv_SdtQueryViewerQueryResult_Executedoutput.writexml(oWriter, "ExecutedOutput", sAuxNamespace);
+			gxTv_SdtQueryViewerQueryResult_Executedoutput.writexml(oWriter, "ExecutedOutput", sNameSpace1);
 			}
 			oWriter.WriteElement("RememberLayout", StringUtil.RTrim( StringUtil.BoolToStr( gxTv_SdtQueryViewerQueryResult_Rememberlayout)));
 			if (StringUtil.StrCmp(sNameSpace, "GXquery") != 0)

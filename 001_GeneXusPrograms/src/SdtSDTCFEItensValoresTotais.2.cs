@@ -518,7 +518,7 @@ namespace GeneXus.Programs
 
   public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
   {
-     string ns_block ;
+     string sNameSpace1 ;
      // A blank name or namespace falls back to this type's defaults.
      if (string.IsNullOrEmpty(StringUtil.RTrim( sName))) sName = "SDTCFEItensValoresTotais";
      if (string.IsNullOrEmpty(StringUtil.RTrim( sNameSpace))) sNameSpace = "KB_DorraViaUY";
@@ -573,37 +573,37 @@ namespace GeneXus.Programs
             // Children inherit this element's namespace, so they get the "[*:nosend]" marker and
             // skip redeclaring it. Under any other namespace they must declare KB_DorraViaUY
             // themselves.
-            ns_block = "[*:nosend]KB_DorraViaUY";
+            sNameSpace1 = "[*:nosend]KB_DorraViaUY";
          }
          else
          {
-            ns_block = "KB_DorraViaUY";
+            sNameSpace1 = "KB_DorraViaUY";
          }
-         gxTv_SdtSDTCFEItensValoresTotais_Itens.writexmlcollection(oWriter, "Itens", ns_block, "ItensItem", ns_block);
+         gxTv_SdtSDTCFEItensValoresTotais_Itens.writexmlcollection(oWriter, "Itens", sNameSpace1, "ItensItem", sNameSpace1);
       }
       if (gxTv_SdtSDTCFEItensValoresTotais_Descadi != null)
       {
          if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0)
          {
-            ns_block = "[*:nosend]KB_DorraViaUY";
+            sNameSpace1 = "[*:nosend]KB_DorraViaUY";
          }
          else
          {
-            ns_block = "KB_DorraViaUY";
+            sNameSpace1 = "KB_DorraViaUY";
          }
-         gxTv_SdtSDTCFEItensValoresTotais_Descadi.writexmlcollection(oWriter, "DescAdi", ns_block, "DescAdiItem", ns_block);
+         gxTv_SdtSDTCFEItensValoresTotais_Descadi.writexmlcollection(oWriter, "DescAdi", sNameSpace1, "DescAdiItem", sNameSpace1);
       }
       if (gxTv_SdtSDTCFEItensValoresTotais_Valida != null)
       {
          if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0)
          {
-            ns_block = "[*:nosend]KB_DorraViaUY";
+            sNameSpace1 = "[*:nosend]KB_DorraViaUY";
          }
          else
          {
-            ns_block = "KB_DorraViaUY";
+            sNameSpace1 = "KB_DorraViaUY";
          }
-         gxTv_SdtSDTCFEItensValoresTotais_Valida.writexml(oWriter, "Valida", ns_block);
+         gxTv_SdtSDTCFEItensValoresTotais_Valida.writexml(oWriter, "Valida", sNameSpace1);
       }
       oWriter.WriteEndElement();
   }

@@ -175,7 +175,7 @@ namespace GeneXus.Programs {
                                      bool sIncludeState
                                    )
       {
-         string GXt_char1 ;
+         string sNameSpace1 ;
          if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "SDTCFEItensValoresTotais.Valida";
@@ -208,25 +208,25 @@ namespace GeneXus.Programs {
             // xmlns declaration.
             if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0 )
             {
-               GXt_char1 = "[*:nosend]KB_DorraViaUY" ;
+               sNameSpace1 = "[*:nosend]KB_DorraViaUY" ;
             }
             else
             {
-               GXt_char1 = "KB_DorraViaUY" ;
+               sNameSpace1 = "KB_DorraViaUY" ;
             }
-            gxTv_SdtSDTCFEItensValoresTotais_Valida_Totais.writexml(oWriter, "Totais", GXt_char1);
+            gxTv_SdtSDTCFEItensValoresTotais_Valida_Totais.writexml(oWriter, "Totais", sNameSpace1);
          }
          if ( gxTv_SdtSDTCFEItensValoresTotais_Valida_Retperc != null )
          {
             if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0 )
             {
-               GXt_char1 = "[*:nosend]KB_DorraViaUY" ;
+               sNameSpace1 = "[*:nosend]KB_DorraViaUY" ;
             }
             else
             {
-               GXt_char1 = "KB_DorraViaUY" ;
+               sNameSpace1 = "KB_DorraViaUY" ;
             }
-            gxTv_SdtSDTCFEItensValoresTotais_Valida_Retperc.writexmlcollection(oWriter, "RetPerc", GXt_char1, "RetPercItem", GXt_char1);
+            gxTv_SdtSDTCFEItensValoresTotais_Valida_Retperc.writexmlcollection(oWriter, "RetPerc", sNameSpace1, "RetPercItem", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

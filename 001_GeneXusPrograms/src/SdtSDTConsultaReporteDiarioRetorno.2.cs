@@ -276,7 +276,7 @@ namespace GeneXus.Programs
 		}
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,string sName ,string sNameSpace, bool sIncludeState)
 		{
-			string sDoc;
+			string sNameSpace1;
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "ConsultaReporteDiarioRetorno";
@@ -303,25 +303,25 @@ namespace GeneXus.Programs
 				// of their own; otherwise they get an empty namespace.
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sDoc =  "[*:nosend]" ;
+					sNameSpace1 =  "[*:nosend]" ;
 				}
 				else
 				{
-					sDoc =  "" ;
+					sNameSpace1 =  "" ;
 				}
-				gxTv_SdtSDTConsultaReporteDiarioRetorno_Encabezado.writexml(oWriter, "Encabezado", sDoc);
+				gxTv_SdtSDTConsultaReporteDiarioRetorno_Encabezado.writexml(oWriter, "Encabezado", sNameSpace1);
 			}
 			if ( gxTv_SdtSDTConsultaReporteDiarioRetorno_Listareportesdiarios != null )
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sDoc =  "[*:nosend]" ;
+					sNameSpace1 =  "[*:nosend]" ;
 				}
 				else
 				{
-					sDoc =  "" ;
+					sNameSpace1 =  "" ;
 				}
-				gxTv_SdtSDTConsultaReporteDiarioRetorno_Listareportesdiarios.writexmlcollection(oWriter, "ListaReportesDiarios", sDoc, "ReporteDiario", sDoc);
+				gxTv_SdtSDTConsultaReporteDiarioRetorno_Listareportesdiarios.writexmlcollection(oWriter, "ListaReportesDiarios", sNameSpace1, "ReporteDiario", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

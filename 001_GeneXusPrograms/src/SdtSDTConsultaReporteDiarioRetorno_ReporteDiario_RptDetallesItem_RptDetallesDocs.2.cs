@@ -201,7 +201,7 @@ namespace GeneXus.Programs
 							 string sNameSpace ,
 							 bool sIncludeState )
 		{
-			string sDateCnv ;
+			string sNameSpace1 ;
 			if ( StringUtil.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				// An empty or blank name falls back to the type's dotted XML name.
@@ -256,13 +256,13 @@ namespace GeneXus.Programs
 				// namespace, as the scalar children do.
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sDateCnv = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sDateCnv = "";
+					sNameSpace1 = "";
 				}
-				gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_RptDetallesDocs_Rptdetallesdocsutil.writexmlcollection(oWriter, "RptDetallesDocsUtil", sDateCnv, "RptDetallesDocsUtilItem", sDateCnv);
+				gxTv_SdtSDTConsultaReporteDiarioRetorno_ReporteDiario_RptDetallesItem_RptDetallesDocs_Rptdetallesdocsutil.writexmlcollection(oWriter, "RptDetallesDocsUtil", sNameSpace1, "RptDetallesDocsUtilItem", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -149,7 +149,7 @@ namespace GeneXus.Programs
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			string sXMLNS;
+			string sNameSpace1;
 			if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "SDTDIG005Saida";
@@ -191,13 +191,13 @@ namespace GeneXus.Programs
 				// attributes on the collection and its items.
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sXMLNS = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sXMLNS = "";
+					sNameSpace1 = "";
 				}
-				gxTv_SdtSDTDIG005Saida_Receptor.writexmlcollection(oWriter, "Receptor", sXMLNS, "ReceptorItem", sXMLNS);
+				gxTv_SdtSDTDIG005Saida_Receptor.writexmlcollection(oWriter, "Receptor", sNameSpace1, "ReceptorItem", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -180,7 +180,7 @@ namespace GeneXus.Programs
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			string sDDNameSpace;
+			string sNameSpace1;
 
 			if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
@@ -216,13 +216,13 @@ namespace GeneXus.Programs
 			{
 				// Children in the same namespace get the marker, so they skip a repeated xmlns
 				// declaration.
-				sDDNameSpace = ((StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0) ? "[*:nosend]KB_DorraViaUY" : "KB_DorraViaUY");
-				gxTv_SdtSDTDIG017Saida_Empresa.writexml(oWriter, "Empresa", sDDNameSpace);
+				sNameSpace1 = ((StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0) ? "[*:nosend]KB_DorraViaUY" : "KB_DorraViaUY");
+				gxTv_SdtSDTDIG017Saida_Empresa.writexml(oWriter, "Empresa", sNameSpace1);
 			}
 			if ( gxTv_SdtSDTDIG017Saida_Campos != null)
 			{
-				sDDNameSpace = ((StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0) ? "[*:nosend]KB_DorraViaUY" : "KB_DorraViaUY");
-				gxTv_SdtSDTDIG017Saida_Campos.writexml(oWriter, "Campos", sDDNameSpace);
+				sNameSpace1 = ((StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0) ? "[*:nosend]KB_DorraViaUY" : "KB_DorraViaUY");
+				gxTv_SdtSDTDIG017Saida_Campos.writexml(oWriter, "Campos", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

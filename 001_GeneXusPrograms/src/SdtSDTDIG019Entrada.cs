@@ -177,18 +177,18 @@ namespace GeneXus.Programs
 		  if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY")!=0) oWriter.WriteAttribute("xmlns", "KB_DorraViaUY");
 		  if ( gxTv_SdtSDTDIG019Entrada_Dados != null)
 		  {
-			  string sDataNameSpace;
+			  string sNameSpace1;
 			  // When this element already declared KB_DorraViaUY, Dados gets the "[*:nosend]" form
 			  // so it does not repeat the same xmlns attribute on its own element.
 			  if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY")==0)
 			  {
-				  sDataNameSpace = "[*:nosend]" + "KB_DorraViaUY";
+				  sNameSpace1 = "[*:nosend]" + "KB_DorraViaUY";
 			  }
 			  else
 			  {
-				  sDataNameSpace = "KB_DorraViaUY";
+				  sNameSpace1 = "KB_DorraViaUY";
 			  }
-			  gxTv_SdtSDTDIG019Entrada_Dados.writexml(oWriter, "Dados", sDataNameSpace);
+			  gxTv_SdtSDTDIG019Entrada_Dados.writexml(oWriter, "Dados", sNameSpace1);
 		  }
 		  oWriter.WriteEndElement();
 	  }

@@ -150,7 +150,7 @@ namespace GeneXus.Programs
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			string sDocName;
+			string sNameSpace1;
 			bool hasNameSpace = !String.IsNullOrEmpty(StringUtil.RTrim( sName));
 			if ( !(hasNameSpace))
 			{
@@ -184,13 +184,13 @@ namespace GeneXus.Programs
 				// declaration.
 				if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0 )
 				{
-					sDocName = "[*:nosend]KB_DorraViaUY";
+					sNameSpace1 = "[*:nosend]KB_DorraViaUY";
 				}
 				else
 				{
-					sDocName = "KB_DorraViaUY";
+					sNameSpace1 = "KB_DorraViaUY";
 				}
-				gxTv_SdtSDTDIG031Entrada_Dados.writexml(oWriter, "Dados", sDocName);
+				gxTv_SdtSDTDIG031Entrada_Dados.writexml(oWriter, "Dados", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -239,18 +239,18 @@ namespace GeneXus.Programs {
 			// empty element.
 			if ( gxTv_SdtSDTDIG041Saida_Sdtnuc027 != null )
 			{
-				string ns;
+				string sNameSpace1;
 				// If the parent already uses KB_DorraViaUY, the child receives the "[*:nosend]"
 				// prefix so that it does not declare the namespace again.
 				if (StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0)
 				{
-					ns = "[*:nosend]KB_DorraViaUY";
+					sNameSpace1 = "[*:nosend]KB_DorraViaUY";
 				}
 				else
 				{
-					ns = "KB_DorraViaUY";
+					sNameSpace1 = "KB_DorraViaUY";
 				}
-				gxTv_SdtSDTDIG041Saida_Sdtnuc027.writexml(oWriter, "SDTNUC027", ns);
+				gxTv_SdtSDTDIG041Saida_Sdtnuc027.writexml(oWriter, "SDTNUC027", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

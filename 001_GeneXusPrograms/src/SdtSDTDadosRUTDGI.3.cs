@@ -511,57 +511,57 @@ namespace GeneXus.Programs {
 			}
 			if ( gxTv_SdtSDTDadosRUTDGI_Contactos != null )
 			{
-				string sNameSpace2;
+				string sNameSpace1;
 				// Child collections get the "[*:nosend]" marker when this element has no
 				// namespace, so they do not repeat an empty xmlns attribute.
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sNameSpace2 = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sNameSpace2 = "";
+					sNameSpace1 = "";
 				}
-				gxTv_SdtSDTDadosRUTDGI_Contactos.writexmlcollection(oWriter, "Contactos", sNameSpace2, "ContactosItem", sNameSpace2);
+				gxTv_SdtSDTDadosRUTDGI_Contactos.writexmlcollection(oWriter, "Contactos", sNameSpace1, "ContactosItem", sNameSpace1);
 			}
 			if ( gxTv_SdtSDTDadosRUTDGI_Complementos != null )
 			{
-				string sNameSpace2;
+				string sNameSpace1;
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sNameSpace2 = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sNameSpace2 = "";
+					sNameSpace1 = "";
 				}
-				gxTv_SdtSDTDadosRUTDGI_Complementos.writexmlcollection(oWriter, "Complementos", sNameSpace2, "ComplementosItem", sNameSpace2);
+				gxTv_SdtSDTDadosRUTDGI_Complementos.writexmlcollection(oWriter, "Complementos", sNameSpace1, "ComplementosItem", sNameSpace1);
 			}
 			if ( gxTv_SdtSDTDadosRUTDGI_Giros != null )
 			{
-				string sNameSpace2;
+				string sNameSpace1;
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sNameSpace2 = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sNameSpace2 = "";
+					sNameSpace1 = "";
 				}
-				gxTv_SdtSDTDadosRUTDGI_Giros.writexmlcollection(oWriter, "Giros", sNameSpace2, "GirosItem", sNameSpace2);
+				gxTv_SdtSDTDadosRUTDGI_Giros.writexmlcollection(oWriter, "Giros", sNameSpace1, "GirosItem", sNameSpace1);
 			}
 			if ( gxTv_SdtSDTDadosRUTDGI_Erros != null )
 			{
-				string sNameSpace2;
+				string sNameSpace1;
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sNameSpace2 = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sNameSpace2 = "";
+					sNameSpace1 = "";
 				}
-				gxTv_SdtSDTDadosRUTDGI_Erros.writexmlcollection(oWriter, "Erros", sNameSpace2, "ErrosItem", sNameSpace2);
+				gxTv_SdtSDTDadosRUTDGI_Erros.writexmlcollection(oWriter, "Erros", sNameSpace1, "ErrosItem", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

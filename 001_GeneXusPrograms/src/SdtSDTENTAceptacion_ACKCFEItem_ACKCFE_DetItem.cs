@@ -236,7 +236,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace,  bool sIncludeState)
 		{
-			string sXmlns;
+			string sNameSpace1;
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "SDTENTAceptacion.ACKCFEItem.ACKCFE_DetItem";
@@ -284,13 +284,13 @@ namespace GeneXus.Programs
 				// items do not declare the namespace again.
 				if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0 )
 				{
-					sXmlns = "[*:nosend]KB_DorraViaUY";
+					sNameSpace1 = "[*:nosend]KB_DorraViaUY";
 				}
 				else
 				{
-					sXmlns = "KB_DorraViaUY";
+					sNameSpace1 = "KB_DorraViaUY";
 				}
-				gxTv_SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivosrechazo.writexmlcollection(oWriter, "MotivosRechazo", sXmlns, "Motivo", sXmlns);
+				gxTv_SdtSDTENTAceptacion_ACKCFEItem_ACKCFE_DetItem_Motivosrechazo.writexmlcollection(oWriter, "MotivosRechazo", sNameSpace1, "Motivo", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

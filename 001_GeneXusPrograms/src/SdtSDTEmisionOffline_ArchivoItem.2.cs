@@ -233,18 +233,18 @@ namespace GeneXus.Programs
 			// CFE. The JSON below makes the same distinction.
 			if ( gxTv_SdtSDTEmisionOffline_ArchivoItem_Cfe != null )
 			{
-				String sNameSpace2 = "" ;
+				String sNameSpace1 = "" ;
 				// With no namespace, the marker tells the collection not to write an xmlns
 				// attribute of its own.
 				if (StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sNameSpace2 = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sNameSpace2 = "";
+					sNameSpace1 = "";
 				}
-				gxTv_SdtSDTEmisionOffline_ArchivoItem_Cfe.writexmlcollection(oWriter, "CFE", sNameSpace2, "CFEItem", sNameSpace2);
+				gxTv_SdtSDTEmisionOffline_ArchivoItem_Cfe.writexmlcollection(oWriter, "CFE", sNameSpace1, "CFEItem", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

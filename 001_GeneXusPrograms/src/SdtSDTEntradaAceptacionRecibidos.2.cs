@@ -163,7 +163,7 @@ namespace GeneXus.Programs {
 
     public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string  sName ,  string sNameSpace , bool sIncludeState)
     {
-       string sDocName;
+       string sNameSpace1;
        if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
        {
           sName = "AceptacionCFERecibidos";
@@ -189,25 +189,25 @@ namespace GeneXus.Programs {
           // attribute of their own.
           if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
           {
-             sDocName = "[*:nosend]";
+             sNameSpace1 = "[*:nosend]";
           }
           else
           {
-             sDocName = "";
+             sNameSpace1 = "";
           }
-          gxTv_SdtSDTEntradaAceptacionRecibidos_Encabezado.writexml(oWriter, "Encabezado", sDocName);
+          gxTv_SdtSDTEntradaAceptacionRecibidos_Encabezado.writexml(oWriter, "Encabezado", sNameSpace1);
        }
        if ( gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros != null )
        {
           if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
           {
-             sDocName = "[*:nosend]";
+             sNameSpace1 = "[*:nosend]";
           }
           else
           {
-             sDocName = "";
+             sNameSpace1 = "";
           }
-          gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros.writexml(oWriter, "Filtros", sDocName);
+          gxTv_SdtSDTEntradaAceptacionRecibidos_Filtros.writexml(oWriter, "Filtros", sNameSpace1);
        }
        oWriter.WriteEndElement();
     }

@@ -225,7 +225,7 @@ namespace GeneXus.Programs
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			string sDefaultNamespace;
+			string sNameSpace1;
 			if (string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "cfe_dgi_gub_uyCFEDefTypeEE.eRem";
@@ -261,28 +261,28 @@ namespace GeneXus.Programs
 			{
 				// When the children share the parent's namespace, they receive the nosend marker
 				// so that they do not declare it again.
-				sDefaultNamespace = StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 ? "[*:nosend]http://cfe.dgi.gub.uy" : "http://cfe.dgi.gub.uy";
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado.writexml(oWriter, "Encabezado", sDefaultNamespace);
+				sNameSpace1 = StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 ? "[*:nosend]http://cfe.dgi.gub.uy" : "http://cfe.dgi.gub.uy";
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Encabezado.writexml(oWriter, "Encabezado", sNameSpace1);
 			}
 			if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Detalle != null )
 			{
-				sDefaultNamespace = StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 ? "[*:nosend]http://cfe.dgi.gub.uy" : "http://cfe.dgi.gub.uy";
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Detalle.writexml(oWriter, "Detalle", sDefaultNamespace);
+				sNameSpace1 = StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 ? "[*:nosend]http://cfe.dgi.gub.uy" : "http://cfe.dgi.gub.uy";
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Detalle.writexml(oWriter, "Detalle", sNameSpace1);
 			}
 			if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Caedata != null )
 			{
-				sDefaultNamespace = StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 ? "[*:nosend]http://cfe.dgi.gub.uy" : "http://cfe.dgi.gub.uy";
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Caedata.writexml(oWriter, "CAEData", sDefaultNamespace);
+				sNameSpace1 = StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 ? "[*:nosend]http://cfe.dgi.gub.uy" : "http://cfe.dgi.gub.uy";
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Caedata.writexml(oWriter, "CAEData", sNameSpace1);
 			}
 			if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Subtotinfo != null )
 			{
-				sDefaultNamespace = StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 ? "[*:nosend]http://cfe.dgi.gub.uy" : "http://cfe.dgi.gub.uy";
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Subtotinfo.writexml(oWriter, "SubTotInfo", sDefaultNamespace);
+				sNameSpace1 = StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 ? "[*:nosend]http://cfe.dgi.gub.uy" : "http://cfe.dgi.gub.uy";
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Subtotinfo.writexml(oWriter, "SubTotInfo", sNameSpace1);
 			}
 			if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Referencia != null )
 			{
-				sDefaultNamespace = StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 ? "[*:nosend]http://cfe.dgi.gub.uy" : "http://cfe.dgi.gub.uy";
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Referencia.writexml(oWriter, "Referencia", sDefaultNamespace);
+				sNameSpace1 = StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 ? "[*:nosend]http://cfe.dgi.gub.uy" : "http://cfe.dgi.gub.uy";
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eRem_Referencia.writexml(oWriter, "Referencia", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

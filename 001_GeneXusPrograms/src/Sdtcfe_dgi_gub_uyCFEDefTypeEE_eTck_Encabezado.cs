@@ -212,7 +212,7 @@ namespace GeneXus.Programs {
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  String sName ,  String sNameSpace ,  bool sIncludeState )
 		{
-			String sOffNS;
+			String sNameSpace1;
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "cfe_dgi_gub_uyCFEDefTypeEE.eTck.Encabezado";
@@ -240,49 +240,49 @@ namespace GeneXus.Programs {
 				// they do not repeat the xmlns attribute.
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					sOffNS = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sOffNS = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Iddoc.writexml(oWriter, "IdDoc", sOffNS);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Iddoc.writexml(oWriter, "IdDoc", sNameSpace1);
 			}
 			if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Emisor != null )
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					sOffNS = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sOffNS = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Emisor.writexml(oWriter, "Emisor", sOffNS);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Emisor.writexml(oWriter, "Emisor", sNameSpace1);
 			}
 			if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Receptor != null )
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					sOffNS = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sOffNS = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Receptor.writexml(oWriter, "Receptor", sOffNS);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Receptor.writexml(oWriter, "Receptor", sNameSpace1);
 			}
 			if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Totales != null )
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					sOffNS = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sOffNS = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Totales.writexml(oWriter, "Totales", sOffNS);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eTck_Encabezado_Totales.writexml(oWriter, "Totales", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

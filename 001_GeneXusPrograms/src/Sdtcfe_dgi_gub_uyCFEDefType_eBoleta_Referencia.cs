@@ -131,7 +131,7 @@ namespace GeneXus.Programs
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace ,  bool sIncludeState )
       {
-         string sDebug;
+         string sNameSpace1;
          if ( StringUtil.StrCmp(StringUtil.RTrim( sName), "") == 0 )
          {
             sName = "cfe_dgi_gub_uyCFEDefType.eBoleta.Referencia";
@@ -158,15 +158,15 @@ namespace GeneXus.Programs
             // each child does not repeat the xmlns attribute.
             if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
             {
-               sDebug = "[*:nosend]http://cfe.dgi.gub.uy";
+               sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
             }
             else
             {
-               sDebug = "http://cfe.dgi.gub.uy";
+               sNameSpace1 = "http://cfe.dgi.gub.uy";
             }
             // The same namespace value is passed both as the collection namespace and as the item
             // namespace.
-            gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Referencia_Referencia.writexmlcollection(oWriter, "", sDebug, "Referencia", sDebug);
+            gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Referencia_Referencia.writexmlcollection(oWriter, "", sNameSpace1, "Referencia", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

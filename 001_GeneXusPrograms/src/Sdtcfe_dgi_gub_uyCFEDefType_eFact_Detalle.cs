@@ -142,7 +142,7 @@ namespace GeneXus.Programs
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			string sDynURI;
+			string sNameSpace1;
 			if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				 sName = "cfe_dgi_gub_uyCFEDefType.eFact.Detalle";
@@ -168,13 +168,13 @@ namespace GeneXus.Programs
 				// they do not redeclare it.
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					sDynURI = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sDynURI = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle_Items.writexmlcollection(oWriter, "", sDynURI, "Item", sDynURI);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle_Items.writexmlcollection(oWriter, "", sNameSpace1, "Item", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

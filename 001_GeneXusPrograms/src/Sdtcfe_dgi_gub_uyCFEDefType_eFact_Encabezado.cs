@@ -200,7 +200,7 @@ namespace GeneXus.Programs
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			string sAttString;
+			string sNameSpace1;
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "cfe_dgi_gub_uyCFEDefType.eFact.Encabezado";
@@ -227,49 +227,49 @@ namespace GeneXus.Programs
 				// declare it again.
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					sAttString = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sAttString = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Iddoc.writexml(oWriter, "IdDoc", sAttString);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Iddoc.writexml(oWriter, "IdDoc", sNameSpace1);
 			}
 			if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Emisor != null )
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					sAttString = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sAttString = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Emisor.writexml(oWriter, "Emisor", sAttString);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Emisor.writexml(oWriter, "Emisor", sNameSpace1);
 			}
 			if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Receptor != null )
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					sAttString = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sAttString = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Receptor.writexml(oWriter, "Receptor", sAttString);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Receptor.writexml(oWriter, "Receptor", sNameSpace1);
 			}
 			if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Totales != null )
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					sAttString = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sAttString = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Totales.writexml(oWriter, "Totales", sAttString);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado_Totales.writexml(oWriter, "Totales", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

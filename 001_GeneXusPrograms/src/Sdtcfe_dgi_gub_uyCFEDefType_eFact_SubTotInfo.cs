@@ -136,7 +136,7 @@ namespace GeneXus.Programs
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			string sDynURI;
+			string sNameSpace1;
 			if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				 sName = "cfe_dgi_gub_uyCFEDefType.eFact.SubTotInfo";
@@ -162,13 +162,13 @@ namespace GeneXus.Programs
 				// xmlns attribute.
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					sDynURI = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sDynURI = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_SubTotInfo_Sti_item.writexmlcollection(oWriter, "", sDynURI, "STI_Item", sDynURI);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_SubTotInfo_Sti_item.writexmlcollection(oWriter, "", sNameSpace1, "STI_Item", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

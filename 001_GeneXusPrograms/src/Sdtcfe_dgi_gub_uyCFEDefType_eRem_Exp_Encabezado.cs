@@ -220,7 +220,7 @@ namespace GeneXus.Programs {
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			string GXt_char1;
+			string sNameSpace1;
 
 			// An empty or blank name falls back to the type's own XML name, and an empty namespace
 			// falls back to the authority's namespace.
@@ -248,49 +248,49 @@ namespace GeneXus.Programs {
 				// again.
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					GXt_char1 = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					GXt_char1 = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Iddoc.writexml(oWriter, "IdDoc", GXt_char1);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Iddoc.writexml(oWriter, "IdDoc", sNameSpace1);
 			}
 			if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Emisor != null )
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					GXt_char1 = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					GXt_char1 = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Emisor.writexml(oWriter, "Emisor", GXt_char1);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Emisor.writexml(oWriter, "Emisor", sNameSpace1);
 			}
 			if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Receptor != null )
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					GXt_char1 = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					GXt_char1 = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Receptor.writexml(oWriter, "Receptor", GXt_char1);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Receptor.writexml(oWriter, "Receptor", sNameSpace1);
 			}
 			if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Totales != null )
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					GXt_char1 = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					GXt_char1 = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Totales.writexml(oWriter, "Totales", GXt_char1);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Exp_Encabezado_Totales.writexml(oWriter, "Totales", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

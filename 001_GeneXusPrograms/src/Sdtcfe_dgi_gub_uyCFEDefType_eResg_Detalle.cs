@@ -119,7 +119,7 @@ namespace GeneXus.Programs {
 		}
 		public override void writexml(XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			string sXMLNamespace;
+			string sNameSpace1;
 			if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "cfe_dgi_gub_uyCFEDefType.eResg.Detalle";
@@ -145,13 +145,13 @@ namespace GeneXus.Programs {
 				// marker and do not redeclare it.
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					sXMLNamespace = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sXMLNamespace = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle_Items.writexmlcollection(oWriter, "", sXMLNamespace, "Item", sXMLNamespace) ;
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle_Items.writexmlcollection(oWriter, "", sNameSpace1, "Item", sNameSpace1) ;
 			}
 			oWriter.WriteEndElement();
 		}

@@ -434,7 +434,7 @@ namespace GeneXus.Programs
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace, bool sIncludeState)
 		{
-			String sXRef ;
+			String sNameSpace1 ;
 
 			// Blank names and namespaces fall back to the type's own element name and the
 			// authority's namespace.
@@ -464,49 +464,49 @@ namespace GeneXus.Programs
 				// marked form so they skip a redundant xmlns. Otherwise each child declares it.
 				if (StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0)
 				{
-					sXRef = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sXRef = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Iddoc.writexml(oWriter, "IdDoc", sXRef);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Iddoc.writexml(oWriter, "IdDoc", sNameSpace1);
 			}
 			if (gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Emisor != null)
 			{
 				if (StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0)
 				{
-					sXRef = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sXRef = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Emisor.writexml(oWriter, "Emisor", sXRef);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Emisor.writexml(oWriter, "Emisor", sNameSpace1);
 			}
 			if (gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Receptor != null)
 			{
 				if (StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0)
 				{
-					sXRef = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sXRef = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Receptor.writexml(oWriter, "Receptor", sXRef);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Receptor.writexml(oWriter, "Receptor", sNameSpace1);
 			}
 			if (gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Totales != null)
 			{
 				if (StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0)
 				{
-					sXRef = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sXRef = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Totales.writexml(oWriter, "Totales", sXRef);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado_Totales.writexml(oWriter, "Totales", sNameSpace1);
 			}
 			// Children are written in a fixed order: IdDoc, Emisor, Receptor, Totales. This is the
 			// same order readxml expects within one pass.

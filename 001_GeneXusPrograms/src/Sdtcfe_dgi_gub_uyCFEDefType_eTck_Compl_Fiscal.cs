@@ -121,7 +121,7 @@ namespace GeneXus.Programs {
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
       {
-         string sDateCnv="";
+         string sNameSpace1="";
          // A blank name or namespace falls back to this type's root element name and the
          // cfe.dgi.gub.uy namespace.
          if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
@@ -151,13 +151,13 @@ namespace GeneXus.Programs {
             // themselves.
             if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
             {
-               sDateCnv = "[*:nosend]http://cfe.dgi.gub.uy";
+               sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
             }
             else
             {
-               sDateCnv = "http://cfe.dgi.gub.uy";
+               sNameSpace1 = "http://cfe.dgi.gub.uy";
             }
-            gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Compl_Fiscal_Compl_fiscal_item.writexmlcollection(oWriter, "", sDateCnv, "Compl_Fiscal_Data", sDateCnv);
+            gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Compl_Fiscal_Compl_fiscal_item.writexmlcollection(oWriter, "", sNameSpace1, "Compl_Fiscal_Data", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

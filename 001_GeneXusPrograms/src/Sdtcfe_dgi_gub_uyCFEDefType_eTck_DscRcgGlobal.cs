@@ -154,18 +154,18 @@ namespace GeneXus.Programs
 			}
 			if (gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_DscRcgGlobal_Drg_item != null)
 			{
-				string sNastURI;
+				string sNameSpace1;
 				// Items in the same namespace as this element are marked so they skip a redundant
 				// xmlns declaration.
 				if (StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0)
 				{
-					sNastURI = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sNastURI = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_DscRcgGlobal_Drg_item.writexmlcollection(oWriter, "", sNastURI, "DRG_Item", sNastURI);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_DscRcgGlobal_Drg_item.writexmlcollection(oWriter, "", sNameSpace1, "DRG_Item", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

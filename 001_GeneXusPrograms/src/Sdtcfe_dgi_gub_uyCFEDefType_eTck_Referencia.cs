@@ -166,18 +166,18 @@ namespace GeneXus.Programs
          }
          if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Referencia_Referencia != null )
          {
-            string sNameSpace3;
+            string sNameSpace1;
             // When this element already declared the schema namespace, child items get the
             // "[*:nosend]" form so they inherit it instead of repeating xmlns on every Referencia.
             if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
             {
-               sNameSpace3 = "[*:nosend]http://cfe.dgi.gub.uy";
+               sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
             }
             else
             {
-               sNameSpace3 = "http://cfe.dgi.gub.uy";
+               sNameSpace1 = "http://cfe.dgi.gub.uy";
             }
-            gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Referencia_Referencia.writexmlcollection(oWriter, "", sNameSpace3, "Referencia", sNameSpace3);
+            gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eTck_Referencia_Referencia.writexmlcollection(oWriter, "", sNameSpace1, "Referencia", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

@@ -341,7 +341,7 @@ namespace GeneXus.Programs {
                                       string sNameSpace ,
                                       bool sIncludeState )
       {
-         string sOriginalNamespace ;
+         string sNameSpace1 ;
          // A blank name falls back to the schema's element name, and a blank namespace falls back
          // to the cfe namespace.
          if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
@@ -402,13 +402,13 @@ namespace GeneXus.Programs {
             // own declaration.
             if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
             {
-               sOriginalNamespace = "[*:nosend]http://cfe.dgi.gub.uy" ;
+               sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy" ;
             }
             else
             {
-               sOriginalNamespace = "http://cfe.dgi.gub.uy" ;
+               sNameSpace1 = "http://cfe.dgi.gub.uy" ;
             }
-            gxTv_Sdtcfe_dgi_gub_uyEmisor_Telefonos.writexmlcollection(oWriter, "", sOriginalNamespace, "Telefono", sOriginalNamespace);
+            gxTv_Sdtcfe_dgi_gub_uyEmisor_Telefonos.writexmlcollection(oWriter, "", sNameSpace1, "Telefono", sNameSpace1);
          }
          if ( ! ( (string.IsNullOrEmpty(StringUtil.RTrim( gxTv_Sdtcfe_dgi_gub_uyEmisor_Correoemisor))) && ( gxTv_Sdtcfe_dgi_gub_uyEmisor_Correoemisor_N == 1 ) ) )
          {

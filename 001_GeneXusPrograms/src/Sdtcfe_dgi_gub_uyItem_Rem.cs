@@ -241,7 +241,7 @@ namespace GeneXus.Programs {
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			System.String sNameSpacePrefix;
+			System.String sNameSpace1;
 			if ((string.IsNullOrEmpty(StringUtil.RTrim( sName))))
 			{
 				sName = "Item_Rem";
@@ -282,13 +282,13 @@ namespace GeneXus.Programs {
 				// collection not to repeat the xmlns on every CodItem.
 				if (StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0)
 				{
-					sNameSpacePrefix = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sNameSpacePrefix = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyItem_Rem_Coditems.writexmlcollection(oWriter, "", sNameSpacePrefix, "CodItem", sNameSpacePrefix);
+				gxTv_Sdtcfe_dgi_gub_uyItem_Rem_Coditems.writexmlcollection(oWriter, "", sNameSpace1, "CodItem", sNameSpace1);
 			}
 			if ( ! ( ( gxTv_Sdtcfe_dgi_gub_uyItem_Rem_Indfact == 0 ) && ( gxTv_Sdtcfe_dgi_gub_uyItem_Rem_Indfact_N == 1 ) ) )
 			{

@@ -152,7 +152,7 @@ namespace GeneXus.Programs {
 		}
 		public override void writexml(XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			string sXMLNamespace;
+			string sNameSpace1;
 			if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "Item_Resg";
@@ -202,13 +202,13 @@ namespace GeneXus.Programs {
 				// attribute.
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					sXMLNamespace = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sXMLNamespace = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyItem_Resg_Retencperceps.writexmlcollection(oWriter, "", sXMLNamespace, "RetencPercep", sXMLNamespace) ;
+				gxTv_Sdtcfe_dgi_gub_uyItem_Resg_Retencperceps.writexmlcollection(oWriter, "", sNameSpace1, "RetencPercep", sNameSpace1) ;
 			}
 			oWriter.WriteEndElement();
 		}

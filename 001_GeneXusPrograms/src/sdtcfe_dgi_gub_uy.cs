@@ -254,7 +254,7 @@ namespace GeneXus.Programs
 									   bool sIncludeState
 									   )
 		{
-			string Namspace;
+			string sNameSpace1;
 			if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "cfe_dgi_gub_uyCFEDefTypeEE.eFact.Detalle";
@@ -282,15 +282,15 @@ namespace GeneXus.Programs
 				// namespace themselves.
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					Namspace = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					Namspace = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
 				// An empty name lets the items be written directly under this element, each as an
 				// "Item" element, with no wrapping collection element.
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Detalle_Items.writexmlcollection(oWriter, "", Namspace, "Item", Namspace);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_Detalle_Items.writexmlcollection(oWriter, "", sNameSpace1, "Item", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}
@@ -596,7 +596,7 @@ namespace GeneXus.Programs
 									   bool sIncludeState
 									   )
 		{
-			string Namspace;
+			string sNameSpace1;
 			if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "cfe_dgi_gub_uyCFEDefTypeEE.eFact.SubTotInfo";
@@ -621,13 +621,13 @@ namespace GeneXus.Programs
 				// Entries in the same namespace as this element do not repeat its declaration.
 				if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
 				{
-					Namspace = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					Namspace = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_SubTotInfo_Sti_item.writexmlcollection(oWriter, "", Namspace, "STI_Item", Namspace);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eFact_SubTotInfo_Sti_item.writexmlcollection(oWriter, "", sNameSpace1, "STI_Item", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

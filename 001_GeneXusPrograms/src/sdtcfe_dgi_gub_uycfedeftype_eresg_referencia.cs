@@ -120,7 +120,7 @@ namespace GeneXus.Programs
 
       public  override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace ,  bool sIncludeState )
       {
-         string sDefaultNs ;
+         string sNameSpace1 ;
          if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "cfe_dgi_gub_uyCFEDefType.eResg.Referencia";
@@ -147,13 +147,13 @@ namespace GeneXus.Programs
             // declaring xmlns again.
             if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
             {
-               sDefaultNs = "[*:nosend]http://cfe.dgi.gub.uy";
+               sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
             }
             else
             {
-               sDefaultNs = "http://cfe.dgi.gub.uy";
+               sNameSpace1 = "http://cfe.dgi.gub.uy";
             }
-            gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia_Referencia.writexmlcollection(oWriter, "", sDefaultNs, "Referencia", sDefaultNs);
+            gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia_Referencia.writexmlcollection(oWriter, "", sNameSpace1, "Referencia", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

@@ -124,7 +124,7 @@ namespace GeneXus.Programs
 
       public  override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace ,  bool sIncludeState )
       {
-         string sDefaultNs ;
+         string sNameSpace1 ;
          if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "cfe_dgi_gub_uyCFEDefType.eResg.SubTotInfo";
@@ -151,13 +151,13 @@ namespace GeneXus.Programs
             // declaration. Any other parent namespace makes them declare it themselves.
             if ( StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 )
             {
-               sDefaultNs = "[*:nosend]http://cfe.dgi.gub.uy";
+               sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
             }
             else
             {
-               sDefaultNs = "http://cfe.dgi.gub.uy";
+               sNameSpace1 = "http://cfe.dgi.gub.uy";
             }
-            gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_SubTotInfo_Sti_item.writexmlcollection(oWriter, "", sDefaultNs, "STI_Item", sDefaultNs);
+            gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_SubTotInfo_Sti_item.writexmlcollection(oWriter, "", sNameSpace1, "STI_Item", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

@@ -224,56 +224,56 @@ namespace GeneXus.Programs {
 			{
 				oWriter.WriteAttribute("xmlns", sNameSpace);
 			}
-			String sOutputNameSpace;
+			String sNameSpace1;
 			if (gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Iddoc != null)
 			{
 				// Children in the same namespace as this element get the prefix, so they skip a
 				// redundant xmlns; otherwise they declare it themselves.
 				if (StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0)
 				{
-					sOutputNameSpace = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sOutputNameSpace = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Iddoc.writexml(oWriter, "IdDoc", sOutputNameSpace);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Iddoc.writexml(oWriter, "IdDoc", sNameSpace1);
 			}
 			if (gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Emisor != null)
 			{
 				if (StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0)
 				{
-					sOutputNameSpace = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sOutputNameSpace = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Emisor.writexml(oWriter, "Emisor", sOutputNameSpace);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Emisor.writexml(oWriter, "Emisor", sNameSpace1);
 			}
 			if (gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Receptor != null)
 			{
 				if (StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0)
 				{
-					sOutputNameSpace = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sOutputNameSpace = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Receptor.writexml(oWriter, "Receptor", sOutputNameSpace);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Receptor.writexml(oWriter, "Receptor", sNameSpace1);
 			}
 			if (gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Totales != null)
 			{
 				if (StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0)
 				{
-					sOutputNameSpace = "[*:nosend]http://cfe.dgi.gub.uy";
+					sNameSpace1 = "[*:nosend]http://cfe.dgi.gub.uy";
 				}
 				else
 				{
-					sOutputNameSpace = "http://cfe.dgi.gub.uy";
+					sNameSpace1 = "http://cfe.dgi.gub.uy";
 				}
-				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Totales.writexml(oWriter, "Totales", sOutputNameSpace);
+				gxTv_Sdtcfe_dgi_gub_uyCFEDefTypeEE_eResg_Encabezado_Totales.writexml(oWriter, "Totales", sNameSpace1);
 			}
 			// Null sections are left out entirely, so the output has only the sections that were
 			// set or read.

@@ -550,8 +550,8 @@ namespace GeneXus.Programs
 				// When this element already sits in the receipt namespace, the marker prefix is
 				// passed so that each RetencPercep item does not declare xmlns again. Otherwise
 				// the items declare it themselves.
-				string sTag = (StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 ) ?  "[*:nosend]"+"http://cfe.dgi.gub.uy" : "http://cfe.dgi.gub.uy";
-				gxTv_Sdtcfe_dgi_gub_uyTotales_Retencperceps.writexmlcollection(oWriter, "", sTag, "RetencPercep", sTag);
+				string sNameSpace1 = (StringUtil.StrCmp(sNameSpace, "http://cfe.dgi.gub.uy") == 0 ) ?  "[*:nosend]"+"http://cfe.dgi.gub.uy" : "http://cfe.dgi.gub.uy";
+				gxTv_Sdtcfe_dgi_gub_uyTotales_Retencperceps.writexmlcollection(oWriter, "", sNameSpace1, "RetencPercep", sNameSpace1);
 			}
 			if ( ! ( (Convert.ToDecimal(0)==gxTv_Sdtcfe_dgi_gub_uyTotales_Montonf) && (gxTv_Sdtcfe_dgi_gub_uyTotales_Montonf_N == 1) ) )
 			{

@@ -77,7 +77,7 @@ namespace GeneXus.Programs
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
 		{
-			string sISONameSpace;
+			string sNameSpace1;
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "FacturaDonatariaSDT.Impuestos.Retenciones";
@@ -104,13 +104,13 @@ namespace GeneXus.Programs
 				// themselves.
 				if ( StringUtil.StrCmp(sNameSpace, "Facturacion") == 0 )
 				{
-					sISONameSpace = "[*:nosend]Facturacion";
+					sNameSpace1 = "[*:nosend]Facturacion";
 				}
 				else
 				{
-					sISONameSpace = "Facturacion";
+					sNameSpace1 = "Facturacion";
 				}
-				gxTv_SdtFacturaDonatariaSDT_Impuestos_Retenciones_Retencion.writexmlcollection(oWriter, "Retencion", sISONameSpace, "RetencionItem", sISONameSpace);
+				gxTv_SdtFacturaDonatariaSDT_Impuestos_Retenciones_Retencion.writexmlcollection(oWriter, "Retencion", sNameSpace1, "RetencionItem", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -75,7 +75,7 @@ namespace GeneXus.Programs
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
 		{
-			string sISONameSpace;
+			string sNameSpace1;
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "FacturaDonatariaSDT.Impuestos.Traslados";
@@ -101,13 +101,13 @@ namespace GeneXus.Programs
 				// each of them.
 				if ( StringUtil.StrCmp(sNameSpace, "Facturacion") == 0 )
 				{
-					sISONameSpace = "[*:nosend]Facturacion";
+					sNameSpace1 = "[*:nosend]Facturacion";
 				}
 				else
 				{
-					sISONameSpace = "Facturacion";
+					sNameSpace1 = "Facturacion";
 				}
-				gxTv_SdtFacturaDonatariaSDT_Impuestos_Traslados_Traslado.writexmlcollection(oWriter, "Traslado", sISONameSpace, "TrasladoItem", sISONameSpace);
+				gxTv_SdtFacturaDonatariaSDT_Impuestos_Traslados_Traslado.writexmlcollection(oWriter, "Traslado", sNameSpace1, "TrasladoItem", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -310,7 +310,7 @@ namespace GeneXus.Programs {
 									  String sName ,
 									  String sNameSpace )
 		{
-			String sXMLPrefix;
+			String sNameSpace1;
 
 			// Blank or all-space arguments fall back to the defaults, so a caller can pass "" to
 			// get the standard element name and namespace.
@@ -394,85 +394,85 @@ namespace GeneXus.Programs {
 				// start element.
 				if ( StringUtil.StrCmp(sNameSpace, "Facturacion") == 0 )
 				{
-					sXMLPrefix = "[*:nosend]Facturacion";
+					sNameSpace1 = "[*:nosend]Facturacion";
 				}
 				else
 				{
-					sXMLPrefix = "Facturacion";
+					sNameSpace1 = "Facturacion";
 				}
-				gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Emisor.writexml(oWriter, "Emisor", sXMLPrefix);
+				gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Emisor.writexml(oWriter, "Emisor", sNameSpace1);
 			}
 			if ( gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Receptor != null )
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "Facturacion") == 0 )
 				{
-					sXMLPrefix = "[*:nosend]Facturacion";
+					sNameSpace1 = "[*:nosend]Facturacion";
 				}
 				else
 				{
-					sXMLPrefix = "Facturacion";
+					sNameSpace1 = "Facturacion";
 				}
-				gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Receptor.writexml(oWriter, "Receptor", sXMLPrefix);
+				gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Receptor.writexml(oWriter, "Receptor", sNameSpace1);
 			}
 			if ( gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Percepciones != null )
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "Facturacion") == 0 )
 				{
-					sXMLPrefix = "[*:nosend]Facturacion";
+					sNameSpace1 = "[*:nosend]Facturacion";
 				}
 				else
 				{
-					sXMLPrefix = "Facturacion";
+					sNameSpace1 = "Facturacion";
 				}
-				gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Percepciones.writexml(oWriter, "Percepciones", sXMLPrefix);
+				gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Percepciones.writexml(oWriter, "Percepciones", sNameSpace1);
 			}
 			if ( gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Deducciones != null )
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "Facturacion") == 0 )
 				{
-					sXMLPrefix = "[*:nosend]Facturacion";
+					sNameSpace1 = "[*:nosend]Facturacion";
 				}
 				else
 				{
-					sXMLPrefix = "Facturacion";
+					sNameSpace1 = "Facturacion";
 				}
-				gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Deducciones.writexml(oWriter, "Deducciones", sXMLPrefix);
+				gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Deducciones.writexml(oWriter, "Deducciones", sNameSpace1);
 			}
 			if ( gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Otrospagos != null )
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "Facturacion") == 0 )
 				{
-					sXMLPrefix = "[*:nosend]Facturacion";
+					sNameSpace1 = "[*:nosend]Facturacion";
 				}
 				else
 				{
-					sXMLPrefix = "Facturacion";
+					sNameSpace1 = "Facturacion";
 				}
-				gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Otrospagos.writexml(oWriter, "OtrosPagos", sXMLPrefix);
+				gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Otrospagos.writexml(oWriter, "OtrosPagos", sNameSpace1);
 			}
 			if ( gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Incapacidades != null )
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "Facturacion") == 0 )
 				{
-					sXMLPrefix = "[*:nosend]Facturacion";
+					sNameSpace1 = "[*:nosend]Facturacion";
 				}
 				else
 				{
-					sXMLPrefix = "Facturacion";
+					sNameSpace1 = "Facturacion";
 				}
-				gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Incapacidades.writexml(oWriter, "Incapacidades", sXMLPrefix);
+				gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Incapacidades.writexml(oWriter, "Incapacidades", sNameSpace1);
 			}
 			if ( gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Horasextras != null )
 			{
 				if ( StringUtil.StrCmp(sNameSpace, "Facturacion") == 0 )
 				{
-					sXMLPrefix = "[*:nosend]Facturacion";
+					sNameSpace1 = "[*:nosend]Facturacion";
 				}
 				else
 				{
-					sXMLPrefix = "Facturacion";
+					sNameSpace1 = "Facturacion";
 				}
-				gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Horasextras.writexml(oWriter, "HorasExtras", sXMLPrefix);
+				gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Horasextras.writexml(oWriter, "HorasExtras", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -74,7 +74,7 @@ namespace GeneXus.Programs {
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )
       {
-         string sDefProp ;
+         string sNameSpace1 ;
          if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "FacturaSDTNomina.Complemento_2.Nomina.Emisor";
@@ -102,13 +102,13 @@ namespace GeneXus.Programs {
             // does not repeat the same xmlns.
             if ( StringUtil.StrCmp(sNameSpace, "Facturacion") == 0 )
             {
-               sDefProp = "[*:nosend]Facturacion";
+               sNameSpace1 = "[*:nosend]Facturacion";
             }
             else
             {
-               sDefProp = "Facturacion";
+               sNameSpace1 = "Facturacion";
             }
-            gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Emisor_Entidadsncf.writexml(oWriter, "EntidadSNCF", sDefProp);
+            gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_Emisor_Entidadsncf.writexml(oWriter, "EntidadSNCF", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

@@ -81,7 +81,7 @@ namespace GeneXus.Programs {
                                      string sName ,
                                      string sNameSpace )
       {
-         string sDateCnv;
+         string sNameSpace1;
          if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "FacturaSDTNomina.Complemento_2.Nomina.HorasExtras";
@@ -108,13 +108,13 @@ namespace GeneXus.Programs {
             // Facturacion and declare it themselves.
             if ( StringUtil.StrCmp(sNameSpace, "Facturacion") == 0 )
             {
-               sDateCnv = "[*:nosend]Facturacion";
+               sNameSpace1 = "[*:nosend]Facturacion";
             }
             else
             {
-               sDateCnv = "Facturacion";
+               sNameSpace1 = "Facturacion";
             }
-            gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_HorasExtras_Horasextra.writexmlcollection(oWriter, "HorasExtra", sDateCnv, "HorasExtraItem", sDateCnv);
+            gxTv_SdtFacturaSDTNomina_Complemento_2_Nomina_HorasExtras_Horasextra.writexmlcollection(oWriter, "HorasExtra", sNameSpace1, "HorasExtraItem", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

@@ -74,7 +74,7 @@ namespace GeneXus.Programs
 									   String sName ,
 									   String sNameSpace )
 		{
-			String sIncludeState;
+			String sNameSpace1;
 			if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "FacturaSDTNomina.ComplementoItem.anyItem.nomina12.HorasExtras";
@@ -99,13 +99,13 @@ namespace GeneXus.Programs
 				// its items not to declare it again; otherwise each one declares it.
 				if ( StringUtil.StrCmp(sNameSpace, "Facturacion") == 0 )
 				{
-					sIncludeState = "[*:nosend]" + "Facturacion";
+					sNameSpace1 = "[*:nosend]" + "Facturacion";
 				}
 				else
 				{
-					sIncludeState = "Facturacion";
+					sNameSpace1 = "Facturacion";
 				}
-				gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_HorasExtras_Horasextra.writexmlcollection(oWriter, "HorasExtra", sIncludeState, "HorasExtraItem", sIncludeState);
+				gxTv_SdtFacturaSDTNomina_ComplementoItem_anyItem_nomina12_HorasExtras_Horasextra.writexmlcollection(oWriter, "HorasExtra", sNameSpace1, "HorasExtraItem", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

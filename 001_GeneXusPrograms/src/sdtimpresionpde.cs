@@ -143,7 +143,7 @@ namespace GeneXus.Programs {
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string sName , string sNameSpace , bool sIncludeState)
 		{
-			String sNameSpace2 ;
+			String sNameSpace1 ;
 			if ( String.IsNullOrEmpty( StringUtil.RTrim( sName)) )
 			{
 				sName = "ImpresionPDE";
@@ -166,33 +166,33 @@ namespace GeneXus.Programs {
 			// Null children are left out entirely instead of written as empty elements.
 			if ( gxTv_SdtSDTImpresionPDE_Encabezado != null)
 			{
-				sNameSpace2 = "";
+				sNameSpace1 = "";
 				// With no namespace, children get the nosend marker so they do not emit an xmlns
 				// attribute of their own.
 				if (StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sNameSpace2 = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sNameSpace2 = "";
+					sNameSpace1 = "";
 				}
-				gxTv_SdtSDTImpresionPDE_Encabezado.writexml(oWriter, "Encabezado", sNameSpace2);
+				gxTv_SdtSDTImpresionPDE_Encabezado.writexml(oWriter, "Encabezado", sNameSpace1);
 			}
 			if ( gxTv_SdtSDTImpresionPDE_Datos != null)
 			{
-				sNameSpace2 = "";
+				sNameSpace1 = "";
 				if (StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sNameSpace2 = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
 					// With a namespace, children get "", which makes them write an xmlns=""
 					// attribute.
-					sNameSpace2 = "";
+					sNameSpace1 = "";
 				}
-				gxTv_SdtSDTImpresionPDE_Datos.writexml(oWriter, "Datos", sNameSpace2);
+				gxTv_SdtSDTImpresionPDE_Datos.writexml(oWriter, "Datos", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

@@ -204,7 +204,7 @@ namespace GeneXus.Programs {
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace, bool sIncludeState)
 		{
-			String sOptAttributes;
+			String sNameSpace1;
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
 			{
 				sName = "SDTAceptacionRecibidos.Filtros.AceptacionNSU";
@@ -245,13 +245,13 @@ namespace GeneXus.Programs {
 				// attributes.
 				if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
 				{
-					sOptAttributes = "[*:nosend]";
+					sNameSpace1 = "[*:nosend]";
 				}
 				else
 				{
-					sOptAttributes = "";
+					sNameSpace1 = "";
 				}
-				gxTv_SdtSDTAceptacionRecibidos_Filtros_AceptacionNSU_Motivosrechazo.writexmlcollection(oWriter, "MotivosRechazo", sOptAttributes, "Motivo", sOptAttributes);
+				gxTv_SdtSDTAceptacionRecibidos_Filtros_AceptacionNSU_Motivosrechazo.writexmlcollection(oWriter, "MotivosRechazo", sNameSpace1, "Motivo", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

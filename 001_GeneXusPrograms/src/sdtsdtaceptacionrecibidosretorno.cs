@@ -180,7 +180,7 @@ namespace GeneXus.Programs {
                                      string sNameSpace ,
                                      bool sIncludeState )
       {
-         string sChildNameSpace;
+         string sNameSpace1;
          if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "AceptacionCFERecibidosRetorno";
@@ -206,26 +206,26 @@ namespace GeneXus.Programs {
             // marker so no xmlns="" is emitted on them, otherwise they get an empty namespace.
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               sChildNameSpace = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               sChildNameSpace = "";
+               sNameSpace1 = "";
             }
-            gxTv_SdtSDTAceptacionRecibidosRetorno_Encabezado.writexml(oWriter, "Encabezado", sChildNameSpace);
+            gxTv_SdtSDTAceptacionRecibidosRetorno_Encabezado.writexml(oWriter, "Encabezado", sNameSpace1);
          }
          if ( gxTv_SdtSDTAceptacionRecibidosRetorno_Respuestaaceptacioncferecibidos != null )
          {
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               sChildNameSpace = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               sChildNameSpace = "";
+               sNameSpace1 = "";
             }
             // Each list item is written as a CFE element inside RespuestaAceptacionCFERecibidos.
-            gxTv_SdtSDTAceptacionRecibidosRetorno_Respuestaaceptacioncferecibidos.writexmlcollection(oWriter, "RespuestaAceptacionCFERecibidos", sChildNameSpace, "CFE", sChildNameSpace);
+            gxTv_SdtSDTAceptacionRecibidosRetorno_Respuestaaceptacioncferecibidos.writexmlcollection(oWriter, "RespuestaAceptacionCFERecibidos", sNameSpace1, "CFE", sNameSpace1);
          }
          oWriter.WriteEndElement();
          return  ;

@@ -183,7 +183,7 @@ namespace GeneXus.Programs {
                                      string sNameSpace ,
                                      bool sIncludeState )
       {
-         string sNameSpaceLocal;
+         string sNameSpace1;
          if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "SDTCFEImportacao";
@@ -219,13 +219,13 @@ namespace GeneXus.Programs {
             // writing the same xmlns declaration again.
             if ( StringUtil.StrCmp(sNameSpace, "KB_Factura") == 0 )
             {
-               sNameSpaceLocal = "[*:nosend]KB_Factura";
+               sNameSpace1 = "[*:nosend]KB_Factura";
             }
             else
             {
-               sNameSpaceLocal = "KB_Factura";
+               sNameSpace1 = "KB_Factura";
             }
-            gxTv_SdtSDTCFEImportacao_Files.writexmlcollection(oWriter, "Files", sNameSpaceLocal, "File", sNameSpaceLocal);
+            gxTv_SdtSDTCFEImportacao_Files.writexmlcollection(oWriter, "Files", sNameSpace1, "File", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

@@ -195,18 +195,18 @@ namespace GeneXus.Programs
 			}
 			if ( gxTv_SdtSDTDIG024Entrada_Dados != null )
 			{
-				string sDataNameSpace;
+				string sNameSpace1;
 				// Passing the prefix tells Dados not to repeat a namespace declaration the outer
 				// element already has.
 				if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0 )
 				{
-					sDataNameSpace = "[*:nosend]KB_DorraViaUY";
+					sNameSpace1 = "[*:nosend]KB_DorraViaUY";
 				}
 				else
 				{
-					sDataNameSpace = "KB_DorraViaUY";
+					sNameSpace1 = "KB_DorraViaUY";
 				}
-				gxTv_SdtSDTDIG024Entrada_Dados.writexml(oWriter, "Dados", sDataNameSpace);
+				gxTv_SdtSDTDIG024Entrada_Dados.writexml(oWriter, "Dados", sNameSpace1);
 			}
 			oWriter.WriteEndElement();
 		}

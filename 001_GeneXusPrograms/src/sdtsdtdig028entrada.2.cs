@@ -168,7 +168,7 @@ namespace GeneXus.Programs {
                                      String sName ,
                                      string sNameSpace, bool sIncludeState)
       {
-         string sXMLNameSpace;
+         string sNameSpace1;
 
          // An empty or blank name or namespace falls back to the type's own element name and
          // namespace.
@@ -205,13 +205,13 @@ namespace GeneXus.Programs {
             // the output free of redundant xmlns attributes.
             if ( StringUtil.StrCmp(sNameSpace, "KB_DorraViaUY") == 0 )
             {
-               sXMLNameSpace = "[*:nosend]KB_DorraViaUY";
+               sNameSpace1 = "[*:nosend]KB_DorraViaUY";
             }
             else
             {
-               sXMLNameSpace = "KB_DorraViaUY";
+               sNameSpace1 = "KB_DorraViaUY";
             }
-            gxTv_SdtSDTDIG028Entrada_Dados.writexml(oWriter, "Dados", sXMLNameSpace);
+            gxTv_SdtSDTDIG028Entrada_Dados.writexml(oWriter, "Dados", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

@@ -251,18 +251,18 @@ namespace GeneXus.Programs {
          // than emitting an empty element.
          if (gxTv_SdtSDTDIG041Entrada_Dados_Sdtnuc027 != null)
          {
-            string auxNamespace;
+            string sNameSpace1;
             // The nested record gets "[*:nosend]" when there is no namespace, so it writes no
             // xmlns; otherwise it gets an empty namespace, which makes it write xmlns="".
             if (StringUtil.StrCmp(sNameSpace, "") == 0)
             {
-               auxNamespace = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               auxNamespace = "";
+               sNameSpace1 = "";
             }
-            gxTv_SdtSDTDIG041Entrada_Dados_Sdtnuc027.writexml(oWriter, "SDTNUC027", auxNamespace);
+            gxTv_SdtSDTDIG041Entrada_Dados_Sdtnuc027.writexml(oWriter, "SDTNUC027", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

@@ -171,7 +171,7 @@ namespace GeneXus.Programs
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace ,bool sIncludeState)
       {
-         string sDataItem;
+         string sNameSpace1;
          if (string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "SDTEmissionPDERetorno.Datos";
@@ -198,25 +198,25 @@ namespace GeneXus.Programs
             // also omit xmlns.
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               sDataItem = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               sDataItem = "";
+               sNameSpace1 = "";
             }
-            gxTv_SdtSDTEmissionPDERetorno_Datos_Offline.writexmlcollection(oWriter, "Offline", sDataItem, "OfflineItem", sDataItem);
+            gxTv_SdtSDTEmissionPDERetorno_Datos_Offline.writexmlcollection(oWriter, "Offline", sNameSpace1, "OfflineItem", sNameSpace1);
          }
          if ( gxTv_SdtSDTEmissionPDERetorno_Datos_Online != null )
          {
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               sDataItem = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               sDataItem = "";
+               sNameSpace1 = "";
             }
-            gxTv_SdtSDTEmissionPDERetorno_Datos_Online.writexmlcollection(oWriter, "Online", sDataItem, "OnlineItem", sDataItem);
+            gxTv_SdtSDTEmissionPDERetorno_Datos_Online.writexmlcollection(oWriter, "Online", sNameSpace1, "OnlineItem", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }

@@ -192,7 +192,7 @@ namespace GeneXus.Programs {
                                      string sNameSpace ,
                                      bool sIncludeState )
       {
-         string sDoneTagNS;
+         string sNameSpace1;
          if ( StringUtil.IsEmpty(StringUtil.RTrim( sName)) )
          {
             sName = "SDTEmissionPDERetorno.Datos.OnlineItem";
@@ -243,13 +243,13 @@ namespace GeneXus.Programs {
             // xmlns attribute when no namespace is in effect.
             if ( StringUtil.StrCmp(sNameSpace, "") == 0 )
             {
-               sDoneTagNS = "[*:nosend]";
+               sNameSpace1 = "[*:nosend]";
             }
             else
             {
-               sDoneTagNS = "";
+               sNameSpace1 = "";
             }
-            gxTv_SdtSDTEmissionPDERetorno_Datos_OnlineItem_Cfe.writexmlcollection(oWriter, "CFE", sDoneTagNS, "CFEItem", sDoneTagNS);
+            gxTv_SdtSDTEmissionPDERetorno_Datos_OnlineItem_Cfe.writexmlcollection(oWriter, "CFE", sNameSpace1, "CFEItem", sNameSpace1);
          }
          oWriter.WriteEndElement();
       }
