@@ -160,14 +160,14 @@ namespace GeneXus.Programs
 			// The business component is looked up by name at run time, with this record's context
 			// passed in. Renaming "facturaelectronica_bc" breaks this lookup at run time, not at
 			// build time.
-			IGxSilentTrn def =  (IGxSilentTrn)ClassLoader.FindInstance( "facturaelectronica",  "GeneXus.Programs.facturaelectronica_bc", new Object[] { context}, constructorCallingAssembly) ;
-			def.initialize();
+			IGxSilentTrn obj =  (IGxSilentTrn)ClassLoader.FindInstance( "facturaelectronica",  "GeneXus.Programs.facturaelectronica_bc", new Object[] { context}, constructorCallingAssembly) ;
+			obj.initialize();
 			// Binds the business component to this record, so its operations act on these fields.
-			def.SetSDT(this, 1);
-			setTransaction(def) ;
+			obj.SetSDT(this, 1);
+			setTransaction(obj) ;
 			// A new record starts in insert mode. Anything that loads an existing invoice has to
 			// change the mode after initialize.
-			def.SetMode("INS");
+			obj.SetMode("INS");
 		}
 
 		/// <summary>
