@@ -52,22 +52,22 @@ namespace GeneXus.Programs
 		{
 			string outStr; XmlSerializer mySerializer;
 			mySerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream stringStream = new MemoryStream ();
-			Stream outputStream = stringStream;
-			XmlWriterSettings writerSettings= new XmlWriterSettings() ;
+			MemoryStream stream = new MemoryStream ();
+			Stream outputStream = stream;
+			XmlWriterSettings settings= new XmlWriterSettings() ;
 			// When includeHeader is false the XML declaration is left out, so the result can be
 			// placed inside another document.
-			writerSettings.OmitXmlDeclaration=!includeHeader;
-			XmlWriter writer = XmlWriter.Create(outputStream, writerSettings);
-			XmlSerializerNamespaces nS1 = new XmlSerializerNamespaces();
+			settings.OmitXmlDeclaration=!includeHeader;
+			XmlWriter writer = XmlWriter.Create(outputStream, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace makes it the default namespace, with no
 			// prefixes on the elements.
-			nS1.Add(string.Empty, sNameSpace);
-			mySerializer.Serialize( writer , this, nS1);
-			stringStream.Seek(0, SeekOrigin.Begin) ;
-			StreamReader Reader1 = new StreamReader( stringStream );
+			ns.Add(string.Empty, sNameSpace);
+			mySerializer.Serialize( writer , this, ns);
+			stream.Seek(0, SeekOrigin.Begin) ;
+			StreamReader Reader1 = new StreamReader( stream );
 			outStr=Reader1.ReadToEnd() ;
-			stringStream.Close() ;
+			stream.Close() ;
 			return outStr ;
 		}
 

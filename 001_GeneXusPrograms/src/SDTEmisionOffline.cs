@@ -557,10 +557,10 @@ namespace GeneXus.Programs {
          MemoryStream stream = new MemoryStream();
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         XmlWriter xmlw = XmlWriter.Create(stream, settings);
-         XmlSerializerNamespaces xmlns = new XmlSerializerNamespaces();
-         xmlns.Add(String.Empty, sNameSpace);
-         xmls.Serialize(xmlw, this, xmlns);
+         XmlWriter writer = XmlWriter.Create(stream, settings);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(String.Empty, sNameSpace);
+         xmls.Serialize(writer, this, ns);
          // Rewinds the buffer before reading; without it ReadToEnd starts at the end and returns
          // an empty string. The XmlWriter is not closed or flushed first, so the stream holds only
          // what the serializer has already written.

@@ -59,9 +59,9 @@ namespace GeneXus.Programs
 			XmlWriter writer;
 			XmlSerializerNamespaces ns;
 			System.IO.StreamReader sr;
-			XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
-         	xmlWriterSettings.OmitXmlDeclaration  = !includeHeader;
-			writer = XmlWriter.Create(stream, xmlWriterSettings);
+			XmlWriterSettings settings = new XmlWriterSettings();
+         	settings.OmitXmlDeclaration  = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
 			ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
 			serializer.Serialize(writer, this, ns);

@@ -76,10 +76,10 @@ namespace GeneXus.Programs
 			XmlWriter writer;
 			XmlSerializerNamespaces ns;
 			System.IO.StreamReader sr;
-			XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+			XmlWriterSettings settings = new XmlWriterSettings();
          	// The XML declaration is written only when includeHeader is true.
-         	xmlWriterSettings.OmitXmlDeclaration  = !includeHeader;
-			writer = XmlWriter.Create(stream, xmlWriterSettings);
+         	settings.OmitXmlDeclaration  = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
 			ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
 			serializer.Serialize(writer, this, ns);

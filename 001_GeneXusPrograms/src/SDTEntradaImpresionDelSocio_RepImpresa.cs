@@ -110,9 +110,9 @@ namespace GeneXus.Programs
 			settings.OmitXmlDeclaration = !includeHeader;
 			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 
-			System.Xml.Serialization.XmlSerializerNamespaces namespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-			namespaces.Add(string.Empty,sNameSpace);
-			oSerializer.Serialize(writer, this,namespaces);
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add(string.Empty,sNameSpace);
+			oSerializer.Serialize(writer, this,ns);
 			// Rewinds the stream so the reader starts at the first byte written.
 			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);

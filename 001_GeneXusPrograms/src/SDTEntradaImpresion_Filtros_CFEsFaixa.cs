@@ -57,27 +57,27 @@ namespace GeneXus.Programs {
       {
          string sXMLInternal;
          XmlSerializer oXmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream ms = new MemoryStream();
+         MemoryStream stream = new MemoryStream();
 
-         XmlWriter oWriter ;
+         XmlWriter writer ;
          XmlSerializerNamespaces ns;
          StreamReader sr;
          XmlWriterSettings settings = new XmlWriterSettings();
 
          settings.OmitXmlDeclaration = !includeHeader;
-         oWriter = XmlWriter.Create(ms, settings);
+         writer = XmlWriter.Create(stream, settings);
 
          ns = new XmlSerializerNamespaces();
 
          ns.Add(String.Empty, sNameSpace) ;
 
-         oXmlSerializer.Serialize(oWriter,this,ns);
+         oXmlSerializer.Serialize(writer,this,ns);
 
-         ms.Seek(0, SeekOrigin.Begin);
+         stream.Seek(0, SeekOrigin.Begin);
 
-         sr = new StreamReader(ms);
+         sr = new StreamReader(stream);
          sXMLInternal = sr.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return sXMLInternal;
       }
 

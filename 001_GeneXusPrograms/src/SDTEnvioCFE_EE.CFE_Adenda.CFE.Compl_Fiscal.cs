@@ -82,19 +82,19 @@ namespace GeneXus.Programs
       {
 			String outputString = "";
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriter writer;
 
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			writer = XmlWriter.Create(ms, settings);
+			writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
 			ser.Serialize(writer, this, ns);
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader sr = new System.IO.StreamReader(ms);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			outputString = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return outputString;
 		}
 

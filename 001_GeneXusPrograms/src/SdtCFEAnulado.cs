@@ -61,19 +61,19 @@ namespace GeneXus.Programs {
 		public override string ToXml(Boolean includeHeader, Boolean includeState, String name, String sNameSpace)
 		{
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(),sNameSpace);
-			MemoryStream mStream = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			// OmitXmlDeclaration is the inverse of includeHeader, so the XML declaration appears
 			// only when a header is asked for.
-			XmlWriter writer = XmlWriter.Create(mStream,new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			XmlWriter writer = XmlWriter.Create(stream,new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 				XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 				// Mapping the empty prefix to sNameSpace makes it the default namespace instead of
 				// a generated prefix.
 				ns.Add(String.Empty, sNameSpace);
 				xmlSerializer.Serialize(writer, this, ns);
-				mStream.Seek(0, SeekOrigin.Begin);
-				StreamReader sr = new StreamReader(mStream);
+				stream.Seek(0, SeekOrigin.Begin);
+				StreamReader sr = new StreamReader(stream);
 				String strReadStream = sr.ReadToEnd();
-				mStream.Close();
+				stream.Close();
 			return strReadStream;
 		}
 

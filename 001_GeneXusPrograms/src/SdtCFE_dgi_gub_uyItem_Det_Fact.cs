@@ -51,20 +51,20 @@ namespace GeneXus.Programs {
          string sXml;
          System.Xml.Serialization.XmlSerializer oXmlSerializerInstance ;
          oXmlSerializerInstance = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream ms = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          // The XML declaration is written only when includeHeader is true.
          settings.OmitXmlDeclaration = !includeHeader;
-         System.Xml.XmlWriter t = System.Xml.XmlWriter.Create(ms, settings);
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          // Maps the given namespace to the empty prefix so elements come out with a default xmlns
          // rather than a generated prefix.
          ns.Add(String.Empty, sNameSpace);
-         oXmlSerializerInstance.Serialize(t, this, ns);
-         ms.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader sr = new System.IO.StreamReader(ms);
+         oXmlSerializerInstance.Serialize(writer, this, ns);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader sr = new System.IO.StreamReader(stream);
          sXml = sr.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return sXml;
       }
 

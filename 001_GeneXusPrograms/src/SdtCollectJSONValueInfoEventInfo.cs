@@ -40,15 +40,15 @@ namespace GeneXus.Programs
       {
          string sXml;
          XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream memoryStream = new MemoryStream();
-         XmlWriter writer = XmlWriter.Create((Stream) (memoryStream), new XmlWriterSettings {OmitXmlDeclaration = (!includeHeader)});
+         MemoryStream stream = new MemoryStream();
+         XmlWriter writer = XmlWriter.Create((Stream) (stream), new XmlWriterSettings {OmitXmlDeclaration = (!includeHeader)});
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(String.Empty, sNameSpace);
          xmlserializer.Serialize( writer, this, ns);
-         memoryStream.Seek(0, SeekOrigin.Begin);
-         StreamReader streamReader = new StreamReader(memoryStream);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader streamReader = new StreamReader(stream);
          sXml = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return sXml ;
       }
 

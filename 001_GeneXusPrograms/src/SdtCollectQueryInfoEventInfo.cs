@@ -62,11 +62,11 @@ namespace GeneXus.Programs
 			string outputString;
 			MemoryStream stream = new MemoryStream();
 			XmlWriter writer;
-			XmlWriterSettings setting = new XmlWriterSettings();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// includeState and name are not used in this method. Only includeHeader and sNameSpace
 			// affect the output.
-			setting.OmitXmlDeclaration = !includeHeader;
-			writer = XmlWriter.Create(stream, setting);
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to the chosen namespace makes it the default namespace, so
 			// elements are written without a prefix.

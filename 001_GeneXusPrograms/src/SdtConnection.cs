@@ -40,24 +40,24 @@ namespace GeneXus.Programs
       {
          string sXML;
          System.Xml.Serialization.XmlSerializer ser;
-         MemoryStream mem;
+         MemoryStream stream;
          XmlWriter writer;
          XmlSerializerNamespaces ns;
          StreamReader sr;
          // The namespace given to the serializer becomes the default namespace and is bound to the
          // empty prefix.
          ser = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         mem = new MemoryStream();
+         stream = new MemoryStream();
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         writer = XmlWriter.Create(mem, settings );
+         writer = XmlWriter.Create(stream, settings );
          ns = new XmlSerializerNamespaces();
          ns.Add("",sNameSpace);
          ser.Serialize(writer, this, ns);
-         mem.Seek(0, System.IO.SeekOrigin.Begin);
-         sr = new StreamReader(mem);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         sr = new StreamReader(stream);
          sXML = sr.ReadToEnd();
-         mem.Close();
+         stream.Close();
          return sXML;
       }
 

@@ -40,9 +40,9 @@ namespace GeneXus.Programs
 		{
 			string sXml;
 			XmlSerializer xmlSerializer= new System.Xml.Serialization.XmlSerializer(this.GetType(),sNameSpace );
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings(){
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings(){
 				OmitXmlDeclaration = !includeHeader
 			});
 
@@ -51,14 +51,14 @@ namespace GeneXus.Programs
 			// carry no prefix.
 			ns.Add (String.Empty, sNameSpace);
 
-			xmlSerializer.Serialize(xmlWriter, this, ns);
+			xmlSerializer.Serialize(writer, this, ns);
 
 			// Rewind before reading, or ReadToEnd would return an empty string.
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
 
-			System.IO.StreamReader sr = new System.IO.StreamReader(memoryStream);
+			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			sXml = sr.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			
 			return sXml;
 		}

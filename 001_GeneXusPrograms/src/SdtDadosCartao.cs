@@ -69,7 +69,7 @@ namespace GeneXus.Programs
 			string sXml;
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			XmlSerializer xs = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			
 			System.IO.StreamReader sr;
 			XmlWriter writer;
@@ -77,17 +77,17 @@ namespace GeneXus.Programs
 			// With includeHeader false, the text starts directly at the DadosCartao element, with
 			// no <?xml ...?> declaration.
 			settings.OmitXmlDeclaration = !includeHeader;
-			writer = XmlWriter.Create(ms, settings);
+			writer = XmlWriter.Create(stream, settings);
 			// Mapping the empty prefix to sNameSpace makes the root use it as the default
 			// namespace rather than a generated prefix.
 			ns.Add(string.Empty, sNameSpace);
 			xs.Serialize(writer, this, ns);
 			// The stream has to be rewound before reading, otherwise ReadToEnd starts at the end
 			// and returns an empty string.
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			sr = new System.IO.StreamReader(ms);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			sr = new System.IO.StreamReader(stream);
 			sXml = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return sXml;
 		}
 

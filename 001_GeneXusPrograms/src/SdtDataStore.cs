@@ -56,23 +56,23 @@ namespace GeneXus.Programs {
       {
          string sXml;
          System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream memoryStream = new MemoryStream();
-         System.Xml.XmlWriter xmlWriter;
+         MemoryStream stream = new MemoryStream();
+         System.Xml.XmlWriter writer;
          System.Xml.Serialization.XmlSerializerNamespaces ns;
          StreamReader streamReader;
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          // The XML declaration is written only when includeHeader is true.
          settings.OmitXmlDeclaration = ! includeHeader;
-         xmlWriter = System.Xml.XmlWriter.Create(memoryStream, settings);
+         writer = System.Xml.XmlWriter.Create(stream, settings);
          ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          ns.Add( string.Empty, sNameSpace);
-         ser.Serialize( xmlWriter, this, ns) ;
+         ser.Serialize( writer, this, ns) ;
          // The stream must be rewound before reading, because the serializer leaves the position
          // at the end.
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin) ;
-         streamReader = new StreamReader( memoryStream) ;
+         stream.Seek(0, System.IO.SeekOrigin.Begin) ;
+         streamReader = new StreamReader( stream) ;
          sXml = streamReader.ReadToEnd() ;
-         memoryStream.Close() ;
+         stream.Close() ;
          return sXml;
       }
 

@@ -38,17 +38,17 @@ namespace GeneXus.Programs
 		public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(ms, settings);
-			System.Xml.Serialization.XmlSerializerNamespaces xmlSerializerNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-			xmlSerializerNamespaces.Add(String.Empty, sNameSpace);
-			serializer.Serialize(writer, this, xmlSerializerNamespaces);
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader sr = new System.IO.StreamReader(ms);
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			serializer.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			string xml = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return xml;
 		}
 

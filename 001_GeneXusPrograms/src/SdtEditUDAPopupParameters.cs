@@ -147,17 +147,17 @@ namespace GeneXus.Programs
 			// Writes with the caller's namespace, whereas FromXml reads only GXquery, so the two
 			// are symmetric only when GXquery is passed here.
 			XmlSerializer xmlserializer =new XmlSerializer(this.GetType(),sNameSpace);  
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration =!includeHeader ;
-			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(memoryStream, settings);
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
 			xmlserializer.Serialize(writer, this, ns);
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			string xml = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return xml ;
 		}
 

@@ -55,26 +55,26 @@ namespace GeneXus.Programs
 			string sXml;
 			XmlSerializer xs;
 			XmlWriterSettings settings;
-			MemoryStream mStream;
+			MemoryStream stream;
 			XmlWriter writer;
 			XmlSerializerNamespaces ns;
 			xs =  new XmlSerializer(this.GetType(), sNameSpace) ;
-			mStream = new MemoryStream();
+			stream = new MemoryStream();
 			settings = new XmlWriterSettings();
 			// includeHeader controls only the XML declaration; includeState is not used here.
 			settings.OmitXmlDeclaration = !includeHeader;
-			writer = System.Xml.XmlWriter.Create(mStream, settings);
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Binds the empty prefix to sNameSpace, so elements use a default namespace instead of
 			// generated prefixes.
 			ns.Add(string.Empty, sNameSpace);
 			xs.Serialize(writer, this, ns);
 			// Rewinds after writing, because the reader starts at the stream's current position.
-			mStream.Seek(0, SeekOrigin.Begin);
+			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader xmlreader;
-			xmlreader = new System.IO.StreamReader(mStream);
+			xmlreader = new System.IO.StreamReader(stream);
 			sXml = xmlreader.ReadToEnd();
-			mStream.Close();
+			stream.Close();
 			return sXml;
 		}
 		public override void FromXml(string s, string name)

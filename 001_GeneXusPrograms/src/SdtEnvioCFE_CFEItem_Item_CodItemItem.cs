@@ -78,17 +78,17 @@ namespace GeneXus.Programs
         string outString;
         // The namespace passed here becomes the default namespace of the root element.
         XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(),sNameSpace);
-        MemoryStream memoryStream = new MemoryStream();
-        XmlWriterSettings writerSettings = new XmlWriterSettings();
-        writerSettings.OmitXmlDeclaration = !includeHeader;
-        XmlWriter xmlWriter = XmlWriter.Create(memoryStream, writerSettings);
-        XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
-        xmlSerializerNamespaces.Add(string.Empty,sNameSpace);
-        xmlSerializer.Serialize(xmlWriter, this, xmlSerializerNamespaces);
-        memoryStream.Seek(0, SeekOrigin.Begin);
-        StreamReader streamReader  = new StreamReader(memoryStream);
+        MemoryStream stream = new MemoryStream();
+        XmlWriterSettings settings = new XmlWriterSettings();
+        settings.OmitXmlDeclaration = !includeHeader;
+        XmlWriter writer = XmlWriter.Create(stream, settings);
+        XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+        ns.Add(string.Empty,sNameSpace);
+        xmlSerializer.Serialize(writer, this, ns);
+        stream.Seek(0, SeekOrigin.Begin);
+        StreamReader streamReader  = new StreamReader(stream);
         outString = streamReader.ReadToEnd();
-        memoryStream.Close();
+        stream.Close();
         return outString;
      }
      public override void FromXml(string s, string name)

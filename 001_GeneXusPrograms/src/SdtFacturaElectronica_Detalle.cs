@@ -105,10 +105,10 @@ namespace GeneXus.Programs
 			}
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			XmlWriter writer  ;
-			System.Xml.XmlWriterSettings ws = new System.Xml.XmlWriterSettings();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// includeHeader only controls whether the <?xml ...?> declaration is written.
-			ws.OmitXmlDeclaration=!includeHeader;
-			writer = System.Xml.XmlWriter.Create(stream, ws);
+			settings.OmitXmlDeclaration=!includeHeader;
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace writes the default namespace without a
 			// generated prefix.

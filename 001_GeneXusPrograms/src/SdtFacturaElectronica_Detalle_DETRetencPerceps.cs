@@ -81,11 +81,11 @@ namespace GeneXus.Programs {
 			XmlSerializerNamespaces ns;
 			StreamReader sReader;
 			stream = new MemoryStream();
-			XmlWriterSettings writerSettings = new XmlWriterSettings();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// When includeHeader is false, the XML declaration is left out so the fragment can be
 			// embedded in a larger document.
-			writerSettings.OmitXmlDeclaration = !includeHeader;
-			writer = XmlWriter.Create(stream, writerSettings);
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
 			ns = new XmlSerializerNamespaces();
 			// The empty prefix maps the default namespace to sNameSpace, so elements are written
 			// without a prefix.

@@ -79,10 +79,10 @@ namespace GeneXus.Programs {
          MemoryStream stream = new MemoryStream();
          // includeHeader only controls the XML declaration. The element name passed in is not used
          // here; the root name comes from the XmlRoot attribute.
-         XmlWriter xmlWriter = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !( includeHeader ) });
+         XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !( includeHeader ) });
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
-         xs.Serialize(xmlWriter, this, ns);
+         xs.Serialize(writer, this, ns);
          // Rewinds the stream so that the written bytes can be read back as the returned string.
          stream.Seek(0, SeekOrigin.Begin);
          StreamReader sr = new StreamReader(stream);

@@ -78,25 +78,25 @@ namespace GeneXus.Programs
 			{
 				cTool = new XmlSerializer(this.GetType(), sNameSpace);
 			}
-			MemoryStream ms;
-			ms = new MemoryStream();
-			XmlWriter xmlWriter;
+			MemoryStream stream;
+			stream = new MemoryStream();
+			XmlWriter writer;
 			XmlWriterSettings settings = new XmlWriterSettings();
 			// includeHeader false drops the XML declaration so the text can be embedded in a
 			// larger document.
 			settings.OmitXmlDeclaration = ! includeHeader;
-			xmlWriter = XmlWriter.Create(ms, settings);
-			XmlSerializerNamespaces nss = new XmlSerializerNamespaces();
+			writer = XmlWriter.Create(stream, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Maps the empty prefix to sNameSpace so elements come out unprefixed in that
 			// namespace.
-			nss.Add(string.Empty, sNameSpace);
-			cTool.Serialize(xmlWriter, this, nss);
+			ns.Add(string.Empty, sNameSpace);
+			cTool.Serialize(writer, this, ns);
 			// Rewinds the stream so the reader starts at the first written byte.
-			ms.Seek(0, SeekOrigin.Begin);
+			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader r;
-			r = new StreamReader(ms);
+			r = new StreamReader(stream);
 			sXmlings = r.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return sXmlings ;
 		}
 

@@ -100,15 +100,15 @@ namespace GeneXus.Programs {
          }
          Stream stateWriter = new MemoryStream();
          Stream stream =stateWriter;
-         XmlWriterSettings ws = new XmlWriterSettings();
+         XmlWriterSettings settings = new XmlWriterSettings();
          // The XML declaration is written only when includeHeader is true.
-         ws.OmitXmlDeclaration = !includeHeader;
-         XmlWriter xmlWriter = XmlWriter.Create(stream, ws);
-         XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
+         settings.OmitXmlDeclaration = !includeHeader;
+         XmlWriter writer = XmlWriter.Create(stream, settings);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          // Maps the empty prefix to the given namespace, so elements are written without a prefix.
          // Without this, XmlSerializer adds its default xsi and xsd prefixes.
-         namespaces.Add("",sNameSpace);
-         xmlSerializer.Serialize(xmlWriter, this, namespaces);
+         ns.Add("",sNameSpace);
+         xmlSerializer.Serialize(writer, this, ns);
          // The stream has to be rewound before reading, because the serializer leaves the position
          // at the end.
          stateWriter.Seek(0, SeekOrigin.Begin);

@@ -69,21 +69,21 @@ namespace GeneXus.Programs
 			{
 				oXmlSerializer = new XmlSerializer(this.GetType(),sNameSpace);
 			}
-			System.IO.MemoryStream oStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			// OmitXmlDeclaration is the inverse of includeHeader, so the XML declaration appears
 			// only when a header is asked for.
-			XmlWriter oXmlWriter = XmlWriter.Create(oStream, new System.Xml.XmlWriterSettings{OmitXmlDeclaration = !includeHeader});
+			XmlWriter writer = XmlWriter.Create(stream, new System.Xml.XmlWriterSettings{OmitXmlDeclaration = !includeHeader});
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace makes it the default namespace, so elements
 			// carry no prefix.
 			ns.Add("", sNameSpace);
-			oXmlSerializer.Serialize(oXmlWriter, this, ns);
+			oXmlSerializer.Serialize(writer, this, ns);
 			// The stream must be rewound before reading, or ReadToEnd starts at the end and
 			// returns an empty string.
-			oStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader oStreamReader = new System.IO.StreamReader(oStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader oStreamReader = new System.IO.StreamReader(stream);
 			oXmlString = oStreamReader.ReadToEnd();
-			oStream.Close();
+			stream.Close();
 			return oXmlString;
 		}
 		public override void FromXml(string data, string name)

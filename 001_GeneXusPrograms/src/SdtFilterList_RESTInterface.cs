@@ -162,20 +162,20 @@ namespace GeneXus.Programs
 			s = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream ms = new System.IO.MemoryStream();
 			System.IO.MemoryStream memStream = ms;
-			XmlWriter xmlWriter;
+			XmlWriter writer;
 			XmlSerializerNamespaces ns;
 			System.IO.StreamReader streamReader;
-			var writerSettings = new System.Xml.XmlWriterSettings();
+			var settings = new System.Xml.XmlWriterSettings();
 
 			// includeHeader false suppresses the XML declaration so the result can be embedded in
 			// another document.
-			writerSettings.OmitXmlDeclaration = !includeHeader;
-			xmlWriter = System.Xml.XmlWriter.Create(memStream, writerSettings);
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = System.Xml.XmlWriter.Create(memStream, settings);
 			ns = new XmlSerializerNamespaces();
 			// Binding the empty prefix to sNameSpace makes it the default namespace instead of
 			// emitting generated prefixes.
 			ns.Add(string.Empty, sNameSpace);
-			s.Serialize(xmlWriter, this, ns);
+			s.Serialize(writer, this, ns);
 			ms.Seek(0, System.IO.SeekOrigin.Begin);
 			streamReader = new System.IO.StreamReader(ms);
 			sXMLSerialized = streamReader.ReadToEnd();

@@ -44,16 +44,16 @@ namespace GeneXus.Programs
 			s = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream ms = new System.IO.MemoryStream();
 			System.IO.MemoryStream memStream = ms;
-			XmlWriter xmlWriter;
+			XmlWriter writer;
 			XmlSerializerNamespaces ns;
 			System.IO.StreamReader streamReader;
-			var writerSettings = new System.Xml.XmlWriterSettings();
+			var settings = new System.Xml.XmlWriterSettings();
 
-			writerSettings.OmitXmlDeclaration = !includeHeader;
-			xmlWriter = System.Xml.XmlWriter.Create(memStream, writerSettings);
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = System.Xml.XmlWriter.Create(memStream, settings);
 			ns = new XmlSerializerNamespaces();
 			ns.Add(string.Empty, sNameSpace);
-			s.Serialize(xmlWriter, this, ns);
+			s.Serialize(writer, this, ns);
 			ms.Seek(0, System.IO.SeekOrigin.Begin);
 			streamReader = new System.IO.StreamReader(ms);
 			sXMLSerialized = streamReader.ReadToEnd();

@@ -90,16 +90,16 @@ namespace GeneXus.Programs
             System.IO.MemoryStream stream = new System.IO.MemoryStream();
             System.IO.StreamReader oReader;
             System.IO.Stream streamInterceptor = stream;
-            XmlWriterSettings writerSettings = new  XmlWriterSettings();
+            XmlWriterSettings settings = new  XmlWriterSettings();
             // When includeHeader is false, the XML declaration is left out, so the result can be
             // embedded in another document.
-            writerSettings.OmitXmlDeclaration = !includeHeader;
-            XmlWriter writer = XmlWriter.Create(streamInterceptor, writerSettings);
-            XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
+            settings.OmitXmlDeclaration = !includeHeader;
+            XmlWriter writer = XmlWriter.Create(streamInterceptor, settings);
+            XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
             // Mapping the empty prefix to sNameSpace makes it the default namespace. This avoids
             // generated prefixes on the root element.
-            namespaces.Add(string.Empty, sNameSpace);
-            ser.Serialize( writer, this, namespaces);
+            ns.Add(string.Empty, sNameSpace);
+            ser.Serialize( writer, this, ns);
             // The stream is rewound before reading, because serialization leaves the position at
             // the end.
             stream.Seek(0, System.IO.SeekOrigin.Begin);

@@ -40,15 +40,15 @@ namespace GeneXus.Programs {
          String s = "";
          XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
          System.IO.MemoryStream stream = new System.IO.MemoryStream();
-         System.Xml.XmlWriter xmlWriter;
+         System.Xml.XmlWriter writer;
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         xmlWriter = System.Xml.XmlWriter.Create(stream, settings);
-         XmlSerializerNamespaces sn = new XmlSerializerNamespaces(); 
+         writer = System.Xml.XmlWriter.Create(stream, settings);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces(); 
          // Registering the namespace with an empty prefix makes it the default namespace, so
          // elements are written without a prefix.
-         sn.Add(string.Empty,sNameSpace);
-         xmlSerializer.Serialize(xmlWriter, this, sn);
+         ns.Add(string.Empty,sNameSpace);
+         xmlSerializer.Serialize(writer, this, ns);
          // Rewind so the reader starts at the first byte written rather than at the end of the
          // stream.
          stream.Seek(0, System.IO.SeekOrigin.Begin);

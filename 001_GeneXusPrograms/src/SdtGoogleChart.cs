@@ -41,23 +41,23 @@ namespace GeneXus.Programs {
 			// The given namespace becomes the default namespace of the root element. Registering
 			// it under the empty prefix below keeps the serializer from inventing a prefix.
 			System.Xml.Serialization.XmlSerializer iCSharpSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
-			System.IO.Stream writer = ms;
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.IO.Stream writer = stream;
 			System.Xml.XmlWriter xmlWriter;
-			System.Xml.Serialization.XmlSerializerNamespaces namespaces;
+			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			System.IO.StreamReader reader;
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			xmlWriter = System.Xml.XmlWriter.Create(writer, settings);
-			namespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-			namespaces.Add("", sNameSpace);
-			iCSharpSerializer.Serialize(xmlWriter, this, namespaces);
+			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			iCSharpSerializer.Serialize(xmlWriter, this, ns);
 			// The stream must be rewound before reading, or ReadToEnd would return an empty
 			// string.
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			reader = new System.IO.StreamReader(ms);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			reader = new System.IO.StreamReader(stream);
 			sXml = reader.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return sXml;
 		}
 
@@ -404,22 +404,22 @@ namespace GeneXus.Programs {
 			// The given namespace becomes the default namespace, and the empty-prefix registration
 			// below avoids a generated prefix.
 			System.Xml.Serialization.XmlSerializer iCSharpSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
-			System.IO.Stream writer = ms;
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.IO.Stream writer = stream;
 			System.Xml.XmlWriter xmlWriter;
-			System.Xml.Serialization.XmlSerializerNamespaces namespaces;
+			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			System.IO.StreamReader reader;
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			xmlWriter = System.Xml.XmlWriter.Create(writer, settings);
-			namespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-			namespaces.Add("", sNameSpace);
-			iCSharpSerializer.Serialize(xmlWriter, this, namespaces);
+			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			iCSharpSerializer.Serialize(xmlWriter, this, ns);
 			// Rewind so the reader starts at the first serialized byte.
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			reader = new System.IO.StreamReader(ms);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			reader = new System.IO.StreamReader(stream);
 			sXml = reader.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return sXml;
 		}
 

@@ -38,27 +38,27 @@ namespace GeneXus.Programs {
          // empty-prefix mapping below, this makes elements carry that namespace without a prefix.
          XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
 
-         MemoryStream ms;
-         ms = new MemoryStream();
+         MemoryStream stream;
+         stream = new MemoryStream();
 
          XmlWriterSettings settings = new XmlWriterSettings();
          // When includeHeader is false, the <?xml ...?> declaration is omitted, so the text can be
          // embedded in another document.
          settings.OmitXmlDeclaration = !includeHeader;
 
-         XmlWriter xmlWriter = XmlWriter.Create(ms, settings);
+         XmlWriter writer = XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(String.Empty, sNameSpace);
-         serializer.Serialize(xmlWriter, this, ns);
+         serializer.Serialize(writer, this, ns);
 
          // The stream must be rewound after writing. Otherwise ReadToEnd starts at the end and
          // returns an empty string.
-         ms.Seek(0, SeekOrigin.Begin);
+         stream.Seek(0, SeekOrigin.Begin);
 
-         StreamReader sr = new StreamReader(ms);
+         StreamReader sr = new StreamReader(stream);
 
          intValue = sr.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return intValue;
 
       }
@@ -413,23 +413,23 @@ namespace GeneXus.Programs {
          string intValue;
          XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
 
-         MemoryStream ms;
-         ms = new MemoryStream();
+         MemoryStream stream;
+         stream = new MemoryStream();
 
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
 
-         XmlWriter xmlWriter = XmlWriter.Create(ms, settings);
+         XmlWriter writer = XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(String.Empty, sNameSpace);
-         serializer.Serialize(xmlWriter, this, ns);
+         serializer.Serialize(writer, this, ns);
 
-         ms.Seek(0, SeekOrigin.Begin);
+         stream.Seek(0, SeekOrigin.Begin);
 
-         StreamReader sr = new StreamReader(ms);
+         StreamReader sr = new StreamReader(stream);
 
          intValue = sr.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return intValue;
 
       }

@@ -50,25 +50,25 @@ namespace GeneXus.Programs
 		{
 			String serializedData;
 			XmlSerializer xs;
-			MemoryStream memoryStream;
+			MemoryStream stream;
 			XmlWriter writer;
-			XmlWriterSettings xmlWriterSetting;
-			XmlSerializerNamespaces nss;
+			XmlWriterSettings settings;
+			XmlSerializerNamespaces ns;
 			StreamReader streamReader;
 
 			xs = new XmlSerializer(this.GetType(), sNameSpace);
-			memoryStream = new MemoryStream();
-			xmlWriterSetting = new XmlWriterSettings();
-			xmlWriterSetting.OmitXmlDeclaration = !includeHeader;
-			writer = XmlWriter.Create(memoryStream,xmlWriterSetting);
-			nss = new XmlSerializerNamespaces();
-			nss.Add(String.Empty, sNameSpace);
-			xs.Serialize(writer, this, nss);  
-			memoryStream.Seek(0,SeekOrigin.Begin);
-			streamReader = new StreamReader(memoryStream);
+			stream = new MemoryStream();
+			settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(stream,settings);
+			ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			xs.Serialize(writer, this, ns);  
+			stream.Seek(0,SeekOrigin.Begin);
+			streamReader = new StreamReader(stream);
 			serializedData = streamReader.ReadToEnd();
 	 
-			memoryStream.Close();
+			stream.Close();
 			
 			return serializedData ;
 		}

@@ -50,9 +50,9 @@ namespace GeneXus.Programs {
          // The namespace passed in becomes the default namespace of the serializer, so the root
          // and its elements are written in whatever namespace the caller chooses.
          XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-         using (MemoryStream memoryStream = new MemoryStream())
+         using (MemoryStream stream = new MemoryStream())
          {
-            XmlWriter writer = XmlWriter.Create(memoryStream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+            XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
             XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
             // Mapping the empty prefix to the namespace keeps the output free of generated
             // prefixes such as xsi or xsd.
@@ -60,10 +60,10 @@ namespace GeneXus.Programs {
             serializer.Serialize(writer, this, ns);
             // The writer is never flushed, so bytes it still buffers may not yet be in the stream
             // when it is rewound and read back.
-            memoryStream.Seek(0, SeekOrigin.Begin);
-            StreamReader reader = new StreamReader(memoryStream);
+            stream.Seek(0, SeekOrigin.Begin);
+            StreamReader reader = new StreamReader(stream);
             sXML = reader.ReadToEnd();
-            memoryStream.Close();
+            stream.Close();
          }
          return sXML;
       }

@@ -78,19 +78,19 @@ namespace GeneXus.Programs
 
 			XmlSerializer oXmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
 
-			MemoryStream oStream = new MemoryStream();
-			XmlWriter oWriter = XmlWriter.Create(oStream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(string.Empty, sNameSpace);
 			// The writer is not flushed or closed before the stream is read back, so the result
 			// relies on Serialize flushing the writer before it returns.
-			oXmlSerializer.Serialize(oWriter, this, ns);
+			oXmlSerializer.Serialize(writer, this, ns);
 			// The stream is rewound so the reader starts at the first serialized byte, not at the
 			// end where the writer stopped.
-			oStream.Seek(0, SeekOrigin.Begin);
-			StreamReader oStreamReader = new StreamReader(oStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader oStreamReader = new StreamReader(stream);
 			oXmlString = oStreamReader.ReadToEnd();
-			oStream.Close();
+			stream.Close();
 			return oXmlString;
 		}
 		 

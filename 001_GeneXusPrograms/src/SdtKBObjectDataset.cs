@@ -46,19 +46,19 @@ namespace GeneXus.Programs
 		{
 			String sXMLContent;
 			System.Xml.Serialization.XmlSerializer x = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriter writer;
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			writer = System.Xml.XmlWriter.Create(ms, settings);
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 
-			System.Xml.Serialization.XmlSerializerNamespaces nss = new System.Xml.Serialization.XmlSerializerNamespaces();
-			nss.Add(String.Empty, sNameSpace);
-			x.Serialize(writer, this, nss);
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader sr = new System.IO.StreamReader(ms);
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			x.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			sXMLContent = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return sXMLContent ;
 		}
 
@@ -389,19 +389,19 @@ namespace GeneXus.Programs
 		{
 			String sXMLContent;
 			System.Xml.Serialization.XmlSerializer x = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriter writer;
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			writer = System.Xml.XmlWriter.Create(ms, settings);
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 
-			System.Xml.Serialization.XmlSerializerNamespaces nss = new System.Xml.Serialization.XmlSerializerNamespaces();
-			nss.Add(String.Empty, sNameSpace);
-			x.Serialize(writer, this, nss);
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader sr = new System.IO.StreamReader(ms);
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			x.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			sXMLContent = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return sXMLContent ;
 		}
 

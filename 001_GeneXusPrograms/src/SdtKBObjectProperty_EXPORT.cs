@@ -41,24 +41,24 @@ namespace GeneXus.Programs
       {
          string outString;
          XmlSerializer serializer;
-         MemoryStream ms;
+         MemoryStream stream;
          XmlWriter writer;
-         XmlSerializerNamespaces xmlns;
+         XmlSerializerNamespaces ns;
          StreamReader reader;
          System.Xml.XmlWriterSettings settings;
 
          serializer = new XmlSerializer(this.GetType(), sNameSpace);
-         ms = new MemoryStream();
+         stream = new MemoryStream();
          settings = new System.Xml.XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         writer = XmlWriter.Create(ms, settings);
-         xmlns = new XmlSerializerNamespaces();
-         xmlns.Add("", sNameSpace);
-         serializer.Serialize(writer, this, xmlns);
-         ms.Seek(0, SeekOrigin.Begin);
-         reader = new StreamReader(ms);
+         writer = XmlWriter.Create(stream, settings);
+         ns = new XmlSerializerNamespaces();
+         ns.Add("", sNameSpace);
+         serializer.Serialize(writer, this, ns);
+         stream.Seek(0, SeekOrigin.Begin);
+         reader = new StreamReader(stream);
          outString = reader.ReadToEnd();
-         ms.Close();
+         stream.Close();
 
          return outString;
 

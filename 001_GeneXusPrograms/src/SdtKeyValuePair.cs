@@ -50,18 +50,18 @@ namespace GeneXus.Programs {
          // The serializer is built with the caller's namespace as its default, so the same record
          // can be written under a namespace other than GXquery.
          serializer = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream memStm = new MemoryStream();
-         XmlWriter writer = XmlWriter.Create(memStm, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+         MemoryStream stream = new MemoryStream();
+         XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          // Mapping the empty prefix to the namespace writes it as a default xmlns rather than
          // under a generated prefix.
          ns.Add(string.Empty, sNameSpace);
          serializer.Serialize(writer, this, ns);
          // The writer has filled the stream, so it is rewound before reading the text back out.
-         memStm.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader = new System.IO.StreamReader(memStm);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          outStr = streamReader.ReadToEnd();
-         memStm.Close();
+         stream.Close();
          return outStr;
       }
 

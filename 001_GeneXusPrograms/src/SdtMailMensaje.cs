@@ -143,18 +143,18 @@ public class SdtMailMensaje : GxSilentTrnSdt, System.Web.SessionState.IRequiresS
       }
       System.IO.MemoryStream stream = new System.IO.MemoryStream();
       System.IO.StreamReader streamReader;
-      System.Xml.XmlWriter xmlWriter;
+      System.Xml.XmlWriter writer;
       System.Xml.Serialization.XmlSerializerNamespaces ns;
       String xml;
-      System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+      System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
       // includeHeader only decides whether the <?xml ...?> declaration is written.
-      xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-      xmlWriter = System.Xml.XmlWriter.Create(stream, xmlWriterSettings);
+      settings.OmitXmlDeclaration = !includeHeader;
+      writer = System.Xml.XmlWriter.Create(stream, settings);
       ns = new System.Xml.Serialization.XmlSerializerNamespaces();
       // Maps the empty prefix to sNameSpace, so elements are written without a prefix in that
       // default namespace.
       ns.Add( "", sNameSpace);
-      serializer.Serialize( xmlWriter, this, ns);
+      serializer.Serialize( writer, this, ns);
       // The stream must be rewound before reading, or ReadToEnd would return an empty string.
       stream.Seek(0, System.IO.SeekOrigin.Begin);
       streamReader = new System.IO.StreamReader(stream);

@@ -63,18 +63,18 @@ namespace GeneXus.Programs
 			}
 			System.IO.MemoryStream ms = new System.IO.MemoryStream();
 			System.IO.MemoryStream stream = ms;
-			System.Xml.XmlWriter w;
+			System.Xml.XmlWriter writer;
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			System.IO.StreamReader tr;
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// The XML declaration is written only when a header is requested.
 			settings.OmitXmlDeclaration = !includeHeader;
-			w = System.Xml.XmlWriter.Create(stream,settings);
+			writer = System.Xml.XmlWriter.Create(stream,settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Maps the empty prefix to the target namespace so elements are written without a
 			// prefix.
 			ns.Add(string.Empty, sNameSpace);
-			s.Serialize(w, this, ns);
+			s.Serialize(writer, this, ns);
 			ms.Seek(0,System.IO.SeekOrigin.Begin);
 			tr = new System.IO.StreamReader(ms);
 			sXML = tr.ReadToEnd();

@@ -45,24 +45,24 @@ namespace GeneXus.Programs
       {
          string sXML;
          XmlSerializer ser;
-         MemoryStream mem;
+         MemoryStream stream;
          XmlWriter writer;
          XmlSerializerNamespaces ns;
          StreamReader sr;
          ser = new XmlSerializer(this.GetType(), sNameSpace);
-         mem = new MemoryStream();
+         stream = new MemoryStream();
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         writer = XmlWriter.Create(mem, settings );
+         writer = XmlWriter.Create(stream, settings );
          ns = new XmlSerializerNamespaces();
          ns.Add("",sNameSpace);
          ser.Serialize(writer, this, ns);
          // The stream is rewound after serializing so the reader starts at the first byte rather
          // than at the end.
-         mem.Seek(0, System.IO.SeekOrigin.Begin);
-         sr = new StreamReader(mem);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         sr = new StreamReader(stream);
          sXML = sr.ReadToEnd();
-         mem.Close();
+         stream.Close();
          return sXML;
       }
 

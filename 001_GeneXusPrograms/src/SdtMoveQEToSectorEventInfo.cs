@@ -34,26 +34,26 @@ namespace GeneXus.Programs
 		public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
 			string sXmlSerialized;
-			System.Xml.XmlWriter oWriter;
-			XmlSerializerNamespaces oNamespaces;
+			System.Xml.XmlWriter writer;
+			XmlSerializerNamespaces ns;
 			XmlSerializer oSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream oMemoryStream = new System.IO.MemoryStream();
-			System.Xml.XmlWriterSettings oSettings;
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriterSettings settings;
 			System.IO.StreamReader oStreamReader;
-			oSettings = new System.Xml.XmlWriterSettings();
-			oSettings.OmitXmlDeclaration = !includeHeader;
-			oWriter = System.Xml.XmlWriter.Create(oMemoryStream, oSettings);
-			oNamespaces = new XmlSerializerNamespaces();
+			settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = System.Xml.XmlWriter.Create(stream, settings);
+			ns = new XmlSerializerNamespaces();
 			// Maps the namespace to the empty prefix, so it becomes the default namespace and no
 			// prefix is written.
-			oNamespaces.Add(String.Empty, sNameSpace);
-			oSerializer.Serialize(oWriter, this, oNamespaces);
+			ns.Add(String.Empty, sNameSpace);
+			oSerializer.Serialize(writer, this, ns);
 			// Rewinds the stream before reading it back; without this, ReadToEnd would return an
 			// empty string.
-			oMemoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			oStreamReader = new System.IO.StreamReader(oMemoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			oStreamReader = new System.IO.StreamReader(stream);
 			sXmlSerialized = oStreamReader.ReadToEnd();
-			oMemoryStream.Close();
+			stream.Close();
 			return sXmlSerialized;
 		}
 		public override void FromXml(string s, string name)

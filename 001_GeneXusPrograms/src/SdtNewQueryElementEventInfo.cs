@@ -57,11 +57,11 @@ namespace GeneXus.Programs
 				// The serializer's default namespace is the one passed in, so ToXml can produce
 				// other namespaces than GXquery.
 				XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-				System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+				System.IO.MemoryStream stream = new System.IO.MemoryStream();
 				System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 				// includeHeader only controls the XML declaration line.
 				settings.OmitXmlDeclaration = !includeHeader;
-				System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(memoryStream, settings);
+				System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 				XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 				// Maps the empty prefix to the given namespace, so elements carry it as the
 				// default namespace instead of under a generated prefix.
@@ -69,10 +69,10 @@ namespace GeneXus.Programs
 				serializer.Serialize(writer, this, ns);
 				// Serialize leaves the stream positioned at its end. Rewinding is needed, or
 				// ReadToEnd would return an empty string.
-				memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-				System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+				stream.Seek(0, System.IO.SeekOrigin.Begin);
+				System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 				sXMLTemp = streamReader.ReadToEnd();
-				memoryStream.Close();
+				stream.Close();
 				return sXMLTemp;
       }
 

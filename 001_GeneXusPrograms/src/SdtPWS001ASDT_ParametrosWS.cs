@@ -84,15 +84,15 @@ namespace GeneXus.Programs
 			System.IO.StreamReader sReaderTmp;
 			System.IO.MemoryStream tmpStream = stream;
 			XmlWriter writer;
-			XmlSerializerNamespaces pNamespaces;
-			XmlWriterSettings oSettings;
-			oSettings = new XmlWriterSettings();
+			XmlSerializerNamespaces ns;
+			XmlWriterSettings settings;
+			settings = new XmlWriterSettings();
 			// includeHeader decides only whether the XML declaration is written.
-			oSettings.OmitXmlDeclaration = !includeHeader;
-			writer = XmlWriter.Create(tmpStream, oSettings);
-			pNamespaces = new XmlSerializerNamespaces();
-			pNamespaces.Add(string.Empty, sNameSpace);
-			ser.Serialize(writer, this, pNamespaces);
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(tmpStream, settings);
+			ns = new XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
+			ser.Serialize(writer, this, ns);
 			// The stream is rewound so the reader starts from the first byte the writer produced.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			sReaderTmp = new System.IO.StreamReader(stream);

@@ -42,15 +42,15 @@ namespace GeneXus.Programs {
 		public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace) {
 			string xmlString;
 			var serializer = new XmlSerializer(GetType(), sNameSpace);
-			var stringReader = new System.IO.MemoryStream();
-			var writer = System.Xml.XmlWriter.Create(stringReader, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			var stream = new System.IO.MemoryStream();
+			var writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 			var ns = new XmlSerializerNamespaces();
 			ns.Add(string.Empty, sNameSpace);
 			serializer.Serialize(writer, this, ns);
-			stringReader.Seek(0, System.IO.SeekOrigin.Begin);
-			var reader = new System.IO.StreamReader(stringReader);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			var reader = new System.IO.StreamReader(stream);
 			xmlString = reader.ReadToEnd();
-			stringReader.Close();
+			stream.Close();
 			return xmlString;
 		}
 

@@ -39,15 +39,15 @@ namespace GeneXus.Programs{
 			// includeHeader is false.
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			System.Xml.XmlWriter xmlWriter;
+			System.Xml.XmlWriter writer;
 			XmlSerializerNamespaces ns;
 			System.IO.StreamReader sr;
-			System.Xml.XmlWriterSettings ws = new XmlWriterSettings();
-			ws.OmitXmlDeclaration = !includeHeader ;
-			xmlWriter = System.Xml.XmlWriter.Create(stream, ws);
+			System.Xml.XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader ;
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
-			serializer.Serialize(xmlWriter, this, ns);
+			serializer.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			sr = new System.IO.StreamReader(stream);
 			xml = sr.ReadToEnd();

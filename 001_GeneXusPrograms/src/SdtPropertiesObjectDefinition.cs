@@ -211,22 +211,22 @@ namespace GeneXus.Programs
          System.Xml.Serialization.XmlSerializer serializer;
          System.IO.MemoryStream stream;
          System.IO.StreamReader streamReader;
-         System.Xml.XmlWriter xmlWriter;
-         System.Xml.XmlWriterSettings xmlWriterSettings;
-         System.Xml.Serialization.XmlSerializerNamespaces xmlserializernamespaces;
+         System.Xml.XmlWriter writer;
+         System.Xml.XmlWriterSettings settings;
+         System.Xml.Serialization.XmlSerializerNamespaces ns;
 
          serializer = new System.Xml.Serialization.XmlSerializer(this.GetType() , sNameSpace );
 
          stream = new System.IO.MemoryStream();
-         xmlWriterSettings = new System.Xml.XmlWriterSettings();
+         settings = new System.Xml.XmlWriterSettings();
          // The XML declaration is emitted only when includeHeader is true.
-         xmlWriterSettings.OmitXmlDeclaration  = !includeHeader;
-         xmlWriter = System.Xml.XmlWriter.Create(stream, xmlWriterSettings);
-         xmlserializernamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
+         settings.OmitXmlDeclaration  = !includeHeader;
+         writer = System.Xml.XmlWriter.Create(stream, settings);
+         ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // Mapping the empty prefix to the namespace makes it the default namespace, so element
          // names carry no prefix.
-         xmlserializernamespaces.Add( string.Empty, sNameSpace);
-         serializer.Serialize(xmlWriter, this, xmlserializernamespaces);
+         ns.Add( string.Empty, sNameSpace);
+         serializer.Serialize(writer, this, ns);
 
          // The stream is rewound so the reader starts at the serialized text and not at the end of
          // the written data.

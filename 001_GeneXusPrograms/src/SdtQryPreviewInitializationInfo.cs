@@ -181,12 +181,12 @@ namespace GeneXus.Programs {
           MemoryStream oStream = new MemoryStream();
           MemoryStream oStreamFS = oStream;
           // The XML declaration is written only when includeHeader is true.
-          XmlWriter oWriter = XmlWriter.Create(oStreamFS, new XmlWriterSettings(){OmitXmlDeclaration = !includeHeader});
+          XmlWriter writer = XmlWriter.Create(oStreamFS, new XmlWriterSettings(){OmitXmlDeclaration = !includeHeader});
           XmlSerializerNamespaces ns = new XmlSerializerNamespaces ();
           // Binds the given namespace as the default prefix so elements are written without a
           // prefix.
           ns.Add ( string.Empty, sNameSpace ) ;
-          oSerializer.Serialize( oWriter, this, ns);
+          oSerializer.Serialize( writer, this, ns);
           oStream.Seek( 0, SeekOrigin.Begin );
           StreamReader oReader = new StreamReader( oStream );
           sXML = oReader.ReadToEnd();
@@ -503,10 +503,10 @@ namespace GeneXus.Programs {
          XmlSerializer oSerializer =  new XmlSerializer(this.GetType(),sNameSpace);
          MemoryStream oStream = new MemoryStream();
          MemoryStream oStreamFS = oStream;
-         XmlWriter oWriter = XmlWriter.Create(oStreamFS, new XmlWriterSettings(){OmitXmlDeclaration = !includeHeader});
+         XmlWriter writer = XmlWriter.Create(oStreamFS, new XmlWriterSettings(){OmitXmlDeclaration = !includeHeader});
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces ();
          ns.Add ( string.Empty, sNameSpace ) ;
-         oSerializer.Serialize( oWriter, this, ns);
+         oSerializer.Serialize( writer, this, ns);
          oStream.Seek( 0, SeekOrigin.Begin );
          StreamReader oReader = new StreamReader( oStream );
          sXML = oReader.ReadToEnd();

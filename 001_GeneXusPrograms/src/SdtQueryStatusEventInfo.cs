@@ -49,16 +49,16 @@ namespace GeneXus.Programs
          // A new serializer is built on each call with the caller's namespace. Mapping the empty
          // prefix to it makes elements come out unprefixed in that namespace.
          XmlSerializer serializer =  new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream memoryStream = new MemoryStream();
-         XmlWriter xmlWriter = XmlWriter.Create(memoryStream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader }) ;
+         MemoryStream stream = new MemoryStream();
+         XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader }) ;
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
-         serializer.Serialize(  xmlWriter, this, ns);
+         serializer.Serialize(  writer, this, ns);
          // The stream must be rewound after writing, or ReadToEnd returns an empty string.
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         StreamReader streamReader = new System.IO.StreamReader(stream);
          xmlString = streamReader.ReadToEnd();
-         memoryStream.Close() ;
+         stream.Close() ;
          return xmlString;
       }
 

@@ -48,8 +48,8 @@ namespace GeneXus.Programs {
          XmlSerializer serializer;
          // The caller's namespace becomes the default namespace for the serialized output.
          serializer = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream memStm = new MemoryStream();
-         XmlWriter writer = XmlWriter.Create(memStm, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+         MemoryStream stream = new MemoryStream();
+         XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          // An empty prefix turns the namespace into a default xmlns declaration, not a generated
          // prefix.
@@ -57,10 +57,10 @@ namespace GeneXus.Programs {
          serializer.Serialize(writer, this, ns);
          // Rewinds the stream the writer just filled so the whole document can be read back as
          // text.
-         memStm.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader = new System.IO.StreamReader(memStm);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          outStr = streamReader.ReadToEnd();
-         memStm.Close();
+         stream.Close();
          return outStr;
       }
 

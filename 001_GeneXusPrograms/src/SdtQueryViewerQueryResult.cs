@@ -51,15 +51,15 @@ namespace GeneXus.Programs
 			string sXml;
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
-			XmlWriter Writer;
+			XmlWriter writer;
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Maps the empty prefix to the target namespace so elements are written without a
 			// prefix.
 			ns.Add(String.Empty, sNameSpace);
-			var xwSettings = new XmlWriterSettings();
-			xwSettings.OmitXmlDeclaration = !includeHeader;
-			Writer = XmlWriter.Create(stream, xwSettings);
-			ser.Serialize(Writer, this, ns);
+			var settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
+			ser.Serialize(writer, this, ns);
 
 			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader readStream = new StreamReader(stream);

@@ -36,19 +36,19 @@ namespace GeneXus.Programs {
 		{
 			System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
-			System.Xml.XmlWriter xmlWriter;
-			System.Xml.Serialization.XmlSerializerNamespaces serializerNamespaces;
+			System.Xml.XmlWriter writer;
+			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			System.IO.StreamReader streamReader;
 			string xmlString;
 
-			System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
 
-			xmlWriter = System.Xml.XmlWriter.Create(stream, xmlWriterSettings);
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 
-			serializerNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-			serializerNamespaces.Add(string.Empty, sNameSpace);
-			serializer.Serialize(xmlWriter, this, serializerNamespaces);
+			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
+			serializer.Serialize(writer, this, ns);
 			// The stream must be rewound to the start, or ReadToEnd would return an empty string.
 			stream.Seek(0, SeekOrigin.Begin);
 			streamReader = new StreamReader(stream);

@@ -124,16 +124,16 @@ namespace GeneXus.Programs {
 			// The serializer takes the default namespace from sNameSpace. The prefix map at line
 			// 128 then writes that namespace unprefixed.
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			// The XML declaration is written only when includeHeader is true.
-			XmlWriter xmlWriter = XmlWriter.Create(memoryStream, new XmlWriterSettings { OmitXmlDeclaration=!includeHeader});
-			XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
-			xmlSerializerNamespaces.Add(String.Empty, sNameSpace);
-			serializer.Serialize(xmlWriter, this, xmlSerializerNamespaces);
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader streamReader = new StreamReader(memoryStream);
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration=!includeHeader});
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			serializer.Serialize(writer, this, ns);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader streamReader = new StreamReader(stream);
 			outStr = streamReader.ReadToEnd();		
-			memoryStream.Close();
+			stream.Close();
 			return outStr;
 		}
 

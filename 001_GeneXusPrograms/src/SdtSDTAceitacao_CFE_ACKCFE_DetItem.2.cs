@@ -248,9 +248,9 @@ namespace GeneXus.Programs
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			XmlWriter writer = XmlWriter.Create(stream, settings);
-			XmlSerializerNamespaces xmlnsEmpty = new XmlSerializerNamespaces();
-			xmlnsEmpty.Add("", sNameSpace);
-			ds.Serialize(writer, this, xmlnsEmpty);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			ds.Serialize(writer, this, ns);
 			System.IO.StreamReader streamr = new System.IO.StreamReader(stream);
 			// The writer leaves the stream at its end; it must be rewound before the reader can
 			// return the text.

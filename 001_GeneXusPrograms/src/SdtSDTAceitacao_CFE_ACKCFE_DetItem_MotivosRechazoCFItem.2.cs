@@ -237,20 +237,20 @@ namespace GeneXus.Programs {
          System.IO.StreamReader reader;
          string stringXML;
          XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-         System.Xml.XmlWriter w;
-         System.Xml.XmlWriterSettings wSettings = new System.Xml.XmlWriterSettings();
-         wSettings.OmitXmlDeclaration = !(includeHeader);
-         w = System.Xml.XmlWriter.Create(memoryStream, wSettings);
-         System.Xml.Serialization.XmlSerializerNamespaces e = new System.Xml.Serialization.XmlSerializerNamespaces();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         System.Xml.XmlWriter writer;
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+         settings.OmitXmlDeclaration = !(includeHeader);
+         writer = System.Xml.XmlWriter.Create(stream, settings);
+         System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // Maps the given namespace to the empty prefix so the output carries a default xmlns
          // instead of a generated prefix.
-         e.Add("", sNameSpace);  
-         serializer.Serialize(w, this, e);
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         reader = new System.IO.StreamReader(memoryStream);
+         ns.Add("", sNameSpace);  
+         serializer.Serialize(writer, this, ns);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         reader = new System.IO.StreamReader(stream);
          stringXML = reader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return stringXML;
       }
 

@@ -64,12 +64,12 @@ namespace GeneXus.Programs
 		public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
 			string xml;
-			var mem = new System.IO.MemoryStream();
+			var stream = new System.IO.MemoryStream();
 			var settings = new XmlWriterSettings
 			{
 				OmitXmlDeclaration = !includeHeader
 			};
-			var writer = XmlWriter.Create(mem, settings);
+			var writer = XmlWriter.Create(stream, settings);
 			var ns = new XmlSerializerNamespaces();
 			ns.Add(string.Empty, sNameSpace);
 			var x = new XmlSerializer(this.GetType(), sNameSpace);
@@ -77,10 +77,10 @@ namespace GeneXus.Programs
 
 			// The writer is never flushed, so bytes it still holds in its buffer may not be in the
 			// stream yet when it is read back.
-			mem.Seek(0, System.IO.SeekOrigin.Begin);
-			var sr = new System.IO.StreamReader(mem);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			var sr = new System.IO.StreamReader(stream);
 			xml = sr.ReadToEnd();
-			mem.Close();
+			stream.Close();
 			return xml;
 		}
 

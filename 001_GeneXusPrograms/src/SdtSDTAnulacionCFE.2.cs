@@ -68,15 +68,15 @@ namespace GeneXus.Programs {
 			string outStr;
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
-			XmlWriter xmlWriter;
+			XmlWriter writer;
 			XmlSerializerNamespaces ns;
 			StreamReader streamReader;
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			xmlWriter = XmlWriter.Create(stream, settings);
+			writer = XmlWriter.Create(stream, settings);
 			ns = new XmlSerializerNamespaces();
 			ns.Add(string.Empty, sNameSpace);
-			xmlSerializer.Serialize(xmlWriter, this, ns);
+			xmlSerializer.Serialize(writer, this, ns);
 			stream.Seek(0, SeekOrigin.Begin);
 			streamReader = new StreamReader(stream);
 			outStr = streamReader.ReadToEnd();

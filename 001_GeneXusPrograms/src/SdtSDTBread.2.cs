@@ -54,12 +54,12 @@ namespace GeneXus.Programs
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter w = System.Xml.XmlWriter.Create(stream, settings);
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Mapping the empty prefix to the namespace makes it the default namespace, so no
 			// prefixes appear on the elements.
 			ns.Add(string.Empty, sNameSpace);
-			serializer.Serialize(w, this, ns);
+			serializer.Serialize(writer, this, ns);
 			// The writer filled the stream from the start, so the stream must be rewound before
 			// reading it back. Otherwise the result would be empty.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

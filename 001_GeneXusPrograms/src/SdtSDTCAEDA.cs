@@ -43,10 +43,10 @@ namespace GeneXus.Programs
 			// The header flag only controls the XML declaration; includeState and name are not
 			// used here.
 			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings{ OmitXmlDeclaration = !includeHeader });
-			XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
-			xmlSerializerNamespaces.Add(string.Empty, sNameSpace );
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace );
 
-			serializer.Serialize(writer, this, xmlSerializerNamespaces );
+			serializer.Serialize(writer, this, ns );
 			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader streamReader = new StreamReader(stream);
 			oXmlString = streamReader.ReadToEnd();

@@ -121,17 +121,17 @@ public class SdtSDTCFE001_ItensItem : GxUserType
 		// Create an instance of the MemoryStream class
 		System.IO.MemoryStream memStream = new System.IO.MemoryStream();
 		System.IO.MemoryStream stream = memStream;
-		XmlWriter xmlWriter;
-		XmlSerializerNamespaces xmlNs;
+		XmlWriter writer;
+		XmlSerializerNamespaces ns;
 		System.IO.StreamReader reader;
 		XmlWriterSettings settings = new XmlWriterSettings();
 		// With includeHeader false, the output starts directly at the root element, which makes it
 		// suitable for embedding.
 		settings.OmitXmlDeclaration = !includeHeader;
-        xmlWriter = XmlWriter.Create(stream, settings);
-        xmlNs = new XmlSerializerNamespaces();
-        xmlNs.Add( String.Empty , sNameSpace );
-		ser.Serialize( xmlWriter ,this, xmlNs);
+        writer = XmlWriter.Create(stream, settings);
+        ns = new XmlSerializerNamespaces();
+        ns.Add( String.Empty , sNameSpace );
+		ser.Serialize( writer ,this, ns);
 		// Rewind before reading, or ReadToEnd would return an empty string.
 		memStream.Seek(0, System.IO.SeekOrigin.Begin);
 		reader = new System.IO.StreamReader(memStream);

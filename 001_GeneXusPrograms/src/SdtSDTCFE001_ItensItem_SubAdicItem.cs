@@ -47,18 +47,18 @@ namespace GeneXus.Programs {
          // The serializer writes with the given namespace as default (empty prefix) and omits the
          // XML declaration unless includeHeader is true.
          XmlSerializer xmlSerializer = new XmlSerializer(GetType(), sNameSpace) ;
-         System.IO.MemoryStream ms = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         XmlWriter writer = XmlWriter.Create(ms, settings);
+         XmlWriter writer = XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(string.Empty, sNameSpace);
          xmlSerializer.Serialize(writer, this, ns);
          // The stream is rewound before reading, or ReadToEnd would return an empty string.
-         ms.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader reader = new System.IO.StreamReader(ms);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader reader = new System.IO.StreamReader(stream);
          sXMLSerialized = reader.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return sXMLSerialized;
       }
 

@@ -48,21 +48,21 @@ namespace GeneXus.Programs {
       {
          string sXMLStringSerialized;
          XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-         System.Xml.XmlWriterSettings xmlWriterSettings;
-         xmlWriterSettings = new System.Xml.XmlWriterSettings();
-         xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-         System.Xml.XmlWriter xmlWriter= System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         System.Xml.XmlWriterSettings settings;
+         settings = new System.Xml.XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;
+         System.Xml.XmlWriter writer= System.Xml.XmlWriter.Create(stream, settings);
 
          System.Xml.Serialization.XmlSerializerNamespaces ns;
          ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          ns.Add("",sNameSpace);
 
-         xmlSerializer.Serialize(xmlWriter, this, ns);
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader= new System.IO.StreamReader(memoryStream);
+         xmlSerializer.Serialize(writer, this, ns);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader= new System.IO.StreamReader(stream);
          sXMLStringSerialized = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return sXMLStringSerialized;
       }
 

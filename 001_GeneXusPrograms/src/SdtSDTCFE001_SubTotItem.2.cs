@@ -35,13 +35,13 @@ namespace GeneXus.Programs {
       {
          string sXml;
          XmlSerializer xmlSerializer = new XmlSerializer( this.GetType(), sNameSpace);
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          XmlWriterSettings settings = new XmlWriterSettings();
 
          // The XML declaration is emitted only when includeHeader is true.
          settings.OmitXmlDeclaration = !includeHeader;
 
-         XmlWriter writer = XmlWriter.Create(memoryStream,
+         XmlWriter writer = XmlWriter.Create(stream,
                                                 settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          // Mapping the empty prefix to sNameSpace makes it the default namespace instead of adding
@@ -49,10 +49,10 @@ namespace GeneXus.Programs {
          ns.Add("",sNameSpace);
 
          xmlSerializer.Serialize(writer, this, ns);
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          sXml = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return sXml ;
       }
 

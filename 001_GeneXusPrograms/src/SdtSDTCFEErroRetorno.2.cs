@@ -76,19 +76,19 @@ namespace GeneXus.Programs {
 			// The root namespace is whatever the caller passes. Passing an empty string gives an
 			// unqualified root element.
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			var ms = new MemoryStream();
+			var stream = new MemoryStream();
 			// With includeHeader false the XML declaration is left out, so the result can be
 			// embedded in another document.
-			var xmlWriter = XmlWriter.Create(ms, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			var writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 			var ns = new XmlSerializerNamespaces();
 			ns.Add(string.Empty, sNameSpace);
-			serializer.Serialize(xmlWriter,this,ns);
+			serializer.Serialize(writer,this,ns);
 			// The writer has finished writing into the stream, so it must be rewound to position 0
 			// before it is read back. Without this ReadToEnd would return an empty string.
-			ms.Seek(0, SeekOrigin.Begin);
-			var reader = new StreamReader(ms);
+			stream.Seek(0, SeekOrigin.Begin);
+			var reader = new StreamReader(stream);
 			outputString = reader.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return outputString;
 		}
 

@@ -66,12 +66,12 @@ namespace GeneXus.Programs {
 			string xmltext;
 			XmlSerializer serializerXml = new XmlSerializer(this.GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
-			XmlWriter writerXml = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Binds the given namespace to the empty prefix, so elements are written unprefixed in
 			// that default namespace.
 			ns.Add("", sNameSpace);
-			serializerXml.Serialize(writerXml, this, ns);
+			serializerXml.Serialize(writer, this, ns);
 			// Rewind before reading, or ReadToEnd would start at the end and return "".
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			StreamReader myStreamReader = new StreamReader(stream);

@@ -354,19 +354,19 @@ namespace GeneXus.Programs
       // The serializer is built for the runtime type, so a subclass serializes its own shape. The
       // caller's namespace becomes the default namespace, with no prefix.
       XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(),sNameSpace);
-      System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+      System.IO.MemoryStream stream = new System.IO.MemoryStream();
       System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
       settings.OmitXmlDeclaration = !includeHeader;
 
-      System.Xml.XmlWriter writer=System.Xml.XmlWriter.Create(memoryStream, settings);
+      System.Xml.XmlWriter writer=System.Xml.XmlWriter.Create(stream, settings);
       XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
       ns.Add("",sNameSpace);
       xmlSerializer.Serialize( writer , this, ns);
       // The stream is rewound so that the reader starts from the first byte of the written XML.
-      memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-      System.IO.StreamReader streamReader = new System.IO.StreamReader( memoryStream );
+      stream.Seek(0, System.IO.SeekOrigin.Begin);
+      System.IO.StreamReader streamReader = new System.IO.StreamReader( stream );
       string xmlString = streamReader.ReadToEnd();
-      memoryStream.Close();
+      stream.Close();
       return xmlString ;
   }
 

@@ -68,10 +68,10 @@ namespace GeneXus.Programs {
 			// mapping below makes it the default namespace, so no prefix is written.
 			System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			System.Xml.XmlWriter w = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add(string.Empty, sNameSpace);
-			serializer.Serialize(w, this, ns);
+			serializer.Serialize(writer, this, ns);
 			// The writer is never flushed or closed before the rewind. Any output still buffered
 			// inside the XmlWriter may be missing from the string that is read back.
 			stream.Seek(0L, System.IO.SeekOrigin.Begin);

@@ -64,12 +64,12 @@ namespace GeneXus.Programs {
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// The XML declaration is written only when includeHeader is true.
 			settings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter w = System.Xml.XmlWriter.Create(stream, settings);
-			System.Xml.Serialization.XmlSerializerNamespaces ns1 = new System.Xml.Serialization.XmlSerializerNamespaces();
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Mapping the empty prefix to the given namespace keeps the elements unprefixed.
-			ns1.Add(String.Empty, sNameSpace);
+			ns.Add(String.Empty, sNameSpace);
 			
-			ser.Serialize(w, this, ns1);
+			ser.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			s = sr.ReadToEnd();

@@ -46,17 +46,17 @@ namespace GeneXus.Programs {
       {
          string sXml;
          XmlSerializer xs = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream ms = new MemoryStream();
+         MemoryStream stream = new MemoryStream();
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         XmlWriter writer = XmlWriter.Create(ms, settings);
+         XmlWriter writer = XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("",sNameSpace);
          xs.Serialize(writer,this,ns);
-         ms.Seek(0,SeekOrigin.Begin);
-         StreamReader sr = new StreamReader(ms);
+         stream.Seek(0,SeekOrigin.Begin);
+         StreamReader sr = new StreamReader(stream);
          sXml = sr.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return sXml;
       }
 

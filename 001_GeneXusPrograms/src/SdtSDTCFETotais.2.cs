@@ -66,10 +66,10 @@ namespace GeneXus.Programs
 
          System.IO.MemoryStream stream = new System.IO.MemoryStream();
          System.IO.StreamReader sr = new System.IO.StreamReader(stream);
-         System.Xml.XmlWriterSettings wr = new System.Xml.XmlWriterSettings();
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          // The XML declaration is written only when includeHeader is true.
-         wr.OmitXmlDeclaration = !includeHeader;
-         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, wr);
+         settings.OmitXmlDeclaration = !includeHeader;
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // Mapping the empty prefix to sNameSpace makes it the default namespace, so the elements
          // are written without a prefix.

@@ -79,15 +79,15 @@ namespace GeneXus.Programs
 		        var serializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 		        // This is a MemoryStream despite the variable name. It is rewound to the start
 		        // before the text is read back.
-		        var stringWriter = new System.IO.MemoryStream();
-		        XmlWriter writer = XmlWriter.Create(stringWriter, new XmlWriterSettings() {OmitXmlDeclaration = !includeHeader});
+		        var stream = new System.IO.MemoryStream();
+		        XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() {OmitXmlDeclaration = !includeHeader});
 		        var ns = new XmlSerializerNamespaces();
 		        ns.Add(String.Empty, sNameSpace);
 		        serializer.Serialize(writer, this, ns);
-		        stringWriter.Seek(0, System.IO.SeekOrigin.Begin);
-		        var reader = new StreamReader(stringWriter);
+		        stream.Seek(0, System.IO.SeekOrigin.Begin);
+		        var reader = new StreamReader(stream);
 		        string result = reader.ReadToEnd();
-		        stringWriter.Close();
+		        stream.Close();
 		        return result;
 			 
 		}

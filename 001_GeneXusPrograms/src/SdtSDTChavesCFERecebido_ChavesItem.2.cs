@@ -56,22 +56,22 @@ namespace GeneXus.Programs
 			String S ;
 			S = "";
 			System.Xml.Serialization.XmlSerializer xmlserializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-			System.Xml.XmlWriter xmlWriter;
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriter writer;
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			System.IO.StreamReader streamReader;
-			System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Maps the empty prefix to the given namespace, so child elements carry no prefix.
 			ns.Add("", sNameSpace);
-			xmlserializer.Serialize(xmlWriter, this, ns);
+			xmlserializer.Serialize(writer, this, ns);
 			// The writer has filled the stream, so it is rewound before reading.
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			streamReader = new System.IO.StreamReader(memoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			streamReader = new System.IO.StreamReader(stream);
 			S = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return S;
 		}
 

@@ -50,22 +50,22 @@ namespace GeneXus.Programs{
 		{
 			string sXML;
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-			System.Xml.XmlWriter xmlWriter;
-			System.Xml.XmlWriterSettings writerSettings = new System.Xml.XmlWriterSettings();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriter writer;
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// Whether the XML declaration is written is controlled only by includeHeader. The
 			// includeState and name parameters are not used.
-			writerSettings.OmitXmlDeclaration = !includeHeader;		
-			xmlWriter = System.Xml.XmlWriter.Create(memoryStream, writerSettings);
+			settings.OmitXmlDeclaration = !includeHeader;		
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Binding the empty prefix to sNameSpace makes the root element use it as its default
 			// namespace, with no "xmlns:prefix" clutter.
 			ns.Add(String.Empty, sNameSpace);
-			serializer.Serialize(xmlWriter, this, ns);
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+			serializer.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			sXML = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXML;
 		}
 

@@ -47,30 +47,30 @@ namespace GeneXus.Programs
 
 		public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
-			System.Xml.XmlWriter xmlWriter;
+			System.Xml.XmlWriter writer;
 			string sResult;
 			System.Xml.Serialization.XmlSerializer xmlSerializer;
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			System.Xml.XmlWriterSettings settings;
 
 			xmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms;
+			System.IO.MemoryStream stream;
 			settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			ms = new System.IO.MemoryStream();
-			xmlWriter = System.Xml.XmlWriter.Create(ms, settings);
+			stream = new System.IO.MemoryStream();
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Maps the empty prefix to the target namespace so the serializer does not add its
 			// default xsi/xsd prefix declarations.
 			ns.Add("", sNameSpace);
 
-			xmlSerializer.Serialize( xmlWriter, this, ns);
+			xmlSerializer.Serialize( writer, this, ns);
 			// Rewinds the stream so the reader starts from the first byte written.
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader reader;
-			reader = new System.IO.StreamReader(ms);
+			reader = new System.IO.StreamReader(stream);
 			sResult = reader.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return sResult;
 		}
 

@@ -54,15 +54,15 @@ namespace GeneXus.Programs
 			XmlSerializer oSerializer = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.IO.MemoryStream mem = stream;
-         XmlWriter xmlWriter;
+         XmlWriter writer;
          XmlSerializerNamespaces ns;
          System.IO.StreamReader streamReader;
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         xmlWriter = XmlWriter.Create(mem, settings);
+         writer = XmlWriter.Create(mem, settings);
          ns = new XmlSerializerNamespaces();
          ns.Add(string.Empty, sNameSpace);
-         oSerializer.Serialize(xmlWriter, this, ns);
+         oSerializer.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			streamReader = new System.IO.StreamReader(stream);
 			sXml = streamReader.ReadToEnd();

@@ -41,18 +41,18 @@ namespace GeneXus.Programs
 		{
 			string s;
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriter writer; System.Xml.Serialization.XmlSerializerNamespaces ns; System.IO.StreamReader sr;
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			writer = System.Xml.XmlWriter.Create((System.IO.Stream)ms, settings);
+			writer = System.Xml.XmlWriter.Create((System.IO.Stream)stream, settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
 			serializer.Serialize(writer, this, ns);
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			sr = new System.IO.StreamReader(ms);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			sr = new System.IO.StreamReader(stream);
 			s = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return s;
 		}
 

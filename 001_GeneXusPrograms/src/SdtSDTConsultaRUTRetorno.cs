@@ -59,9 +59,9 @@ namespace GeneXus.Programs
 			XmlSerializerNamespaces ns;
 			System.IO.StreamReader sr;
 			
-			XmlWriterSettings xmlSettings = new XmlWriterSettings();
-			xmlSettings.OmitXmlDeclaration=!includeHeader;
-			writer = XmlWriter.Create(test, xmlSettings);
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration=!includeHeader;
+			writer = XmlWriter.Create(test, settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace) ;
 			oXmlSerTypedClass.Serialize(writer, this, ns); 

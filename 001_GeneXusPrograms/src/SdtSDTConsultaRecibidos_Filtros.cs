@@ -252,13 +252,13 @@ namespace GeneXus.Programs
 			// registered with an empty prefix so the output carries no prefixed xmlns
 			// declarations.
 			System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			{
 				{
 					System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 					// The XML declaration is written only when includeHeader is true.
 					settings.OmitXmlDeclaration = !includeHeader;
-					System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(ms, settings);
+					System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 					System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 					ns.Add(string.Empty, sNameSpace);
 					serializer.Serialize(writer, this, ns);
@@ -266,10 +266,10 @@ namespace GeneXus.Programs
 			}
 			// The stream is rewound before reading, because Serialize leaves its position at the
 			// end.
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader reader = new System.IO.StreamReader(ms);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader reader = new System.IO.StreamReader(stream);
 			intValue = reader.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return intValue;
 		}
 

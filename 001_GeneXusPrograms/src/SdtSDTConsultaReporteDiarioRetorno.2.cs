@@ -167,17 +167,17 @@ namespace GeneXus.Programs
 			string sOutValue;
 			XmlSerializer xmlSer = new XmlSerializer(GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
-			XmlWriter xmlw;
+			XmlWriter writer;
 			XmlSerializerNamespaces ns;
 			StreamReader sr;
-			XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			xmlw = XmlWriter.Create(stream, xmlWriterSettings);
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
 			ns = new XmlSerializerNamespaces();
 			// Binds the given namespace as the default (empty prefix), so elements are written
 			// unprefixed.
 			ns.Add("", sNameSpace);
-			xmlSer.Serialize(xmlw, this, ns);
+			xmlSer.Serialize(writer, this, ns);
 			// The stream is rewound before reading, because the serializer leaves its position at
 			// the end.
 			stream.Seek(0, SeekOrigin.Begin);

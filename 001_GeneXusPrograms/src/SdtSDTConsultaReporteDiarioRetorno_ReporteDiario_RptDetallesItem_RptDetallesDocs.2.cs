@@ -65,20 +65,20 @@ namespace GeneXus.Programs
 		{
 			String sXMLEnvelope ;
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream() ;
+			MemoryStream stream = new MemoryStream() ;
 			XmlWriterSettings settings = new XmlWriterSettings();
 			// The XML declaration is written only when a header is requested.
 			settings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = XmlWriter.Create(memoryStream, settings);
-			XmlSerializerNamespaces xmlns = new XmlSerializerNamespaces();
-			xmlns.Add(String.Empty, sNameSpace);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
 
-			serializer.Serialize( writer, (Object) this, xmlns);
+			serializer.Serialize( writer, (Object) this, ns);
 
-			memoryStream.Seek(0,SeekOrigin.Begin);
-			StreamReader streamReader = new StreamReader(memoryStream);
+			stream.Seek(0,SeekOrigin.Begin);
+			StreamReader streamReader = new StreamReader(stream);
 			sXMLEnvelope = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXMLEnvelope;
 		}
 

@@ -78,18 +78,18 @@ namespace GeneXus.Programs
 
 			MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriter writer;
-			System.Xml.Serialization.XmlSerializerNamespaces xmlNS;
+			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			System.IO.StreamReader xmlReader;
 
-			XmlWriterSettings xmlSettings = new XmlWriterSettings();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// With includeHeader false no "<?xml ...?>" declaration is emitted.
-			xmlSettings.OmitXmlDeclaration = !includeHeader;
-			writer = System.Xml.XmlWriter.Create(stream, xmlSettings);
-			xmlNS = new System.Xml.Serialization.XmlSerializerNamespaces();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = System.Xml.XmlWriter.Create(stream, settings);
+			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Maps the default prefix to sNameSpace so elements are written without an added
 			// prefix.
-			xmlNS.Add(String.Empty, sNameSpace);
-			xmlSer.Serialize(writer, this, xmlNS);
+			ns.Add(String.Empty, sNameSpace);
+			xmlSer.Serialize(writer, this, ns);
 			stream.Seek(0, SeekOrigin.Begin);
 			xmlReader = new System.IO.StreamReader(stream);
 			sXML = xmlReader.ReadToEnd();

@@ -52,25 +52,25 @@ namespace GeneXus.Programs
 		{
 			string xml;
 			XmlSerializer xmlserializer = new XmlSerializer((this.GetType()), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			XmlWriter writer;
-			XmlSerializerNamespaces xmlns;
+			XmlSerializerNamespaces ns;
 
-			XmlWriterSettings wSettings = new XmlWriterSettings();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// The XML declaration is written only when includeHeader is true.
-			wSettings.OmitXmlDeclaration = !includeHeader;
+			settings.OmitXmlDeclaration = !includeHeader;
 			
-			writer = XmlWriter.Create(memoryStream, wSettings);
-			xmlns = new XmlSerializerNamespaces();
-			xmlns.Add(String.Empty, sNameSpace);
-			xmlserializer.Serialize( writer, this, xmlns);
+			writer = XmlWriter.Create(stream, settings);
+			ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			xmlserializer.Serialize( writer, this, ns);
 			// The stream is rewound so the reader starts at the first byte the serializer wrote.
-			memoryStream.Seek(0, SeekOrigin.Begin);
+			stream.Seek(0, SeekOrigin.Begin);
 
-			StreamReader xmlReader = new StreamReader(memoryStream);
+			StreamReader xmlReader = new StreamReader(stream);
 			xml = xmlReader.ReadToEnd();
 
-			memoryStream.Close();
+			stream.Close();
 
 			return xml;
 		}

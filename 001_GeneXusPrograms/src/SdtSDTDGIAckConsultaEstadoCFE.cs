@@ -52,10 +52,10 @@ namespace GeneXus.Programs {
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(stream, settings);
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add("",sNameSpace);
-			serializer.Serialize(xmlWriter, this, ns);
+			serializer.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader reader = new System.IO.StreamReader(stream);
 			string result = reader.ReadToEnd();

@@ -50,21 +50,21 @@ namespace GeneXus.Programs
       {
          string xml;
          XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream ms = new MemoryStream();
-         XmlWriter xmlWriter;
-         XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
+         MemoryStream stream = new MemoryStream();
+         XmlWriter writer;
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          StreamReader reader;
          var settings = new XmlWriterSettings();
          // Passing includeHeader false leaves out the XML declaration. includeState is not used.
          settings.OmitXmlDeclaration = (!includeHeader);
-         xmlWriter = XmlWriter.Create(ms, settings);
+         writer = XmlWriter.Create(stream, settings);
          // Binds the given namespace as the default one, so the elements carry no prefix.
-         xmlSerializerNamespaces.Add(string.Empty, sNameSpace);
-         serializer.Serialize(xmlWriter, this, xmlSerializerNamespaces);
-         ms.Seek(0, SeekOrigin.Begin);
-         reader = new StreamReader(ms);
+         ns.Add(string.Empty, sNameSpace);
+         serializer.Serialize(writer, this, ns);
+         stream.Seek(0, SeekOrigin.Begin);
+         reader = new StreamReader(stream);
          xml = reader.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return xml;
       }
 

@@ -76,24 +76,24 @@ namespace GeneXus.Programs
 		{
 			string oXmlString;
 			XmlSerializer oXmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream TempStream = new MemoryStream();
-			XmlWriterSettings oWriterSettings = new XmlWriterSettings();
+			MemoryStream stream = new MemoryStream();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// When includeHeader is false, the result has no XML declaration and can be embedded
 			// in another document.
-			oWriterSettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter oXmlWriter = XmlWriter.Create(TempStream, oWriterSettings);
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			oXmlSerializer.Serialize( oXmlWriter, this,  ns);
+			oXmlSerializer.Serialize( writer, this,  ns);
 
 			// The stream must be rewound before reading, otherwise ReadToEnd starts at the end and
 			// returns "".
-			TempStream.Seek(0, SeekOrigin.Begin);
-			StreamReader XmlReader = new StreamReader(TempStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader XmlReader = new StreamReader(stream);
 			
 			oXmlString = XmlReader.ReadToEnd();
-			TempStream.Close();
+			stream.Close();
 			return  oXmlString ;
 		}
 

@@ -277,10 +277,10 @@ namespace GeneXus.Programs
         System.IO.Stream StreamObj = stream;
         XmlWriterSettings settings = new XmlWriterSettings();
         settings.OmitXmlDeclaration = !includeHeader;
-        var xmlWriter = XmlWriter.Create(StreamObj, settings);
+        var writer = XmlWriter.Create(StreamObj, settings);
         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
         ns.Add(string.Empty, sNameSpace);
-        serializer.Serialize(xmlWriter, this, ns);
+        serializer.Serialize(writer, this, ns);
         StreamObj.Seek(0, System.IO.SeekOrigin.Begin);
         System.IO.StreamReader reader = new System.IO.StreamReader(stream);
         outputString = reader.ReadToEnd();

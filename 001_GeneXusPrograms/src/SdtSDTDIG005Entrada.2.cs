@@ -103,15 +103,15 @@ namespace GeneXus.Programs {
          XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
          System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
          System.IO.MemoryStream stream = memoryStream;
-         System.Xml.XmlWriter xmlWriter;
-         System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
-         xmlWriterSettings.OmitXmlDeclaration = !(includeHeader);
-         xmlWriter = System.Xml.XmlWriter.Create(stream, xmlWriterSettings);
+         System.Xml.XmlWriter writer;
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+         settings.OmitXmlDeclaration = !(includeHeader);
+         writer = System.Xml.XmlWriter.Create(stream, settings);
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          ns.Add(String.Empty, sNameSpace);
          // The writer is not flushed before the stream is read back, so output still in the
          // writer's buffer may be missing from the result.
-         serializer.Serialize(xmlWriter, this, ns);
+         serializer.Serialize(writer, this, ns);
          memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
          System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
          outStr = streamReader.ReadToEnd();

@@ -61,18 +61,18 @@ namespace GeneXus.Programs
 		{
 			String s = "";
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace );
-			System.IO.MemoryStream stm = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			// The declaration is omitted unless includeHeader is true.
-			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stm, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace makes it the default namespace, so no prefix
 			// is written on the elements.
 			ns.Add("", sNameSpace);
 			ser.Serialize(writer, this, ns);
-			stm.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader sr = new System.IO.StreamReader(stm);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			s = sr.ReadToEnd();
-			stm.Close();
+			stream.Close();
 			return s;
 		}
 

@@ -54,15 +54,15 @@ namespace GeneXus.Programs
 		{
 			String s = "";
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace );
-			System.IO.MemoryStream stm = new System.IO.MemoryStream();
-			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stm, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
 			ser.Serialize(writer, this, ns);
-			stm.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader sr = new System.IO.StreamReader(stm);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			s = sr.ReadToEnd();
-			stm.Close();
+			stream.Close();
 			return s;
 		}
 

@@ -67,15 +67,15 @@ namespace GeneXus.Programs
 			// The namespace passed in becomes the default namespace, with no prefix, of the
 			// serialized output.
 			XmlSerializer dx = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
-			XmlWriter writer = XmlWriter.Create(memoryStream, new XmlWriterSettings() { OmitXmlDeclaration =  (!includeHeader) });//Create our own writer object with the desired settings. true for writing the xml-header.
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration =  (!includeHeader) });//Create our own writer object with the desired settings. true for writing the xml-header.
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
 			dx.Serialize(writer, this, ns);
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			StreamReader sr = new StreamReader(memoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			StreamReader sr = new StreamReader(stream);
 			sXML = sr.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXML;
 		}
 

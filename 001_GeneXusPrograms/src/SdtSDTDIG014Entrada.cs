@@ -59,18 +59,18 @@ namespace GeneXus.Programs {
 		{
 			string sXml;
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream ms = new MemoryStream();
-			Stream st = ms;
-			XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = XmlWriter.Create(st,xmlWriterSettings);
+			MemoryStream stream = new MemoryStream();
+			Stream st = stream;
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(st,settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
 			serializer.Serialize(writer, this, ns);
-			ms.Seek(0, SeekOrigin.Begin);
-			StreamReader tr = new StreamReader(ms);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader tr = new StreamReader(stream);
 			sXml=tr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return sXml;
 		}
 

@@ -59,9 +59,9 @@ namespace GeneXus.Programs {
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
          XmlWriter writer = XmlWriter.Create(stream, settings);
-         XmlSerializerNamespaces xmlns = new XmlSerializerNamespaces();
-         xmlns.Add(String.Empty, sNameSpace);
-         xmls.Serialize(writer, this, xmlns);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(String.Empty, sNameSpace);
+         xmls.Serialize(writer, this, ns);
          stream.Seek(0L, SeekOrigin.Begin);
          StreamReader sr = new StreamReader(stream);
          strReturn = sr.ReadToEnd();

@@ -50,9 +50,9 @@ namespace GeneXus.Programs
 			// XmlSerializer is built from the runtime type, so a subclass serializes with its own
 			// members.
 			XmlSerializer xmlSer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream ms = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 
-			XmlWriter writer = XmlWriter.Create(ms, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
 
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Binding the empty prefix to sNameSpace makes it the default namespace, so elements
@@ -62,11 +62,11 @@ namespace GeneXus.Programs
 			xmlSer.Serialize(writer, this, ns);
 			// The writer has already filled the stream; rewind it so ReadToEnd starts at the
 			// beginning.
-			ms.Seek(0, SeekOrigin.Begin);
-			StreamReader sr = new StreamReader(ms);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader sr = new StreamReader(stream);
 			sXml = sr.ReadToEnd();
 
-			ms.Close();
+			stream.Close();
 
 			return sXml;
 		}

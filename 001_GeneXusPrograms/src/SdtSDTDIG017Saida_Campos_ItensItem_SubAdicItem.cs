@@ -30,18 +30,18 @@ namespace GeneXus.Programs {
    			string sXMLString;
    			XmlSerializer s = new XmlSerializer(this.GetType(), sNameSpace);
    			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			System.Xml.XmlWriter UTF8XmlWriter;
+			System.Xml.XmlWriter writer;
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			System.IO.StreamReader streamReader;
 			XmlWriterSettings settings = new XmlWriterSettings();
 			// The XML declaration is written only when a header is requested.
 			settings.OmitXmlDeclaration=!includeHeader;
-			UTF8XmlWriter = System.Xml.XmlWriter.Create(stream, settings);
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
    			// Binds the given namespace as the default one, so elements carry no prefix.
    			ns.Add("", sNameSpace);
-			s.Serialize(UTF8XmlWriter, this, ns);
+			s.Serialize(writer, this, ns);
 			// The writer left the position at the end of the stream; it must be rewound before
 			// reading the text back.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

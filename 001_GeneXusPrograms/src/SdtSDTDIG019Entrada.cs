@@ -59,11 +59,11 @@ namespace GeneXus.Programs
 				System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 				System.IO.MemoryStream stream = new System.IO.MemoryStream();
 				System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
-				System.Xml.Serialization.XmlSerializerNamespaces nsSerializer = new System.Xml.Serialization.XmlSerializerNamespaces();
+				System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 				// Maps the empty prefix to the target namespace so elements are written without a
 				// prefix.
-				nsSerializer.Add(string.Empty, sNameSpace);
-				serializer.Serialize(writer, this, nsSerializer);
+				ns.Add(string.Empty, sNameSpace);
+				serializer.Serialize(writer, this, ns);
 				// The stream is rewound so the reader starts at the serialized content instead of
 				// its end.
 				stream.Seek(0, System.IO.SeekOrigin.Begin);

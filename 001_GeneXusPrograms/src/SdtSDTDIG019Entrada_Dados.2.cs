@@ -83,25 +83,25 @@ namespace GeneXus.Programs
 
 			System.Xml.Serialization.XmlSerializer xmlserializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-			System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// With includeHeader false, the "<?xml ...?>" declaration is left out so the text can
 			// be embedded in a larger document.
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+			settings.OmitXmlDeclaration = !includeHeader;
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Maps sNameSpace to the empty prefix so that elements carry a default xmlns instead
 			// of a generated prefix.
 			ns.Add(string.Empty, sNameSpace);
 
-			xmlserializer.Serialize(xmlWriter,this,ns);
+			xmlserializer.Serialize(writer,this,ns);
 			// Rewinds to the start so the reader returns everything the serializer wrote.
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
 
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			sXml = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 
 			return sXml;
 		}

@@ -48,12 +48,12 @@ namespace GeneXus.Programs
 			string s;
 			XmlSerializer xmls = new XmlSerializer(base.GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
-			XmlWriterSettings writerSettings = new XmlWriterSettings();
-			writerSettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter xmlw = XmlWriter.Create(stream, writerSettings);
-			XmlSerializerNamespaces xmlns = new XmlSerializerNamespaces();
-			xmlns.Add(String.Empty, sNameSpace);
-			xmls.Serialize(xmlw, this, xmlns);
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			xmls.Serialize(writer, this, ns);
 			stream.Seek(0L, SeekOrigin.Begin);
 			StreamReader sr = new StreamReader(stream);
 			s = sr.ReadToEnd();

@@ -56,14 +56,14 @@ namespace GeneXus.Programs {
 		{
 			string outStringValue;
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			XmlWriterSettings wSettings = new XmlWriterSettings();
-			wSettings.OmitXmlDeclaration = !includeHeader;
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
 			MemoryStream stream = new MemoryStream();
-			XmlWriter xmlWriter = XmlWriter.Create(stream, wSettings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 				
 			ns.Add(string.Empty, sNameSpace);
-			serializer.Serialize(xmlWriter, this, ns);
+			serializer.Serialize(writer, this, ns);
 			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader sr = new StreamReader(stream);
 			outStringValue = sr.ReadToEnd();				
@@ -437,14 +437,14 @@ namespace GeneXus.Programs {
 		{
 			string outStringValue;
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			XmlWriterSettings wSettings = new XmlWriterSettings();
-			wSettings.OmitXmlDeclaration = !includeHeader;
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
 			MemoryStream stream = new MemoryStream();
-			XmlWriter xmlWriter = XmlWriter.Create(stream, wSettings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 				
 			ns.Add(string.Empty, sNameSpace);
-			serializer.Serialize(xmlWriter, this, ns);
+			serializer.Serialize(writer, this, ns);
 			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader sr = new StreamReader(stream);
 			outStringValue = sr.ReadToEnd();				

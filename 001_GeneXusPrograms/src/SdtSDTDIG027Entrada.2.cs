@@ -57,10 +57,10 @@ namespace GeneXus.Programs {
       public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
       {
          XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream memoryStream = new MemoryStream();
+         MemoryStream stream = new MemoryStream();
          // When includeHeader is false the XML declaration is left out, which lets the result be
          // embedded in a larger document.
-         XmlWriter xmlWriter = XmlWriter.Create( memoryStream , new XmlWriterSettings()
+         XmlWriter writer = XmlWriter.Create( stream , new XmlWriterSettings()
          {
            OmitXmlDeclaration = !includeHeader
          });
@@ -69,11 +69,11 @@ namespace GeneXus.Programs {
          // An empty prefix bound to sNameSpace makes the serializer emit the default xmlns instead
          // of a generated prefix.
          ns.Add(string.Empty, sNameSpace);
-         ser.Serialize(xmlWriter, this, ns);
-         memoryStream.Seek(0, SeekOrigin.Begin);
-         StreamReader sr = new StreamReader(memoryStream);
+         ser.Serialize(writer, this, ns);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader sr = new StreamReader(stream);
          string xml = sr.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return xml;
       }
 

@@ -52,19 +52,19 @@ namespace GeneXus.Programs {
       public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
       {
          XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream memoryStream = new MemoryStream();
-         XmlWriter xmlWriter = XmlWriter.Create( memoryStream , new XmlWriterSettings()
+         MemoryStream stream = new MemoryStream();
+         XmlWriter writer = XmlWriter.Create( stream , new XmlWriterSettings()
          {
            OmitXmlDeclaration = !includeHeader
          });
 
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(string.Empty, sNameSpace);
-         ser.Serialize(xmlWriter, this, ns);
-         memoryStream.Seek(0, SeekOrigin.Begin);
-         StreamReader sr = new StreamReader(memoryStream);
+         ser.Serialize(writer, this, ns);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader sr = new StreamReader(stream);
          string xml = sr.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return xml;
       }
 

@@ -60,15 +60,15 @@ namespace GeneXus.Programs {
 			System.Xml.XmlWriter writer;
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-			writer = System.Xml.XmlWriter.Create(memoryStream, settings);
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
 			serializer.Serialize(writer, this, ns);
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			streamReader = new System.IO.StreamReader(memoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			streamReader = new System.IO.StreamReader(stream);
 			title = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return title;
 		}
 

@@ -63,9 +63,9 @@ namespace GeneXus.Programs {
          XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
          System.IO.MemoryStream stream = new System.IO.MemoryStream();
          System.IO.StreamReader sr;
-         XmlWriterSettings oSettings = new XmlWriterSettings();
-         oSettings.OmitXmlDeclaration = !includeHeader;
-         XmlWriter writer = XmlWriter.Create(stream, oSettings);
+         XmlWriterSettings settings = new XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;
+         XmlWriter writer = XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
          serializer.Serialize(writer, this, ns);

@@ -65,15 +65,15 @@ namespace GeneXus.Programs {
           // before the stream is rewound, so the read depends on what the writer has already
           // pushed out.
           XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-          using(System.IO.MemoryStream memoryStream = new System.IO.MemoryStream()) {
-            XmlWriter writer = XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
-            var xmlserializerNamespaces = new XmlSerializerNamespaces();
-            xmlserializerNamespaces.Add(String.Empty, sNameSpace);
-            ser.Serialize(writer, this, xmlserializerNamespaces);
-            memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-            System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+          using(System.IO.MemoryStream stream = new System.IO.MemoryStream()) {
+            XmlWriter writer = XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+            var ns = new XmlSerializerNamespaces();
+            ns.Add(String.Empty, sNameSpace);
+            ser.Serialize(writer, this, ns);
+            stream.Seek(0, System.IO.SeekOrigin.Begin);
+            System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
             serialized = streamReader.ReadToEnd();
-            memoryStream.Close();
+            stream.Close();
           }
 
           return serialized ;

@@ -68,15 +68,15 @@ namespace GeneXus.Programs {
 			// The root namespace comes from the caller. XmlInclude on the class lets the
 			// serializer handle the nested record type.
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			var ms = new MemoryStream();
-			var xmlWriter = XmlWriter.Create(ms, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			var stream = new MemoryStream();
+			var writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 			var ns = new XmlSerializerNamespaces();
 			ns.Add(string.Empty, sNameSpace);
-			serializer.Serialize(xmlWriter,this,ns);
-			ms.Seek(0, SeekOrigin.Begin);
-			var reader = new StreamReader(ms);
+			serializer.Serialize(writer,this,ns);
+			stream.Seek(0, SeekOrigin.Begin);
+			var reader = new StreamReader(stream);
 			outputString = reader.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return outputString;
 		}
 

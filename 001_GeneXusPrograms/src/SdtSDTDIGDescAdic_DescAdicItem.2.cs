@@ -63,21 +63,21 @@ namespace GeneXus.Programs {
          // The serializer is built with the caller's namespace, but FromXml always reads with
          // "KB_DorraViaUY", so XML written under another namespace may not read back.
          XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-         XmlWriterSettings ws= new XmlWriterSettings();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         XmlWriterSettings settings= new XmlWriterSettings();
          // With includeHeader false the XML declaration is dropped so the fragment can be embedded
          // in a larger document.
-         ws.OmitXmlDeclaration=!includeHeader;
+         settings.OmitXmlDeclaration=!includeHeader;
 
-         XmlWriter xmlWriter = XmlWriter.Create(memoryStream, ws);
+         XmlWriter writer = XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
-         xmlSerializer.Serialize(xmlWriter, this, ns);
+         xmlSerializer.Serialize(writer, this, ns);
          // The stream must be rewound before reading, or ReadToEnd returns nothing.
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          sXMLSD = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
 
          return sXMLSD;
       }

@@ -50,18 +50,18 @@ namespace GeneXus.Programs {
       {
          string sXMLSD="";
          XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-         XmlWriterSettings ws= new XmlWriterSettings();
-         ws.OmitXmlDeclaration=!includeHeader;
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         XmlWriterSettings settings= new XmlWriterSettings();
+         settings.OmitXmlDeclaration=!includeHeader;
 
-         XmlWriter xmlWriter = XmlWriter.Create(memoryStream, ws);
+         XmlWriter writer = XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
-         xmlSerializer.Serialize(xmlWriter, this, ns);
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+         xmlSerializer.Serialize(writer, this, ns);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          sXMLSD = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
 
          return sXMLSD;
       }

@@ -42,12 +42,12 @@ namespace GeneXus.Programs {
          System.IO.MemoryStream  stream  = new System.IO.MemoryStream() ;
          // With includeHeader false the XML declaration is left out, which lets the result be
          // embedded in a larger document.
-         XmlWriter writer2use = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+         XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
          XmlSerializerNamespaces ns      = new XmlSerializerNamespaces();
          // Mapping the empty prefix to the namespace makes it the default, so elements carry no
          // prefix.
          ns.Add( string.Empty, sNameSpace ) ;
-         s.Serialize( writer2use, this , ns);
+         s.Serialize( writer, this , ns);
          // The writer has flushed into the stream by this point only if the serializer flushed it;
          // the stream is rewound so the reader starts at the first byte.
          stream.Seek(0, System.IO.SeekOrigin.Begin);
@@ -282,10 +282,10 @@ namespace GeneXus.Programs {
          System.String sXML;
          XmlSerializer s = new XmlSerializer(this.GetType(), sNameSpace );
          System.IO.MemoryStream  stream  = new System.IO.MemoryStream() ;
-         XmlWriter writer2use = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+         XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
          XmlSerializerNamespaces ns      = new XmlSerializerNamespaces();
          ns.Add( string.Empty, sNameSpace ) ;
-         s.Serialize( writer2use, this , ns);
+         s.Serialize( writer, this , ns);
          stream.Seek(0, System.IO.SeekOrigin.Begin);
          System.IO.StreamReader  sr  = new System.IO.StreamReader( stream ) ;
          sXML = sr.ReadToEnd();

@@ -55,13 +55,13 @@ namespace GeneXus.Programs {
          // The writer is not flushed before the stream is read back; the output relies on
          // XmlSerializer.Serialize flushing it.
          System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create( stream , settings);
-         System.Xml.Serialization.XmlSerializerNamespaces xmlSerializerNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
+         System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // An empty prefix makes sNameSpace the default namespace, so the output carries no
          // prefixed element names.
-         xmlSerializerNamespaces.Add("", sNameSpace);
+         ns.Add("", sNameSpace);
 
          xmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         xmlSerializer.Serialize(writer, this, xmlSerializerNamespaces);
+         xmlSerializer.Serialize(writer, this, ns);
          
          stream.Seek( 0, System.IO.SeekOrigin.Begin );
          streamReader = new System.IO.StreamReader( stream );
@@ -397,11 +397,11 @@ namespace GeneXus.Programs {
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader ;
          System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create( stream , settings);
-         System.Xml.Serialization.XmlSerializerNamespaces xmlSerializerNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-         xmlSerializerNamespaces.Add("", sNameSpace);
+         System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+         ns.Add("", sNameSpace);
 
          xmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         xmlSerializer.Serialize(writer, this, xmlSerializerNamespaces);
+         xmlSerializer.Serialize(writer, this, ns);
          
          stream.Seek( 0, System.IO.SeekOrigin.Begin );
          streamReader = new System.IO.StreamReader( stream );

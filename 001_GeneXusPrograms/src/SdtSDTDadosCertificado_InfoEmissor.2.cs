@@ -67,22 +67,22 @@ namespace GeneXus.Programs {
 		{
 			string sXMLData;
 			System.Xml.Serialization.XmlSerializer oSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream stmMemoryStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			// The XML declaration is written only when includeHeader is true.
 			settings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter xmlWriter = XmlWriter.Create(stmMemoryStream, settings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			
-			System.Xml.Serialization.XmlSerializerNamespaces XmlNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace makes it the default namespace, so elements
 			// are written without a prefix.
-			XmlNamespaces.Add(string.Empty, sNameSpace);
-			oSerializer.Serialize(xmlWriter, this, XmlNamespaces);
+			ns.Add(string.Empty, sNameSpace);
+			oSerializer.Serialize(writer, this, ns);
 			// The stream must be rewound before reading, or ReadToEnd returns nothing.
-			stmMemoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader stmReader = new System.IO.StreamReader(stmMemoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader stmReader = new System.IO.StreamReader(stream);
 			sXMLData = stmReader.ReadToEnd();
-			stmMemoryStream.Close();
+			stream.Close();
 			return sXMLData;
 		}
 

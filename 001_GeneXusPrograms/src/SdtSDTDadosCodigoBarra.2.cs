@@ -77,10 +77,10 @@ namespace GeneXus.Programs
 			settings.OmitXmlDeclaration = !includeHeader;
 			XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 
-			XmlSerializerNamespaces nss = new XmlSerializerNamespaces();
-			nss.Add("", sNameSpace);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
 
-			serializer.Serialize(writer, this, nss);
+			serializer.Serialize(writer, this, ns);
 			// The stream is rewound before reading; without this ReadToEnd would start at the end
 			// and return an empty string.
 			stream.Seek(0, SeekOrigin.Begin);

@@ -81,19 +81,19 @@ namespace GeneXus.Programs {
 			// Serializes with the standard XmlSerializer, which uses the XmlElement attributes and
 			// ShouldSerialize methods, not the writexml rules above.
 			System.Xml.Serialization.XmlSerializer sSer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream sStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			// The XML declaration is written only when includeHeader is true.
-			System.Xml.XmlWriter sXmlWriter = System.Xml.XmlWriter.Create(sStream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces( );
 			ns.Add(string.Empty, sNameSpace);
 
-			sSer.Serialize(sXmlWriter, this, ns);
-			sStream.Seek(0, System.IO.SeekOrigin.Begin);
+			sSer.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
 
-			System.IO.StreamReader sReader = new System.IO.StreamReader(sStream);
+			System.IO.StreamReader sReader = new System.IO.StreamReader(stream);
 			sXMLSerialized = sReader.ReadToEnd();
 
-			sStream.Close();
+			stream.Close();
 
 			return sXMLSerialized;
 		}

@@ -47,15 +47,15 @@ namespace GeneXus.Programs
 		{
 			string sXml;
 			XmlSerializer s = new XmlSerializer(this.GetType(), sNameSpace );
-			MemoryStream buffer = new MemoryStream();
-			XmlWriter stream = XmlWriter.Create(buffer,new XmlWriterSettings() { OmitXmlDeclaration=!includeHeader}) ;
-			XmlSerializerNamespaces xns = new XmlSerializerNamespaces();
-			xns.Add(String.Empty, sNameSpace );
-			s.Serialize( stream, this, xns );
-			buffer.Seek(0, SeekOrigin.Begin);
-			StreamReader reader = new StreamReader(buffer);
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer = XmlWriter.Create(stream,new XmlWriterSettings() { OmitXmlDeclaration=!includeHeader}) ;
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace );
+			s.Serialize( writer, this, ns );
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader reader = new StreamReader(stream);
 			sXml = reader.ReadToEnd();
-			buffer.Close();
+			stream.Close();
 			s = null;
 			return sXml;
 		}

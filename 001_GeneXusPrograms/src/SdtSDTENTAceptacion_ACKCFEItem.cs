@@ -60,32 +60,32 @@ namespace GeneXus.Programs
 		public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
 			System.Xml.Serialization.XmlSerializer xmlSer ;
-			System.IO.MemoryStream ms;
-			System.Xml.XmlWriter wr ;
+			System.IO.MemoryStream stream;
+			System.Xml.XmlWriter writer ;
 			System.IO.StreamReader sr;
 			String xmlStr;
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
 
 			xmlSer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 
-			ms = new System.IO.MemoryStream();
+			stream = new System.IO.MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			wr = XmlWriter.Create(ms, settings);
+			writer = XmlWriter.Create(stream, settings);
 
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Maps the namespace to the default (empty) prefix so that elements are written
 			// without a prefix.
 			ns.Add(String.Empty, sNameSpace);
-			xmlSer.Serialize(wr, this, ns);
+			xmlSer.Serialize(writer, this, ns);
 
 			// The stream must be rewound after serialization, or ReadToEnd returns nothing.
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			sr = new System.IO.StreamReader(ms);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			sr = new System.IO.StreamReader(stream);
 
 			xmlStr = sr.ReadToEnd();
 
-			ms.Close();
+			stream.Close();
 
 			return xmlStr;
 		}

@@ -56,19 +56,19 @@ namespace GeneXus.Programs
       {
          string sXmlData;
          XmlSerializer xmlSerial = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream memoryStream = new MemoryStream();
+         MemoryStream stream = new MemoryStream();
          // The declaration is written only when includeHeader is true; includeState and name are
          // not used by this method.
-         XmlWriter writer = XmlWriter.Create(memoryStream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
-         XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
+         XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          // Mapping the empty prefix to sNameSpace makes it the default namespace instead of
          // emitting a generated prefix.
-         xmlSerializerNamespaces.Add(String.Empty, sNameSpace);
-         xmlSerial.Serialize(writer, this, xmlSerializerNamespaces);
-         memoryStream.Seek(0, SeekOrigin.Begin);
-         StreamReader streamReader = new StreamReader(memoryStream);
+         ns.Add(String.Empty, sNameSpace);
+         xmlSerial.Serialize(writer, this, ns);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader streamReader = new StreamReader(stream);
          sXmlData = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return sXmlData;
       }
 

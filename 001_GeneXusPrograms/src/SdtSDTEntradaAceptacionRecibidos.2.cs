@@ -49,19 +49,19 @@ namespace GeneXus.Programs {
        // A new serializer is built on every call, with the caller's namespace applied as the
        // default for the whole document.
        System.Xml.Serialization.XmlSerializer xs = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-       System.IO.MemoryStream ms = new System.IO.MemoryStream();
-       System.Xml.XmlWriter xw = System.Xml.XmlWriter.Create(ms, new System.Xml.XmlWriterSettings() {OmitXmlDeclaration=!includeHeader});
+       System.IO.MemoryStream stream = new System.IO.MemoryStream();
+       System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings() {OmitXmlDeclaration=!includeHeader});
        System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
        // Binding the empty prefix to sNameSpace keeps the serializer from adding its own xsi/xsd
        // prefix declarations.
        ns.Add("", sNameSpace);
-       xs.Serialize(xw, this, ns);
+       xs.Serialize(writer, this, ns);
        // The stream must be rewound after writing, or the reader starts at the end and returns an
        // empty string.
-       ms.Seek(0, System.IO.SeekOrigin.Begin);
-       System.IO.StreamReader sr = new System.IO.StreamReader(ms);
+       stream.Seek(0, System.IO.SeekOrigin.Begin);
+       System.IO.StreamReader sr = new System.IO.StreamReader(stream);
        s = sr.ReadToEnd();
-       ms.Close();
+       stream.Close();
        return s;
     }
 

@@ -56,16 +56,16 @@ namespace GeneXus.Programs {
        // The serializer gets the caller's namespace as default; XML output ignores the _N flags
        // except through the ShouldSerialize methods below.
        System.Xml.Serialization.XmlSerializer xs = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-       System.IO.MemoryStream ms = new System.IO.MemoryStream();
-       System.Xml.XmlWriter xw = System.Xml.XmlWriter.Create(ms, new System.Xml.XmlWriterSettings() {OmitXmlDeclaration=!includeHeader});
+       System.IO.MemoryStream stream = new System.IO.MemoryStream();
+       System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings() {OmitXmlDeclaration=!includeHeader});
        System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
        ns.Add("", sNameSpace);
-       xs.Serialize(xw, this, ns);
+       xs.Serialize(writer, this, ns);
        // Rewind before reading back, otherwise ReadToEnd returns an empty string.
-       ms.Seek(0, System.IO.SeekOrigin.Begin);
-       System.IO.StreamReader sr = new System.IO.StreamReader(ms);
+       stream.Seek(0, System.IO.SeekOrigin.Begin);
+       System.IO.StreamReader sr = new System.IO.StreamReader(stream);
        s = sr.ReadToEnd();
-       ms.Close();
+       stream.Close();
        return s;
     }
 

@@ -135,16 +135,16 @@ public class SdtSDTEntradaAnulacionCFE_Encabezado : GxUserType
 	{
 		string sXMLValue;
 		XmlSerializer  oXmlSer = new XmlSerializer(this.GetType(), sNameSpace);
-		MemoryStream oStream = new MemoryStream();
-		XmlWriter oXmlWrt = XmlWriter.Create(oStream, new XmlWriterSettings{ OmitXmlDeclaration = !includeHeader});
+		MemoryStream stream = new MemoryStream();
+		XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings{ OmitXmlDeclaration = !includeHeader});
 		XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 		ns.Add(String.Empty, sNameSpace);
 
-		oXmlSer.Serialize(oXmlWrt, this, ns);
-		oStream.Seek(0, System.IO.SeekOrigin.Begin);
-		StreamReader oStrRdr = new StreamReader(oStream);
+		oXmlSer.Serialize(writer, this, ns);
+		stream.Seek(0, System.IO.SeekOrigin.Begin);
+		StreamReader oStrRdr = new StreamReader(stream);
 		sXMLValue = oStrRdr.ReadToEnd(); 		
-		oStream.Close();
+		stream.Close();
 		return sXMLValue ;
 	}
 

@@ -166,17 +166,17 @@ public class SdtSDTEntradaAnulacionCFE_RangoCFE : GxUserType
 		string sXMLValue;
 		// The namespace given here becomes the default for the root element.
 		XmlSerializer  oXmlSer = new XmlSerializer(this.GetType(), sNameSpace);
-		MemoryStream oStream = new MemoryStream();
-		XmlWriter oXmlWrt = XmlWriter.Create(oStream, new XmlWriterSettings{ OmitXmlDeclaration = !includeHeader});
+		MemoryStream stream = new MemoryStream();
+		XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings{ OmitXmlDeclaration = !includeHeader});
 		XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 		ns.Add(String.Empty, sNameSpace);
 
-		oXmlSer.Serialize(oXmlWrt, this, ns);
+		oXmlSer.Serialize(writer, this, ns);
 		// Rewind before reading, since the writer leaves the stream position at its end.
-		oStream.Seek(0, System.IO.SeekOrigin.Begin);
-		StreamReader oStrRdr = new StreamReader(oStream);
+		stream.Seek(0, System.IO.SeekOrigin.Begin);
+		StreamReader oStrRdr = new StreamReader(stream);
 		sXMLValue = oStrRdr.ReadToEnd(); 		
-		oStream.Close();
+		stream.Close();
 		return sXMLValue ;
 	}
 

@@ -55,12 +55,12 @@ namespace GeneXus.Programs
 			// serializer writes.
 			XmlSerializer sXmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			XmlWriter xwriter = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Binding the empty prefix to sNameSpace keeps the output free of generated prefixes
 			// such as xsi or xsd.
 			ns.Add(String.Empty, sNameSpace);
-			sXmlSerializer.Serialize(xwriter, this, ns);
+			sXmlSerializer.Serialize(writer, this, ns);
 			// The writer is never flushed or closed before the rewind, so ReadToEnd only sees what
 			// it has already pushed to the stream.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

@@ -57,10 +57,10 @@ namespace GeneXus.Programs
 			string xml;
 			XmlSerializer sXmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			XmlWriter xwriter = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
-			sXmlSerializer.Serialize(xwriter, this, ns);
+			sXmlSerializer.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			xml = sr.ReadToEnd();

@@ -63,11 +63,11 @@ namespace GeneXus.Programs
          XmlWriter writer ;
          XmlSerializerNamespaces ns;
          StreamReader reader ;
-         XmlWriterSettings ws = new XmlWriterSettings();
+         XmlWriterSettings settings = new XmlWriterSettings();
          // includeState and name are ignored; only the declaration flag and namespace affect the
          // output.
-         ws.OmitXmlDeclaration = !includeHeader ;
-         writer = XmlWriter.Create(stream, ws) ;
+         settings.OmitXmlDeclaration = !includeHeader ;
+         writer = XmlWriter.Create(stream, settings) ;
          ns = new XmlSerializerNamespaces();
          ns.Add( string.Empty, sNameSpace);
          serializer.Serialize( writer,  this, ns);

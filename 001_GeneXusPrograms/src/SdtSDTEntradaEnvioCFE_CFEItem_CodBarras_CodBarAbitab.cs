@@ -92,15 +92,15 @@ namespace GeneXus.Programs
          // omitted here too.
          XmlSerializer serializer = new XmlSerializer( this.GetType(), sNameSpace);
          MemoryStream stream = new MemoryStream();
-         XmlWriter xmlWriter;
+         XmlWriter writer;
          XmlWriterSettings settings = new XmlWriterSettings();
          // The XML declaration is written only when includeHeader is true.
          settings.OmitXmlDeclaration = !includeHeader ;
-         xmlWriter = XmlWriter.Create(stream, settings);
+         writer = XmlWriter.Create(stream, settings);
 
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
-         serializer.Serialize(xmlWriter, this, ns);
+         serializer.Serialize(writer, this, ns);
          // The writer output is in the stream, which is rewound so the whole document can be read
          // back as a string.
          stream.Seek(0, SeekOrigin.Begin);

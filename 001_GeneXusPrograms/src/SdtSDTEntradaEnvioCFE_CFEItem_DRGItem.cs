@@ -75,14 +75,14 @@ namespace GeneXus.Programs {
 			XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.IO.MemoryStream mStream = (System.IO.MemoryStream) stream;
-			XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// includeHeader only controls the XML declaration. includeState and name have no
 			// effect on this output.
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter xmlWriter = XmlWriter.Create(mStream, xmlWriterSettings);
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(mStream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("",sNameSpace);
-			xmlserializer.Serialize(xmlWriter, this, ns);
+			xmlserializer.Serialize(writer, this, ns);
 			// The stream must be rewound before reading, or ReadToEnd returns nothing.
 			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader sReader = new StreamReader(stream);

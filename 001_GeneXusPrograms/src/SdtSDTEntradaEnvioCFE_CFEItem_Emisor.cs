@@ -78,13 +78,13 @@ namespace GeneXus.Programs
          System.Xml.Serialization.XmlSerializer s = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
          // The whole document is held in memory. The result is read back from the stream as a
          // string.
-         System.IO.MemoryStream mStream = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          System.Xml.XmlWriter writer;
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          // The XML declaration is written only when includeHeader is true.
          settings.OmitXmlDeclaration = !includeHeader;
           
-         writer = System.Xml.XmlWriter.Create(mStream, settings);
+         writer = System.Xml.XmlWriter.Create(stream, settings);
 
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // The empty prefix binds sNameSpace as the default namespace, so elements are written
@@ -93,10 +93,10 @@ namespace GeneXus.Programs
          s.Serialize( writer, (object)this, ns);
          // The stream is rewound before reading, because the serializer leaves the position at the
          // end of what it wrote.
-         mStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader sr = new System.IO.StreamReader(mStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader sr = new System.IO.StreamReader(stream);
          sXml = sr.ReadToEnd();
-         mStream.Close();
+         stream.Close();
          return sXml ;
       }
 

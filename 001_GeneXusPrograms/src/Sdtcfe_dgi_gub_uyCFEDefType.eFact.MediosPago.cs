@@ -47,19 +47,19 @@ namespace GeneXus.Programs
 			// The namespace given here fixes which element namespace the serializer expects, so a
 			// caller passing a different one gets items under that namespace.
 			XmlSerializer ser1 = new XmlSerializer( this.GetType(), sNameSpace);
-			MemoryStream stream1 = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration=! includeHeader;
-			XmlWriter writer1 = XmlWriter.Create(stream1, settings);
-			XmlSerializerNamespaces ns1 = new XmlSerializerNamespaces();
+			XmlWriter writer = XmlWriter.Create(stream, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Binding the empty prefix writes the namespace as the default xmlns rather than a
 			// generated prefix.
-			ns1.Add("", sNameSpace);
-			ser1.Serialize(writer1, this, ns1);
-			stream1.Seek(0, SeekOrigin.Begin);
-			StreamReader sr1 = new StreamReader(stream1);
+			ns.Add("", sNameSpace);
+			ser1.Serialize(writer, this, ns);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader sr1 = new StreamReader(stream);
 			outStringValue = sr1.ReadToEnd();
-			stream1.Close();
+			stream.Close();
 			return outStringValue ;
 		}
 

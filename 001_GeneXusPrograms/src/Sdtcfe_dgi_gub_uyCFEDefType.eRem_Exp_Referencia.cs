@@ -53,24 +53,24 @@ namespace GeneXus.Programs
          // The XmlSerializer is built for the runtime type, so a subclass serializes its own
          // members.
          XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream memoryStream = new MemoryStream();
-         XmlWriter xmlWriter;
-         XmlSerializerNamespaces nsSerializer;
-         XmlWriterSettings writersettings = new XmlWriterSettings();
+         MemoryStream stream = new MemoryStream();
+         XmlWriter writer;
+         XmlSerializerNamespaces ns;
+         XmlWriterSettings settings = new XmlWriterSettings();
          // includeHeader only controls the XML declaration; includeState and name are not used
          // here.
-         writersettings.OmitXmlDeclaration = !includeHeader;
-         xmlWriter = XmlWriter.Create(memoryStream, writersettings);
-         nsSerializer = new XmlSerializerNamespaces();
+         settings.OmitXmlDeclaration = !includeHeader;
+         writer = XmlWriter.Create(stream, settings);
+         ns = new XmlSerializerNamespaces();
          // Registering the namespace with an empty prefix makes it the default namespace, so
          // elements carry no prefix.
-         nsSerializer.Add("", sNameSpace);
-         xmlserializer.Serialize(xmlWriter, this, nsSerializer);
+         ns.Add("", sNameSpace);
+         xmlserializer.Serialize(writer, this, ns);
          // The writer has filled the stream, so it is rewound before reading the text back.
-         memoryStream.Seek(0, SeekOrigin.Begin);
-         StreamReader streamReader = new StreamReader(memoryStream);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader streamReader = new StreamReader(stream);
          StrAux = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return StrAux;
       }
 

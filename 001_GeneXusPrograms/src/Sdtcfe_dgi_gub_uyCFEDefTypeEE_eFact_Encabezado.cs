@@ -47,19 +47,19 @@ namespace GeneXus.Programs
 			 // The XmlSerializer uses the ShouldSerialize methods, so parts that are still null
 			 // are left out of the output.
 			 XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			 MemoryStream ms = new MemoryStream();
+			 MemoryStream stream = new MemoryStream();
 			 XmlWriterSettings settings = new XmlWriterSettings();
 			 settings.OmitXmlDeclaration = !includeHeader;
-			 XmlWriter writer = XmlWriter.Create(ms, settings);
+			 XmlWriter writer = XmlWriter.Create(stream, settings);
 			 XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			 ns.Add(String.Empty, sNameSpace);
 			 serializer.Serialize(writer, this, ns);
 			 // The stream has to be rewound before reading, or the reader would begin at the end
 			 // and return an empty string.
-			 ms.Seek(0, SeekOrigin.Begin);
-			 StreamReader sr = new StreamReader(ms);
+			 stream.Seek(0, SeekOrigin.Begin);
+			 StreamReader sr = new StreamReader(stream);
 			 sXMLObjText = sr.ReadToEnd();
-			 ms.Close();
+			 stream.Close();
 
 			return sXMLObjText ;
 		}

@@ -53,18 +53,18 @@ namespace GeneXus.Programs
 			MemoryStream stream = new MemoryStream();
 			MemoryStream TextWriter = stream;
 			XmlWriter writer;
-			XmlSerializerNamespaces nso;
+			XmlSerializerNamespaces ns;
 			StreamReader sr;
-			XmlWriterSettings xws = new XmlWriterSettings();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// With includeHeader false, the XML declaration is left out. The includeState and name
 			// parameters are not used.
-			xws.OmitXmlDeclaration = !includeHeader;
-			writer = XmlWriter.Create(TextWriter, xws);
-			nso = new XmlSerializerNamespaces();
-			nso.Add(string.Empty, sNameSpace);
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(TextWriter, settings);
+			ns = new XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
 			// The writer is never flushed before the stream is read back. Only what XmlWriter has
 			// already pushed to the stream appears in the result.
-			ser.Serialize(writer, this, nso);
+			ser.Serialize(writer, this, ns);
 			stream.Seek(0,SeekOrigin.Begin);
 			sr = new StreamReader(stream);
 			s = sr.ReadToEnd();

@@ -55,23 +55,23 @@ namespace GeneXus.Programs {
 			// The serializer takes the caller's namespace as the default, while FromXml always
 			// reads with the fixed cfe.dgi.gub.uy namespace, so a round trip needs that namespace.
 			System.Xml.Serialization.XmlSerializer xmlserializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace) ;
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream() ;
-			XmlWriter xmlwriter;
-			System.Xml.Serialization.XmlSerializerNamespaces nameSpace;
+			System.IO.MemoryStream stream = new System.IO.MemoryStream() ;
+			XmlWriter writer;
+			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			XmlWriterSettings settings = new XmlWriterSettings(); 
 			settings.OmitXmlDeclaration = !includeHeader;
-			xmlwriter = XmlWriter.Create( memoryStream, settings );
-			nameSpace = new System.Xml.Serialization.XmlSerializerNamespaces();
+			writer = XmlWriter.Create( stream, settings );
+			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Mapping the empty prefix to the namespace makes it the default xmlns instead of
 			// adding a generated prefix.
-			nameSpace.Add(string.Empty, sNameSpace);
-			xmlserializer.Serialize(xmlwriter, this, nameSpace);
+			ns.Add(string.Empty, sNameSpace);
+			xmlserializer.Serialize(writer, this, ns);
 			// The stream is rewound because the serializer leaves the position at the end of what
 			// it wrote.
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin) ;
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin) ;
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			serializXml = streamReader.ReadToEnd() ;
-			memoryStream.Close() ;
+			stream.Close() ;
 			return (serializXml);
 		}
 

@@ -43,18 +43,18 @@ namespace GeneXus.Programs
 			string sXml;
 			System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 			MemoryStream stream;
-			XmlWriter xmlWriter;
+			XmlWriter writer;
 			StreamReader sr;
 			XmlSerializerNamespaces ns;
 			stream = new MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			xmlWriter = XmlWriter.Create(stream, settings);
+			writer = XmlWriter.Create(stream, settings);
 			ns = new XmlSerializerNamespaces();
 			// Mapping the namespace to an empty prefix makes it the default namespace, so elements
 			// are written without a prefix.
 			ns.Add(string.Empty , sNameSpace);
-			ser.Serialize( xmlWriter, this, ns);
+			ser.Serialize( writer, this, ns);
 			stream.Seek(0, SeekOrigin.Begin);
 			sr = new StreamReader(stream);
 			sXml = sr.ReadToEnd();

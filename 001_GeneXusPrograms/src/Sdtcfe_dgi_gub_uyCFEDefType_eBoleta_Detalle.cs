@@ -42,7 +42,7 @@ namespace GeneXus.Programs
 			string result;
 			System.IO.MemoryStream stream;
 			System.IO.StreamReader reader;
-			System.Xml.XmlWriter w;
+			System.Xml.XmlWriter writer;
 			System.Xml.XmlWriterSettings settings;
 			XmlSerializer ser;
 			XmlSerializerNamespaces ns;
@@ -54,10 +54,10 @@ namespace GeneXus.Programs
 			// When includeHeader is false, the result has no XML declaration and can be placed
 			// inside a larger document.
 			settings.OmitXmlDeclaration = !includeHeader;
-			w = System.Xml.XmlWriter.Create(stream, settings);
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			ser.Serialize(w, this, ns);
+			ser.Serialize(writer, this, ns);
 			// The writer has filled the stream, so it must be rewound before reading or ReadToEnd
 			// would return nothing.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

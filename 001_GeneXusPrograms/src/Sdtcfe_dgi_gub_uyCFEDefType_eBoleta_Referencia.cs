@@ -37,20 +37,20 @@ namespace GeneXus.Programs
          Type aType = this.GetType();
          string includeNS = sNameSpace;
          XmlSerializer serializer = new XmlSerializer(aType,includeNS);
-         System.IO.MemoryStream ms = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          XmlWriterSettings settings = new XmlWriterSettings();
          // The XML declaration is written only when includeHeader is true.
          settings.OmitXmlDeclaration = !(includeHeader);
-         XmlWriter xmlWriter = XmlWriter.Create(ms, settings);
+         XmlWriter writer = XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          // Registering the namespace with an empty prefix makes it the default namespace, so
          // elements are written without a prefix.
          ns.Add(String.Empty,includeNS);
-         serializer.Serialize(xmlWriter, this,ns);
-         ms.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader reader = new System.IO.StreamReader(ms);
+         serializer.Serialize(writer, this,ns);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader reader = new System.IO.StreamReader(stream);
          sXml = reader.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return sXml;
       }
 

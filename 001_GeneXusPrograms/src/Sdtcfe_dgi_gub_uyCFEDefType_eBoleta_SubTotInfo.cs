@@ -46,7 +46,7 @@ namespace GeneXus.Programs
 			string result;
 			System.IO.MemoryStream stream;
 			System.IO.StreamReader reader;
-			System.Xml.XmlWriter w;
+			System.Xml.XmlWriter writer;
 			System.Xml.XmlWriterSettings settings;
 			// Same steps as the Detalle type: serialize with the caller's namespace as the default
 			// prefix, rewind, then read the stream back.
@@ -56,10 +56,10 @@ namespace GeneXus.Programs
 			stream = new System.IO.MemoryStream();
 			settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			w = System.Xml.XmlWriter.Create(stream, settings);
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			ser.Serialize(w, this, ns);
+			ser.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			reader = new System.IO.StreamReader(stream);
 			result = reader.ReadToEnd();

@@ -39,7 +39,7 @@ namespace GeneXus.Programs
 		{
 			string sXMLValue;
 			System.Xml.Serialization.XmlSerializer oXmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream oMemoryStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.IO.StreamReader oStreamReader;
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Registering the namespace with an empty prefix makes it the default xmlns, so
@@ -47,12 +47,12 @@ namespace GeneXus.Programs
 			ns.Add(string.Empty, sNameSpace);
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter oXmlWriter = System.Xml.XmlWriter.Create(oMemoryStream, settings);
-			oXmlSerializer.Serialize(oXmlWriter, this, ns);
-			oMemoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			oStreamReader = new System.IO.StreamReader(oMemoryStream);
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
+			oXmlSerializer.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			oStreamReader = new System.IO.StreamReader(stream);
 			sXMLValue = oStreamReader.ReadToEnd();
-			oMemoryStream.Close();
+			stream.Close();
 			return sXMLValue;
 		}
 

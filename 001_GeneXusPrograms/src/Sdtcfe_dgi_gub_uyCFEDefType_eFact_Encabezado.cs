@@ -50,15 +50,15 @@ namespace GeneXus.Programs
 			// namespace will not round-trip through FromXml, which always reads with the fixed
 			// namespace.
 			XmlSerializer serializer = new XmlSerializer( this.GetType(), sNameSpace);
-			MemoryStream ms = new MemoryStream();
-			XmlWriter xmlW = XmlWriter.Create(ms, new XmlWriterSettings{OmitXmlDeclaration = !includeHeader});
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings{OmitXmlDeclaration = !includeHeader});
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(string.Empty, sNameSpace);
-			serializer.Serialize(xmlW, this, ns);
-			ms.Seek(0, SeekOrigin.Begin);
-			var reader = new StreamReader(ms);
+			serializer.Serialize(writer, this, ns);
+			stream.Seek(0, SeekOrigin.Begin);
+			var reader = new StreamReader(stream);
 			sXml = reader.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return sXml;
 		}
 

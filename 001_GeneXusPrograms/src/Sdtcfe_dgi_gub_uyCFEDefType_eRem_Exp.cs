@@ -59,27 +59,27 @@ namespace GeneXus.Programs
 			// The namespace passed in becomes the serializer's default namespace, and the empty
 			// prefix at line 67 maps to it, so the root is written without a prefix.
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			XmlWriter writer;
 			XmlSerializerNamespaces ns;
 
 			// The writer must be disposed, which flushes it, before the stream is rewound and
 			// read. Otherwise the output could come back truncated.
-			using(writer = XmlWriter.Create(memoryStream, new XmlWriterSettings{ OmitXmlDeclaration = !includeHeader }))
+			using(writer = XmlWriter.Create(stream, new XmlWriterSettings{ OmitXmlDeclaration = !includeHeader }))
 			{
 				ns = new XmlSerializerNamespaces();
 				ns.Add("", sNameSpace);
 				ser.Serialize(writer, this, ns);
 			}
 
-			memoryStream.Seek(0, SeekOrigin.Begin);
+			stream.Seek(0, SeekOrigin.Begin);
 
-			using (StreamReader reader = new StreamReader(memoryStream))
+			using (StreamReader reader = new StreamReader(stream))
 			{
 				outStr = reader.ReadToEnd();
 			}
 
-			memoryStream.Close();
+			stream.Close();
 
 			return outStr;
 		}

@@ -46,15 +46,15 @@ namespace GeneXus.Programs {
 			// The namespace passed in becomes the default namespace of the output, so callers
 			// choose it rather than this type.
 			XmlSerializer ser = new XmlSerializer( this.GetType(), sNameSpace);
-			MemoryStream mem = new MemoryStream();
-			XmlWriter writer = XmlWriter.Create( mem, new XmlWriterSettings{ OmitXmlDeclaration = !includeHeader });
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer = XmlWriter.Create( stream, new XmlWriterSettings{ OmitXmlDeclaration = !includeHeader });
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
 			ser.Serialize(writer, this, ns);
-			mem.Seek(0, SeekOrigin.Begin);
-			StreamReader sr = new StreamReader( mem );
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader sr = new StreamReader( stream );
 			sXml = sr.ReadToEnd();
-			mem.Close();
+			stream.Close();
 			return sXml;
 		}
 

@@ -45,24 +45,24 @@ namespace GeneXus.Programs {
 			// The namespace given here becomes the serializer's default namespace and is also
 			// mapped to the empty prefix below. The name argument is ignored.
 			XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
-			XmlWriter xmlWriter;
-			XmlWriterSettings writerSettings = new XmlWriterSettings();
-			writerSettings.OmitXmlDeclaration = !includeHeader ;
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer;
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader ;
 
-			xmlWriter = XmlWriter.Create(memoryStream,writerSettings);
+			writer = XmlWriter.Create(stream,settings);
 
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
 
-			xmlserializer.Serialize(xmlWriter, this,ns);
+			xmlserializer.Serialize(writer, this,ns);
 			// The stream is rewound before reading, otherwise ReadToEnd would return an empty
 			// string.
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader streamReader = new StreamReader(memoryStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader streamReader = new StreamReader(stream);
 			sXml = streamReader.ReadToEnd();
 
-			memoryStream.Close();
+			stream.Close();
 			return sXml;
 		}
 

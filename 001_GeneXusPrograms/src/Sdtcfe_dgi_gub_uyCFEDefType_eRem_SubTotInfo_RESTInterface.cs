@@ -54,15 +54,15 @@ namespace GeneXus.Programs
 
 			string oXmlString ;
 			XmlSerializer oXmlSerializer = new XmlSerializer( this.GetType(), sNameSpace );
-			MemoryStream oStream = new MemoryStream() ;
-			XmlWriter oXmlWriter = XmlWriter.Create(oStream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader }) ;
-			XmlSerializerNamespaces oXmlNameSpaces = new XmlSerializerNamespaces();
-			oXmlNameSpaces.Add("", sNameSpace);
-			oXmlSerializer.Serialize( oXmlWriter, this , oXmlNameSpaces);
-			oStream.Seek(0, SeekOrigin.Begin);
-			StreamReader oStreamReader = new StreamReader(oStream) ;
+			MemoryStream stream = new MemoryStream() ;
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader }) ;
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			oXmlSerializer.Serialize( writer, this , ns);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader oStreamReader = new StreamReader(stream) ;
 			oXmlString = oStreamReader.ReadToEnd() ;
-			oStream.Close() ;
+			stream.Close() ;
 
 			return oXmlString ;
 		}

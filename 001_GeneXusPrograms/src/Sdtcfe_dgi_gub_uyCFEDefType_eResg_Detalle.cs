@@ -33,15 +33,15 @@ namespace GeneXus.Programs {
 			string sXMLNamespace;
 			XmlSerializer oSerializer = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			System.Xml.XmlWriter oXmlWriter;
+			System.Xml.XmlWriter writer;
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			System.IO.StreamReader s;
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration=!includeHeader;
-			oXmlWriter = System.Xml.XmlWriter.Create(stream, settings);
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			oSerializer.Serialize(oXmlWriter, this, ns);
+			oSerializer.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			s = new System.IO.StreamReader(stream);
 			sXMLNamespace = s.ReadToEnd();

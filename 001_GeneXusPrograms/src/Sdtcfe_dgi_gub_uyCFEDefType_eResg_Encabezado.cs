@@ -270,26 +270,26 @@ namespace GeneXus.Programs
 		{
 			string sXml;
 			XmlSerializer sSerializer;
-			XmlWriterSettings oSettings;
-			XmlWriter oXmlWriter;
-			XmlSerializerNamespaces sXMLns;
+			XmlWriterSettings settings;
+			XmlWriter writer;
+			XmlSerializerNamespaces ns;
 			System.IO.StreamReader oXmlStream;
-			MemoryStream oStream = new MemoryStream(); 
+			MemoryStream stream = new MemoryStream(); 
 			// The namespace argument becomes the default namespace for serialization, and it is
 			// also mapped to the empty prefix below, so no prefix is written.
 			sSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			oSettings = new XmlWriterSettings();
-			oSettings.OmitXmlDeclaration = !includeHeader;
-			oXmlWriter = XmlWriter.Create(oStream, oSettings);
-			sXMLns = new XmlSerializerNamespaces();
-			sXMLns.Add(String.Empty, sNameSpace);
-			sSerializer.Serialize(oXmlWriter,this, sXMLns);
+			settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
+			ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			sSerializer.Serialize(writer,this, ns);
 			// The stream is rewound before reading, because the serializer leaves the position at
 			// the end.
-			oStream.Seek(0, SeekOrigin.Begin);
-			oXmlStream = new System.IO.StreamReader(oStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			oXmlStream = new System.IO.StreamReader(stream);
 			sXml = oXmlStream.ReadToEnd();
-			oStream.Close();
+			stream.Close();
 			return sXml;
 		}
 

@@ -61,10 +61,10 @@ public class Sdtcfe_dgi_gub_uyCFEDefType_eTck : GxUserType
          XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
          MemoryStream stream = new MemoryStream();
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader };
-         XmlWriter xw = XmlWriter.Create(stream, settings);
+         XmlWriter writer = XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("" , sNameSpace);
-         ser.Serialize(xw, (Sdtcfe_dgi_gub_uyCFEDefType_eTck)( this), ns);
+         ser.Serialize(writer, (Sdtcfe_dgi_gub_uyCFEDefType_eTck)( this), ns);
          // The writer is not flushed or closed before the stream is rewound, so the read may
          // depend on the writer having flushed its buffer itself.
          stream.Seek(0, System.IO.SeekOrigin.Begin);

@@ -36,18 +36,18 @@ namespace GeneXus.Programs
 		public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
 			System.Xml.Serialization.XmlSerializer xmlSerializer     = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream memoryStream   = new System.IO.MemoryStream();
-			System.Xml.XmlWriter xmlWriter     = System.Xml.XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings{OmitXmlDeclaration = !includeHeader});
-			System.Xml.Serialization.XmlSerializerNamespaces xmlSerializerNameSpaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-			xmlSerializerNameSpaces.Add(string.Empty, sNameSpace);
-			xmlSerializer.Serialize(xmlWriter, this, xmlSerializerNameSpaces);
-			System.IO.StreamReader streamReader  = new System.IO.StreamReader(memoryStream);
+			System.IO.MemoryStream stream   = new System.IO.MemoryStream();
+			System.Xml.XmlWriter writer     = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings{OmitXmlDeclaration = !includeHeader});
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
+			xmlSerializer.Serialize(writer, this, ns);
+			System.IO.StreamReader streamReader  = new System.IO.StreamReader(stream);
 			// The writer has left the stream at its end, so it must be rewound before reading or
 			// the result is an empty string.
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
 
 			string xml  = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return(xml);
 		}
 

@@ -36,11 +36,11 @@ namespace GeneXus.Programs {
 			// attribute. The field elements keep the namespace fixed by their XmlElement
 			// attributes.
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new MemoryStream();
+			System.IO.MemoryStream stream = new MemoryStream();
 
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = XmlWriter.Create(ms, settings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// An empty prefix maps the given namespace as the default, so the output has no
@@ -50,10 +50,10 @@ namespace GeneXus.Programs {
 			serializer.Serialize(writer, this, ns );
 			// The writer output has to be in the stream before it is rewound and read back as the
 			// returned string.
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader sr = new System.IO.StreamReader(ms);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			string xmlString = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return xmlString;
 		}
 

@@ -91,22 +91,22 @@ namespace GeneXus.Programs {
       {
          string sXml ;
          System.Xml.Serialization.XmlSerializer x = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace) ;
-         System.IO.MemoryStream m = new System.IO.MemoryStream();
-         System.Xml.XmlWriter x_writer ;
-         System.Xml.Serialization.XmlSerializerNamespaces s = new System.Xml.Serialization.XmlSerializerNamespaces() ;
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         System.Xml.XmlWriter writer ;
+         System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces() ;
          System.IO.StreamReader r ;
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          settings.OmitXmlDeclaration  = !includeHeader ;
-         x_writer = System.Xml.XmlWriter.Create(m, settings) ;
+         writer = System.Xml.XmlWriter.Create(stream, settings) ;
          // Maps the empty prefix to the target namespace so elements come out unprefixed.
-         s.Add( string.Empty, sNameSpace) ;
-         x.Serialize( x_writer, this, s) ;
+         ns.Add( string.Empty, sNameSpace) ;
+         x.Serialize( writer, this, ns) ;
          // The writer left the stream positioned at its end. Rewinding is required or ReadToEnd
          // returns an empty string.
-         m.Seek(0, System.IO.SeekOrigin.Begin) ;
-         r = new System.IO.StreamReader(m);
+         stream.Seek(0, System.IO.SeekOrigin.Begin) ;
+         r = new System.IO.StreamReader(stream);
          sXml = r.ReadToEnd() ;
-         m.Close();
+         stream.Close();
          return sXml;
       }
 

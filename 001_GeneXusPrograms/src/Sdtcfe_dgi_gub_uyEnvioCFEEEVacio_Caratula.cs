@@ -51,9 +51,9 @@ namespace GeneXus.Programs
 			// XmlSerializer uses the ShouldSerialize methods below, so fields still marked null
 			// (_N == 1) are left out of the output.
 			ser = new global::System.Xml.Serialization.XmlSerializer(GetType(), sNameSpace);
-			global::System.Xml.Serialization.XmlSerializerNamespaces namespaces = new global::System.Xml.Serialization.XmlSerializerNamespaces(); 
-			namespaces.Add("", sNameSpace);  
-			ser.Serialize(writer, this, namespaces);
+			global::System.Xml.Serialization.XmlSerializerNamespaces ns = new global::System.Xml.Serialization.XmlSerializerNamespaces(); 
+			ns.Add("", sNameSpace);  
+			ser.Serialize(writer, this, ns);
 			// The stream is rewound so the StreamReader starts from the beginning of what the
 			// XmlWriter produced.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

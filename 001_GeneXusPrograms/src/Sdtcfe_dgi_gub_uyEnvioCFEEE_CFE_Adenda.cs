@@ -53,19 +53,19 @@ namespace GeneXus.Programs {
 			// The serializer is built with the caller's namespace as the default. The empty prefix
 			// that follows makes the elements unprefixed within it.
 			XmlSerializer s = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream ms = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !(includeHeader);
-			XmlWriter writer = XmlWriter.Create(ms, settings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(string.Empty, sNameSpace);
 			s.Serialize(writer, this, ns);
 			// The stream is rewound after serialization so the reader starts at the first byte
 			// written.
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader readStream = new System.IO.StreamReader(ms);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader readStream = new System.IO.StreamReader(stream);
 			sXml = readStream.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return sXml;
 		}
 

@@ -57,23 +57,23 @@ namespace GeneXus.Programs
 			// The serializer is built from the runtime type, so a subclass serializes with its own
 			// shape.
 			System.Xml.Serialization.XmlSerializer oXmlSer = new System.Xml.Serialization.XmlSerializer(this.GetType(),sNameSpace);
-			using (System.IO.MemoryStream oMemStream = new System.IO.MemoryStream())
+			using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
 			{
-			System.Xml.XmlWriter oWriter;
-			XmlSerializerNamespaces oNS;
-			System.Xml.XmlWriterSettings oSettings = new System.Xml.XmlWriterSettings();
-			oSettings.OmitXmlDeclaration = !includeHeader;
-			oNS = new XmlSerializerNamespaces();
+			System.Xml.XmlWriter writer;
+			XmlSerializerNamespaces ns;
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			ns = new XmlSerializerNamespaces();
 			// Maps the empty prefix to the namespace, so elements come out unprefixed.
-			oNS.Add("", sNameSpace);
-			oWriter = XmlWriter.Create(oMemStream, oSettings) ;
-			oXmlSer.Serialize(oWriter, this, oNS);
+			ns.Add("", sNameSpace);
+			writer = XmlWriter.Create(stream, settings) ;
+			oXmlSer.Serialize(writer, this, ns);
 			// The stream has to be rewound before reading, or the reader would start at the end
 			// and return nothing.
-			oMemStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader oStreamRead = new System.IO.StreamReader(oMemStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader oStreamRead = new System.IO.StreamReader(stream);
 			sXml = oStreamRead.ReadToEnd();
-			oMemStream.Close();
+			stream.Close();
 			}
 			return sXml;
 		}

@@ -53,22 +53,22 @@ namespace GeneXus.Programs
 			// The namespace passed here becomes the default for types that have no namespace of
 			// their own. Each property still carries its own cfe namespace in its attribute.
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
-			XmlWriterSettings ws = new XmlWriterSettings();
+			MemoryStream stream = new MemoryStream();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// includeHeader false drops the "<?xml ...?>" declaration, which lets the result be
 			// embedded inside a larger document.
-			ws.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = XmlWriter.Create(memoryStream, ws);
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Mapping the namespace to the empty prefix makes it the default xmlns, so elements
 			// are written without a prefix.
 			ns.Add("", sNameSpace);
 			serializer.Serialize(writer, this, ns);
 			// Rewinds to the start, because the writer leaves the stream positioned at its end.
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader reader = new StreamReader(memoryStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader reader = new StreamReader(stream);
 			string xmlString = reader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return xmlString;
 		}
 

@@ -44,23 +44,23 @@ namespace GeneXus.Programs {
       {
          string sXml;
          XmlSerializer ser = new XmlSerializer( this.GetType(), sNameSpace);
-         var stringWriter = new System.IO.MemoryStream();
+         var stream = new System.IO.MemoryStream();
          XmlWriterSettings settings = new XmlWriterSettings();
          // With includeHeader false the output starts directly at the root element, with no XML
          // declaration.
          settings.OmitXmlDeclaration = !includeHeader;
-         XmlWriter writer = XmlWriter.Create(stringWriter, settings);
+         XmlWriter writer = XmlWriter.Create(stream, settings);
          // Maps the given namespace to the empty prefix, so elements come out unprefixed under a
          // default xmlns rather than with a generated prefix.
-         XmlSerializerNamespaces xmlserializerNamespaces = new XmlSerializerNamespaces();
-         xmlserializerNamespaces.Add("", sNameSpace);
-         ser.Serialize(writer, this, xmlserializerNamespaces);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add("", sNameSpace);
+         ser.Serialize(writer, this, ns);
          // The writer filled the stream from its current position, so it must be rewound before it
          // is read back as text.
-         stringWriter.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader = new System.IO.StreamReader(stringWriter);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          sXml = streamReader.ReadToEnd();
-         stringWriter.Close();
+         stream.Close();
          return sXml;
       }
 

@@ -48,22 +48,22 @@ namespace GeneXus.Programs
 
 System.Xml.Serialization.XmlSerializer xmlserializer_M1 ;
 xmlserializer_M1= new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-System.IO.MemoryStream memoryStream_M1 = new System.IO.MemoryStream();
-System.Xml.XmlWriter XmlWriter_SerializedOutput = null;
+System.IO.MemoryStream stream = new System.IO.MemoryStream();
+System.Xml.XmlWriter writer = null;
 System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 settings.OmitXmlDeclaration = !includeHeader;
-XmlWriter_SerializedOutput = System.Xml.XmlWriter.Create(memoryStream_M1, settings);
-System.Xml.Serialization.XmlSerializerNamespaces serializerNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
+writer = System.Xml.XmlWriter.Create(stream, settings);
+System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 // Maps the given namespace to the empty prefix so that elements come out as a default namespace
 // rather than with a generated prefix.
-serializerNamespaces.Add("", sNameSpace);
-xmlserializer_M1.Serialize( XmlWriter_SerializedOutput, this, serializerNamespaces) ;
+ns.Add("", sNameSpace);
+xmlserializer_M1.Serialize( writer, this, ns) ;
 // The writer has flushed into the stream by this point, so the stream is rewound to read back
 // everything written.
-memoryStream_M1.Seek(0, System.IO.SeekOrigin.Begin);
-System.IO.StreamReader tr_M1 = new System.IO.StreamReader(memoryStream_M1);
+stream.Seek(0, System.IO.SeekOrigin.Begin);
+System.IO.StreamReader tr_M1 = new System.IO.StreamReader(stream);
 sXMLSerializeOutput = tr_M1.ReadToEnd();
-memoryStream_M1.Close();
+stream.Close();
 
          return sXMLSerializeOutput ;
       	}

@@ -46,9 +46,9 @@ namespace GeneXus.Programs {
       {
          string xml;
       System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-      using (System.IO.MemoryStream buffer = new System.IO.MemoryStream())
+      using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
       {
-         System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(buffer, new System.Xml.XmlWriterSettings()
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings()
           {
                     OmitXmlDeclaration = !includeHeader
                 });
@@ -56,13 +56,13 @@ namespace GeneXus.Programs {
                 // Mapping the empty prefix to the namespace makes elements default-namespaced
                 // instead of prefixed.
                 ns.Add(string.Empty, sNameSpace);
-                ((System.Xml.Serialization.XmlSerializer)serializer).Serialize(xmlWriter, (object)this, ns);
+                ((System.Xml.Serialization.XmlSerializer)serializer).Serialize(writer, (object)this, ns);
                 // The stream must be rewound before reading, otherwise ReadToEnd returns an empty
                 // string.
-                buffer.Seek(0, System.IO.SeekOrigin.Begin);
-                System.IO.StreamReader streamReader = new System.IO.StreamReader(buffer);
+                stream.Seek(0, System.IO.SeekOrigin.Begin);
+                System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
                 xml = streamReader.ReadToEnd();
-                buffer.Close();
+                stream.Close();
       	}
       	return xml;
       }

@@ -56,28 +56,28 @@ namespace GeneXus.Programs
 		{
 			string sXML;
 			XmlSerializer oSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream oWriteStream;
-			System.Xml.XmlWriter oWriter;
-			XmlSerializerNamespaces oXmlns;
+			System.IO.MemoryStream stream;
+			System.Xml.XmlWriter writer;
+			XmlSerializerNamespaces ns;
 			System.IO.StreamReader oReader;
-			XmlWriterSettings oWriterSettings;
-			oWriterSettings = new System.Xml.XmlWriterSettings();
+			XmlWriterSettings settings;
+			settings = new System.Xml.XmlWriterSettings();
 			// With includeHeader false, the output starts straight at the root element with no XML
 			// declaration.
-			oWriterSettings.OmitXmlDeclaration = !includeHeader;
-			oWriteStream = new System.IO.MemoryStream();
-			oWriter = System.Xml.XmlWriter.Create(oWriteStream, oWriterSettings);
-			oXmlns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			settings.OmitXmlDeclaration = !includeHeader;
+			stream = new System.IO.MemoryStream();
+			writer = System.Xml.XmlWriter.Create(stream, settings);
+			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Maps the empty prefix to the given namespace, so elements come out unprefixed with a
 			// default xmlns.
-			oXmlns.Add(string.Empty, sNameSpace);
-			oSerializer.Serialize(oWriter, this, oXmlns);
+			ns.Add(string.Empty, sNameSpace);
+			oSerializer.Serialize(writer, this, ns);
 			// The writer leaves the stream positioned at its end. Without rewinding, ReadToEnd
 			// would return an empty string.
-			oWriteStream.Seek(0, System.IO.SeekOrigin.Begin);
-			oReader = new System.IO.StreamReader(oWriteStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			oReader = new System.IO.StreamReader(stream);
 			sXML = oReader.ReadToEnd();
-			oWriteStream.Close();
+			stream.Close();
 			return sXML;
 		}
 

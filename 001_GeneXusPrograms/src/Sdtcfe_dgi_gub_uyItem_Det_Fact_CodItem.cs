@@ -56,24 +56,24 @@ namespace GeneXus.Programs
       {
          string sXml ;
          XmlSerializer stringWriterSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream memoryStream = new MemoryStream();
-         XmlWriter xmlWriter ;
+         MemoryStream stream = new MemoryStream();
+         XmlWriter writer ;
          XmlWriterSettings settings = new XmlWriterSettings();
          // When includeHeader is true the output starts with an XML declaration; otherwise the
          // string holds the element alone.
          settings.OmitXmlDeclaration = !includeHeader;
-         xmlWriter = XmlWriter.Create(memoryStream, settings);
-         XmlSerializerNamespaces stringWritterNamespace = new XmlSerializerNamespaces();
+         writer = XmlWriter.Create(stream, settings);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          // Maps the empty prefix to sNameSpace so the elements are written unprefixed in that
          // namespace.
-         stringWritterNamespace.Add("", sNameSpace);
-         stringWriterSerializer.Serialize(xmlWriter, this, stringWritterNamespace);
+         ns.Add("", sNameSpace);
+         stringWriterSerializer.Serialize(writer, this, ns);
          // Rewinds the stream to the start, because the serializer leaves it at the end and
          // ReadToEnd would return an empty string.
-         memoryStream.Seek(0, SeekOrigin.Begin);
-         StreamReader streamReader = new StreamReader(memoryStream);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader streamReader = new StreamReader(stream);
          sXml = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return  sXml ;
       }
 

@@ -52,18 +52,18 @@ namespace GeneXus.Programs
       {
          string sXml ;
          XmlSerializer stringWriterSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream memoryStream = new MemoryStream();
-         XmlWriter xmlWriter ;
+         MemoryStream stream = new MemoryStream();
+         XmlWriter writer ;
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         xmlWriter = XmlWriter.Create(memoryStream, settings);
-         XmlSerializerNamespaces stringWritterNamespace = new XmlSerializerNamespaces();
-         stringWritterNamespace.Add("", sNameSpace);
-         stringWriterSerializer.Serialize(xmlWriter, this, stringWritterNamespace);
-         memoryStream.Seek(0, SeekOrigin.Begin);
-         StreamReader streamReader = new StreamReader(memoryStream);
+         writer = XmlWriter.Create(stream, settings);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add("", sNameSpace);
+         stringWriterSerializer.Serialize(writer, this, ns);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader streamReader = new StreamReader(stream);
          sXml = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return  sXml ;
       }
 

@@ -46,11 +46,11 @@ namespace GeneXus.Programs
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			XmlWriter writer = XmlWriter.Create(stream, settings);
-			XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to the namespace makes it the default namespace instead of
 			// emitting a generated prefix.
-			namespaces.Add(String.Empty, sNameSpace);
-			serializer.Serialize(writer, this, namespaces);
+			ns.Add(String.Empty, sNameSpace);
+			serializer.Serialize(writer, this, ns);
 			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader reader = new StreamReader(stream);
 			string result = reader.ReadToEnd();

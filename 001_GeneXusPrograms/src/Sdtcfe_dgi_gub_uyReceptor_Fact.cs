@@ -58,15 +58,15 @@ namespace GeneXus.Programs {
 			System.IO.MemoryStream stream;
 			System.Xml.XmlWriter writer;
 			System.IO.StreamReader sr;
-			XmlSerializerNamespaces xNdSpsc;
+			XmlSerializerNamespaces ns;
 			stream = new System.IO.MemoryStream();
-			System.Xml.XmlWriterSettings ws = new System.Xml.XmlWriterSettings();
-			ws.OmitXmlDeclaration = !includeHeader;
-			writer = System.Xml.XmlWriter.Create(stream, ws);
-			xNdSpsc = new XmlSerializerNamespaces();
-			xNdSpsc.Add(string.Empty, sNameSpace);
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = System.Xml.XmlWriter.Create(stream, settings);
+			ns = new XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
 			ser = new XmlSerializer(this.GetType(), sNameSpace);
-			ser.Serialize(writer, this, xNdSpsc);
+			ser.Serialize(writer, this, ns);
 			// The writer filled the stream, so it is rewound to the start before the text is read
 			// back.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

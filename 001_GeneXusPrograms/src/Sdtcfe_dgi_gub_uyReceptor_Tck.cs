@@ -49,23 +49,23 @@ namespace GeneXus.Programs
 		{
 			string s;
 			System.Xml.Serialization.XmlSerializer xmlSerializer=new System.Xml.Serialization.XmlSerializer (this.GetType (), sNameSpace);
-			System.IO.MemoryStream memoryStream = new  System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new  System.IO.MemoryStream();
 			System.Xml.XmlWriter writer ;
 
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// The XML declaration is written only when includeHeader is true.
 			settings.OmitXmlDeclaration = ! includeHeader;
-			writer = System.Xml.XmlWriter.Create(memoryStream, settings);
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Maps the empty prefix to sNameSpace so the output uses a default xmlns instead of
 			// generated prefixes.
 			ns.Add("", sNameSpace);
 			xmlSerializer.Serialize(writer,this, ns);
 			// Rewinds the stream before reading because the writer left the position at the end.
-			memoryStream.Seek (0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new  System.IO.StreamReader (memoryStream);
+			stream.Seek (0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new  System.IO.StreamReader (stream);
 			s = streamReader.ReadToEnd ();
-			memoryStream.Close ();
+			stream.Close ();
 			return s;
 		}
 

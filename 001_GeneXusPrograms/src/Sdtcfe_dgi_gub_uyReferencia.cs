@@ -39,21 +39,21 @@ namespace GeneXus.Programs {
 		{
 			string sXMLValue;
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			// The XML declaration is emitted only when includeHeader is true.
 			settings.OmitXmlDeclaration = !includeHeader;
 
-			XmlWriter writer = XmlWriter.Create(memoryStream, settings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace makes it the default namespace, so elements
 			// are written without a prefix.
 			ns.Add(String.Empty, sNameSpace);
 			xmlSerializer.Serialize(writer, this, ns);
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			StreamReader sr = new StreamReader(memoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			StreamReader sr = new StreamReader(stream);
 			sXMLValue = sr.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXMLValue;
 		}
 

@@ -48,19 +48,19 @@ namespace GeneXus.Programs {
 		{
 		string	sXml;
 		System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-		System.IO.MemoryStream memoryStream = new System.IO.MemoryStream()
+		System.IO.MemoryStream stream = new System.IO.MemoryStream()
 		;
-		System.Xml.XmlWriter writer;System.Xml.Serialization.XmlSerializerNamespaces ns;System.IO.StreamReader sr;System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();settings.OmitXmlDeclaration = !includeHeader;writer = System.Xml.XmlWriter.Create(memoryStream, settings);
+		System.Xml.XmlWriter writer;System.Xml.Serialization.XmlSerializerNamespaces ns;System.IO.StreamReader sr;System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();settings.OmitXmlDeclaration = !includeHeader;writer = System.Xml.XmlWriter.Create(stream, settings);
 		ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 		// An empty prefix mapped to the namespace makes it the default xmlns, so child elements
 		// carry no prefix.
 		ns.Add(String.Empty, sNameSpace);
 		xmlSerializer.Serialize(writer, this, ns);
 		// Rewinds the stream to the start before reading it back into a string.
-		memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-		sr = new System.IO.StreamReader(memoryStream);
+		stream.Seek(0, System.IO.SeekOrigin.Begin);
+		sr = new System.IO.StreamReader(stream);
 		sXml = sr.ReadToEnd();
-		memoryStream.Close();
+		stream.Close();
 		return sXml;
 		}
 		/// <summary>

@@ -66,16 +66,16 @@ namespace GeneXus.Programs
 			XmlSerializer xmlSer = new XmlSerializer(this.GetType(), sNameSpace );
 			System.IO.MemoryStream stream = new System.IO.MemoryStream() ;
 			System.Xml.XmlWriter writer;
-			System.Xml.Serialization.XmlSerializerNamespaces nameSpaces;
+			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			System.IO.StreamReader streamReader;
 			string sXmlString;
 			Stream streamToWrite = stream;
-			XmlWriterSettings xws = new XmlWriterSettings();
-			xws.OmitXmlDeclaration = !includeHeader;
-			writer = System.Xml.XmlWriter.Create(streamToWrite, xws);
-			nameSpaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-			nameSpaces.Add("", sNameSpace);
-			xmlSer.Serialize(writer, this, nameSpaces);
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = System.Xml.XmlWriter.Create(streamToWrite, settings);
+			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			xmlSer.Serialize(writer, this, ns);
 			// The stream must be rewound to the start before reading, otherwise ReadToEnd returns
 			// nothing.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

@@ -320,13 +320,13 @@ namespace GeneXus.Programs {
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
 			System.IO.MemoryStream stream = memoryStream;
-			XmlWriter xmlWriter;
-			XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			xmlWriter = XmlWriter.Create(stream, xmlWriterSettings);
+			XmlWriter writer;
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			xmlSerializer.Serialize(xmlWriter, this, ns);
+			xmlSerializer.Serialize(writer, this, ns);
 			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
 			sXml = streamReader.ReadToEnd();

@@ -50,18 +50,18 @@ namespace GeneXus.Programs
       {
          string outStr=string.Empty;
          XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream ms = new MemoryStream();
+         MemoryStream stream = new MemoryStream();
          XmlWriter writer;
-         XmlWriterSettings writerSettings = new XmlWriterSettings();
-         writerSettings.OmitXmlDeclaration = !includeHeader;
-         writer = XmlWriter.Create(ms,writerSettings);
-         XmlSerializerNamespaces nss = new XmlSerializerNamespaces();
-         nss.Add(string.Empty, sNameSpace);
-         serializer.Serialize(writer, this, nss);
-         ms.Seek(0, SeekOrigin.Begin);
-         StreamReader sr = new StreamReader(ms);
+         XmlWriterSettings settings = new XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;
+         writer = XmlWriter.Create(stream,settings);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(string.Empty, sNameSpace);
+         serializer.Serialize(writer, this, ns);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader sr = new StreamReader(stream);
          outStr = sr.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return outStr;
       }
 

@@ -62,19 +62,19 @@ namespace GeneXus.Programs
 			   string sXml;
 			   XmlSerializer ser;
 			   System.IO.MemoryStream stream;
-			   System.Xml.XmlWriter w;
+			   System.Xml.XmlWriter writer;
 			   System.Xml.Serialization.XmlSerializerNamespaces ns;
 			   System.IO.StreamReader reader;
 				   System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 				   settings.OmitXmlDeclaration = !includeHeader;
 				   ser = new XmlSerializer(this.GetType(), sNameSpace);
 				   stream = new System.IO.MemoryStream();
-				   w = System.Xml.XmlWriter.Create(stream, settings);  
+				   writer = System.Xml.XmlWriter.Create(stream, settings);  
 				   ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 				   // Binds the empty prefix to sNameSpace, so elements are written without a
 				   // prefix.
 				   ns.Add( string.Empty, sNameSpace );
-				   ser.Serialize(w, this, ns);
+				   ser.Serialize(writer, this, ns);
 				   // Rewinds the stream so the reader starts at the first written byte.
 				   stream.Seek(0L, System.IO.SeekOrigin.Begin);
 					  reader = new System.IO.StreamReader(stream);

@@ -76,13 +76,13 @@ public class SdtSDTConsultaRecibidosRetorno_CFE : GeneXus.Utils.GxUserType {
 		// The XML declaration is written only when includeHeader is true.
 		settings.OmitXmlDeclaration = !includeHeader;
 
-		System.Xml.XmlWriter oWriter = System.Xml.XmlWriter.Create(oStm, settings);
+		System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(oStm, settings);
 		System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 
 		// Maps the empty prefix to the given namespace so the serializer writes no extra prefixed
 		// namespace declarations.
 		ns.Add(String.Empty, sNameSpace);
-		aSerializer.Serialize(oWriter, this, ns);
+		aSerializer.Serialize(writer, this, ns);
 		// The writer is not flushed here before the stream is rewound and read.
 		stm.Seek(0, System.IO.SeekOrigin.Begin);
 		System.IO.StreamReader oReader = new System.IO.StreamReader(stm);

@@ -43,19 +43,19 @@ namespace GeneXus.Programs
 		{
 			string sXMLValue;
 			XmlSerializer serializer = new XmlSerializer(GetType(),sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
-			XmlWriter xmlWriter = XmlWriter.Create(memoryStream,
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer = XmlWriter.Create(stream,
 				new XmlWriterSettings()
 				{	OmitXmlDeclaration = !includeHeader});
-			XmlSerializerNamespaces xmlserializerNamespaces = new XmlSerializerNamespaces();
-			xmlserializerNamespaces.Add("",sNameSpace);
-			serializer.Serialize(xmlWriter,this,xmlserializerNamespaces);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add("",sNameSpace);
+			serializer.Serialize(writer,this,ns);
 			// The writer is never flushed or closed before the stream is rewound, so output
 			// depends on what the writer has already pushed to the stream.
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader streamReader = new StreamReader(memoryStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader streamReader = new StreamReader(stream);
 			sXMLValue = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 
 			return sXMLValue;
 		}

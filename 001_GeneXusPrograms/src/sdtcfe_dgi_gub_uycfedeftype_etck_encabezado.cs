@@ -57,27 +57,27 @@ namespace GeneXus.Programs {
          string sXMLSerialized ;
          XmlSerializer oXmlSerializer ;
          System.IO.StringWriter oStringWriter ;
-         System.Xml.XmlWriter oXmlWriter ;
-         System.Xml.Serialization.XmlSerializerNamespaces nsSerializer ;
+         System.Xml.XmlWriter writer ;
+         System.Xml.Serialization.XmlSerializerNamespaces ns ;
          System.IO.TextReader oStringReader ;
-         System.Xml.XmlWriterSettings oXmlWriterSettings;
+         System.Xml.XmlWriterSettings settings;
 
          oXmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream mstream = new System.IO.MemoryStream();
-         oXmlWriterSettings = new System.Xml.XmlWriterSettings
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         settings = new System.Xml.XmlWriterSettings
          {
              OmitXmlDeclaration = !includeHeader
          };
 
-         oXmlWriter = System.Xml.XmlWriter.Create(mstream, oXmlWriterSettings);
-         nsSerializer = new System.Xml.Serialization.XmlSerializerNamespaces();
+         writer = System.Xml.XmlWriter.Create(stream, settings);
+         ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 
-         nsSerializer.Add(String.Empty, sNameSpace);
-         oXmlSerializer.Serialize(oXmlWriter, this, nsSerializer);
-         mstream.Seek(0, System.IO.SeekOrigin.Begin);
-         var sr = new System.IO.StreamReader(mstream);
+         ns.Add(String.Empty, sNameSpace);
+         oXmlSerializer.Serialize(writer, this, ns);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         var sr = new System.IO.StreamReader(stream);
          sXMLSerialized = sr.ReadToEnd();
-         mstream.Close();
+         stream.Close();
          return sXMLSerialized;
       }
 

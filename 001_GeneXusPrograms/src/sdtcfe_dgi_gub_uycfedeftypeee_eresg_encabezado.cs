@@ -49,17 +49,17 @@ namespace GeneXus.Programs {
 		{
 			string sXMLObject;
 			XmlSerializer xmls = new XmlSerializer(base.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
-			XmlWriter writer = XmlWriter.Create(memoryStream, new XmlWriterSettings(){OmitXmlDeclaration = !includeHeader});
-			XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings(){OmitXmlDeclaration = !includeHeader});
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace writes elements unprefixed rather than with a
 			// generated prefix.
-			xmlSerializerNamespaces.Add(string.Empty, sNameSpace);
-			xmls.Serialize( writer, this, xmlSerializerNamespaces);
-			memoryStream.Seek( 0, System.IO.SeekOrigin.Begin );
-			StreamReader streamReader = new StreamReader(memoryStream);
+			ns.Add(string.Empty, sNameSpace);
+			xmls.Serialize( writer, this, ns);
+			stream.Seek( 0, System.IO.SeekOrigin.Begin );
+			StreamReader streamReader = new StreamReader(stream);
 			sXMLObject = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXMLObject;
 		}
 

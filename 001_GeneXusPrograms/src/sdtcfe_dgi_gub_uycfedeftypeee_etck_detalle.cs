@@ -44,17 +44,17 @@ namespace GeneXus.Programs
       {
          string sXmlString;
          XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream memoryStream = new MemoryStream();
+         MemoryStream stream = new MemoryStream();
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         XmlWriter writer = XmlWriter.Create(memoryStream, settings);
+         XmlWriter writer = XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
          ser.Serialize(writer, this, ns);
-         memoryStream.Seek( 0, SeekOrigin.Begin);
-         StreamReader streamReader = new StreamReader(memoryStream);
+         stream.Seek( 0, SeekOrigin.Begin);
+         StreamReader streamReader = new StreamReader(stream);
          sXmlString = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return sXmlString ;
       }
 

@@ -58,19 +58,19 @@ namespace GeneXus.Programs
 			string result;
 			XmlSerializer xmls = new XmlSerializer(this.GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
-			XmlWriter xmlw;
-			XmlSerializerNamespaces xmlns;
+			XmlWriter writer;
+			XmlSerializerNamespaces ns;
 			StreamReader sr;
 			XmlWriterSettings settings = new XmlWriterSettings();
 			// If includeHeader is false, the "<?xml ...?>" declaration is left out, so the result
 			// can be embedded in a larger document.
 			settings.OmitXmlDeclaration = !includeHeader;
-			xmlw = XmlWriter.Create(stream, settings);
-			xmlns = new XmlSerializerNamespaces();
+			writer = XmlWriter.Create(stream, settings);
+			ns = new XmlSerializerNamespaces();
 			// Binds sNameSpace to the empty prefix, so elements come out unprefixed with a default
 			// xmlns rather than a generated prefix.
-			xmlns.Add(String.Empty, sNameSpace);
-			xmls.Serialize(xmlw, this, xmlns);
+			ns.Add(String.Empty, sNameSpace);
+			xmls.Serialize(writer, this, ns);
 			// The writer wrote into the stream, so the position must go back to the start before
 			// reading. Without this, ReadToEnd returns an empty string.
 			stream.Seek(0L, SeekOrigin.Begin);

@@ -49,12 +49,12 @@ namespace GeneXus.Programs {
 			XmlSerializer oXmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream oStream = new System.IO.MemoryStream();
 			System.IO.MemoryStream _stream = oStream;
-			XmlWriterSettings oWriterSettings = new System.Xml.XmlWriterSettings();
-			oWriterSettings.OmitXmlDeclaration = !(includeHeader);
-			XmlWriter oXmlWriter = XmlWriter.Create(_stream, oWriterSettings);
-			XmlSerializerNamespaces oNamespace = new XmlSerializerNamespaces();
-			oNamespace.Add("", sNameSpace);
-			oXmlSerializer.Serialize(oXmlWriter, this, oNamespace);
+			XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !(includeHeader);
+			XmlWriter writer = XmlWriter.Create(_stream, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			oXmlSerializer.Serialize(writer, this, ns);
 
 			oStream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader oStreamReader = new System.IO.StreamReader(oStream);

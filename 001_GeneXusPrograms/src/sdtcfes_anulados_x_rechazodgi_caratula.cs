@@ -37,26 +37,26 @@ namespace GeneXus.Programs
 			// The caller's namespace becomes the default namespace of the output.
 			System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 
-			System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// A false includeHeader drops the XML declaration, so the result can be embedded in
 			// another document.
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlWriterSettings);
+			settings.OmitXmlDeclaration = !includeHeader;
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 
 			String ns = String.Empty;
 			XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
 			xmlSerializerNamespaces.Add(ns, sNameSpace);
 
-			xmlSerializer.Serialize(xmlWriter, this, xmlSerializerNamespaces);
+			xmlSerializer.Serialize(writer, this, xmlSerializerNamespaces);
 
 			// Rewind before reading, or ReadToEnd starts at the end of the stream and returns
 			// nothing.
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			string xml = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 
 			return xml;
 		}

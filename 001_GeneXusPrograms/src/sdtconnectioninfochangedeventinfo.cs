@@ -43,19 +43,19 @@ namespace GeneXus.Programs
 			// The serializer takes the caller's namespace, and the empty prefix added below makes
 			// it the default namespace, so no prefix appears on elements.
 			XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			// When includeHeader is false, the XML declaration is left out so the result can be
 			// embedded inside another document.
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader});
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader});
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			xmlserializer.Serialize(xmlWriter, this, ns);
+			xmlserializer.Serialize(writer, this, ns);
 			// The stream is rewound to the start so that ReadToEnd returns everything the
 			// serializer has written.
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			sXML = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXML;
 		}		
 

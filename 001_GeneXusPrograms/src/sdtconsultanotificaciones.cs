@@ -113,21 +113,21 @@ namespace GeneXus.Programs {
          // The serializer is built for the runtime type, so a subclass would serialise its own
          // members too.
          XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-         System.Xml.XmlWriter xmlWriter;
-         System.Xml.XmlWriterSettings xmlSettings = new System.Xml.XmlWriterSettings();
-         xmlSettings.OmitXmlDeclaration = !includeHeader;
-         xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xmlSettings);
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         System.Xml.XmlWriter writer;
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;
+         writer = System.Xml.XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          // Mapping the empty prefix to the namespace makes it the default namespace, so no prefix
          // appears on the elements.
          ns.Add(String.Empty, sNameSpace);
-         xmlSerializer.Serialize(xmlWriter, this, ns);
+         xmlSerializer.Serialize(writer, this, ns);
          // The stream is rewound after writing so the reader starts from the first byte.
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          sXMLSerialized = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return sXMLSerialized ;
       }
 

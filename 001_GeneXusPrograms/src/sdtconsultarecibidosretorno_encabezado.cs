@@ -65,17 +65,17 @@ namespace GeneXus.Programs
 			// The serializer uses this object's actual runtime type. The namespace given as
 			// sNameSpace is bound to the empty prefix, so no prefix appears on the elements.
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
-			XmlWriterSettings wSettings = new XmlWriterSettings();
-			wSettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter xmlWriter = XmlWriter.Create(memoryStream, wSettings); 
+			MemoryStream stream = new MemoryStream();
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream, settings); 
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			ser.Serialize(xmlWriter, this, ns);
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader streamReader = new StreamReader( memoryStream );
+			ser.Serialize(writer, this, ns);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader streamReader = new StreamReader( stream );
 			strReturn = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return strReturn;
 		}
 

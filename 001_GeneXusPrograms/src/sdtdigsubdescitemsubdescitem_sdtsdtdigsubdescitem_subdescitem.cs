@@ -60,16 +60,16 @@ namespace GeneXus.Programs {
          XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
          System.IO.MemoryStream stream = new System.IO.MemoryStream();
          System.Xml.XmlWriter writer;
-         System.Xml.Serialization.XmlSerializerNamespaces xmlNameSpaces;
+         System.Xml.Serialization.XmlSerializerNamespaces ns;
          System.IO.StreamReader sr;
-         XmlWriterSettings wSettings = new XmlWriterSettings();
+         XmlWriterSettings settings = new XmlWriterSettings();
 
-         wSettings.OmitXmlDeclaration = !includeHeader;
-         writer = XmlWriter.Create(stream, wSettings);
+         settings.OmitXmlDeclaration = !includeHeader;
+         writer = XmlWriter.Create(stream, settings);
 
-         xmlNameSpaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-         xmlNameSpaces.Add(string.Empty, sNameSpace);
-         xmlSerializer.Serialize(writer, this, xmlNameSpaces);
+         ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+         ns.Add(string.Empty, sNameSpace);
+         xmlSerializer.Serialize(writer, this, ns);
          stream.Seek(0, System.IO.SeekOrigin.Begin);
          sr = new System.IO.StreamReader(stream);
          sXml = sr.ReadToEnd();

@@ -66,15 +66,15 @@ namespace GeneXus.Programs {
 		{
 			string xmlString;
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream ms = new MemoryStream();
-			XmlWriter writer = XmlWriter.Create(ms,new XmlWriterSettings {OmitXmlDeclaration =!includeHeader});
-			XmlSerializerNamespaces oNamespaces= new XmlSerializerNamespaces();
-			oNamespaces.Add("", sNameSpace);
-			serializer.Serialize(writer, this, oNamespaces);
-			ms.Seek(0, SeekOrigin.Begin);
-			StreamReader sr = new StreamReader(ms);
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer = XmlWriter.Create(stream,new XmlWriterSettings {OmitXmlDeclaration =!includeHeader});
+			XmlSerializerNamespaces ns= new XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			serializer.Serialize(writer, this, ns);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader sr = new StreamReader(stream);
 			xmlString = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return xmlString;
 		}
 		public override void FromXml(string s, string name)

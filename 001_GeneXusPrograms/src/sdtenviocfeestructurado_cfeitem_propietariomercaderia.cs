@@ -97,10 +97,10 @@ namespace GeneXus.Programs
 			MemoryStream stream = new MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter xmlWriter = XmlWriter.Create(stream, settings);
-			XmlSerializerNamespaces xmlNamespaces = new XmlSerializerNamespaces();
-			xmlNamespaces.Add(string.Empty, sNameSpace);
-			xmlSerializer.Serialize(xmlWriter, this, xmlNamespaces);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
+			xmlSerializer.Serialize(writer, this, ns);
 			// The writer is not flushed before rewinding. The text read back depends on what
 			// XmlWriter has already pushed into the stream.
 			stream.Seek(0, SeekOrigin.Begin);

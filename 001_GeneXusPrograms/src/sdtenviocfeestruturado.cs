@@ -60,14 +60,14 @@ namespace GeneXus.Programs
           System.Xml.Serialization.XmlSerializer ser =
                     new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
           System.IO.MemoryStream stream = new System.IO.MemoryStream();
-          System.Xml.XmlWriterSettings xmlWriterSettings=new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader };
-          System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(stream, xmlWriterSettings);
-          System.Xml.Serialization.XmlSerializerNamespaces emptyNamespaces =
+          System.Xml.XmlWriterSettings settings=new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader };
+          System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
+          System.Xml.Serialization.XmlSerializerNamespaces ns =
           new System.Xml.Serialization.XmlSerializerNamespaces();
           // Mapping the empty prefix to the target namespace writes it as the default namespace,
           // so no generated prefix appears on the elements.
-          emptyNamespaces.Add(string.Empty, sNameSpace);
-          ser.Serialize(xmlWriter, this, emptyNamespaces);
+          ns.Add(string.Empty, sNameSpace);
+          ser.Serialize(writer, this, ns);
           // The writer has already written into the stream, so it is rewound before reading the
           // XML back as text.
           stream.Seek(0, System.IO.SeekOrigin.Begin);
@@ -330,12 +330,12 @@ namespace GeneXus.Programs
           System.Xml.Serialization.XmlSerializer ser =
                     new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
           System.IO.MemoryStream stream = new System.IO.MemoryStream();
-          System.Xml.XmlWriterSettings xmlWriterSettings=new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader };
-          System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(stream, xmlWriterSettings);
-          System.Xml.Serialization.XmlSerializerNamespaces emptyNamespaces =
+          System.Xml.XmlWriterSettings settings=new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader };
+          System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
+          System.Xml.Serialization.XmlSerializerNamespaces ns =
           new System.Xml.Serialization.XmlSerializerNamespaces();
-          emptyNamespaces.Add(string.Empty, sNameSpace);
-          ser.Serialize(xmlWriter, this, emptyNamespaces);
+          ns.Add(string.Empty, sNameSpace);
+          ser.Serialize(writer, this, ns);
           stream.Seek(0, System.IO.SeekOrigin.Begin);
 		  System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 		  string xml = sr.ReadToEnd();

@@ -83,10 +83,10 @@ namespace GeneXus.Programs
 			System.IO.Stream stream = memoryStream;
 			// The header flag only controls the XML declaration; the state flag controls which
 			// members appear.
-			XmlWriter xmlWriter = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
-			XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
-			xmlSerializerNamespaces.Add(String.Empty, sNameSpace);
-			xmlSerializer.Serialize(xmlWriter, this, xmlSerializerNamespaces);
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			xmlSerializer.Serialize(writer, this, ns);
 			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
 			sXml = streamReader.ReadToEnd();

@@ -82,8 +82,8 @@ namespace GeneXus.Programs
 			MemoryStream stream = new MemoryStream();
 			// OmitXmlDeclaration is the inverse of includeHeader. Passing false yields a fragment
 			// that can be embedded in a larger document.
-			XmlWriterSettings xmlWriterSettings = new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader };
-			XmlWriter writer = XmlWriter.Create(stream,xmlWriterSettings);
+			XmlWriterSettings settings = new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader };
+			XmlWriter writer = XmlWriter.Create(stream,settings);
 			XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace makes it the default namespace, so elements
 			// are written without a prefix.

@@ -45,17 +45,17 @@ namespace GeneXus.Programs
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 
 			System.Xml.XmlWriter writer;
-			System.Xml.Serialization.XmlSerializerNamespaces nameSpaces;
+			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			System.IO.StreamReader streamReader;
 			System.Xml.XmlWriterSettings settings;
 			settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 
 			writer = System.Xml.XmlWriter.Create(stream, settings);
-			nameSpaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-			nameSpaces.Add("", sNameSpace);
+			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
 
-			xmlSerializer.Serialize(writer, this, nameSpaces);
+			xmlSerializer.Serialize(writer, this, ns);
 
 			// The stream is rewound so ReadToEnd sees everything the serializer wrote.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

@@ -98,13 +98,13 @@ public class SdtProgramNames_ProgramName : GxUserType
       // below keeps the output free of generated prefixes.
       XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
       MemoryStream stream = new MemoryStream();
-      XmlWriter xmlWriter = XmlWriter.Create(
+      XmlWriter writer = XmlWriter.Create(
 	      stream,
 	      new XmlWriterSettings { OmitXmlDeclaration = !includeHeader }
       );
       XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
       ns.Add(String.Empty, sNameSpace);
-      xmlSerializer.Serialize(xmlWriter, this, ns);
+      xmlSerializer.Serialize(writer, this, ns);
       // The writer is not flushed or disposed before rewinding, so the result depends on what it
       // has already pushed into the stream.
       stream.Seek(0, SeekOrigin.Begin);
@@ -383,13 +383,13 @@ public class SdtTabOptions_TabOptionsItem : GxUserType
       string sResult;
       XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
       MemoryStream stream = new MemoryStream();
-      XmlWriter xmlWriter = XmlWriter.Create(
+      XmlWriter writer = XmlWriter.Create(
 	      stream,
 	      new XmlWriterSettings { OmitXmlDeclaration = !includeHeader }
       );
       XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
       ns.Add(String.Empty, sNameSpace);
-      xmlSerializer.Serialize(xmlWriter, this, ns);
+      xmlSerializer.Serialize(writer, this, ns);
       stream.Seek(0, SeekOrigin.Begin);
       StreamReader xmlReader = new StreamReader(stream);
       sResult = xmlReader.ReadToEnd();

@@ -46,19 +46,19 @@ namespace GeneXus.Programs
 		{
 			string sXMLData = "";
 			System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType(),sNameSpace);
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
          // The XML declaration is written only when includeHeader is true.
-         System.Xml.XmlWriter xmlwriter = System.Xml.XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
-			System.Xml.Serialization.XmlSerializerNamespaces xmlserializernamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// The namespace is bound to the empty prefix, so elements carry no prefix.
-			xmlserializernamespaces.Add(String.Empty, sNameSpace);
-			serializer.Serialize(xmlwriter, this, xmlserializernamespaces);
+			ns.Add(String.Empty, sNameSpace);
+			serializer.Serialize(writer, this, ns);
 			// Rewind so the reader starts at the beginning of what the serializer wrote.
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
 		
-			System.IO.StreamReader stringWriter  = new System.IO.StreamReader(memoryStream);
+			System.IO.StreamReader stringWriter  = new System.IO.StreamReader(stream);
 			sXMLData = stringWriter.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 	
 			return sXMLData ;
 		}
@@ -401,16 +401,16 @@ namespace GeneXus.Programs
 		{
 			string sXMLData = "";
 			System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType(),sNameSpace);
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-         System.Xml.XmlWriter xmlwriter = System.Xml.XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
-			System.Xml.Serialization.XmlSerializerNamespaces xmlserializernamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-			xmlserializernamespaces.Add(String.Empty, sNameSpace);
-			serializer.Serialize(xmlwriter, this, xmlserializernamespaces);
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			serializer.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
 		
-			System.IO.StreamReader stringWriter  = new System.IO.StreamReader(memoryStream);
+			System.IO.StreamReader stringWriter  = new System.IO.StreamReader(stream);
 			sXMLData = stringWriter.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 	
 			return sXMLData ;
 		}

@@ -48,11 +48,11 @@ namespace GeneXus.Programs {
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 
-			System.Xml.XmlWriter w = System.Xml.XmlWriter.Create(stream, settings);
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
-			xmlSerializer.Serialize(w, this, ns);
+			xmlSerializer.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			sXml = sr.ReadToEnd() ;

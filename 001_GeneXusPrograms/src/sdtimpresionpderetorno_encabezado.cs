@@ -57,13 +57,13 @@ namespace GeneXus.Programs {
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 
-			System.Xml.XmlWriter w = System.Xml.XmlWriter.Create(stream, settings);
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Binding the empty prefix to sNameSpace stops the serializer from emitting its
 			// default xsi and xsd declarations.
 			ns.Add(String.Empty, sNameSpace);
-			xmlSerializer.Serialize(w, this, ns);
+			xmlSerializer.Serialize(writer, this, ns);
 			// The writer is never flushed or closed before the rewind, so any output it still
 			// buffers does not reach the returned string.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

@@ -46,9 +46,9 @@ namespace GeneXus.Programs
 			// children take that namespace rather than always GXquery.
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
-			XmlWriterSettings xwsettings = new XmlWriterSettings();
-			xwsettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = XmlWriter.Create(stream, xwsettings);
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Maps the namespace to the empty prefix so elements are written without a prefix.
 			ns.Add(string.Empty, sNameSpace);

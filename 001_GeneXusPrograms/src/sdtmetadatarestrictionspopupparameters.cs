@@ -46,9 +46,9 @@ namespace GeneXus.Programs
 			// that namespace.
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
-			XmlWriterSettings xwsettings = new XmlWriterSettings();
-			xwsettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = XmlWriter.Create(stream, xwsettings);
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(string.Empty, sNameSpace);
 			ser.Serialize(writer, this, ns);

@@ -62,23 +62,23 @@ namespace GeneXus.Programs
          // output namespace follows the argument rather than the type attribute.
          XmlSerializer serializerenTitulo = new XmlSerializer(this.GetType(), sNameSpace);
 
-         MemoryStream memStream = new MemoryStream();
-         XmlWriterSettings oSettings = new XmlWriterSettings();
-         oSettings.OmitXmlDeclaration = !includeHeader;
-         XmlWriter writerObj = XmlWriter.Create(memStream, oSettings);
+         MemoryStream stream = new MemoryStream();
+         XmlWriterSettings settings = new XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;
+         XmlWriter writer = XmlWriter.Create(stream, settings);
 
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          // Maps the empty prefix to the target namespace so elements are written unprefixed.
          ns.Add(String.Empty, sNameSpace);
 
-         serializerenTitulo.Serialize(writerObj, this , ns);
+         serializerenTitulo.Serialize(writer, this , ns);
 
          // The stream must be rewound before reading, or ReadToEnd returns an empty string.
-         memStream.Seek(0, SeekOrigin.Begin);
-         StreamReader streamReader = new StreamReader(memStream);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader streamReader = new StreamReader(stream);
          sXmlAux = streamReader.ReadToEnd();
 
-         memStream.Close();
+         stream.Close();
 
          return sXmlAux ;
       }

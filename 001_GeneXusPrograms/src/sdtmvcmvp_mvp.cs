@@ -70,11 +70,11 @@ namespace GeneXus.Programs
 		{
 			string outString ;
 			XmlSerializer ser = new XmlSerializer( this.GetType(), sNameSpace);
-			XmlWriterSettings ws = new XmlWriterSettings();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			MemoryStream ms = new MemoryStream() ;
 			MemoryStream msToWrite =  ms;
-			ws.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = XmlWriter.Create(msToWrite, ws);
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(msToWrite, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add( String.Empty , sNameSpace );
 			ser.Serialize(writer, this, ns);

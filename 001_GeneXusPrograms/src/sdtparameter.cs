@@ -53,24 +53,24 @@ namespace GeneXus.Programs
             // The serializer uses the runtime type, so a derived class serialises its own members
             // as well.
             XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
-            System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-            System.Xml.XmlWriter xmlWriter;
+            System.IO.MemoryStream stream = new System.IO.MemoryStream();
+            System.Xml.XmlWriter writer;
             System.Xml.Serialization.XmlSerializerNamespaces ns;
-            System.Xml.XmlWriterSettings writerSettings = new System.Xml.XmlWriterSettings();
-            writerSettings.OmitXmlDeclaration = !includeHeader;
-            xmlWriter = System.Xml.XmlWriter.Create(memoryStream, writerSettings);
+            System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+            settings.OmitXmlDeclaration = !includeHeader;
+            writer = System.Xml.XmlWriter.Create(stream, settings);
             ns = new System.Xml.Serialization.XmlSerializerNamespaces();
             // Mapping the empty prefix to the target namespace writes it as the default xmlns
             // instead of adding a generated prefix.
             ns.Add(String.Empty, sNameSpace);
-            xmlserializer.Serialize(xmlWriter, this, ns);
+            xmlserializer.Serialize(writer, this, ns);
             // The stream has to be rewound before it is read back, or ReadToEnd would return an
             // empty string.
-            memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+            stream.Seek(0, System.IO.SeekOrigin.Begin);
 
-            System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+            System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
             sXml = streamReader.ReadToEnd();
-            memoryStream.Close();
+            stream.Close();
             return sXml;
          }
 

@@ -389,19 +389,19 @@ namespace GeneXus.Programs {
 			// names none.
 			System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			System.Xml.XmlWriter xmlWriter;
+			System.Xml.XmlWriter writer;
 			System.IO.StreamReader sr;
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// When includeHeader is false, the <?xml ...?> declaration is left out, so the result
 			// can be placed inside another document.
 			settings.OmitXmlDeclaration = !includeHeader;
-			xmlWriter = System.Xml.XmlWriter.Create(stream, settings);
-			System.Xml.Serialization.XmlSerializerNamespaces sNames = new System.Xml.Serialization.XmlSerializerNamespaces();
+			writer = System.Xml.XmlWriter.Create(stream, settings);
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Binding the empty prefix to sNameSpace writes it as a plain xmlns="..." with no
 			// prefix. Passing any namespace list also stops XmlSerializer from adding its default
 			// xsi and xsd declarations to the root.
-			sNames.Add(string.Empty, sNameSpace);
-			ser.Serialize(xmlWriter, this, sNames);
+			ns.Add(string.Empty, sNameSpace);
+			ser.Serialize(writer, this, ns);
 			// Writing leaves the stream position at the end, so without this rewind ReadToEnd
 			// would return an empty string.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

@@ -55,15 +55,15 @@ public class SdtSDTRegistroEmpresa_Empresa_DatosSucursal_Impresion_ConfHoja : Gx
 		// name argument is not used.
 		XmlSerializer xmlserializer =  new  XmlSerializer( this.GetType() ,sNameSpace) ;
 		MemoryStream stream =  new  MemoryStream() ;
-		XmlWriter xmlWriter;
-		XmlSerializerNamespaces sn= new XmlSerializerNamespaces();
+		XmlWriter writer;
+		XmlSerializerNamespaces ns= new XmlSerializerNamespaces();
 		// Maps the empty prefix to sNameSpace, so the output carries that namespace as the default
 		// and not under a generated prefix.
-		sn.Add(string.Empty, sNameSpace);
+		ns.Add(string.Empty, sNameSpace);
 		XmlWriterSettings settings = new XmlWriterSettings();
 		settings.OmitXmlDeclaration = !includeHeader;
-		xmlWriter = XmlWriter.Create(stream, settings);
-		xmlserializer.Serialize(xmlWriter, this, sn);
+		writer = XmlWriter.Create(stream, settings);
+		xmlserializer.Serialize(writer, this, ns);
 		stream.Seek(0, SeekOrigin.Begin);
 		System.IO.StreamReader sr;
 		sr = new StreamReader(stream);

@@ -151,14 +151,14 @@ public class SdtResumen_BC : GxSilentTrnSdt, System.Web.SessionState.IRequiresSe
 			s = new XmlSerializer(this.GetType(), sNameSpace);
 		}
 
-		System.IO.MemoryStream ms = new System.IO.MemoryStream();
-		XmlWriterSettings wSettings;
+		System.IO.MemoryStream stream = new System.IO.MemoryStream();
+		XmlWriterSettings settings;
 		System.Xml.XmlWriter writer;
 		System.Xml.Serialization.XmlSerializerNamespaces ns;
-		wSettings = new XmlWriterSettings();
+		settings = new XmlWriterSettings();
 		// The XML declaration is written only when includeHeader is true.
-		wSettings.OmitXmlDeclaration = !( includeHeader );
-		writer = XmlWriter.Create(ms, wSettings);
+		settings.OmitXmlDeclaration = !( includeHeader );
+		writer = XmlWriter.Create(stream, settings);
 		ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 		// Maps the empty prefix to the namespace, so elements are written unprefixed in that
 		// default namespace.
@@ -166,10 +166,10 @@ public class SdtResumen_BC : GxSilentTrnSdt, System.Web.SessionState.IRequiresSe
 		s.Serialize( writer, this, ns);
 		// The stream is rewound before reading, because the serializer leaves the position at the
 		// end.
-		ms.Seek(0, System.IO.SeekOrigin.Begin);
-		System.IO.StreamReader sr = new System.IO.StreamReader( ms);
+		stream.Seek(0, System.IO.SeekOrigin.Begin);
+		System.IO.StreamReader sr = new System.IO.StreamReader( stream);
 		sXml = sr.ReadToEnd();
-		ms.Close();
+		stream.Close();
 		return sXml ;
 	}
 

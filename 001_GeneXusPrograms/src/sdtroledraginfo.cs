@@ -54,9 +54,9 @@ namespace GeneXus.Programs
 			string xml;
 			XmlSerializer serializer = new XmlSerializer(this.GetType() ,sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			var writerSettings = new XmlWriterSettings();
-			writerSettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = XmlWriter.Create(stream, writerSettings);
+			var settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("" , sNameSpace);
 			serializer.Serialize(writer as XmlWriter,this, ns);

@@ -81,16 +81,16 @@ namespace GeneXus.Programs {
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 
-			MemoryStream memoryStream = new MemoryStream();
-			XmlWriter xmlWriter = XmlWriter.Create(memoryStream, settings);
-			XmlSerializerNamespaces xmlserializernamespaces = new XmlSerializerNamespaces();
-			xmlserializernamespaces.Add(string.Empty, sNameSpace);
-			xmlserializer.Serialize(xmlWriter, this, xmlserializernamespaces);
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer = XmlWriter.Create(stream, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
+			xmlserializer.Serialize(writer, this, ns);
 
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader streamReader = new StreamReader(memoryStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader streamReader = new StreamReader(stream);
 			sXMLStr = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 
 			return sXMLStr;
 		}

@@ -59,17 +59,17 @@ namespace GeneXus.Programs {
          string result;
          XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
          System.IO.MemoryStream stream = new System.IO.MemoryStream();
-         XmlWriter xmlWriter;
-         XmlSerializerNamespaces namespaces;
+         XmlWriter writer;
+         XmlSerializerNamespaces ns;
          System.IO.StreamReader streamReader;
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         xmlWriter = XmlWriter.Create(stream, settings);
-         namespaces = new XmlSerializerNamespaces();
+         writer = XmlWriter.Create(stream, settings);
+         ns = new XmlSerializerNamespaces();
          // Binding the empty prefix to sNameSpace keeps the serializer from adding its default xsi
          // and xsd prefixes.
-         namespaces.Add(String.Empty, sNameSpace);
-         serializer.Serialize(xmlWriter, this, namespaces);
+         ns.Add(String.Empty, sNameSpace);
+         serializer.Serialize(writer, this, ns);
          // Rewind the stream before reading because the writer left the position at the end.
          stream.Seek(0, System.IO.SeekOrigin.Begin);
          streamReader = new System.IO.StreamReader(stream);

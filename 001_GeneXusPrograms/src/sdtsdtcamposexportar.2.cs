@@ -75,18 +75,18 @@ namespace GeneXus.Programs
 		{
 			string oXmlS = null;
 		      XmlSerializer xmlS = new XmlSerializer(this.GetType(), sNameSpace);
-		      MemoryStream mStream = new MemoryStream();
-		      XmlWriter xmlW = XmlWriter.Create(mStream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+		      MemoryStream stream = new MemoryStream();
+		      XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
 		      	XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 		      	ns.Add(string.Empty, sNameSpace);
-                                    xmlS.Serialize(xmlW, this, ns);
+                                    xmlS.Serialize(writer, this, ns);
 
 		      // Rewind before reading, or ReadToEnd would start at the end of what was written and
 		      // return an empty string.
-		      mStream.Seek(0, System.IO.SeekOrigin.Begin);
-		      StreamReader sr = new StreamReader(mStream);
+		      stream.Seek(0, System.IO.SeekOrigin.Begin);
+		      StreamReader sr = new StreamReader(stream);
 		      oXmlS = sr.ReadToEnd();
-		      mStream.Close();
+		      stream.Close();
 		      return oXmlS;
 		}
 

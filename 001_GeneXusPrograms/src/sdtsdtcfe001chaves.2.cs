@@ -73,15 +73,15 @@ namespace GeneXus.Programs {
 			// empty-prefix mapping below keeps elements unprefixed.
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
-			XmlWriter xmlWriter;
+			XmlWriter writer;
 			XmlSerializerNamespaces ns;
 			StreamReader streamReader;
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			xmlWriter = XmlWriter.Create(stream, settings);
+			writer = XmlWriter.Create(stream, settings);
 			ns = new XmlSerializerNamespaces();
 			ns.Add(string.Empty, sNameSpace);
-			xmlSerializer.Serialize(xmlWriter, this, ns);
+			xmlSerializer.Serialize(writer, this, ns);
 			// The writer is not flushed before rewinding, so output relies on the serializer
 			// having flushed it.
 			stream.Seek(0, SeekOrigin.Begin);

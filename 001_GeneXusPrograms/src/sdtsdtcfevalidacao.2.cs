@@ -108,9 +108,9 @@ namespace GeneXus.Programs {
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			XmlWriter writer = XmlWriter.Create(stream, settings);
-			XmlSerializerNamespaces xmlns = new XmlSerializerNamespaces();
-			xmlns.Add(String.Empty, sNameSpace);
-			serializer.Serialize(writer, this, xmlns);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			serializer.Serialize(writer, this, ns);
 			// The stream must be rewound before reading back what the serializer wrote.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			StreamReader sr = new StreamReader(stream);

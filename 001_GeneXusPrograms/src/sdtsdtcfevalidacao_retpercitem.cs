@@ -58,13 +58,13 @@ namespace GeneXus.Programs
 
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
 
-			MemoryStream memStream = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 
 			XmlWriterSettings settings = new XmlWriterSettings();
 
 			settings.OmitXmlDeclaration = !includeHeader;
 
-			XmlWriter writer = XmlWriter.Create(memStream, settings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 
@@ -73,11 +73,11 @@ namespace GeneXus.Programs
 
 			// The stream must be rewound after writing, or the reader would start at the end and
 			// return an empty string.
-			memStream.Seek(0, System.IO.SeekOrigin.Begin);
-			StreamReader reader = new StreamReader(memStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			StreamReader reader = new StreamReader(stream);
 
 			xml = reader.ReadToEnd();
-			memStream.Close();
+			stream.Close();
 			return xml;
 		}
 

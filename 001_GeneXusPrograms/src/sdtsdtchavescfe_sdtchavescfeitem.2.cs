@@ -57,20 +57,20 @@ namespace GeneXus.Programs {
       {
          string sXmlString;
          System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer( this.GetType(), sNameSpace);
-         System.IO.MemoryStream ms = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          System.Xml.XmlWriter writer ;
-         System.Xml.XmlWriterSettings writerSettings = new System.Xml.XmlWriterSettings();
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          // The XML declaration is written only when includeHeader is true.
-         writerSettings.OmitXmlDeclaration = !includeHeader;
-         writer = System.Xml.XmlWriter.Create( ms, writerSettings);
+         settings.OmitXmlDeclaration = !includeHeader;
+         writer = System.Xml.XmlWriter.Create( stream, settings);
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // Maps the given namespace to the empty prefix so elements are written without a prefix.
          ns.Add("", sNameSpace);
          xmlSerializer.Serialize( writer, this, ns);
-         ms.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader reader = new System.IO.StreamReader(ms);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader reader = new System.IO.StreamReader(stream);
          sXmlString = reader.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return sXmlString ;
       }
 

@@ -66,17 +66,17 @@ namespace GeneXus.Programs
 		{
 			string xml;
 			System.Xml.Serialization.XmlSerializer oXmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
-			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(ms, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
-			System.Xml.Serialization.XmlSerializerNamespaces oNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Binds sNameSpace to the empty prefix so the elements are written without a prefix.
-			oNamespaces.Add(string.Empty, sNameSpace);
-			oXmlSerializer.Serialize(writer, (SdtSDTChavesTabela_TENT001)this, oNamespaces);
+			ns.Add(string.Empty, sNameSpace);
+			oXmlSerializer.Serialize(writer, (SdtSDTChavesTabela_TENT001)this, ns);
 			// Rewinds the stream so the reader starts from the beginning of what was serialized.
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader sr = new System.IO.StreamReader(ms);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			xml = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return xml;
 		}
 

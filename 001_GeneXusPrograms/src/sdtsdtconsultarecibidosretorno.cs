@@ -53,16 +53,16 @@ namespace GeneXus.Programs
          System.IO.MemoryStream stream = new System.IO.MemoryStream();
          System.IO.MemoryStream streamProvider = stream;
          System.Xml.XmlWriter writer;
-         System.Xml.Serialization.XmlSerializerNamespaces sNamespace;
+         System.Xml.Serialization.XmlSerializerNamespaces ns;
          System.IO.StreamReader inStream;
-         System.Xml.XmlWriterSettings ws = new System.Xml.XmlWriterSettings();
-         ws.OmitXmlDeclaration = !includeHeader;
-         writer = System.Xml.XmlWriter.Create(streamProvider, ws);
-         sNamespace = new System.Xml.Serialization.XmlSerializerNamespaces();
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;
+         writer = System.Xml.XmlWriter.Create(streamProvider, settings);
+         ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // Maps the empty prefix to the given namespace so the output uses a default namespace
          // instead of generated prefixes.
-         sNamespace.Add("",  sNameSpace);
-         ser.Serialize(writer, this, sNamespace);
+         ns.Add("",  sNameSpace);
+         ser.Serialize(writer, this, ns);
          stream.Seek(0,System.IO.SeekOrigin.Begin);
          inStream = new System.IO.StreamReader(stream);
          sXMLValue = inStream.ReadToEnd();

@@ -58,18 +58,18 @@ namespace GeneXus.Programs {
 			string sXml;
 			System.Xml.Serialization.XmlSerializer oXmlSerializer =
 				new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream oStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			// The XML declaration is written only when includeHeader is true.
-			System.Xml.XmlWriter oXmlWriter = System.Xml.XmlWriter.Create(oStream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = (!includeHeader) });
-			System.Xml.Serialization.XmlSerializerNamespaces oXmlSerializerNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = (!includeHeader) });
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Maps the empty prefix to sNameSpace so the XmlSerializer does not add its default
 			// xsi and xsd prefixes.
-			oXmlSerializerNamespaces.Add(System.String.Empty, sNameSpace);
-			oXmlSerializer.Serialize(oXmlWriter, this, oXmlSerializerNamespaces);
-			oStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader oStreamReader = new System.IO.StreamReader(oStream);
+			ns.Add(System.String.Empty, sNameSpace);
+			oXmlSerializer.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader oStreamReader = new System.IO.StreamReader(stream);
 			sXml = oStreamReader.ReadToEnd();
-			oStream.Close();
+			stream.Close();
 			return sXml;
 		}
 

@@ -74,19 +74,19 @@ namespace GeneXus.Programs
 			XmlSerializer oXmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.IO.MemoryStream oStream = stream;
-			System.Xml.XmlWriter oXmlWriter;
-			System.Xml.Serialization.XmlSerializerNamespaces oXmlSerializerNs;
+			System.Xml.XmlWriter writer;
+			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			System.IO.StreamReader oStreamReader;
 			
-			System.Xml.XmlWriterSettings _xmlWriterSettings = new System.Xml.XmlWriterSettings();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// The XML declaration is written only when includeHeader is true.
-			_xmlWriterSettings.OmitXmlDeclaration = ( ! includeHeader);
-			oXmlWriter = System.Xml.XmlWriter.Create(oStream, _xmlWriterSettings);
-			oXmlSerializerNs = new System.Xml.Serialization.XmlSerializerNamespaces();
+			settings.OmitXmlDeclaration = ( ! includeHeader);
+			writer = System.Xml.XmlWriter.Create(oStream, settings);
+			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace makes it the default namespace, so elements
 			// come out without a prefix.
-			oXmlSerializerNs.Add("",sNameSpace);
-			oXmlSerializer.Serialize(oXmlWriter, this,oXmlSerializerNs);
+			ns.Add("",sNameSpace);
+			oXmlSerializer.Serialize(writer, this,ns);
 			// Rewind before reading, since the serializer leaves the position at the end of the
 			// stream.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

@@ -70,18 +70,18 @@ namespace GeneXus.Programs
 			// The namespace passed here becomes the default namespace of the output. Registering
 			// it under an empty prefix keeps the XML free of generated prefixes.
 			XmlSerializer oXmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			var memStream = new MemoryStream();
-			var xmlWriterSettings = new XmlWriterSettings();
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			var xmlWriter = XmlWriter.Create(memStream, xmlWriterSettings);
-			XmlSerializerNamespaces noNamespaces = new XmlSerializerNamespaces();
-			noNamespaces.Add(String.Empty, sNameSpace);
-			oXmlSerializer.Serialize(xmlWriter, this, noNamespaces);
+			var stream = new MemoryStream();
+			var settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			var writer = XmlWriter.Create(stream, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			oXmlSerializer.Serialize(writer, this, ns);
 			// Rewinds to the start so the reader returns everything the serializer wrote.
-			memStream.Seek(0, SeekOrigin.Begin);
-			var streamReader = new StreamReader(memStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			var streamReader = new StreamReader(stream);
 			oXmlOutput = streamReader.ReadToEnd();
-			memStream.Close();
+			stream.Close();
 			return oXmlOutput ;
 		}
 

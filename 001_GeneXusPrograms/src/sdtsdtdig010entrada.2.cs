@@ -136,11 +136,11 @@ namespace GeneXus.Programs
 
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter xWriter = XmlWriter.Create(stream, settings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
-			serializer.Serialize(xWriter, this ,ns);
+			serializer.Serialize(writer, this ,ns);
 			// The writer is never flushed before the stream is rewound, so the returned text
 			// depends on what the writer has already pushed to the stream.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

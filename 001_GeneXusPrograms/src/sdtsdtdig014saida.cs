@@ -46,12 +46,12 @@ namespace GeneXus.Programs
          XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
          MemoryStream stream = new MemoryStream();
          XmlWriter writer;
-         XmlWriterSettings wSettings = new XmlWriterSettings();
-         wSettings.OmitXmlDeclaration = !includeHeader;
-         writer = System.Xml.XmlWriter.Create(stream, wSettings);
-         XmlSerializerNamespaces xmlserializernamespaces = new XmlSerializerNamespaces();
-         xmlserializernamespaces.Add("", sNameSpace);
-         ser.Serialize(writer, this, xmlserializernamespaces);
+         XmlWriterSettings settings = new XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;
+         writer = System.Xml.XmlWriter.Create(stream, settings);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add("", sNameSpace);
+         ser.Serialize(writer, this, ns);
          stream.Seek(0, SeekOrigin.Begin);
          StreamReader rdr = new StreamReader( stream );
          s = rdr.ReadToEnd( );

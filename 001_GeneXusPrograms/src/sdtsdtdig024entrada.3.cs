@@ -60,13 +60,13 @@ namespace GeneXus.Programs
 			// themselves.
 			XmlSerializer xmls = new XmlSerializer(base.GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
-			XmlWriterSettings writerSettings = new XmlWriterSettings();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// The XML declaration is written only when includeHeader is true.
-			writerSettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter xmlw = XmlWriter.Create(stream, writerSettings);
-			XmlSerializerNamespaces xmlns = new XmlSerializerNamespaces();
-			xmlns.Add(String.Empty, sNameSpace);
-			xmls.Serialize(xmlw, this, xmlns);
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			xmls.Serialize(writer, this, ns);
 			// The stream is rewound so the reader starts at the first byte written.
 			stream.Seek(0L, SeekOrigin.Begin);
 			StreamReader sr = new StreamReader(stream);

@@ -61,14 +61,14 @@ namespace GeneXus.Programs {
          string sXMLValue = string.Empty;
          XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace) ;
          MemoryStream stream = new MemoryStream();
-         System.Xml.XmlWriter xmlWriter ;
+         System.Xml.XmlWriter writer ;
          // The XML declaration is written only when includeHeader is true.
-         xmlWriter = System.Xml.XmlWriter.Create( stream, new XmlWriterSettings{OmitXmlDeclaration = !includeHeader}) ;
+         writer = System.Xml.XmlWriter.Create( stream, new XmlWriterSettings{OmitXmlDeclaration = !includeHeader}) ;
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          // Mapping the empty prefix to sNameSpace makes that namespace the default one, so child
          // elements carry no prefix.
          ns.Add("", sNameSpace);
-         xmlSerializer.Serialize(xmlWriter, this, ns);
+         xmlSerializer.Serialize(writer, this, ns);
          // The stream must be rewound before reading, or ReadToEnd starts at the end and returns
          // an empty string.
          stream.Seek(0, SeekOrigin.Begin);

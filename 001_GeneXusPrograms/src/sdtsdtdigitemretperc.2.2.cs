@@ -77,17 +77,17 @@ namespace GeneXus.Programs
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
 			MemoryStream stream  = new MemoryStream();
 			XmlWriter writer;
-			XmlSerializerNamespaces nsBuilder;
+			XmlSerializerNamespaces ns;
 			StreamReader reader;
-			XmlWriterSettings wSettings  = new XmlWriterSettings();
-			wSettings.OmitXmlDeclaration = !includeHeader;
-			writer = XmlWriter.Create(stream, wSettings);
+			XmlWriterSettings settings  = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
 
-			nsBuilder = new XmlSerializerNamespaces();
+			ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace makes it the default namespace, so the
 			// elements carry no prefix.
-			nsBuilder.Add("", sNameSpace);
-			serializer.Serialize(writer, this, nsBuilder);
+			ns.Add("", sNameSpace);
+			serializer.Serialize(writer, this, ns);
 			// The stream must be rewound before reading, or ReadToEnd returns an empty string.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			reader = new StreamReader(stream);

@@ -62,19 +62,19 @@ namespace GeneXus.Programs {
          XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
          System.IO.MemoryStream stream = new System.IO.MemoryStream();
          System.Xml.XmlWriter writer;
-         System.Xml.Serialization.XmlSerializerNamespaces xmlNameSpaces;
+         System.Xml.Serialization.XmlSerializerNamespaces ns;
          System.IO.StreamReader sr;
-         XmlWriterSettings wSettings = new XmlWriterSettings();
+         XmlWriterSettings settings = new XmlWriterSettings();
 
          // The XML declaration is written only when the caller asks for a header.
-         wSettings.OmitXmlDeclaration = !includeHeader;
-         writer = XmlWriter.Create(stream, wSettings);
+         settings.OmitXmlDeclaration = !includeHeader;
+         writer = XmlWriter.Create(stream, settings);
 
-         xmlNameSpaces = new System.Xml.Serialization.XmlSerializerNamespaces();
+         ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // Binding the empty prefix to the requested namespace makes it the default namespace, so
          // elements carry no prefix.
-         xmlNameSpaces.Add(string.Empty, sNameSpace);
-         xmlSerializer.Serialize(writer, this, xmlNameSpaces);
+         ns.Add(string.Empty, sNameSpace);
+         xmlSerializer.Serialize(writer, this, ns);
          stream.Seek(0, System.IO.SeekOrigin.Begin);
          sr = new System.IO.StreamReader(stream);
          sXml = sr.ReadToEnd();

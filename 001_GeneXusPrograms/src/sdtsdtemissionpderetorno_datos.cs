@@ -65,11 +65,11 @@ namespace GeneXus.Programs
          // the empty prefix so elements carry no prefix.
          XmlSerializer oXmlSerializer =  new XmlSerializer(this.GetType(), sNameSpace);
          MemoryStream stream = new MemoryStream();
-         XmlWriter xmlWriter = XmlWriter.Create(stream, new XmlWriterSettings()
+         XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings()
          { OmitXmlDeclaration = !includeHeader });
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
-         oXmlSerializer.Serialize(xmlWriter, this, ns);
+         oXmlSerializer.Serialize(writer, this, ns);
          // Rewind the stream, since serialization leaves the position at the end and reading from
          // there would give an empty string.
          stream.Seek(0, SeekOrigin.Begin);

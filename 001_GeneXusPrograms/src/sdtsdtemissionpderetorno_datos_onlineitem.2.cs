@@ -58,10 +58,10 @@ namespace GeneXus.Programs {
          XmlSerializer sXMLSerializer = new XmlSerializer(this.GetType(), sNameSpace);
          System.IO.MemoryStream sStream = new System.IO.MemoryStream();
          System.IO.MemoryStream sTempStream = sStream;
-         System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(sTempStream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader} );
-         XmlSerializerNamespaces sNameSpaces = new XmlSerializerNamespaces();
-         sNameSpaces.Add( String.Empty, sNameSpace);
-         sXMLSerializer.Serialize( xmlWriter , this, sNameSpaces);
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(sTempStream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader} );
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add( String.Empty, sNameSpace);
+         sXMLSerializer.Serialize( writer , this, ns);
          // The stream is rewound before reading, because the serializer leaves the position at the
          // end.
          sStream.Seek(0, System.IO.SeekOrigin.Begin);
