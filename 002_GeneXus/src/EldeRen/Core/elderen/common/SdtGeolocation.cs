@@ -112,14 +112,14 @@ namespace GeneXus.Core.genexus.common
 			// Wraps the result list that GetAddress returns. Nothing in this method checks it for
 			// null.
 			coll.ExternalInstance = (IList)CollectionUtils.ConvertToInternal(typeof(IList), addresses);
-			return (GxSimpleCollection<string>) coll;
+			return coll;
 		}
 		public GxSimpleCollection<string> getlocation( string gxTp_address )
 		{
 			GxSimpleCollection<string> coll = new GxSimpleCollection<string>();
 			IList locations = GX.GXGeolocation.GetLocation(gxTp_address);
 			coll.ExternalInstance = (IList)CollectionUtils.ConvertToInternal(typeof(IList), locations);
-			return (GxSimpleCollection<string>) coll;
+			return coll;
 		}
 		/// <summary>
 		/// Stores nothing and always reports false.

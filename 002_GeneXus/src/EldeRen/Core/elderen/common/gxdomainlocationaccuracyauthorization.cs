@@ -13,9 +13,9 @@ namespace GeneXus.Core.genexus.common
 
 		static gxdomainlocationaccuracyauthorization()
 		{
-			domain[(object)((short)0)] = "Unknown" ;
-			domain[(object)((short)1)] = "Reduced" ;
-			domain[(object)((short)2)] = "Full" ;
+			domain[(short)0] = "Unknown" ;
+			domain[(short)1] = "Reduced" ;
+			domain[(short)2] = "Full" ;
 		}
 
 		/// <summary>
@@ -23,7 +23,7 @@ namespace GeneXus.Core.genexus.common
 		/// </summary>
 		public static string getDescription(IGxContext context,short key)
 		{
-			return (string) (domain[(object)key]==null?"":domain[(object)key]);
+			return (string) (domain[key] ?? "");
 		}
 
 		public static GxSimpleCollection<short> getValues()

@@ -30,7 +30,7 @@ namespace GeneXus.Core.genexus.common
 		{
 			// Unknown levels give "". Keys must be boxed as short: an int key of the same value
 			// does not match.
-			return (string)(domain[key] == null ? "" : domain[key]);
+			return (string)(domain[key] ?? "");
 		}
 
 		public static GxSimpleCollection<short> getValues()

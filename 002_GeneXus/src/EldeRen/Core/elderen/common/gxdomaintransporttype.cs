@@ -13,11 +13,11 @@ namespace GeneXus.Core.genexus.common
 
 		static gxdomaintransporttype()
 		{
-			domain[(object)"GXM_Any"] = "Any" ;
-			domain[(object)"GXM_Driving"] = "Driving" ;
-			domain[(object)"GXM_Walking"] = "Walking" ;
-			domain[(object)"GXM_Transit"] = "Transit" ;
-			domain[(object)"GXM_Bicycling"] = "Bicycling" ;
+			domain["GXM_Any"] = "Any" ;
+			domain["GXM_Driving"] = "Driving" ;
+			domain["GXM_Walking"] = "Walking" ;
+			domain["GXM_Transit"] = "Transit" ;
+			domain["GXM_Bicycling"] = "Bicycling" ;
 		}
 
 		/// <summary>
@@ -25,9 +25,8 @@ namespace GeneXus.Core.genexus.common
 		/// </summary>
 		public static string getDescription(IGxContext context,string key)
 		{
-			string value="";
-			value = (key == null?"":StringUtil.Trim((string) key));
-			return (string) (domain[(object)value]==null?"":domain[(object)value]);
+			string value = (key == null?"":StringUtil.Trim(key));
+			return (string) (domain[value] ?? "");
 		}
 
 		/// <summary>

@@ -29,7 +29,7 @@ namespace GeneXus.Core.genexus.common
 		{
 			string sKey;
 			sKey = (key == null) ? "" : StringUtil.Trim( key);
-			return( (string)((domain[sKey]==null)?"":domain[sKey])) ;
+			return( (string)(domain[sKey] ?? "")) ;
 		}
 		
 		/// <summary>

@@ -116,7 +116,7 @@ namespace GeneXus.Core.genexus.common
          /* Execute user subroutine: 'ENCODESIGNEDNUMBER' */
          S121 ();
          if (returnInSub) return;
-         AV9encodedPolyline = (string)(AV9encodedPolyline+AV10encodedValue);
+         AV9encodedPolyline = AV9encodedPolyline+AV10encodedValue;
       }
 
       protected void S121( )

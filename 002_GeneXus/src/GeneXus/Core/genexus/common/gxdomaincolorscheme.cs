@@ -16,7 +16,7 @@ namespace GeneXus.Core.genexus.common
                                            short key )
       {
          // A key not in the list gives "", not null.
-         return (string)(domain[key] == null ? "" : domain[key]) ;
+         return (string)(domain[key] ?? "") ;
       }
 
       public static GxSimpleCollection<short> getValues( )
@@ -44,9 +44,9 @@ namespace GeneXus.Core.genexus.common
          if ( domainMap == null)
          {
             domainMap = new Hashtable();
-            domainMap[(string)"Unspecified"] = (short)0;
-            domainMap[(string)"Light"] = (short)1;
-            domainMap[(string)"Dark"] = (short)2;
+            domainMap["Unspecified"] = (short)0;
+            domainMap["Light"] = (short)1;
+            domainMap["Dark"] = (short)2;
          }
          // Names are case-sensitive. An unknown name finds null here and the unboxing throws.
          return (short)(domainMap[key]) ;

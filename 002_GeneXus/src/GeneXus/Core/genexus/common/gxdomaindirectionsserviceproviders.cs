@@ -18,7 +18,7 @@ namespace GeneXus.Core.genexus.common
                                             string key )
 		{
 			string gxOutVal = key == null ? "" : StringUtil.Trim(key);
-			return (string)(domain[gxOutVal]==null?"":domain[gxOutVal]);
+			return (string)(domain[gxOutVal] ?? "");
 		}
 
 		public static GxSimpleCollection<String> getValues()

@@ -15,20 +15,20 @@ namespace GeneXus.Core.genexus.common
 		private static Hashtable domain = new Hashtable();
 		private static Hashtable domainMap ;
 		static gxdomainlocationaccuracy() {
-			domain[(short)0] = (string)("Default");
-			domain[(short)-1] = (string)("Best");
-			domain[(short)-2] = (string)("BestForNavigation");
-			domain[(short)-3] = (string)("Nearest Ten Meters");
-			domain[(short)-4] = (string)("HundredMeters");
-			domain[(short)-5] = (string)("Kilometer");
-			domain[(short)-6] = (string)("Three Kilometer");
-			domain[(short)-7] = (string)("Reduced");
+			domain[(short)0] = "Default";
+			domain[(short)-1] = "Best";
+			domain[(short)-2] = "BestForNavigation";
+			domain[(short)-3] = "Nearest Ten Meters";
+			domain[(short)-4] = "HundredMeters";
+			domain[(short)-5] = "Kilometer";
+			domain[(short)-6] = "Three Kilometer";
+			domain[(short)-7] = "Reduced";
 		}
 
 		public static string getDescription(IGxContext context,short key)
 		{
 			// An unknown key gives an empty string rather than null.
-			return (string)(domain[key]==null?"":domain[key]);
+			return (string)(domain[key] ?? "");
 		}
 
 		public static GxSimpleCollection<short> getValues()

@@ -13,7 +13,7 @@ namespace GeneXus.Core.genexus.common
 		                                     short key )
 		{
 			// An unknown code gives an empty description.
-			return (string)(domain[key]==null ? "" : domain[key]);
+			return (string)(domain[key] ?? "");
 		}
 
 		public static GxSimpleCollection<short> getValues()

@@ -218,7 +218,7 @@ namespace GeneXus.Core.genexus.sd
 				return sdt.gxTpr_Proximity;
 			}
 			set { 
-				sdt.gxTpr_Proximity = (short)(value);
+				sdt.gxTpr_Proximity = value;
 			}
 		}
 

@@ -79,7 +79,7 @@ namespace GeneXus.Core.genexus.sd
 				return gxTv_SdtBeaconInfo_Uuid ;
 			}
 			set {
-				gxTv_SdtBeaconInfo_Uuid = (Guid)(value);
+				gxTv_SdtBeaconInfo_Uuid = value;
 				// The dirty flag is keyed by "Uuid" while the JSON name is "UUID", so lookups by
 				// name must use this spelling.
 				SetDirty("Uuid");
@@ -94,7 +94,7 @@ namespace GeneXus.Core.genexus.sd
 				return gxTv_SdtBeaconInfo_Groupid ;
 			}
 			set {
-				gxTv_SdtBeaconInfo_Groupid = (int)(value);
+				gxTv_SdtBeaconInfo_Groupid = value;
 				SetDirty("Groupid");
 			}
 		}
@@ -107,7 +107,7 @@ namespace GeneXus.Core.genexus.sd
 				return gxTv_SdtBeaconInfo_Id ;
 			}
 			set {
-				gxTv_SdtBeaconInfo_Id = (int)(value);
+				gxTv_SdtBeaconInfo_Id = value;
 				SetDirty("Id");
 			}
 		}

@@ -74,7 +74,7 @@ namespace GeneXus.Core.genexus.sd
 				return gxTv_SdtLoginExternalAdditionalParameters_Property_Id ;
 			}
 			set {
-				gxTv_SdtLoginExternalAdditionalParameters_Property_Id = (string)(value);
+				gxTv_SdtLoginExternalAdditionalParameters_Property_Id = value;
 				SetDirty("Id");
 			}
 		}
@@ -87,7 +87,7 @@ namespace GeneXus.Core.genexus.sd
 				return gxTv_SdtLoginExternalAdditionalParameters_Property_Value ;
 			}
 			set {
-				gxTv_SdtLoginExternalAdditionalParameters_Property_Value = (string)(value);
+				gxTv_SdtLoginExternalAdditionalParameters_Property_Value = value;
 				SetDirty("Value");
 			}
 		}

@@ -81,7 +81,7 @@ namespace GeneXus.Core.genexus.sd
 				return gxTv_SdtLoginExternalAdditionalParameters_Repository ;
 			}
 			set {
-				gxTv_SdtLoginExternalAdditionalParameters_Repository = (string)(value);
+				gxTv_SdtLoginExternalAdditionalParameters_Repository = value;
 				SetDirty("Repository");
 			}
 		}
@@ -94,7 +94,7 @@ namespace GeneXus.Core.genexus.sd
 				return gxTv_SdtLoginExternalAdditionalParameters_Authenticationtypename ;
 			}
 			set {
-				gxTv_SdtLoginExternalAdditionalParameters_Authenticationtypename = (string)(value);
+				gxTv_SdtLoginExternalAdditionalParameters_Authenticationtypename = value;
 				SetDirty("Authenticationtypename");
 			}
 		}
@@ -120,7 +120,7 @@ namespace GeneXus.Core.genexus.sd
 				return gxTv_SdtLoginExternalAdditionalParameters_Otpstep ;
 			}
 			set {
-				gxTv_SdtLoginExternalAdditionalParameters_Otpstep = (short)(value);
+				gxTv_SdtLoginExternalAdditionalParameters_Otpstep = value;
 				SetDirty("Otpstep");
 			}
 		}

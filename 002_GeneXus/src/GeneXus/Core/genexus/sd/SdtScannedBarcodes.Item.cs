@@ -67,7 +67,7 @@ namespace GeneXus.Core.genexus.sd
 				return gxTv_SdtScannedBarcodes_Item_Barcode ;
 			}
 			set {
-				gxTv_SdtScannedBarcodes_Item_Barcode = (string)(value);
+				gxTv_SdtScannedBarcodes_Item_Barcode = value;
 				SetDirty("Barcode");
 			}
 		}

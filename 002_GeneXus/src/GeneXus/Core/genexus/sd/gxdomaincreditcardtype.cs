@@ -31,7 +31,7 @@ namespace GeneXus.Core.genexus.sd
 			// Only the lookup key is trimmed, so " visa " finds Visa. A null key is treated as
 			// empty and gives "".
 			gxTp_key = key == null? "" : StringUtil.Trim( key);
-			return (string)(domain[gxTp_key] == null ? "" : domain[gxTp_key]) ;
+			return (string)(domain[gxTp_key] ?? "") ;
 		}
 
 		public static GxSimpleCollection<string> getValues()

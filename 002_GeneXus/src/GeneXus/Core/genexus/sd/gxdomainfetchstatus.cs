@@ -21,7 +21,7 @@ namespace GeneXus.Core.genexus.sd
 		public static string getDescription( IGxContext context ,
 															short key  )
 		{
-			return (string)(domain[key] == null ? "" : domain[key]) ;
+			return (string)(domain[key] ?? "") ;
 		}
 
 		public static GxSimpleCollection<short> getValues()

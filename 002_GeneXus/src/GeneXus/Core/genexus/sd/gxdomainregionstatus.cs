@@ -23,7 +23,7 @@ namespace GeneXus.Core.genexus.sd
 		/// </summary>
 		public static string getDescription(IGxContext context, short key)
 		{
-			return (string) (domain[key] == null ? "" : domain[key]) ;
+			return (string) (domain[key] ?? "") ;
 		}
 
 		private static Hashtable domainMap ;

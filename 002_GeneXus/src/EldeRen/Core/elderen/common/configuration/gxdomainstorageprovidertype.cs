@@ -24,12 +24,10 @@ namespace GeneXus.Core.genexus.common.configuration
       public static string getDescription( IGxContext context ,
                                            string key )
       {
-         string value = "";
          // A null key counts as empty and surrounding spaces are trimmed, so " BOX " finds "Box
          // Cloud Storage". Unknown keys give "".
-         string keyValue = ((string)(key)==null) ? "" : StringUtil.Trim( (string)(key)) ;
-         value = (string)(((domain[keyValue]==null) ? "" : domain[keyValue]));
-         return (string)(value) ;
+         string keyValue = (key==null) ? "" : StringUtil.Trim( key) ;
+         return (string)(domain[keyValue] ?? "") ;
       }
 
       public static GxSimpleCollection<string> getValues( )

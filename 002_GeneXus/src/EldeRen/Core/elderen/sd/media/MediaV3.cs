@@ -352,10 +352,8 @@ namespace GeneXus.Core.genexus.sd.media
 		/// </summary>
 		public static string getDescription( IGxContext context ,short key )
 		{
-			string value = "";
 			// The key is looked up boxed as a short, so the value must be a short and not an int.
-			value = (string)(domain[key] ?? "");
-			return value ;
+			return (string)(domain[key] ?? "") ;
 		}
 
 		/// <summary>
@@ -405,9 +403,7 @@ namespace GeneXus.Core.genexus.sd.media
 		}
 		public static string getDescription( IGxContext context ,short key )
 		{
-			string value = "";
-			value = (string)(domain[key] ?? "");
-			return value ;
+			return (string)(domain[key] ?? "") ;
 		}
 
 		public static GxSimpleCollection<short> getValues() 
@@ -462,10 +458,8 @@ namespace GeneXus.Core.genexus.sd.media
 		/// </summary>
 		public static string getDescription( IGxContext context ,string key )
 		{
-			string value = "";
 			string trimmedKey = (key == null) ? "" : StringUtil.Trim(key);
-			value = (string)(domain[trimmedKey] ?? "");
-			return value ;
+			return (string)(domain[trimmedKey] ?? "") ;
 		}
 
 		/// <summary>
@@ -686,9 +680,7 @@ namespace GeneXus.Core.genexus.sd.media
 		}
 		public static string getDescription( IGxContext context ,short key )
 		{
-			string value = "";
-			value = (string)(domain[key] ?? "");
-			return value ;
+			return (string)(domain[key] ?? "") ;
 		}
 
 		public static GxSimpleCollection<short> getValues() 

@@ -230,7 +230,7 @@ namespace GeneXus.Core.genexus.common.notifications
 			}
 
 		   set { 
-				sdt.gxTpr_Devicetype = (short)(value);
+				sdt.gxTpr_Devicetype = value;
 			}
 
 		}

@@ -45,7 +45,7 @@ namespace GeneXus.Core.genexus.common.notifications
 			}
 
 			set { 
-				sdt.gxTpr_Badgetype = (short)(value);
+				sdt.gxTpr_Badgetype = value;
 			}
 		}
 

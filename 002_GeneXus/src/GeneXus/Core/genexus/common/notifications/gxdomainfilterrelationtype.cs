@@ -14,7 +14,7 @@ namespace GeneXus.Core.genexus.common.notifications
                                            short key )
       {
          // An unknown code gives an empty string rather than an error.
-         return (domain[key] == null ? "" : (string)domain[key]) ;
+         return (string)(domain[key] ?? "") ;
       }
 
       public static GeneXus.Utils.GxSimpleCollection<short> getValues( )
@@ -28,7 +28,7 @@ namespace GeneXus.Core.genexus.common.notifications
          {
             value.Add(key);
          }
-         return (GeneXus.Utils.GxSimpleCollection<short>) value ;
+         return value ;
       }
 
       private static Hashtable domain = new Hashtable() {{(short)1, "Exists" }, {(short)2, "Not Exists" }, {(short)3, "Equal" }, {(short)4, "Not Equal" }, {(short)5, "Greater" }, {(short)6, "Less" }};

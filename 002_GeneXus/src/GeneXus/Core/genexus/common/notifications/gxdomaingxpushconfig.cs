@@ -30,10 +30,10 @@ namespace GeneXus.Core.genexus.common.notifications
 			String gxTempKey;
 			// A null key becomes an empty string and other keys are trimmed, so " Debug " still
 			// finds "Debug"; any unknown key yields "".
-			gxTempKey=(String)(key==null?"":StringUtil.Trim(key));
+			gxTempKey=(key==null?"":StringUtil.Trim(key));
 			string tempDomain;
 			tempDomain=(string)(domain[gxTempKey]);
-			return (tempDomain==null?"":(string)(domain[gxTempKey]));
+			return (tempDomain==null?"":tempDomain);
 		}
 
 		public static GxSimpleCollection<string> getValues()

@@ -23,7 +23,7 @@ namespace GeneXus.Core.genexus.common.notifications{
       public static string getDescription(IGxContext context, short key)
       {
          // Unknown codes yield an empty string rather than null.
-         return (string) (domain[key] == null ? "" : domain[key]);
+         return (string) (domain[key] ?? "");
       }
 
       public static GxSimpleCollection<short> getValues()

@@ -19,7 +19,7 @@ namespace GeneXus.Core.genexus.common.notifications{
       public static string getDescription(IGxContext context, short key)
       {
          // Unknown codes give an empty description.
-         return (string) (domain[key] == null ? "" : domain[key]);
+         return (string) (domain[key] ?? "");
       }
 
       public static GxSimpleCollection<short> getValues()

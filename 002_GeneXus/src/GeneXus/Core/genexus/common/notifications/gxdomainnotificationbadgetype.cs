@@ -14,7 +14,7 @@ namespace GeneXus.Core.genexus.common.notifications
                                            short key )
       {
          // An unknown code gives an empty string.
-         return (domain[key] == null ? "" : (string)domain[key]) ;
+         return (string)(domain[key] ?? "") ;
       }
 
       public static GeneXus.Utils.GxSimpleCollection<short> getValues( )
@@ -27,7 +27,7 @@ namespace GeneXus.Core.genexus.common.notifications
          {
             value.Add(key);
          }
-         return (GeneXus.Utils.GxSimpleCollection<short>) value ;
+         return value ;
       }
 
       private static Hashtable domain = new Hashtable() {{(short)1, "None" }, {(short)2, "Set To" }, {(short)3, "Increase" }};

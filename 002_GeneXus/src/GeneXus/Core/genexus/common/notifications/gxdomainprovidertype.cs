@@ -47,8 +47,8 @@ namespace GeneXus.Core.genexus.common.notifications
 			if (domainMap == null)
          {
             domainMap = new Hashtable();
-            domainMap[(string)@"RemoteNotifications"] = (short)1;
-            domainMap[(string)@"OneSignal"] = (short)2;
+            domainMap[@"RemoteNotifications"] = (short)1;
+            domainMap[@"OneSignal"] = (short)2;
          }
 			return (short)domainMap[key];
 		}

@@ -14,10 +14,10 @@ namespace GeneXus.Core.genexus.common.notifications
 		private static Hashtable domainMap;
 		static gxdomaintargettype ()
 		{
-			domain[(object)((short)(1))] = "Everybody";
-			domain[(object)((short)(2))] = "Devices";
-			domain[(object)((short)(3))] = "Groups";
-			domain[(object)((short)(4))] = "Targets";
+			domain[(short)(1)] = "Everybody";
+			domain[(short)(2)] = "Devices";
+			domain[(short)(3)] = "Groups";
+			domain[(short)(4)] = "Targets";
 		}
 
 		/// <summary>
@@ -25,7 +25,7 @@ namespace GeneXus.Core.genexus.common.notifications
 		/// </summary>
 		public static string getDescription(IGxContext context,short key)
 		{
-			return (string)(domain[(object)(key)]==null?"":domain[(object)(key)]);
+			return (string)(domain[key] ?? "");
 		}
 
 		public static GxSimpleCollection<short> getValues()
@@ -37,7 +37,7 @@ namespace GeneXus.Core.genexus.common.notifications
 			keys.Sort();
 			foreach(short key in keys)
 			{
-				value.Add((short)(key));
+				value.Add(key);
 			}
 			return value;
 		}

@@ -871,7 +871,7 @@ namespace GeneXus.Core.genexus.common.notifications {
 	  public static string getDescription(IGxContext context,short key)
 	  {
 		// An unknown key returns an empty string instead of null.
-		return (string)(domain[key] == null ? "" : domain[key]);
+		return (string)(domain[key] ?? "");
 	  }
 
 	  public static GxSimpleCollection<short> getValues()

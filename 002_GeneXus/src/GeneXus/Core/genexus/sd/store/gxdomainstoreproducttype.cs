@@ -25,7 +25,7 @@ namespace GeneXus.Core.genexus.sd.store {
 		/// </summary>
 		public static string getDescription(GeneXus.Application.IGxContext context,short key)
 		{
-			return (string)domain[key] == null ? "" : (string)domain[key];
+			return (string)domain[key] ?? "";
 		}
 
 		public static GxSimpleCollection<short> getValues()

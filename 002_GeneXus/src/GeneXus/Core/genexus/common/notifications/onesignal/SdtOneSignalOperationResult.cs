@@ -78,7 +78,7 @@ namespace GeneXus.Core.genexus.common.notifications.onesignal {
 
          set {
             // SetDirty records which fields were assigned.
-            gxTv_SdtOneSignalOperationResult_Errcode = (short)(value);
+            gxTv_SdtOneSignalOperationResult_Errcode = value;
             SetDirty("Errcode");
          }
 
@@ -93,7 +93,7 @@ namespace GeneXus.Core.genexus.common.notifications.onesignal {
          }
 
          set {
-            gxTv_SdtOneSignalOperationResult_Errdescription = (string)(value);
+            gxTv_SdtOneSignalOperationResult_Errdescription = value;
             SetDirty("Errdescription");
          }
 
@@ -108,7 +108,7 @@ namespace GeneXus.Core.genexus.common.notifications.onesignal {
          }
 
          set {
-            gxTv_SdtOneSignalOperationResult_Success = (bool)(value);
+            gxTv_SdtOneSignalOperationResult_Success = value;
             SetDirty("Success");
          }
 
@@ -123,7 +123,7 @@ namespace GeneXus.Core.genexus.common.notifications.onesignal {
          }
 
          set {
-            gxTv_SdtOneSignalOperationResult_Objectid = (string)(value);
+            gxTv_SdtOneSignalOperationResult_Objectid = value;
             SetDirty("Objectid");
          }
 
@@ -180,7 +180,7 @@ namespace GeneXus.Core.genexus.common.notifications.onesignal {
          }
 
          set {
-            sdt.gxTpr_Errcode = (short)(value);
+            sdt.gxTpr_Errcode = value;
          }
 
       }
@@ -194,7 +194,7 @@ namespace GeneXus.Core.genexus.common.notifications.onesignal {
          }
 
          set {
-            sdt.gxTpr_Errdescription = (string)(value);
+            sdt.gxTpr_Errdescription = value;
          }
 
       }
@@ -220,7 +220,7 @@ namespace GeneXus.Core.genexus.common.notifications.onesignal {
          }
 
          set {
-            sdt.gxTpr_Objectid = (string)(value);
+            sdt.gxTpr_Objectid = value;
          }
 
       }
