@@ -25,8 +25,8 @@ namespace GeneXus.Core.genexus.common
 		/// </summary>
 		public static string getDescription(IGxContext context,string key)
 		{
-			string value = (key == null?"":StringUtil.Trim(key));
-			return (string) (domain[value] ?? "");
+			string trimmedKey = (key == null?"":StringUtil.Trim(key));
+			return (string) (domain[trimmedKey] ?? "");
 		}
 
 		/// <summary>

@@ -45,15 +45,15 @@ namespace GeneXus.Core.genexus.common
       public void executeSubmit( string aP0_GoogleTransportType ,
                                  out string aP1_GXTransportType )
       {
-         googletransporttypetogxtransporttype objgooletransporttypetogxtransporttype;
-         objgooletransporttypetogxtransporttype = new googletransporttypetogxtransporttype();
-         objgooletransporttypetogxtransporttype.AV8GoogleTransportType = aP0_GoogleTransportType;
-         objgooletransporttypetogxtransporttype.AV9GXTransportType = "" ;
-         objgooletransporttypetogxtransporttype.context.SetSubmitInitialConfig(context);
-         objgooletransporttypetogxtransporttype.initialize();
+         googletransporttypetogxtransporttype objgoogletransporttypetogxtransporttype;
+         objgoogletransporttypetogxtransporttype = new googletransporttypetogxtransporttype();
+         objgoogletransporttypetogxtransporttype.AV8GoogleTransportType = aP0_GoogleTransportType;
+         objgoogletransporttypetogxtransporttype.AV9GXTransportType = "" ;
+         objgoogletransporttypetogxtransporttype.context.SetSubmitInitialConfig(context);
+         objgoogletransporttypetogxtransporttype.initialize();
          // The copy runs executePrivateCatch, which logs any exception under a fixed source name
          // and rethrows it.
-         Submit( executePrivateCatch,objgooletransporttypetogxtransporttype);
+         Submit( executePrivateCatch,objgoogletransporttypetogxtransporttype);
          aP1_GXTransportType=this.AV9GXTransportType;
       }
 

@@ -17,8 +17,8 @@ namespace GeneXus.Core.genexus.common
 		public static string getDescription( IGxContext context ,
                                             string key )
 		{
-			string gxOutVal = key == null ? "" : StringUtil.Trim(key);
-			return (string)(domain[gxOutVal] ?? "");
+			string trimmedKey = key == null ? "" : StringUtil.Trim(key);
+			return (string)(domain[trimmedKey] ?? "");
 		}
 
 		public static GxSimpleCollection<String> getValues()
@@ -28,9 +28,9 @@ namespace GeneXus.Core.genexus.common
 			// Keys are sorted because Hashtable order is unspecified, which keeps the list stable
 			// between calls.
 			keys.Sort();
-			foreach(string gxOutValDsc in keys)
+			foreach(string key in keys)
 			{
-				value.Add(gxOutValDsc);
+				value.Add(key);
 			}
 			return value ;
 		}

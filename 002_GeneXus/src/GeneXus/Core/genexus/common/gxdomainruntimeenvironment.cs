@@ -20,9 +20,9 @@ namespace GeneXus.Core.genexus.common
 		{
 			GxSimpleCollection<short> value = new GxSimpleCollection<short>();
 			// The codes are sorted so the values come back in the order 1, 2, 3.
-			System.Collections.ArrayList keysDomainCollection = new System.Collections.ArrayList(domain.Keys);
-			keysDomainCollection.Sort();
-			foreach (short itemValue in keysDomainCollection)
+			System.Collections.ArrayList keys = new System.Collections.ArrayList(domain.Keys);
+			keys.Sort();
+			foreach (short itemValue in keys)
 			{
 				value.Add(itemValue);
 			}

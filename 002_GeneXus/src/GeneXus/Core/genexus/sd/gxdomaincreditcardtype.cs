@@ -27,11 +27,11 @@ namespace GeneXus.Core.genexus.sd
 		public static string getDescription( IGxContext context ,
 															string key  )
 		{
-			String gxTp_key ;
+			String trimmedKey ;
 			// Only the lookup key is trimmed, so " visa " finds Visa. A null key is treated as
 			// empty and gives "".
-			gxTp_key = key == null? "" : StringUtil.Trim( key);
-			return (string)(domain[gxTp_key] ?? "") ;
+			trimmedKey = key == null? "" : StringUtil.Trim( key);
+			return (string)(domain[trimmedKey] ?? "") ;
 		}
 
 		public static GxSimpleCollection<string> getValues()

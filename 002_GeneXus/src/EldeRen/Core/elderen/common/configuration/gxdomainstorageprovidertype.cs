@@ -33,10 +33,10 @@ namespace GeneXus.Core.genexus.common.configuration
       public static GxSimpleCollection<string> getValues( )
       {
          GxSimpleCollection<string> value = new GxSimpleCollection<string>();
-         ArrayList aKeys = new ArrayList(domain.Keys);
+         ArrayList keys = new ArrayList(domain.Keys);
          // Hashtable order is unspecified, so the keys are sorted to give callers a stable order.
-         aKeys.Sort();
-         foreach (string k in aKeys)
+         keys.Sort();
+         foreach (string k in keys)
          {
             value.Add(k);
          }

@@ -27,13 +27,13 @@ namespace GeneXus.Core.genexus.common.notifications
 		private static Hashtable domainMap;
 		public static string getDescription(IGxContext context, string key)
 		{
-			String gxTempKey;
+			String trimmedKey;
 			// A null key becomes an empty string and other keys are trimmed, so " Debug " still
 			// finds "Debug"; any unknown key yields "".
-			gxTempKey=(key==null?"":StringUtil.Trim(key));
-			string tempDomain;
-			tempDomain=(string)(domain[gxTempKey]);
-			return (tempDomain==null?"":tempDomain);
+			trimmedKey=(key==null?"":StringUtil.Trim(key));
+			string value;
+			value=(string)(domain[trimmedKey]);
+			return (value==null?"":value);
 		}
 
 		public static GxSimpleCollection<string> getValues()
@@ -41,9 +41,9 @@ namespace GeneXus.Core.genexus.common.notifications
 			GxSimpleCollection<string> value=new GxSimpleCollection<string>();
 			// Keys are copied and sorted because Hashtable enumeration order is unspecified; the
 			// result is in ordinal-sorted key order.
-			ArrayList keySet = new ArrayList(domain.Keys);
-			keySet.Sort();
-			foreach (string key in keySet) {
+			ArrayList keys = new ArrayList(domain.Keys);
+			keys.Sort();
+			foreach (string key in keys) {
 				value.Add(key);
 			}
 			return value;

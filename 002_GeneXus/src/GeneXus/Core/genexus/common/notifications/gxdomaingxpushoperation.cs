@@ -29,10 +29,10 @@ namespace GeneXus.Core.genexus.common.notifications{
       public static GxSimpleCollection<short> getValues()
       {
          GxSimpleCollection<short>  value=new GxSimpleCollection<short>();                  
-         ArrayList members = new ArrayList(domain.Keys);
+         ArrayList keys = new ArrayList(domain.Keys);
          // Hashtable key order is not defined, so keys are sorted to return 1 to 6 in order.
-         members.Sort();         
-         foreach(short item in members)         
+         keys.Sort();         
+         foreach(short item in keys)         
             value.Add(item);         
          
          return value;

@@ -25,10 +25,10 @@ namespace GeneXus.Core.genexus.common.notifications{
       public static GxSimpleCollection<short> getValues()
       {
          GxSimpleCollection<short>  value=new GxSimpleCollection<short>();                  
-         ArrayList members = new ArrayList(domain.Keys);
+         ArrayList keys = new ArrayList(domain.Keys);
          // Sorted because Hashtable keys come back in no set order.
-         members.Sort();         
-         foreach(short item in members)         
+         keys.Sort();         
+         foreach(short item in keys)         
             value.Add(item);         
          
          return value;

@@ -29,9 +29,9 @@ namespace GeneXus.Core.genexus.common.notifications
 		public static GxSimpleCollection<short> getValues()
 		{
 			GxSimpleCollection<short> value = new GxSimpleCollection<short>();
-			ArrayList keyList = new ArrayList(domain.Keys);
-			keyList.Sort();
-			foreach (short itemValue in keyList)
+			ArrayList keys = new ArrayList(domain.Keys);
+			keys.Sort();
+			foreach (short itemValue in keys)
 			{
 				value.Add(itemValue);
 			}
