@@ -149,20 +149,6 @@ namespace Rio.Services // the Rio library's services
 	}
 }
 
-namespace System.Web.UI.WebControls.DataVisualization // the framework's web chart control (System.Web.DataVisualization, not in Mono)
-{
-	internal static class NamespaceMarker
-	{
-	}
-}
-
-namespace System.Web.UI.WebControls.DataVisualization.Charting // the same chart control's classes
-{
-	internal static class NamespaceMarker
-	{
-	}
-}
-
 namespace Migrate.XmlSigned // the Migrate library's signed-XML classes
 {
 	internal static class NamespaceMarker
