@@ -10,7 +10,7 @@ using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Resorces;
+using GeneXus.Resources;
 using GeneXus.Reorg;
 using GeneXus.Security;
 using GeneXus.Services;

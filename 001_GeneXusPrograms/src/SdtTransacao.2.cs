@@ -5,7 +5,6 @@ using GeneXus.Utils;
 using GeneXus.Mail;
 using GeneXus.Midas;
 using GeneXus.Reorganization;
-using GeneXus.Resorces;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

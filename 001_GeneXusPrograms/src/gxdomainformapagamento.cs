@@ -34,7 +34,7 @@ using GeneXus.WebSpeech;
 using GeneXus.XML;
 using GeneXus.Mail;
 using GeneXus.Encryption;
-using GeneXus.Resorces;
+using GeneXus.Resources;
 
 namespace GeneXus.Programs
 {

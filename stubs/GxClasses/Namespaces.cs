@@ -61,7 +61,6 @@ namespace GeneXus.Reflection { internal static class NamespaceMarker { } }
 namespace GeneXus.Reorg { internal static class NamespaceMarker { } }
 namespace GeneXus.Reorganization { internal static class NamespaceMarker { } }
 namespace GeneXus.Reports { internal static class NamespaceMarker { } }
-namespace GeneXus.Resorces { internal static class NamespaceMarker { } }
 namespace GeneXus.Resources { internal static class NamespaceMarker { } }
 namespace GeneXus.SE.Api { internal static class NamespaceMarker { } }
 namespace GeneXus.SOAP { internal static class NamespaceMarker { } }
@@ -295,7 +294,6 @@ namespace GeneXus.Security.Client { internal static class NamespaceMarker { } }
 namespace GeneXus.Security.Encryption { internal static class NamespaceMarker { } }
 namespace GeneXus.Security.Messages { internal static class NamespaceMarker { } }
 namespace GeneXus.Securityapi { internal static class NamespaceMarker { } }
-namespace GeneXus.Securiy { internal static class NamespaceMarker { } }
 namespace GeneXus.Seguridad { internal static class NamespaceMarker { } }
 namespace GeneXus.Server { internal static class NamespaceMarker { } }
 namespace GeneXus.ServiceModel { internal static class NamespaceMarker { } }

@@ -11,7 +11,6 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.Web;
 using GeneXus.Http;
-using GeneXus.Securiy;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Http.GXService;
