@@ -27,7 +27,7 @@ using Migrate.Library.GeneXus.ExternalProc;
 using Migrate.Library.Zip;
 using Migrate.Redis;
 using Migrate.Util;
-using Migrate.XmlSigned;
+using Migrate.XMLSigned;
 using System;
 using System.Collections;
 using System.Collections.Generic;

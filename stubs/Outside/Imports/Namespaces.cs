@@ -149,13 +149,6 @@ namespace Rio.Services // the Rio library's services
 	}
 }
 
-namespace Migrate.XmlSigned // the Migrate library's signed-XML classes
-{
-	internal static class NamespaceMarker
-	{
-	}
-}
-
 namespace Microsoft.Net.Http.Client // an HTTP client library
 {
 	internal static class NamespaceMarker
