@@ -31,7 +31,6 @@ using GeneXus.Web.Security ;
 using GeneXus.XML ;
 using System.Data.Odbc;
 using System.Web.SessionState;
-using males = GeneXus.Programs;
 
 namespace GeneXus.Programs {
 	/// <summary>

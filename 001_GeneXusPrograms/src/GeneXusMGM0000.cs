@@ -21,7 +21,6 @@ using Crypto;
 using GxEncryption;
 using System.Data.Common;
 using GeneXus.Data.ADO;
-using Random=GeneXus.Utils.GxRandom;
 using GxROComp;
 using GxROPInvoke;
 namespace GeneXus.Programs {

@@ -13,7 +13,6 @@ using GeneXus.Search;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Web.Services;
-using GxEncryptionLibrary = GeneXus.Utils.GxEncryption;
 using System.Data.SqlTypes;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {

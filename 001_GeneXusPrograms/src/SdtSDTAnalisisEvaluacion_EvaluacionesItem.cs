@@ -10,7 +10,6 @@ using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data.NTier;
-using xt = GeneXus.XML;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Application;

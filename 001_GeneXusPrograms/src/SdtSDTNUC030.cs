@@ -17,7 +17,6 @@ using GeneXus.WebServices;
 using GeneXus.WWH;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using xmlns = System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml;

@@ -1,5 +1,4 @@
 namespace GeneXus.Programs {
-	using GeneXus = GeneXus.Programs;
 	using System;
 	using System.Xml.Serialization;
 	using GeneXus.Application;

@@ -6,7 +6,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GxWebServerBase = GeneXus.Http.GXWebObjectBase;
 using System.Web;
 using System.Web.SessionState;
 namespace GeneXus.Programs

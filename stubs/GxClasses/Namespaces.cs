@@ -186,7 +186,6 @@ namespace GeneXus.Http.Filter { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Formatter { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.GXNetCompatibility { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.GXService { internal static class NamespaceMarker { } }
-namespace GeneXus.Http.GXWebObjectBase { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.GxWebError { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.GxWebSession { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Handler { internal static class NamespaceMarker { } }
@@ -335,12 +334,9 @@ namespace GeneXus.Utils.Bean { internal static class NamespaceMarker { } }
 namespace GeneXus.Utils.GxDate { internal static class NamespaceMarker { } }
 namespace GeneXus.Utils.GxDateTime { internal static class NamespaceMarker { } }
 namespace GeneXus.Utils.GxDatetime { internal static class NamespaceMarker { } }
-namespace GeneXus.Utils.GxDecimal { internal static class NamespaceMarker { } }
 namespace GeneXus.Utils.GxDirectory { internal static class NamespaceMarker { } }
-namespace GeneXus.Utils.GxEncryption { internal static class NamespaceMarker { } }
 namespace GeneXus.Utils.GxEncryptionKey { internal static class NamespaceMarker { } }
 namespace GeneXus.Utils.GxFileInfo { internal static class NamespaceMarker { } }
-namespace GeneXus.Utils.GxRandom { internal static class NamespaceMarker { } }
 namespace GeneXus.Utils.GxReal { internal static class NamespaceMarker { } }
 namespace GeneXus.Utils.GxSilentTrnMap { internal static class NamespaceMarker { } }
 namespace GeneXus.Utils.Json { internal static class NamespaceMarker { } }

@@ -8,7 +8,6 @@ using System.Data.SqlTypes;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GxReal=GeneXus.Utils.GxDecimal;
 using System.Runtime.Serialization;
  
  

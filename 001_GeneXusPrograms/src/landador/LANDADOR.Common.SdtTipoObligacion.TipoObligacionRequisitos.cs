@@ -21,7 +21,6 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GxEncryptionKey=GeneXus.Utils.GxEncryption;
 using System.Data.SqlTypes;
 namespace GeneXus.Programs.landador
 {

@@ -6,7 +6,6 @@ using GeneXus.Utils.FlatGeobuf;
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using GxUnknown = System.Object;
 using GxClasses.Helpers;
 namespace GeneXus.Core.genexus.common
 {

@@ -7,7 +7,6 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Xml;
-using GxUnknown = System.Object;
 using GxClasses.Helpers;
 namespace GeneXus.Core.genexus.common
 {
