@@ -6,7 +6,7 @@ using Xunit;
 
 namespace GeneXus.Tests
 {
-	// Job 17: an external-object wrapper calls its outside class. SdtGxCbb wraps the QR code
+	// An external-object wrapper calls its outside class. SdtGxCbb wraps the QR code
 	// library's GxCbb (stand-in under stubs/Outside over the QRCoder package): generateimage builds
 	// the code, save writes it, and the wrapper's ExternalInstance is the outside object.
 	public class OutsideLibraryTest

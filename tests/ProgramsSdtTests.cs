@@ -9,7 +9,7 @@ using Xunit;
 
 namespace GeneXus.Tests
 {
-	/// <summary>A 001 SDT through the start: JSON in, the same JSON and its XML out.</summary>
+	/// <summary>A programs' SDT through the start: JSON in, the same JSON and its XML out.</summary>
 	public class ProgramsSdtTests
 	{
 		[Fact]

@@ -1,4 +1,4 @@
-// The 001 SOAP service clients (WCF ClientBase clients of the ISdt... contracts) against the SOAP
+// The programs' SOAP service clients (WCF ClientBase clients of the ISdt... contracts) against the SOAP
 // stand-ins of stubs/Servers/Soap, started in-process on free ports; the clients' fixed hosts are
 // pointed at them by the settings GX_REDIRECT_<HOST> and Location:<name>:<property>.
 using System;

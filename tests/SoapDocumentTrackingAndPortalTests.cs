@@ -1,4 +1,4 @@
-// The 001 SOAP client SDTs SdtCoreSg and Sdtgxpws001 against their stand-ins of
+// The programs' SOAP client SDTs SdtCoreSg and Sdtgxpws001 against their stand-ins of
 // stubs/Servers/Soap, started in-process on free ports; the clients' hosts are pointed at them by
 // the settings Location:<name>:<property>.
 using System;

@@ -1,4 +1,4 @@
-// The 001 SOAP service clients SdtaWS_WebSincronizar and SdtWS_PFIR001 against their SOAP
+// The programs' SOAP service clients SdtaWS_WebSincronizar and SdtWS_PFIR001 against their SOAP
 // stand-ins of stubs/Servers/Soap, started in-process on free ports; the clients' locations are
 // pointed at them by the settings Location:<name>:<property>.
 using System;
