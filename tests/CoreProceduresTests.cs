@@ -4,8 +4,8 @@ using Xunit;
 
 namespace GeneXus.Tests
 {
-	/// <summary>The core module's jobs that need no outside server, called as the start calls them.</summary>
-	public class CoreJobsTests
+	/// <summary>The core module's procedures that need no outside server, called as the start calls them.</summary>
+	public class CoreProceduresTests
 	{
 		const string Polyline = "_p~iF~ps|U_ulLnnqC_mqNvxq`@";
 
