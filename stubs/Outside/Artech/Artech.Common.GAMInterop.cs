@@ -25,15 +25,15 @@ namespace Artech.Common.GAMInterop
 		{
 			return new List<String>();
 		}
-		public static string AuthenticationTypesChangeEnable(string p0, bool p1)
+		public static string AuthenticationTypesChangeEnable(string AuthType, bool enabled)
 		{
 			return "";
 		}
-		public static string CreateAppGxServerKb(string p0, string p1)
+		public static string CreateAppGxServerKb(string KbName, string UserLogin)
 		{
 			return "";
 		}
-		public static string DeleteAppGxServerKb(string p0, string p1)
+		public static string DeleteAppGxServerKb(string kbName, string UserLogin)
 		{
 			return "";
 		}
@@ -43,15 +43,15 @@ namespace Artech.Common.GAMInterop
 		{
 			return new List<String>();
 		}
-		public static long GetAppIdFromName(string p0)
+		public static long GetAppIdFromName(string appName)
 		{
 			return default(long);
 		}
-		public static string GetAppProperty(string p0, string p1)
+		public static string GetAppProperty(string appName, string propName)
 		{
 			return "";
 		}
-		public static string GetAppTypeFromName(string p0)
+		public static string GetAppTypeFromName(string appName)
 		{
 			return "";
 		}
@@ -83,7 +83,7 @@ namespace Artech.Common.GAMInterop
 		{
 			return default(bool);
 		}
-		public static string InitGAMCreateConfig(string p0, string p1, int p2)
+		public static string InitGAMCreateConfig(string path, string userName, int repository)
 		{
 			return "";
 		}
@@ -91,17 +91,17 @@ namespace Artech.Common.GAMInterop
 		{
 			return "";
 		}
-		public static string InitGAMData(string p0)
+		public static string InitGAMData(string path)
 		{
 			return "";
 		}
 		public static bool IsSecureServer { get; set; }
 		public static string LocalAuthName { get; set; }
-		public static bool Login(string p0, string p1)
+		public static bool Login(string userLogin, string password)
 		{
 			return default(bool);
 		}
-		public static bool Login(string p0, string p1, string p2)
+		public static bool Login(string authType, string username, string password)
 		{
 			return default(bool);
 		}
@@ -111,16 +111,16 @@ namespace Artech.Common.GAMInterop
 		public static void PreConfig()
 		{
 		}
-		public static void PreConfig(string p0)
+		public static void PreConfig(string path)
 		{
 		}
 		public static string ServerPasswordProp { get; set; }
 		public static string ServerRssEnabledProp { get; set; }
 		public static string ServerStartDateProp { get; set; }
-		public static void SetAppProperty(string p0, string p1, string p2)
+		public static void SetAppProperty(string appName, string propName, string propValue)
 		{
 		}
-		public static void SetRssEnabled(bool p0)
+		public static void SetRssEnabled(bool enabled)
 		{
 		}
 		public GAMInterop()
@@ -143,7 +143,7 @@ namespace Artech.Common.GAMInterop
 	}
 	public partial class GAMPermissionAppTypeRoleInterop
 	{
-		public static bool DeletePrm(global::Artech.Common.GAMInterop.GAMPermissionAppTypeRole p0)
+		public static bool DeletePrm(global::Artech.Common.GAMInterop.GAMPermissionAppTypeRole prm)
 		{
 			return default(bool);
 		}
@@ -151,31 +151,31 @@ namespace Artech.Common.GAMInterop
 		{
 			return default(System.Collections.Generic.IList<global::Artech.Common.GAMInterop.GAMPermissionAppTypeRole>);
 		}
-		public static System.Collections.Generic.IList<global::Artech.Common.GAMInterop.GAMPermissionAppTypeRole> GetAllPermissionAppTypeByRoleAppType(long p0, string p1)
+		public static System.Collections.Generic.IList<global::Artech.Common.GAMInterop.GAMPermissionAppTypeRole> GetAllPermissionAppTypeByRoleAppType(long RoleId, string AppName)
 		{
 			return default(System.Collections.Generic.IList<global::Artech.Common.GAMInterop.GAMPermissionAppTypeRole>);
 		}
-		public static System.Collections.Generic.IList<global::Artech.Common.GAMInterop.GAMPermissionAppTypeRole> GetAllPermissionAppTypeByRoleAppTypeId(long p0, long p1)
+		public static System.Collections.Generic.IList<global::Artech.Common.GAMInterop.GAMPermissionAppTypeRole> GetAllPermissionAppTypeByRoleAppTypeId(long RoleId, long AppTypeId)
 		{
 			return default(System.Collections.Generic.IList<global::Artech.Common.GAMInterop.GAMPermissionAppTypeRole>);
 		}
-		public static bool InsertPrm(global::Artech.Common.GAMInterop.GAMPermissionAppTypeRole p0)
+		public static bool InsertPrm(global::Artech.Common.GAMInterop.GAMPermissionAppTypeRole prm)
 		{
 			return default(bool);
 		}
-		public static global::Artech.Common.GAMInterop.GAMPermissionAppTypeRole LoadPrm(long p0, long p1, long p2)
+		public static global::Artech.Common.GAMInterop.GAMPermissionAppTypeRole LoadPrm(long RoleId, long appTypeId, long appTypePrmId)
 		{
 			return default(global::Artech.Common.GAMInterop.GAMPermissionAppTypeRole);
 		}
-		public static bool SavePrm(global::Artech.Common.GAMInterop.GAMPermissionAppTypeRole p0)
+		public static bool SavePrm(global::Artech.Common.GAMInterop.GAMPermissionAppTypeRole prm)
 		{
 			return default(bool);
 		}
-		public static string SetPermissionAppSpecificRole(long p0, long p1, long p2, bool p3)
+		public static string SetPermissionAppSpecificRole(long RoleId, long appId, long appTypePrmId, bool access)
 		{
 			return "";
 		}
-		public static string SetPermissionAppTypeRole(long p0, long p1, long p2, bool p3)
+		public static string SetPermissionAppTypeRole(long RoleId, long appTypeId, long appTypePrmId, bool access)
 		{
 			return "";
 		}
@@ -196,7 +196,7 @@ namespace Artech.Common.GAMInterop
 	}
 	public partial class GAMRoleInterop
 	{
-		public static bool DeleteRole(global::Artech.Common.GAMInterop.GAMRole p0)
+		public static bool DeleteRole(global::Artech.Common.GAMInterop.GAMRole role)
 		{
 			return default(bool);
 		}
@@ -208,27 +208,27 @@ namespace Artech.Common.GAMInterop
 		{
 			return default(global::Artech.Common.GAMInterop.GAMRole);
 		}
-		public static bool InsertRole(global::Artech.Common.GAMInterop.GAMRole p0)
+		public static bool InsertRole(global::Artech.Common.GAMInterop.GAMRole role)
 		{
 			return default(bool);
 		}
-		public static global::Artech.Common.GAMInterop.GAMRole LoadRole(long p0)
+		public static global::Artech.Common.GAMInterop.GAMRole LoadRole(long roleid)
 		{
 			return default(global::Artech.Common.GAMInterop.GAMRole);
 		}
-		public static List<String> RolGetUsers(string p0)
+		public static List<String> RolGetUsers(string rolName)
 		{
 			return new List<String>();
 		}
-		public static bool RolHasPermission(long p0, string p1, string p2)
+		public static bool RolHasPermission(long roleId, string appName, string permissionName)
 		{
 			return default(bool);
 		}
-		public static bool SaveRole(global::Artech.Common.GAMInterop.GAMRole p0)
+		public static bool SaveRole(global::Artech.Common.GAMInterop.GAMRole role)
 		{
 			return default(bool);
 		}
-		public static string SetDefaultRole(long p0)
+		public static string SetDefaultRole(long roleId)
 		{
 			return "";
 		}
@@ -241,7 +241,7 @@ namespace Artech.Common.GAMInterop
 	}
 	public partial class GAMUserInterop
 	{
-		public static bool DeleteUser(global::Artech.Common.GAMInterop.GAMUser p0)
+		public static bool DeleteUser(global::Artech.Common.GAMInterop.GAMUser user)
 		{
 			return default(bool);
 		}
@@ -249,71 +249,71 @@ namespace Artech.Common.GAMInterop
 		{
 			return new List<global::Artech.Common.GAMInterop.GAMUser>();
 		}
-		public static List<global::Artech.Common.GAMInterop.GAMUser> GetAllUserByName(string p0)
+		public static List<global::Artech.Common.GAMInterop.GAMUser> GetAllUserByName(string UserName)
 		{
 			return new List<global::Artech.Common.GAMInterop.GAMUser>();
 		}
-		public static List<global::Artech.Common.GAMInterop.GAMUser> GetAllUsersByPrm(long p0, string p1)
+		public static List<global::Artech.Common.GAMInterop.GAMUser> GetAllUsersByPrm(long roleId, string PrmName)
 		{
 			return new List<global::Artech.Common.GAMInterop.GAMUser>();
 		}
-		public static List<global::Artech.Common.GAMInterop.GAMUser> GetAllUsersByPrmUser(long p0, string p1)
+		public static List<global::Artech.Common.GAMInterop.GAMUser> GetAllUsersByPrmUser(long userId, string PrmName)
 		{
 			return new List<global::Artech.Common.GAMInterop.GAMUser>();
 		}
-		public static long GetUserByName(string p0)
+		public static long GetUserByName(string username)
 		{
 			return default(long);
 		}
-		public static global::Artech.Common.GAMInterop.GAMUser GetUserByName2(string p0)
+		public static global::Artech.Common.GAMInterop.GAMUser GetUserByName2(string username)
 		{
 			return default(global::Artech.Common.GAMInterop.GAMUser);
 		}
-		public static bool InsertUser(global::Artech.Common.GAMInterop.GAMUser p0)
+		public static bool InsertUser(global::Artech.Common.GAMInterop.GAMUser user)
 		{
 			return default(bool);
 		}
-		public static global::Artech.Common.GAMInterop.GAMUser LoadUser(long p0)
+		public static global::Artech.Common.GAMInterop.GAMUser LoadUser(long userid)
 		{
 			return default(global::Artech.Common.GAMInterop.GAMUser);
 		}
-		public static bool SaveUser(global::Artech.Common.GAMInterop.GAMUser p0)
+		public static bool SaveUser(global::Artech.Common.GAMInterop.GAMUser user)
 		{
 			return default(bool);
 		}
-		public static bool UserChangePassword(string p0, string p1, string p2)
+		public static bool UserChangePassword(string userLogin, string oldPassword, string newPassword)
 		{
 			return default(bool);
 		}
-		public static global::Artech.Common.GAMInterop.GAMResult UserChangePasswordAdmin(string p0, string p1)
+		public static global::Artech.Common.GAMInterop.GAMResult UserChangePasswordAdmin(string userLogin, string newPassword)
 		{
 			return default(global::Artech.Common.GAMInterop.GAMResult);
 		}
-		public static global::Artech.Common.GAMInterop.GAMResult UserChangePasswordVerbose(string p0, string p1, string p2)
+		public static global::Artech.Common.GAMInterop.GAMResult UserChangePasswordVerbose(string userLogin, string oldPassword, string newPassword)
 		{
 			return default(global::Artech.Common.GAMInterop.GAMResult);
 		}
-		public static global::Artech.Common.GAMInterop.GAMResult UserChangePasswordVerbose(string p0, string p1, string p2, string p3)
+		public static global::Artech.Common.GAMInterop.GAMResult UserChangePasswordVerbose(string authType, string userName, string oldPassword, string newPassword)
 		{
 			return default(global::Artech.Common.GAMInterop.GAMResult);
 		}
-		public static List<global::Artech.Common.GAMInterop.GAMRole> UserGetAllRoles(long p0)
+		public static List<global::Artech.Common.GAMInterop.GAMRole> UserGetAllRoles(long userid)
 		{
 			return new List<global::Artech.Common.GAMInterop.GAMRole>();
 		}
-		public static List<global::Artech.Common.GAMInterop.GAMRole> UserGetAppRoles(long p0, string p1)
+		public static List<global::Artech.Common.GAMInterop.GAMRole> UserGetAppRoles(long userid, string AppName)
 		{
 			return new List<global::Artech.Common.GAMInterop.GAMRole>();
 		}
-		public static bool UserHasPermission(string p0, string p1, string p2)
+		public static bool UserHasPermission(string userLogin, string appName, string permissionName)
 		{
 			return default(bool);
 		}
-		public static bool UserHasPermission(string p0, string p1, string p2, string p3)
+		public static bool UserHasPermission(string authType, string userName, string appName, string permissionName)
 		{
 			return default(bool);
 		}
-		public static string UserSetAppRole(long p0, string p1, long p2, bool p3)
+		public static string UserSetAppRole(long userid, string AppName, long roleId, bool addRole)
 		{
 			return "";
 		}

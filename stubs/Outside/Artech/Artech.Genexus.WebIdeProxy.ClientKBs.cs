@@ -6,7 +6,7 @@ namespace Artech.Genexus.WebIdeProxy.ClientKBs
 {
 	public partial class ClientKB
 	{
-		public int CompareTo(global::Artech.Genexus.WebIdeProxy.ClientKBs.ClientKB p0)
+		public int CompareTo(global::Artech.Genexus.WebIdeProxy.ClientKBs.ClientKB other)
 		{
 			return default(int);
 		}
@@ -20,11 +20,11 @@ namespace Artech.Genexus.WebIdeProxy.ClientKBs
 		public bool NullKb { get; set; }
 		public string User { get; set; }
 		public string VirtualDir { get; set; }
-		public static global::Artech.Genexus.WebIdeProxy.ClientKBs.ClientKB Create(string p0, string p1, string p2)
+		public static global::Artech.Genexus.WebIdeProxy.ClientKBs.ClientKB Create(string user, string name, string description)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.ClientKBs.ClientKB);
 		}
-		public static void InitializeClientKB(global::Artech.Genexus.WebIdeProxy.ClientKBs.ClientKB p0)
+		public static void InitializeClientKB(global::Artech.Genexus.WebIdeProxy.ClientKBs.ClientKB kb)
 		{
 		}
 		public ClientKB()

@@ -6,11 +6,11 @@ namespace Artech.Genexus.WebIdeProxy.GxProperties
 {
 	public partial class GxPropertiesObject
 	{
-		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertyDescriptor GetProperty(System.String p0)
+		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertyDescriptor GetProperty(System.String name)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertyDescriptor);
 		}
-		public string GetPropertyValueString(System.String p0)
+		public string GetPropertyValueString(System.String propName)
 		{
 			return "";
 		}
@@ -25,7 +25,7 @@ namespace Artech.Genexus.WebIdeProxy.GxProperties
 		public System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertyDefinition> Definitions { get; set; } = new System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertyDefinition>();
 		public string ObjectClass { get; set; }
 		public string ObjectName { get; set; }
-		public static global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObjectDefinition GetDefinition(string p0)
+		public static global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObjectDefinition GetDefinition(string objectType)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObjectDefinition);
 		}
@@ -65,7 +65,7 @@ namespace Artech.Genexus.WebIdeProxy.GxProperties
 		public System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Objects.GxTypedObject> StandardValuesAsTypedObject { get; set; } = new System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Objects.GxTypedObject>();
 		public bool StandardValuesExclusives { get; set; }
 		public string StringValue { get; set; }
-		public bool TrySetValue(System.String p0)
+		public bool TrySetValue(System.String value)
 		{
 			return default(bool);
 		}

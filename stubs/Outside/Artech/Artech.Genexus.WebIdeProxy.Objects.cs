@@ -7,7 +7,7 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 	public partial class GxBusinessProcessDiagramObject
 	{
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxDocumentationPart Documentation { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxBusinessProcessDiagramObject Get(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxBusinessProcessDiagramObject Get(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxBusinessProcessDiagramObject);
 		}
@@ -15,7 +15,7 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.GxKBObject);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxBusinessProcessDiagramObject GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1, int p2)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxBusinessProcessDiagramObject GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key, int versionId)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxBusinessProcessDiagramObject);
 		}
@@ -26,11 +26,11 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 	}
 	public partial class GxCategory
 	{
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxCategory Create(global::Artech.Genexus.WebIdeProxy.GxKBModel p0)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxCategory Create(global::Artech.Genexus.WebIdeProxy.GxKBModel model)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxCategory);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxCategory Get(global::Artech.Genexus.WebIdeProxy.GxKBObject p0, global::Artech.Genexus.WebIdeProxy.GxKBModel p1)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxCategory Get(global::Artech.Genexus.WebIdeProxy.GxKBObject kbo, global::Artech.Genexus.WebIdeProxy.GxKBModel model)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxCategory);
 		}
@@ -47,7 +47,7 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.GxKBObject);
 		}
-		public static global::Artech.Genexus.WebIdeProxy.Objects.GxCategory CastFromKBObject(global::Artech.Genexus.WebIdeProxy.GxKBObject p0)
+		public static global::Artech.Genexus.WebIdeProxy.Objects.GxCategory CastFromKBObject(global::Artech.Genexus.WebIdeProxy.GxKBObject obj)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxCategory);
 		}
@@ -59,11 +59,11 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 	{
 		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObjectDefinition Definition { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxDocumentationPart Documentation { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxDataProvider Get(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxDataProvider Get(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxDataProvider);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxDataProvider GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1, int p2)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxDataProvider GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key, int versionId)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxDataProvider);
 		}
@@ -89,11 +89,11 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 	{
 		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObjectDefinition Definition { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxDocumentationPart Documentation { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxDataSelector Get(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxDataSelector Get(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxDataSelector);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxDataSelector GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1, int p2)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxDataSelector GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key, int versionId)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxDataSelector);
 		}
@@ -117,11 +117,11 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 	{
 		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObjectDefinition Definition { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxDocumentationPart Documentation { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxDataView Get(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxDataView Get(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxDataView);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxDataView GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1, int p2)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxDataView GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key, int versionId)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxDataView);
 		}
@@ -146,11 +146,11 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 	{
 		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObjectDefinition Definition { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxDocumentationPart Documentation { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxDiagram Get(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxDiagram Get(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxDiagram);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxDiagram GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1, int p2)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxDiagram GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key, int versionId)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxDiagram);
 		}
@@ -173,11 +173,11 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 	{
 		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObjectDefinition Definition { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxDocumentationPart Documentation { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxDocument Get(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxDocument Get(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxDocument);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxDocument GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1, int p2)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxDocument GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key, int versionId)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxDocument);
 		}
@@ -191,11 +191,11 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.GxKBObject);
 		}
-		public static global::Artech.Genexus.WebIdeProxy.Objects.GxDocument CastFromKbObject(global::Artech.Genexus.WebIdeProxy.GxKBObject p0)
+		public static global::Artech.Genexus.WebIdeProxy.Objects.GxDocument CastFromKbObject(global::Artech.Genexus.WebIdeProxy.GxKBObject obj)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxDocument);
 		}
-		public static global::Artech.Genexus.WebIdeProxy.GxKBObject MainDocument(global::Artech.Genexus.WebIdeProxy.GxKBModel p0)
+		public static global::Artech.Genexus.WebIdeProxy.GxKBObject MainDocument(global::Artech.Genexus.WebIdeProxy.GxKBModel model)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.GxKBObject);
 		}
@@ -210,11 +210,11 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 	{
 		public string DataTypeString { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObjectDefinition Definition { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxDomain Get(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxDomain Get(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxDomain);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxDomain GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1, int p2)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxDomain GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key, int versionId)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxDomain);
 		}
@@ -226,7 +226,7 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.GxKBObject);
 		}
-		public static global::Artech.Genexus.WebIdeProxy.Objects.GxDomain CastFromKbObject(global::Artech.Genexus.WebIdeProxy.GxKBObject p0)
+		public static global::Artech.Genexus.WebIdeProxy.Objects.GxDomain CastFromKbObject(global::Artech.Genexus.WebIdeProxy.GxKBObject kbo)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxDomain);
 		}
@@ -241,11 +241,11 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 	{
 		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObjectDefinition Definition { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxDocumentationPart Documentation { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxExternalObject Get(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxExternalObject Get(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxExternalObject);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxExternalObject GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1, int p2)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxExternalObject GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key, int versionId)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxExternalObject);
 		}
@@ -272,11 +272,11 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 	{
 		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObjectDefinition Definition { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxDocumentationPart Documentation { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxLanguage Get(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxLanguage Get(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxLanguage);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxLanguage GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1, int p2)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxLanguage GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key, int versionId)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxLanguage);
 		}
@@ -299,11 +299,11 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 	public partial class GxPatternInstance
 	{
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxDocumentationPart Documentation { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxPatternInstance Get(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxPatternInstance Get(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxPatternInstance);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxPatternInstance GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1, int p2)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxPatternInstance GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key, int versionId)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxPatternInstance);
 		}
@@ -321,11 +321,11 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxConditionsPart Conditions { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObjectDefinition Definition { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxDocumentationPart Documentation { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxProcedure Get(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxProcedure Get(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxProcedure);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxProcedure GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1, int p2)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxProcedure GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key, int versionId)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxProcedure);
 		}
@@ -351,11 +351,11 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 	public partial class GxQueryObject
 	{
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxDocumentationPart Documentation { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxQueryObject Get(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxQueryObject Get(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxQueryObject);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxQueryObject GetByName(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, string p1)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxQueryObject GetByName(global::Artech.Genexus.WebIdeProxy.GxKBModel model, string name)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxQueryObject);
 		}
@@ -365,7 +365,7 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.GxKBObject);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxQueryObject fromGxKBObject(global::Artech.Genexus.WebIdeProxy.GxKBObject p0)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxQueryObject fromGxKBObject(global::Artech.Genexus.WebIdeProxy.GxKBObject obj)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxQueryObject);
 		}
@@ -398,23 +398,23 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 		public void Reset()
 		{
 		}
-		public static bool ExistsRevisionByName(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, string p1)
+		public static bool ExistsRevisionByName(global::Artech.Genexus.WebIdeProxy.GxKBModel model, string revisionName)
 		{
 			return default(bool);
 		}
-		public static global::Artech.Genexus.WebIdeProxy.Objects.GxRevision GetRevision(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, int p1)
+		public static global::Artech.Genexus.WebIdeProxy.Objects.GxRevision GetRevision(global::Artech.Genexus.WebIdeProxy.GxKBModel model, int revisionId)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxRevision);
 		}
-		public static global::Artech.Genexus.WebIdeProxy.Objects.GxRevision GetRevisionByName(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, string p1)
+		public static global::Artech.Genexus.WebIdeProxy.Objects.GxRevision GetRevisionByName(global::Artech.Genexus.WebIdeProxy.GxKBModel model, string revisionName)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxRevision);
 		}
-		public static global::Artech.Genexus.WebIdeProxy.Objects.GxRevision GetRevisionByName(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, string p1, string p2, string p3)
+		public static global::Artech.Genexus.WebIdeProxy.Objects.GxRevision GetRevisionByName(global::Artech.Genexus.WebIdeProxy.GxKBModel model, string revisionName, string filter, string searchbox)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxRevision);
 		}
-		public static global::Artech.Genexus.WebIdeProxy.Objects.GxRevisionCollection GetRevisions(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, int p1)
+		public static global::Artech.Genexus.WebIdeProxy.Objects.GxRevisionCollection GetRevisions(global::Artech.Genexus.WebIdeProxy.GxKBModel model, int count)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxRevisionCollection);
 		}
@@ -435,11 +435,11 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 	public partial class GxSdt
 	{
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxDocumentationPart Documentation { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxSdt Get(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxSdt Get(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxSdt);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxSdt GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1, int p2)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxSdt GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key, int versionId)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxSdt);
 		}
@@ -462,11 +462,11 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 	public partial class GxSubtypeGroup
 	{
 		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObjectDefinition Definition { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxSubtypeGroup Get(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxSubtypeGroup Get(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxSubtypeGroup);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxSubtypeGroup GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1, int p2)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxSubtypeGroup GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key, int versionId)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxSubtypeGroup);
 		}
@@ -489,11 +489,11 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 	public partial class GxTable
 	{
 		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObjectDefinition Definition { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxTable Get(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, object p1)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxTable Get(global::Artech.Genexus.WebIdeProxy.GxKBModel model, object key)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxTable);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxTable GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, object p1, int p2)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxTable GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel model, object key, int versionId)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxTable);
 		}
@@ -507,7 +507,7 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.GxKBObject);
 		}
-		public static global::Artech.Genexus.WebIdeProxy.Objects.GxTable CastFromKbObject(global::Artech.Genexus.WebIdeProxy.GxKBObject p0)
+		public static global::Artech.Genexus.WebIdeProxy.Objects.GxTable CastFromKbObject(global::Artech.Genexus.WebIdeProxy.GxKBObject kbo)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxTable);
 		}
@@ -522,7 +522,7 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 	{
 		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObjectDefinition Definition { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxDocumentationPart Documentation { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxTheme Get(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxTheme Get(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxTheme);
 		}
@@ -530,7 +530,7 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 		{
 			return "";
 		}
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxTheme GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1, int p2)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxTheme GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key, int versionId)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxTheme);
 		}
@@ -555,11 +555,11 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObjectDefinition Definition { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxDocumentationPart Documentation { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxEventsPart Events { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxTransaction Get(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, object p1)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxTransaction Get(global::Artech.Genexus.WebIdeProxy.GxKBModel model, object key)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxTransaction);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxTransaction GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, object p1, int p2)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxTransaction GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel model, object key, int versionId)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxTransaction);
 		}
@@ -577,7 +577,7 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.GxKBObject);
 		}
-		public static global::Artech.Genexus.WebIdeProxy.Objects.GxTransaction CastFromKbObject(global::Artech.Genexus.WebIdeProxy.GxKBObject p0)
+		public static global::Artech.Genexus.WebIdeProxy.Objects.GxTransaction CastFromKbObject(global::Artech.Genexus.WebIdeProxy.GxKBObject kbo)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxTransaction);
 		}
@@ -588,11 +588,11 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 	public partial class GxTypedObject
 	{
 		public string Category { get; set; }
-		public string GetDescription(global::Artech.Genexus.WebIdeProxy.GxKBModel p0)
+		public string GetDescription(global::Artech.Genexus.WebIdeProxy.GxKBModel model)
 		{
 			return "";
 		}
-		public static global::Artech.Genexus.WebIdeProxy.Objects.GxTypedObject CreateFromObject(Object p0)
+		public static global::Artech.Genexus.WebIdeProxy.Objects.GxTypedObject CreateFromObject(Object o)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxTypedObject);
 		}
@@ -605,11 +605,11 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxConditionsPart Conditions { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxDocumentationPart Documentation { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxEventsPart Events { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxWebPanel Get(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxWebPanel Get(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxWebPanel);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxWebPanel GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1, int p2)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxWebPanel GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key, int versionId)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxWebPanel);
 		}
@@ -630,11 +630,11 @@ namespace Artech.Genexus.WebIdeProxy.Objects
 		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObjectDefinition Definition { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxDocumentationPart Documentation { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxEventsPart Events { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxWorkPanel Get(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxWorkPanel Get(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxWorkPanel);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Objects.GxWorkPanel GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, global::Artech.Genexus.WebIdeProxy.GxEntityKey p1, int p2)
+		public global::Artech.Genexus.WebIdeProxy.Objects.GxWorkPanel GetVersion(global::Artech.Genexus.WebIdeProxy.GxKBModel model, global::Artech.Genexus.WebIdeProxy.GxEntityKey key, int versionId)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Objects.GxWorkPanel);
 		}

@@ -14,64 +14,64 @@ namespace Artech.Genexus.WebIdeProxy.Output
 	}
 	public partial class OutputService
 	{
-		public void Add(global::Artech.Common.Diagnostics.OutputError p0)
+		public void Add(global::Artech.Common.Diagnostics.OutputError msg)
 		{
 		}
-		public void AddAll(global::Artech.Common.Diagnostics.IOutputMessages p0, bool p1)
+		public void AddAll(global::Artech.Common.Diagnostics.IOutputMessages output, bool textOnly)
 		{
 		}
-		public void AddErrorLine(string p0)
+		public void AddErrorLine(string value)
 		{
 		}
-		public void AddLine(string p0)
+		public void AddLine(string value)
 		{
 		}
-		public bool AddOutput(string p0)
+		public bool AddOutput(string outputId)
 		{
 			return default(bool);
 		}
-		public void AddText(string p0)
+		public void AddText(string value)
 		{
 		}
-		public void AddWarningLine(string p0)
+		public void AddWarningLine(string value)
 		{
 		}
 		public void Clear()
 		{
 		}
-		public void EndSection(string p0, bool p1)
+		public void EndSection(string name, bool success)
 		{
 		}
-		public void EndSection(string p0, string p1, bool p2)
+		public void EndSection(string sectionId, string sectionName, bool success)
 		{
 		}
 		public global::Artech.Genexus.WebIdeProxy.Output.OutputService.OutputMessageList GetCurrentMessages()
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Output.OutputService.OutputMessageList);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Output.OutputService.OutputMessageList GetMessages(string p0)
+		public global::Artech.Genexus.WebIdeProxy.Output.OutputService.OutputMessageList GetMessages(string id)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Output.OutputService.OutputMessageList);
 		}
-		public global::Artech.Architecture.Common.Services.IOutputTarget GetOutput(string p0)
+		public global::Artech.Architecture.Common.Services.IOutputTarget GetOutput(string outputId)
 		{
 			return default(global::Artech.Architecture.Common.Services.IOutputTarget);
 		}
 		public System.Collections.Generic.IEnumerable<String> OutputIds { get; set; }
-		public System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Output.OutputMessage> PopMessageForSession(string p0)
+		public System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Output.OutputMessage> PopMessageForSession(string sessionId)
 		{
 			return new System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Output.OutputMessage>();
 		}
 		public void Show()
 		{
 		}
-		public void StartSection(string p0)
+		public void StartSection(string name)
 		{
 		}
-		public void StartSection(string p0, bool p1)
+		public void StartSection(string name, bool reuseSection)
 		{
 		}
-		public void StartSection(string p0, string p1, bool p2)
+		public void StartSection(string sectionId, string sectionName, bool reuseSection)
 		{
 		}
 		public OutputService()

@@ -89,7 +89,7 @@ namespace Artech.Genexus.WebIdeProxy.Parts
 		public void Save()
 		{
 		}
-		public static global::Artech.Genexus.WebIdeProxy.Parts.GxDocumentationPart FromGxKBObject(global::Artech.Genexus.WebIdeProxy.GxKBObject p0)
+		public static global::Artech.Genexus.WebIdeProxy.Parts.GxDocumentationPart FromGxKBObject(global::Artech.Genexus.WebIdeProxy.GxKBObject obj)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Parts.GxDocumentationPart);
 		}
@@ -99,11 +99,11 @@ namespace Artech.Genexus.WebIdeProxy.Parts
 	}
 	public partial class GxEXOStructurePart
 	{
-		public global::Artech.Genexus.WebIdeProxy.Parts.GxExternalMethod GetMethod(string p0)
+		public global::Artech.Genexus.WebIdeProxy.Parts.GxExternalMethod GetMethod(string name)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Parts.GxExternalMethod);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Parts.GxExternalProperty GetProperty(string p0)
+		public global::Artech.Genexus.WebIdeProxy.Parts.GxExternalProperty GetProperty(string name)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Parts.GxExternalProperty);
 		}
@@ -133,7 +133,7 @@ namespace Artech.Genexus.WebIdeProxy.Parts
 		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObjectDefinition Definition { get; set; }
 		public string Description { get; set; }
 		public string ExternalType { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Parts.GxExternalParameter GetParamenter(string p0)
+		public global::Artech.Genexus.WebIdeProxy.Parts.GxExternalParameter GetParamenter(string name)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Parts.GxExternalParameter);
 		}
@@ -189,7 +189,7 @@ namespace Artech.Genexus.WebIdeProxy.Parts
 	}
 	public partial class GxPatternPart
 	{
-		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObject GetProperties(string p0)
+		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObject GetProperties(string elementKey)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObject);
 		}
@@ -236,7 +236,7 @@ namespace Artech.Genexus.WebIdeProxy.Parts
 		public string DataType { get; set; }
 		public string Description { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxQueryElementFormat Format { get; set; }
-		public string GetClientSideFormulaString(string p0)
+		public string GetClientSideFormulaString(string baseName)
 		{
 			return "";
 		}
@@ -313,7 +313,7 @@ namespace Artech.Genexus.WebIdeProxy.Parts
 		public void DeleteAllQueryFilters()
 		{
 		}
-		public void DeleteQueryFilter(string p0)
+		public void DeleteQueryFilter(string structure)
 		{
 		}
 		public System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Parts.GxQueryFilterStructureItem> Items { get; set; } = new System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Parts.GxQueryFilterStructureItem>();
@@ -338,12 +338,12 @@ namespace Artech.Genexus.WebIdeProxy.Parts
 	}
 	public partial class GxQuerySQLSentencePart
 	{
-		public void CalculateSQLSentenceIgnoreQueryCache(out string p0, out int p1, out string p2, out string p3)
+		public void CalculateSQLSentenceIgnoreQueryCache(out string sqlSentence, out int datastoreId, out string error, out string FormattedSQLSentence)
 		{
-			p0 = "";
-			p1 = default(int);
-			p2 = "";
-			p3 = "";
+			sqlSentence = "";
+			datastoreId = default(int);
+			error = "";
+			FormattedSQLSentence = "";
 		}
 		public string DataStore { get; set; }
 		public string FormattedSQLSentence { get; set; }
@@ -351,7 +351,7 @@ namespace Artech.Genexus.WebIdeProxy.Parts
 		public void UpdateQuerySQLSentenceCache()
 		{
 		}
-		public static void ClearSQLSentencesCache(global::Artech.Genexus.WebIdeProxy.GxKBModel p0)
+		public static void ClearSQLSentencesCache(global::Artech.Genexus.WebIdeProxy.GxKBModel model)
 		{
 		}
 		public GxQuerySQLSentencePart()
@@ -360,14 +360,14 @@ namespace Artech.Genexus.WebIdeProxy.Parts
 	}
 	public partial class GxQueryStructurePart
 	{
-		public void AddNode(global::Artech.Genexus.WebIdeProxy.Parts.GxQueryUITree p0)
+		public void AddNode(global::Artech.Genexus.WebIdeProxy.Parts.GxQueryUITree node)
 		{
 		}
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxQueryUITree Construct()
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Parts.GxQueryUITree);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Parts.GxQueryUITree ConvertAllTree(int p0, global::Artech.GXplorer.Common.Parts.UI.QueryUITree p1, string p2, ref int p3)
+		public global::Artech.Genexus.WebIdeProxy.Parts.GxQueryUITree ConvertAllTree(int level, global::Artech.GXplorer.Common.Parts.UI.QueryUITree tree, string parentid, ref int i)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Parts.GxQueryUITree);
 		}
@@ -375,45 +375,45 @@ namespace Artech.Genexus.WebIdeProxy.Parts
 		public void DeleteAllOrderByElements()
 		{
 		}
-		public void DeleteOutputFormat(string p0)
+		public void DeleteOutputFormat(string id)
 		{
 		}
-		public void DeleteQueryElement(string p0)
+		public void DeleteQueryElement(string name)
 		{
 		}
-		public void DeleteQueryParameter(string p0)
+		public void DeleteQueryParameter(string name)
 		{
 		}
-		public void DeserializeNodes(string p0)
+		public void DeserializeNodes(string s)
 		{
 		}
 		public System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Parts.GxQueryElement> Elements { get; set; } = new System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Parts.GxQueryElement>();
-		public bool ExistsOutputFormat(string p0)
+		public bool ExistsOutputFormat(string id)
 		{
 			return default(bool);
 		}
-		public bool ExistsQueryElement(string p0)
+		public bool ExistsQueryElement(string name)
 		{
 			return default(bool);
 		}
-		public bool ExistsQueryParameter(string p0)
+		public bool ExistsQueryParameter(string name)
 		{
 			return default(bool);
 		}
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxQueryFilterStructureItem Filter { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Parts.GxQueryUITree GetNodeByID(string p0)
+		public global::Artech.Genexus.WebIdeProxy.Parts.GxQueryUITree GetNodeByID(string id)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Parts.GxQueryUITree);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Parts.GxQuery_OutputFormat GetOutputFormat(string p0)
+		public global::Artech.Genexus.WebIdeProxy.Parts.GxQuery_OutputFormat GetOutputFormat(string id)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Parts.GxQuery_OutputFormat);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Parts.GxQueryElement GetQueryElement(string p0)
+		public global::Artech.Genexus.WebIdeProxy.Parts.GxQueryElement GetQueryElement(string name)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Parts.GxQueryElement);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Parts.GxQuery_Parameter GetQueryParameter(string p0)
+		public global::Artech.Genexus.WebIdeProxy.Parts.GxQuery_Parameter GetQueryParameter(string name)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Parts.GxQuery_Parameter);
 		}
@@ -452,11 +452,11 @@ namespace Artech.Genexus.WebIdeProxy.Parts
 		{
 			return "";
 		}
-		public static System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.GxKBObject> CalculateRelatedAttributes(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.GxKBObject> p1)
+		public static System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.GxKBObject> CalculateRelatedAttributes(global::Artech.Genexus.WebIdeProxy.GxKBModel model, System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.GxKBObject> lstAtts)
 		{
 			return new System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.GxKBObject>();
 		}
-		public static void ClearRelatedAttributesCache(global::Artech.Genexus.WebIdeProxy.GxKBModel p0)
+		public static void ClearRelatedAttributesCache(global::Artech.Genexus.WebIdeProxy.GxKBModel model)
 		{
 		}
 		public GxQueryStructurePart()
@@ -467,7 +467,7 @@ namespace Artech.Genexus.WebIdeProxy.Parts
 	{
 		public System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Parts.GxQueryUITree> Children { get; set; } = new System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Parts.GxQueryUITree>();
 		public string Description { get; set; }
-		public void Deserialize(string p0)
+		public void Deserialize(string s)
 		{
 		}
 		public string ID { get; set; }
@@ -547,7 +547,7 @@ namespace Artech.Genexus.WebIdeProxy.Parts
 	{
 		public string CollectionItemName { get; set; }
 		public string Description { get; set; }
-		public global::Artech.Genexus.WebIdeProxy.Parts.GxSDTStructureItem GetItem(global::Artech.Genexus.WebIdeProxy.GxEntityKey p0)
+		public global::Artech.Genexus.WebIdeProxy.Parts.GxSDTStructureItem GetItem(global::Artech.Genexus.WebIdeProxy.GxEntityKey key)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Parts.GxSDTStructureItem);
 		}
@@ -584,7 +584,7 @@ namespace Artech.Genexus.WebIdeProxy.Parts
 	}
 	public partial class GxSDTStructurePart
 	{
-		public global::Artech.Genexus.WebIdeProxy.Parts.GxSDTStructureItem GetItem(global::Artech.Genexus.WebIdeProxy.GxEntityKey p0)
+		public global::Artech.Genexus.WebIdeProxy.Parts.GxSDTStructureItem GetItem(global::Artech.Genexus.WebIdeProxy.GxEntityKey key)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Parts.GxSDTStructureItem);
 		}
@@ -612,21 +612,21 @@ namespace Artech.Genexus.WebIdeProxy.Parts
 	}
 	public partial class GxStructurePart
 	{
-		public global::Artech.Genexus.WebIdeProxy.Parts.GxTransactionAttribute GetAttribute(string p0)
+		public global::Artech.Genexus.WebIdeProxy.Parts.GxTransactionAttribute GetAttribute(string attName)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Parts.GxTransactionAttribute);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Parts.GxTransactionAttribute GetAttributeByGuid(string p0)
+		public global::Artech.Genexus.WebIdeProxy.Parts.GxTransactionAttribute GetAttributeByGuid(string guid)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Parts.GxTransactionAttribute);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Parts.GxTransactionLevel GetLevel(string p0)
+		public global::Artech.Genexus.WebIdeProxy.Parts.GxTransactionLevel GetLevel(string levelName)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Parts.GxTransactionLevel);
 		}
 		public global::Artech.Genexus.WebIdeProxy.GxKBObject Owner { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxTransactionLevel Root { get; set; }
-		public void UpdateStructure(System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Helpers.TreeNode> p0)
+		public void UpdateStructure(System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Helpers.TreeNode> newStructure)
 		{
 		}
 		public GxStructurePart()
@@ -684,7 +684,7 @@ namespace Artech.Genexus.WebIdeProxy.Parts
 	}
 	public partial class GxThemeStylePart
 	{
-		public System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Parts.GxThemeStyle> GetChildrenOf(string p0)
+		public System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Parts.GxThemeStyle> GetChildrenOf(string fullPath)
 		{
 			return new System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Parts.GxThemeStyle>();
 		}
@@ -692,7 +692,7 @@ namespace Artech.Genexus.WebIdeProxy.Parts
 		{
 			return "";
 		}
-		public global::Artech.Genexus.WebIdeProxy.Parts.GxThemeStyle GetStyle(string p0)
+		public global::Artech.Genexus.WebIdeProxy.Parts.GxThemeStyle GetStyle(string fullPath)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Parts.GxThemeStyle);
 		}
@@ -719,34 +719,34 @@ namespace Artech.Genexus.WebIdeProxy.Parts
 		public string Name { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.Parts.GxTransactionLevel Parent { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObject Properties { get; set; }
-		public bool SetPropertyValue(string p0, string p1)
+		public bool SetPropertyValue(string propName, string propValue)
 		{
 			return default(bool);
 		}
 	}
 	public partial class GxTransactionLevel
 	{
-		public void AddAttribute(string p0)
+		public void AddAttribute(string name)
 		{
 		}
-		public void AddLevel(string p0)
+		public void AddLevel(string name)
 		{
 		}
 		public System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Parts.GxTransactionAttribute> Attributes { get; set; } = new System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Parts.GxTransactionAttribute>();
-		public global::Artech.Genexus.WebIdeProxy.Parts.GxStructureItem GetAttribute(int p0)
+		public global::Artech.Genexus.WebIdeProxy.Parts.GxStructureItem GetAttribute(int id)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Parts.GxStructureItem);
 		}
 		public System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Parts.GxStructureItem> Items { get; set; } = new System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Parts.GxStructureItem>();
 		public string Name { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObject Properties { get; set; }
-		public void RemoveAttribute(global::Artech.Genexus.WebIdeProxy.Parts.GxTransactionAttribute p0)
+		public void RemoveAttribute(global::Artech.Genexus.WebIdeProxy.Parts.GxTransactionAttribute att)
 		{
 		}
-		public void RemoveLevel(global::Artech.Genexus.WebIdeProxy.Parts.GxTransactionLevel p0)
+		public void RemoveLevel(global::Artech.Genexus.WebIdeProxy.Parts.GxTransactionLevel level)
 		{
 		}
-		public void ToggleDescriptionAttribute(global::Artech.Genexus.WebIdeProxy.Parts.GxTransactionAttribute p0)
+		public void ToggleDescriptionAttribute(global::Artech.Genexus.WebIdeProxy.Parts.GxTransactionAttribute att)
 		{
 		}
 		public GxTransactionLevel()
@@ -780,7 +780,7 @@ namespace Artech.Genexus.WebIdeProxy.Parts
 		public bool IsCollection { get; set; }
 		public string Name { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.GxProperties.GxPropertiesObject Properties { get; set; }
-		public bool SetPropertyValue(string p0, string p1)
+		public bool SetPropertyValue(string propName, string propValue)
 		{
 			return default(bool);
 		}
@@ -790,17 +790,17 @@ namespace Artech.Genexus.WebIdeProxy.Parts
 	}
 	public partial class GxVariablesPart
 	{
-		public bool Add(string p0)
+		public bool Add(string name)
 		{
 			return default(bool);
 		}
-		public global::Artech.Genexus.WebIdeProxy.Parts.GxVariable Get(string p0)
+		public global::Artech.Genexus.WebIdeProxy.Parts.GxVariable Get(string name)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Parts.GxVariable);
 		}
 		public global::Artech.Genexus.WebIdeProxy.GxKBObject Owner { get; set; }
 		public global::Artech.Genexus.WebIdeProxy.GxEntityKey OwnerKey { get; set; }
-		public bool Remove(string p0)
+		public bool Remove(string name)
 		{
 			return default(bool);
 		}

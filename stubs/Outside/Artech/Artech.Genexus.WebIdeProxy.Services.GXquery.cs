@@ -6,33 +6,33 @@ namespace Artech.Genexus.WebIdeProxy.Services.GXquery
 {
 	public partial class KnowledgeManagerService
 	{
-		public bool Explore(string p0, string p1, out string p2)
+		public bool Explore(string kbLocation, string exportFile, out string queriesAndFoldersJSON)
 		{
-			p2 = "";
+			queriesAndFoldersJSON = "";
 			return default(bool);
 		}
-		public bool ExportAll(string p0, string p1, global::Artech.Genexus.WebIdeProxy.Services.GXquery.Logger p2, out string p3)
+		public bool ExportAll(string webSessionId, string kbLocation, global::Artech.Genexus.WebIdeProxy.Services.GXquery.Logger log, out string xml)
 		{
-			p3 = "";
+			xml = "";
 			return default(bool);
 		}
-		public bool ExportFormulas(string p0, string p1, global::Artech.Genexus.WebIdeProxy.Services.GXquery.Logger p2, out string p3)
+		public bool ExportFormulas(string webSessionId, string kbLocation, global::Artech.Genexus.WebIdeProxy.Services.GXquery.Logger log, out string xml)
 		{
-			p3 = "";
+			xml = "";
 			return default(bool);
 		}
-		public bool ExportQueries(string p0, string p1, string p2, global::Artech.Genexus.WebIdeProxy.Services.GXquery.Logger p3, out string p4)
+		public bool ExportQueries(string webSessionId, string kbLocation, string qryNamesJSON, global::Artech.Genexus.WebIdeProxy.Services.GXquery.Logger log, out string xmlPath)
 		{
-			p4 = "";
+			xmlPath = "";
 			return default(bool);
 		}
-		public bool Import(string p0, string p1, string p2, string p3, string p4, bool p5, string p6, string p7, string p8, string p9, string p10, string p11, bool p12, global::Artech.Genexus.WebIdeProxy.Services.GXquery.Logger p13, out string p14, out string p15)
+		public bool Import(string webSessionId, string metaId, string metaName, string kbLocation, string serverInstance, bool integratedSecurity, string userId, string password, string exportFile, string formulasFile, string datastoresFile, string collation, bool createDefaultAttributesTree, global::Artech.Genexus.WebIdeProxy.Services.GXquery.Logger log, out string queriesAndFoldersJSON, out string dbStructureObjectsJSON)
 		{
-			p14 = "";
-			p15 = "";
+			queriesAndFoldersJSON = "";
+			dbStructureObjectsJSON = "";
 			return default(bool);
 		}
-		public bool ImportQueries(string p0, string p1, string p2, string p3, global::Artech.Genexus.WebIdeProxy.Services.GXquery.Logger p4)
+		public bool ImportQueries(string webSessionId, string kbLocation, string xmlPath, string qryNamesJSON, global::Artech.Genexus.WebIdeProxy.Services.GXquery.Logger log)
 		{
 			return default(bool);
 		}
@@ -42,16 +42,16 @@ namespace Artech.Genexus.WebIdeProxy.Services.GXquery
 	}
 	public partial class Logger
 	{
-		public void AddErrorLine(string p0)
+		public void AddErrorLine(string value)
 		{
 		}
-		public void AddLine(string p0)
+		public void AddLine(string value)
 		{
 		}
-		public void AddText(string p0)
+		public void AddText(string value)
 		{
 		}
-		public void AddWarningLine(string p0)
+		public void AddWarningLine(string value)
 		{
 		}
 		public void Clear()
@@ -60,13 +60,13 @@ namespace Artech.Genexus.WebIdeProxy.Services.GXquery
 		public void EndLogging()
 		{
 		}
-		public void EndSection(string p0, bool p1)
+		public void EndSection(string sectionName, bool success)
 		{
 		}
-		public void StartLogging(string p0)
+		public void StartLogging(string fileName)
 		{
 		}
-		public void StartSection(string p0)
+		public void StartSection(string sectionName)
 		{
 		}
 		public Logger()
@@ -75,30 +75,30 @@ namespace Artech.Genexus.WebIdeProxy.Services.GXquery
 	}
 	public partial class NotificationsService
 	{
-		public string GetNotification(string p0)
+		public string GetNotification(string sessionId)
 		{
 			return "";
 		}
 		public int Interval { get; set; }
-		public void Notify(string p0, string p1, string p2, string p3, string p4)
+		public void Notify(string sessionId, string notificationType, string notificationObject, string notificationParameter, string notificationSource)
 		{
 		}
-		public void NotifyAll(string p0, string p1, string p2, string p3)
+		public void NotifyAll(string notificationType, string notificationObject, string notificationParameter, string notificationSource)
 		{
 		}
-		public void NotifyAllButThis(string p0, string p1, string p2, string p3, string p4)
+		public void NotifyAllButThis(string sessionId, string notificationType, string notificationObject, string notificationParameter, string notificationSource)
 		{
 		}
-		public void RegisterThreadWithSession(int p0, string p1)
+		public void RegisterThreadWithSession(int threadId, string sessionId)
 		{
 		}
-		public void Suscribe(string p0)
+		public void Suscribe(string sessionId)
 		{
 		}
-		public void UnRegisterThread(int p0)
+		public void UnRegisterThread(int threadId)
 		{
 		}
-		public void UnSuscribe(string p0)
+		public void UnSuscribe(string sessionId)
 		{
 		}
 		public static global::Artech.Genexus.WebIdeProxy.Services.GXquery.NotificationsService Instance()

@@ -6,20 +6,20 @@ namespace Artech.Genexus.WebIdeProxy.Services.QueryObjectParser
 {
 	public partial class GxQueryLanguageParser
 	{
-		public string Parse(string p0, out string p1)
+		public string Parse(string source, out string dataType)
 		{
-			p1 = "";
+			dataType = "";
 			return "";
 		}
-		public global::Artech.Genexus.WebIdeProxy.Parts.GxQueryUITree ParseAndGetTree(string p0, string p1, string p2, System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Parts.GxQueryUITree> p3)
+		public global::Artech.Genexus.WebIdeProxy.Parts.GxQueryUITree ParseAndGetTree(string Action, string nodeid, string condition, System.Collections.Generic.List<global::Artech.Genexus.WebIdeProxy.Parts.GxQueryUITree> nodes)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Parts.GxQueryUITree);
 		}
-		public System.Collections.Generic.List<string> StringToTokens(string p0)
+		public System.Collections.Generic.List<string> StringToTokens(string s)
 		{
 			return new System.Collections.Generic.List<string>();
 		}
-		public GxQueryLanguageParser(object p0, string p1)
+		public GxQueryLanguageParser(object source, string dataType)
 		{
 		}
 		public GxQueryLanguageParser()
@@ -28,7 +28,7 @@ namespace Artech.Genexus.WebIdeProxy.Services.QueryObjectParser
 	}
 	public partial class QueryParserService
 	{
-		public static global::Artech.Genexus.WebIdeProxy.Services.QueryObjectParser.GxQueryLanguageParser GetParser(global::Artech.Genexus.WebIdeProxy.Parts.GxQueryStructurePart p0, string p1)
+		public static global::Artech.Genexus.WebIdeProxy.Services.QueryObjectParser.GxQueryLanguageParser GetParser(global::Artech.Genexus.WebIdeProxy.Parts.GxQueryStructurePart structure, string parsertype)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Services.QueryObjectParser.GxQueryLanguageParser);
 		}

@@ -6,42 +6,42 @@ namespace Artech.Genexus.WebIdeProxy.Services.Search
 {
 	public partial class IWebIndexServerInfo
 	{
-		public bool Idle(global::Artech.Architecture.Common.Objects.KnowledgeBase p0)
+		public bool Idle(global::Artech.Architecture.Common.Objects.KnowledgeBase kb)
 		{
 			return default(bool);
 		}
-		public bool Paused(global::Artech.Architecture.Common.Objects.KnowledgeBase p0)
+		public bool Paused(global::Artech.Architecture.Common.Objects.KnowledgeBase kb)
 		{
 			return default(bool);
 		}
-		public int QueueLength(global::Artech.Architecture.Common.Objects.KnowledgeBase p0)
+		public int QueueLength(global::Artech.Architecture.Common.Objects.KnowledgeBase kb)
 		{
 			return default(int);
 		}
-		public bool Running(global::Artech.Architecture.Common.Objects.KnowledgeBase p0)
+		public bool Running(global::Artech.Architecture.Common.Objects.KnowledgeBase kb)
 		{
 			return default(bool);
 		}
 	}
 	public partial class IndexService
 	{
-		public static bool Idle(global::Artech.Genexus.WebIdeProxy.KB p0)
+		public static bool Idle(global::Artech.Genexus.WebIdeProxy.KB kb)
 		{
 			return default(bool);
 		}
-		public static bool Paused(global::Artech.Genexus.WebIdeProxy.KB p0)
+		public static bool Paused(global::Artech.Genexus.WebIdeProxy.KB kb)
 		{
 			return default(bool);
 		}
-		public static int QueueLength(global::Artech.Genexus.WebIdeProxy.KB p0)
+		public static int QueueLength(global::Artech.Genexus.WebIdeProxy.KB kb)
 		{
 			return default(int);
 		}
-		public static bool Running(global::Artech.Genexus.WebIdeProxy.KB p0)
+		public static bool Running(global::Artech.Genexus.WebIdeProxy.KB kb)
 		{
 			return default(bool);
 		}
-		public static void SetServerInfo(global::Artech.Genexus.WebIdeProxy.Services.Search.IWebIndexServerInfo p0)
+		public static void SetServerInfo(global::Artech.Genexus.WebIdeProxy.Services.Search.IWebIndexServerInfo provider)
 		{
 		}
 		public IndexService()
@@ -70,7 +70,7 @@ namespace Artech.Genexus.WebIdeProxy.Services.Search
 	}
 	public partial class SearchResultSet
 	{
-		public void Add(global::Artech.Genexus.WebIdeProxy.Services.Search.SearchResultItemEx p0)
+		public void Add(global::Artech.Genexus.WebIdeProxy.Services.Search.SearchResultItemEx item)
 		{
 		}
 		public int Count { get; set; }
@@ -84,7 +84,7 @@ namespace Artech.Genexus.WebIdeProxy.Services.Search
 	}
 	public partial class SearchService
 	{
-		public global::Artech.Genexus.WebIdeProxy.Services.Search.SearchResultSet Search(global::Artech.Genexus.WebIdeProxy.KB p0, string p1, int p2)
+		public global::Artech.Genexus.WebIdeProxy.Services.Search.SearchResultSet Search(global::Artech.Genexus.WebIdeProxy.KB kb, string query, int versionid)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Services.Search.SearchResultSet);
 		}

@@ -28,7 +28,7 @@ namespace Artech.Genexus.WebIdeProxy.Services
 	}
 	public partial class BuildService
 	{
-		public void Build(global::Artech.Genexus.WebIdeProxy.GxKBModel p0)
+		public void Build(global::Artech.Genexus.WebIdeProxy.GxKBModel workingModel)
 		{
 		}
 		public BuildService()
@@ -95,11 +95,11 @@ namespace Artech.Genexus.WebIdeProxy.Services
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.GxContext);
 		}
-		public global::Artech.Genexus.WebIdeProxy.GxContext GetContext(string p0)
+		public global::Artech.Genexus.WebIdeProxy.GxContext GetContext(string sessionId)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.GxContext);
 		}
-		public void RegisterSession(string p0)
+		public void RegisterSession(string session)
 		{
 		}
 		public static global::Artech.Genexus.WebIdeProxy.Services.SessionService GetInstance()
@@ -112,51 +112,51 @@ namespace Artech.Genexus.WebIdeProxy.Services
 	}
 	public partial class StatisticsService
 	{
-		public global::Artech.Genexus.WebIdeProxy.Services.CountByDateData CommitsCount(global::Artech.Genexus.WebIdeProxy.GxKBModel p0)
+		public global::Artech.Genexus.WebIdeProxy.Services.CountByDateData CommitsCount(global::Artech.Genexus.WebIdeProxy.GxKBModel model)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Services.CountByDateData);
 		}
-		public List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem> GetCheckouts(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, int p1)
+		public List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem> GetCheckouts(global::Artech.Genexus.WebIdeProxy.GxKBModel model, int count)
 		{
 			return new List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem>();
 		}
-		public List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem> GetCheckoutsByDate(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, DateTime p1, DateTime p2)
+		public List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem> GetCheckoutsByDate(global::Artech.Genexus.WebIdeProxy.GxKBModel model, DateTime datefrom, DateTime dateto)
 		{
 			return new List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem>();
 		}
-		public List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem> GetCommits(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, int p1)
+		public List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem> GetCommits(global::Artech.Genexus.WebIdeProxy.GxKBModel model, int count)
 		{
 			return new List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem>();
 		}
-		public List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem> GetCommitsByDate(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, DateTime p1, DateTime p2)
+		public List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem> GetCommitsByDate(global::Artech.Genexus.WebIdeProxy.GxKBModel model, DateTime datefrom, DateTime dateto)
 		{
 			return new List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem>();
 		}
-		public global::Artech.Genexus.WebIdeProxy.Services.OperationByUser GetFormmatedCommentOperation(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, DateTime p1, string p2)
+		public global::Artech.Genexus.WebIdeProxy.Services.OperationByUser GetFormmatedCommentOperation(global::Artech.Genexus.WebIdeProxy.GxKBModel model, DateTime date, string comment)
 		{
 			return default(global::Artech.Genexus.WebIdeProxy.Services.OperationByUser);
 		}
-		public List<global::Artech.Genexus.WebIdeProxy.Services.OperationByUser> GetOperations(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, string p1, int p2)
+		public List<global::Artech.Genexus.WebIdeProxy.Services.OperationByUser> GetOperations(global::Artech.Genexus.WebIdeProxy.GxKBModel model, string filter, int pagenum)
 		{
 			return new List<global::Artech.Genexus.WebIdeProxy.Services.OperationByUser>();
 		}
-		public List<global::Artech.Genexus.WebIdeProxy.Services.StatsItem> GetServerStats(string p0, DateTime p1, DateTime p2)
+		public List<global::Artech.Genexus.WebIdeProxy.Services.StatsItem> GetServerStats(string userId, DateTime from, DateTime to)
 		{
 			return new List<global::Artech.Genexus.WebIdeProxy.Services.StatsItem>();
 		}
-		public List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem> GetUpdates(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, int p1)
+		public List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem> GetUpdates(global::Artech.Genexus.WebIdeProxy.GxKBModel model, int count)
 		{
 			return new List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem>();
 		}
-		public List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem> GetUpdatesByDate(global::Artech.Genexus.WebIdeProxy.GxKBModel p0, DateTime p1, DateTime p2)
+		public List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem> GetUpdatesByDate(global::Artech.Genexus.WebIdeProxy.GxKBModel model, DateTime datefrom, DateTime dateto)
 		{
 			return new List<global::Artech.Genexus.WebIdeProxy.Services.SerieItem>();
 		}
-		public List<global::Artech.Genexus.WebIdeProxy.Services.ActiveUserOperations> GetUsersActivity(global::Artech.Genexus.WebIdeProxy.GxKBModel p0)
+		public List<global::Artech.Genexus.WebIdeProxy.Services.ActiveUserOperations> GetUsersActivity(global::Artech.Genexus.WebIdeProxy.GxKBModel model)
 		{
 			return new List<global::Artech.Genexus.WebIdeProxy.Services.ActiveUserOperations>();
 		}
-		public static string GetOperationUser(global::Artech.Udm.Framework.Entity p0)
+		public static string GetOperationUser(global::Artech.Udm.Framework.Entity entity)
 		{
 			return "";
 		}
@@ -174,7 +174,7 @@ namespace Artech.Genexus.WebIdeProxy.Services
 		{
 			return new System.Collections.Generic.List<String>();
 		}
-		public bool InsertUser(global::Artech.Common.GAMInterop.GAMUser p0)
+		public bool InsertUser(global::Artech.Common.GAMInterop.GAMUser user)
 		{
 			return default(bool);
 		}

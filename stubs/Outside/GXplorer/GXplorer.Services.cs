@@ -178,11 +178,11 @@ namespace GXplorer.Services
 	}
 	public partial class agxpl_getdataforchart_logicinterface
 	{
-		public void execute(string p0, global::GXplorer.Services.Sdtgxpl_QueryInfo p1, object p2, bool p3, global::GXplorer.Services.Sdtgxpl_ChartFormat p4, string p5, string p6, string p7, string p8, string p9, string p10, string p11, string p12, string p13, bool p14, string p15, bool p16, ref string p17, out string p18, out int p19, out string p20)
+		public void execute(string aP0_ApplicationNamespace, global::GXplorer.Services.Sdtgxpl_QueryInfo aP1_QueryInfo, object aP2_RuntimeParameters, bool aP3_AllowAxesOrderChange, global::GXplorer.Services.Sdtgxpl_ChartFormat aP4_ChartFormat, string aP5_ChartType, string aP6_FontFamily, string aP7_FontSize, string aP8_FontColor, string aP9_RotateNames, string aP10_ShowValues, string aP11_Width, string aP12_XAxisTitle, string aP13_YAxisTitle, bool aP14_UseCache, string aP15_BasePath, bool aP16_Dotrace, ref string aP17_Trace, out string aP18_XML, out int aP19_ErrId, out string aP20_ErrDsc)
 		{
-			p18 = "";
-			p19 = 1;
-			p20 = "The query tool's pivot and chart service is not here";
+			aP18_XML = "";
+			aP19_ErrId = 1;
+			aP20_ErrDsc = "The query tool's pivot and chart service is not here";
 		}
 		public agxpl_getdataforchart_logicinterface()
 		{
@@ -190,11 +190,11 @@ namespace GXplorer.Services
 	}
 	public partial class agxpl_getdataforpivottable_logicinterface
 	{
-		public void execute(string p0, global::GXplorer.Services.Sdtgxpl_QueryInfo p1, object p2, string p3, bool p4, string p5, bool p6, ref string p7, out string p8, out int p9, out string p10)
+		public void execute(string aP0_ApplicationNamespace, global::GXplorer.Services.Sdtgxpl_QueryInfo aP1_QueryInfo, object aP2_RuntimeParameters, string aP3_TableType, bool aP4_UseCache, string aP5_BasePath, bool aP6_DoTrace, ref string aP7_TRACE, out string aP8_XML, out int aP9_ErrId, out string aP10_ErrDsc)
 		{
-			p8 = "";
-			p9 = 1;
-			p10 = "The query tool's pivot and chart service is not here";
+			aP8_XML = "";
+			aP9_ErrId = 1;
+			aP10_ErrDsc = "The query tool's pivot and chart service is not here";
 		}
 		public agxpl_getdataforpivottable_logicinterface()
 		{
@@ -202,11 +202,11 @@ namespace GXplorer.Services
 	}
 	public partial class agxpl_getmetadataforpivottable_logicinterface
 	{
-		public void execute(string p0, global::GXplorer.Services.Sdtgxpl_QueryInfo p1, string p2, bool p3, bool p4, string p5, bool p6, string p7, ref string p8, out string p9, out int p10, out string p11)
+		public void execute(string aP0_ApplicationNamespace, global::GXplorer.Services.Sdtgxpl_QueryInfo aP1_QueryInfo, string aP2_TableType, bool aP3_AllowAxesOrderChange, bool aP4_RememberLayout, string aP5_ShowAxesSelectors, bool aP6_DoTrace, string aP7_BasePath, ref string aP8_TRACE, out string aP9_XML, out int aP10_ErrId, out string aP11_ErrDsc)
 		{
-			p9 = "";
-			p10 = 1;
-			p11 = "The query tool's pivot and chart service is not here";
+			aP9_XML = "";
+			aP10_ErrId = 1;
+			aP11_ErrDsc = "The query tool's pivot and chart service is not here";
 		}
 		public agxpl_getmetadataforpivottable_logicinterface()
 		{

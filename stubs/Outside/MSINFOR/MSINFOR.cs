@@ -867,7 +867,7 @@ namespace MSINFOR
 		{
 			return 0;
 		}
-		public static int rRetornarInformacao_ECF_Daruma(string pszIndice, System.Text.StringBuilder p1)
+		public static int rRetornarInformacao_ECF_Daruma(string pszIndice, System.Text.StringBuilder pszRetornar)
 		{
 			return 0;
 		}
