@@ -113,7 +113,7 @@ namespace Lanledor
 		}
 		/// Fills nome_aux with the names in the directory (without the directory part) and quantidade
 		/// with their count.
-		public bool listaArquivos(string diretorio, ref List<string> nome_aux, ref int quantidade)
+		public bool listaArquivos(string diretorio, ref List<string> nome, ref int quantidade)
 		{
 			List<string> names = new List<string>();
 			try
@@ -134,13 +134,13 @@ namespace Lanledor
 						names.Add(slash >= 0 ? line.Substring(slash + 1) : line);
 					}
 				}
-				nome_aux = names;
+				nome = names;
 				quantidade = names.Count;
 				return true;
 			}
 			catch (Exception)
 			{
-				nome_aux = names;
+				nome = names;
 				quantidade = 0;
 				return false;
 			}

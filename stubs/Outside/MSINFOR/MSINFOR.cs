@@ -1440,17 +1440,17 @@ namespace MSINFOR
 		{
 			return 0;
 		}
-		public static int ReceberDadosOnLine(int Inner, out short Origem_aux, out short Complemento_aux, out string CartaoX, out byte Dia_aux, out byte Mes_aux, out short Ano_aux, out byte Hora_aux, out byte Minuto_aux, out byte Segundo_aux)
+		public static int ReceberDadosOnLine(int Inner, out short Origem, out short Complemento, out string CartaoX, out byte Dia, out byte Mes, out short Ano, out byte Hora, out byte Minuto, out byte Segundo)
 		{
-			Origem_aux = 0;
-			Complemento_aux = 0;
+			Origem = 0;
+			Complemento = 0;
 			CartaoX = "";
-			Dia_aux = 0;
-			Mes_aux = 0;
-			Ano_aux = 0;
-			Hora_aux = 0;
-			Minuto_aux = 0;
-			Segundo_aux = 0;
+			Dia = 0;
+			Mes = 0;
+			Ano = 0;
+			Hora = 0;
+			Minuto = 0;
+			Segundo = 0;
 			return 0;
 		}
 		public static int ReceberDataHoraDadosOnLine(int p1)

@@ -26,7 +26,7 @@ namespace i4iAtualizador
 	{
 		// The message of the last call that failed, as the library reports it to its callers.
 		public string ErrorMessage { get; private set; } = "";
-		public string Execute(string executable, System.Collections.Generic.List<String> args_externalParm0124)
+		public string Execute(string executable, System.Collections.Generic.List<String> args)
 		{
 			ErrorMessage = "shell execution is not available on this host";
 			return "";
@@ -39,12 +39,12 @@ namespace i4iAtualizador
 	{
 		// The message of the last call that failed, as the library reports it to its callers.
 		public string ErrorMessage { get; private set; } = "";
-		public bool CompressFile(System.Collections.Generic.List<string> externalparm0, string destinyFile)
+		public bool CompressFile(System.Collections.Generic.List<string> sourceFiles, string destinyFile)
 		{
 			ErrorMessage = "zip handling is not available on this host";
 			return false;
 		}
-		public bool CompressFilePassword(System.Collections.Generic.List<string> externalparm0, string destinyFile, string password)
+		public bool CompressFilePassword(System.Collections.Generic.List<string> sourceFiles, string destinyFile, string password)
 		{
 			ErrorMessage = "zip handling is not available on this host";
 			return false;
