@@ -804,7 +804,7 @@ namespace GeneXus.Utils
 		{
 			foreach (T item in this)
 			{
-				object value = item is IGxGenericCollectionItem ? ((IGxGenericCollectionItem)item).Sdt : (object)item;
+				object value = item is IGxGenericCollectionItem ? ((IGxGenericCollectionItem)item).Sdt : item;
 				target.Add(value);
 			}
 		}

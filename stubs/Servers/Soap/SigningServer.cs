@@ -128,7 +128,7 @@ namespace GeneXus.StandIns
 			byte[] content = Encoding.UTF8.GetBytes(doc.DocumentElement.OuterXml);
 			byte[] digest;
 			byte[] value;
-			using (HashAlgorithm h = hash == HashAlgorithmName.SHA1 ? (HashAlgorithm)SHA1.Create() : SHA256.Create())
+			using (HashAlgorithm h = hash == HashAlgorithmName.SHA1 ? SHA1.Create() : SHA256.Create())
 			{
 				digest = h.ComputeHash(content);
 			}
