@@ -341,7 +341,7 @@ namespace GeneXus.Utils
 			if (string.IsNullOrEmpty(sName))
 			{
 				// Items written inline, without a collection element: read while they follow.
-				while (nRet > 0 && oReader.NodeType == 1 && oReader.LocalName == itemName)
+				while (nRet > 0 && oReader.NodeType == GXXMLReader.ELEMENT && oReader.LocalName == itemName)
 				{
 					nRet = ReadXmlItem(oReader);
 					if (nRet > 0)
@@ -353,9 +353,9 @@ namespace GeneXus.Utils
 			}
 			string collectionTag = oReader.Name;
 			nRet = oReader.Read();
-			while (nRet > 0 && !(oReader.NodeType == 2 && oReader.Name == collectionTag))
+			while (nRet > 0 && !(oReader.NodeType == GXXMLReader.END_ELEMENT && oReader.Name == collectionTag))
 			{
-				if (oReader.NodeType == 1 && (itemName == null || itemName.Length == 0 || oReader.LocalName == itemName))
+				if (oReader.NodeType == GXXMLReader.ELEMENT && (itemName == null || itemName.Length == 0 || oReader.LocalName == itemName))
 				{
 					nRet = ReadXmlItem(oReader);
 					if (nRet > 0)

@@ -5,6 +5,7 @@
 // and testRemoteExecutor tries a TCP connection to the address and port the caller passes.
 using System;
 using System.Collections.Generic;
+using System.Net;
 using System.Net.Sockets;
 using System.Text;
 
@@ -84,7 +85,7 @@ namespace DaemonManager
 		public static string testRemoteExecutor(string ip, string port)
 		{
 			int portNumber;
-			if (!int.TryParse(port, out portNumber) || portNumber <= 0 || portNumber > 65535)
+			if (!int.TryParse(port, out portNumber) || portNumber <= 0 || portNumber > IPEndPoint.MaxPort)
 			{
 				return "ERROR: invalid port " + port;
 			}
