@@ -44,7 +44,7 @@ namespace GeneXus.Tests
 			}
 		}
 
-		// The test tool's wrappers (RestSDTs.cs): a text crosses SdtSymmetricEncryption to another
+		// The test tool's wrappers (SdtTaskExecutionInfo_RESTInterface.cs): a text crosses SdtSymmetricEncryption to another
 		// wrapper holding the same key and IV, a bad cipher text reports an error code instead of throwing,
 		// the hash is the known SHA-256 of "abc", and an LZO-compressed file reads back.
 		[Fact]

@@ -43,7 +43,7 @@ namespace GeneXus.Management { internal static class NamespaceMarker { } }
 namespace GeneXus.MessageQueueServices { internal static class NamespaceMarker { } }
 namespace GeneXus.MessageQueueServices.ABSTRACT { internal static class NamespaceMarker { } }
 namespace GeneXus.Messages { internal static class NamespaceMarker { } }
-// In code inside namespace GeneXus this namespace hides a type named Message brought in by a using (GxWCFHelpers.cs aliases it).
+// In code inside namespace GeneXus this namespace hides a type named Message brought in by a using (GxEndpointBehavior.cs aliases it).
 namespace GeneXus.Message { internal static class NamespaceMarker { } }
 namespace GeneXus.Messaging { internal static class NamespaceMarker { } }
 namespace GeneXus.Messaging.Common { internal static class NamespaceMarker { } }

@@ -1,7 +1,7 @@
 // Replacement for the runtime's WCF helpers (GeneXus.Utils.GxHelpers), the WS-Addressing settings of
 // a service location (GxLocation.WSAddressing) and the SOAP context that a service's message
 // inspector hands the incoming request to, written from the callers in this repository
-// (GxWCFHelpers.cs). A WCF client's location is named by its contract; its WS-Addressing headers
+// (GxEndpointBehavior.cs). A WCF client's location is named by its contract; its WS-Addressing headers
 // come from the location settings (see GxLocation.cs) WSAddressingAction, WSAddressingTo,
 // WSAddressingMessageID, WSAddressingRelatesTo, WSAddressingFrom, WSAddressingReplyTo and
 // WSAddressingFaultTo (the last three are endpoint addresses, absolute URIs). A location with

@@ -1,0 +1,145 @@
+// The structured data type SdtWS_eFactura_ConsultaseFacParamConsulta (XML name "eFacParamConsulta" in namespace "http://dgi.gub.uy"). No file of this repository held it;
+// written from its callers (SdtWS_eFactura_ConsultasACKConsultaEstadoCFE.cs, SdtWS_eFactura_ConsultasDatosSobre.cs), with only the members they use.
+using System;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.Web.SessionState;
+using System.Xml;
+using System.Xml.Serialization;
+using System.IO;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// The parameters of a query as the consult service gives them back (ParamConsulta of DatosSobre and ACKConsultaEstadoCFE). Its callers read no field of it, so it holds none.
+   /// </summary>
+   [XmlType(TypeName="eFacParamConsulta", Namespace="http://dgi.gub.uy" )]
+   [Serializable]
+   [XmlSerializerFormat]
+   [XmlRoot(ElementName="eFacParamConsulta")]
+   public class SdtWS_eFactura_ConsultaseFacParamConsulta : GxUserType
+   {
+      public SdtWS_eFactura_ConsultaseFacParamConsulta( )
+      {
+         /* Constructor for serialization */
+         constructorCallingAssembly = Assembly.GetCallingAssembly();
+         initialize();
+      }
+
+      public SdtWS_eFactura_ConsultaseFacParamConsulta(IGxContext context)
+      {
+         this.context = context;
+         constructorCallingAssembly = Assembly.GetCallingAssembly();
+         initialize();
+      }
+
+      public override string ToXml( bool includeHeader ,  bool includeState ,  string name ,  string sNameSpace )
+      {
+         string sXMLStringReturn;
+         XmlSerializer oXmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
+         MemoryStream ms = new MemoryStream();
+         XmlWriter xmlWriter = XmlWriter.Create(ms,
+            new XmlWriterSettings { OmitXmlDeclaration = !includeHeader }
+         );
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add("",sNameSpace);
+         oXmlSerializer.Serialize(xmlWriter, this, ns);
+         ms.Seek(0, SeekOrigin.Begin);
+         StreamReader xmlReader = new StreamReader(ms);
+         sXMLStringReturn = xmlReader.ReadToEnd();
+         ms.Close();
+         return(sXMLStringReturn);
+      }
+
+      public override short readxml( GeneXus.XML.GXXMLReader oReader ,  string sName )
+      {
+         short GXSoapError = 1 ;
+         sTagName = oReader.Name;
+         if ( oReader.IsSimple == 0 )
+         {
+            // No field is read: the reader moves on to the element's end tag.
+            GXSoapError = oReader.Read();
+            while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
+            {
+               GXSoapError = oReader.Read();
+            }
+         }
+         return GXSoapError ;
+      }
+
+      public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace )
+      {
+         writexml(oWriter, sName, sNameSpace, true);
+      }
+
+      public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,  string sName ,  string sNameSpace ,  bool sIncludeState )
+      {
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( sName)) )
+         {
+            sName = "eFacParamConsulta";
+         }
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( sNameSpace)) )
+         {
+            sNameSpace = "http://dgi.gub.uy";
+         }
+         oWriter.WriteStartElement(sName);
+         if ( StringUtil.StrCmp(StringUtil.Left( sNameSpace, 10), "[*:nosend]") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", sNameSpace);
+         }
+         oWriter.WriteEndElement();
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON(true) ;
+         return;
+      }
+
+      public override void ToJSON( bool includeState )
+      {
+      }
+
+      public void initialize( )
+      {
+         sTagName = "";
+         return  ;
+      }
+
+      protected string sTagName;
+      protected Assembly constructorCallingAssembly;
+   }
+
+   [DataContract(Name = @"WS_eFactura_ConsultaseFacParamConsulta", Namespace = "http://dgi.gub.uy")]
+   public class SdtWS_eFactura_ConsultaseFacParamConsulta_RESTInterface : GxGenericCollectionItem<SdtWS_eFactura_ConsultaseFacParamConsulta>, IRequiresSessionState
+   {
+      public SdtWS_eFactura_ConsultaseFacParamConsulta_RESTInterface( ) : base()
+      {
+      }
+
+      public SdtWS_eFactura_ConsultaseFacParamConsulta_RESTInterface( SdtWS_eFactura_ConsultaseFacParamConsulta psdt ) : base(psdt)
+      {
+      }
+
+      public SdtWS_eFactura_ConsultaseFacParamConsulta sdt
+      {
+         get {
+            return (SdtWS_eFactura_ConsultaseFacParamConsulta)Sdt;
+         }
+         set {
+            Sdt = value;
+         }
+      }
+
+      [OnDeserializing]
+      void checkSdt( StreamingContext ctx )
+      {
+         if ( sdt == null )
+         {
+            sdt = new SdtWS_eFactura_ConsultaseFacParamConsulta() ;
+         }
+      }
+   }
+
+}
