@@ -99,26 +99,26 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                       String sName )
       {
-         short readResult = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            readResult = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the reader reaches the closing tag of the element it started on; an
             // opening tag with the same name still continues the loop.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readResult > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                if ( StringUtil.StrCmp2( oReader.LocalName, "IteCodiTpoCod") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_CodItemItem_Itecoditpocod = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_CodItemItem_Itecoditpocod_N = 0;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Not an else branch: after IteCodiTpoCod is read the reader has moved on, so
                // IteCodiCod may match in the same pass.
@@ -126,11 +126,11 @@ namespace GeneXus.Programs {
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_CodItemItem_Itecodicod = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_CodItemItem_Itecodicod_N = 0;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -139,11 +139,11 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
                   // Example: failing on the third node gives -3, which also ends the loop because
                   // the result is no longer positive.
-                  readResult = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-          return readResult ;
+          return GXSoapError ;
       }
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,
                                        string sName ,

@@ -111,18 +111,18 @@ namespace GeneXus.Programs {
 
 		public override  short readxml(XML.GXXMLReader oReader, string sName)
 		{
-			short ret = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// Only an element with child content is parsed; for a simple or empty element this
 			// returns 1 and leaves every field as it was, so fields keep their "not set" flags.
 			if (( oReader.IsSimple == 0 ))
 			{
-				ret = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag that matches the opening name, or until the reader
 				// fails; a start element with the same name as the outer tag keeps the loop going,
 				// so nesting under the same name is read rather than ending early.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ret > 0 ))
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ))
 				{
 					readOk = 0;
 					// The checks run in sequence, not as else-if, so after one element is consumed
@@ -136,71 +136,71 @@ namespace GeneXus.Programs {
 						// empty element read here is written back out by writexml and serialized
 						// by XmlSerializer.
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem_Iteretperccodret_N = 0;
-						if (ret > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IteRetPercDscRet") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem_Iteretpercdscret = oReader.Value;
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem_Iteretpercdscret_N = 0;
-						if (ret > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IteRetPercTasa") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem_Iteretperctasa = oReader.Value;
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem_Iteretperctasa_N = 0;
-						if (ret > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IteRetPercMntSujetoaRet") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem_Iteretpercmntsujetoaret = oReader.Value;
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem_Iteretpercmntsujetoaret_N = 0;
-						if (ret > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IteRetPercValRetPerc") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem_Iteretpercvalretperc = oReader.Value;
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem_Iteretpercvalretperc_N = 0;
-						if (ret > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IteRetPerc") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem_Iteretperc = oReader.Value;
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem_Iteretperc_N = 0;
-						if (ret > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "IteRetPercInfoAdicional") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
 					{
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem_Iteretpercinfoadicional = oReader.Value;
 						gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_RetencPercepItem_Iteretpercinfoadicional_N = 0;
-						if (ret > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ret = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts passes through the loop; on a failed pass its negated value becomes
 					// the return code, so a caller can tell at which pass reading stopped. For
@@ -213,11 +213,11 @@ namespace GeneXus.Programs {
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML() + "";
-						ret = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ret ;
+			return GXSoapError ;
 		}
 
 		public  override void writexml(XML.GXXMLWriter oWriter, string sName, string sNameSpace )

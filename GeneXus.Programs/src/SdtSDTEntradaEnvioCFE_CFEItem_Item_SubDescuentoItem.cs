@@ -97,25 +97,25 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                       String sName )
       {
-         short readResult = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            readResult = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Stops at the end tag matching the starting element's name or when a read fails.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readResult > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                if ( StringUtil.StrCmp2( oReader.LocalName, "SubDescDescTipo") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_SubDescuentoItem_Subdescdesctipo = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_SubDescuentoItem_Subdescdesctipo_N = 0;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Checked in the same pass as SubDescDescTipo because the reader has already moved
                // past it.
@@ -123,11 +123,11 @@ namespace GeneXus.Programs {
                {
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_SubDescuentoItem_Subdescdescval = oReader.Value;
                   gxTv_SdtSDTEntradaEnvioCFE_CFEItem_Item_SubDescuentoItem_Subdescdescval_N = 0;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -135,11 +135,11 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
                   // Example: an unrecognised node on the second pass gives -2 and ends the loop.
-                  readResult = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-          return readResult ;
+          return GXSoapError ;
       }
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,
                                        string sName ,

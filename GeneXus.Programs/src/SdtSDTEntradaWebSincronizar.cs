@@ -89,13 +89,13 @@ public class SdtSDTEntradaWebSincronizar : GxUserType
    /// </summary>
    public override short readxml( GeneXus.XML.GXXMLReader oReader ,String sName)
    {
-      short result = 1;
+      short GXSoapError = 1;
       sTagName = oReader.Name;
       if ( ( oReader.IsSimple == 0 ) )
       {
-         result = oReader.Read();
+         GXSoapError = oReader.Read();
          nOutParmCount = 0;
-         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( result > 0 ) )
+         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
          {
             readOk = 0;
             if ( StringUtil.StrCmp2(oReader.LocalName, "Encabezado") )
@@ -108,13 +108,13 @@ public class SdtSDTEntradaWebSincronizar : GxUserType
                // default values.
                if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                {
-                  result = gxTv_SdtSDTEntradaWebSincronizar_Encabezado.readxml(oReader, "Encabezado");
+                  GXSoapError = gxTv_SdtSDTEntradaWebSincronizar_Encabezado.readxml(oReader, "Encabezado");
                }
-               if ( result > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               result = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             if ( StringUtil.StrCmp2(oReader.LocalName, "Datos") )
             {
@@ -124,24 +124,24 @@ public class SdtSDTEntradaWebSincronizar : GxUserType
                }
                if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                {
-                  result = gxTv_SdtSDTEntradaWebSincronizar_Datos.readxml(oReader, "Datos");
+                  GXSoapError = gxTv_SdtSDTEntradaWebSincronizar_Datos.readxml(oReader, "Datos");
                }
-               if ( result > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               result = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             nOutParmCount = (short)(nOutParmCount+1);
             if ( readOk == 0 )
             {
                context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
                context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML( ) ;
-               result = (short)(nOutParmCount*-1);
+               GXSoapError = (short)(nOutParmCount*-1);
             }
          }
       }
-      return result ;
+      return GXSoapError ;
    }
 
    public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,String sName,String sNameSpace)

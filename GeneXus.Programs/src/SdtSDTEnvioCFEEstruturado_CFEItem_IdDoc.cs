@@ -222,18 +222,18 @@ namespace GeneXus.Programs
       /// </summary>
       public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
       {
-         short readStatus = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          // A simple (empty) element has no children to read, so it returns 1 with all fields
          // unchanged.
          if ( ( oReader.IsSimple == 0 ))
          {
-            readStatus = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop runs until the reader reaches the closing tag of the element that opened
             // the read. An opening tag with the same name still counts as inside. The loop also
             // stops when Read reports end or error.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readStatus > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // readOk is reset on every pass. If none of the checks below consumes a node in
                // this pass, the pass is reported as an error.
@@ -249,151 +249,151 @@ namespace GeneXus.Programs
                   // value is written back by writexml.
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfetipocfe = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfetipocfe_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFESerie") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeserie = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeserie_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFENro") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfenro = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfenro_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEImpresora") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeimpresora = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeimpresora_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEImp") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeimp = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeimp_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEImpCantidad") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeimpcantidad = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeimpcantidad_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEFchEmis") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfefchemis = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfefchemis_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEPeriodoDesde") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeperiododesde = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeperiododesde_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEPeriodoHasta") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeperiodohasta = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeperiodohasta_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEMntBruto") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfemntbruto = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfemntbruto_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEFmaPago") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfefmapago = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfefmapago_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEFchVenc") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfefchvenc = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfefchvenc_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFETipoTraslado") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfetipotraslado = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfetipotraslado_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEAdenda") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeadenda = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeadenda_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEAdendaImagen") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeadendaimagen = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeadendaimagen_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // CFEAdendaCol is written as CDATA. On a start tag, the reader steps into the child
                // node to take its value, then steps past it, before the shared Read below moves
@@ -404,226 +404,226 @@ namespace GeneXus.Programs
                   // field is still marked as set.
                   if ( ( oReader.NodeType == 1 ) )
                   {
-                     readStatus = oReader.Read();
+                     GXSoapError = oReader.Read();
                      gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeadendacol = oReader.Value;
-                     readStatus = oReader.Read();
+                     GXSoapError = oReader.Read();
                   }
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeadendacol_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEEfectivo") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeefectivo = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeefectivo_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEPesoTotal") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfepesototal = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfepesototal_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFECambio") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfecambio = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfecambio_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEAcimaUI") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeacimaui = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeacimaui_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFENumReferencia") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfenumreferencia = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfenumreferencia_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CAEApodo") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Caeapodo = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Caeapodo_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEImpFormato") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeimpformato = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeimpformato_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEIdCompra") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeidcompra = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeidcompra_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEIdCompraApodo") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeidcompraapodo = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeidcompraapodo_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEExpClaVenta") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeexpclaventa = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeexpclaventa_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEExpModVenta") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeexpmodventa = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeexpmodventa_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEExpViaTransporte") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeexpviatransporte = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeexpviatransporte_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFETpoOperacion") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfetpooperacion = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfetpooperacion_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEQrCode") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeqrcode = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeqrcode_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEDatosAvanzados") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfedatosavanzados = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfedatosavanzados_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFERepImpresa") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cferepimpresa = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cferepimpresa_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEInfAdicional") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeinfadicional = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeinfadicional_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFESecretoProfesional") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfesecretoprofesional = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfesecretoprofesional_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEIvaAlDia") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeivaaldia = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfeivaaldia_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFEPagoCuentaTerceros") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfepagocuentaterceros = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfepagocuentaterceros_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "CFECobranzaPropia") )&&( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "") == 0) )
                {
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfecobranzapropia = oReader.Value;
                   gxTv_SdtSDTEnvioCFEEstruturado_CFEItem_IdDoc_Cfecobranzapropia_N = 0;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // nOutParmCount counts loop passes, not fields read. It is used only to build the
                // negative error status.
@@ -634,13 +634,13 @@ namespace GeneXus.Programs
                   // reads accumulate in one message.
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
                   context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-                  // A negative status also ends the loop, since the condition requires readStatus
+                  // A negative status also ends the loop, since the condition requires GXSoapError
                   // above 0. For example, a failure on the third pass returns -3.
-                  readStatus = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return readStatus ;
+         return GXSoapError ;
       }
 
       /// <summary>

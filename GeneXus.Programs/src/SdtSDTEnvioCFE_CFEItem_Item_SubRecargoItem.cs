@@ -110,13 +110,13 @@ namespace GeneXus.Programs
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
 			
-			short nRet = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				nRet = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( nRet > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( (StringUtil.StrCmp2(oReader.LocalName, "SubRecaRecargoTipo") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "")==0 ) )
@@ -124,30 +124,30 @@ namespace GeneXus.Programs
 						// Parsed with "." as the decimal point and cast to short, dropping any
 						// fraction.
 						gxTv_SdtSDTEnvioCFE_CFEItem_Item_SubRecargoItem_Subrecarecargotipo = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( (StringUtil.StrCmp2(oReader.LocalName, "SubRecaRecargoVal") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "")==0 ) )
 					{
 						gxTv_SdtSDTEnvioCFE_CFEItem_Item_SubRecargoItem_Subrecarecargoval = NumberUtil.Val( oReader.Value, ".");
-						if ( nRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						nRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine()+"Message: "+oReader.ReadRawXML();
-						nRet = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return nRet ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

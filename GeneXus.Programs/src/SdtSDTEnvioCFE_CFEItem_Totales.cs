@@ -148,16 +148,16 @@ namespace GeneXus.Programs
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,
 							 string sName )
 		{
-			short soapError = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 		   if ( oReader.IsSimple == 0 )
 		   {
-			  soapError = oReader.Read();
+			  GXSoapError = oReader.Read();
 			  nOutParmCount = (short)(0) ;
 			  // The loop also continues on a start tag with the same name as the parent, so a
 			  // nested element with that name does not end the loop early. It stops as soon as a
 			  // Read reports an error.
-			  while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || ( oReader.NodeType == 1 )) && soapError > 0 )
+			  while ( ((StringUtil.StrCmp(oReader.Name, sTagName)!=0) || ( oReader.NodeType == 1 )) && GXSoapError > 0 )
 			  {
 				 // readOk is reset for every pass. If none of the blocks below matches the current
 				 // node, the pass counts as an error.
@@ -170,11 +170,11 @@ namespace GeneXus.Programs
 				 {
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Tottpomoneda = oReader.Value;
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Tottpomoneda_N = 0;
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = oReader.Read();
+					GXSoapError = oReader.Read();
 				 }
 				 if ( StringUtil.StrCmp2( oReader.LocalName, "TotTpoCambio" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				 {
@@ -183,81 +183,81 @@ namespace GeneXus.Programs
 					// the next line instead.
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Tottpocambio = NumberUtil.Val( oReader.Value, ".");
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Tottpocambio_N = 0;
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = oReader.Read();
+					GXSoapError = oReader.Read();
 				 }
 				 if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntNoGrv" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				 {
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntnogrv = NumberUtil.Val( oReader.Value, ".");
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntnogrv_N = 0;
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = oReader.Read();
+					GXSoapError = oReader.Read();
 				 }
 				 if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntExpoyAsim" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				 {
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntexpoyasim = NumberUtil.Val( oReader.Value, ".");
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntexpoyasim_N = 0;
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = oReader.Read();
+					GXSoapError = oReader.Read();
 				 }
 				 if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntImpuestoPerc" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				 {
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntimpuestoperc = NumberUtil.Val( oReader.Value, ".");
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntimpuestoperc_N = 0;
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = oReader.Read();
+					GXSoapError = oReader.Read();
 				 }
 				 if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntIVaenSusp" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				 {
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntivaensusp = NumberUtil.Val( oReader.Value, ".");
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntivaensusp_N = 0;
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = oReader.Read();
+					GXSoapError = oReader.Read();
 				 }
 				 if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntNetoIvaTasaMin" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				 {
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntnetoivatasamin = NumberUtil.Val( oReader.Value, ".");
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntnetoivatasamin_N = 0;
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = oReader.Read();
+					GXSoapError = oReader.Read();
 				 }
 				 if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntNetoIVATasaBasica" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				 {
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntnetoivatasabasica = NumberUtil.Val( oReader.Value, ".");
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntnetoivatasabasica_N = 0;
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = oReader.Read();
+					GXSoapError = oReader.Read();
 				 }
 				 if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntNetoIVAOtra" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				 {
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntnetoivaotra = NumberUtil.Val( oReader.Value, ".");
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntnetoivaotra_N = 0;
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = oReader.Read();
+					GXSoapError = oReader.Read();
 				 }
 				 if ( StringUtil.StrCmp2( oReader.LocalName, "TotIVATasaMin" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				 {
@@ -265,81 +265,81 @@ namespace GeneXus.Programs
 					// dropped: "22.9" is stored as 22.
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totivatasamin = (short)(NumberUtil.Val( oReader.Value, "."));
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totivatasamin_N = 0;
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = oReader.Read();
+					GXSoapError = oReader.Read();
 				 }
 				 if ( StringUtil.StrCmp2( oReader.LocalName, "TotIVATasaBasica" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				 {
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totivatasabasica = (short)(NumberUtil.Val( oReader.Value, "."));
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totivatasabasica_N = 0;
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = oReader.Read();
+					GXSoapError = oReader.Read();
 				 }
 				 if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntIVATasaMin" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				 {
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntivatasamin = NumberUtil.Val( oReader.Value, ".");
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntivatasamin_N = 0;
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = oReader.Read();
+					GXSoapError = oReader.Read();
 				 }
 				 if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntIVATasaBasica" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				 {
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntivatasabasica = NumberUtil.Val( oReader.Value, ".");
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntivatasabasica_N = 0;
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = oReader.Read();
+					GXSoapError = oReader.Read();
 				 }
 				 if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntIVAOtra" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				 {
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntivaotra = NumberUtil.Val( oReader.Value, ".");
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntivaotra_N = 0;
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = oReader.Read();
+					GXSoapError = oReader.Read();
 				 }
 				 if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntTotal" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				 {
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmnttotal = NumberUtil.Val( oReader.Value, ".");
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmnttotal_N = 0;
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = oReader.Read();
+					GXSoapError = oReader.Read();
 				 }
 				 if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntTotRetenido" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				 {
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmnttotretenido = NumberUtil.Val( oReader.Value, ".");
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmnttotretenido_N = 0;
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = oReader.Read();
+					GXSoapError = oReader.Read();
 				 }
 				 if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntCreditoFiscal" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				 {
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntcreditofiscal = NumberUtil.Val( oReader.Value, ".");
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntcreditofiscal_N = 0;
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = oReader.Read();
+					GXSoapError = oReader.Read();
 				 }
 				 if ( StringUtil.StrCmp2( oReader.LocalName, "RetencPercepTot" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				 {
@@ -353,34 +353,34 @@ namespace GeneXus.Programs
 					// collection as assigned.
 					if ( oReader.IsSimple == 0 )
 					{
-						soapError = (short)(gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Retencperceptot.readxmlcollection(oReader, "RetencPercepTot", "RetencPercepTotItem"));
+						GXSoapError = (short)(gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Retencperceptot.readxmlcollection(oReader, "RetencPercepTot", "RetencPercepTotItem"));
 					}
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Retencperceptot_N = 0;
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = oReader.Read();
+					GXSoapError = oReader.Read();
 				 }
 				 if ( StringUtil.StrCmp2( oReader.LocalName, "TotMontoNF" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				 {
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmontonf = NumberUtil.Val( oReader.Value, ".");
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmontonf_N = 0;
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = oReader.Read();
+					GXSoapError = oReader.Read();
 				 }
 				 if ( StringUtil.StrCmp2( oReader.LocalName, "TotMntPagar" ) && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 				 {
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntpagar = NumberUtil.Val( oReader.Value, ".");
 					gxTv_SdtSDTEnvioCFE_CFEItem_Totales_Totmntpagar_N = 0;
-					if ( soapError > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					soapError = oReader.Read();
+					GXSoapError = oReader.Read();
 				 }
 				 // Counts the elements handled so far; this count becomes the negated error code.
 				 nOutParmCount = (short)(nOutParmCount + 1);
@@ -390,11 +390,11 @@ namespace GeneXus.Programs
 					// Appends the raw XML of the node that was not recognised, to help diagnose
 					// the message.
 					context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-					soapError = (short)(nOutParmCount * -1) ;
+					GXSoapError = (short)(nOutParmCount * -1) ;
 				 }
 			  }
 		   }
-		   return soapError ;
+		   return GXSoapError ;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

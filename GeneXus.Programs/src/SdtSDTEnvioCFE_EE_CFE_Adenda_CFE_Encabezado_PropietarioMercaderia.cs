@@ -114,17 +114,17 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short GXReadResult = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			// A simple (self-closing) element has no children, so the loop is skipped and 1 is
 			// returned with the fields untouched.
 			if ( oReader.IsSimple == 0 )
 			{
-				GXReadResult = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Keeps reading until the matching close tag of the starting element or the end of
 				// input; an element with the same name but a start node keeps the loop going.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXReadResult > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// Matching uses the local name, only in the empty namespace, and never on
@@ -134,47 +134,47 @@ namespace GeneXus.Programs
 						// Text that does not parse gives 0, and values beyond the short range are
 						// truncated by the cast.
 						gxTv_SdtSDTEnvioCFE_EE_CFE_Adenda_CFE_Encabezado_PropietarioMercaderia_Mrcterceiros = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXReadResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXReadResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2( oReader.LocalName, "PrmTipDocumento") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTEnvioCFE_EE_CFE_Adenda_CFE_Encabezado_PropietarioMercaderia_Prmtipdocumento = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXReadResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXReadResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2( oReader.LocalName, "PrmNroDocumento") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTEnvioCFE_EE_CFE_Adenda_CFE_Encabezado_PropietarioMercaderia_Prmnrodocumento = oReader.Value;
-						if ( GXReadResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXReadResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2( oReader.LocalName, "PrmRznSocial") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTEnvioCFE_EE_CFE_Adenda_CFE_Encabezado_PropietarioMercaderia_Prmrznsocial = oReader.Value;
-						if ( GXReadResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXReadResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( ( StringUtil.StrCmp2( oReader.LocalName, "PrmCodPais") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTEnvioCFE_EE_CFE_Adenda_CFE_Encabezado_PropietarioMercaderia_Prmcodpais = oReader.Value;
-						if ( GXReadResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXReadResult = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts child nodes visited so the error result below says how far reading
 					// got.
@@ -185,11 +185,11 @@ namespace GeneXus.Programs
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
 						// A negative result reports failure, and its magnitude is the position of
 						// the unreadable child, e.g. -3 for the third child.
-						GXReadResult = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return GXReadResult ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

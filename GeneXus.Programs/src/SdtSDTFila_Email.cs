@@ -100,16 +100,16 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short readStatus = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            readStatus = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the closing tag that has the same name as the opening one. An element
             // with that name that opens again (NodeType 1) keeps the loop going. A failed read
             // (status 0 or below) ends it.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readStatus > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // Each pass must match at least one known child element. If none matches, the pass
                // counts as an error.
@@ -122,15 +122,15 @@ namespace GeneXus.Programs {
                   }
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     readStatus = gxTv_SdtSDTFila_Email_Configuracao.readxml(oReader, "Configuracao");
+                     GXSoapError = gxTv_SdtSDTFila_Email_Configuracao.readxml(oReader, "Configuracao");
                   }
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
                   // Moves past the end of the child element. The next check can then match a
                   // following sibling in the same pass.
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Sending" ) )
                {
@@ -140,13 +140,13 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 )
                   {
-                     readStatus = gxTv_SdtSDTFila_Email_Sending.readxmlcollection(oReader, "Sending", "SendItem");
+                     GXSoapError = gxTv_SdtSDTFila_Email_Sending.readxmlcollection(oReader, "Sending", "SendItem");
                   }
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Retornos" ) )
                {
@@ -156,13 +156,13 @@ namespace GeneXus.Programs {
                   }
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     readStatus = gxTv_SdtSDTFila_Email_Retornos.readxml(oReader, "Retornos");
+                     GXSoapError = gxTv_SdtSDTFila_Email_Retornos.readxml(oReader, "Retornos");
                   }
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  readStatus = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
@@ -174,11 +174,11 @@ namespace GeneXus.Programs {
                   // The error status is the negated count of elements read so far. For example, a
                   // failure on the third child gives -3, so the caller gets a value of 0 or below
                   // and learns where parsing stopped.
-                  readStatus = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return readStatus ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

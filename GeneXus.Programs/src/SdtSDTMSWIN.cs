@@ -402,18 +402,18 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      String sName )
       {
-         short nRet = 1 ;
+         short GXSoapError = 1 ;
          // Keeps the enclosing tag name so the loop can stop at its end tag and the error text can
          // name it.
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
             // Moves off the start tag onto the first child.
-            nRet = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Continues while the reader is not at this element's end tag (a start tag with the
             // same name still counts as content) and the last read succeeded.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( nRet > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // Each pass tests every known name once, in the fixed order below. Children that
                // arrive in this order are all consumed in a single pass, and children out of order
@@ -425,366 +425,366 @@ namespace GeneXus.Programs
                   // the result to the field type, so a value outside the short range does not
                   // raise an error here.
                   gxTv_SdtSDTMSWIN_Wbempcod = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
                   // Each match advances the reader, so the next test sees the following element.
                   // This is why the order of these blocks matters for how many passes a document
                   // needs.
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBEntCod") )
                {
                   gxTv_SdtSDTMSWIN_Wbentcod = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBEntDes") )
                {
                   gxTv_SdtSDTMSWIN_Wbentdes = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBTipCod") )
                {
                   gxTv_SdtSDTMSWIN_Wbtipcod = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBTipDes") )
                {
                   gxTv_SdtSDTMSWIN_Wbtipdes = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBFilCod") )
                {
                   gxTv_SdtSDTMSWIN_Wbfilcod = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBMVCSeq") )
                {
                   gxTv_SdtSDTMSWIN_Wbmvcseq = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBMVPPar") )
                {
                   gxTv_SdtSDTMSWIN_Wbmvppar = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBSisCod") )
                {
                   gxTv_SdtSDTMSWIN_Wbsiscod = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBErrSeq") )
                {
                   gxTv_SdtSDTMSWIN_Wberrseq = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBProCod") )
                {
                   gxTv_SdtSDTMSWIN_Wbprocod = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBMVMIte") )
                {
                   // Kept as decimal, so fractional digits survive, unlike the integer casts above.
                   gxTv_SdtSDTMSWIN_Wbmvmite = NumberUtil.Val( oReader.Value, ".");
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Programa") )
                {
                   gxTv_SdtSDTMSWIN_Programa = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Inf") )
                {
                   gxTv_SdtSDTMSWIN_Inf = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "LinhaErro") )
                {
                   gxTv_SdtSDTMSWIN_Linhaerro = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Operacao") )
                {
                   gxTv_SdtSDTMSWIN_Operacao = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "RetErro") )
                {
                   gxTv_SdtSDTMSWIN_Reterro = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "MostraMSG") )
                {
                   gxTv_SdtSDTMSWIN_Mostramsg = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Debug") )
                {
                   gxTv_SdtSDTMSWIN_Debug = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "AV100") )
                {
                   gxTv_SdtSDTMSWIN_Av100 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "BV100") )
                {
                   gxTv_SdtSDTMSWIN_Bv100 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CV100") )
                {
                   gxTv_SdtSDTMSWIN_Cv100 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "DV100") )
                {
                   gxTv_SdtSDTMSWIN_Dv100 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EV100") )
                {
                   gxTv_SdtSDTMSWIN_Ev100 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "FV100") )
                {
                   gxTv_SdtSDTMSWIN_Fv100 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "GV100") )
                {
                   gxTv_SdtSDTMSWIN_Gv100 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "HV100") )
                {
                   gxTv_SdtSDTMSWIN_Hv100 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "IV100") )
                {
                   gxTv_SdtSDTMSWIN_Iv100 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "JV100") )
                {
                   gxTv_SdtSDTMSWIN_Jv100 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "KV100") )
                {
                   gxTv_SdtSDTMSWIN_Kv100 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "LV100") )
                {
                   gxTv_SdtSDTMSWIN_Lv100 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "AC1") )
                {
                   gxTv_SdtSDTMSWIN_Ac1 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "BC1") )
                {
                   gxTv_SdtSDTMSWIN_Bc1 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CC1") )
                {
                   gxTv_SdtSDTMSWIN_Cc1 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "DC1") )
                {
                   gxTv_SdtSDTMSWIN_Dc1 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EC1") )
                {
                   gxTv_SdtSDTMSWIN_Ec1 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "FC1") )
                {
                   gxTv_SdtSDTMSWIN_Fc1 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "GC1") )
                {
                   gxTv_SdtSDTMSWIN_Gc1 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "HC1") )
                {
                   gxTv_SdtSDTMSWIN_Hc1 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "IC1") )
                {
                   gxTv_SdtSDTMSWIN_Ic1 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Dates are read as "yyyy-mm-dd" using 1-based substrings: the year at 1 (length
                // 4), the month at 6 and the day at 9. For "2023-07-15" this gives YMDToD(2023, 7,
@@ -801,11 +801,11 @@ namespace GeneXus.Programs
                   {
                      gxTv_SdtSDTMSWIN_Adta = DateTime.MinValue;
                   }
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "BDTA") )
                {
@@ -817,191 +817,191 @@ namespace GeneXus.Programs
                   {
                      gxTv_SdtSDTMSWIN_Bdta = DateTime.MinValue;
                   }
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "AN18") )
                {
                   gxTv_SdtSDTMSWIN_An18 = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "BN18") )
                {
                   gxTv_SdtSDTMSWIN_Bn18 = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CN18") )
                {
                   gxTv_SdtSDTMSWIN_Cn18 = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "DN18") )
                {
                   gxTv_SdtSDTMSWIN_Dn18 = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EN18") )
                {
                   gxTv_SdtSDTMSWIN_En18 = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "FN18") )
                {
                   gxTv_SdtSDTMSWIN_Fn18 = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "GN18") )
                {
                   gxTv_SdtSDTMSWIN_Gn18 = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "HN18") )
                {
                   gxTv_SdtSDTMSWIN_Hn18 = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "IN18") )
                {
                   gxTv_SdtSDTMSWIN_In18 = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "AV184") )
                {
                   gxTv_SdtSDTMSWIN_Av184 = NumberUtil.Val( oReader.Value, ".");
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "BV184") )
                {
                   gxTv_SdtSDTMSWIN_Bv184 = NumberUtil.Val( oReader.Value, ".");
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CV184") )
                {
                   gxTv_SdtSDTMSWIN_Cv184 = NumberUtil.Val( oReader.Value, ".");
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "DV184") )
                {
                   gxTv_SdtSDTMSWIN_Dv184 = NumberUtil.Val( oReader.Value, ".");
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EV184") )
                {
                   gxTv_SdtSDTMSWIN_Ev184 = NumberUtil.Val( oReader.Value, ".");
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "FV184") )
                {
                   gxTv_SdtSDTMSWIN_Fv184 = NumberUtil.Val( oReader.Value, ".");
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "OK1") )
                {
                   gxTv_SdtSDTMSWIN_Ok1 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "OK2") )
                {
                   gxTv_SdtSDTMSWIN_Ok2 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "OK3") )
                {
                   gxTv_SdtSDTMSWIN_Ok3 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "OK4") )
                {
                   gxTv_SdtSDTMSWIN_Ok4 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "OK5") )
                {
                   gxTv_SdtSDTMSWIN_Ok5 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Timestamps extend the date layout with "Thh:mm:ss": the hour at 12, the minute at
                // 15 and the second at 18. For "2023-07-15T08:05:09" this gives YMDHMSToT(2023, 7,
@@ -1017,11 +1017,11 @@ namespace GeneXus.Programs
                   {
                      gxTv_SdtSDTMSWIN_Atst = (DateTime)(DateTime.MinValue);
                   }
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "BTST") )
                {
@@ -1033,11 +1033,11 @@ namespace GeneXus.Programs
                   {
                      gxTv_SdtSDTMSWIN_Btst = (DateTime)(DateTime.MinValue);
                   }
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "CTST") )
                {
@@ -1049,11 +1049,11 @@ namespace GeneXus.Programs
                   {
                      gxTv_SdtSDTMSWIN_Ctst = (DateTime)(DateTime.MinValue);
                   }
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "DTST") )
                {
@@ -1065,269 +1065,269 @@ namespace GeneXus.Programs
                   {
                      gxTv_SdtSDTMSWIN_Dtst = (DateTime)(DateTime.MinValue);
                   }
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "V500") )
                {
                   gxTv_SdtSDTMSWIN_V500 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "BV500") )
                {
                   gxTv_SdtSDTMSWIN_Bv500 = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "OprDta") )
                {
                   gxTv_SdtSDTMSWIN_Oprdta = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Sts") )
                {
                   gxTv_SdtSDTMSWIN_Sts = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "StsMvc") )
                {
                   gxTv_SdtSDTMSWIN_Stsmvc = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "DC") )
                {
                   gxTv_SdtSDTMSWIN_Dc = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBMVCCliEnt") )
                {
                   gxTv_SdtSDTMSWIN_Wbmvcclient = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBMVCForEnt") )
                {
                   gxTv_SdtSDTMSWIN_Wbmvcforent = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBMVCSafEnt") )
                {
                   gxTv_SdtSDTMSWIN_Wbmvcsafent = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBMVCSetEnt") )
                {
                   gxTv_SdtSDTMSWIN_Wbmvcsetent = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBMVCFunEnt") )
                {
                   gxTv_SdtSDTMSWIN_Wbmvcfunent = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBMVCDspEnt") )
                {
                   gxTv_SdtSDTMSWIN_Wbmvcdspent = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBMVCBcoEnt") )
                {
                   gxTv_SdtSDTMSWIN_Wbmvcbcoent = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBMVCTMBEnt") )
                {
                   gxTv_SdtSDTMSWIN_Wbmvctmbent = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBMVCMaqEnt") )
                {
                   gxTv_SdtSDTMSWIN_Wbmvcmaqent = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "VINvCCod") )
                {
                   gxTv_SdtSDTMSWIN_Vinvccod = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "VINvGCod") )
                {
                   gxTv_SdtSDTMSWIN_Vinvgcod = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "VINvSCod") )
                {
                   gxTv_SdtSDTMSWIN_Vinvscod = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "VINvACod") )
                {
                   gxTv_SdtSDTMSWIN_Vinvacod = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBNFCSeq") )
                {
                   gxTv_SdtSDTMSWIN_Wbnfcseq = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBNFCEmiEnt") )
                {
                   gxTv_SdtSDTMSWIN_Wbnfcemient = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBNFCDesEnt") )
                {
                   gxTv_SdtSDTMSWIN_Wbnfcdesent = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBNFCTraEnt") )
                {
                   gxTv_SdtSDTMSWIN_Wbnfctraent = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBNFCTMV") )
                {
                   gxTv_SdtSDTMSWIN_Wbnfctmv = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBTopCod") )
                {
                   gxTv_SdtSDTMSWIN_Wbtopcod = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "LongVarchar") )
                {
                   gxTv_SdtSDTMSWIN_Longvarchar = oReader.Value;
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WBMVHSeq") )
                {
                   gxTv_SdtSDTMSWIN_Wbmvhseq = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( nRet > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  nRet = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Counts this pass whether or not it matched anything.
                nOutParmCount = (short)(nOutParmCount+1);
                // No known element matched in this pass. The raw XML of the unknown node is
-               // appended to the SOAP error message, and nRet becomes minus the pass count, which
+               // appended to the SOAP error message, and GXSoapError becomes minus the pass count, which
                // stops the loop. A failure on the third pass returns -3.
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-                  nRet = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return nRet ;
+         return GXSoapError ;
       }
 
       /// <summary>

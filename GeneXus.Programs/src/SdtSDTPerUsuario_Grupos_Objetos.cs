@@ -108,18 +108,18 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short status=1;
+			short GXSoapError=1;
 			sTagName = oReader.Name;
 			// A simple (empty) element has no children, so status stays 1 and every field keeps
 			// its current value.
 			if ( oReader.IsSimple == 0 )
 			{
-				status = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop runs until the closing tag of the element that was current on entry; a
 				// start element with the same name still counts as content, and a non-positive
 				// status from Read ends it.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && (status>0) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && (GXSoapError>0) )
 				{
 					// Reset for every node so a failure on one child is not hidden by a success on
 					// an earlier one.
@@ -127,50 +127,50 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2(oReader.LocalName, "SisObjNome") )
 					{
 						gxTv_SdtSDTPerUsuario_Grupos_Objetos_Sisobjnome = oReader.Value;
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk=1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "SisObjDescricao") )
 					{
 						gxTv_SdtSDTPerUsuario_Grupos_Objetos_Sisobjdescricao = oReader.Value;
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk=1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "SisObjTpoAcesso") )
 					{
 						gxTv_SdtSDTPerUsuario_Grupos_Objetos_Sisobjtpoacesso = oReader.Value;
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk=1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "AcessoDoPerfil") )
 					{
 						// Only the exact text "true" or "1" gives true; "True", "yes", empty or
 						// any other value gives false.
 						gxTv_SdtSDTPerUsuario_Grupos_Objetos_Acessodoperfil = ( StringUtil.StrCmp(oReader.Value, "true")==0 ) || ( StringUtil.StrCmp(oReader.Value, "1")==0 );
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk=1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "AcessoDoUsuario") )
 					{
 						// Same rule as AcessoDoPerfil: only "true" or "1" is read as true.
 						gxTv_SdtSDTPerUsuario_Grupos_Objetos_Acessodousuario = ( StringUtil.StrCmp(oReader.Value, "true")==0 ) || ( StringUtil.StrCmp(oReader.Value, "1")==0 );
-						if ( status > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk=1;
 						}
-						status = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					// No known child tag matched this node, so reading stops with a negative
@@ -180,11 +180,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + "" + StringUtil.NewLine( );
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						status = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return status ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

@@ -199,16 +199,16 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      String sName )
       {
-         short IsAttribute = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            IsAttribute = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the reader reaches the closing tag of the element it started on; a start
             // element with the same name keeps the loop going because NodeType 1 is an element
             // start.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( IsAttribute > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "Encabezado") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
@@ -221,17 +221,17 @@ namespace GeneXus.Programs {
                   // a freshly created child, but its null flag is still cleared below.
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     IsAttribute = gxTv_SdtSDTRegistroEmpresaRetorno_Encabezado.readxml(oReader, "Encabezado");
+                     GXSoapError = gxTv_SdtSDTRegistroEmpresaRetorno_Encabezado.readxml(oReader, "Encabezado");
                   }
                   gxTv_SdtSDTRegistroEmpresaRetorno_Encabezado_N = 0;
-                  if ( IsAttribute > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
                   // Advances past the child so the Empresa check that follows sees the next node;
                   // both checks run in the same pass, so the two elements can appear in either
                   // order.
-                  IsAttribute = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "Empresa") && ( oReader.NodeType != 2 ) ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
                {
@@ -241,14 +241,14 @@ namespace GeneXus.Programs {
                   }
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     IsAttribute = gxTv_SdtSDTRegistroEmpresaRetorno_Empresa.readxml(oReader, "Empresa");
+                     GXSoapError = gxTv_SdtSDTRegistroEmpresaRetorno_Empresa.readxml(oReader, "Empresa");
                   }
                   gxTv_SdtSDTRegistroEmpresaRetorno_Empresa_N = 0;
-                  if ( IsAttribute > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  IsAttribute = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                // When neither child matched, the raw XML is appended to the SOAP error message and
@@ -258,11 +258,11 @@ namespace GeneXus.Programs {
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-                  IsAttribute = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return IsAttribute ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

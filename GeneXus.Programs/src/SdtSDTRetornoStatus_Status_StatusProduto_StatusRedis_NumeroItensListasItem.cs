@@ -88,23 +88,23 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short readOkRet = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				readOkRet = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readOkRet > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Lista") )
 					{
 						gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusRedis_NumeroItensListasItem_Lista = oReader.Value;
-						if ( readOkRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						readOkRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Not an else: after Lista is read the reader may already sit on NumeroItens,
 					// so both can be consumed in one pass.
@@ -113,22 +113,22 @@ namespace GeneXus.Programs
 						// The count is parsed with '.' as the decimal separator and truncated to a
 						// whole number.
 						gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusRedis_NumeroItensListasItem_Numeroitens = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( readOkRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						readOkRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						readOkRet = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return readOkRet ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

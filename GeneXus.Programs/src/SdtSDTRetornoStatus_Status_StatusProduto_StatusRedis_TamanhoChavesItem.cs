@@ -92,25 +92,25 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short readOkRet = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				readOkRet = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Reads children until the closing tag with this element's name; a start element
 				// with the same name does not end the loop.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readOkRet > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Chave") )
 					{
 						gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusRedis_TamanhoChavesItem_Chave = oReader.Value;
-						if ( readOkRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						readOkRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Not an else: after Chave is read the reader may already sit on Tamanho, so
 					// both can be consumed in one pass.
@@ -119,22 +119,22 @@ namespace GeneXus.Programs
 						// The value is parsed with '.' as the decimal separator and truncated to a
 						// whole number.
 						gxTv_SdtSDTRetornoStatus_Status_StatusProduto_StatusRedis_TamanhoChavesItem_Tamanho = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( readOkRet > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						readOkRet = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine( ) ;
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						readOkRet = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return readOkRet ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

@@ -91,16 +91,16 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short result = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				result = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the reader returns to the end tag of the element it started on; a
 				// start element with the same name (NodeType 1) does not end the loop, so a nested
 				// element sharing the tag name is read as a child instead.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName)!=0 || ( oReader.NodeType == 1)) && (result > 0))
+				while ((StringUtil.StrCmp(oReader.Name, sTagName)!=0 || ( oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					// Any child other than Anos leaves readOk at zero and is reported as an error;
@@ -113,13 +113,13 @@ namespace GeneXus.Programs {
 						}
 						if (oReader.IsSimple == 0)
 						{
-							result = gxTv_SdtSDTTotComprovantes_Anos.readxmlcollection(oReader, "Anos", "AnosItem");
+							GXSoapError = gxTv_SdtSDTTotComprovantes_Anos.readxmlcollection(oReader, "Anos", "AnosItem");
 						}
-						if (result > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts every child visited, read or not, so the negative result in the next
 					// step points at the failing child.
@@ -131,11 +131,11 @@ namespace GeneXus.Programs {
 						// A failed child sets a negative result whose size is the position of that
 						// child, counting from 1, so the caller learns which child failed, and the
 						// loop ends because result is no longer positive.
-						result = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return result ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)
@@ -351,13 +351,13 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short result = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				result = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
-				while ((StringUtil.StrCmp(oReader.Name, sTagName)!=0 || ( oReader.NodeType == 1)) && (result > 0))
+				while ((StringUtil.StrCmp(oReader.Name, sTagName)!=0 || ( oReader.NodeType == 1)) && (GXSoapError > 0))
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "Ano"))
@@ -365,11 +365,11 @@ namespace GeneXus.Programs {
 						// NumberUtil.Val parses with "." as the decimal point, and the cast to
 						// short drops any fraction and wraps values outside the short range.
 						gxTv_SdtSDTTotComprovantes_AnosItem_Ano = (short)(NumberUtil.Val( oReader.Value, "."));
-						if (result > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// This is a separate if, not else, so after Ano is read and the reader moves
 					// on, a following Meses element is handled in the same pass of the loop.
@@ -383,24 +383,24 @@ namespace GeneXus.Programs {
 						}
 						if (oReader.IsSimple == 0)
 						{
-							result = gxTv_SdtSDTTotComprovantes_AnosItem_Meses.readxmlcollection(oReader, "Meses", "MesesItem");
+							GXSoapError = gxTv_SdtSDTTotComprovantes_AnosItem_Meses.readxmlcollection(oReader, "Meses", "MesesItem");
 						}
-						if (result > 0 )
+						if (GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-						result = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return result ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

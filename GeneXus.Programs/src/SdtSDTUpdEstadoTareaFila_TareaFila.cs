@@ -125,20 +125,20 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  String sName )
       {
-         short Token ;
-         Token = 1;
+         short GXSoapError ;
+         GXSoapError = 1;
          sTagName = oReader.Name;
          // A self-closing element has no children, so the object keeps its current values.
          if (oReader.IsSimple != 0)
          {
-            return Token ;
+            return GXSoapError ;
          }
-         Token = oReader.Read();
+         GXSoapError = oReader.Read();
          nOutParmCount = 0;
          // The loop keeps going while the reader is not on this object's end tag, or is on a start
          // element (node type 1) that happens to share the same name. It also stops as soon as a
          // read fails.
-         while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( Token > 0 ) )
+         while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
          {
             readOk = 0;
             // Matches only when the local name agrees, the node is not an end element, and the
@@ -149,29 +149,29 @@ namespace GeneXus.Programs {
                // The text is parsed with "." as the decimal separator, then the decimal is cast to
                // long, which drops any fraction: "12.7" becomes 12.
                gxTv_SdtSDTUpdEstadoTareaFila_TareaFila_Filsecuencial = (long)(NumberUtil.Val( oReader.Value, "."));
-               if ( Token > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                };
-               Token = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             if ( StringUtil.StrCmp2( oReader.LocalName, "FilEstadoTarea") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
             {
                gxTv_SdtSDTUpdEstadoTareaFila_TareaFila_Filestadotarea = oReader.Value;
-               if ( Token > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                };
-               Token = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             if ( StringUtil.StrCmp2( oReader.LocalName, "FilErrDesc") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
             {
                gxTv_SdtSDTUpdEstadoTareaFila_TareaFila_Filerrdesc = oReader.Value;
-               if ( Token > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                };
-               Token = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             nOutParmCount = (short)(nOutParmCount + 1);
             // None of the three names matched this node, so reading stops. For example, an unknown
@@ -180,10 +180,10 @@ namespace GeneXus.Programs {
             {
                context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
                context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML() ;
-               Token = (short)(nOutParmCount * -1);
+               GXSoapError = (short)(nOutParmCount * -1);
             }
          }
-         return Token ;
+         return GXSoapError ;
       }
 
       public override  void writexml( GeneXus.XML.GXXMLWriter oWriter ,  String sName ,  String sNameSpace )
@@ -482,47 +482,47 @@ namespace GeneXus.Programs {
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  String sName )
       {
-         short Token ;
-         Token = 1;
+         short GXSoapError ;
+         GXSoapError = 1;
          sTagName = oReader.Name;
          if (oReader.IsSimple != 0)
          {
-            return Token ;
+            return GXSoapError ;
          }
-         Token = oReader.Read();
+         GXSoapError = oReader.Read();
          nOutParmCount = 0;
          // The loop ends on the matching end tag, on a failed read, or on the first unrecognised
          // child.
-         while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( Token > 0 ) )
+         while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
          {
             readOk = 0;
             if ( StringUtil.StrCmp2( oReader.LocalName, "EmpCodigo") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
             {
                // Parsed with "." as the separator and truncated to long.
                gxTv_SdtSDTUpdEstadoTareaFila_Encabezado_Empcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-               if ( Token > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                };
-               Token = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             if ( StringUtil.StrCmp2( oReader.LocalName, "EmpPK") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
             {
                gxTv_SdtSDTUpdEstadoTareaFila_Encabezado_Emppk = oReader.Value;
-               if ( Token > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                };
-               Token = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             if ( StringUtil.StrCmp2( oReader.LocalName, "EmpCK") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
             {
                gxTv_SdtSDTUpdEstadoTareaFila_Encabezado_Empck = oReader.Value;
-               if ( Token > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                };
-               Token = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             nOutParmCount = (short)(nOutParmCount + 1);
             if ( readOk == 0 )
@@ -531,10 +531,10 @@ namespace GeneXus.Programs {
                // must check the negative token.
                context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
                context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML() ;
-               Token = (short)(nOutParmCount * -1);
+               GXSoapError = (short)(nOutParmCount * -1);
             }
          }
-         return Token ;
+         return GXSoapError ;
       }
 
       public override  void writexml( GeneXus.XML.GXXMLWriter oWriter ,  String sName ,  String sNameSpace )

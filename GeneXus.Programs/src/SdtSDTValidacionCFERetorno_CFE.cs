@@ -126,17 +126,17 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-			short ReadState = 1;
+			short GXSoapError = 1;
 
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				ReadState = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Keeps reading until the closing tag whose name matches the opening one. A start
 				// node (type 1) with that same name does not end the loop, so only the end tag
 				// closes this record.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ReadState > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// Each field is a separate if, not an else-if, so after one Read the next node
@@ -145,96 +145,96 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFETipo") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTValidacionCFERetorno_CFE_Cfetipo = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( ReadState > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadState = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFESerie") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTValidacionCFERetorno_CFE_Cfeserie = oReader.Value;
-						if ( ReadState > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadState = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFENro") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTValidacionCFERetorno_CFE_Cfenro = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( ReadState > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadState = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFEStatus") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTValidacionCFERetorno_CFE_Cfestatus = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( ReadState > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadState = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFEEstadoAcuse") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTValidacionCFERetorno_CFE_Cfeestadoacuse = (short)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtSDTValidacionCFERetorno_CFE_Cfeestadoacuse_N = 0;
-						if ( ReadState > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadState = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFEMsgCod") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTValidacionCFERetorno_CFE_Cfemsgcod = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( ReadState > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadState = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFEMsgDsc") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTValidacionCFERetorno_CFE_Cfemsgdsc = oReader.Value;
-						if ( ReadState > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadState = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFEXMLEE") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTValidacionCFERetorno_CFE_Cfexmlee = oReader.Value;
 						gxTv_SdtSDTValidacionCFERetorno_CFE_Cfexmlee_N = 0;
-						if ( ReadState > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadState = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFERepImpressa") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTValidacionCFERetorno_CFE_Cferepimpressa = oReader.Value;
 						gxTv_SdtSDTValidacionCFERetorno_CFE_Cferepimpressa_N = 0;
-						if ( ReadState > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadState = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFEQrCode") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTValidacionCFERetorno_CFE_Cfeqrcode = oReader.Value;
 						gxTv_SdtSDTValidacionCFERetorno_CFE_Cfeqrcode_N = 0;
-						if ( ReadState > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadState = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFEFechaHoraConsulta") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -254,31 +254,31 @@ namespace GeneXus.Programs
 							gxTv_SdtSDTValidacionCFERetorno_CFE_Cfefechahoraconsulta = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 						}
 						gxTv_SdtSDTValidacionCFERetorno_CFE_Cfefechahoraconsulta_N = 0;
-						if ( ReadState > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadState = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFENumReferencia") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTValidacionCFERetorno_CFE_Cfenumreferencia = (long)(NumberUtil.Val( oReader.Value, "."));
 						gxTv_SdtSDTValidacionCFERetorno_CFE_Cfenumreferencia_N = 0;
-						if ( ReadState > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadState = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFECodigoSeguridad") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
 						gxTv_SdtSDTValidacionCFERetorno_CFE_Cfecodigoseguridad = oReader.Value;
 						gxTv_SdtSDTValidacionCFERetorno_CFE_Cfecodigoseguridad_N = 0;
-						if ( ReadState > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadState = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CFEDatosAvanzados") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -291,14 +291,14 @@ namespace GeneXus.Programs
 						// its null flag.
 						if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
 						{
-							ReadState = gxTv_SdtSDTValidacionCFERetorno_CFE_Cfedatosavanzados.readxml(oReader, "CFEDatosAvanzados");
+							GXSoapError = gxTv_SdtSDTValidacionCFERetorno_CFE_Cfedatosavanzados.readxml(oReader, "CFEDatosAvanzados");
 						}
 						gxTv_SdtSDTValidacionCFERetorno_CFE_Cfedatosavanzados_N = 0;
-						if ( ReadState > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadState = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Erros") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -310,13 +310,13 @@ namespace GeneXus.Programs
 						// still written out on the next serialization.
 						if ( oReader.IsSimple == 0 )
 						{
-							ReadState = gxTv_SdtSDTValidacionCFERetorno_CFE_Erros.readxmlcollection(oReader, "Erros", "ErrosItem");
+							GXSoapError = gxTv_SdtSDTValidacionCFERetorno_CFE_Erros.readxmlcollection(oReader, "Erros", "ErrosItem");
 						}
-						if ( ReadState > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadState = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ErrosDGI") && ( oReader.NodeType != 2 ) && ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )
 					{
@@ -326,16 +326,16 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							ReadState = gxTv_SdtSDTValidacionCFERetorno_CFE_Errosdgi.readxmlcollection(oReader, "ErrosDGI", "ErrosDGIItem");
+							GXSoapError = gxTv_SdtSDTValidacionCFERetorno_CFE_Errosdgi.readxmlcollection(oReader, "ErrosDGI", "ErrosDGIItem");
 						}
 						// Only ErrosDGI tracks a null flag; Erros has none, and its presence
 						// depends only on whether the reference is null.
 						gxTv_SdtSDTValidacionCFERetorno_CFE_Errosdgi_N = 0;
-						if ( ReadState > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						ReadState = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts loop passes, not matched fields. The count only feeds the negative
 					// error code set below.
@@ -350,11 +350,11 @@ namespace GeneXus.Programs
 						// A failed pass makes the result negative, and its size is the count of
 						// passes so far; for example, a failure on the third pass returns -3. The
 						// negative value also ends the while loop.
-						ReadState = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ReadState ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -157,23 +157,23 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short ReadOk = 1;
+			short GXSoapError = 1;
 
 			sTagName = oReader.Name;
 			// Only elements with content are walked. For an empty or self-closing element, every
 			// field keeps its current value and 1 is returned.
 			if ( oReader.IsSimple == 0 )
 			{
-				ReadOk = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element that was opened (sTagName) is
 				// reached. A start element with the same name does not end the loop, because
-				// NodeType 1 keeps it going. Any negative ReadOk also ends it.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ReadOk > 0 )  )
+				// NodeType 1 keeps it going. Any negative GXSoapError also ends it.
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 )  )
 				{
-					// readOk (lower case) records whether this pass matched at least one known
-					// child. ReadOk (upper case) holds the reader status and is the return value.
-					// Each pass resets the lower-case flag.
+					// readOk records whether this pass matched at least one known child.
+					// GXSoapError holds the reader status and is the return value.
+					// Each pass resets readOk.
 					readOk = (short)(0);
 					// The checks below run in schema order and each match advances the reader.
 					// Children that arrive in that order can therefore all be consumed in a single
@@ -193,16 +193,16 @@ namespace GeneXus.Programs
 							// readxmlcollection consumes the item elements itself. Its result
 							// replaces the reader status, so a failure inside the collection ends
 							// the outer loop.
-							ReadOk = (short)(gxTv_SdtSDTValidacionCFE_CFEItem_Item_Coditem.readxmlcollection(oReader, "CodItem", "CodItemItem"));
+							GXSoapError = (short)(gxTv_SdtSDTValidacionCFE_CFEItem_Item_Coditem.readxmlcollection(oReader, "CodItem", "CodItemItem"));
 						}
 						// Clearing the flag marks the field as received. Do this before the status
 						// check so that a partly read collection still counts as set.
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Coditem_N = (short)(0);
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IteIndFact") && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
@@ -210,91 +210,91 @@ namespace GeneXus.Programs
 						// Quantities and amounts stay strings throughout this type.
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Iteindfact = oReader.Value;
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Iteindfact_N = (short)(0);
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IteIndAgenteResp") && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Iteindagenteresp = oReader.Value;
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Iteindagenteresp_N = (short)(0);
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IteNomItem") && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Itenomitem = oReader.Value;
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Itenomitem_N = (short)(0);
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IteDscItem") && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Itedscitem = oReader.Value;
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Itedscitem_N = (short)(0);
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IteCantidad") && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Itecantidad = oReader.Value;
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Itecantidad_N = (short)(0);
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IteUniMed") && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Iteunimed = oReader.Value;
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Iteunimed_N = (short)(0);
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ItePrecioUnitario") && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Itepreciounitario = oReader.Value;
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Itepreciounitario_N = (short)(0);
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IteDescuentoPct") && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Itedescuentopct = oReader.Value;
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Itedescuentopct_N = (short)(0);
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IteDescuentoMonto") && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Itedescuentomonto = oReader.Value;
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Itedescuentomonto_N = (short)(0);
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "SubDescuento") && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
@@ -304,34 +304,34 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							ReadOk = (short)(gxTv_SdtSDTValidacionCFE_CFEItem_Item_Subdescuento.readxmlcollection(oReader, "SubDescuento", "SubDescuentoItem"));
+							GXSoapError = (short)(gxTv_SdtSDTValidacionCFE_CFEItem_Item_Subdescuento.readxmlcollection(oReader, "SubDescuento", "SubDescuentoItem"));
 						}
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Subdescuento_N = (short)(0);
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IteRecargoPct") && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Iterecargopct = oReader.Value;
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Iterecargopct_N = (short)(0);
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IteRecargoMnt") && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Iterecargomnt = oReader.Value;
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Iterecargomnt_N = (short)(0);
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "SubRecargo") && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
@@ -341,14 +341,14 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							ReadOk = (short)(gxTv_SdtSDTValidacionCFE_CFEItem_Item_Subrecargo.readxmlcollection(oReader, "SubRecargo", "SubRecargoItem"));
+							GXSoapError = (short)(gxTv_SdtSDTValidacionCFE_CFEItem_Item_Subrecargo.readxmlcollection(oReader, "SubRecargo", "SubRecargoItem"));
 						}
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Subrecargo_N = (short)(0);
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "RetencPercep") && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
@@ -358,24 +358,24 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							ReadOk = (short)(gxTv_SdtSDTValidacionCFE_CFEItem_Item_Retencpercep.readxmlcollection(oReader, "RetencPercep", "RetencPercepItem"));
+							GXSoapError = (short)(gxTv_SdtSDTValidacionCFE_CFEItem_Item_Retencpercep.readxmlcollection(oReader, "RetencPercep", "RetencPercepItem"));
 						}
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Retencpercep_N = (short)(0);
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IteMontoItem") && ( oReader.NodeType != 2 ) && (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Itemontoitem = oReader.Value;
 						gxTv_SdtSDTValidacionCFE_CFEItem_Item_Itemontoitem_N = (short)(0);
-						if ( ReadOk > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = (short)(1);
 						}
-						ReadOk = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// Counts the passes through the loop, including ones that matched nothing.
 					nOutParmCount = (short)(nOutParmCount + 1);
@@ -387,11 +387,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( );
 						context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-						ReadOk = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ReadOk ;
+			return GXSoapError ;
 		}
 
 		/// <summary>

@@ -102,14 +102,14 @@ public class SdtSDTWebSincronizarRetorno_Encabezado : GxUserType
    /// </summary>
    public override short readxml( GeneXus.XML.GXXMLReader oReader ,String sName)
    {
-      short result = 1;
+      short GXSoapError = 1;
       sTagName = oReader.Name;
       if ( ( oReader.IsSimple == 0 ) )
       {
-         result = oReader.Read();
+         GXSoapError = oReader.Read();
          nOutParmCount = 0;
          // The loop ends at the closing tag with the parent's name, or when a read fails.
-         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( result > 0 ) )
+         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
          {
             readOk = 0;
             // The three checks run in sequence on the same pass, so children in document order can
@@ -117,31 +117,31 @@ public class SdtSDTWebSincronizarRetorno_Encabezado : GxUserType
             if ( StringUtil.StrCmp2(oReader.LocalName, "EmpRuc") )
             {
                gxTv_SdtSDTWebSincronizarRetorno_Encabezado_Empruc = oReader.Value;
-               if ( result > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               result = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             if ( StringUtil.StrCmp2(oReader.LocalName, "ErrorCode") )
             {
                // Text that is not a number parses through NumberUtil.Val with "." as the decimal
                // separator, then is cut to a short.
                gxTv_SdtSDTWebSincronizarRetorno_Encabezado_Errorcode = (short)(NumberUtil.Val( oReader.Value, "."));
-               if ( result > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               result = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             if ( StringUtil.StrCmp2(oReader.LocalName, "ErrorDsc") )
             {
                gxTv_SdtSDTWebSincronizarRetorno_Encabezado_Errordsc = oReader.Value;
-               if ( result > 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
-               result = oReader.Read();
+               GXSoapError = oReader.Read();
             }
             nOutParmCount = (short)(nOutParmCount+1);
             // Only the first unknown element is reported, because the negative result stops the
@@ -150,11 +150,11 @@ public class SdtSDTWebSincronizarRetorno_Encabezado : GxUserType
             {
                context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
                context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML( ) ;
-               result = (short)(nOutParmCount*-1);
+               GXSoapError = (short)(nOutParmCount*-1);
             }
          }
       }
-      return result ;
+      return GXSoapError ;
    }
 
    public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,String sName,String sNameSpace)

@@ -117,16 +117,16 @@ namespace GeneXus.Programs {
       public override short readxml( GXXMLReader oReader ,
                                      String sName )
       {
-         short gxTags = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            gxTags = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the closing tag of the element that started this read; a start element
-            // with the same name (NodeType 1) does not end the loop, and a non-positive gxTags
+            // with the same name (NodeType 1) does not end the loop, and a non-positive GXSoapError
             // from Read stops it.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( gxTags > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                // The field checks are independent ifs, not else-ifs; after one match and Read, the
@@ -134,38 +134,38 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2(oReader.LocalName, "WLbImgLogoURL") )
                {
                   gxTv_SdtSDTWhiteLabel_Cabecalho_Wlbimglogourl = oReader.Value;
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxTags = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "WLbImgCabecalhoURL") )
                {
                   gxTv_SdtSDTWhiteLabel_Cabecalho_Wlbimgcabecalhourl = oReader.Value;
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxTags = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "WLbCabCorLinha") )
                {
                   gxTv_SdtSDTWhiteLabel_Cabecalho_Wlbcabcorlinha = oReader.Value;
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxTags = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "WLbCabCorTexto") )
                {
                   gxTv_SdtSDTWhiteLabel_Cabecalho_Wlbcabcortexto = oReader.Value;
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxTags = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "WLbIconURL") )
                {
@@ -173,11 +173,11 @@ namespace GeneXus.Programs {
                   // Reading the element marks the icon as assigned, so a round trip keeps an empty
                   // icon element instead of dropping it.
                   gxTv_SdtSDTWhiteLabel_Cabecalho_Wlbiconurl_N = 0;
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxTags = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Counts one iteration per child position so a failure can report which one went
                // wrong through the negative return value.
@@ -190,11 +190,11 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg += "Message: "+oReader.ReadRawXML( );
                   // A negative result tells the caller reading failed; its magnitude is the
                   // iteration count, e.g. failing on the third child returns -3.
-                  gxTags = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return gxTags ;
+         return GXSoapError ;
       }
 
       public override void writexml( GXXMLWriter oWriter ,
@@ -451,32 +451,32 @@ namespace GeneXus.Programs {
       public override short readxml( GXXMLReader oReader ,
                                      String sName )
       {
-         short gxTags = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            gxTags = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( gxTags > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2(oReader.LocalName, "WLbStatus") )
                {
                   gxTv_SdtSDTWhiteLabel_Wlbstatus = oReader.Value;
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxTags = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "WLbAppDominio") )
                {
                   gxTv_SdtSDTWhiteLabel_Wlbappdominio = oReader.Value;
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxTags = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Cabecalho") )
                {
@@ -490,15 +490,15 @@ namespace GeneXus.Programs {
                   // empty simple element leaves the freshly created section with its defaults.
                   if ( (oReader.IsSimple == 0) || (oReader.AttributeCount>0) )
                   {
-                     // The nested readxml result replaces gxTags, so a negative failure from the
+                     // The nested readxml result replaces GXSoapError, so a negative failure from the
                      // section makes readOk stay 0 for this iteration.
-                     gxTags = gxTv_SdtSDTWhiteLabel_Cabecalho.readxml(oReader, "Cabecalho");
+                     GXSoapError = gxTv_SdtSDTWhiteLabel_Cabecalho.readxml(oReader, "Cabecalho");
                   }
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxTags = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Menu") )
                {
@@ -508,24 +508,24 @@ namespace GeneXus.Programs {
                   }
                   if ( (oReader.IsSimple == 0) || (oReader.AttributeCount>0) )
                   {
-                     gxTags = gxTv_SdtSDTWhiteLabel_Menu.readxml(oReader, "Menu");
+                     GXSoapError = gxTv_SdtSDTWhiteLabel_Menu.readxml(oReader, "Menu");
                   }
-                  if ( gxTags > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  gxTags = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading "+sTagName+StringUtil.NewLine( );
                   context.sSOAPErrMsg += "Message: "+oReader.ReadRawXML( );
-                  gxTags = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return gxTags ;
+         return GXSoapError ;
       }
 
       public override void writexml( GXXMLWriter oWriter ,

@@ -81,13 +81,13 @@ namespace GeneXus.Programs {
 
       public override short readxml( GXXMLReader oReader ,  string sName )
       {
-         short readResult = 1;
+         short GXSoapError = 1;
          sTagName =  oReader.Name ;
          if ( oReader.IsSimple == 0 )
          {
-            readResult = oReader.Read() ;
+            GXSoapError = oReader.Read() ;
             nOutParmCount = 0 ;
-            while ( readResult > 0 && ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) )
+            while ( GXSoapError > 0 && ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) )
             {
                readOk = 0 ;
                if ( StringUtil.StrCmp2(oReader.LocalName, "condiciones") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
@@ -100,51 +100,51 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 || (oReader.AttributeCount>0) )
                   {
-                     readResult = gxTv_SdtSDT_Dalrolin_API_promos_resultsItem_detalles_Condiciones.readxml(oReader, "condiciones");
+                     GXSoapError = gxTv_SdtSDT_Dalrolin_API_promos_resultsItem_detalles_Condiciones.readxml(oReader, "condiciones");
                   }
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
                   // This advances past the closing condiciones tag returned by the child reader.
-                  readResult = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "beneficios") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDT_Dalrolin_API_promos_resultsItem_detalles_Beneficios = oReader.Value ;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "precio") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   // Numbers are parsed with "." as the decimal separator, whatever the culture.
                   gxTv_SdtSDT_Dalrolin_API_promos_resultsItem_detalles_Precio = NumberUtil.Val( oReader.Value, ".");
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "descuento") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDT_Dalrolin_API_promos_resultsItem_detalles_Descuento = NumberUtil.Val( oReader.Value, ".");
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "paga") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDT_Dalrolin_API_promos_resultsItem_detalles_Paga = NumberUtil.Val( oReader.Value, ".");
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                nOutParmCount = (short)(nOutParmCount+1) ;
                // Any child element not matched above aborts reading with a negative element count,
@@ -153,11 +153,11 @@ namespace GeneXus.Programs {
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine() ;
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: "+oReader.ReadRawXML() ;
-                  readResult = (short)(nOutParmCount*-1) ;
+                  GXSoapError = (short)(nOutParmCount*-1) ;
                }
             }
          }
-         return readResult ;
+         return GXSoapError ;
       }
 
       public override void writexml( GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

@@ -125,16 +125,16 @@ using GeneXus.Application;
                                      String sName
                                      )
       {
-         short sPSize = 1;
+         short GXSoapError = 1;
 
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            sPSize = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop also keeps going on a start element (NodeType 1) that has the same name as
             // the outer tag. A nested element of that name therefore does not end the read.
-            while ( ((( StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && ( sPSize > 0 ) ) )
+            while ( ((( StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && ( GXSoapError > 0 ) ) )
             {
                // readOk is reset for each pass. If no known element name matches during the pass,
                // the block below treats the pass as an error.
@@ -142,65 +142,65 @@ using GeneXus.Application;
                if ( StringUtil.StrCmp2(oReader.LocalName, "numeroCpfCnpj") )
                {
                   gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_pagador_Numerocpfcnpj = oReader.Value;
-                  if (sPSize > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
-                  sPSize = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "nome") )
                {
                   gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_pagador_Nome = oReader.Value;
-                  if (sPSize > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
-                  sPSize = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "endereco") )
                {
                   gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_pagador_Endereco = oReader.Value;
-                  if (sPSize > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
-                  sPSize = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "bairro") )
                {
                   gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_pagador_Bairro = oReader.Value;
-                  if (sPSize > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
-                  sPSize = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "cidade") )
                {
                   gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_pagador_Cidade = oReader.Value;
-                  if (sPSize > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
-                  sPSize = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "cep") )
                {
                   gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_pagador_Cep = oReader.Value;
-                  if (sPSize > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
-                  sPSize = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "uf") )
                {
                   gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_pagador_Uf = oReader.Value;
-                  if (sPSize > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
-                  sPSize = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // The email list is read item by item through the collection. For an empty (simple)
                // email element the collection is created but left without items.
@@ -212,13 +212,13 @@ using GeneXus.Application;
                   }
                   if ( oReader.IsSimple == 0 )
                   {
-                     sPSize = gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_pagador_Email.readxmlcollection(oReader, "email", "Item");
+                     GXSoapError = gxTv_SdtSDT_IncluirBoleto_SDT_IncluirBoletoItem_pagador_Email.readxmlcollection(oReader, "email", "Item");
                   }
-                  if (sPSize > 0)
+                  if (GXSoapError > 0)
                   {
                      readOk = 1;
                   }
-                  sPSize = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // nOutParmCount counts loop passes, so on failure it gives the position of the bad
                // element. For example, an unknown third element returns -3.
@@ -230,11 +230,11 @@ using GeneXus.Application;
                   // A negative result ends the loop and tells the caller how far parsing got. The
                   // error text keeps building up in sSOAPErrMsg across calls and is not reset
                   // here.
-                  sPSize = (short)(-nOutParmCount);
+                  GXSoapError = (short)(-nOutParmCount);
                }
             }
          }
-         return sPSize ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -108,17 +108,17 @@ namespace GeneXus.Programs
 
 		public override short readxml(GXXMLReader oReader, String sName)
 		{
-			short result = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple != 0)
 			{
-				return result;
+				return GXSoapError;
 			}
-			result = oReader.Read();
+			GXSoapError = oReader.Read();
 			nOutParmCount = 0;
 			// Loops until the closing tag of the element it started on; a start element with that
 			// same name does not end the loop.
-			while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (result > 0))
+			while (((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || (oReader.NodeType == 1)) && (GXSoapError > 0))
 			{
 				readOk = 0;
 				// Each recognised child advances the reader itself, so open and close may come in
@@ -126,20 +126,20 @@ namespace GeneXus.Programs
 				if (StringUtil.StrCmp2(oReader.LocalName, "open"))
 				{
 					gxTv_SdtSDT_MP_CriarLoja_business_hours_tuesdayItem_Open = oReader.Value;
-					if ( result > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					result = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				if (StringUtil.StrCmp2(oReader.LocalName, "close"))
 				{
 					gxTv_SdtSDT_MP_CriarLoja_business_hours_tuesdayItem_Close = oReader.Value;
-					if ( result > 0 )
+					if ( GXSoapError > 0 )
 					{
 						readOk = 1;
 					}
-					result = oReader.Read();
+					GXSoapError = oReader.Read();
 				}
 				nOutParmCount = (short)(nOutParmCount + 1);
 				// An unknown child stops the read, and the negative result gives its position, for
@@ -148,10 +148,10 @@ namespace GeneXus.Programs
 				{
 					context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine() ;
 					context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML() ;
-					result = (short)(nOutParmCount*-1) ;
+					GXSoapError = (short)(nOutParmCount*-1) ;
 				}
 			}
-			return result ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, String sName, String sNameSpace)

@@ -109,15 +109,15 @@ namespace GeneXus.Programs {
 		public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                       String sName )
 		{
-			short formatError = 1 ;
+			short GXSoapError = 1 ;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				formatError = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Reads until the closing tag of the element that opened this object. A start tag
 				// with the same name keeps the loop going.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( formatError > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "total") )
@@ -125,40 +125,40 @@ namespace GeneXus.Programs {
 						// NumberUtil.Val parses with "." as the decimal separator, and the cast
 						// drops any fraction. For example, "12.9" becomes 12.
 						gxTv_SdtSDT_MP_ObterCaixas_paging_Total = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "offset") )
 					{
 						gxTv_SdtSDT_MP_ObterCaixas_paging_Offset = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "limit") )
 					{
 						gxTv_SdtSDT_MP_ObterCaixas_paging_Limit = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( formatError > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						formatError = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( ( readOk == 0 ) )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+ StringUtil.NewLine();
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: "+oReader.ReadRawXML()+"";
-						formatError = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return formatError ;
+			return GXSoapError ;
 		}
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

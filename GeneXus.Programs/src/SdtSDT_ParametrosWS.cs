@@ -195,20 +195,20 @@ namespace GeneXus.Programs
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader, String sName )
       {
-         short GX_ErrCode = 1;
+         short GXSoapError = 1;
          // The start tag's name is kept so the loop can stop at its matching end tag.
          sTagName = oReader.Name;
          // A simple (empty) element has no children to read, so the default code 1 is returned and
          // no fields change.
          if ( oReader.IsSimple == 0 )
          {
-            GX_ErrCode = oReader.Read();
+            GXSoapError = oReader.Read();
             // Counts loop passes. This count becomes the magnitude of the negative error code.
             nOutParmCount = 0;
             // The loop continues while the reader is not on the closing tag of this element. A
             // start node (type 1) with the same name still counts as content, so nested same-named
             // elements do not end the loop early. It stops on any read error (code 0 or below).
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GX_ErrCode > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // Reset on each pass. Any block below that consumes a node sets it to 1. A pass
                // where no block matched is treated as an error.
@@ -224,130 +224,130 @@ namespace GeneXus.Programs
                   // Non-numeric text is converted by NumberUtil.Val. The cast to short then
                   // truncates. Widths written by writexml are 4 digits for this field.
                   gxTv_SdtSDT_ParametrosWS_Wbempcod = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "WBEmpdes") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Wbempdes = oReader.Value;
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "WBFILCOD") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Wbfilcod = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "WBFilDes") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Wbfildes = oReader.Value;
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "WBENTCOD") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   // Entity code is an int. writexml emits up to 9 digits for it.
                   gxTv_SdtSDT_ParametrosWS_Wbentcod = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "WBEntDes") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Wbentdes = oReader.Value;
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "WBCxaInfCxa") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   // Long field. writexml emits up to 12 digits for it.
                   gxTv_SdtSDT_ParametrosWS_Wbcxainfcxa = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "WBTipCod") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Wbtipcod = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "WBTipDes") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Wbtipdes = oReader.Value;
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "WBEntIDE") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Wbentide = oReader.Value;
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "WBEnPCNPJ") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Wbenpcnpj = oReader.Value;
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "WBEnPCPF") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Wbenpcpf = oReader.Value;
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "WBMVCSeq") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Wbmvcseq = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "WBSisCod") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Wbsiscod = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPPar") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
@@ -355,38 +355,38 @@ namespace GeneXus.Programs
                   // two decimals, for example 1234.5 is written as "1234.50" and read back as
                   // 1234.50.
                   gxTv_SdtSDT_ParametrosWS_Wbmvppar = (decimal)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "WBMVMIte") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Wbmvmite = (decimal)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "Operacao") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Operacao = oReader.Value;
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "Tipo") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Tipo = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "DtaIni") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
@@ -405,11 +405,11 @@ namespace GeneXus.Programs
                   {
                      gxTv_SdtSDT_ParametrosWS_Dtaini = (DateTime)(DateTime.MinValue);
                   }
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "DtaFin") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
@@ -423,155 +423,155 @@ namespace GeneXus.Programs
                   {
                      gxTv_SdtSDT_ParametrosWS_Dtafin = (DateTime)(DateTime.MinValue);
                   }
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "WBMVCSts") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Wbmvcsts = oReader.Value;
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "AN18") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_An18 = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "BN18") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Bn18 = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "Commit") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Commit = oReader.Value;
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "WBEmpCodMS") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Wbempcodms = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "ServerName") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Servername = oReader.Value;
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "ContextWBEmpCod") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Contextwbempcod = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "ContextWBEmpDes") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Contextwbempdes = oReader.Value;
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "ContextWBFilCod") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Contextwbfilcod = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "ContextWBFilDes") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Contextwbfildes = oReader.Value;
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "ContextWBEntCod") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Contextwbentcod = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "ContextWBEntDes") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Contextwbentdes = oReader.Value;
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "ContextWBCxaInfCxa") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Contextwbcxainfcxa = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "ContextWBTipCod") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Contextwbtipcod = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "ContextWBTipDes") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Contextwbtipdes = oReader.Value;
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( ( StringUtil.StrCmp2(oReader.LocalName, "ContextWBEntIde") && ( oReader.NodeType != 2 ) )  && ( StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 ) )
                {
                   gxTv_SdtSDT_ParametrosWS_Contextwbentide = oReader.Value;
-                  if ( GX_ErrCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ErrCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Counted on every pass, successful or not, so the error code reflects how far
                // reading got.
@@ -587,11 +587,11 @@ namespace GeneXus.Programs
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
                   // Negative code stops the loop. Its magnitude is the pass number where reading
                   // failed.
-                  GX_ErrCode = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return GX_ErrCode ;
+         return GXSoapError ;
       }
 
       /// <summary>

@@ -73,7 +73,7 @@ namespace GeneXus.Programs {
 
       public override short readxml(GXXMLReader oReader, String sName)
       {
-         short returnValue = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if (oReader.IsSimple == 0)
          {
@@ -83,11 +83,11 @@ namespace GeneXus.Programs {
             {
                gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_Montos_Montos.ClearCollection();
             }
-            returnValue = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop runs until the closing tag of this element or a failed read; nested start
             // tags with the same name do not end it.
-            while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == XmlNodeType.Element) && ( returnValue > 0 ) )
+            while ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == XmlNodeType.Element) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if (StringUtil.StrCmp(oReader.LocalName, "Mnts_Res_Item") == 0 )
@@ -96,9 +96,9 @@ namespace GeneXus.Programs {
                   {
                      gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_Montos_Montos = new GxObjectCollection( context, "SDT_Rpt_MontosRes", "", "SdtSDT_Rpt_MontosRes", "GeneXus.Programs");
                   }
-                  returnValue = gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_Montos_Montos.readxmlcollection(oReader, "", "Mnts_Res_Item");
+                  GXSoapError = gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_Montos_Montos.readxmlcollection(oReader, "", "Mnts_Res_Item");
                   gxTv_SdtSDT_Rep_Rsmn_DataResg_RsmnData_Montos_Montos_N = 0;
-                  if ( returnValue > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
@@ -111,11 +111,11 @@ namespace GeneXus.Programs {
                   // Errors are appended to the shared SOAP message rather than thrown, so one bad
                   // element does not hide later ones.
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine() ;
-                  returnValue = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return returnValue ;
+         return GXSoapError ;
       }
 
       public override void writexml(GXXMLWriter oWriter, String sName, String sNameSpace)

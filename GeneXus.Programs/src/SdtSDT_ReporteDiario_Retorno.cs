@@ -79,15 +79,15 @@ namespace GeneXus.Programs {
 
 		public override short readxml(GXXMLReader oReader, String sName )
 		{
-			short result = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				result = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Same loop as in the signature block. It runs until the closing tag of the
 				// starting element, and an unknown child makes the result negative.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1)  && result > 0)
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1)  && GXSoapError > 0)
 				{
 					readOk = 0;
 					// These checks use only the local name, with no namespace test, unlike the
@@ -96,11 +96,11 @@ namespace GeneXus.Programs {
 					{
 						// Non-numeric text gives 0, and the result is cast to short.
 						gxTv_SdtSDT_ReporteDiario_Retorno_Version = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Caratula") )
 					{
@@ -112,13 +112,13 @@ namespace GeneXus.Programs {
 						// but non-null object.
 						if (!((oReader.IsSimple != 0) && (oReader.AttributeCount==0)))
 						{
-							result = gxTv_SdtSDT_ReporteDiario_Retorno_Caratula.readxml(oReader, "Caratula");
+							GXSoapError = gxTv_SdtSDT_ReporteDiario_Retorno_Caratula.readxml(oReader, "Caratula");
 						}
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Detalle") )
 					{
@@ -128,34 +128,34 @@ namespace GeneXus.Programs {
 						}
 						if (!((oReader.IsSimple != 0) && (oReader.AttributeCount==0)))
 						{
-							result = gxTv_SdtSDT_ReporteDiario_Retorno_Detalle.readxml(oReader, "Detalle");
+							GXSoapError = gxTv_SdtSDT_ReporteDiario_Retorno_Detalle.readxml(oReader, "Detalle");
 						}
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Signature") )
 					{
 						gxTv_SdtSDT_ReporteDiario_Retorno_Signature = oReader.Value ;
-						if ( result > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						result = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount++;
 					if (readOk == 0)
 					{
 						context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine();
 						context.sSOAPErrMsg +=  "Message: " + oReader.ReadRawXML();
-						result = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 
 				}
 			}
-			return result;
+			return GXSoapError;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, String sName, String sNameSpace)	

@@ -98,16 +98,16 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short timerOutputLevel = 1;
+			short GXSoapError = 1;
 
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				timerOutputLevel = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// NodeType 1 is an element start, so a child element that shares the parent's tag
 				// name does not end the loop.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && timerOutputLevel > 0)
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || oReader.NodeType == 1) && GXSoapError > 0)
 				{
 					// The checks below are independent ifs, not else-if. After one element is
 					// consumed and the reader advances, the next check can match the following
@@ -124,14 +124,14 @@ namespace GeneXus.Programs
 						// but the child object is still created and marked present.
 						if (oReader.IsSimple == 0 || oReader.AttributeCount > 0)
 						{
-							timerOutputLevel = gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Montos.readxml(oReader, "Montos");
+							GXSoapError = gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Montos.readxml(oReader, "Montos");
 						}
 						gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Montos_N = 0;
-						if (timerOutputLevel > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						timerOutputLevel = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CantDocsUtil"))
 					{
@@ -139,51 +139,51 @@ namespace GeneXus.Programs
 						// fractional part, so "12.9" becomes 12.
 						gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Cantdocsutil = (long)(NumberUtil.Val(oReader.Value, "."));
 						gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Cantdocsutil_N = 0;
-						if (timerOutputLevel > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						timerOutputLevel = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CantDocsMay_topeUI"))
 					{
 						gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Cantdocsmay_topeui = (long)(NumberUtil.Val(oReader.Value, "."));
 						gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Cantdocsmay_topeui_N = 0;
-						if (timerOutputLevel > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						timerOutputLevel = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CantDocsAnulados"))
 					{
 						gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Cantdocsanulados = (long)(NumberUtil.Val(oReader.Value, "."));
 						gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Cantdocsanulados_N = 0;
-						if (timerOutputLevel > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						timerOutputLevel = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CantDocsEmi"))
 					{
 						gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Cantdocsemi = (long)(NumberUtil.Val(oReader.Value, "."));
 						gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Cantdocsemi_N = 0;
-						if (timerOutputLevel > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						timerOutputLevel = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "CantCFCEmi"))
 					{
 						gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Cantcfcemi = (long)(NumberUtil.Val(oReader.Value, "."));
 						gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Cantcfcemi_N = 0;
-						if (timerOutputLevel > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						timerOutputLevel = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "RngDocsUtil"))
 					{
@@ -194,14 +194,14 @@ namespace GeneXus.Programs
 
 						if (oReader.IsSimple == 0 || oReader.AttributeCount > 0)
 						{
-							timerOutputLevel = gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Rngdocsutil.readxml(oReader, "RngDocsUtil");
+							GXSoapError = gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Rngdocsutil.readxml(oReader, "RngDocsUtil");
 						}
 						gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Rngdocsutil_N = 0;
-						if (timerOutputLevel > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						timerOutputLevel = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if (StringUtil.StrCmp2(oReader.LocalName, "RngDocsAnulados"))
 					{
@@ -212,26 +212,26 @@ namespace GeneXus.Programs
 
 						if (oReader.IsSimple == 0 || oReader.AttributeCount > 0)
 						{
-							timerOutputLevel = gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Rngdocsanulados.readxml(oReader, "RngDocsAnulados");
+							GXSoapError = gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Rngdocsanulados.readxml(oReader, "RngDocsAnulados");
 						}
 						gxTv_SdtSDT_Rpt_Rsmn_DataBol_RsmnData_Rngdocsanulados_N = 0;
-						if (timerOutputLevel > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						timerOutputLevel = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
-					// Returning the negative count makes timerOutputLevel non-positive, which ends
+					// Returning the negative count makes GXSoapError non-positive, which ends
 					// the loop. Callers can tell failure by the sign.
 					if (readOk == 0)
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
-						timerOutputLevel = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return timerOutputLevel;
+			return GXSoapError;
 		}
 
 		/// <summary>

@@ -226,7 +226,7 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName )
 		{
-			short mgrc = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
@@ -236,12 +236,12 @@ namespace GeneXus.Programs
 				{
 					gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_Montos_Montos.ClearCollection();
 				}
-				mgrc = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// The loop stops only at the closing tag of the element that started the read
 				// (same name, not an opening node) or when a read fails; any child other than
 				// Mnts_FyT_Item is treated as an error.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( mgrc > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp(oReader.LocalName, "Mnts_FyT_Item") == 0 )
@@ -250,9 +250,9 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_Montos_Montos = new GxObjectCollection( context, "SDT_Rpt_Montos", "", "SdtSDT_Rpt_Montos", "GeneXus.Programs");
 						}
-						mgrc = (short)(gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_Montos_Montos.readxmlcollection(oReader, "", "Mnts_FyT_Item"));
+						GXSoapError = (short)(gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_Montos_Montos.readxmlcollection(oReader, "", "Mnts_FyT_Item"));
 						gxTv_SdtSDT_Rpt_Rsmn_DataFacTck_RsmnData_Montos_Montos_N = 0;
-						if ( mgrc > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
@@ -264,11 +264,11 @@ namespace GeneXus.Programs
 						// A failure returns the negated count of children read so far, so a caller
 						// sees which position broke; a child after the first bad one can overwrite
 						// the message but the return stays negative.
-						mgrc = (short)(nOutParmCount * -1);
+						GXSoapError = (short)(nOutParmCount * -1);
 					}
 				}
 			}
-			return mgrc ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace )

@@ -80,16 +80,16 @@ namespace GeneXus.Programs
       }
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  String sName )
       {
-         short result = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            result = oReader.Read() ;
+            GXSoapError = oReader.Read() ;
             nOutParmCount = (short)(0) ;
             // Loops until the reader returns to the closing tag of the starting element; NodeType
             // 1 keeps going on a start tag with the same name, such as a nested element of that
             // name.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( result > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0) ;
                if ( StringUtil.StrCmp2(oReader.LocalName, "qty") )
@@ -97,12 +97,12 @@ namespace GeneXus.Programs
                   // Parsed with "." as the decimal separator whatever the culture, so "15.50"
                   // gives 15.5.
                   gxTv_SdtSDT_SkyHub_AtualizaSomenteQtdProduto_product_Qty = NumberUtil.Val( oReader.Value, ".");
-                  result = (short)(result * 1) ;
-                  if ( result > 0 )
+                  GXSoapError = (short)(GXSoapError * 1) ;
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  result = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                // Counts every child visited, known or not, so the negative return below tells how
                // far reading got.
@@ -114,11 +114,11 @@ namespace GeneXus.Programs
                   // An unknown child stops the loop: the raw XML goes into the SOAP error message
                   // and the result turns negative, for example -2 if the second child was not
                   // "qty".
-                  result = (short)(nOutParmCount*-1) ;
+                  GXSoapError = (short)(nOutParmCount*-1) ;
                }
             }
          }
-         return result ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

@@ -79,28 +79,28 @@ namespace GeneXus.Programs
       }
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  String sName )
       {
-         short result = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          // A simple (empty) element has no children to read and returns 1 right away.
          if ( oReader.IsSimple == 0 )
          {
-            result = oReader.Read() ;
+            GXSoapError = oReader.Read() ;
             nOutParmCount = (short)(0) ;
             // Runs until the reader is back at the closing tag of the starting element or a read
             // fails.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( result > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0) ;
                if ( StringUtil.StrCmp2(oReader.LocalName, "status") )
                {
                   // The text is stored as read, with no trimming or validation.
                   gxTv_SdtSDT_SkyHub_AtualizaStatusPedido_Status = oReader.Value;
-                  result = (short)(result * 1) ;
-                  if ( result > 0 )
+                  GXSoapError = (short)(GXSoapError * 1) ;
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  result = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                nOutParmCount = (short)(nOutParmCount + 1) ;
                if ( readOk == 0 )
@@ -109,11 +109,11 @@ namespace GeneXus.Programs
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML() ;
                   // Any child other than "status" ends the read with a negative count of the
                   // children visited.
-                  result = (short)(nOutParmCount*-1) ;
+                  GXSoapError = (short)(nOutParmCount*-1) ;
                }
             }
          }
-         return result ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

@@ -75,13 +75,13 @@ namespace GeneXus.Programs
       }
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  String sName )
       {
-         short result = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            result = oReader.Read() ;
+            GXSoapError = oReader.Read() ;
             nOutParmCount = (short)(0) ;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( result > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0) ;
                if ( StringUtil.StrCmp2(oReader.LocalName, "product") )
@@ -96,15 +96,15 @@ namespace GeneXus.Programs
                   // <product/> leaves it at its defaults.
                   if ( oReader.IsSimple == 0 || ( oReader.AttributeCount > 0 ) )
                   {
-                     result = gxTv_SdtSDT_SkyHub_AtualizaStatusProduto_Product.readxml(oReader, "product");
+                     GXSoapError = gxTv_SdtSDT_SkyHub_AtualizaStatusProduto_Product.readxml(oReader, "product");
                   }
-                  result = (short)(result * 1) ;
-                  if ( result > 0 )
+                  GXSoapError = (short)(GXSoapError * 1) ;
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
                   // Moves past the end of the child element before the next child is tested.
-                  result = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                nOutParmCount = (short)(nOutParmCount + 1) ;
                if ( readOk == 0 )
@@ -112,11 +112,11 @@ namespace GeneXus.Programs
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine() ;
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML() ;
                   // An unknown child ends the read with a negative count of children visited.
-                  result = (short)(nOutParmCount*-1) ;
+                  GXSoapError = (short)(nOutParmCount*-1) ;
                }
             }
          }
-         return result ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

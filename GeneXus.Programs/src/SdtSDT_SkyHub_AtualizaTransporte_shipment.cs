@@ -98,15 +98,15 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                  String sName )
       {
-         short GXReadResult = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            GXReadResult = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop runs until the reader is back on this element's own closing tag (same name,
             // not a start node) or a read fails; nested elements with other names keep it going.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXReadResult > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                // The checks below are not else-branches: after one branch reads ahead, the next
@@ -114,11 +114,11 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2( oReader.LocalName, "code") )
                {
                   gxTv_SdtSDT_SkyHub_AtualizaTransporte_shipment_Code = oReader.Value;
-                  if ( GXReadResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  GXReadResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "items") )
                {
@@ -130,13 +130,13 @@ namespace GeneXus.Programs {
                   // be written back out as an empty "items" wrapper.
                   if ( oReader.IsSimple == 0 )
                   {
-                     GXReadResult = gxTv_SdtSDT_SkyHub_AtualizaTransporte_shipment_Items.readxmlcollection(oReader, "items", "item");
+                     GXSoapError = gxTv_SdtSDT_SkyHub_AtualizaTransporte_shipment_Items.readxmlcollection(oReader, "items", "item");
                   }
-                  if ( GXReadResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  GXReadResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "track") )
                {
@@ -148,13 +148,13 @@ namespace GeneXus.Programs {
                   // created track with its default values instead of null.
                   if ( (oReader.IsSimple == 0) || (oReader.AttributeCount>0) )
                   {
-                     GXReadResult = gxTv_SdtSDT_SkyHub_AtualizaTransporte_shipment_Track.readxml(oReader, "track");
+                     GXSoapError = gxTv_SdtSDT_SkyHub_AtualizaTransporte_shipment_Track.readxml(oReader, "track");
                   }
-                  if ( GXReadResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  GXReadResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                // A node matching none of the known names leaves readOk at 0 and ends the read with
@@ -164,11 +164,11 @@ namespace GeneXus.Programs {
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-                  GXReadResult = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return GXReadResult ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,
@@ -458,45 +458,45 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                  String sName )
       {
-         short GXReadResult = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            GXReadResult = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXReadResult > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                if ( StringUtil.StrCmp2( oReader.LocalName, "sku") )
                {
                   gxTv_SdtSDT_SkyHub_AtualizaTransporte_shipment_item_Sku = oReader.Value;
-                  if ( GXReadResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  GXReadResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "qty") )
                {
                   // Parsed with "." as decimal separator and truncated to a whole number, so "3.9"
                   // becomes 3.
                   gxTv_SdtSDT_SkyHub_AtualizaTransporte_shipment_item_Qty = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GXReadResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  GXReadResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-                  GXReadResult = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return GXReadResult ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

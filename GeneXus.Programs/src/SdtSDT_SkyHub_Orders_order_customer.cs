@@ -122,16 +122,16 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override short readxml( GeneXus.XML.GXXMLReader oReader, string  sName )
 		{
-			short readStatus = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				readStatus = oReader.Read() ;
+				GXSoapError = oReader.Read() ;
 				nOutParmCount = 0 ;
 				// Loop goes on while the reader is not on the closing tag with the starting name,
 				// or while it sits on a start element (node type 1) with that same name, so a
 				// nested tag of the same name does not end the loop early.
-				while ( ( ( GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == (short)(1) ) ) && ( readStatus > 0 ) )
+				while ( ( ( GeneXus.Utils.StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == (short)(1) ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// Tags are checked one after another, not as else-if, so after one element is
@@ -139,37 +139,37 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2(oReader.LocalName,  "state_registration") )
 					{
 						gxTv_SdtSDT_SkyHub_Orders_order_customer_State_registration = oReader.Value;
-						if (readStatus > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						readStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName,  "gender") )
 					{
 						gxTv_SdtSDT_SkyHub_Orders_order_customer_Gender = oReader.Value;
-						if (readStatus > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						readStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName,  "date_of_birth") )
 					{
 						gxTv_SdtSDT_SkyHub_Orders_order_customer_Date_of_birth = oReader.Value;
-						if (readStatus > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						readStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName,  "vat_number") )
 					{
 						gxTv_SdtSDT_SkyHub_Orders_order_customer_Vat_number = oReader.Value;
-						if (readStatus > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						readStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName,  "name") )
 					{
 						gxTv_SdtSDT_SkyHub_Orders_order_customer_Name = oReader.Value;
-						if (readStatus > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						readStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					// A missing collection is created before filling it. An empty, self-closing
 					// phones element leaves the collection empty and only advances the reader.
@@ -181,18 +181,18 @@ namespace GeneXus.Programs
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							readStatus = gxTv_SdtSDT_SkyHub_Orders_order_customer_Phones.readxmlcollection(oReader, "phones", "Item");
+							GXSoapError = gxTv_SdtSDT_SkyHub_Orders_order_customer_Phones.readxmlcollection(oReader, "phones", "Item");
 						}
-						if (readStatus > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						readStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName,  "email") )
 					{
 						gxTv_SdtSDT_SkyHub_Orders_order_customer_Email = oReader.Value;
-						if (readStatus > 0)
+						if (GXSoapError > 0)
 							readOk = 1;
-						readStatus = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// No tag in this pass matched, so the raw XML is appended to the context's
@@ -201,11 +201,11 @@ namespace GeneXus.Programs
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine( );
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: " + oReader.ReadRawXML();
-						readStatus = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return readStatus;
+			return GXSoapError;
 		}
 
 		public override void writexml( GeneXus.XML.GXXMLWriter oWriter, string  sName, string sNameSpace )

@@ -94,78 +94,78 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      string sName )
       {
-         short  readStatus = 1 ;
+         short  GXSoapError = 1 ;
          sTagName = oReader.Name ;
          if ( oReader.IsSimple == 0 )
          {
-            readStatus = oReader.Read() ;
+            GXSoapError = oReader.Read() ;
             nOutParmCount = (short)(0) ;
             // Loops until the closing tag of the element that was entered is reached. A start
             // element of the same name (node type 1) does not stop the loop.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readStatus > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0) ;
                if ( StringUtil.StrCmp2( oReader.LocalName, "Caller") )
                {
                   gxTv_SdtSelectValuesPopupParameters_Caller = oReader.Value ;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  readStatus = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "Multiselect") )
                {
                   // Only the exact text "true" or "1" gives true. Any other text, including "True"
                   // or an empty value, gives false.
                   gxTv_SdtSelectValuesPopupParameters_Multiselect = (bool)(Convert.ToBoolean(StringUtil.StrCmp(oReader.Value, "true")==0||StringUtil.StrCmp(oReader.Value, "1")==0 ? 1 : 0)) ;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  readStatus = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "MetaId") )
                {
                   gxTv_SdtSelectValuesPopupParameters_Metaid = oReader.Value ;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  readStatus = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "AttName") )
                {
                   gxTv_SdtSelectValuesPopupParameters_Attname = oReader.Value ;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  readStatus = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "ApplyRestrictions") )
                {
                   // Same rule as Multiselect: only "true" or "1" count as true.
                   gxTv_SdtSelectValuesPopupParameters_Applyrestrictions = (bool)(Convert.ToBoolean(StringUtil.StrCmp(oReader.Value, "true")==0||StringUtil.StrCmp(oReader.Value, "1")==0 ? 1 : 0)) ;
-                  if ( readStatus > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1) ;
                   }
-                  readStatus = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                // Counts each child node visited, so a failure is reported by its position. For
                // example, an unknown tag as the third child returns -3.
                nOutParmCount = (short)(nOutParmCount+1) ;
                // A child whose name matches none of the known fields leaves readOk at 0. That adds
-               // a message and makes readStatus negative, which also ends the loop.
+               // a message and makes GXSoapError negative, which also ends the loop.
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
-                  readStatus = (short)(nOutParmCount*-1) ;
+                  GXSoapError = (short)(nOutParmCount*-1) ;
                }
             }
          }
-         return readStatus ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

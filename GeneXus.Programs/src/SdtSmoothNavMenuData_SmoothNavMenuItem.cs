@@ -93,16 +93,16 @@ namespace GeneXus.Programs {
       {
          // Starts positive so that an element with simple content returns success without reading
          // any children.
-         short              soapError = 1 ;
+         short              GXSoapError = 1 ;
 
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            soapError = (short)(oReader.Read());
+            GXSoapError = (short)(oReader.Read());
             nOutParmCount = (short)(0);
             // Loops until the closing tag of this element is reached, or stops early once any read
             // or a nested collection read returns zero or less.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( soapError > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                // Each known child tag is checked in turn; a matched tag advances the reader, so
@@ -110,47 +110,47 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2(oReader.LocalName, "Id") )
                {
                   gxTv_SdtSmoothNavMenuData_SmoothNavMenuItem_Id = oReader.Value;
-                  if ( soapError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  soapError = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Title") )
                {
                   gxTv_SdtSmoothNavMenuData_SmoothNavMenuItem_Title = oReader.Value;
-                  if ( soapError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  soapError = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Description") )
                {
                   gxTv_SdtSmoothNavMenuData_SmoothNavMenuItem_Description = oReader.Value;
-                  if ( soapError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  soapError = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Link") )
                {
                   gxTv_SdtSmoothNavMenuData_SmoothNavMenuItem_Link = oReader.Value;
-                  if ( soapError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  soapError = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "LinkTarget") )
                {
                   gxTv_SdtSmoothNavMenuData_SmoothNavMenuItem_Linktarget = oReader.Value;
-                  if ( soapError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  soapError = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Items") )
                {
@@ -162,13 +162,13 @@ namespace GeneXus.Programs {
                   // collection, which leaves an empty but non-null collection.
                   if ( ( oReader.IsSimple == 0 ) || ( oReader.AttributeCount > 0 ) )
                   {
-                     soapError = (short)(gxTv_SdtSmoothNavMenuData_SmoothNavMenuItem_Items.readxml(oReader, "Items"));
+                     GXSoapError = (short)(gxTv_SdtSmoothNavMenuData_SmoothNavMenuItem_Items.readxml(oReader, "Items"));
                   }
-                  if ( soapError > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  soapError = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                // Counts every pass, matched or not, so that a failure reports its position as a
                // negative number; an unknown tag on the third pass returns -3.
@@ -180,11 +180,11 @@ namespace GeneXus.Programs {
                   // The message is appended rather than assigned, so errors from nested items
                   // collect in order in the same context.
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( );
-                  soapError = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return soapError ;
+         return GXSoapError ;
       }
 
       public override void writexml( GXXMLWriter oWriter ,

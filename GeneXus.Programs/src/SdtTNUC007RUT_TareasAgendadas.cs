@@ -151,16 +151,16 @@ namespace GeneXus.Programs
 
 		public override short readxml(GXXMLReader oReader, string sName)
 		{
-			short soapResult = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				soapResult = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 				nOutParmCount = 0;
 				// The loop runs until the closing tag of the element that started it is reached,
 				// or until a read fails; an element start with the same name as the outer tag does
 				// not end it.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( soapResult > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// Each pass must match at least one known element name; an unknown element
 					// leaves readOk at 0 and ends the read with an error.
@@ -168,20 +168,20 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpTarTipo") )
 					{
 						gxTv_SdtTNUC007RUT_TareasAgendadas_Emptartipo = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( soapResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						soapResult = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpTarStatus") )
 					{
 						gxTv_SdtTNUC007RUT_TareasAgendadas_Emptarstatus = oReader.Value;
-						if ( soapResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						soapResult = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpTarDataInicio") )
 					{
@@ -199,65 +199,65 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtTNUC007RUT_TareasAgendadas_Emptardatainicio = DateTime.MinValue;
 						}
-						if ( soapResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						soapResult = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpTarQtdIntentos") )
 					{
 						gxTv_SdtTNUC007RUT_TareasAgendadas_Emptarqtdintentos = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( soapResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						soapResult = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Mode") )
 					{
 						gxTv_SdtTNUC007RUT_TareasAgendadas_Mode = oReader.Value;
-						if ( soapResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						soapResult = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Modified") )
 					{
 						gxTv_SdtTNUC007RUT_TareasAgendadas_Modified = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( soapResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						soapResult = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Initialized") )
 					{
 						gxTv_SdtTNUC007RUT_TareasAgendadas_Initialized = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( soapResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						soapResult = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpTarTipo_Z") )
 					{
 						gxTv_SdtTNUC007RUT_TareasAgendadas_Emptartipo_Z = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( soapResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						soapResult = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpTarStatus_Z") )
 					{
 						gxTv_SdtTNUC007RUT_TareasAgendadas_Emptarstatus_Z = oReader.Value;
-						if ( soapResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						soapResult = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpTarDataInicio_Z") )
 					{
@@ -271,38 +271,38 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtTNUC007RUT_TareasAgendadas_Emptardatainicio_Z = DateTime.MinValue;
 						}
-						if ( soapResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						soapResult = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpTarQtdIntentos_Z") )
 					{
 						gxTv_SdtTNUC007RUT_TareasAgendadas_Emptarqtdintentos_Z = (long)(NumberUtil.Val( oReader.Value, "."));
-						if ( soapResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						soapResult = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpTarDataInicio_N") )
 					{
 						gxTv_SdtTNUC007RUT_TareasAgendadas_Emptardatainicio_N = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( soapResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						soapResult = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "EmpTarQtdIntentos_N") )
 					{
 						gxTv_SdtTNUC007RUT_TareasAgendadas_Emptarqtdintentos_N = (short)(NumberUtil.Val( oReader.Value, "."));
-						if ( soapResult > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						soapResult = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
@@ -312,11 +312,11 @@ namespace GeneXus.Programs
 						// A failure is reported as the negative count of elements visited so far,
 						// so a caller can tell which element broke the read; for example a failure
 						// on the third element returns -3.
-						soapResult = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return soapResult;
+			return GXSoapError;
 		}
 
 		public override void writexml(GXXMLWriter oWriter, string sName, string sNameSpace)

@@ -184,117 +184,117 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                      String sName )
       {
-         short ErrorCode = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name ;
-         // A simple (empty) element has no children to read, so ErrorCode stays 1 and every field
+         // A simple (empty) element has no children to read, so GXSoapError stays 1 and every field
          // keeps its current value.
          if ( oReader.IsSimple == 0 )
          {
-            ErrorCode = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the closing tag of the element that was open on entry, or until the
             // reader reports an error. A nested start tag with the same name (NodeType 1) does not
             // end the loop.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ErrorCode > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                if ( StringUtil.StrCmp2(oReader.LocalName, "EsqCodigo") )
                {
                   gxTv_SdtTNUC008Regras_Esqcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( ErrorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ErrorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "EsqRegDescricao") )
                {
                   gxTv_SdtTNUC008Regras_Esqregdescricao = oReader.Value;
-                  if ( ErrorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ErrorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "EsqRegCodigo") )
                {
                   gxTv_SdtTNUC008Regras_Esqregcodigo = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( ErrorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ErrorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Mode") )
                {
                   gxTv_SdtTNUC008Regras_Mode = oReader.Value;
-                  if ( ErrorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ErrorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Initialized") )
                {
                   gxTv_SdtTNUC008Regras_Initialized = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( ErrorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ErrorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "EsqCodigo_Z") )
                {
                   gxTv_SdtTNUC008Regras_Esqcodigo_Z = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( ErrorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ErrorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "EsqRegDescricao_Z") )
                {
                   gxTv_SdtTNUC008Regras_Esqregdescricao_Z = oReader.Value;
-                  if ( ErrorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ErrorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "EsqRegCodigo_Z") )
                {
                   gxTv_SdtTNUC008Regras_Esqregcodigo_Z = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( ErrorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ErrorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "EsqRegDescricao_N") )
                {
                   gxTv_SdtTNUC008Regras_Esqregdescricao_N = (short)(NumberUtil.Val( oReader.Value, "."));
-                  if ( ErrorCode > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  ErrorCode = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // Counts the child nodes handled so far. If a node matches none of the names, the
                // negative of this count is returned, which points to where reading failed.
                // Example: an unknown third child gives -3.
                nOutParmCount = (short)(nOutParmCount+1);
                // A child with an unrecognised name appends its tag name and raw XML to the SOAP
-               // error message. It also sets a negative ErrorCode, and that negative value ends
+               // error message. It also sets a negative GXSoapError, and that negative value ends
                // the loop.
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Message: " + oReader.ReadRawXML();
-                  ErrorCode = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return ErrorCode ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

@@ -16,7 +16,7 @@ namespace GeneXus.Programs
 		{
 			// Starts at 1 so that an element with no content returns success without touching any
 			// field.
-			short GXSoapErr = 1;
+			short GXSoapError = 1;
 			// The wrapper's name is kept before reading on, because the reader's Name changes with
 			// every node. The loop needs it to find the matching closing tag and to label the
 			// error message.
@@ -27,16 +27,16 @@ namespace GeneXus.Programs
 			{
 				// Moves past the wrapper's start tag onto its first child. The result of Read
 				// becomes the status, so a failed read skips the loop entirely.
-				GXSoapErr = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 				// Reset on every call so the failure code reflects only the passes made inside
 				// this element.
 				nOutParmCount = 0;
 				// The loop ends only on the closing tag of the element that was entered. A start
 				// tag (node type 1) with the same name keeps it going, so a nested child that
 				// shares the wrapper's name is read as a child and does not end the record. The
-				// loop also stops as soon as a read or a failed pass drives GXSoapErr to zero or
+				// loop also stops as soon as a read or a failed pass drives GXSoapError to zero or
 				// below.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapErr > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					// Cleared at the start of every pass. Any branch below that consumes an
 					// element sets it again.
@@ -53,14 +53,14 @@ namespace GeneXus.Programs
 						// This tests the status left by the previous read, not the value just
 						// parsed. Text that does not parse as a number still marks the pass as
 						// read.
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
 						// Advances to the next node so the checks below, and the next pass, see
-						// it. Its status replaces GXSoapErr, so a failed read here ends the loop
+						// it. Its status replaces GXSoapError, so a failed read here ends the loop
 						// after this pass.
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					// These checks are separate ifs, not an else-if chain. After one branch reads
 					// and advances, the checks after it test the new node in the same pass.
@@ -73,150 +73,150 @@ namespace GeneXus.Programs
 						// The long target keeps sequence numbers beyond the int range. A fraction
 						// is dropped as with the short fields.
 						gxTv_SdtTWBMvP_Wbmvcseq = (long)((long)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPPar") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						// The decimal cast keeps the fractional part, unlike the integer fields,
 						// so "150.75" stays 150.75.
 						gxTv_SdtTWBMvP_Wbmvppar = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPParPic") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						// Text fields take the element text as it arrives, with no trimming and no
 						// length check.
 						gxTv_SdtTWBMvP_Wbmvpparpic = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPObs") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpobs = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPVlrOrg") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpvlrorg = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPVlrDspFin") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpvlrdspfin = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPVlrFin") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpvlrfin = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPVlrAbe") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpvlrabe = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPVlrRenAbe") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpvlrrenabe = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPVlrFec") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpvlrfec = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPVlrGen") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpvlrgen = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPVlrJrs") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpvlrjrs = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPVlrJrsTot") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpvlrjrstot = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPDiaJrsAtr") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpdiajrsatr = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPAudVlr") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpaudvlr = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPPrcPar") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpprcpar = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPVct") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
@@ -236,11 +236,11 @@ namespace GeneXus.Programs
 							// seconds or a zone suffix, is not read.
 							gxTv_SdtTWBMvP_Wbmvpvct = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 						}
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPLct") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
@@ -254,11 +254,11 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtTWBMvP_Wbmvplct = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 						}
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPAudVct") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
@@ -272,66 +272,66 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtTWBMvP_Wbmvpaudvct = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 						}
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPOrgSeq") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvporgseq = (long)((long)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPOrgPar") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvporgpar = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPPgtTip") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvppgttip = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPPgtTipDes") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvppgttipdes = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPPgtEnt") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						// The int target drops any fraction, as with the short fields.
 						gxTv_SdtTWBMvP_Wbmvppgtent = (int)((int)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPPgtEntDes") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvppgtentdes = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPPgtVct") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
@@ -345,56 +345,56 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtTWBMvP_Wbmvppgtvct = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 						}
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPPgtNro") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvppgtnro = (long)((long)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPPgtBcoCod") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvppgtbcocod = (int)((int)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPPgtBcoDes") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvppgtbcodes = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPPgtBcoTip") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvppgtbcotip = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPPgtSts") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvppgtsts = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPPgtPgt") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
@@ -408,11 +408,11 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtTWBMvP_Wbmvppgtpgt = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 						}
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPPgtTst") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
@@ -426,83 +426,83 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtTWBMvP_Wbmvppgttst = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 						}
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPNroLct") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpnrolct = (long)((long)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPBolBco") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpbolbco = (int)((int)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPBolBcoDes") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpbolbcodes = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPBolNroDig") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpbolnrodig = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPBolSeqArqRem") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpbolseqarqrem = (long)((long)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPBolNro") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpbolnro = (long)((long)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPBolGer") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpbolger = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPBolTpBxa") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpboltpbxa = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPBolDtaBxa") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
@@ -516,47 +516,47 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtTWBMvP_Wbmvpboldtabxa = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 						}
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPBolVlrTar") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpbolvlrtar = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPBolVlrJrsMul") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpbolvlrjrsmul = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPBolVlrTot") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpbolvlrtot = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPCom1VlrPro") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpcom1vlrpro = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPNv1Pgt") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
@@ -570,11 +570,11 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtTWBMvP_Wbmvpnv1pgt = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 						}
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPNv2Pgt") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
@@ -586,11 +586,11 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtTWBMvP_Wbmvpnv2pgt = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 						}
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPNv3Pgt") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
@@ -602,11 +602,11 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtTWBMvP_Wbmvpnv3pgt = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 						}
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPNv4Pgt") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
@@ -618,11 +618,11 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtTWBMvP_Wbmvpnv4pgt = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 						}
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPNv1AuxPgt") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
@@ -634,11 +634,11 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtTWBMvP_Wbmvpnv1auxpgt = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 						}
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPNv2AuxPgt") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
@@ -650,11 +650,11 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtTWBMvP_Wbmvpnv2auxpgt = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 						}
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPNv3AuxPgt") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
@@ -666,11 +666,11 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtTWBMvP_Wbmvpnv3auxpgt = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 						}
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPNv4AuxPgt") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
@@ -682,443 +682,443 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtTWBMvP_Wbmvpnv4auxpgt = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 						}
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPNv1Sts") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpnv1sts = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPNv2Sts") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpnv2sts = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPNv3Sts") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpnv3sts = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPNv4Sts") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpnv4sts = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPNv2AuxSts") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpnv2auxsts = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPNv3AuxSts") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpnv3auxsts = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPNv4AuxSts") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpnv4auxsts = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPInfInc") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpinfinc = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPInfAlt") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpinfalt = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPInfCan") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpinfcan = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBSisCod") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbsiscod = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBSisNv1TBx") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbsisnv1tbx = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBSisNv2TBx") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbsisnv2tbx = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBSisNv3TBx") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbsisnv3tbx = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBSisNv4TBx") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbsisnv4tbx = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVCNv1Ent") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvcnv1ent = (int)((int)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVCNv2Ent") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvcnv2ent = (int)((int)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVCNv3Ent") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvcnv3ent = (int)((int)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVCNv4Ent") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvcnv4ent = (int)((int)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVCNv5Ent") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvcnv5ent = (int)((int)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVCNv6Ent") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvcnv6ent = (int)((int)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVCNv7Ent") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvcnv7ent = (int)((int)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVCNv8Ent") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvcnv8ent = (int)((int)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVCNv9Ent") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvcnv9ent = (int)((int)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVCNv1Tip") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvcnv1tip = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVCNv2Tip") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvcnv2tip = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVCNv3Tip") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvcnv3tip = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVCNv4Tip") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvcnv4tip = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVCNv5Tip") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvcnv5tip = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVCNv6Tip") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvcnv6tip = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVCNv7Tip") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvcnv7tip = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVCNv8Tip") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvcnv8tip = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVCNv9Tip") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvcnv9tip = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPNv1Ent") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpnv1ent = (int)((int)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPNv1Tip") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpnv1tip = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPMesDes") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpmesdes = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPAN18") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpan18 = (long)((long)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPBN18") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpbn18 = (long)((long)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPCN18") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpcn18 = (long)((long)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPDN18") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpdn18 = (long)((long)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPAVlr") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpavlr = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPBVlr") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpbvlr = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPCVlr") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpcvlr = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPDVlr") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpdvlr = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPAV100") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpav100 = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPBV100") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpbv100 = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPAC1") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpac1 = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPBC1") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpbc1 = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPADta") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
@@ -1132,11 +1132,11 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtTWBMvP_Wbmvpadta = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 						}
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPBDta") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
@@ -1150,103 +1150,103 @@ namespace GeneXus.Programs
 						{
 							gxTv_SdtTWBMvP_Wbmvpbdta = context.localUtil.YMDHMSToT( (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 12, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 15, 2), ".")), (short)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 18, 2), ".")));
 						}
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPEntCod") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpentcod = (int)((int)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPEntDes") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpentdes = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPTipCod") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvptipcod = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPTipDes") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvptipdes = oReader.Value;
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPPrxSeqMVH") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpprxseqmvh = (long)((long)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPArqSeq") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvparqseq = (long)((long)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPPgtEntCod71") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvppgtentcod71 = (int)((int)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPCusMoeAtu") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpcusmoeatu = (decimal)(NumberUtil.Val( oReader.Value, "."));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBFilCod") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbfilcod = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					// This is the last field checked in a pass. A node that follows it is tested
 					// again only in the next pass, starting from the first branch.
 					if ( StringUtil.StrCmp2(oReader.LocalName, "WBMVPAnoIR") && oReader.NodeType != 2 && StringUtil.StrCmp(oReader.NamespaceURI, "SILWEB") == 0 )
 					{
 						gxTv_SdtTWBMvP_Wbmvpanoir = (short)((short)(NumberUtil.Val( oReader.Value, ".")));
-						if ( GXSoapErr > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						GXSoapErr = (short)(oReader.Read());
+						GXSoapError = (short)(oReader.Read());
 					}
 					// This is counted once per pass of the loop, not once per field, because one
 					// pass can take several consecutive elements.
@@ -1266,13 +1266,13 @@ namespace GeneXus.Programs
 						// The pass count is negated, which makes the status negative. That ends
 						// the loop and tells the caller in which pass the failure happened: a
 						// failure in the third pass returns -3.
-						GXSoapErr = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
 			// The result is positive when every child was read up to the closing tag. Otherwise it
 			// is either the failing read status or the negated pass count set above.
-			return GXSoapErr ;
+			return GXSoapError ;
 		}
 
 	}

@@ -108,14 +108,14 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                string sName )
       {
-         short readResult ;
-         readResult = (short)(1);
+         short GXSoapError ;
+         GXSoapError = (short)(1);
          sTagName = oReader.Name ;
          if ( oReader.IsSimple == 0 )
          {
-            readResult = (short)(oReader.Read());
+            GXSoapError = (short)(oReader.Read());
             nOutParmCount = (short)(0);
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readResult > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                if ( StringUtil.StrCmp2(oReader.LocalName, "Data") )
@@ -128,13 +128,13 @@ namespace GeneXus.Programs {
                   }
                   if ( oReader.IsSimple == 0 )
                   {
-                     readResult = (short)(gxTv_SdtTemplateContext_Data.readxmlcollection(oReader, "Data", "Item"));
+                     GXSoapError = (short)(gxTv_SdtTemplateContext_Data.readxmlcollection(oReader, "Data", "Item"));
                   }
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  readResult = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "ParentContext") )
                {
@@ -146,34 +146,34 @@ namespace GeneXus.Programs {
                   // reader; one with no attributes leaves an empty parent.
                   if ( oReader.IsSimple == 0 || oReader.AttributeCount > 0 )
                   {
-                     readResult = (short)(gxTv_SdtTemplateContext_Parentcontext.readxml(oReader, "ParentContext"));
+                     GXSoapError = (short)(gxTv_SdtTemplateContext_Parentcontext.readxml(oReader, "ParentContext"));
                   }
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  readResult = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "hasParent") )
                {
                   // Only the exact text "true" or "1" yields true; anything else, including
                   // "True", yields false.
                   gxTv_SdtTemplateContext_Hasparent = Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0) || (StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0));
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  readResult = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading "+sTagName+StringUtil.NewLine( )+"Message: "+oReader.ReadRawXML();
-                  readResult = (short)(nOutParmCount*(-1));
+                  GXSoapError = (short)(nOutParmCount*(-1));
                }
             }
          }
-         return readResult ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter ,

@@ -114,47 +114,47 @@ namespace GeneXus.Programs {
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                string sName )
       {
-         short readResult ;
-         readResult = (short)(1);
+         short GXSoapError ;
+         GXSoapError = (short)(1);
          sTagName = oReader.Name ;
          if ( oReader.IsSimple == 0 )
          {
-            readResult = (short)(oReader.Read());
+            GXSoapError = (short)(oReader.Read());
             nOutParmCount = (short)(0);
             // Loops until the closing tag of the element that started the read; a start element
             // with the same name still counts as content.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( readResult > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                readOk = (short)(0);
                if ( StringUtil.StrCmp2(oReader.LocalName, "Id") )
                {
                   gxTv_SdtTemplateContextDataNode_Id = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
                   // Each matched child advances the reader itself, so an element that matches
                   // neither name is what ends the loop with an error.
-                  readResult = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "Value") )
                {
                   gxTv_SdtTemplateContextDataNode_Value = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = (short)(1);
                   }
-                  readResult = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                nOutParmCount = (short)(nOutParmCount+1);
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading "+sTagName+StringUtil.NewLine( )+"Message: "+oReader.ReadRawXML();
-                  readResult = (short)(nOutParmCount*(-1));
+                  GXSoapError = (short)(nOutParmCount*(-1));
                }
             }
          }
-         return readResult ;
+         return GXSoapError ;
       }
 
       public override void writexml(GeneXus.XML.GXXMLWriter oWriter ,

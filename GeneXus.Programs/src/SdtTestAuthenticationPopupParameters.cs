@@ -81,16 +81,16 @@ namespace GeneXus.Programs {
                                      string sName
                                     )
       {
-         short readResult = 1;
+         short GXSoapError = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
-            readResult = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // Loops until the reader returns to the closing tag of the element it started on. A
             // start element (NodeType 1) with the same name does not end the loop, so a nested
             // element of that name is still read.
-            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && readResult > 0 )
+            while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) && GXSoapError > 0 )
             {
                readOk = (short)(0) ;
                // The name compare is exact and case-sensitive against the element name that
@@ -98,9 +98,9 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2(oReader.LocalName, "WSJSON") )
                {
                   gxTv_SdtTestAuthenticationPopupParameters_Wsjson = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                      readOk = 1;
-                  readResult = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                nOutParmCount = (short)(nOutParmCount+1);
                // An unrecognised element sets no field, and the loop then ends with a negative
@@ -111,11 +111,11 @@ namespace GeneXus.Programs {
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
                   // For example, an unknown element in third position gives -3, so the caller can
                   // tell where reading stopped.
-                  readResult = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return readResult ;
+         return GXSoapError ;
       }
       public override void writexml( GXXMLWriter oWriter ,
                                      string sName ,

@@ -44,8 +44,8 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,  String sName )
       {
-         short GX_ERR ;
-         GX_ERR = 1 ;
+         short GXSoapError ;
+         GXSoapError = 1 ;
          // The item's own tag name is remembered so the loop knows when it has reached the
          // matching end tag.
          sTagName = oReader.Name ;
@@ -53,12 +53,12 @@ namespace GeneXus.Programs {
          // current value and the initial 1 is returned.
          if ( oReader.IsSimple == 0 )
          {
-            GX_ERR = oReader.Read();
+            GXSoapError = oReader.Read();
             nOutParmCount = 0;
             // The loop keeps going while the reader is not on the item's end tag, or is on a start
             // element with the same name. It stops as soon as Read reports an error or the end of
             // input (zero or negative).
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GX_ERR > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
             {
                // readOk marks whether any branch in this pass consumed an element. Each matched
                // branch advances the reader, so several consecutive fields can be consumed in one
@@ -67,31 +67,31 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2( oReader.LocalName, "CveFteMT") )
                {
                   gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Cveftemt = oReader.Value;
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "PredioId") )
                {
                   // Numbers are parsed with "." as the decimal separator whatever the culture,
                   // then truncated to long. A value such as "12.9" becomes 12.
                   gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Predioid = (long)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "PredioCveCatastral") )
                {
                   gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Prediocvecatastral = oReader.Value;
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "PredioAltaFecha") )
                {
@@ -108,47 +108,47 @@ namespace GeneXus.Programs {
                      // the text must be zero-padded as writexml produces it.
                      gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Predioaltafecha = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
                   }
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "PredioUbicacionP") )
                {
                   gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Predioubicacionp = oReader.Value;
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "PredioContribuyenteNombre") )
                {
                   gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Prediocontribuyentenombre = oReader.Value;
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "PredioStatus") )
                {
                   gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Prediostatus = oReader.Value;
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "PredioBloqueado") )
                {
                   gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Prediobloqueado = oReader.Value;
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "PredioFechaModificacion") )
                {
@@ -163,131 +163,131 @@ namespace GeneXus.Programs {
                      // Same fixed-position YYYY-MM-DD parse as PredioAltaFecha.
                      gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Prediofechamodificacion = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
                   }
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "PredioTotalTerreno") )
                {
                   // Areas and amounts keep their decimals. Parsing uses "." as separator, so
                   // "1234.56" reads as 1234.56.
                   gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Prediototalterreno = NumberUtil.Val( oReader.Value, ".");
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "PredioTerrenoImporte") )
                {
                   gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Predioterrenoimporte = NumberUtil.Val( oReader.Value, ".");
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "PredioTotalConstruccion") )
                {
                   gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Prediototalconstruccion = NumberUtil.Val( oReader.Value, ".");
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "PredioConstruccionImporte") )
                {
                   gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Predioconstruccionimporte = NumberUtil.Val( oReader.Value, ".");
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "PredioCatastralImporte") )
                {
                   gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Prediocatastralimporte = NumberUtil.Val( oReader.Value, ".");
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "PredioImpuestoActual") )
                {
                   gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Predioimpuestoactual = NumberUtil.Val( oReader.Value, ".");
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "varConcatenaEjerPer") )
                {
                   gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Varconcatenaejerper = oReader.Value;
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "PredioPreFusion") )
                {
                   gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Predioprefusion = oReader.Value;
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "PredioTipo") )
                {
                   gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Prediotipo = oReader.Value;
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EstadoFisicoId") )
                {
                   // Truncated to int after parsing, so any fractional part is dropped.
                   gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Estadofisicoid = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "EstadoFisicoNombre") )
                {
                   gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Estadofisiconombre = oReader.Value;
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "PredioCatastroConcatenaEjerPer") )
                {
                   gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Prediocatastroconcatenaejerper = oReader.Value;
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "PredioCopropietarios") )
                {
                   gxTv_SdtWWPredioVelmeliaSDT_WWPredioVelmeliaSDTItem_Prediocopropietarios = oReader.Value;
-                  if ( GX_ERR > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  GX_ERR = oReader.Read();
+                  GXSoapError = oReader.Read();
                }
                // The count goes up once per pass, whether or not anything matched. On a failed
                // pass it becomes the error position.
@@ -299,11 +299,11 @@ namespace GeneXus.Programs {
                if ( readOk == 0 )
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + "" + StringUtil.NewLine( );
-                  GX_ERR = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return GX_ERR ;
+         return GXSoapError ;
       }
       
       /// <summary>

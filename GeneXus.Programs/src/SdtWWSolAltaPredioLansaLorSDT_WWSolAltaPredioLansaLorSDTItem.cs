@@ -564,18 +564,18 @@ namespace GeneXus.Programs {
       /// </summary>
       public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
       {
-         short readResult = 1;
+         short GXSoapError = 1;
          // The start tag name is remembered so the loop can stop at its matching end tag.
          sTagName = oReader.Name;
          // A self-closing row element has no children, so nothing is read and the fields keep
          // their current values.
          if ( oReader.IsSimple == 0 )
          {
-            readResult = (short)(oReader.Read());
+            GXSoapError = (short)(oReader.Read());
             nOutParmCount = 0 ;
             // Loops until the end tag of the row is reached (same name, not an element start) or
             // the reader reports end or failure.
-            while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 )) && (readResult > 0) )
+            while ( ((StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 )) && (GXSoapError > 0) )
             {
                // Reset on each pass. If no branch below matches, the pass counts as a failure.
                readOk = 0 ;
@@ -585,31 +585,31 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp2(oReader.LocalName, "CveFteMT") )
                {
                   gxTv_SdtWWSolAltaPredioLansaLorSDT_WWSolAltaPredioLansaLorSDTItem_Cveftemt = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "SolAltaPredioId") )
                {
                   // NumberUtil.Val parses with "." as the decimal separator, and the result is
                   // truncated to int.
                   gxTv_SdtWWSolAltaPredioLansaLorSDT_WWSolAltaPredioLansaLorSDTItem_Solaltapredioid = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "SolAltaPredioCveCatastral") )
                {
                   gxTv_SdtWWSolAltaPredioLansaLorSDT_WWSolAltaPredioLansaLorSDTItem_Solaltaprediocvecatastral = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "SolAltaPredioAltaFecha") )
                {
@@ -625,75 +625,75 @@ namespace GeneXus.Programs {
                      // the month and 9–10 the day. Dashes are expected at positions 5 and 8.
                      gxTv_SdtWWSolAltaPredioLansaLorSDT_WWSolAltaPredioLansaLorSDTItem_Solaltapredioaltafecha = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
                   }
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "SolAltaPredioStatus") )
                {
                   gxTv_SdtWWSolAltaPredioLansaLorSDT_WWSolAltaPredioLansaLorSDTItem_Solaltaprediostatus = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "SolAltaPredioCalle") )
                {
                   gxTv_SdtWWSolAltaPredioLansaLorSDT_WWSolAltaPredioLansaLorSDTItem_Solaltaprediocalle = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "SolAltaPredioCodigoPostal") )
                {
                   // Parsed to int, so a value such as "01234" becomes 1234.
                   gxTv_SdtWWSolAltaPredioLansaLorSDT_WWSolAltaPredioLansaLorSDTItem_Solaltaprediocodigopostal = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "SolAltaPredioNumExt") )
                {
                   gxTv_SdtWWSolAltaPredioLansaLorSDT_WWSolAltaPredioLansaLorSDTItem_Solaltapredionumext = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "SolAltaPredioPropietario") )
                {
                   gxTv_SdtWWSolAltaPredioLansaLorSDT_WWSolAltaPredioLansaLorSDTItem_Solaltaprediopropietario = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "SolAltaPredioDireccionPropietario") )
                {
                   gxTv_SdtWWSolAltaPredioLansaLorSDT_WWSolAltaPredioLansaLorSDTItem_Solaltaprediodireccionpropietario = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "SolAltaPredioUsuarioEnviaSol") )
                {
                   gxTv_SdtWWSolAltaPredioLansaLorSDT_WWSolAltaPredioLansaLorSDTItem_Solaltaprediousuarioenviasol = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "SolAltaPredioFechaEnviaSol") )
                {
@@ -707,47 +707,47 @@ namespace GeneXus.Programs {
                      // Same fixed-position "yyyy-mm-dd" parse as the registration date.
                      gxTv_SdtWWSolAltaPredioLansaLorSDT_WWSolAltaPredioLansaLorSDTItem_Solaltaprediofechaenviasol = context.localUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
                   }
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "SolAltaPredioHoraEnviaSol") )
                {
                   gxTv_SdtWWSolAltaPredioLansaLorSDT_WWSolAltaPredioLansaLorSDTItem_Solaltaprediohoraenviasol = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "SolAltaPredioLoteImportacion") )
                {
                   gxTv_SdtWWSolAltaPredioLansaLorSDT_WWSolAltaPredioLansaLorSDTItem_Solaltapredioloteimportacion = (int)(NumberUtil.Val( oReader.Value, "."));
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "SolAltaPredioOrigen") )
                {
                   gxTv_SdtWWSolAltaPredioLansaLorSDT_WWSolAltaPredioLansaLorSDTItem_Solaltapredioorigen = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2(oReader.LocalName, "SolAltaPredioUsuarioAlta") )
                {
                   gxTv_SdtWWSolAltaPredioLansaLorSDT_WWSolAltaPredioLansaLorSDTItem_Solaltaprediousuarioalta = oReader.Value;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                // Counts passes, so the negative result tells how far reading got before the
                // failure.
@@ -757,11 +757,11 @@ namespace GeneXus.Programs {
                   // The message names the row tag, not the element that failed.
                   context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( ) ;
                   // The negative value both ends the loop and reports the failure to the caller.
-                  readResult = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return (short)(readResult) ;
+         return (short)(GXSoapError) ;
       }
 
       /// <summary>

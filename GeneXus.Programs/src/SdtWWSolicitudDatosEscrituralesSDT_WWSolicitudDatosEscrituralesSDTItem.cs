@@ -44,7 +44,7 @@ namespace GeneXus.Programs
        /// </summary>
        public override short readxml( GeneXus.XML.GXXMLReader oReader ,  String sName )
        {
-          short Well = 1;
+          short GXSoapError = 1;
           // Saves the item's own tag name so the loop can tell when it reaches this item's closing
           // tag.
           sTagName = oReader.Name;
@@ -52,13 +52,13 @@ namespace GeneXus.Programs
           // keeps its current value.
           if ( oReader.IsSimple == 0 )
           {
-             Well = oReader.Read();
+             GXSoapError = oReader.Read();
              // Counts loop passes. The count becomes the magnitude of the negative error status.
              nOutParmCount = 0;
              // Keeps going until the closing tag that matches the saved name. An element with that
              // same name still counts as a child because of the NodeType check. The loop also
              // stops once Read reports no more input.
-             while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GXXMLReader.ELEMENT ) ) && ( Well > 0 ) )
+             while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GXXMLReader.ELEMENT ) ) && ( GXSoapError > 0 ) )
              {
                 // Reset on every pass. If no known child name matches during the pass, the pass is
                 // treated as a read error.
@@ -72,11 +72,11 @@ namespace GeneXus.Programs
                    gxTv_SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem_Cveftemt = oReader.Value;
                    // Success is judged on the status of the previous Read, before the reader
                    // advances past this value.
-                   if ( Well > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   Well = oReader.Read();
+                   GXSoapError = oReader.Read();
                 }
                 if ( StringUtil.StrCmp2(oReader.LocalName, "SolicitudDatosEscrituralesID") )
                 {
@@ -84,185 +84,185 @@ namespace GeneXus.Programs
                    // cast to int. Any fraction is dropped, and text that does not parse follows
                    // whatever Val returns for it.
                    gxTv_SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem_Solicituddatosescrituralesid = (int)(NumberUtil.Val( oReader.Value, "."));
-                   if ( Well > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   Well = oReader.Read();
+                   GXSoapError = oReader.Read();
                 }
                 if ( StringUtil.StrCmp2(oReader.LocalName, "SolicitudDatosEscrituralesStatus") )
                 {
                    gxTv_SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem_Solicituddatosescrituralesstatus = oReader.Value;
-                   if ( Well > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   Well = oReader.Read();
+                   GXSoapError = oReader.Read();
                 }
                 if ( StringUtil.StrCmp2(oReader.LocalName, "SolicitudDatosEscrituralesOrigen") )
                 {
                    gxTv_SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem_Solicituddatosescrituralesorigen = oReader.Value;
-                   if ( Well > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   Well = oReader.Read();
+                   GXSoapError = oReader.Read();
                 }
                 if ( StringUtil.StrCmp2(oReader.LocalName, "SubtipoPredioDatosEscId") )
                 {
                    // This ID is parsed into a long, unlike the int IDs, so it can hold values
                    // wider than 32 bits.
                    gxTv_SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem_Subtipoprediodatosescid = (long)(NumberUtil.Val( oReader.Value, "."));
-                   if ( Well > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   Well = oReader.Read();
+                   GXSoapError = oReader.Read();
                 }
                 if ( StringUtil.StrCmp2(oReader.LocalName, "SubtipoPredioDatosEscCveCatastral") )
                 {
                    gxTv_SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem_Subtipoprediodatosesccvecatastral = oReader.Value;
-                   if ( Well > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   Well = oReader.Read();
+                   GXSoapError = oReader.Read();
                 }
                 if ( StringUtil.StrCmp2(oReader.LocalName, "SubtipoPersonaDatosEscId") )
                 {
                    gxTv_SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem_Subtipopersonadatosescid = (int)(NumberUtil.Val( oReader.Value, "."));
-                   if ( Well > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   Well = oReader.Read();
+                   GXSoapError = oReader.Read();
                 }
                 if ( StringUtil.StrCmp2(oReader.LocalName, "SubtipoPersonaDatosEscNombre") )
                 {
                    gxTv_SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem_Subtipopersonadatosescnombre = oReader.Value;
-                   if ( Well > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   Well = oReader.Read();
+                   GXSoapError = oReader.Read();
                 }
                 if ( StringUtil.StrCmp2(oReader.LocalName, "SolicitudDatosEscrituralesNombrePer") )
                 {
                    gxTv_SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem_Solicituddatosescrituralesnombreper = oReader.Value;
-                   if ( Well > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   Well = oReader.Read();
+                   GXSoapError = oReader.Read();
                 }
                 if ( StringUtil.StrCmp2(oReader.LocalName, "SolicitudDatosEscrituralesDireccionPer") )
                 {
                    gxTv_SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem_Solicituddatosescrituralesdireccionper = oReader.Value;
-                   if ( Well > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   Well = oReader.Read();
+                   GXSoapError = oReader.Read();
                 }
                 if ( StringUtil.StrCmp2(oReader.LocalName, "SubtipoPersonaDatosEscDireccion") )
                 {
                    gxTv_SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem_Subtipopersonadatosescdireccion = oReader.Value;
-                   if ( Well > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   Well = oReader.Read();
+                   GXSoapError = oReader.Read();
                 }
                 if ( StringUtil.StrCmp2(oReader.LocalName, "SubtipoTipoDocumentoId") )
                 {
                    gxTv_SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem_Subtipotipodocumentoid = (int)(NumberUtil.Val( oReader.Value, "."));
-                   if ( Well > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   Well = oReader.Read();
+                   GXSoapError = oReader.Read();
                 }
                 if ( StringUtil.StrCmp2(oReader.LocalName, "SubtipoTipoDocumentoNombre") )
                 {
                    gxTv_SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem_Subtipotipodocumentonombre = oReader.Value;
-                   if ( Well > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   Well = oReader.Read();
+                   GXSoapError = oReader.Read();
                 }
                 if ( StringUtil.StrCmp2(oReader.LocalName, "SolicitudDatosEscrituralesNumDoc") )
                 {
                    gxTv_SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem_Solicituddatosescrituralesnumdoc = oReader.Value;
-                   if ( Well > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   Well = oReader.Read();
+                   GXSoapError = oReader.Read();
                 }
                 if ( StringUtil.StrCmp2(oReader.LocalName, "SolicitudDatosEscrituralesVolDoc") )
                 {
                    gxTv_SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem_Solicituddatosescrituralesvoldoc = oReader.Value;
-                   if ( Well > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   Well = oReader.Read();
+                   GXSoapError = oReader.Read();
                 }
                 if ( StringUtil.StrCmp2(oReader.LocalName, "SolicitudDatosEscrituralesTomoDoc") )
                 {
                    gxTv_SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem_Solicituddatosescrituralestomodoc = oReader.Value;
-                   if ( Well > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   Well = oReader.Read();
+                   GXSoapError = oReader.Read();
                 }
                 if ( StringUtil.StrCmp2(oReader.LocalName, "SolicitudDatosEscrituralesLibroDoc") )
                 {
                    gxTv_SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem_Solicituddatosescrituraleslibrodoc = oReader.Value;
-                   if ( Well > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   Well = oReader.Read();
+                   GXSoapError = oReader.Read();
                 }
                 if ( StringUtil.StrCmp2(oReader.LocalName, "SolicitudDatosEscrituralesFolioDoc") )
                 {
                    gxTv_SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem_Solicituddatosescrituralesfoliodoc = oReader.Value;
-                   if ( Well > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   Well = oReader.Read();
+                   GXSoapError = oReader.Read();
                 }
                 if ( StringUtil.StrCmp2(oReader.LocalName, "SolicitudDatosEscNombrePerPred") )
                 {
                    gxTv_SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem_Solicituddatosescnombreperpred = oReader.Value;
-                   if ( Well > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   Well = oReader.Read();
+                   GXSoapError = oReader.Read();
                 }
                 if ( StringUtil.StrCmp2(oReader.LocalName, "SolicitudDatosEscrituralesReciboSerie") )
                 {
                    gxTv_SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem_Solicituddatosescrituralesreciboserie = oReader.Value;
-                   if ( Well > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   Well = oReader.Read();
+                   GXSoapError = oReader.Read();
                 }
                 if ( StringUtil.StrCmp2(oReader.LocalName, "SolicitudDatosEscrituralesReciboFolio") )
                 {
                    // The receipt folio is also held as a long.
                    gxTv_SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem_Solicituddatosescrituralesrecibofolio = (long)(NumberUtil.Val( oReader.Value, "."));
-                   if ( Well > 0 )
+                   if ( GXSoapError > 0 )
                    {
                       readOk = 1;
                    }
-                   Well = oReader.Read();
+                   GXSoapError = oReader.Read();
                 }
                 // The count is taken on every pass, whether or not the pass matched.
                 nOutParmCount = (short)(nOutParmCount + 1);
@@ -275,12 +275,12 @@ namespace GeneXus.Programs
                    // parameterless constructor leaves unset.
                    context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine( ) ;
                    // Turns the pass count into a negative status. This also ends the loop, because
-                   // the condition needs Well > 0.
-                   Well = (short)(nOutParmCount*-1);
+                   // the condition needs GXSoapError > 0.
+                   GXSoapError = (short)(nOutParmCount*-1);
                 }
              }
           }
-          return Well ;
+          return GXSoapError ;
        }
 
        /// <summary>

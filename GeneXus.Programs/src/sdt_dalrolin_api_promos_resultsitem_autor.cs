@@ -76,25 +76,25 @@ namespace GeneXus.Programs {
 
       public override short readxml( GXXMLReader oReader ,  string sName )
       {
-         short readResult = 1;
+         short GXSoapError = 1;
          sTagName =  oReader.Name ;
          if ( oReader.IsSimple == 0 )
          {
-            readResult = oReader.Read() ;
+            GXSoapError = oReader.Read() ;
             nOutParmCount = 0 ;
             // The loop runs until the reader reaches the closing tag with this object's name, or
             // until a read fails.
-            while ( readResult > 0 && ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) )
+            while ( GXSoapError > 0 && ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == 1 ) ) )
             {
                readOk = 0 ;
                if ( StringUtil.StrCmp2(oReader.LocalName, "descripcion") && ( oReader.NodeType != 2 ) && StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 )
                {
                   gxTv_SdtSDT_Dalrolin_API_promos_resultsItem_autor_Descripcion = oReader.Value ;
-                  if ( readResult > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1 ;
                   }
-                  readResult = oReader.Read() ;
+                  GXSoapError = oReader.Read() ;
                }
                nOutParmCount = (short)(nOutParmCount+1) ;
                // An unrecognized child element aborts reading. The result is the negative count of
@@ -103,11 +103,11 @@ namespace GeneXus.Programs {
                {
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine() ;
                   context.sSOAPErrMsg = context.sSOAPErrMsg+"Message: "+oReader.ReadRawXML() ;
-                  readResult = (short)(nOutParmCount*-1) ;
+                  GXSoapError = (short)(nOutParmCount*-1) ;
                }
             }
          }
-         return readResult ;
+         return GXSoapError ;
       }
 
       public override void writexml( GXXMLWriter oWriter ,  string sName ,  string sNameSpace )

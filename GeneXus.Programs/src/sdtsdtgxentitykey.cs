@@ -75,34 +75,34 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short readElement = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				readElement = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the reader is back on this type's own closing tag; a start element
 				// with the same name (NodeType 1) does not end the loop. A non-positive Read
 				// result also stops it.
-				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1) ) && ( readElement > 0 ) ){
+				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1) ) && ( GXSoapError > 0 ) ){
 					readOk = 0;
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Id") )
 					{
 						gxTv_SdtSDTGxEntityKey_Id = (int)(NumberUtil.Val( oReader.Value, "."));
-						if ( readElement > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						readElement = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Type") )
 					{
 						gxTv_SdtSDTGxEntityKey_Type = oReader.Value;
-						if ( readElement > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						readElement = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
@@ -112,11 +112,11 @@ namespace GeneXus.Programs
 						// A child element that matches no known field makes the result negative,
 						// equal to minus the count of children seen so far; e.g. an unknown third
 						// child returns -3, and the loop ends.
-						readElement = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return readElement;
+			return GXSoapError;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)

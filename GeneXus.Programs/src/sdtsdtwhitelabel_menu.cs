@@ -110,16 +110,16 @@ namespace GeneXus.Programs
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,
                                     String sName )
       {
-         short RETURN_PARM = 1 ;
+         short GXSoapError = 1 ;
          sTagName = (String)(oReader.Name);
          if ( oReader.IsSimple == 0 )
          {
-            RETURN_PARM = (short)(oReader.Read());
+            GXSoapError = (short)(oReader.Read());
             nOutParmCount = 0;
             // Loops until the closing tag of the element that started the read; a start element
             // (node type 1) with the same name still counts as content, so a nested element of the
             // same name does not end the loop early.
-            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == ((short)(1)) ) ) && ( RETURN_PARM > 0 ) )
+            while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == ((short)(1)) ) ) && ( GXSoapError > 0 ) )
             {
                readOk = 0;
                if ( StringUtil.StrCmp2( oReader.LocalName, "WLbMenuCorNormal") )
@@ -127,47 +127,47 @@ namespace GeneXus.Programs
                   gxTv_SdtSDTWhiteLabel_Menu_Wlbmenucornormal = (string)(oReader.Value);
                   // readOk is set only if the previous read succeeded, so a reader error before
                   // this element still reports failure.
-                  if ( RETURN_PARM > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_PARM = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WLbMenuCorTxtNormal") )
                {
                   gxTv_SdtSDTWhiteLabel_Menu_Wlbmenucortxtnormal = (string)(oReader.Value);
-                  if ( RETURN_PARM > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_PARM = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WLbMenuCorSobre") )
                {
                   gxTv_SdtSDTWhiteLabel_Menu_Wlbmenucorsobre = (string)(oReader.Value);
-                  if ( RETURN_PARM > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_PARM = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WLbMenuCorSelecionado") )
                {
                   gxTv_SdtSDTWhiteLabel_Menu_Wlbmenucorselecionado = (string)(oReader.Value);
-                  if ( RETURN_PARM > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_PARM = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                if ( StringUtil.StrCmp2( oReader.LocalName, "WLbMenuCorTxtSelecionado") )
                {
                   gxTv_SdtSDTWhiteLabel_Menu_Wlbmenucortxtselecionado = (string)(oReader.Value);
-                  if ( RETURN_PARM > 0 )
+                  if ( GXSoapError > 0 )
                   {
                      readOk = 1;
                   }
-                  RETURN_PARM = (short)(oReader.Read());
+                  GXSoapError = (short)(oReader.Read());
                }
                nOutParmCount = (short)(nOutParmCount+1);
                // An element matching none of the five names leaves readOk at 0; the error is
@@ -177,11 +177,11 @@ namespace GeneXus.Programs
                {
                   context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine( ) ;
                   context.sSOAPErrMsg += "Message: " + oReader.ReadRawXML();
-                  RETURN_PARM = (short)(nOutParmCount*-1);
+                  GXSoapError = (short)(nOutParmCount*-1);
                }
             }
          }
-         return RETURN_PARM ;
+         return GXSoapError ;
       }
 
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,

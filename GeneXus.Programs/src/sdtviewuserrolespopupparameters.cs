@@ -77,38 +77,38 @@ namespace GeneXus.Programs
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, String sName)
 		{
-			short ErrCode = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-				ErrCode = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the reader returns to the closing tag of the element that opened it.
 				// A same-named element that is itself an opening node does not end the loop.
-				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( ErrCode > 0 ) )
+				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if (StringUtil.StrCmp2(oReader.LocalName, "UserGUID"))
 					{
 						gxTv_SdtViewUserRolesPopupParameters_Userguid = oReader.Value;
-						if (ErrCode > 0)
+						if (GXSoapError > 0)
 						{
 							readOk = 1;
 						}
-						ErrCode = oReader.Read();
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
-					// Any child other than UserGUID makes ErrCode negative, equal to minus the
+					// Any child other than UserGUID makes GXSoapError negative, equal to minus the
 					// number of children read so far, which also ends the loop. A stray third
 					// child gives -3.
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine();
-						ErrCode = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return ErrCode ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, String sName, String sNameSpace)
