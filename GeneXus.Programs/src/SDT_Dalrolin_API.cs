@@ -55,20 +55,20 @@ namespace GeneXus.Programs {
          // XmlSerializer goes through the public gxTpr_ properties. Their lazy getters create any
          // null children, so this output includes all five elements, unlike writexml.
          System.Xml.Serialization.XmlSerializer stringWriter = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          
-         System.Xml.XmlWriterSettings wSettings = new System.Xml.XmlWriterSettings();
-         wSettings.OmitXmlDeclaration = !includeHeader;
-         System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, wSettings);
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // Maps the empty prefix to the given namespace so elements are written without a prefix.
          ns.Add(String.Empty, sNameSpace);
-         stringWriter.Serialize(xmlWriter, this, ns);
+         stringWriter.Serialize(writer, this, ns);
          // Rewinds the stream so the serialized bytes can be read back as a string.
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          sXml = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return sXml;
       }
 

@@ -47,9 +47,9 @@ namespace GeneXus.Programs {
 			String xml;
 			XmlSerializer xmlSerializer = new XmlSerializer(GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
-			XmlWriterSettings ws = new XmlWriterSettings();
-			ws.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = System.Xml.XmlWriter.Create(stream, ws);
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
 			xmlSerializer.Serialize(writer, this, ns);

@@ -46,15 +46,15 @@ public class SdtObjectSelection : GxUserType
 		XmlSerializer ser = new XmlSerializer( this.GetType(), sNameSpace);
 		System.IO.MemoryStream stream = new System.IO.MemoryStream();
 		System.IO.StreamReader sr;
-		System.Xml.XmlWriter writerSDT;
-		XmlSerializerNamespaces namespaces;
+		System.Xml.XmlWriter writer;
+		XmlSerializerNamespaces ns;
 		XmlWriterSettings settings = new XmlWriterSettings();
 
 		settings.OmitXmlDeclaration = !includeHeader;
-		writerSDT = XmlWriter.Create(stream, settings);
-		namespaces = new XmlSerializerNamespaces();
-		namespaces.Add(String.Empty, sNameSpace);
-		ser.Serialize( writerSDT, this ,  namespaces);
+		writer = XmlWriter.Create(stream, settings);
+		ns = new XmlSerializerNamespaces();
+		ns.Add(String.Empty, sNameSpace);
+		ser.Serialize( writer, this ,  ns);
 		// The writer is never flushed or closed before the stream is rewound, so the text read
 		// back may be incomplete.
 		stream.Seek(0, System.IO.SeekOrigin.Begin);

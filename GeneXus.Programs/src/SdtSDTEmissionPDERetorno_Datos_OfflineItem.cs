@@ -66,17 +66,17 @@ namespace GeneXus.Programs {
          // attributes. The element names below must match those used by writexml and readxml, or
          // the two formats diverge.
          XmlSerializer oXmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream oStream = new MemoryStream();
-         XmlWriter oWriter = XmlWriter.Create(oStream, new XmlWriterSettings {OmitXmlDeclaration=!includeHeader});
+         MemoryStream stream = new MemoryStream();
+         XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings {OmitXmlDeclaration=!includeHeader});
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("",  sNameSpace);
-         oXmlSerializer.Serialize(oWriter, this, ns);
-         oStream.Seek(0, SeekOrigin.Begin);
-         StreamReader oReader = new StreamReader(oStream);
+         oXmlSerializer.Serialize(writer, this, ns);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader oReader = new StreamReader(stream);
          oXmlString = oReader.ReadToEnd();
          // Only the stream is closed. The string has already been read out in full, so closing
          // here does not lose data.
-         oStream.Close();
+         stream.Close();
          return oXmlString ;
       }
 
@@ -517,15 +517,15 @@ namespace GeneXus.Programs {
       {
          string oXmlString;
          XmlSerializer oXmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream oStream = new MemoryStream();
-         XmlWriter oWriter = XmlWriter.Create(oStream, new XmlWriterSettings {OmitXmlDeclaration=!includeHeader});
+         MemoryStream stream = new MemoryStream();
+         XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings {OmitXmlDeclaration=!includeHeader});
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("",  sNameSpace);
-         oXmlSerializer.Serialize(oWriter, this, ns);
-         oStream.Seek(0, SeekOrigin.Begin);
-         StreamReader oReader = new StreamReader(oStream);
+         oXmlSerializer.Serialize(writer, this, ns);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader oReader = new StreamReader(stream);
          oXmlString = oReader.ReadToEnd();
-         oStream.Close();
+         stream.Close();
          return oXmlString ;
       }
 

@@ -55,21 +55,21 @@ namespace GeneXus.Programs {
       {
          string sXmlString;
          System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream memStream = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
 		   System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 		   settings.OmitXmlDeclaration = !includeHeader;
- 		   System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(memStream, settings);
+ 		   System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 		   System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 	 	   ns.Add("", sNameSpace);
          xmlSerializer.Serialize(writer, this, ns);
 
          // Rewinds before reading back, otherwise ReadToEnd would start at the end of the stream
          // and return an empty string.
-         memStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader reader = new System.IO.StreamReader(memStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader reader = new System.IO.StreamReader(stream);
          sXmlString = reader.ReadToEnd();
 
-         memStream.Close();
+         stream.Close();
          return sXmlString;
       }
 

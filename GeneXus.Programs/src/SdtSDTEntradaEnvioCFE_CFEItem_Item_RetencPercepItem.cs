@@ -68,12 +68,12 @@ namespace GeneXus.Programs {
 		public  override string ToXml(bool includeHeader,  bool includeState, string name, string sNameSpace ) {
 			string sXMLSerialized;
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream mem = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriter writer;
 			XmlSerializerNamespaces ns;
-			System.Xml.XmlWriterSettings ws = new System.Xml.XmlWriterSettings();
-			ws.OmitXmlDeclaration = !includeHeader;
-			writer = System.Xml.XmlWriter.Create(mem, ws);
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			ns = new XmlSerializerNamespaces();
 			// Maps the empty prefix to the given namespace so the root is written without a
 			// generated prefix.
@@ -81,10 +81,10 @@ namespace GeneXus.Programs {
 			ser.Serialize(writer, this, ns);
 			// The stream is rewound before reading because the serializer leaves the position at
 			// the end.
-			mem.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader sr = new System.IO.StreamReader(mem);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			sXMLSerialized = sr.ReadToEnd();
-			mem.Close();
+			stream.Close();
 			return sXMLSerialized;
 		}
 		/// <summary>

@@ -82,9 +82,9 @@ namespace GeneXus.Programs {
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
 			XmlWriter writer;
-			XmlWriterSettings writerSettings = new XmlWriterSettings();
-			writerSettings.OmitXmlDeclaration = !(includeHeader);
-			writer = XmlWriter.Create(stream, writerSettings);
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !(includeHeader);
+			writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Maps the namespace to the empty prefix, so elements are written without a prefix
 			// instead of with a generated one.

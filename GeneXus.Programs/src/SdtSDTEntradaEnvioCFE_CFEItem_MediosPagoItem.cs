@@ -79,7 +79,7 @@ namespace GeneXus.Programs
          stream = new System.IO.MemoryStream();
          // The XML declaration is written only when includeHeader is true. The includeState and
          // name arguments do not affect the output.
-         System.Xml.XmlWriterSettings objSettings = new System.Xml.XmlWriterSettings();  objSettings.OmitXmlDeclaration = !(includeHeader);  writer = System.Xml.XmlWriter.Create(stream, objSettings);
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();  settings.OmitXmlDeclaration = !(includeHeader);  writer = System.Xml.XmlWriter.Create(stream, settings);
          // The namespace is mapped to the empty prefix, so the output uses a default xmlns rather
          // than a generated prefix.
          ns.Add(string.Empty, sNameSpace);

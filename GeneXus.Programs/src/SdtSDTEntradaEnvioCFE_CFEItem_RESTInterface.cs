@@ -228,22 +228,22 @@ namespace GeneXus.Programs
 			// The namespace given here becomes the default for the serialized root; the empty
 			// prefix registered below keeps elements unprefixed.
 			xmlSer = new XmlSerializer(GetType(), sNameSpace);
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			
-				writer = XmlWriter.Create(memoryStream, settings);
+				writer = XmlWriter.Create(stream, settings);
 				ns = new XmlSerializerNamespaces();
 				ns.Add("", sNameSpace);
 				xmlSer.Serialize(writer, this, ns);
 			
 			// The stream has to be rewound before reading, since serializing leaves the position
 			// at the end.
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			sr = new System.IO.StreamReader(memoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			sr = new System.IO.StreamReader(stream);
 			string s = sr.ReadToEnd();
 			
-			memoryStream.Close();
+			stream.Close();
 			
 
 			return s;

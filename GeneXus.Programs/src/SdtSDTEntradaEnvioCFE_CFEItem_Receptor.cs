@@ -104,11 +104,11 @@ public class SdtSDTEntradaEnvioCFE_CFEItem_Receptor : GxUserType
       string s;
       XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
       MemoryStream stream = new MemoryStream();
-      XmlWriterSettings wSettings = new XmlWriterSettings();
+      XmlWriterSettings settings = new XmlWriterSettings();
       // With includeHeader false, the XML declaration is omitted, so the result can be embedded in
       // another document.
-      wSettings.OmitXmlDeclaration = !includeHeader;
-      XmlWriter writer = XmlWriter.Create(stream, wSettings);
+      settings.OmitXmlDeclaration = !includeHeader;
+      XmlWriter writer = XmlWriter.Create(stream, settings);
       XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
       // Binds the empty prefix to sNameSpace, so the root is written with a default namespace and
       // no generated prefixes.

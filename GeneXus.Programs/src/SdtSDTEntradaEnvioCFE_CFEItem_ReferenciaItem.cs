@@ -67,23 +67,23 @@ namespace GeneXus.Programs
 			// The namespace passed in becomes the default for the root, and the empty prefix is
 			// bound to it below so that no generated prefix appears.
 			XmlSerializer ser = new XmlSerializer(GetType(), sNameSpace);
-			System.IO.MemoryStream mem;
-			mem = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream;
+			stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriter writer;
-			XmlWriterSettings ws = new XmlWriterSettings();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// The XML declaration is written only when a header is requested.
-			ws.OmitXmlDeclaration = !includeHeader;
-			writer = XmlWriter.Create(mem, ws);
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns;
 			ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
 			ser.Serialize(writer, this, ns);
 			System.IO.StreamReader reader;
 			// The stream has to be rewound after serializing, otherwise ReadToEnd returns nothing.
-			mem.Seek(0, System.IO.SeekOrigin.Begin);
-			reader = new System.IO.StreamReader(mem);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			reader = new System.IO.StreamReader(stream);
 			sXMLData = reader.ReadToEnd();
-			mem.Close();
+			stream.Close();
 			return sXMLData;
 		}
 

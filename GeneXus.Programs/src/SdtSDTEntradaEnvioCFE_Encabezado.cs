@@ -77,24 +77,24 @@ namespace GeneXus.Programs {
 			// The namespace is passed as the serializer's default, and it is also mapped to the
 			// empty prefix below, so the elements are written without a prefix.
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			XmlWriter writer;
 			XmlSerializerNamespaces ns;
 			System.IO.StreamReader sr;
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			writer = XmlWriter.Create(ms, settings);
+			writer = XmlWriter.Create(stream, settings);
 			ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
 			ser.Serialize(writer, this, ns);
 			// Rewinds the stream before reading, because the writer leaves the position at the
 			// end.
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			sr = new System.IO.StreamReader(ms);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			sr = new System.IO.StreamReader(stream);
 
 			printStr = sr.ReadToEnd();
 
-			ms.Close();
+			stream.Close();
 
 			return printStr;
 		}

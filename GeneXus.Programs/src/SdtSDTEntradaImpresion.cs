@@ -63,17 +63,17 @@ public class SdtSDTEntradaImpresion : GxUserType
 
 		string sOutput ;
 		XmlSerializer s = new XmlSerializer(this.GetType(), sNameSpace) ;
-		MemoryStream ms = new MemoryStream( );
+		MemoryStream stream = new MemoryStream( );
 		XmlWriterSettings settings = new XmlWriterSettings();
 		settings.OmitXmlDeclaration = !includeHeader;
-		XmlWriter writer =  XmlWriter.Create(ms, settings);
+		XmlWriter writer =  XmlWriter.Create(stream, settings);
 		XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 		ns.Add(String.Empty, sNameSpace);
 		s.Serialize(writer, this, ns);
-		ms.Seek(0, SeekOrigin.Begin);
-		StreamReader sr = new StreamReader(ms);
+		stream.Seek(0, SeekOrigin.Begin);
+		StreamReader sr = new StreamReader(stream);
 		sOutput = sr.ReadToEnd() ;
-		ms.Close();
+		stream.Close();
 		return sOutput ;
 	}
 

@@ -43,16 +43,16 @@ namespace GeneXus.Programs {
       {
 			String sXml;
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
-			XmlWriter xmlWriter = XmlWriter.Create(memoryStream, new XmlWriterSettings() {OmitXmlDeclaration= !includeHeader });
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() {OmitXmlDeclaration= !includeHeader });
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add( "" ,  sNameSpace );
 
-			xmlSerializer.Serialize(xmlWriter, this, ns);
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader streamReader = new StreamReader(memoryStream);
+			xmlSerializer.Serialize(writer, this, ns);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader streamReader = new StreamReader(stream);
 			sXml = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXml;
       }
 

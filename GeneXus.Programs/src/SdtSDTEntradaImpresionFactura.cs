@@ -49,11 +49,11 @@ namespace GeneXus.Programs {
          System.IO.MemoryStream stream = new System.IO.MemoryStream() ;
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader ;
-         System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(stream, settings);
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("",sNameSpace);
 
-         ser.Serialize( xmlWriter , this, ns );
+         ser.Serialize( writer , this, ns );
 
          // Rewinds the stream so the text just serialized can be read back.
          stream.Seek(0, System.IO.SeekOrigin.Begin);

@@ -56,19 +56,19 @@ namespace GeneXus.Programs{
 			// The namespace given is the serializer's default namespace, and the empty prefix is
 			// bound to it below so that no extra prefixes appear.
 			XmlSerializer serializer = new XmlSerializer(this.GetType(),  sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
-			System.Xml.XmlWriterSettings xmlSettings = new System.Xml.XmlWriterSettings();
-			xmlSettings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(ms, xmlSettings);
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
-			serializer.Serialize(xmlWriter, this, ns);
+			serializer.Serialize(writer, this, ns);
 			// Rewind before reading, or the reader starts at the end of what was written and
 			// returns an empty string.
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader reader = new System.IO.StreamReader(ms);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader reader = new System.IO.StreamReader(stream);
 			string xmlString = reader.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return xmlString;
 		}
 

@@ -80,21 +80,21 @@ namespace GeneXus.Programs
 		public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			// With includeHeader false, the result starts directly at the root element, with no
 			// <?xml ...?> line.
 			settings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter xmlWriter = XmlWriter.Create(memoryStream, settings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
          	XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          	// Maps the default prefix to sNameSpace, so the root and its elements are written
          	// unprefixed.
          	ns.Add("", sNameSpace);
-			xmlSerializer.Serialize(xmlWriter, this, ns);
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader streamReader = new StreamReader(memoryStream);
+			xmlSerializer.Serialize(writer, this, ns);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader streamReader = new StreamReader(stream);
 			string result = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return result;
 		}
 		public override void FromXml(string s, string name)

@@ -57,19 +57,19 @@ namespace GeneXus.Programs
 		{
 			string sXml;
 			XmlSerializer s = new XmlSerializer(this.GetType(), sNameSpace );
-			MemoryStream buffer = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			// OmitXmlDeclaration is the inverse of includeHeader; includeState and name have no
 			// effect here.
-			XmlWriter writer = XmlWriter.Create(buffer,new XmlWriterSettings() { OmitXmlDeclaration=!includeHeader}) ;
-			XmlSerializerNamespaces xns = new XmlSerializerNamespaces();
-			xns.Add(String.Empty, sNameSpace );
-			s.Serialize( writer, this, xns );
+			XmlWriter writer = XmlWriter.Create(stream,new XmlWriterSettings() { OmitXmlDeclaration=!includeHeader}) ;
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace );
+			s.Serialize( writer, this, ns );
 			// Rewind before reading, or ReadToEnd starts at the end of the buffer and returns an
 			// empty string.
-			buffer.Seek(0, SeekOrigin.Begin);
-			StreamReader reader = new StreamReader(buffer);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader reader = new StreamReader(stream);
 			sXml = reader.ReadToEnd();
-			buffer.Close();
+			stream.Close();
 			s = null;
 			return sXml;
 		}

@@ -58,14 +58,14 @@ namespace GeneXus.Programs
 		{
 			String sXMLDoc;
 			System.Xml.Serialization.XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriter writer;
 			System.Xml.Serialization.XmlSerializerNamespaces ns ;
 			System.IO.StreamReader sr;
 
-			System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			writer = System.Xml.XmlWriter.Create(ms, xmlWriterSettings);
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Maps the empty prefix to sNameSpace so the output carries a default namespace rather
@@ -74,12 +74,12 @@ namespace GeneXus.Programs
 			serializer.Serialize(writer, this, ns);
 			// The stream must be rewound after writing, otherwise the reader starts at the end and
 			// returns an empty string.
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
 
-			sr = new System.IO.StreamReader(ms);
+			sr = new System.IO.StreamReader(stream);
 			sXMLDoc = sr.ReadToEnd();
 
-			ms.Close();
+			stream.Close();
 			return sXMLDoc;
 
 		}

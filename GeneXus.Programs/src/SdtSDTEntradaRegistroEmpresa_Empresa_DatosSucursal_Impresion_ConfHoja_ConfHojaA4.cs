@@ -70,21 +70,21 @@ namespace GeneXus.Programs {
          // The target namespace is passed both to the serializer and, below, as the default prefix
          // mapping, so the root element is written in sNameSpace with no generated prefix.
          System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream ms = new System.IO.MemoryStream();
-         System.Xml.XmlWriterSettings xmlSettings = new System.Xml.XmlWriterSettings();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          // The XML declaration is written only when includeHeader is true. The includeState and
          // name parameters do not affect the output.
-         xmlSettings.OmitXmlDeclaration = !includeHeader;
-         System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create( ms, xmlSettings );
+         settings.OmitXmlDeclaration = !includeHeader;
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create( stream, settings );
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          ns.Add(String.Empty , sNameSpace );
-         serializer.Serialize( xmlWriter , this , ns );
+         serializer.Serialize( writer , this , ns );
          // The stream is rewound before reading, because after serializing its position is at the
          // end and ReadToEnd would return nothing.
-         ms.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader sreader = new System.IO.StreamReader( ms ) ;
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader sreader = new System.IO.StreamReader( stream ) ;
          sXMLUTF = sreader.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return sXMLUTF ;
       }
 

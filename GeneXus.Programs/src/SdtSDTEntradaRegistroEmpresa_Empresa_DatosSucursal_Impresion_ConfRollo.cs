@@ -62,13 +62,13 @@ namespace GeneXus.Programs {
 			// null before.
 			System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			System.Xml.XmlWriter xmlWriter;
-			System.Xml.Serialization.XmlSerializerNamespaces namespaces;
+			System.Xml.XmlWriter writer;
+			System.Xml.Serialization.XmlSerializerNamespaces ns;
 
-			xmlWriter = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
-			namespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-			namespaces.Add(string.Empty, sNameSpace);
-			serializer.Serialize(xmlWriter, this, namespaces);
+			writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
+			serializer.Serialize(writer, this, ns);
 
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);

@@ -78,9 +78,9 @@ namespace GeneXus.Programs
 			// When includeHeader is false, the output starts directly with the root element.
 			settings.OmitXmlDeclaration = !includeHeader;
 			writer = System.Xml.XmlWriter.Create(stream, settings);
-			System.Xml.Serialization.XmlSerializerNamespaces oNS = new System.Xml.Serialization.XmlSerializerNamespaces();
-			oNS.Add("", sNameSpace);
-			sSDTSerializer.Serialize(writer, this, oNS);
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			sSDTSerializer.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader sReader = new System.IO.StreamReader( stream);
 			sXMLDoc = sReader.ReadToEnd();

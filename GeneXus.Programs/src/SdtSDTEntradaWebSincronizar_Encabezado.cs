@@ -49,17 +49,17 @@ namespace GeneXus.Programs {
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.IO.StreamReader reader;
-			System.Xml.XmlWriter xmlWriter;
-System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+			System.Xml.XmlWriter writer;
+System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 // The XML declaration is written only when includeHeader is true.
-xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			xmlWriter = System.Xml.XmlWriter.Create(stream, xmlWriterSettings);
+settings.OmitXmlDeclaration = !includeHeader;
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Registering sNameSpace under the empty prefix makes it the default namespace, so
 			// elements carry no prefix.
 			ns.Add(String.Empty, sNameSpace);
 
-			xmlSerializer.Serialize(xmlWriter, this, ns);
+			xmlSerializer.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			reader = new System.IO.StreamReader(stream);
 			s = reader.ReadToEnd();

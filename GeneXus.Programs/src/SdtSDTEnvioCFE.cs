@@ -49,17 +49,17 @@ namespace GeneXus.Programs {
          string sXml;
          XmlSerializer xs;
          MemoryStream stream;
-         XmlWriter xmlWriter;
+         XmlWriter writer;
          stream = new MemoryStream();
-         XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
-         xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-         xmlWriter = XmlWriter.Create(stream, xmlWriterSettings);
+         XmlWriterSettings settings = new XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;
+         writer = XmlWriter.Create(stream, settings);
          // The namespace given here becomes the default namespace for the serializer. The empty
          // prefix mapping below keeps elements unprefixed.
          xs = new XmlSerializer(this.GetType(), sNameSpace);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(string.Empty, sNameSpace);
-         xs.Serialize(xmlWriter, this, ns);
+         xs.Serialize(writer, this, ns);
          // The stream has to be rewound after serialization, otherwise ReadToEnd starts at the end
          // and returns an empty string.
          stream.Seek(0, SeekOrigin.Begin);

@@ -75,13 +75,13 @@ namespace GeneXus.Programs {
 			// When includeHeader is false the XML declaration line is left out, so the result can
 			// be embedded inside a larger document.
 			settings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter xmlWriter = XmlWriter.Create(stream, settings);
-			XmlSerializerNamespaces namespaces= new XmlSerializerNamespaces();
+			XmlWriter writer = XmlWriter.Create(stream, settings);
+			XmlSerializerNamespaces ns= new XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace makes it the default namespace, so no
 			// prefixed element names are written.
-			namespaces.Add("",sNameSpace);
+			ns.Add("",sNameSpace);
 			ser = new XmlSerializer(this.GetType(),sNameSpace);
-			ser.Serialize( xmlWriter, this, namespaces);
+			ser.Serialize( writer, this, ns);
 			// The writer has filled the stream, so it is rewound before being read back as text.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			StreamReader sr = new StreamReader(stream);

@@ -87,23 +87,23 @@
 		{
 			String szReturn="";
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(),sNameSpace);
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-			XmlWriter xmlWriter;
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			XmlWriter writer;
 			XmlWriterSettings settings = new XmlWriterSettings();
 			// The XML declaration is written only when includeHeader is true.
 			settings.OmitXmlDeclaration=!includeHeader;
-			xmlWriter = XmlWriter.Create(memoryStream, settings);
+			writer = XmlWriter.Create(stream, settings);
 
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Maps the empty prefix to sNameSpace, so the elements land in that default namespace
 			// rather than getting a generated prefix.
 			ns.Add(String.Empty,sNameSpace);
-			xmlSerializer.Serialize(xmlWriter,this,ns);
+			xmlSerializer.Serialize(writer,this,ns);
 
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			szReturn =streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return szReturn;
 		}
 		/// <summary>

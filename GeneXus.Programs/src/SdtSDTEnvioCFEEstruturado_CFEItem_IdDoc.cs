@@ -141,14 +141,14 @@ namespace GeneXus.Programs
 
          System.IO.MemoryStream xmlStream = new System.IO.MemoryStream();
          System.IO.MemoryStream retrievedXmlStream = xmlStream;
-         XmlWriter xmlWriter = XmlWriter.Create(retrievedXmlStream,
+         XmlWriter writer = XmlWriter.Create(retrievedXmlStream,
                   new XmlWriterSettings { OmitXmlDeclaration = !includeHeader }
          );
-         XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          // Registering sNameSpace under the empty prefix makes it the default namespace, so
          // elements are written without a prefix.
-         xmlSerializerNamespaces.Add(string.Empty, sNameSpace);
-         xs.Serialize(xmlWriter, this, xmlSerializerNamespaces);
+         ns.Add(string.Empty, sNameSpace);
+         xs.Serialize(writer, this, ns);
          // The stream is rewound so the reader starts at the first byte written, not at the end.
          xmlStream.Seek(0, System.IO.SeekOrigin.Begin);
          System.IO.StreamReader rdr = new System.IO.StreamReader(xmlStream);

@@ -83,19 +83,19 @@ namespace GeneXus.Programs
 		{
 			string rslt;
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memStream = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			// A declaration is written only when includeHeader is true.
-			XmlWriterSettings customSettings = new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader };
-			XmlWriter writer = XmlWriter.Create(memStream, customSettings);
+			XmlWriterSettings settings = new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader };
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			var ns = new XmlSerializerNamespaces();
 			// Binding the empty prefix to sNameSpace keeps the serializer from adding its default
 			// xsi/xsd namespace declarations.
 			ns.Add(string.Empty, sNameSpace);
 			ser.Serialize(writer, this, ns);
-			memStream.Seek(0, System.IO.SeekOrigin.Begin);
-			StreamReader tr = new StreamReader(memStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			StreamReader tr = new StreamReader(stream);
 			rslt = tr.ReadToEnd();
-			memStream.Close();
+			stream.Close();
 			return rslt;
 		}
 		/// <summary>

@@ -132,7 +132,7 @@ namespace GeneXus.Programs
 			String sXMLText ; 
 			// A new serializer is built on every call with sNameSpace as the default namespace.
 			System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace) ;
-			System.IO.MemoryStream memoryStream  = new System.IO.MemoryStream() ;
+			System.IO.MemoryStream stream  = new System.IO.MemoryStream() ;
 			System.Xml.XmlWriter writer;
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
 
@@ -140,7 +140,7 @@ namespace GeneXus.Programs
 			// The XML declaration is written only when includeHeader is true.
 			settings.OmitXmlDeclaration = !includeHeader;
 				
-			writer = System.Xml.XmlWriter.Create(memoryStream, settings);
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Maps the empty prefix to sNameSpace so the output carries no generated xsi or xsd
 			// prefixes.
@@ -150,10 +150,10 @@ namespace GeneXus.Programs
 #pragma warning restore CA1806
 
 			// Rewind before reading, since serialization leaves the stream positioned at its end.
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			sXMLText = streamReader.ReadToEnd();
-			memoryStream.Close() ;
+			stream.Close() ;
 
 			return sXMLText ;
 		}

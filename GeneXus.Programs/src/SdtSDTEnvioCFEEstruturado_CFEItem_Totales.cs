@@ -102,18 +102,18 @@ namespace GeneXus.Programs
 		{
 			string value;
 			System.Xml.Serialization.XmlSerializer s = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace) ;
-			MemoryStream ms = new MemoryStream() ;
+			MemoryStream stream = new MemoryStream() ;
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(ms, settings);
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			s.Serialize(xmlWriter,this,ns);
-			ms.Seek(0, System.IO.SeekOrigin.Begin) ;
-			StreamReader sr = new StreamReader(ms) ;
+			s.Serialize(writer,this,ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin) ;
+			StreamReader sr = new StreamReader(stream) ;
 			value = sr.ReadToEnd() ;
-			ms.Close() ;
+			stream.Close() ;
 			return value ;
 		}
 

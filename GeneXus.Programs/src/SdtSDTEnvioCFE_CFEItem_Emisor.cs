@@ -88,10 +88,10 @@ namespace GeneXus.Programs {
        {
           string sXml = "";
           XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-            System.IO.MemoryStream ms = new System.IO.MemoryStream();
+            System.IO.MemoryStream stream = new System.IO.MemoryStream();
             // When includeHeader is false, the XML declaration is dropped, so the result can be
             // embedded in another document.
-            XmlWriter writer = XmlWriter.Create(ms, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+            XmlWriter writer = XmlWriter.Create(stream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
             XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
               // Binds the default namespace to sNameSpace so elements are written without a
               // prefix.
@@ -99,10 +99,10 @@ namespace GeneXus.Programs {
             serializer.Serialize(writer, this, ns);
             // Rewinds the stream before reading, because the writer has left the position at the
             // end.
-            ms.Seek(0, System.IO.SeekOrigin.Begin);
-            System.IO.StreamReader reader = new System.IO.StreamReader(ms);
+            stream.Seek(0, System.IO.SeekOrigin.Begin);
+            System.IO.StreamReader reader = new System.IO.StreamReader(stream);
             sXml = reader.ReadToEnd();
-            ms.Close();
+            stream.Close();
           return sXml;
        }
 

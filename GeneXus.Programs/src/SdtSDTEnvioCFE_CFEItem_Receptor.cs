@@ -67,15 +67,15 @@ namespace GeneXus.Programs {
          System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
          System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
          System.IO.MemoryStream stream = memoryStream;
-         System.Xml.XmlWriter xmlWriter;
-         System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+         System.Xml.XmlWriter writer;
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          // The XML declaration is written only when includeHeader is true. includeState has no
          // effect on the output.
-         xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-         xmlWriter = System.Xml.XmlWriter.Create(stream, xmlWriterSettings);
+         settings.OmitXmlDeclaration = !includeHeader;
+         writer = System.Xml.XmlWriter.Create(stream, settings);
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
-         xmlSerializer.Serialize(xmlWriter, this, ns);
+         xmlSerializer.Serialize(writer, this, ns);
          // The writer is not flushed or closed before the stream is rewound, so the text read back
          // is whatever XmlWriter has already pushed to the stream.
          memoryStream.Seek(0, System.IO.SeekOrigin.Begin);

@@ -62,15 +62,15 @@ namespace GeneXus.Programs
 		{
 			string outString;
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream mem = new System.IO.MemoryStream();
-			System.Xml.XmlWriter xw = System.Xml.XmlWriter.Create(mem, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
-			System.Xml.Serialization.XmlSerializerNamespaces nss = new XmlSerializerNamespaces();
-			nss.Add(string.Empty, sNameSpace);
-			ser.Serialize(xw, this, nss);
-			mem.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader sr = new System.IO.StreamReader(mem);
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
+			ser.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			outString = sr.ReadToEnd();
-			mem.Close();
+			stream.Close();
 			return outString;
 		}
 

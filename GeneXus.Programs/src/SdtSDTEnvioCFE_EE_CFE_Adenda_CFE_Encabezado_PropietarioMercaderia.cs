@@ -73,22 +73,22 @@ namespace GeneXus.Programs
 		{
 			string outStringJson;
 			XmlSerializer xs = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriter writer ;
 			System.Xml.Serialization.XmlSerializerNamespaces ns ;
 			System.IO.StreamReader reader ;
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings() ;
 			settings.OmitXmlDeclaration = !(includeHeader) ;
-			writer = System.Xml.XmlWriter.Create(ms, settings);
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces( );
 			ns.Add( "", sNameSpace);
 			xs.Serialize(writer, this, ns );
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			reader = new System.IO.StreamReader(ms) ;
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			reader = new System.IO.StreamReader(stream) ;
 			// The stream is rewound first; without the seek the reader would start at the end and
 			// return an empty string.
 			outStringJson = reader.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return outStringJson;
 		}
 

@@ -57,17 +57,17 @@ public class SdtSDTExpCFERecebido : GxUserType
 		// The serializer is built per call with the caller's namespace as default, so an empty
 		// sNameSpace produces elements with no namespace.
 		System.Xml.Serialization.XmlSerializer xmlserializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-		System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-		System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
-		System.Xml.Serialization.XmlSerializerNamespaces xmlNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-		xmlNamespaces.Add(String.Empty, sNameSpace);
-		xmlserializer.Serialize(xmlWriter, this, xmlNamespaces);
+		System.IO.MemoryStream stream = new System.IO.MemoryStream();
+		System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+		System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+		ns.Add(String.Empty, sNameSpace);
+		xmlserializer.Serialize(writer, this, ns);
 		// Rewind is required before reading, since serialization leaves the stream positioned at
 		// its end.
-		memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-		System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+		stream.Seek(0, System.IO.SeekOrigin.Begin);
+		System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 		String xml = streamReader.ReadToEnd();
-		memoryStream.Close();
+		stream.Close();
 		return xml;		
 	}
 

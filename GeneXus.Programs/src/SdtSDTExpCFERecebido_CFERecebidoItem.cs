@@ -51,15 +51,15 @@ public class SdtSDTExpCFERecebido_CFERecebidoItem : GxUserType
 	public override String ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 	{			
 		System.Xml.Serialization.XmlSerializer xmlserializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-		System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-		System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
-		System.Xml.Serialization.XmlSerializerNamespaces xmlNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-		xmlNamespaces.Add(String.Empty, sNameSpace);
-		xmlserializer.Serialize(xmlWriter, this, xmlNamespaces);
-		memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-		System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+		System.IO.MemoryStream stream = new System.IO.MemoryStream();
+		System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+		System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+		ns.Add(String.Empty, sNameSpace);
+		xmlserializer.Serialize(writer, this, ns);
+		stream.Seek(0, System.IO.SeekOrigin.Begin);
+		System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 		String xml = streamReader.ReadToEnd();
-		memoryStream.Close();
+		stream.Close();
 		return xml;		
 	}
 

@@ -52,29 +52,29 @@ namespace GeneXus.Programs
 		public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
 			StringWriter stringWriter;
-			System.Xml.XmlWriterSettings xmlWriterSettings;
-			System.Xml.Serialization.XmlSerializerNamespaces xmlNamespaces;
+			System.Xml.XmlWriterSettings settings;
+			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			string serializedObjectXmlString;
 			XmlSerializer ser;
-			MemoryStream memoryStream;
+			MemoryStream stream;
 			StreamReader streamReader;
 			// XmlSerializer output differs from writexml. It uses the XmlElement/XmlArray
 			// attributes on the gxTpr_ properties, and the caller's namespace becomes the default
 			// namespace with no prefix.
 			ser = new XmlSerializer(this.GetType(), sNameSpace);
-			memoryStream = new MemoryStream();
-			xmlWriterSettings = new System.Xml.XmlWriterSettings();
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
+			stream = new MemoryStream();
+			settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
 			// XmlWriterSettings defaults to UTF-8. The writer is never flushed before the stream
 			// is read back, so the result depends on Serialize having flushed it.
-			System.Xml.XmlWriter writerUTFwithoutBOM = XmlWriter.Create(memoryStream, xmlWriterSettings);
-			xmlNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-			xmlNamespaces.Add(String.Empty, sNameSpace);
-			ser.Serialize(writerUTFwithoutBOM, this, xmlNamespaces);
-			memoryStream.Seek(0,SeekOrigin.Begin);
-			streamReader = new StreamReader(memoryStream);
+			System.Xml.XmlWriter writer = XmlWriter.Create(stream, settings);
+			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			ser.Serialize(writer, this, ns);
+			stream.Seek(0,SeekOrigin.Begin);
+			streamReader = new StreamReader(stream);
 			serializedObjectXmlString = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return serializedObjectXmlString;
 		}
 		public override void FromXml(string s,string name)

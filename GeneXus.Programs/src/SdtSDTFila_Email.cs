@@ -51,24 +51,24 @@ namespace GeneXus.Programs {
       {
          string sXMLValue = "";
          XmlSerializer serializer = new XmlSerializer( this.GetType(), sNameSpace );
-         System.IO.MemoryStream memStream = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          System.IO.StreamReader reader;
          System.Xml.XmlWriter writer;
          System.Xml.Serialization.XmlSerializerNamespaces ns;
-         XmlWriterSettings writerSettings = new XmlWriterSettings();
+         XmlWriterSettings settings = new XmlWriterSettings();
          // The XML declaration is written only when includeHeader is true.
-         writerSettings.OmitXmlDeclaration = !includeHeader;
-         writer = XmlWriter.Create(memStream, writerSettings);
+         settings.OmitXmlDeclaration = !includeHeader;
+         writer = XmlWriter.Create(stream, settings);
          ns = new  System.Xml.Serialization.XmlSerializerNamespaces();
          // Maps the empty prefix to the target namespace, so the output uses a default xmlns
          // instead of generated prefixes.
          ns.Add(string.Empty, sNameSpace);
          serializer.Serialize( writer, this,  ns);
          // Rewinds the stream so the reader starts at the beginning of what was just written.
-         memStream.Seek( 0, System.IO.SeekOrigin.Begin);
-         reader = new  System.IO.StreamReader(memStream);
+         stream.Seek( 0, System.IO.SeekOrigin.Begin);
+         reader = new  System.IO.StreamReader(stream);
          sXMLValue = reader.ReadToEnd();
-         memStream.Close();
+         stream.Close();
          return sXMLValue ;
       }
 

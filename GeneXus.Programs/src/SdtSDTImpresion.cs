@@ -48,17 +48,17 @@ namespace GeneXus.Programs {
 			System.IO.MemoryStream stream;
 			stream = new System.IO.MemoryStream();
 			xmlSer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.Xml.XmlWriter w;
-			System.Xml.XmlWriterSettings xws = new System.Xml.XmlWriterSettings()
+			System.Xml.XmlWriter writer;
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings()
 			{
 				OmitXmlDeclaration = !includeHeader
 			};
-			w = System.Xml.XmlWriter.Create(stream, xws);
-			System.Xml.Serialization.XmlSerializerNamespaces xmlSerializerNamespaces =
+			writer = System.Xml.XmlWriter.Create(stream, settings);
+			System.Xml.Serialization.XmlSerializerNamespaces ns =
 						new System.Xml.Serialization.XmlSerializerNamespaces();
 			
-			xmlSerializerNamespaces.Add(string.Empty, sNameSpace);
-			xmlSer.Serialize(w, this, xmlSerializerNamespaces);
+			ns.Add(string.Empty, sNameSpace);
+			xmlSer.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			sXMLValue =  streamReader.ReadToEnd();

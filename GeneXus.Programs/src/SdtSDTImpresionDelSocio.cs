@@ -61,11 +61,11 @@ namespace GeneXus.Programs
          // attributes.
          XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
          MemoryStream stream = new MemoryStream();
-         XmlWriterSettings ws = new XmlWriterSettings { OmitXmlDeclaration = !includeHeader };
+         XmlWriterSettings settings = new XmlWriterSettings { OmitXmlDeclaration = !includeHeader };
 
          // The writer must be disposed before the stream is rewound. Otherwise buffered output
          // would be missing from the string that is read back.
-         using (XmlWriter writer = XmlWriter.Create(stream, ws))
+         using (XmlWriter writer = XmlWriter.Create(stream, settings))
          {
             XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
             ns.Add(string.Empty, sNameSpace);
@@ -405,9 +405,9 @@ namespace GeneXus.Programs
          String outString = "";
          XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
          MemoryStream stream = new MemoryStream();
-         XmlWriterSettings ws = new XmlWriterSettings { OmitXmlDeclaration = !includeHeader };
+         XmlWriterSettings settings = new XmlWriterSettings { OmitXmlDeclaration = !includeHeader };
 
-         using (XmlWriter writer = XmlWriter.Create(stream, ws))
+         using (XmlWriter writer = XmlWriter.Create(stream, settings))
          {
             XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
             ns.Add(string.Empty, sNameSpace);

@@ -64,24 +64,24 @@ namespace GeneXus.Programs
       {
          string sXMLns;
          System.Xml.Serialization.XmlSerializer oXmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream oMemoryStream = new System.IO.MemoryStream();
-         System.Xml.XmlWriter oXmlWriter;
-         XmlWriterSettings oWriterSettings;
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         System.Xml.XmlWriter writer;
+         XmlWriterSettings settings;
          System.Xml.Serialization.XmlSerializerNamespaces ns;
          ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // Maps the empty prefix to the given namespace so no generated prefix appears on the
          // root.
          ns.Add(String.Empty, sNameSpace);
          System.IO.StreamReader oStreamReader;
-         oWriterSettings = new XmlWriterSettings();   
-         oWriterSettings.OmitXmlDeclaration=!includeHeader;   			 
-         oXmlWriter = System.Xml.XmlWriter.Create(oMemoryStream, oWriterSettings);
-         oXmlSerializer.Serialize(oXmlWriter, this, ns);
+         settings = new XmlWriterSettings();   
+         settings.OmitXmlDeclaration=!includeHeader;   			 
+         writer = System.Xml.XmlWriter.Create(stream, settings);
+         oXmlSerializer.Serialize(writer, this, ns);
          // Rewinds the stream after writing so the reader starts from the first byte.
-         oMemoryStream.Seek(0, System.IO.SeekOrigin.Begin); 
-         oStreamReader = new System.IO.StreamReader(oMemoryStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin); 
+         oStreamReader = new System.IO.StreamReader(stream);
          sXMLns = oStreamReader.ReadToEnd();
-         oMemoryStream.Close();
+         stream.Close();
          return sXMLns ;
       }
 

@@ -49,18 +49,18 @@ namespace GeneXus.Programs {
 			// The serializer is built with sNameSpace as default namespace, and the prefix map
 			// below binds the empty prefix to it so no extra prefix is emitted.
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
-			XmlWriter xmlWriter = XmlWriter.Create(memoryStream, new XmlWriterSettings() {OmitXmlDeclaration= !includeHeader });
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() {OmitXmlDeclaration= !includeHeader });
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add( "" ,  sNameSpace );
 
-			xmlSerializer.Serialize(xmlWriter, this, ns);
+			xmlSerializer.Serialize(writer, this, ns);
 			// Rewind before reading back; the writer has to have flushed into the stream for the
 			// text to be complete.
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader streamReader = new StreamReader(memoryStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader streamReader = new StreamReader(stream);
 			sXml = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXml;
       }
 

@@ -57,11 +57,11 @@ namespace GeneXus.Programs {
          // includeHeader only controls the XML declaration. includeState and name have no effect
          // here.
          settings.OmitXmlDeclaration = !includeHeader ;
-         System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(stream, settings);
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("",sNameSpace);
 
-         ser.Serialize( xmlWriter , this, ns );
+         ser.Serialize( writer , this, ns );
 
          // Rewind before reading, or ReadToEnd returns an empty string.
          stream.Seek(0, System.IO.SeekOrigin.Begin);

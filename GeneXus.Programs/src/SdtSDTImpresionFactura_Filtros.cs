@@ -52,32 +52,32 @@ public class SdtSDTImpresionFactura_Filtros : GxUserType
 	{
       string StringXML;
 		XmlSerializer s = new XmlSerializer(this.GetType(), sNameSpace); 
-      System.IO.MemoryStream ms;
-      System.Xml.XmlWriter xmlWriter;
+      System.IO.MemoryStream stream;
+      System.Xml.XmlWriter writer;
       System.Xml.Serialization.XmlSerializerNamespaces ns;
       System.IO.StreamReader reader;
 
-      ms = new System.IO.MemoryStream();
+      stream = new System.IO.MemoryStream();
 
 		XmlWriterSettings settings = new XmlWriterSettings();
 	
 		// With includeHeader false, the XML declaration is left out.
 		settings.OmitXmlDeclaration = !includeHeader;
 
-		xmlWriter = System.Xml.XmlWriter.Create(ms, settings );
+		writer = System.Xml.XmlWriter.Create(stream, settings );
 
 
       ns =  new System.Xml.Serialization.XmlSerializerNamespaces();
       // Binds the empty prefix to sNameSpace so elements are written without a prefix.
       ns.Add( string.Empty, sNameSpace);
       
-      s.Serialize(xmlWriter, this, ns);
+      s.Serialize(writer, this, ns);
 
       // Rewinds the stream so ReadToEnd returns everything written, not an empty string.
-      ms.Seek(0, System.IO.SeekOrigin.Begin);
-			reader = new System.IO.StreamReader( ms);
+      stream.Seek(0, System.IO.SeekOrigin.Begin);
+			reader = new System.IO.StreamReader( stream);
       StringXML = reader.ReadToEnd();
-      ms.Close();
+      stream.Close();
       return StringXML;
 	}
 

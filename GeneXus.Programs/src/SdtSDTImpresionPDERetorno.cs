@@ -52,18 +52,18 @@ namespace GeneXus.Programs
          string sXml;
          XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
          System.IO.MemoryStream stream = new System.IO.MemoryStream();
-         System.Xml.XmlWriter xmlWriter;
+         System.Xml.XmlWriter writer;
          System.Xml.Serialization.XmlSerializerNamespaces ns;
          System.IO.StreamReader streamReader;
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
 
-         xmlWriter = System.Xml.XmlWriter.Create(stream, settings);
+         writer = System.Xml.XmlWriter.Create(stream, settings);
          ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // The empty prefix is bound to sNameSpace to keep the xsi and xsd declarations out of the
          // output.
          ns.Add("", sNameSpace);
-         xmlserializer.Serialize(xmlWriter, this, ns);
+         xmlserializer.Serialize(writer, this, ns);
          // The stream is rewound so that ReadToEnd returns the serialized text.
          stream.Seek(0, System.IO.SeekOrigin.Begin);
          streamReader = new System.IO.StreamReader(stream);

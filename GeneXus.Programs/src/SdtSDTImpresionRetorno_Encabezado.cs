@@ -51,19 +51,19 @@ namespace GeneXus.Programs {
 			// The serializer is built per call for the runtime type. A subclass therefore
 			// serializes its own members, not only these three.
 			xmlSer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.Xml.XmlWriter w;
-			System.Xml.XmlWriterSettings xws = new System.Xml.XmlWriterSettings()
+			System.Xml.XmlWriter writer;
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings()
 			{
 				OmitXmlDeclaration = !includeHeader
 			};
-			w = System.Xml.XmlWriter.Create(stream, xws);
-			System.Xml.Serialization.XmlSerializerNamespaces xmlSerializerNamespaces =
+			writer = System.Xml.XmlWriter.Create(stream, settings);
+			System.Xml.Serialization.XmlSerializerNamespaces ns =
 						new System.Xml.Serialization.XmlSerializerNamespaces();
 			
 			// The namespace is bound to the empty prefix so elements carry a default xmlns, not a
 			// generated prefix.
-			xmlSerializerNamespaces.Add(string.Empty, sNameSpace);
-			xmlSer.Serialize(w, this, xmlSerializerNamespaces);
+			ns.Add(string.Empty, sNameSpace);
+			xmlSer.Serialize(writer, this, ns);
 			// The stream must be rewound before reading, or ReadToEnd returns an empty string.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);

@@ -72,9 +72,9 @@ namespace GeneXus.Programs
 			XmlSerializerNamespaces ns;
 			System.IO.StreamReader sr;
 			
-			XmlWriterSettings xmlSettings = new XmlWriterSettings();
-			xmlSettings.OmitXmlDeclaration=!includeHeader;
-			writer = XmlWriter.Create(stream, xmlSettings);
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration=!includeHeader;
+			writer = XmlWriter.Create(stream, settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace) ;
 			oXmlSerTypedClass.Serialize(writer, this, ns); 

@@ -248,19 +248,19 @@ namespace GeneXus.Programs
          XmlSerializer oXmlSer = new XmlSerializer(this.GetType(), sNameSpace);
          MemoryStream stream = new MemoryStream();
          XmlWriter writer;
-         XmlSerializerNamespaces nameSpaces;
+         XmlSerializerNamespaces ns;
          string stringXml;
 
          XmlWriterSettings settings = new XmlWriterSettings();
          // The XML declaration is written only when includeHeader is true.
          settings.OmitXmlDeclaration = !includeHeader;
          writer =  XmlWriter.Create(stream, settings);
-         nameSpaces = new XmlSerializerNamespaces();
+         ns = new XmlSerializerNamespaces();
          // Mapping the empty prefix to sNameSpace makes it the default namespace, so elements
          // carry no prefix.
-         nameSpaces.Add(String.Empty, sNameSpace);
+         ns.Add(String.Empty, sNameSpace);
 
-         oXmlSer.Serialize(writer, this, nameSpaces );
+         oXmlSer.Serialize(writer, this, ns );
          // Rewinds the stream before reading, because the serializer leaves the position at the
          // end and ReadToEnd would otherwise return an empty string.
          stream.Seek( 0, SeekOrigin.Begin );

@@ -65,9 +65,9 @@ namespace GeneXus.Programs
 			// the output.
 			settings.OmitXmlDeclaration = !includeHeader;
 			XmlWriter writer = XmlWriter.Create(stream, settings);
-			XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
-			namespaces.Add(String.Empty, sNameSpace);
-			serializer.Serialize(writer, this, namespaces);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			serializer.Serialize(writer, this, ns);
 			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader reader = new StreamReader(stream);
 			result = reader.ReadToEnd();

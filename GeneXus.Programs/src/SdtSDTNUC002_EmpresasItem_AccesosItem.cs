@@ -59,8 +59,8 @@ namespace GeneXus.Programs {
 			string sXMLValue;
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			XmlWriterSettings ws = new XmlWriterSettings(); ws.OmitXmlDeclaration =  !includeHeader;
-			XmlWriter writer = XmlWriter.Create(stream,ws);
+			XmlWriterSettings settings = new XmlWriterSettings(); settings.OmitXmlDeclaration =  !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream,settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add( string.Empty, sNameSpace);
 			serializer.Serialize( writer , this, ns);

@@ -106,15 +106,15 @@ namespace GeneXus.Programs
 			System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
 			System.IO.MemoryStream msSchema = memoryStream;
-			System.Xml.XmlWriter writerXsd;
+			System.Xml.XmlWriter writer;
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// includeHeader only decides whether the XML declaration is emitted.
 			settings.OmitXmlDeclaration = !(includeHeader);
-			writerXsd = System.Xml.XmlWriter.Create(msSchema, settings);
+			writer = System.Xml.XmlWriter.Create(msSchema, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Binds the empty prefix to sNameSpace so elements are written without a prefix.
 			ns.Add("", sNameSpace);
-			ser.Serialize(writerXsd, this, ns);
+			ser.Serialize(writer, this, ns);
 			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader reader = new System.IO.StreamReader(memoryStream);
 			string textXsd = reader.ReadToEnd();

@@ -88,20 +88,20 @@ namespace GeneXus.Programs {
 		{
 			string StrMem;
 			XmlSerializer xmlserializer = new XmlSerializer( GetType(), sNameSpace);
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-			XmlWriter xmlWriter;
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			XmlWriter writer;
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			xmlWriter = XmlWriter.Create(memoryStream, settings);
-			XmlSerializerNamespaces xmlserializernamespaces = new XmlSerializerNamespaces();
-			xmlserializernamespaces.Add(String.Empty, sNameSpace);
+			writer = XmlWriter.Create(stream, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
 
-			xmlserializer.Serialize( xmlWriter, this, xmlserializernamespaces);
+			xmlserializer.Serialize( writer, this, ns);
 			// Rewinds the stream so the reader starts at the first byte the serializer wrote.
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			StrMem = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return StrMem;
 		}
 

@@ -56,21 +56,21 @@ namespace GeneXus.Programs
 			// Uses the attribute-driven XmlSerializer; the element names come from the XmlElement
 			// attributes on the properties.
 			XmlSerializer xmls = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter xmlWriter = XmlWriter.Create(memoryStream , settings);
+			XmlWriter writer = XmlWriter.Create(stream , settings);
 			XmlSerializerNamespaces ns= new XmlSerializerNamespaces();
 			// Binding the empty prefix to the given namespace makes it the default namespace, so
 			// no prefixed xmlns declarations are written.
 			ns.Add("", sNameSpace);
-			xmls.Serialize(xmlWriter, this, ns);
+			xmls.Serialize(writer, this, ns);
 			// The stream has to be rewound before reading, otherwise ReadToEnd would return
 			// nothing.
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader xmlreader = new StreamReader(memoryStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader xmlreader = new StreamReader(stream);
 			sXml = xmlreader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXml;
 		}
 

@@ -40,17 +40,17 @@ namespace GeneXus.Programs
 			// The caller's namespace becomes the default namespace of the output. The name
 			// argument is not used here.
 			xs = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream ms = new MemoryStream();
-			XmlWriterSettings xwsettings = new XmlWriterSettings();
-			xwsettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter xw = XmlWriter.Create(ms, xwsettings);
+			MemoryStream stream = new MemoryStream();
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream, settings);
  			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("" ,sNameSpace);
-			xs.Serialize(xw, this, ns);
-			ms.Seek(0, SeekOrigin.Begin);
-			StreamReader reader = new StreamReader(ms);
+			xs.Serialize(writer, this, ns);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader reader = new StreamReader(stream);
 			sXml = reader.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return sXml;
 		}
 

@@ -77,19 +77,19 @@ namespace GeneXus.Programs {
       // The serializer uses the type's XML attributes; sNameSpace becomes the default namespace
       // and the prefix mapping below makes it unprefixed in the output.
       XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-      System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+      System.IO.MemoryStream stream = new System.IO.MemoryStream();
       // The XML declaration is written only when includeHeader is true.
-      XmlWriter xmlWriter = XmlWriter.Create(memoryStream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
-      XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
-      namespaces.Add(string.Empty, sNameSpace);
+      XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+      XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+      ns.Add(string.Empty, sNameSpace);
 
-      xmlSerializer.Serialize(xmlWriter, this, namespaces);
+      xmlSerializer.Serialize(writer, this, ns);
       // The stream must be rewound after writing, or the reader would start at the end and return
       // an empty string.
-      memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-      System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+      stream.Seek(0, System.IO.SeekOrigin.Begin);
+      System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
       sXMLValue = streamReader.ReadToEnd();
-      memoryStream.Close();
+      stream.Close();
       return sXMLValue;
 
     }
@@ -622,16 +622,16 @@ namespace GeneXus.Programs {
 
       string sXMLValue;
       XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-      System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-      XmlWriter xmlWriter = XmlWriter.Create(memoryStream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
-      XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
-      namespaces.Add(string.Empty, sNameSpace);
+      System.IO.MemoryStream stream = new System.IO.MemoryStream();
+      XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+      XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+      ns.Add(string.Empty, sNameSpace);
 
-      xmlSerializer.Serialize(xmlWriter, this, namespaces);
-      memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-      System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+      xmlSerializer.Serialize(writer, this, ns);
+      stream.Seek(0, System.IO.SeekOrigin.Begin);
+      System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
       sXMLValue = streamReader.ReadToEnd();
-      memoryStream.Close();
+      stream.Close();
       return sXMLValue;
 
     }

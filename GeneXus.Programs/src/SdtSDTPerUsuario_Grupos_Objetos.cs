@@ -63,20 +63,20 @@ namespace GeneXus.Programs
 		{
 			string serializedValue;
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream ms=new MemoryStream();
+			MemoryStream stream=new MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings { OmitXmlDeclaration = !includeHeader };
-			XmlWriter writer = XmlWriter.Create(ms,settings);
-			XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
+			XmlWriter writer = XmlWriter.Create(stream,settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Maps the empty prefix to the given namespace so the output has no generated
 			// prefixes.
-			xmlSerializerNamespaces.Add(String.Empty, sNameSpace);
-			serializer.Serialize(writer,this,xmlSerializerNamespaces);
+			ns.Add(String.Empty, sNameSpace);
+			serializer.Serialize(writer,this,ns);
 			// The stream is rewound before reading, because after serializing its position is at
 			// the end.
-			ms.Seek(0,System.IO.SeekOrigin.Begin);
-			StreamReader reader=new StreamReader(ms);
+			stream.Seek(0,System.IO.SeekOrigin.Begin);
+			StreamReader reader=new StreamReader(stream);
 			serializedValue=reader.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return serializedValue;
 		}
 

@@ -96,21 +96,21 @@ namespace GeneXus.Programs
          // The serializer is built with the caller's namespace as its default, so the same type
          // can be written under different namespaces.
          XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          // includeHeader only decides whether the XML declaration is emitted. The name argument
          // plays no part in this method.
-         XmlWriter xmlWriter = XmlWriter.Create(memoryStream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader  });
+         XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader  });
       XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
       // Binding the empty prefix to the namespace makes it the default xmlns, so elements are
       // written without a prefix.
       ns.Add("", sNameSpace);
-         xmlserializer.Serialize(xmlWriter, this, ns);
+         xmlserializer.Serialize(writer, this, ns);
          // The stream has to be rewound before reading, or ReadToEnd would start at the end and
          // return an empty string.
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader xmlSReader = new System.IO.StreamReader(memoryStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader xmlSReader = new System.IO.StreamReader(stream);
          sXMLDoc = xmlSReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
 
          return sXMLDoc;
       }

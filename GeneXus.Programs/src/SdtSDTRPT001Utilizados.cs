@@ -65,15 +65,15 @@ namespace GeneXus.Programs {
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
 			XmlWriter writer;
-			XmlSerializerNamespaces xsn;
+			XmlSerializerNamespaces ns;
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			writer = XmlWriter.Create(stream, settings);
-			xsn = new XmlSerializerNamespaces();
+			ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace makes it the default namespace instead of
 			// emitting generated prefixes.
-			xsn.Add(String.Empty, sNameSpace);
-			ser.Serialize(writer, this, xsn);
+			ns.Add(String.Empty, sNameSpace);
+			ser.Serialize(writer, this, ns);
 			// The writer is not flushed or closed before rewinding, so the stream is read as it
 			// stands after Serialize.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

@@ -54,13 +54,13 @@ namespace GeneXus.Programs {
 			string intNameSpace = sNameSpace;
 			XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), intNameSpace);
 			StreamWriter stream = new StreamWriter(new MemoryStream());
-			System.Xml.XmlWriter xmlWriter;
+			System.Xml.XmlWriter writer;
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			xmlWriter = System.Xml.XmlWriter.Create( stream.BaseStream, settings );
+			writer = System.Xml.XmlWriter.Create( stream.BaseStream, settings );
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add( String.Empty, intNameSpace );
-			xmlserializer.Serialize( xmlWriter, this, ns);
+			xmlserializer.Serialize( writer, this, ns);
 			// Rewind is required: after Serialize the stream sits at its end and ReadToEnd would
 			// return an empty string.
 			stream.BaseStream.Seek(0, SeekOrigin.Begin);

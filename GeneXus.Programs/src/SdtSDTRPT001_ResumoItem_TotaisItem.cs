@@ -56,24 +56,24 @@ namespace GeneXus.Programs {
 			// The serializer is built for the runtime type with the caller's default namespace,
 			// which replaces KB_DorraViaUY for this output.
 			XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
-			XmlWriter xmlWriter;
-			XmlWriterSettings xmlSettings = new XmlWriterSettings();
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer;
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// includeHeader only controls the XML declaration; includeState and name are not used
 			// by this method.
-			xmlSettings.OmitXmlDeclaration = !includeHeader;
-			xmlWriter = XmlWriter.Create(memoryStream, xmlSettings);
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to the namespace keeps the output free of generated
 			// prefixes such as xsd and xsi on the root.
 			ns.Add(string.Empty, sNameSpace);
-			xmlserializer.Serialize(xmlWriter, this, ns);
+			xmlserializer.Serialize(writer, this, ns);
 			// The writer leaves the stream at its end, so it must be rewound before reading back,
 			// or ReadToEnd returns an empty string.
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader streamReader = new StreamReader(memoryStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader streamReader = new StreamReader(stream);
 			sXMLNoHeader = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXMLNoHeader;
 		}
 

@@ -43,15 +43,15 @@ namespace GeneXus.Programs {
 		{
 			string sXML;
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream memStream = new System.IO.MemoryStream();
-			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(memStream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
-			XmlSerializerNamespaces xmlns = new XmlSerializerNamespaces();
-			xmlns.Add(String.Empty, sNameSpace);
-			serializer.Serialize(writer, this, xmlns);
-			memStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(memStream);
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			serializer.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			sXML = streamReader.ReadToEnd();
-			memStream.Close();
+			stream.Close();
 			return sXML;
 		}
 

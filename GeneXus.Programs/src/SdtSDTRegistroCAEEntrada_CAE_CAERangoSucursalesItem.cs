@@ -70,20 +70,20 @@ namespace GeneXus.Programs {
 			System.Xml.Serialization.XmlSerializer xmlSTool = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.IO.MemoryStream toXmlStream = stream;
-			System.Xml.XmlWriter xmlWriter;
+			System.Xml.XmlWriter writer;
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			System.IO.StreamReader objReader;
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			
-			xmlWriter = System.Xml.XmlWriter.Create(toXmlStream, settings);
+			writer = System.Xml.XmlWriter.Create(toXmlStream, settings);
 
 			
 			// Binding the empty prefix to sNameSpace makes the elements unprefixed rather than
 			// getting generated prefixes.
 			ns.Add(String.Empty,sNameSpace);
 
-			xmlSTool.Serialize(xmlWriter, (object) this, ns);
+			xmlSTool.Serialize(writer, (object) this, ns);
 
 			// Rewinds to the start, because the serializer leaves the position at the end and
 			// ReadToEnd would return nothing.

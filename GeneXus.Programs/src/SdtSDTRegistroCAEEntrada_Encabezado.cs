@@ -70,14 +70,14 @@ public class SdtSDTRegistroCAEEntrada_Encabezado : GxUserType
 		XmlSerializer oXmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
 		System.IO.MemoryStream stream = new System.IO.MemoryStream();
 		System.IO.StreamReader streamReader;
-		XmlWriter oXmlWriter;
-		XmlSerializerNamespaces namespaces;
-		XmlWriterSettings oSettings = new XmlWriterSettings();
-		oSettings.OmitXmlDeclaration = !includeHeader;	
-		oXmlWriter = XmlWriter.Create(stream, oSettings);
-		namespaces = new XmlSerializerNamespaces();
-		namespaces.Add(string.Empty, sNameSpace);
-		oXmlSerializer.Serialize(oXmlWriter, (SdtSDTRegistroCAEEntrada_Encabezado)this, namespaces);
+		XmlWriter writer;
+		XmlSerializerNamespaces ns;
+		XmlWriterSettings settings = new XmlWriterSettings();
+		settings.OmitXmlDeclaration = !includeHeader;	
+		writer = XmlWriter.Create(stream, settings);
+		ns = new XmlSerializerNamespaces();
+		ns.Add(string.Empty, sNameSpace);
+		oXmlSerializer.Serialize(writer, (SdtSDTRegistroCAEEntrada_Encabezado)this, ns);
 		// The stream must be rewound before reading, or ReadToEnd would return an empty string.
 		stream.Seek(0, System.IO.SeekOrigin.Begin);
 		streamReader = new System.IO.StreamReader(stream);

@@ -90,28 +90,28 @@ namespace GeneXus.Programs {
 		{
 			String S;
 			XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
-			XmlWriter xmlWriter;
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer;
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
-			XmlWriterSettings ws = new XmlWriterSettings();
+			XmlWriterSettings settings = new XmlWriterSettings();
 
 			// The XML declaration is written only when includeHeader is true.
-			ws.OmitXmlDeclaration = !includeHeader;
+			settings.OmitXmlDeclaration = !includeHeader;
 
-			xmlWriter = XmlWriter.Create(memoryStream, ws);
+			writer = XmlWriter.Create(stream, settings);
 
 			// Binds the empty prefix to sNameSpace, so the root element carries it as its default
 			// namespace.
 			ns.Add("", sNameSpace);
-			xmlserializer.Serialize(xmlWriter, this, ns);
+			xmlserializer.Serialize(writer, this, ns);
 
 			// Rewind before reading, or ReadToEnd would return nothing because the writer left the
 			// position at the end.
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader streamReader = new StreamReader(memoryStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader streamReader = new StreamReader(stream);
 			S = streamReader.ReadToEnd();
 
-			memoryStream.Close();
+			stream.Close();
 			return S;
 		}
 

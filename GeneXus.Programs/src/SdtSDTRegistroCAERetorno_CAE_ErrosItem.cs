@@ -57,8 +57,8 @@ namespace GeneXus.Programs
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
 
-			XmlWriter xmlWriter = XmlWriter.Create(stream, settings);
-			ser.Serialize(xmlWriter, this, ns);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
+			ser.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			s = sr.ReadToEnd();

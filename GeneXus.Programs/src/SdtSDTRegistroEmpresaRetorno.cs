@@ -49,13 +49,13 @@ namespace GeneXus.Programs {
          // The XML declaration is written only when includeHeader is true; includeState and name
          // have no effect here.
          settings.OmitXmlDeclaration = !(includeHeader) ;
-         XmlWriter oXMLWriter = XmlWriter.Create( stream , settings) ;
+         XmlWriter writer = XmlWriter.Create( stream , settings) ;
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces() ;
          ns.Add( String.Empty, sNameSpace ); 
          // The serializer is built from the runtime type with the given default namespace, and the
          // empty prefix maps to that namespace so elements are written without a prefix.
          xmlSer = new XmlSerializer( this.GetType(), sNameSpace);
-         xmlSer.Serialize( (XmlWriter)oXMLWriter, this, ns);
+         xmlSer.Serialize( (XmlWriter)writer, this, ns);
          stream.Seek(0, System.IO.SeekOrigin.Begin);
          StreamReader sreader = new StreamReader( stream);
          sXMLValue = sreader.ReadToEnd();

@@ -57,15 +57,15 @@ namespace GeneXus.Programs
 			// namespace. The name argument is ignored; the root name comes from the XmlRoot
 			// attribute.
 			XmlSerializer xmlSerializer = new XmlSerializer(GetType(), sNameSpace);
-			MemoryStream ms = new MemoryStream();
-			XmlWriter xmlWriter = XmlWriter.Create(ms, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
-			XmlSerializerNamespaces xmlNamespaces = new XmlSerializerNamespaces();
-			xmlNamespaces.Add("", sNameSpace);
-			xmlSerializer.Serialize(xmlWriter, this, xmlNamespaces);
-			ms.Seek(0, SeekOrigin.Begin);
-			StreamReader sr = new StreamReader(ms);
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer = XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			xmlSerializer.Serialize(writer, this, ns);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader sr = new StreamReader(stream);
 			serialized = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return serialized;
 		}
 

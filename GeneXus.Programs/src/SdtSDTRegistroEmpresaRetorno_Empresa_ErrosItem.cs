@@ -49,19 +49,19 @@ namespace GeneXus.Programs
 		{
 			string s = "";
 			XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
-			XmlWriter xmlWriter;
-			XmlWriterSettings writerSettings = new XmlWriterSettings();
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer;
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// When `includeHeader` is false, the output has no XML declaration.
-			writerSettings.OmitXmlDeclaration = !includeHeader;
-			xmlWriter = XmlWriter.Create(memoryStream, writerSettings);
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			xmlserializer.Serialize(xmlWriter, this, ns);
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader streamReader = new StreamReader(memoryStream);
+			xmlserializer.Serialize(writer, this, ns);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader streamReader = new StreamReader(stream);
 			s = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return s;
 		}
 

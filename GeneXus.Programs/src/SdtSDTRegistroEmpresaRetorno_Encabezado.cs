@@ -70,17 +70,17 @@ namespace GeneXus.Programs
 		{
 			string serializedXml;
 			XmlSerializer xserializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings()
 			{ OmitXmlDeclaration = !includeHeader};
-			XmlWriter writer = XmlWriter.Create(memoryStream, settings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
 			xserializer.Serialize(writer, this, ns); 
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader streamReader = new StreamReader(memoryStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader streamReader = new StreamReader(stream);
 			serializedXml = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return serializedXml;
 		}
 

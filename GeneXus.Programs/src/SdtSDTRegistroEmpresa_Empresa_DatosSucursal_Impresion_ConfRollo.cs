@@ -76,10 +76,10 @@ namespace GeneXus.Programs
 				new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream oStream = new System.IO.MemoryStream();
 			System.IO.MemoryStream oMemoryStream = oStream;
-			XmlWriter oWriter = XmlWriter.Create(oMemoryStream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader}); ;
+			XmlWriter writer = XmlWriter.Create(oMemoryStream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader}); ;
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			oXmlSerializer.Serialize(oWriter, this, ns);
+			oXmlSerializer.Serialize(writer, this, ns);
 			oStream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader oStreamReader =
 				new System.IO.StreamReader(oStream);
@@ -535,10 +535,10 @@ namespace GeneXus.Programs
 				new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream oStream = new System.IO.MemoryStream();
 			System.IO.MemoryStream oMemoryStream = oStream;
-			XmlWriter oWriter = XmlWriter.Create(oMemoryStream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader}); ;
+			XmlWriter writer = XmlWriter.Create(oMemoryStream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader}); ;
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			oXmlSerializer.Serialize(oWriter, this, ns);
+			oXmlSerializer.Serialize(writer, this, ns);
 			oStream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader oStreamReader =
 				new System.IO.StreamReader(oStream);

@@ -50,23 +50,23 @@ namespace GeneXus.Programs
       {
          String outputString ;
          System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          System.Xml.XmlWriter writer;
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
-         System.Xml.Serialization.XmlSerializerNamespaces namespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
+         System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          System.IO.StreamReader reader;
          // includeHeader only controls the XML declaration; includeState and name are not used by
          // this method.
          settings.OmitXmlDeclaration = !includeHeader;
-         writer = System.Xml.XmlWriter.Create(memoryStream, settings);
-         namespaces.Add("", sNameSpace);
-         serializer.Serialize(writer, this, namespaces);
+         writer = System.Xml.XmlWriter.Create(stream, settings);
+         ns.Add("", sNameSpace);
+         serializer.Serialize(writer, this, ns);
          // The stream must be rewound after serialization or the reader would start at the end and
          // return an empty string.
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         reader = new System.IO.StreamReader(memoryStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         reader = new System.IO.StreamReader(stream);
          outputString = reader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return outputString ;
       }
 

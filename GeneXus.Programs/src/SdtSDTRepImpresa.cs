@@ -78,19 +78,19 @@ namespace GeneXus.Programs
 		public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = XmlWriter.Create(memoryStream, settings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(string.Empty, sNameSpace);
 			xmlSerializer.Serialize(writer, this, ns);
 			// Rewinds the stream before reading, otherwise ReadToEnd would start past the written
 			// data and return nothing.
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader streamReader = new StreamReader(memoryStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader streamReader = new StreamReader(stream);
 			string xml = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return xml;
 		}
 		/// <summary>

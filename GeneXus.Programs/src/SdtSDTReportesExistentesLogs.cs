@@ -51,21 +51,21 @@ namespace GeneXus.Programs
 		{
 			string oXmlString;
 			XmlSerializer oXmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream oMemoryStream = new System.IO.MemoryStream();
-			System.Xml.XmlWriterSettings oSettings = new System.Xml.XmlWriterSettings();
-			oSettings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter oXmlWriter = System.Xml.XmlWriter.Create(oMemoryStream, oSettings);
-			System.Xml.Serialization.XmlSerializerNamespaces oXmlns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// The empty prefix binds sNameSpace as the default namespace, so elements are written
 			// without a prefix.
-			oXmlns.Add(String.Empty, sNameSpace);
-			oXmlSerializer.Serialize(oXmlWriter, this, oXmlns);
+			ns.Add(String.Empty, sNameSpace);
+			oXmlSerializer.Serialize(writer, this, ns);
 			// The stream must be rewound to the start before reading, or ReadToEnd returns
 			// nothing.
-			oMemoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader oStreamReader = new System.IO.StreamReader(oMemoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader oStreamReader = new System.IO.StreamReader(stream);
 			oXmlString = oStreamReader.ReadToEnd();
-			oMemoryStream.Close();
+			stream.Close();
 			return oXmlString;
 		}
 

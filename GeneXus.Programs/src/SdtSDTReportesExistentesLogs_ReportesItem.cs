@@ -70,14 +70,14 @@ namespace GeneXus.Programs
 			// element.
 			XmlSerializer sXMLSerializer = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			XmlWriterSettings oXMLSettings = new XmlWriterSettings();
-			oXMLSettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter oXMLWriter = XmlWriter.Create(stream, oXMLSettings);
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces() ;
 			// Binding the empty prefix to the namespace makes it the default, so child elements
 			// carry no prefix.
 			ns.Add( string.Empty, sNameSpace);
-			sXMLSerializer.Serialize(oXMLWriter, this, ns);
+			sXMLSerializer.Serialize(writer, this, ns);
 			// The stream must be rewound before reading, or ReadToEnd returns an empty string.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader oSR = new System.IO.StreamReader(stream);

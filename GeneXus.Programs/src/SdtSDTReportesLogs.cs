@@ -46,9 +46,9 @@ namespace GeneXus.Programs {
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
          XmlWriter writer = XmlWriter.Create(stream, settings);
-         XmlSerializerNamespaces nameSpaces = new XmlSerializerNamespaces();
-         nameSpaces.Add(String.Empty, sNameSpace);
-         ser.Serialize(writer, this, nameSpaces);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(String.Empty, sNameSpace);
+         ser.Serialize(writer, this, ns);
          stream.Seek(0, SeekOrigin.Begin);
          StreamReader streamReader = new StreamReader(stream);
          string result= streamReader.ReadToEnd();
@@ -296,9 +296,9 @@ namespace GeneXus.Programs {
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
          XmlWriter writer = XmlWriter.Create(stream, settings);
-         XmlSerializerNamespaces nameSpaces = new XmlSerializerNamespaces();
-         nameSpaces.Add(String.Empty, sNameSpace);
-         ser.Serialize(writer, this, nameSpaces);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(String.Empty, sNameSpace);
+         ser.Serialize(writer, this, ns);
          stream.Seek(0, SeekOrigin.Begin);
          StreamReader streamReader = new StreamReader(stream);
          string result= streamReader.ReadToEnd();

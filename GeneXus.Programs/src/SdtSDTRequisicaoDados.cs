@@ -66,9 +66,9 @@ namespace GeneXus.Programs {
          // The XML declaration is written only when the caller asks for a header.
          settings.OmitXmlDeclaration = !includeHeader;
          XmlWriter writer = XmlWriter.Create(stream, settings);
-         XmlSerializerNamespaces xmlserializernamespaces = new XmlSerializerNamespaces();
-         xmlserializernamespaces.Add(String.Empty, sNameSpace);
-         ser.Serialize(writer, this, xmlserializernamespaces);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(String.Empty, sNameSpace);
+         ser.Serialize(writer, this, ns);
          stream.Seek(0, System.IO.SeekOrigin.Begin);
          sr = new System.IO.StreamReader(stream);
          sXMLSerialized = sr.ReadToEnd();

@@ -49,18 +49,18 @@ namespace GeneXus.Programs
 			// The serializer uses the namespace it is given. FromXml, by contrast, always expects
 			// KB_DorraViaUY, so a round trip only works with that namespace.
 			XmlSerializer xmlserializer = new XmlSerializer( this.GetType(), sNameSpace);
-			System.IO.MemoryStream memStream = new System.IO.MemoryStream();
-			XmlWriter      xmlwriter = XmlTextWriter.Create( memStream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader});
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			XmlWriter      writer = XmlTextWriter.Create( stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader});
 
-			XmlSerializerNamespaces xmlnamespaces = new XmlSerializerNamespaces();
-			xmlnamespaces.Add( "", sNameSpace);
-			xmlserializer.Serialize( xmlwriter, this, xmlnamespaces);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add( "", sNameSpace);
+			xmlserializer.Serialize( writer, this, ns);
 			// The stream must be rewound, or the reader would start at the end and return an empty
 			// string.
-			memStream.Seek(0, SeekOrigin.Begin);
-			StreamReader reader = new StreamReader(memStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader reader = new StreamReader(stream);
 			string xml = reader.ReadToEnd();
-			memStream.Close();
+			stream.Close();
 			return  xml ;
 		}
 		public override void FromXml(string s, string name)

@@ -72,9 +72,9 @@ namespace GeneXus.Programs
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			XmlWriter writer = XmlWriter.Create(stream, settings);
-			XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
-			namespaces.Add(string.Empty, sNameSpace);
-			serializer.Serialize(writer, this, namespaces);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
+			serializer.Serialize(writer, this, ns);
 			// The stream must be rewound after serializing, or the reader would start at the end
 			// and return an empty string.
 			stream.Seek(0L, SeekOrigin.Begin);

@@ -73,20 +73,20 @@ namespace GeneXus.Programs {
 			// The XmlSerializer path uses the attributes on the gxTpr properties, not writexml, so
 			// element names and namespaces come from those attributes.
 			XmlSerializer oSerializer = new XmlSerializer(this.GetType(),sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
-			XmlWriterSettings oSettings = new XmlWriterSettings();
+			MemoryStream stream = new MemoryStream();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// includeState and name are not used; only includeHeader affects the output.
-			oSettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter oWriter = XmlWriter.Create(memoryStream,oSettings);
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream,settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace writes that namespace as the default xmlns
 			// instead of under a generated prefix.
 			ns.Add("",sNameSpace);
-			oSerializer.Serialize(oWriter,this,ns);
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader streamReader = new StreamReader(memoryStream);
+			oSerializer.Serialize(writer,this,ns);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader streamReader = new StreamReader(stream);
 			sXMLString = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXMLString;
 		}
 

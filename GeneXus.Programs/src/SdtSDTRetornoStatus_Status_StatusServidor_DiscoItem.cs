@@ -51,11 +51,11 @@ namespace GeneXus.Programs {
 			XmlWriter writer;
 			XmlSerializerNamespaces ns;
 			System.IO.StreamReader sr;
-			XmlWriterSettings writerSettings;
+			XmlWriterSettings settings;
 			{
-				writerSettings = new XmlWriterSettings();
-				writerSettings.OmitXmlDeclaration = !includeHeader;
-				writer = XmlWriter.Create(sw, writerSettings);
+				settings = new XmlWriterSettings();
+				settings.OmitXmlDeclaration = !includeHeader;
+				writer = XmlWriter.Create(sw, settings);
 				ns = new XmlSerializerNamespaces();
 				ns.Add(string.Empty, sNameSpace);
 

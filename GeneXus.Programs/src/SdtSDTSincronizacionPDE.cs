@@ -47,22 +47,22 @@ namespace GeneXus.Programs
 		public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
 		   System.Xml.Serialization.XmlSerializer ser;
-            System.IO.MemoryStream mem;
-		   mem = new System.IO.MemoryStream();
+            System.IO.MemoryStream stream;
+		   stream = new System.IO.MemoryStream();
 		   System.Xml.XmlWriter writer;
 		   System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 		   settings.OmitXmlDeclaration= !includeHeader;
-		   writer = System.Xml.XmlWriter.Create(mem, settings);
+		   writer = System.Xml.XmlWriter.Create(stream, settings);
 		   System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 		   ns.Add("", sNameSpace);
 		   // A new serializer is built on every call, using the runtime type and the given
 		   // namespace as default.
 		   ser = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 		   ser.Serialize(writer, this, ns);
-		   mem.Seek(0, System.IO.SeekOrigin.Begin);
-		   System.IO.StreamReader sr = new System.IO.StreamReader(mem);
+		   stream.Seek(0, System.IO.SeekOrigin.Begin);
+		   System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 		   string strReturn=sr.ReadToEnd();
-		   mem.Close();
+		   stream.Close();
 		   return strReturn;
 		}
 

@@ -64,25 +64,25 @@ namespace GeneXus.Programs {
          string outString;
          XmlSerializer serializer;
          serializer = new XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          // With includeHeader false, the output starts directly at the root element with no <?xml
          // ...?> declaration.
-         XmlWriterSettings xmlWriterSettings  = new XmlWriterSettings {
+         XmlWriterSettings settings  = new XmlWriterSettings {
              OmitXmlDeclaration = !includeHeader
          };
-         XmlWriter xmlWriter = XmlWriter.Create(memoryStream, xmlWriterSettings); 
+         XmlWriter writer = XmlWriter.Create(stream, settings); 
          // Maps the empty prefix to sNameSpace, so the root is written with that namespace as its
          // default and no generated prefixes.
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();  
          ns.Add("", sNameSpace);  
           
-         serializer.Serialize(xmlWriter, this, ns);
+         serializer.Serialize(writer, this, ns);
          // The stream must be rewound after Serialize, or ReadToEnd starts at the end and returns
          // an empty string.
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          outString = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return outString ;
       }
 

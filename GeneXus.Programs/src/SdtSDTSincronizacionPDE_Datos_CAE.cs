@@ -54,18 +54,18 @@ namespace GeneXus.Programs
 
          XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
 
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-         System.Xml.XmlWriter writerXML = System.Xml.XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(String.Empty, sNameSpace);
-         serializer.Serialize(writerXML, this, ns);
+         serializer.Serialize(writer, this, ns);
 
          // Without rewinding, the reader would return an empty string.
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          string stringSerialized = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return stringSerialized;
       }
 

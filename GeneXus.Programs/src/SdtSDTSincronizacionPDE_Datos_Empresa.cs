@@ -55,20 +55,20 @@ namespace GeneXus.Programs
          // A new XmlSerializer is built on every call with the caller's namespace as default.
          XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
 
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          // The XML declaration is written only when includeHeader is true.
-         System.Xml.XmlWriter writerXML = System.Xml.XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(String.Empty, sNameSpace);
-         serializer.Serialize(writerXML, this, ns);
+         serializer.Serialize(writer, this, ns);
 
          // The stream must be rewound before reading, otherwise ReadToEnd starts at the end and
          // returns an empty string.
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          string stringSerialized = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return stringSerialized;
       }
 

@@ -52,18 +52,18 @@ namespace GeneXus.Programs
          // Serializer is rebuilt per call with the given namespace as default.
          XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
 
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-         System.Xml.XmlWriter writerXML = System.Xml.XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(String.Empty, sNameSpace);
-         serializer.Serialize(writerXML, this, ns);
+         serializer.Serialize(writer, this, ns);
 
          // Rewind so ReadToEnd reads what was just serialized.
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          string stringSerialized = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return stringSerialized;
       }
 

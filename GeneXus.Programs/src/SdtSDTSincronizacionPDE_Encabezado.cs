@@ -86,13 +86,13 @@ namespace GeneXus.Programs {
 			XmlWriterSettings settings = new XmlWriterSettings();
 			// The XML declaration is written only when includeHeader is true.
 			settings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter oWriter = XmlWriter.Create(stream, settings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();		
 			// Binds the empty prefix to sNameSpace, so elements use it as the default namespace
 			// instead of getting a generated prefix.
 			ns.Add(string.Empty, sNameSpace);
 
-			serializer.Serialize(oWriter, this, ns);
+			serializer.Serialize(writer, this, ns);
 			System.IO.StreamReader r = new System.IO.StreamReader(stream);
 			// The writer leaves the stream position at the end. The stream is rewound so ReadToEnd
 			// sees the whole document.

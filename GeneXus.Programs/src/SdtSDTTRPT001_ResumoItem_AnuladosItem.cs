@@ -58,17 +58,17 @@ namespace GeneXus.Programs {
          string sXMLBuffer;
          // The caller's namespace becomes the default namespace with no prefix.
          XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream memoryStream = new MemoryStream();
-         XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
-         xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-         XmlWriter writer = XmlWriter.Create(memoryStream, xmlWriterSettings);
+         MemoryStream stream = new MemoryStream();
+         XmlWriterSettings settings = new XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;
+         XmlWriter writer = XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(String.Empty, sNameSpace);
          xmlSerializer.Serialize(writer, (Object)this, ns);
-         memoryStream.Seek(0, SeekOrigin.Begin);
-         StreamReader streamReader = new StreamReader(memoryStream);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader streamReader = new StreamReader(stream);
          sXMLBuffer = streamReader.ReadToEnd();
-         memoryStream.Close(); ;
+         stream.Close(); ;
          return sXMLBuffer ;
       }
 

@@ -49,14 +49,14 @@ namespace GeneXus.Programs {
 			s = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream ms = new System.IO.MemoryStream();
 			System.IO.MemoryStream stateStreamLocal = ms;
-			System.Xml.XmlWriterSettings wsettings = new System.Xml.XmlWriterSettings();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 		   	// The XML declaration is written only when includeHeader is true.
-		   	wsettings.OmitXmlDeclaration = !includeHeader;
-		   	System.Xml.XmlWriter w = System.Xml.XmlWriter.Create(stateStreamLocal, wsettings);
+		   	settings.OmitXmlDeclaration = !includeHeader;
+		   	System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stateStreamLocal, settings);
 
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
       		ns.Add("",sNameSpace);
-      		s.Serialize(w, this, ns);
+      		s.Serialize(writer, this, ns);
 
 			// The writer has written into the memory stream. The stream is rewound to the start
 			// before it is read back as text.

@@ -60,19 +60,19 @@ namespace GeneXus.Programs {
          // The namespace passed in becomes the default namespace of the root element. The prefix
          // added below is empty, so no prefix is written.
          XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream memoryStream = new MemoryStream();
-         XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+         MemoryStream stream = new MemoryStream();
+         XmlWriterSettings settings = new XmlWriterSettings();
          // With includeHeader false, the output begins directly at the root element.
-         xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-         XmlWriter writer = XmlWriter.Create(memoryStream, xmlWriterSettings);
+         settings.OmitXmlDeclaration = !includeHeader;
+         XmlWriter writer = XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(String.Empty, sNameSpace);
          xmlSerializer.Serialize(writer, (Object)this, ns);
          // Rewinds to the start so the reader sees everything the serializer wrote.
-         memoryStream.Seek(0, SeekOrigin.Begin);
-         StreamReader streamReader = new StreamReader(memoryStream);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader streamReader = new StreamReader(stream);
          sXMLBuffer = streamReader.ReadToEnd();
-         memoryStream.Close(); ;
+         stream.Close(); ;
          return sXMLBuffer ;
       }
 

@@ -48,22 +48,22 @@ namespace GeneXus.Programs
 		{
 			string sXMLDoc;
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			XmlWriter writer;
 			// The XML declaration is written only when a header is requested.
 			settings.OmitXmlDeclaration = !includeHeader;
-			writer = XmlTextWriter.Create(memoryStream, settings);
+			writer = XmlTextWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to the namespace keeps the output free of generated
 			// prefixes such as xsi or xsd.
 			ns.Add("", sNameSpace);
 			xmlSerializer.Serialize(writer, this, ns);
 			// Rewinds before reading; without this ReadToEnd would return an empty string.
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			StreamReader reader = new StreamReader(memoryStream); 
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			StreamReader reader = new StreamReader(stream); 
 			sXMLDoc = reader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXMLDoc;
 		}
 

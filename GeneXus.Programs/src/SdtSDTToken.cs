@@ -61,10 +61,10 @@ namespace GeneXus.Programs
 			string sXml;
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings{OmitXmlDeclaration = !includeHeader});
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings{OmitXmlDeclaration = !includeHeader});
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add( String.Empty,  sNameSpace);
-			ser.Serialize( xmlWriter,  this, ns);
+			ser.Serialize( writer,  this, ns);
 
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader sr = new System.IO.StreamReader(stream);

@@ -55,10 +55,10 @@ namespace GeneXus.Programs {
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			XmlWriter writer = XmlWriter.Create(stream, settings);
-			XmlSerializerNamespaces xmlSerializerNamespaces;
-			xmlSerializerNamespaces = new XmlSerializerNamespaces();
-			xmlSerializerNamespaces.Add(String.Empty, sNameSpace);
-			xmlSerializer.Serialize(writer, this, xmlSerializerNamespaces);
+			XmlSerializerNamespaces ns;
+			ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			xmlSerializer.Serialize(writer, this, ns);
 			// The writer is not flushed before the stream is rewound, so any output it still holds
 			// in its buffer is not read back.
 			stream.Seek(0, SeekOrigin.Begin);
@@ -320,10 +320,10 @@ namespace GeneXus.Programs {
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			XmlWriter writer = XmlWriter.Create(stream, settings);
-			XmlSerializerNamespaces xmlSerializerNamespaces;
-			xmlSerializerNamespaces = new XmlSerializerNamespaces();
-			xmlSerializerNamespaces.Add(String.Empty, sNameSpace);
-			xmlSerializer.Serialize(writer, this, xmlSerializerNamespaces);
+			XmlSerializerNamespaces ns;
+			ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			xmlSerializer.Serialize(writer, this, ns);
 			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader streamReader = new StreamReader(stream);
 			sXml = streamReader.ReadToEnd();

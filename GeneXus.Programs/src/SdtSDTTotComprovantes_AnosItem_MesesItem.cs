@@ -56,17 +56,17 @@ namespace GeneXus.Programs
 			// "KB_DorraViaUY", so XML written under another namespace will not read back through
 			// FromXml.
 			XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
-			System.Xml.XmlWriter xmlWriter = XmlWriter.Create(ms, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriter writer = XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Binding the empty prefix to sNameSpace makes it the default namespace instead of a
 			// generated prefix.
 			ns.Add(String.Empty, sNameSpace);
-			serializer.Serialize(xmlWriter, this, ns);
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader sr = new System.IO.StreamReader(ms);
+			serializer.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			string x = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return x;
 		}
 		public override void FromXml(string s, string name)

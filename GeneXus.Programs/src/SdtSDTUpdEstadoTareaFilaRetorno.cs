@@ -54,11 +54,11 @@ namespace GeneXus.Programs {
          System.IO.MemoryStream stream = new System.IO.MemoryStream();
          // The XML declaration is written only when includeHeader is true.
          System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
-         System.Xml.Serialization.XmlSerializerNamespaces xmlserializernamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
+         System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // Binding the empty prefix to sNameSpace makes it the default namespace, so elements
          // carry no prefix.
-         xmlserializernamespaces.Add(string.Empty, sNameSpace);
-         ser.Serialize(writer, this, xmlserializernamespaces);
+         ns.Add(string.Empty, sNameSpace);
+         ser.Serialize(writer, this, ns);
          stream.Seek(0, System.IO.SeekOrigin.Begin);
          System.IO.StreamReader xmlstream = new System.IO.StreamReader(stream);
          data = xmlstream.ReadToEnd();

@@ -118,9 +118,9 @@ namespace GeneXus.Programs {
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			MemoryStream ms = stream;
-			XmlWriterSettings wset = new XmlWriterSettings();
-			wset.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = XmlWriter.Create(ms, wset); 
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(ms, settings); 
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
 			ser.Serialize(writer, this, ns);

@@ -81,10 +81,10 @@ namespace GeneXus.Programs {
          settings.OmitXmlDeclaration = !includeHeader;
          XmlWriter writer = XmlWriter.Create(stream, settings);
 
-         XmlSerializerNamespaces names = new XmlSerializerNamespaces();
-         names.Add(System.String.Empty,sNameSpace);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(System.String.Empty,sNameSpace);
          ser = new XmlSerializer( this.GetType(), sNameSpace);
-         ser.Serialize( writer, this, names);
+         ser.Serialize( writer, this, ns);
 
          // The writer leaves the stream positioned at its end, so it must be rewound before
          // reading, or the result would be empty.
@@ -447,10 +447,10 @@ namespace GeneXus.Programs {
          settings.OmitXmlDeclaration = !includeHeader;
          XmlWriter writer = XmlWriter.Create(stream, settings);
 
-         XmlSerializerNamespaces names = new XmlSerializerNamespaces();
-         names.Add(System.String.Empty,sNameSpace);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(System.String.Empty,sNameSpace);
          ser = new XmlSerializer( this.GetType(), sNameSpace);
-         ser.Serialize( writer, this, names);
+         ser.Serialize( writer, this, ns);
 
          stream.Seek(0, SeekOrigin.Begin);
          StreamReader reader = new StreamReader(stream);

@@ -45,14 +45,14 @@ namespace GeneXus.Programs {
          // Builds a new XmlSerializer on every call. The namespace applies as the default for the
          // root.
          XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream mStream = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
 
          XmlWriter writer;
          XmlSerializerNamespaces ns;
-         XmlWriterSettings wSettings = new XmlWriterSettings();
-         wSettings.OmitXmlDeclaration = !includeHeader;
+         XmlWriterSettings settings = new XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;
 
-         writer = XmlWriter.Create(mStream, wSettings);
+         writer = XmlWriter.Create(stream, settings);
          ns = new XmlSerializerNamespaces();
          // Maps the empty prefix to the given namespace so the output has no generated xsi/xsd
          // prefixes.
@@ -61,10 +61,10 @@ namespace GeneXus.Programs {
          ser.Serialize(writer, this, ns);
          // The writer is not flushed before the stream is rewound, so the reader sees only what
          // the writer has already pushed into the stream.
-         mStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader sReader = new System.IO.StreamReader(mStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader sReader = new System.IO.StreamReader(stream);
          sXMLValue = sReader.ReadToEnd();
-         mStream.Close();
+         stream.Close();
          return sXMLValue;
       }
 

@@ -56,21 +56,21 @@ namespace GeneXus.Programs
 		{
 
 			System.Xml.Serialization.XmlSerializer xmlserializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			using(MemoryStream memoryStream = new MemoryStream())
+			using(MemoryStream stream = new MemoryStream())
 			{
-					System.Xml.XmlWriter xmlWriter;
+					System.Xml.XmlWriter writer;
 					System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 					settings.OmitXmlDeclaration = !includeHeader; 
-					xmlWriter = System.Xml.XmlWriter.Create(memoryStream, settings);
+					writer = System.Xml.XmlWriter.Create(stream, settings);
 					System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 					ns.Add("",sNameSpace);
-					xmlserializer.Serialize(xmlWriter, this, ns);
-					xmlWriter.Close();
-					memoryStream.Seek(0, SeekOrigin.Begin);
-					StreamReader streamReader = new StreamReader(memoryStream);
+					xmlserializer.Serialize(writer, this, ns);
+					writer.Close();
+					stream.Seek(0, SeekOrigin.Begin);
+					StreamReader streamReader = new StreamReader(stream);
 					String xml = streamReader.ReadToEnd();
 					streamReader.Close();
-					memoryStream.Close();
+					stream.Close();
 					return xml;
 			}
 

@@ -75,13 +75,13 @@ namespace GeneXus.Programs
 			// differ from writexml.
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// An XML declaration is written only when includeHeader is true.
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter xmlWriter = XmlWriter.Create(stream, xmlWriterSettings);
+			settings.OmitXmlDeclaration = !includeHeader;
+			System.Xml.XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("",sNameSpace);
-			serializer.Serialize(xmlWriter, this,ns);
+			serializer.Serialize(writer, this,ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			sXMLString = sr.ReadToEnd();

@@ -67,25 +67,25 @@ namespace GeneXus.Programs {
 			// The serializer is built for the runtime type, so a subclass is written with its own
 			// members. sNameSpace becomes the default namespace of the output.
 			System.Xml.Serialization.XmlSerializer oSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
-			System.Xml.XmlWriter oXmlWriter;
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriter writer;
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			System.IO.StreamReader sr;
 
-			System.Xml.XmlWriterSettings oSettings = new System.Xml.XmlWriterSettings();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 		 	// includeHeader false leaves out the <?xml ...?> declaration, so the result can be
 		 	// embedded inside another document.
-		 	oSettings.OmitXmlDeclaration = !includeHeader;
-			oXmlWriter = System.Xml.XmlWriter.Create(ms, oSettings);
+		 	settings.OmitXmlDeclaration = !includeHeader;
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add("" ,sNameSpace);
-			oSerializer.Serialize(oXmlWriter, this, ns);
+			oSerializer.Serialize(writer, this, ns);
 			// The writer left the stream positioned at its end. It must be rewound, or ReadToEnd
 			// returns an empty string.
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			sr = new System.IO.StreamReader(ms);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			sr = new System.IO.StreamReader(stream);
 			sXml = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return sXml;
 		}
 

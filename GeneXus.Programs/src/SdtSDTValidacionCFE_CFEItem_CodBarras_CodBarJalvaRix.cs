@@ -75,22 +75,22 @@ namespace GeneXus.Programs
 		{
 			string oXmlString;
 			System.Xml.Serialization.XmlSerializer oSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream oMemStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			// The XML declaration is emitted only when includeHeader is true.
-			System.Xml.XmlWriter oWriter = XmlWriter.Create(oMemStream, new System.Xml.XmlWriterSettings
+			System.Xml.XmlWriter writer = XmlWriter.Create(stream, new System.Xml.XmlWriterSettings
 			{ OmitXmlDeclaration=!includeHeader}
 				) ;
-			XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Binds the empty prefix to sNameSpace so the root element carries no generated
 			// prefix.
-			namespaces.Add("", sNameSpace);
-			oSerializer.Serialize(oWriter, this, namespaces);
+			ns.Add("", sNameSpace);
+			oSerializer.Serialize(writer, this, ns);
 			// The stream is rewound before reading. Otherwise the reader starts at the end and
 			// returns an empty string.
-			oMemStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader oStreamReader = new System.IO.StreamReader(oMemStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader oStreamReader = new System.IO.StreamReader(stream);
 			oXmlString = oStreamReader.ReadToEnd();
-			oMemStream.Close();
+			stream.Close();
 			return oXmlString ;
 		}
 

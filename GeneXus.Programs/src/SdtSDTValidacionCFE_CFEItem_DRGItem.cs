@@ -73,18 +73,18 @@ namespace GeneXus.Programs {
             System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(GetType(), sNameSpace);
             System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
             System.IO.MemoryStream myStream = memoryStream;
-            System.Xml.XmlWriter xmlWriter;
-            System.Xml.Serialization.XmlSerializerNamespaces xmlNamespaces;
+            System.Xml.XmlWriter writer;
+            System.Xml.Serialization.XmlSerializerNamespaces ns;
             System.IO.StreamReader xmlReader;
-            System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+            System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
             // The XML declaration is written only when a header is requested.
-            xmlWriterSettings.OmitXmlDeclaration = !includeHeader ;
-            xmlWriter = System.Xml.XmlWriter.Create(myStream, xmlWriterSettings);
-            xmlNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
+            settings.OmitXmlDeclaration = !includeHeader ;
+            writer = System.Xml.XmlWriter.Create(myStream, settings);
+            ns = new System.Xml.Serialization.XmlSerializerNamespaces();
             // Mapping the empty prefix to the given namespace stops the serializer from adding its
             // default xsi and xsd prefixes.
-            xmlNamespaces.Add(String.Empty, sNameSpace);
-            xmlSerializer.Serialize(xmlWriter, this, xmlNamespaces);
+            ns.Add(String.Empty, sNameSpace);
+            xmlSerializer.Serialize(writer, this, ns);
             // The stream must be rewound before reading, because serialization leaves the position
             // at the end.
             memoryStream.Seek(0, System.IO.SeekOrigin.Begin);

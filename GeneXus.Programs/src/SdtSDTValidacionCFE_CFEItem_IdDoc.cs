@@ -213,12 +213,12 @@ namespace GeneXus.Programs
 			// With includeHeader false the result starts directly at the root element, with no XML
 			// declaration.
 			settings.OmitXmlDeclaration = !(includeHeader);
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(stream, settings);
-			System.Xml.Serialization.XmlSerializerNamespaces nss = new System.Xml.Serialization.XmlSerializerNamespaces();
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Binds the empty prefix to sNameSpace so the root is written in that namespace
 			// without a prefix.
-			nss.Add(string.Empty, sNameSpace);
-			xsSerializer.Serialize(xmlWriter, this, nss);
+			ns.Add(string.Empty, sNameSpace);
+			xsSerializer.Serialize(writer, this, ns);
 			ms.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader sr = new System.IO.StreamReader(ms);
 			sXMLString = sr.ReadToEnd();

@@ -103,10 +103,10 @@ namespace GeneXus.Programs
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// includeHeader false suppresses the <?xml ...?> declaration.
 			settings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(stream, settings);
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
-			xmlSerializer.Serialize(xmlWriter, this, ns);
+			xmlSerializer.Serialize(writer, this, ns);
 			// The writer has filled the stream, so it is rewound before it is read back as text.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);

@@ -67,7 +67,7 @@ namespace GeneXus.Programs
          // The namespace passed here becomes the default namespace of the root and of the elements
          // under it. Adding it with an empty prefix makes them serialize without a prefix.
          XmlSerializer sSerializer = new XmlSerializer(GetType(), sNameSpace);
-         MemoryStream memStr = new MemoryStream();
+         MemoryStream stream = new MemoryStream();
          XmlWriter writer;
          XmlSerializerNamespaces ns;
          StreamReader rdr;
@@ -75,15 +75,15 @@ namespace GeneXus.Programs
          // When includeHeader is false, the XML declaration is left out, so the text can be
          // embedded in a larger document.
          settings.OmitXmlDeclaration = ! includeHeader;
-         writer = XmlWriter.Create( memStr, settings);
+         writer = XmlWriter.Create( stream, settings);
          ns = new XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
          sSerializer.Serialize( writer, this, ns);
          // Rewind the stream before reading it back, or ReadToEnd would return an empty string.
-         memStr.Seek(0, SeekOrigin.Begin);
-         rdr = new StreamReader(memStr);
+         stream.Seek(0, SeekOrigin.Begin);
+         rdr = new StreamReader(stream);
          sXMLVal = rdr.ReadToEnd();
-         memStr.Close();
+         stream.Close();
          return sXMLVal ;
       }
 

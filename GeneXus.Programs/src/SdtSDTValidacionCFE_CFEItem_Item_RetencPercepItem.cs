@@ -90,19 +90,19 @@ public class SdtSDTValidacionCFE_CFEItem_Item_RetencPercepItem : GxUserType
 	    System.Xml.Serialization.XmlSerializer oXmlSerializerWriter;
 	    System.IO.MemoryStream stream;
 	    System.Xml.XmlWriter writer;
-	    System.Xml.Serialization.XmlSerializerNamespaces oXmlSerializerNamespaces;
+	    System.Xml.Serialization.XmlSerializerNamespaces ns;
 	    System.IO.StreamReader oXMLStringReader;
-	    System.Xml.XmlWriterSettings oXmlWriterSettings = new System.Xml.XmlWriterSettings();
+	    System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 	    // The XML declaration is written only when includeHeader is true.
-	    oXmlWriterSettings.OmitXmlDeclaration = !includeHeader;
+	    settings.OmitXmlDeclaration = !includeHeader;
 	 
 	    oXmlSerializerWriter = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 	    stream = new System.IO.MemoryStream();
-	    writer = XmlWriter.Create(stream, oXmlWriterSettings);
-	    oXmlSerializerNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
+	    writer = XmlWriter.Create(stream, settings);
+	    ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 	    // Binds the empty prefix to sNameSpace so the root carries it as its default namespace.
-	    oXmlSerializerNamespaces.Add("", sNameSpace);
-	    oXmlSerializerWriter.Serialize(writer, this, oXmlSerializerNamespaces);
+	    ns.Add("", sNameSpace);
+	    oXmlSerializerWriter.Serialize(writer, this, ns);
 	     
 	    // Rewinds the stream so the reader starts at the first byte the serializer wrote.
 	    stream.Seek (0,System.IO.SeekOrigin.Begin);

@@ -94,22 +94,22 @@ namespace GeneXus.Programs
          // The namespace passed to the serializer becomes the default namespace of the root. The
          // empty prefix added below keeps it unprefixed.
          XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream memoryStream = new MemoryStream();
-         StreamWriter streamWriter = new StreamWriter(memoryStream);
-         XmlWriterSettings settingsWriter = new XmlWriterSettings();
+         MemoryStream stream = new MemoryStream();
+         StreamWriter streamWriter = new StreamWriter(stream);
+         XmlWriterSettings settings = new XmlWriterSettings();
          // When includeHeader is false, the result starts directly at the root element with no XML
          // declaration.
-         settingsWriter.OmitXmlDeclaration = !includeHeader;
-         XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, settingsWriter);
+         settings.OmitXmlDeclaration = !includeHeader;
+         XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(string.Empty, sNameSpace);
-         xmlSerializer.Serialize(xmlWriter, this, ns);
+         xmlSerializer.Serialize(writer, this, ns);
          // The writer has filled the stream and left its position at the end, so it is rewound
          // before the text is read back.
-         memoryStream.Seek(0, SeekOrigin.Begin);
-         StreamReader streamReader = new StreamReader(memoryStream);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader streamReader = new StreamReader(stream);
          sXMLNamespace = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return sXMLNamespace;
       }
 

@@ -84,7 +84,7 @@ namespace GeneXus.Programs {
 
 		public override String ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
-			System.Xml.XmlWriter xmlWriter;
+			System.Xml.XmlWriter writer;
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			string xmlString;
 			System.Xml.Serialization.XmlSerializer serWriter; 
@@ -92,21 +92,21 @@ namespace GeneXus.Programs {
 			// namespace is registered with an empty prefix, so the output carries no prefixes. The
 			// name parameter is not used.
 			serWriter = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms;
-			ms = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream;
+			stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			xmlWriter = XmlWriter.Create(ms, settings) ;
+			writer = XmlWriter.Create(stream, settings) ;
 
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
-			serWriter.Serialize(xmlWriter, this, ns);
+			serWriter.Serialize(writer, this, ns);
 			// The stream must be rewound before reading, or the reader would start at the end and
 			// return an empty string.
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader sr = new System.IO.StreamReader(ms);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			xmlString = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return xmlString;
 		}
 

@@ -85,9 +85,9 @@ namespace GeneXus.Programs {
          // here.
          settings.OmitXmlDeclaration = !includeHeader;
          XmlWriter writer = XmlWriter.Create(stream, settings);
-         XmlSerializerNamespaces xmlns = new XmlSerializerNamespaces();
-         xmlns.Add(String.Empty, sNameSpace);
-         serializer.Serialize(writer, this, xmlns);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(String.Empty, sNameSpace);
+         serializer.Serialize(writer, this, ns);
          // The stream must be rewound after serialising, otherwise ReadToEnd returns an empty
          // string.
          stream.Seek(0L, SeekOrigin.Begin);

@@ -100,10 +100,10 @@ namespace GeneXus.Programs {
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          // The XML declaration is written only when includeHeader is true.
          settings.OmitXmlDeclaration = !includeHeader;
-         System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(stream, settings);
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
-         xmlSerializer.Serialize(xmlWriter, this, ns);
+         xmlSerializer.Serialize(writer, this, ns);
          // The writer is not flushed before the stream is rewound, so the text read back depends
          // on what the writer has already pushed into the memory stream.
          memoryStream.Seek(0, System.IO.SeekOrigin.Begin);

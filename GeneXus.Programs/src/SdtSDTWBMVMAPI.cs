@@ -55,22 +55,22 @@ namespace GeneXus.Programs
 		{
 			string sXMLSerialized;
 			System.Xml.Serialization.XmlSerializer xmlSer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriter writer;
-			System.Xml.XmlWriterSettings xmlWSettings = new System.Xml.XmlWriterSettings();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// With includeHeader false the XML declaration is left out, so the text can be
 			// embedded in a larger document.
-			xmlWSettings.OmitXmlDeclaration = !includeHeader;
-			writer = System.Xml.XmlWriter.Create(ms, xmlWSettings);
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// An empty prefix makes sNameSpace the default namespace, so no prefix is written on
 			// the elements.
 			ns.Add(string.Empty, sNameSpace);
 			xmlSer.Serialize(writer, this, ns);
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader sr = new System.IO.StreamReader(ms);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			sXMLSerialized = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return sXMLSerialized;
 		}
 

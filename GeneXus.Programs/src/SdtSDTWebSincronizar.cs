@@ -44,14 +44,14 @@ namespace GeneXus.Programs {
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.IO.StreamReader reader;
-			System.Xml.XmlWriter xmlWriter;
-System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
-xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			xmlWriter = System.Xml.XmlWriter.Create(stream, xmlWriterSettings);
+			System.Xml.XmlWriter writer;
+System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+settings.OmitXmlDeclaration = !includeHeader;
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
 
-			xmlSerializer.Serialize(xmlWriter, this, ns);
+			xmlSerializer.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			reader = new System.IO.StreamReader(stream);
 			s = reader.ReadToEnd();

@@ -47,21 +47,21 @@ namespace GeneXus.Programs
 			string sXMLSerialized;
 			XmlSerializer ser;
 
-	   		MemoryStream msSerializer = new MemoryStream();
+	   		MemoryStream stream = new MemoryStream();
             // The XML declaration is written only when includeHeader is true.
-            XmlWriter writerXML = XmlWriter.Create(msSerializer, new XmlWriterSettings{OmitXmlDeclaration = !includeHeader});
-            XmlSerializerNamespaces myNamespaces = new XmlSerializerNamespaces();
+            XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings{OmitXmlDeclaration = !includeHeader});
+            XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
             // Mapping the empty prefix to sNameSpace makes it the default namespace, so elements
             // are written without a prefix.
-            myNamespaces.Add("", sNameSpace);
+            ns.Add("", sNameSpace);
             ser = new XmlSerializer(GetType(), sNameSpace);
-            ser.Serialize(writerXML, this, myNamespaces);
-			msSerializer.Seek(0, SeekOrigin.Begin);
-			StreamReader srSerialized = new StreamReader(msSerializer);
+            ser.Serialize(writer, this, ns);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader srSerialized = new StreamReader(stream);
 			sXMLSerialized = srSerialized.ReadToEnd();
 			// The stream is closed only after ReadToEnd has copied its contents into the string
 			// that is returned.
-			msSerializer.Close();
+			stream.Close();
 			return sXMLSerialized;
 		}
 

@@ -32,25 +32,25 @@ namespace GeneXus.Programs {
       override public String ToXml(bool includeHeader, bool includeState, String name, String sNameSpace)
       {
          System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream ms = new System.IO.MemoryStream();
-         System.Xml.XmlWriterSettings wSettings = new System.Xml.XmlWriterSettings();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          
          // The XML declaration is written only when includeHeader is true; includeState and name
          // do not affect the output.
-         wSettings.OmitXmlDeclaration = !includeHeader;
-         System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(ms, wSettings);
+         settings.OmitXmlDeclaration = !includeHeader;
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // Mapping the empty prefix to sNameSpace keeps the serializer from adding its default xsi
          // and xsd prefix declarations.
          ns.Add("", sNameSpace);
          
-         serializer.Serialize(xmlWriter, this, ns);
+         serializer.Serialize(writer, this, ns);
          // The stream is rewound so the reader starts at the first serialized byte rather than at
          // the end.
-         ms.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader tr = new System.IO.StreamReader(ms);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader tr = new System.IO.StreamReader(stream);
          String xml = tr.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return xml;
       }
 

@@ -63,18 +63,18 @@ namespace GeneXus.Programs {
          // The namespace passed in becomes the default namespace of the root element.
          XmlSerializer xmls = new XmlSerializer(this.GetType(), sNameSpace);
          MemoryStream stream = new MemoryStream();
-         XmlWriter xmlw ;
-         XmlSerializerNamespaces xmlns ;
+         XmlWriter writer ;
+         XmlSerializerNamespaces ns ;
          StreamReader sr ;
          XmlWriterSettings settings = new XmlWriterSettings();
          // includeHeader only toggles the XML declaration; includeState and name are ignored.
          settings.OmitXmlDeclaration = !includeHeader;
-         xmlw = XmlWriter.Create(stream, settings);
-         xmlns = new XmlSerializerNamespaces();
+         writer = XmlWriter.Create(stream, settings);
+         ns = new XmlSerializerNamespaces();
          // The empty prefix maps sNameSpace as the default namespace, so no generated prefix
          // appears on elements.
-         xmlns.Add(String.Empty, sNameSpace);
-         xmls.Serialize(xmlw, this, xmlns);
+         ns.Add(String.Empty, sNameSpace);
+         xmls.Serialize(writer, this, ns);
          // Rewind before reading, or ReadToEnd would return an empty string.
          stream.Seek(0L, SeekOrigin.Begin);
          sr = new StreamReader(stream);

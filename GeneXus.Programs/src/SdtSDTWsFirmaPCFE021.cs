@@ -41,21 +41,21 @@ namespace GeneXus.Programs {
 			// The caller's namespace becomes the default namespace, so the same object serializes
 			// differently for each sNameSpace passed in.
 			System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream mem = new System.IO.MemoryStream();
-			System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(mem, xmlWriterSettings);
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 			
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
 			
-			ser.Serialize(xmlWriter, this, ns);
+			ser.Serialize(writer, this, ns);
 			// The writer is not flushed or closed before the rewind, so anything it still buffers
 			// is not in the returned string.
-			mem.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(mem);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			string xml = streamReader.ReadToEnd();
-			mem.Close();
+			stream.Close();
 			return xml;
 
 		}

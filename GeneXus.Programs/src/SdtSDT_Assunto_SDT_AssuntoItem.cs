@@ -74,19 +74,19 @@ namespace GeneXus.Programs
 			// The namespace passed in becomes the default namespace, with an empty prefix added to
 			// ns.
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			// With includeHeader false the XML declaration is left out, so the text can be
 			// embedded in a larger document.
 			settings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter xmlWriter = XmlWriter.Create(ms, settings);
+			System.Xml.XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			serializer.Serialize(xmlWriter, this, ns);
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader reader = new System.IO.StreamReader(ms);
+			serializer.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader reader = new System.IO.StreamReader(stream);
 			StrMap = reader.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return StrMap;
 		}
 		/// <summary>

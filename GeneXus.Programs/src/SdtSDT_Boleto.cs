@@ -53,15 +53,15 @@ namespace GeneXus.Programs
 		{
 			string sXMLSerialized;
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
-			XmlWriter xmlWriter = XmlWriter.Create(memoryStream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
-			XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
-			xmlSerializerNamespaces.Add(String.Empty, sNameSpace);
-			xmlSerializer.Serialize(xmlWriter, this, xmlSerializerNamespaces);
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader streamReader = new StreamReader(memoryStream);
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			xmlSerializer.Serialize(writer, this, ns);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader streamReader = new StreamReader(stream);
 			sXMLSerialized = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXMLSerialized;
 		}
 

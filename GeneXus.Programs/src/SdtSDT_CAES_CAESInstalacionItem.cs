@@ -194,9 +194,9 @@ public class SdtSDT_CAES_CAESInstalacionItem : GxUserType
 		XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
 		MemoryStream stream = new MemoryStream();
 		XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
-		XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
-            	xmlSerializerNamespaces.Add(String.Empty, sNameSpace);
-            	ser.Serialize(writer, this, xmlSerializerNamespaces);
+		XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+            	ns.Add(String.Empty, sNameSpace);
+            	ser.Serialize(writer, this, ns);
 		stream.Seek(0, SeekOrigin.Begin);
 
 		StreamReader sr = new StreamReader(stream);
@@ -540,9 +540,9 @@ sDateCnv += StringUtil.Substring( "00", 1, 2-StringUtil.Len(sNumToPad)) + sNumTo
 		XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
 		MemoryStream stream = new MemoryStream();
 		XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
-		XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
-            	xmlSerializerNamespaces.Add(String.Empty, sNameSpace);
-            	ser.Serialize(writer, this, xmlSerializerNamespaces);
+		XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+            	ns.Add(String.Empty, sNameSpace);
+            	ser.Serialize(writer, this, ns);
 		stream.Seek(0, SeekOrigin.Begin);
 
 		StreamReader sr = new StreamReader(stream);

@@ -49,12 +49,12 @@ namespace GeneXus.Programs
 			MemoryStream stream = new MemoryStream();
 			// The XML declaration is written only when includeHeader is set. The name argument is
 			// not used; the root element name comes from the XmlRoot attribute.
-			XmlWriter xmlWriter = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 			var xmlserializernamespaces = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace makes that namespace the default one, so the
 			// output elements carry no prefix.
 			xmlserializernamespaces.Add(string.Empty, sNameSpace);
-			xmlSer.Serialize(xmlWriter, this, xmlserializernamespaces);
+			xmlSer.Serialize(writer, this, xmlserializernamespaces);
 			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader reader = new StreamReader(stream);
 			value = reader.ReadToEnd();

@@ -53,18 +53,18 @@ namespace GeneXus.Programs
 		{
 			string sXmlSerialized = String.Empty;
 			System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			// The XML declaration is written only when includeHeader is true.
-			XmlWriter writer = XmlWriter.Create(memoryStream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader	});
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader	});
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// The given namespace becomes the default one, so child elements are written without a
 			// prefix.
 			ns.Add(String.Empty, sNameSpace);
 			xmlSerializer.Serialize(writer, this, ns);
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			sXmlSerialized = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXmlSerialized;
 		}
 

@@ -77,14 +77,14 @@ public class SdtSDT_Campos_Validar_SDT_Campos_ValidarItem : GxUserType
       XmlSerializer xmlSer = new XmlSerializer(this.GetType(), sNameSpace);
       System.IO.MemoryStream xmlStrm = new System.IO.MemoryStream();
       System.IO.MemoryStream stream = xmlStrm;
-      System.Xml.XmlWriter xmlWriter;
-      System.Xml.XmlWriterSettings xmlSett = new System.Xml.XmlWriterSettings();
-      xmlSett.OmitXmlDeclaration = !includeHeader;
-      XmlSerializerNamespaces xmlNs = new XmlSerializerNamespaces();
+      System.Xml.XmlWriter writer;
+      System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+      settings.OmitXmlDeclaration = !includeHeader;
+      XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
       // An empty prefix makes sNameSpace the default namespace, so elements are written without a
       // prefix.
-      xmlNs.Add(string.Empty, sNameSpace);
-      xmlSer.Serialize(xmlWriter = System.Xml.XmlWriter.Create(stream, xmlSett), this, xmlNs);
+      ns.Add(string.Empty, sNameSpace);
+      xmlSer.Serialize(writer = System.Xml.XmlWriter.Create(stream, settings), this, ns);
       // Rewind the stream so the reader starts at the first byte the writer produced.
       xmlStrm.Seek(0, System.IO.SeekOrigin.Begin);
       System.IO.StreamReader stmRdr = new System.IO.StreamReader(xmlStrm);

@@ -50,9 +50,9 @@ namespace GeneXus.Programs {
          XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
          MemoryStream stream = new MemoryStream();
          XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
-         XmlSerializerNamespaces xsn = new XmlSerializerNamespaces();
-         xsn.Add(string.Empty, sNameSpace);
-         serializer.Serialize(writer, this, xsn);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(string.Empty, sNameSpace);
+         serializer.Serialize(writer, this, ns);
          stream.Seek(0, SeekOrigin.Begin);
          StreamReader sr = new StreamReader(stream);
          string xml = sr.ReadToEnd();

@@ -51,10 +51,10 @@ namespace GeneXus.Programs
 			System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer( this.GetType(), sNameSpace );
 			System.IO.MemoryStream stream = new System.IO.MemoryStream( );
 			System.Xml.Serialization.XmlSerializerNamespaces ns ;
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			serializer.Serialize( xmlWriter , this, ns);
+			serializer.Serialize( writer , this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			sXMLDoc = streamReader.ReadToEnd();

@@ -79,9 +79,9 @@ public class SdtSDT_Dalrolin_API_ventas : GxUserType
       StreamReader streamReader;
       serializer = new XmlSerializer(this.GetType(), sNameSpace);
       stream = new MemoryStream();
-      XmlWriterSettings ws = new XmlWriterSettings();
-      ws.OmitXmlDeclaration = (!includeHeader);
-      writer = XmlWriter.Create(stream, ws);
+      XmlWriterSettings settings = new XmlWriterSettings();
+      settings.OmitXmlDeclaration = (!includeHeader);
+      writer = XmlWriter.Create(stream, settings);
       ns = new XmlSerializerNamespaces();
       ns.Add("", sNameSpace);
       serializer.Serialize(writer, this, ns);

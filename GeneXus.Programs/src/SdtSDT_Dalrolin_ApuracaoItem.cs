@@ -73,16 +73,16 @@ namespace GeneXus.Programs {
          StreamReader reader;
          MemoryStream stream;
          XmlWriter writer;
-         XmlWriterSettings oSettings = new XmlWriterSettings();
+         XmlWriterSettings settings = new XmlWriterSettings();
          // includeHeader false drops the <?xml ...?> declaration so the result can be embedded in
          // a larger document.
-         oSettings.OmitXmlDeclaration = ! includeHeader;
+         settings.OmitXmlDeclaration = ! includeHeader;
          XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          // Maps the empty prefix to sNameSpace so child elements carry no prefix.
          ns.Add(String.Empty, sNameSpace);
          stream = new MemoryStream ();
-         writer = XmlWriter.Create(stream, oSettings);
+         writer = XmlWriter.Create(stream, settings);
          serializer.Serialize( writer, this, ns);
          // Rewind to the start, because the writer left the position at the end and ReadToEnd
          // would otherwise return an empty string.

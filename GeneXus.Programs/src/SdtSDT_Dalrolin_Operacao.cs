@@ -72,9 +72,9 @@ namespace GeneXus.Programs
          // The XML declaration is emitted only when includeHeader is true.
          settings.OmitXmlDeclaration = !includeHeader;
          XmlWriter writer = XmlWriter.Create(stream, settings);
-         XmlSerializerNamespaces xmlns = new XmlSerializerNamespaces();
-         xmlns.Add(String.Empty, sNameSpace);
-         serializer.Serialize(writer, this, xmlns);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(String.Empty, sNameSpace);
+         serializer.Serialize(writer, this, ns);
          stream.Seek(0L, SeekOrigin.Begin);
          StreamReader reader = new StreamReader(stream);
          xml = reader.ReadToEnd();

@@ -103,17 +103,17 @@ namespace GeneXus.Programs {
 		{
 			string intValue;
 			System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
-			XmlWriterSettings wSettings = new XmlWriterSettings();
-			wSettings.OmitXmlDeclaration = !(includeHeader);
-			XmlWriter writer = XmlWriter.Create(memoryStream, wSettings);
+			MemoryStream stream = new MemoryStream();
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !(includeHeader);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
 			ser.Serialize(writer, this, ns);
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader streamReader = new StreamReader(memoryStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader streamReader = new StreamReader(stream);
 			intValue = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return intValue ;
 		}
 

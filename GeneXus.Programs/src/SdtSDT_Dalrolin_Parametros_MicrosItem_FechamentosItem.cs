@@ -55,12 +55,12 @@ namespace GeneXus.Programs
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
 			System.IO.MemoryStream stream = memoryStream;
-			System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(stream, xmlWriterSettings);
-			System.Xml.Serialization.XmlSerializerNamespaces xmlNs = new System.Xml.Serialization.XmlSerializerNamespaces();
-			xmlNs.Add(string.Empty, sNameSpace);
-			ser.Serialize(xmlWriter, this, xmlNs);
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
+			ser.Serialize(writer, this, ns);
 			// The writer has filled the stream, so it is rewound before being read back as text.
 			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);

@@ -55,17 +55,17 @@ namespace GeneXus.Programs {
 			// The output stream is rewound and read back as text. Nothing in the writer settings
 			// sets an encoding, so XmlWriterSettings uses its UTF-8 default.
 			XmlSerializer oSoapSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream oStream = new System.IO.MemoryStream();
-			System.Xml.XmlWriterSettings wSettings = new System.Xml.XmlWriterSettings();
-			wSettings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter oWriter = System.Xml.XmlWriter.Create(oStream, wSettings);
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add(string.Empty, sNameSpace);
-			oSoapSerializer.Serialize(oWriter, this, ns);
-			oStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader reader = new System.IO.StreamReader(oStream);
+			oSoapSerializer.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader reader = new System.IO.StreamReader(stream);
 			sXml = reader.ReadToEnd();
-			oStream.Close();
+			stream.Close();
 			return sXml;
 		}
 

@@ -58,20 +58,20 @@ namespace GeneXus.Programs {
 		{
 			string xml;
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-			var textWriter = System.Xml.XmlWriter.Create( memoryStream,
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			var textWriter = System.Xml.XmlWriter.Create( stream,
 			                                              new System.Xml.XmlWriterSettings()
 			                                              {
 				                                              OmitXmlDeclaration = (!includeHeader)
 			                                              }
 			                                              );
-			XmlSerializerNamespaces xmlserializernamespaces = new XmlSerializerNamespaces();
-			xmlserializernamespaces.Add(String.Empty, sNameSpace);
-			serializer.Serialize(textWriter, this, xmlserializernamespaces);
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			serializer.Serialize(textWriter, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			xml = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return xml;
 		}
 

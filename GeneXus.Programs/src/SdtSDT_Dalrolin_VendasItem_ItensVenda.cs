@@ -64,7 +64,7 @@ namespace GeneXus.Programs
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
 			
 			System.IO.MemoryStream stream;		
-			XmlWriter xmlwriter;
+			XmlWriter writer;
 			XmlWriterSettings settings;
 			XmlSerializerNamespaces ns;
 
@@ -72,13 +72,13 @@ namespace GeneXus.Programs
 			settings.OmitXmlDeclaration = !includeHeader;
             
 			stream = new System.IO.MemoryStream();
-			xmlwriter = XmlWriter.Create(stream, settings);
+			writer = XmlWriter.Create(stream, settings);
 			ns = new XmlSerializerNamespaces();
 			// Maps the given namespace to the empty prefix, so it becomes the default namespace
 			// and no generated prefixes appear.
 			ns.Add(String.Empty, sNameSpace);
 			
-			serializer.Serialize(xmlwriter, this, ns);
+			serializer.Serialize(writer, this, ns);
 			// The writer has filled the stream, so rewind it before reading the text back.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader sr;

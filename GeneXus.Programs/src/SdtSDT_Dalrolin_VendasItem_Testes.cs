@@ -61,13 +61,13 @@ namespace GeneXus.Programs
 		public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
 			XmlSerializer xs = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream ms = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 
-			XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// With includeHeader false, the XML declaration is left out so the fragment can be
 			// embedded in a larger document.
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = XmlWriter.Create(ms, xmlWriterSettings);
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace makes the root and child elements use it as
@@ -77,11 +77,11 @@ namespace GeneXus.Programs
 			xs.Serialize(writer, this, ns);
 			// The writer has filled the stream, so it is rewound before reading. Without this,
 			// ReadToEnd would return an empty string.
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
 
-			StreamReader sr = new StreamReader(ms);
+			StreamReader sr = new StreamReader(stream);
 			string sXMLData = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 				return sXMLData;
 		}
 

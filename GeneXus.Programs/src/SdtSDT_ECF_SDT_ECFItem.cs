@@ -57,25 +57,25 @@ namespace GeneXus.Programs
 		public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
 			string sXMLSerialized; XmlSerializer oXmlSerializer;
-			System.IO.MemoryStream mStream;
+			System.IO.MemoryStream stream;
 			// The serializer namespace comes from the caller, while FromXml always uses
 			// "siawk603_P9X"; output written with another namespace may not read back.
 			oXmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			mStream = new System.IO.MemoryStream();
+			stream = new System.IO.MemoryStream();
 
 			System.Xml.XmlWriter writer; XmlSerializerNamespaces ns;
-			System.Xml.XmlWriterSettings oSettings = new System.Xml.XmlWriterSettings();
-			oSettings.OmitXmlDeclaration = !includeHeader;
-			writer = System.Xml.XmlWriter.Create(mStream, oSettings);
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			ns = new XmlSerializerNamespaces();
 			ns.Add("",sNameSpace);
 			System.IO.StreamReader objReader;
 			oXmlSerializer.Serialize(writer, this, ns);
 			// Rewind before reading, or ReadToEnd returns an empty string.
-			mStream.Seek(0, System.IO.SeekOrigin.Begin);
-			objReader = new System.IO.StreamReader(mStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			objReader = new System.IO.StreamReader(stream);
 			sXMLSerialized = objReader.ReadToEnd();
-			mStream.Close();
+			stream.Close();
 			return sXMLSerialized;
 		}
 

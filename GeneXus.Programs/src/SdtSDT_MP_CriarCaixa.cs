@@ -63,17 +63,17 @@ namespace GeneXus.Programs
 			string sResult;
 			System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
-			System.Xml.XmlWriter w;
+			System.Xml.XmlWriter writer;
 			XmlWriterSettings settings = new XmlWriterSettings();
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			StreamReader sr;
 			settings.OmitXmlDeclaration = !includeHeader;
-			w = XmlWriter.Create(stream, settings);
+			writer = XmlWriter.Create(stream, settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Mapping the empty prefix to the namespace makes it the default, avoiding generated
 			// prefixes such as xsi or xsd on the root.
 			ns.Add(String.Empty, sNameSpace);
-			ser.Serialize(w, this, ns);
+			ser.Serialize(writer, this, ns);
 			// The stream is rewound after writing so the reader starts at the first byte.
 			stream.Seek(0, SeekOrigin.Begin);
 			sr = new StreamReader(stream);

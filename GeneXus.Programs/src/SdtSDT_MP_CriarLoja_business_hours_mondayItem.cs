@@ -74,10 +74,10 @@ namespace GeneXus.Programs
 			XmlWriter writer = XmlWriter.Create(stream, settings);
 
 			// Dont include namespace on the document tag
-			XmlSerializerNamespaces emptyNamespace = new XmlSerializerNamespaces();
-			emptyNamespace.Add(String.Empty, sNameSpace);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
 
-			serializer.Serialize(writer, this, emptyNamespace);
+			serializer.Serialize(writer, this, ns);
 
 			stream.Seek(0, SeekOrigin.Begin);
 

@@ -71,14 +71,14 @@ namespace GeneXus.Programs
 			// The serializer writes with the namespace passed in, while FromXml always reads with
 			// the type's fixed namespace.
 			XmlSerializer s = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream ms = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			XmlWriter writer;
 			XmlSerializerNamespaces ns;
 			StreamReader sr;
 			XmlWriterSettings settings = new XmlWriterSettings();
 			// The XML declaration is written only when the caller asks for a header.
 			settings.OmitXmlDeclaration = !includeHeader;
-			writer = XmlWriter.Create(ms, settings);
+			writer = XmlWriter.Create(stream, settings);
 			ns = new XmlSerializerNamespaces();
 			// Maps the empty prefix to the given namespace so the output carries no generated
 			// prefixes.
@@ -86,10 +86,10 @@ namespace GeneXus.Programs
 			s.Serialize(writer, this, ns);
 			// The stream must be rewound before reading, or the reader would start at the end and
 			// return an empty string.
-			ms.Seek(0, SeekOrigin.Begin);
-			sr = new StreamReader(ms);
+			stream.Seek(0, SeekOrigin.Begin);
+			sr = new StreamReader(stream);
 			intValue = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return intValue;
 		}
 

@@ -50,10 +50,10 @@ namespace GeneXus.Programs {
 			System.IO.MemoryStream memoryStream = stream;
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, settings);
+			XmlWriter writer = System.Xml.XmlWriter.Create(memoryStream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			xmlSerializer.Serialize( xmlWriter, this, ns);
+			xmlSerializer.Serialize( writer, this, ns);
 
 			stream.Seek( 0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader streamReader = new System.IO.StreamReader( stream);

@@ -59,10 +59,10 @@ namespace GeneXus.Programs {
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// When includeHeader is false the XML declaration is left out of the returned string.
 			settings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, settings);
+			XmlWriter writer = System.Xml.XmlWriter.Create(memoryStream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			xmlSerializer.Serialize( xmlWriter, this, ns);
+			xmlSerializer.Serialize( writer, this, ns);
 
 			// The writer leaves the stream positioned at its end, so it is rewound before reading
 			// the text back.

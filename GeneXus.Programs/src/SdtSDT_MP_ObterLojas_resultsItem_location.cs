@@ -72,10 +72,10 @@ namespace GeneXus.Programs
 
 			System.IO.MemoryStream ms = stream;
 			XmlWriter writer;
-			XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// The XML declaration is emitted only when includeHeader is true.
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			writer = XmlWriter.Create(ms,xmlWriterSettings);
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(ms,settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty,sNameSpace);
 			xmlSerializer.Serialize(writer,this,ns);

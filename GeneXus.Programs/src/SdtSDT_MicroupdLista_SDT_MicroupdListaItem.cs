@@ -70,15 +70,15 @@ public override string JsonMap(string value)
 		{
 			string outStringWriter = "";
 	        XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-	        MemoryStream mem = new MemoryStream();
-	        XmlWriter writer = XmlWriter.Create(mem, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+	        MemoryStream stream = new MemoryStream();
+	        XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
 		    XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 		    ns.Add("", sNameSpace);
 	        ser.Serialize(writer, this, ns);
-	        mem.Seek(0, SeekOrigin.Begin);
-	        StreamReader reader = new StreamReader(mem);
+	        stream.Seek(0, SeekOrigin.Begin);
+	        StreamReader reader = new StreamReader(stream);
 	        outStringWriter = reader.ReadToEnd();
-	        mem.Close();        
+	        stream.Close();        
 	        return outStringWriter;
 
 		}

@@ -72,11 +72,11 @@ namespace GeneXus.Programs {
 	  		public override String ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream ms = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			var w = new XmlWriterSettings();
 			w.OmitXmlDeclaration = !includeHeader;
 
-			XmlWriter writer = XmlWriter.Create(ms, w);
+			XmlWriter writer = XmlWriter.Create(stream, w);
 			var xns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Binds the empty prefix to the given namespace, so elements are written without a
 			// prefix.
@@ -84,10 +84,10 @@ namespace GeneXus.Programs {
 			ser.Serialize(writer, this, xns);
 
          // The writer's output is read back from the start of the stream as text.
-         ms.Seek(0, SeekOrigin.Begin);
-         StreamReader sr = new StreamReader(ms);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader sr = new StreamReader(stream);
          string rtnString = sr.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return rtnString;
 		}
 		public override void FromXml(string s, string name)

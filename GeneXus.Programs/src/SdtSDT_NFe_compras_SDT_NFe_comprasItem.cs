@@ -89,12 +89,12 @@ namespace GeneXus.Programs {
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
 			// includeHeader decides whether the "<?xml ...?>" declaration is written.
-			XmlWriter xmlWriter = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace makes it the default namespace, so elements
 			// are written without a prefix.
 			ns.Add("", sNameSpace);
-			ser.Serialize(xmlWriter, this, ns);
+			ser.Serialize(writer, this, ns);
 			// The stream must be rewound before reading, or ReadToEnd would start at the end and
 			// return nothing.
 			stream.Seek(0, SeekOrigin.Begin);

@@ -64,13 +64,13 @@ namespace GeneXus.Programs
          string sXMLSDT;
          XmlSerializer x = new XmlSerializer(this.GetType(), sNameSpace);
          var ms = new System.IO.MemoryStream();
-         System.IO.MemoryStream oMemoryStream = ms;
+         System.IO.MemoryStream stream = ms;
          System.Xml.XmlWriter writer;
          System.Xml.Serialization.XmlSerializerNamespaces ns;
 
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         writer = System.Xml.XmlWriter.Create(oMemoryStream, settings);
+         writer = System.Xml.XmlWriter.Create(stream, settings);
 
          ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          ns.Add(String.Empty, sNameSpace);

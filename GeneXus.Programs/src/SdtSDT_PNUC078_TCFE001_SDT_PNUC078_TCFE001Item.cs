@@ -88,9 +88,9 @@ namespace GeneXus.Programs
          // The writer is never flushed or disposed before the stream is rewound, so any output
          // still buffered in the writer may be missing from the returned text.
          writer = XmlWriter.Create(stream, settings);
-         XmlSerializerNamespaces xmlserializernamespaces = new XmlSerializerNamespaces();
-         xmlserializernamespaces.Add("", sNameSpace );
-         ser.Serialize(writer, this, xmlserializernamespaces);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add("", sNameSpace );
+         ser.Serialize(writer, this, ns);
 
          stream.Seek(0, SeekOrigin.Begin);
          StreamReader sr = new StreamReader(stream);

@@ -59,16 +59,16 @@ namespace GeneXus.Programs
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.IO.StreamReader reader;
 			XmlWriter writer;
-			XmlSerializerNamespaces namespaces;
+			XmlSerializerNamespaces ns;
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !(includeHeader);
 			// The caller's namespace is used for writing, while FromXml always reads with
 			// "KB_DorraViaUY"; XML written under another namespace may not read back.
 			xSerializer = new XmlSerializer(this.GetType(), sNameSpace);
 			writer = XmlWriter.Create(stream, settings);
-			namespaces = new XmlSerializerNamespaces();
-			namespaces.Add(string.Empty,sNameSpace);
-			xSerializer.Serialize(writer, this, namespaces);
+			ns = new XmlSerializerNamespaces();
+			ns.Add(string.Empty,sNameSpace);
+			xSerializer.Serialize(writer, this, ns);
 			// Rewind the stream, because the writer left the position at the end.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			reader = new System.IO.StreamReader(stream);

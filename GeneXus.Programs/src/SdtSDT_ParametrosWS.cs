@@ -104,12 +104,12 @@ namespace GeneXus.Programs
          // The namespace given here becomes the default namespace for types that have none. Every
          // mapped property already declares "SILWEB".
          System.Xml.Serialization.XmlSerializer xmlserializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          // With includeHeader false, the output has no <?xml ...?> declaration, so it can be
          // embedded in another document.
          settings.OmitXmlDeclaration = !includeHeader;
-         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(memoryStream, settings);
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // Registering the namespace with an empty prefix makes it the default namespace. Without
          // this, the serializer would add generated prefixes and the xsi/xsd declarations to the
@@ -119,10 +119,10 @@ namespace GeneXus.Programs
          // The writer has filled the stream up to its end. It must be rewound before reading, or
          // ReadToEnd returns an empty string. This relies on the XmlWriter having flushed into the
          // stream by this point.
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader isReader = new System.IO.StreamReader(memoryStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader isReader = new System.IO.StreamReader(stream);
          string xmlString = isReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return (xmlString) ;
       }
 

@@ -54,17 +54,17 @@ namespace GeneXus.Programs
 		public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream mStrm = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = XmlWriter.Create(mStrm, settings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
 			serializer.Serialize(writer, this, ns);
-			mStrm.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader srdr = new System.IO.StreamReader(mStrm);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader srdr = new System.IO.StreamReader(stream);
 			string data = srdr.ReadToEnd();
-			mStrm.Close();
+			stream.Close();
 			return data;
 		}
 		public override void FromXml(string s, string name)

@@ -70,9 +70,9 @@ namespace GeneXus.Programs
 			// do not affect the output.
 			settings.OmitXmlDeclaration = !includeHeader;
 			XmlWriter writer = XmlWriter.Create(stream, settings);
-			XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
-			namespaces.Add(string.Empty, sNameSpace);
-			serializer.Serialize(writer, this, namespaces);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
+			serializer.Serialize(writer, this, ns);
 			// The stream must be rewound after writing, or ReadToEnd would return an empty string.
 			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader reader = new StreamReader(stream);

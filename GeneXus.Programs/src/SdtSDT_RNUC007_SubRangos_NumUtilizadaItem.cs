@@ -51,21 +51,21 @@ namespace GeneXus.Programs {
 			// The serializer is built for the caller's namespace, which is also bound to the empty
 			// prefix below so that it becomes the default namespace.
 			var oSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			using (MemoryStream memoryStream = new MemoryStream())
+			using (MemoryStream stream = new MemoryStream())
 			{
 				// The XML declaration is written only when includeHeader is true.
-				using (XmlWriter wr = XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader }))
+				using (XmlWriter writer = XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader }))
 				{
 					XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 					ns.Add(String.Empty, sNameSpace);
-					oSerializer.Serialize(wr, this, ns);
+					oSerializer.Serialize(writer, this, ns);
 				}
 				// The writer leaves the stream positioned at its end, so it has to be rewound
 				// before reading or the result would be empty.
-				memoryStream.Seek(0, SeekOrigin.Begin);
-				StreamReader sr = new StreamReader(memoryStream);
+				stream.Seek(0, SeekOrigin.Begin);
+				StreamReader sr = new StreamReader(stream);
 				string xmlstr = sr.ReadToEnd();
-				memoryStream.Close();
+				stream.Close();
 				return xmlstr;
 			}
 		}
@@ -243,18 +243,18 @@ namespace GeneXus.Programs {
 		override public string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
 			var oSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			using (MemoryStream memoryStream = new MemoryStream())
+			using (MemoryStream stream = new MemoryStream())
 			{
-				using (XmlWriter wr = XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader }))
+				using (XmlWriter writer = XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader }))
 				{
 					XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 					ns.Add(String.Empty, sNameSpace);
-					oSerializer.Serialize(wr, this, ns);
+					oSerializer.Serialize(writer, this, ns);
 				}
-				memoryStream.Seek(0, SeekOrigin.Begin);
-				StreamReader sr = new StreamReader(memoryStream);
+				stream.Seek(0, SeekOrigin.Begin);
+				StreamReader sr = new StreamReader(stream);
 				string xmlstr = sr.ReadToEnd();
-				memoryStream.Close();
+				stream.Close();
 				return xmlstr;
 			}
 		}
@@ -400,18 +400,18 @@ namespace GeneXus.Programs {
 		override public string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
 			var oSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			using (MemoryStream memoryStream = new MemoryStream())
+			using (MemoryStream stream = new MemoryStream())
 			{
-				using (XmlWriter wr = XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader }))
+				using (XmlWriter writer = XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader }))
 				{
 					XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 					ns.Add(String.Empty, sNameSpace);
-					oSerializer.Serialize(wr, this, ns);
+					oSerializer.Serialize(writer, this, ns);
 				}
-				memoryStream.Seek(0, SeekOrigin.Begin);
-				StreamReader sr = new StreamReader(memoryStream);
+				stream.Seek(0, SeekOrigin.Begin);
+				StreamReader sr = new StreamReader(stream);
 				string xmlstr = sr.ReadToEnd();
-				memoryStream.Close();
+				stream.Close();
 				return xmlstr;
 			}
 		}
@@ -587,18 +587,18 @@ namespace GeneXus.Programs {
 		override public string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
 			var oSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			using (MemoryStream memoryStream = new MemoryStream())
+			using (MemoryStream stream = new MemoryStream())
 			{
-				using (XmlWriter wr = XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader }))
+				using (XmlWriter writer = XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader }))
 				{
 					XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 					ns.Add(String.Empty, sNameSpace);
-					oSerializer.Serialize(wr, this, ns);
+					oSerializer.Serialize(writer, this, ns);
 				}
-				memoryStream.Seek(0, SeekOrigin.Begin);
-				StreamReader sr = new StreamReader(memoryStream);
+				stream.Seek(0, SeekOrigin.Begin);
+				StreamReader sr = new StreamReader(stream);
 				string xmlstr = sr.ReadToEnd();
-				memoryStream.Close();
+				stream.Close();
 				return xmlstr;
 			}
 		}

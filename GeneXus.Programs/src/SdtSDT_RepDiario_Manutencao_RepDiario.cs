@@ -63,21 +63,21 @@ namespace GeneXus.Programs
 			// The caller's namespace becomes the default namespace of the output. Line 71 maps it
 			// to the empty prefix so that no prefix is written.
 			XmlSerializer xmlSer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream mem = new MemoryStream();
-			XmlWriter xmlWriter = null;
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer = null;
 			XmlWriterSettings settings = new XmlWriterSettings();
-			XmlSerializerNamespaces xmlSerializerNamespace = null;
+			XmlSerializerNamespaces ns = null;
 			StreamReader streamReader = null;
 			// The XML declaration is written only when includeHeader is true.
 			settings.OmitXmlDeclaration = !includeHeader;
-			xmlWriter = XmlWriter.Create(mem, settings);
-			xmlSerializerNamespace = new XmlSerializerNamespaces();
-			xmlSerializerNamespace.Add(String.Empty, sNameSpace);
-			xmlSer.Serialize(xmlWriter, this, xmlSerializerNamespace);
-			mem.Seek(0, SeekOrigin.Begin);
-			streamReader = new StreamReader(mem);
+			writer = XmlWriter.Create(stream, settings);
+			ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			xmlSer.Serialize(writer, this, ns);
+			stream.Seek(0, SeekOrigin.Begin);
+			streamReader = new StreamReader(stream);
 			sXML = streamReader.ReadToEnd();
-			mem.Close();
+			stream.Close();
 			return sXML;
 		}
 

@@ -58,16 +58,16 @@ namespace GeneXus.Programs
          // The serializer uses the caller's namespace as the default namespace with an empty
          // prefix. The XML declaration is omitted unless includeHeader is true.
          XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream memoryStream = new MemoryStream();
-         XmlWriter writer = XmlWriter.Create(memoryStream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+         MemoryStream stream = new MemoryStream();
+         XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(string.Empty, sNameSpace);
          xmlSerializer.Serialize(writer, this, ns);
          // The writer is not flushed explicitly before the stream is rewound and read back.
-         memoryStream.Seek(0, SeekOrigin.Begin);
-         StreamReader streamReader = new StreamReader(memoryStream);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader streamReader = new StreamReader(stream);
          xmlStr = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return xmlStr;
       }
 

@@ -56,20 +56,20 @@ namespace GeneXus.Programs
          // The serializer takes the caller's namespace as its default, so output from ToXml may
          // differ from the fixed namespace FromXml reads with.
          XmlSerializer oSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-         using ( MemoryStream oStream = new MemoryStream())
+         using ( MemoryStream stream = new MemoryStream())
          {
-            XmlWriter oWriter = XmlWriter.Create(oStream, new XmlWriterSettings() { OmitXmlDeclaration = (bool) !includeHeader} );
+            XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = (bool) !includeHeader} );
             XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
             // Mapping the empty prefix to the namespace keeps XmlSerializer from writing its own
             // xsi and xsd prefixes.
             ns.Add("",sNameSpace);
-            oSerializer.Serialize(oWriter, this, ns);
+            oSerializer.Serialize(writer, this, ns);
             // The writer is not flushed or closed before the rewind, so any output it still
             // buffers may be missing from the string read back.
-            oStream.Seek(0,SeekOrigin.Begin);
-            StreamReader oStreamReader = new StreamReader(oStream);
+            stream.Seek(0,SeekOrigin.Begin);
+            StreamReader oStreamReader = new StreamReader(stream);
             sXMLSerialized = oStreamReader.ReadToEnd();
-            oStream.Close();
+            stream.Close();
          }
          return sXMLSerialized ;
       }

@@ -52,10 +52,10 @@ namespace GeneXus.Programs {
          MemoryStream stream = new MemoryStream();
          XmlWriterSettings settings=new XmlWriterSettings() {OmitXmlDeclaration=!includeHeader};
          XmlWriter writer = XmlWriter.Create(stream, settings);
-         XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
-         xmlSerializerNamespaces.Add(String.Empty, sNameSpace);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(String.Empty, sNameSpace);
 
-         ser.Serialize(writer, this, xmlSerializerNamespaces);
+         ser.Serialize(writer, this, ns);
 
          stream.Seek(0, SeekOrigin.Begin);
          StreamReader reader = new StreamReader(stream);

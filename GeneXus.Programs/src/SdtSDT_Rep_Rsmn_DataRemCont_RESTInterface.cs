@@ -44,11 +44,11 @@ namespace GeneXus.Programs
 			System.IO.MemoryStream oStream =  memoryStream;
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter oWriter =  System.Xml.XmlWriter.Create(oStream, settings);
+			System.Xml.XmlWriter writer =  System.Xml.XmlWriter.Create(oStream, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			ns =  new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
-			oXmlSerializer.Serialize(oWriter, this, ns);
+			oXmlSerializer.Serialize(writer, this, ns);
 			// The stream must be rewound before reading, or ReadToEnd returns an empty string.
 			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader streamReader =  new System.IO.StreamReader(memoryStream);
@@ -300,11 +300,11 @@ namespace GeneXus.Programs
 			System.IO.MemoryStream oStream =  memoryStream;
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter oWriter =  System.Xml.XmlWriter.Create(oStream, settings);
+			System.Xml.XmlWriter writer =  System.Xml.XmlWriter.Create(oStream, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			ns =  new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
-			oXmlSerializer.Serialize(oWriter, this, ns);
+			oXmlSerializer.Serialize(writer, this, ns);
 			// The stream must be rewound before reading, or ReadToEnd returns an empty string.
 			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader streamReader =  new System.IO.StreamReader(memoryStream);

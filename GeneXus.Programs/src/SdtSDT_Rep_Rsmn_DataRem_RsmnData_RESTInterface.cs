@@ -168,18 +168,18 @@ namespace GeneXus.Programs {
 			// The namespace given by the caller becomes the default namespace of the output, and
 			// the empty-prefix mapping below keeps elements unprefixed.
 			System.Xml.Serialization.XmlSerializer oXmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream oMemoryStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// The XML declaration is written only when includeHeader is true.
 			settings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(oMemoryStream, settings);
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add(String.Empty,sNameSpace);
 			oXmlSerializer.Serialize(writer, this, ns);
-			oMemoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader oStreamReader = new System.IO.StreamReader(oMemoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader oStreamReader = new System.IO.StreamReader(stream);
 			oXmlStr = oStreamReader.ReadToEnd();
-			oMemoryStream.Close();
+			stream.Close();
 			return oXmlStr;
 		}
 

@@ -57,27 +57,27 @@ namespace GeneXus.Programs {
 		{
 			string	sXML;
 			XmlSerializer	oSerializer;
-			System.IO.MemoryStream	oStream;
+			System.IO.MemoryStream	stream;
 			System.IO.StreamReader oReader;
-			XmlWriter oXMLWriter;
-			XmlWriterSettings	oSettings;
-			XmlSerializerNamespaces	oNS;
+			XmlWriter writer;
+			XmlWriterSettings	settings;
+			XmlSerializerNamespaces	ns;
 
 			// The caller's namespace becomes the default namespace, with an empty prefix, in the
 			// output.
 			oSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			oStream = new System.IO.MemoryStream();
-			oSettings = new XmlWriterSettings();
+			stream = new System.IO.MemoryStream();
+			settings = new XmlWriterSettings();
 			// The XML declaration is emitted only when includeHeader is true.
-			oSettings.OmitXmlDeclaration = !includeHeader;
-			oXMLWriter = XmlWriter.Create(oStream, oSettings);
-			oNS = new XmlSerializerNamespaces();
-			oNS.Add("", sNameSpace);
-			oSerializer.Serialize(oXMLWriter, this, oNS);
-			oStream.Seek(0, System.IO.SeekOrigin.Begin);
-			oReader = new System.IO.StreamReader(oStream);
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
+			ns = new XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			oSerializer.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			oReader = new System.IO.StreamReader(stream);
 			sXML = oReader.ReadToEnd();
-			oStream.Close();
+			stream.Close();
 
 			return sXML;
 		}

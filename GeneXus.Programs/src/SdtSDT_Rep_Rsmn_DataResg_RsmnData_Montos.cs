@@ -40,17 +40,17 @@ namespace GeneXus.Programs {
       {
          String sXml;
          XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream memoryStream = new MemoryStream();
+         MemoryStream stream = new MemoryStream();
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         XmlWriter xmlWriter = XmlWriter.Create(memoryStream, settings);
+         XmlWriter writer = XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add( String.Empty, sNameSpace);
-         xmlSerializer.Serialize(xmlWriter, this, ns);
-         memoryStream.Seek(0, SeekOrigin.Begin);
-         StreamReader streamReader = new StreamReader(memoryStream);
+         xmlSerializer.Serialize(writer, this, ns);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader streamReader = new StreamReader(stream);
          sXml = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return sXml ;
       }
 

@@ -43,13 +43,13 @@ namespace GeneXus.Programs {
          string s;
          XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace) ;
          System.IO.MemoryStream stream = new System.IO.MemoryStream() ;
-         System.Xml.XmlWriter xw ;
+         System.Xml.XmlWriter writer ;
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         xw = System.Xml.XmlWriter.Create( stream, settings);
+         writer = System.Xml.XmlWriter.Create( stream, settings);
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces() ;
    	    ns.Add( string.Empty, sNameSpace );
-         ser.Serialize( xw, this, ns);
+         ser.Serialize( writer, this, ns);
          // The writer filled the stream from the start; rewinding is required or ReadToEnd returns
          // an empty string.
          stream.Seek(0, System.IO.SeekOrigin.Begin);

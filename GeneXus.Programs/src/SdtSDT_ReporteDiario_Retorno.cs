@@ -50,10 +50,10 @@ namespace GeneXus.Programs {
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(stream, settings);
-		    XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
-		    namespaces.Add(String.Empty, sNameSpace) ;
-			xmlSerializer.Serialize(xmlWriter, this,namespaces);
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
+		    XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+		    ns.Add(String.Empty, sNameSpace) ;
+			xmlSerializer.Serialize(writer, this,ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			string xml = streamReader.ReadToEnd();

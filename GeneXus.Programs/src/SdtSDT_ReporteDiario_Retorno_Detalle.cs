@@ -63,16 +63,16 @@ namespace GeneXus.Programs
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.IO.MemoryStream stream2 = stream;
 			System.Xml.XmlWriter writer;
-			System.Xml.Serialization.XmlSerializerNamespaces xmlSerializerNamespaces;
+			System.Xml.Serialization.XmlSerializerNamespaces ns;
 
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// includeHeader only controls the <?xml ?> declaration; includeState and name are
 			// ignored here.
 			settings.OmitXmlDeclaration = !includeHeader;
 			writer = System.Xml.XmlWriter.Create(stream2, settings);
-			xmlSerializerNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-			xmlSerializerNamespaces.Add(string.Empty, sNameSpace);
-			serializer.Serialize(writer, this, xmlSerializerNamespaces);
+			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
+			serializer.Serialize(writer, this, ns);
 			// The writer is not flushed or closed before the stream is rewound, so the text read
 			// back depends on what the writer has already pushed to the stream.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

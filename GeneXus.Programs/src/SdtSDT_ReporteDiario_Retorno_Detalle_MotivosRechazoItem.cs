@@ -60,14 +60,14 @@ namespace GeneXus.Programs
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.IO.MemoryStream stream2 = stream;
 			System.Xml.XmlWriter writer;
-			System.Xml.Serialization.XmlSerializerNamespaces xmlSerializerNamespaces;
+			System.Xml.Serialization.XmlSerializerNamespaces ns;
 
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			writer = System.Xml.XmlWriter.Create(stream2, settings);
-			xmlSerializerNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-			xmlSerializerNamespaces.Add(string.Empty, sNameSpace);
-			serializer.Serialize(writer, this, xmlSerializerNamespaces);
+			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
+			serializer.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			outString = streamReader.ReadToEnd();

@@ -46,20 +46,20 @@ namespace GeneXus.Programs
       {
         String sXml;
         XmlSerializer ser = new XmlSerializer( this.GetType(), sNameSpace );
-        System.IO.MemoryStream memStream = new System.IO.MemoryStream();
-        XmlWriterSettings xmlSettings = new XmlWriterSettings ();
-        xmlSettings.OmitXmlDeclaration = !includeHeader;
+        System.IO.MemoryStream stream = new System.IO.MemoryStream();
+        XmlWriterSettings settings = new XmlWriterSettings ();
+        settings.OmitXmlDeclaration = !includeHeader;
 
-        XmlWriter xmlWriter = XmlWriter.Create( (System.IO.Stream) memStream , xmlSettings) ;
-        XmlSerializerNamespaces xmlNamespaces = new XmlSerializerNamespaces();
+        XmlWriter writer = XmlWriter.Create( (System.IO.Stream) stream , settings) ;
+        XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
         // The empty prefix makes sNameSpace the default namespace, so the elements are written
         // without a prefix.
-        xmlNamespaces.Add("", sNameSpace);
-        ser.Serialize( xmlWriter , this, xmlNamespaces );
-        memStream.Seek(0, System.IO.SeekOrigin.Begin);
-        System.IO.StreamReader sr = new System.IO.StreamReader(memStream);
+        ns.Add("", sNameSpace);
+        ser.Serialize( writer , this, ns );
+        stream.Seek(0, System.IO.SeekOrigin.Begin);
+        System.IO.StreamReader sr = new System.IO.StreamReader(stream);
         sXml = sr.ReadToEnd();
-		    memStream.Close();
+		    stream.Close();
         return sXml;
       }
 

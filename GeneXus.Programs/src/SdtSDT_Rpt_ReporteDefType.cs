@@ -67,17 +67,17 @@ namespace GeneXus.Programs
             // in it are written without a prefix.
             ns.Add(string.Empty, sNameSpace);
             XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-            MemoryStream streamOut = new MemoryStream();
+            MemoryStream stream = new MemoryStream();
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.OmitXmlDeclaration = !includeHeader;
-            XmlWriter writer = XmlWriter.Create(streamOut, settings);
+            XmlWriter writer = XmlWriter.Create(stream, settings);
             ser.Serialize(writer, this, ns);
             // Writing leaves the stream positioned at its end. Without rewinding, ReadToEnd would
             // return an empty string.
-            streamOut.Seek(0, SeekOrigin.Begin);
-            StreamReader objReader = new StreamReader(streamOut);
+            stream.Seek(0, SeekOrigin.Begin);
+            StreamReader objReader = new StreamReader(stream);
             strOutput = objReader.ReadToEnd();
-            streamOut.Close();
+            stream.Close();
             return strOutput;
         }
 

@@ -45,15 +45,15 @@ namespace GeneXus.Programs
 			string s;
 			System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			System.Xml.XmlWriter xmlWriter;
+			System.Xml.XmlWriter writer;
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			xmlWriter = System.Xml.XmlWriter.Create(stream, settings);
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Binds the given namespace to the empty prefix so elements come out unprefixed in
 			// that default namespace.
 			ns.Add(string.Empty, sNameSpace);
-			ser.Serialize(xmlWriter, this, ns);
+			ser.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			s = sr.ReadToEnd();

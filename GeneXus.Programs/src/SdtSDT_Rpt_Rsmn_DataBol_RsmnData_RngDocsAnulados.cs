@@ -38,9 +38,9 @@ namespace GeneXus.Programs
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			XmlWriter writer;
-			XmlWriterSettings wSettings = new XmlWriterSettings();
-			wSettings.OmitXmlDeclaration = !includeHeader; 
-			writer = XmlWriter.Create(stream, wSettings);
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader; 
+			writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
 			ser.Serialize(writer, this, ns);

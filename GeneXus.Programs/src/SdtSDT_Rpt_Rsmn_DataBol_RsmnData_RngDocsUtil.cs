@@ -41,10 +41,10 @@ namespace GeneXus.Programs {
          System.IO.MemoryStream stream = new System.IO.MemoryStream();
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         System.Xml.XmlWriter xmlw = System.Xml.XmlWriter.Create(stream, settings);
-         XmlSerializerNamespaces xmlns = new XmlSerializerNamespaces();
-         xmlns.Add(String.Empty, sNameSpace);
-         xmls.Serialize( xmlw, this, xmlns);
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(String.Empty, sNameSpace);
+         xmls.Serialize( writer, this, ns);
          // The stream is rewound before reading back, otherwise ReadToEnd would return an empty
          // string.
          stream.Seek(0L, System.IO.SeekOrigin.Begin);

@@ -50,16 +50,16 @@ namespace GeneXus.Programs {
          MemoryStream stream;
          XmlWriter writer ;
          System.IO.StreamReader streamReader;
-         XmlWriterSettings oSettings;
+         XmlWriterSettings settings;
 
          // The caller's namespace overrides the type's default; it is also bound as the default
          // prefix so elements are written without a prefix.
          serializer = new XmlSerializer(this.GetType(), sNameSpace);
          stream = new MemoryStream();
-         oSettings = new XmlWriterSettings();
+         settings = new XmlWriterSettings();
          // The XML declaration is emitted only when includeHeader is true.
-         oSettings.OmitXmlDeclaration = (bool)(!includeHeader) ;
-         writer = XmlWriter.Create(stream, oSettings);
+         settings.OmitXmlDeclaration = (bool)(!includeHeader) ;
+         writer = XmlWriter.Create(stream, settings);
          ns = new XmlSerializerNamespaces();
          ns.Add(String.Empty, sNameSpace);
          serializer.Serialize( writer ,(object) this, ns);

@@ -175,24 +175,24 @@ public class SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_Montos : GxUserType
    {
       String sData;
       XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace) ;
-      MemoryStream memStream = new MemoryStream() ;
-      System.Xml.XmlWriter xmlWriter;
+      MemoryStream stream = new MemoryStream() ;
+      System.Xml.XmlWriter writer;
       System.Xml.XmlWriterSettings settings;
       System.Xml.Serialization.XmlSerializerNamespaces ns;
       settings = new System.Xml.XmlWriterSettings();
       settings.OmitXmlDeclaration = !includeHeader;
-      xmlWriter = System.Xml.XmlWriter.Create(memStream, settings);
+      writer = System.Xml.XmlWriter.Create(stream, settings);
       ns = new System.Xml.Serialization.XmlSerializerNamespaces();  
       // Mapping the empty prefix makes sNameSpace the default namespace, so elements are written
       // without prefixes.
       ns.Add(string.Empty, sNameSpace);
-      serializer.Serialize(xmlWriter, this, ns);
+      serializer.Serialize(writer, this, ns);
 
-      memStream.Seek(0, SeekOrigin.Begin) ;
-      StreamReader reader = new StreamReader(memStream) ;
+      stream.Seek(0, SeekOrigin.Begin) ;
+      StreamReader reader = new StreamReader(stream) ;
       sData = reader.ReadToEnd() ;
       reader.Close();
-      memStream.Close();
+      stream.Close();
       return sData;
    }
 
@@ -484,23 +484,23 @@ public class SdtSDT_Rpt_Rsmn_DataFacExp_RsmnData_RngDocsUtil : GxUserType
    {
       String sData;
       XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace) ;
-      MemoryStream memStream = new MemoryStream() ;
-      System.Xml.XmlWriter xmlWriter;
+      MemoryStream stream = new MemoryStream() ;
+      System.Xml.XmlWriter writer;
       System.Xml.XmlWriterSettings settings;
       System.Xml.Serialization.XmlSerializerNamespaces ns;
       settings = new System.Xml.XmlWriterSettings();
       settings.OmitXmlDeclaration = !includeHeader;
-      xmlWriter = System.Xml.XmlWriter.Create(memStream, settings);
+      writer = System.Xml.XmlWriter.Create(stream, settings);
       ns = new System.Xml.Serialization.XmlSerializerNamespaces();  
       // The empty prefix makes sNameSpace the default namespace of the output.
       ns.Add(string.Empty, sNameSpace);
-      serializer.Serialize(xmlWriter, this, ns);
+      serializer.Serialize(writer, this, ns);
 
-      memStream.Seek(0, SeekOrigin.Begin) ;
-      StreamReader reader = new StreamReader(memStream) ;
+      stream.Seek(0, SeekOrigin.Begin) ;
+      StreamReader reader = new StreamReader(stream) ;
       sData = reader.ReadToEnd() ;
       reader.Close();
-      memStream.Close();
+      stream.Close();
       return sData;
    }
 

@@ -49,18 +49,18 @@ namespace GeneXus.Programs
       {
          string sXMLString;
          XmlSerializer oSerializer = new XmlSerializer(this.GetType(),sNameSpace);
-         MemoryStream memoryStream = new MemoryStream();
+         MemoryStream stream = new MemoryStream();
          StreamReader streamReader;
-         XmlWriterSettings oWriterSettings = new XmlWriterSettings();
-         oWriterSettings.OmitXmlDeclaration=!includeHeader;
-         XmlWriter writer = XmlWriter.Create(memoryStream, oWriterSettings);
-         XmlSerializerNamespaces serializerNamespaces = new XmlSerializerNamespaces();
-         serializerNamespaces.Add(string.Empty, sNameSpace);
-         oSerializer.Serialize(writer, this, serializerNamespaces);
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         streamReader = new StreamReader(memoryStream);
+         XmlWriterSettings settings = new XmlWriterSettings();
+         settings.OmitXmlDeclaration=!includeHeader;
+         XmlWriter writer = XmlWriter.Create(stream, settings);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(string.Empty, sNameSpace);
+         oSerializer.Serialize(writer, this, ns);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         streamReader = new StreamReader(stream);
          sXMLString = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return sXMLString;
 
       }

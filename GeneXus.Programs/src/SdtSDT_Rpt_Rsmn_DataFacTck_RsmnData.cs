@@ -58,11 +58,11 @@ namespace GeneXus.Programs {
 			ser = new XmlSerializer(this.GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
 
-			XmlWriterSettings XMLSettings = new XmlWriterSettings();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// Leaves out the "<?xml ...?>" declaration when the caller asks for no header.
-			XMLSettings.OmitXmlDeclaration = !includeHeader;
+			settings.OmitXmlDeclaration = !includeHeader;
 
-			XmlWriter writer = XmlWriter.Create(stream, XMLSettings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("",sNameSpace); 
 			ser.Serialize(writer, this, ns);		

@@ -74,13 +74,13 @@ namespace GeneXus.Programs{
          // controls whether the XML declaration is written.
          XmlSerializer s = new XmlSerializer(  this.GetType() , sNameSpace ) ;
          System.IO.MemoryStream sMemStr = new System.IO.MemoryStream();
-         XmlWriterSettings oSettings = new XmlWriterSettings();
-         oSettings.OmitXmlDeclaration = (! includeHeader);
+         XmlWriterSettings settings = new XmlWriterSettings();
+         settings.OmitXmlDeclaration = (! includeHeader);
          System.IO.MemoryStream sStrWrt = sMemStr;
-         XmlWriter xmlWrt = XmlWriter.Create(sStrWrt, oSettings);
+         XmlWriter writer = XmlWriter.Create(sStrWrt, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(String.Empty, sNameSpace);
-         s.Serialize(xmlWrt, this, ns);
+         s.Serialize(writer, this, ns);
          sMemStr.Seek(0, System.IO.SeekOrigin.Begin);
          System.IO.StreamReader sStrRd = new System.IO.StreamReader(sMemStr);
          sXml = sStrRd.ReadToEnd();

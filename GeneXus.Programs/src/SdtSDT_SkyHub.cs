@@ -77,7 +77,7 @@ namespace GeneXus.Programs
          XmlSerializer serializer;
          MemoryStream stream;
          XmlWriter writer;
-         XmlSerializerNamespaces xmlNamespaces ;
+         XmlSerializerNamespaces ns ;
          StreamReader streamReader ;
 
          // The serializer uses the caller's namespace as its default, and the empty-prefix mapping
@@ -89,9 +89,9 @@ namespace GeneXus.Programs
          // this method.
          settings.OmitXmlDeclaration = !includeHeader;
          writer = XmlWriter.Create( stream, settings);
-         xmlNamespaces = new XmlSerializerNamespaces();
-         xmlNamespaces.Add(string.Empty, sNameSpace);
-         serializer.Serialize( writer, (SdtSDT_SkyHub)(this), xmlNamespaces);
+         ns = new XmlSerializerNamespaces();
+         ns.Add(string.Empty, sNameSpace);
+         serializer.Serialize( writer, (SdtSDT_SkyHub)(this), ns);
          // The stream is rewound so the reader starts at the beginning of the serialised text. The
          // writer is not flushed or closed before this point.
          stream.Seek(0, SeekOrigin.Begin);

@@ -51,17 +51,17 @@ namespace GeneXus.Programs
 			System.Xml.Serialization.XmlSerializer xmlSer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream mStream = new System.IO.MemoryStream();
 			System.Xml.XmlWriter writer;
-			System.Xml.Serialization.XmlSerializerNamespaces xmlNS;
+			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			System.IO.StreamReader rdr;
 			System.IO.MemoryStream strm = mStream;
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// The declaration is written only when includeHeader is true.
 			settings.OmitXmlDeclaration = !includeHeader;
 			writer = System.Xml.XmlWriter.Create(strm, settings);
-			xmlNS = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Binds the given namespace as the default, so elements carry no prefix.
-			xmlNS.Add(String.Empty, sNameSpace);
-			xmlSer.Serialize(writer, this, xmlNS);
+			ns.Add(String.Empty, sNameSpace);
+			xmlSer.Serialize(writer, this, ns);
 			// The stream must be rewound after writing, or ReadToEnd returns nothing.
 			mStream.Seek(0, System.IO.SeekOrigin.Begin);
 			rdr = new System.IO.StreamReader(mStream);

@@ -52,12 +52,12 @@ namespace GeneXus.Programs
 			// The serializer is built with the caller's namespace as default, so the same object
 			// can be emitted under a namespace other than the one in its XmlType attribute.
 			XmlSerializer xmlserializer = new XmlSerializer(GetType(), sNameSpace);
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-			System.Xml.XmlWriterSettings writerSettings = new System.Xml.XmlWriterSettings();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// When includeHeader is false the XML declaration is left out, so the result can be
 			// embedded inside another document.
-			writerSettings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(memoryStream, writerSettings);
+			settings.OmitXmlDeclaration = !includeHeader;
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Registering the namespace with an empty prefix makes it the default namespace, so
@@ -66,10 +66,10 @@ namespace GeneXus.Programs
 			xmlserializer.Serialize(writer, this, ns);
 			// The writer filled the stream from the start, so it is rewound before reading the
 			// text back.
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			Success = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return Success;
 		}
 

@@ -51,15 +51,15 @@ namespace GeneXus.Programs {
 
          XmlSerializer s = new XmlSerializer(this.GetType(), sNameSpace);
          MemoryStream stream = new System.IO.MemoryStream();
-         XmlWriter xmlWriter;
+         XmlWriter writer;
 
-         XmlWriterSettings oSettings = new XmlWriterSettings();
-         oSettings.OmitXmlDeclaration = !includeHeader;
-         xmlWriter = XmlWriter.Create(stream, oSettings);
+         XmlWriterSettings settings = new XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;
+         writer = XmlWriter.Create(stream, settings);
 
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(String.Empty, sNameSpace );
-         s.Serialize(xmlWriter, this, ns);
+         s.Serialize(writer, this, ns);
          stream.Seek(0, SeekOrigin.Begin);
          StreamReader sr = new StreamReader(stream);
          outStr = sr.ReadToEnd();

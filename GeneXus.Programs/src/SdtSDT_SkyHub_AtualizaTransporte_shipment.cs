@@ -63,16 +63,16 @@ namespace GeneXus.Programs {
          // The XML namespace given by the caller becomes the default namespace and the empty
          // prefix is mapped to it, so the output carries no prefixed names.
          System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream ms = new MemoryStream(); 
-         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(ms, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+         MemoryStream stream = new MemoryStream(); 
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          ns.Add(string.Empty, sNameSpace);
          serializer.Serialize(writer, this, ns);
          // Rewinds the stream so the text just written can be read back as a string.
-         ms.Seek(0, System.IO.SeekOrigin.Begin);
-         StreamReader sr = new StreamReader(ms);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         StreamReader sr = new StreamReader(stream);
          sResultXML = sr.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return sResultXML ;
       }
 
@@ -429,15 +429,15 @@ namespace GeneXus.Programs {
       {
          string sResultXML ;
          System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream ms = new MemoryStream(); 
-         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(ms, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+         MemoryStream stream = new MemoryStream(); 
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          ns.Add(string.Empty, sNameSpace);
          serializer.Serialize(writer, this, ns);
-         ms.Seek(0, System.IO.SeekOrigin.Begin);
-         StreamReader sr = new StreamReader(ms);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         StreamReader sr = new StreamReader(stream);
          sResultXML = sr.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return sResultXML ;
       }
 

@@ -48,17 +48,17 @@ namespace GeneXus.Programs
 		{
 			string sXMLns;
 			XmlSerializer s = new XmlSerializer(this.GetType(), (string)sNameSpace );
-			MemoryStream ms = new MemoryStream();
-			System.Xml.XmlWriterSettings ws = new System.Xml.XmlWriterSettings();
-			ws.OmitXmlDeclaration=!includeHeader;
-			XmlWriter writer = XmlWriter.Create((Stream) ms, ws);
-			XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
-			xmlSerializerNamespaces.Add("", (string) sNameSpace);
-			s.Serialize(writer,this, xmlSerializerNamespaces);
-			ms.Seek(0, SeekOrigin.Begin);
-			StreamReader reader = new StreamReader( ms );
+			MemoryStream stream = new MemoryStream();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration=!includeHeader;
+			XmlWriter writer = XmlWriter.Create((Stream) stream, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add("", (string) sNameSpace);
+			s.Serialize(writer,this, ns);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader reader = new StreamReader( stream );
 			sXMLns = reader.ReadToEnd();
-			ms.Close();
+			stream.Close();
 
 			return sXMLns ;
 		}

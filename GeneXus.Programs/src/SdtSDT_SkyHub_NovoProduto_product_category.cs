@@ -55,7 +55,7 @@ namespace GeneXus.Programs
 			// mapping added below.
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			XmlWriter xmlWriter = XmlWriter.Create(
+			XmlWriter writer = XmlWriter.Create(
 			stream,
 			new XmlWriterSettings()
 			{
@@ -66,7 +66,7 @@ namespace GeneXus.Programs
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
 
-			serializer.Serialize(xmlWriter, this, ns);
+			serializer.Serialize(writer, this, ns);
 
 			// Rewinds before reading, otherwise ReadToEnd starts at the end of the written data
 			// and returns nothing.

@@ -48,19 +48,19 @@ namespace GeneXus.Programs {
 		{
 			string sXML;
 			XmlSerializer s = new XmlSerializer(this.GetType(), sNameSpace) ;
-			MemoryStream  ms = new MemoryStream();
+			MemoryStream  stream = new MemoryStream();
 
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 
-			XmlWriter w = XmlWriter.Create(ms, settings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(string.Empty, sNameSpace);
-			s.Serialize(w, this, ns);
-			ms.Seek(0, SeekOrigin.Begin) ;
-			StreamReader sr = new StreamReader(ms)   ;
+			s.Serialize(writer, this, ns);
+			stream.Seek(0, SeekOrigin.Begin) ;
+			StreamReader sr = new StreamReader(stream)   ;
 			sXML = sr.ReadToEnd()   ;
-			ms.Close()  ;
+			stream.Close()  ;
 
 			return sXML;
 		}

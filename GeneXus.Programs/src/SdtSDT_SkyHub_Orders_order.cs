@@ -70,12 +70,12 @@ namespace GeneXus.Programs
          System.IO.MemoryStream writerStream = stream;
           System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
           settings.OmitXmlDeclaration = !includeHeader;
-          System.Xml.XmlWriter xmlWtr = System.Xml.XmlWriter.Create(writerStream, settings);
+          System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(writerStream, settings);
 
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          // The empty prefix maps to the given namespace, so elements come out without a prefix.
          ns.Add(String.Empty, sNameSpace);
-         ser.Serialize(xmlWtr, this, ns);
+         ser.Serialize(writer, this, ns);
 
          // The stream is rewound before reading so the whole document is returned rather than an
          // empty string.

@@ -96,18 +96,18 @@ namespace GeneXus.Programs
             System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
             System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
             System.IO.Stream stream = memoryStream;
-            System.Xml.XmlWriter xmlWriter;
+            System.Xml.XmlWriter writer;
             System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
             System.IO.StreamReader streamReader;
-            System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+            System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
             // With includeHeader false the XML declaration is left out, which suits embedding the
             // result in another document.
-            xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-            xmlWriter = System.Xml.XmlWriter.Create(stream, xmlWriterSettings);
+            settings.OmitXmlDeclaration = !includeHeader;
+            writer = System.Xml.XmlWriter.Create(stream, settings);
             // An empty prefix makes sNameSpace the default namespace, so elements are written
             // without a prefix.
             ns.Add(String.Empty, sNameSpace);
-            xmlSerializer.Serialize(xmlWriter, this, ns);
+            xmlSerializer.Serialize(writer, this, ns);
             // The writer wrote into the memory stream. Rewinding to the start is needed, or
             // ReadToEnd would return an empty string.
             memoryStream.Seek(0, System.IO.SeekOrigin.Begin);

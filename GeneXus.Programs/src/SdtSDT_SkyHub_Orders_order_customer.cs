@@ -74,11 +74,11 @@ namespace GeneXus.Programs
 
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.IO.StreamReader streamReader = null;
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration=!includeHeader} );
-			System.Xml.Serialization.XmlSerializerNamespaces xmlserializernamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-			xmlserializernamespaces.Add(string.Empty, sNameSpace);
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings() { OmitXmlDeclaration=!includeHeader} );
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
 
-			xmlSerializer.Serialize(xmlWriter, this, xmlserializernamespaces);
+			xmlSerializer.Serialize(writer, this, ns);
 
 			// Rewind before reading, or ReadToEnd starts at the end of the written stream and
 			// returns "".

@@ -52,18 +52,18 @@ namespace GeneXus.Programs
       {
          String OutString;
          XmlSerializer ser = new XmlSerializer(GetType(), sNameSpace);
-         System.IO.MemoryStream mem = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          // The XML declaration is written only when a header is requested.
-         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(mem, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader }) ;
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader }) ;
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
          ser.Serialize( writer, this, ns);
          // The stream must be rewound after serialization, or the reader would start at the end
          // and return an empty string.
-         mem.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader sr = new System.IO.StreamReader(mem);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader sr = new System.IO.StreamReader(stream);
          OutString = sr.ReadToEnd();
-         mem.Close();
+         stream.Close();
          return OutString;
       }
 

@@ -63,19 +63,19 @@ namespace GeneXus.Programs {
          // the document's elements land in sNameSpace instead of the fixed namespace in the
          // XmlType attribute.
          System.Xml.Serialization.XmlSerializer xmlSerialize = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream memStream = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
 
          // includeHeader only controls whether the XML declaration is written. The other arguments
          // are not used here.
-         System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create( memStream, new System.Xml.XmlWriterSettings() {OmitXmlDeclaration = !includeHeader});
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create( stream, new System.Xml.XmlWriterSettings() {OmitXmlDeclaration = !includeHeader});
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
-         xmlSerialize.Serialize(xmlWriter, this, ns);
+         xmlSerialize.Serialize(writer, this, ns);
          // The writer filled the stream from the start, so rewind it before reading the text back.
-         memStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader reader = new System.IO.StreamReader(memStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader reader = new System.IO.StreamReader(stream);
          sXml = reader.ReadToEnd();
-         memStream.Close();
+         stream.Close();
 
          return sXml;
       }

@@ -50,16 +50,16 @@ namespace GeneXus.Programs {
       {
          string sXml;
          System.Xml.Serialization.XmlSerializer xmlSerialize = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream memStream = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
 
-         System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create( memStream, new System.Xml.XmlWriterSettings() {OmitXmlDeclaration = !includeHeader});
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create( stream, new System.Xml.XmlWriterSettings() {OmitXmlDeclaration = !includeHeader});
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
-         xmlSerialize.Serialize(xmlWriter, this, ns);
-         memStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader reader = new System.IO.StreamReader(memStream);
+         xmlSerialize.Serialize(writer, this, ns);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader reader = new System.IO.StreamReader(stream);
          sXml = reader.ReadToEnd();
-         memStream.Close();
+         stream.Close();
 
          return sXml;
       }

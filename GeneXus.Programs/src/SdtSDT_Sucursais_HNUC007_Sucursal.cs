@@ -43,10 +43,10 @@ namespace GeneXus.Programs {
 			MemoryStream stream = new MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !(includeHeader);
-			XmlWriter writerDoc = XmlWriter.Create(stream, settings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
-			serializer.Serialize(writerDoc, this, ns);
+			serializer.Serialize(writer, this, ns);
 			// Rewind before reading, since serialization leaves the position at the end of the
 			// stream.
 			stream.Seek(0, SeekOrigin.Begin);

@@ -47,16 +47,16 @@ namespace GeneXus.Programs
       {
          string sXMLSerialized = null;
          XmlSerializer oSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-         using ( MemoryStream oStream = new MemoryStream())
+         using ( MemoryStream stream = new MemoryStream())
          {
-            XmlWriter oWriter = XmlWriter.Create(oStream, new XmlWriterSettings() { OmitXmlDeclaration = (bool) !includeHeader} );
+            XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = (bool) !includeHeader} );
             XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
             ns.Add("",sNameSpace);
-            oSerializer.Serialize(oWriter, this, ns);
-            oStream.Seek(0,SeekOrigin.Begin);
-            StreamReader oStreamReader = new StreamReader(oStream);
+            oSerializer.Serialize(writer, this, ns);
+            stream.Seek(0,SeekOrigin.Begin);
+            StreamReader oStreamReader = new StreamReader(stream);
             sXMLSerialized = oStreamReader.ReadToEnd();
-            oStream.Close();
+            stream.Close();
          }
          return sXMLSerialized ;
       }

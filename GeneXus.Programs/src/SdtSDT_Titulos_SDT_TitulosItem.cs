@@ -60,9 +60,9 @@ namespace GeneXus.Programs
 		{
 			string sXMLSerialized;
 			XmlSerializer serializer;
-			MemoryStream memoryStream;
+			MemoryStream stream;
 			XmlWriter writer;
-			XmlSerializerNamespaces serializerNamespaces;
+			XmlSerializerNamespaces ns;
 			StreamReader streamReader;
 			XmlWriterSettings settings;
 
@@ -70,18 +70,18 @@ namespace GeneXus.Programs
 			// The root namespace comes from the caller, while the element names come from the
 			// XmlElement attributes on the public properties.
 			serializer = new XmlSerializer(GetType(), sNameSpace);
-			memoryStream = new MemoryStream();
+			stream = new MemoryStream();
 			settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			writer = XmlWriter.Create(memoryStream, settings);
-			serializerNamespaces = new XmlSerializerNamespaces();
-			serializerNamespaces.Add(string.Empty, sNameSpace);
-			serializer.Serialize(writer, this, serializerNamespaces);
-			memoryStream.Seek(0, SeekOrigin.Begin);
+			writer = XmlWriter.Create(stream, settings);
+			ns = new XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
+			serializer.Serialize(writer, this, ns);
+			stream.Seek(0, SeekOrigin.Begin);
 
-			streamReader = new StreamReader(memoryStream);
+			streamReader = new StreamReader(stream);
 			sXMLSerialized = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 
 			return sXMLSerialized;
 		}

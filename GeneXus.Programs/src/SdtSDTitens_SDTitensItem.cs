@@ -82,28 +82,28 @@ namespace GeneXus.Programs
 		{
 			String sXml ;
 			System.Xml.Serialization.XmlSerializer s = new System.Xml.Serialization.XmlSerializer (this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			
-			System.Xml.XmlWriter xmlWriter;
+			System.Xml.XmlWriter writer;
 			System.Xml.XmlWriterSettings settings =new System.Xml.XmlWriterSettings();
 			// With includeHeader false the result starts directly at the root element.
 			settings.OmitXmlDeclaration = !includeHeader;
-			xmlWriter = System.Xml.XmlWriter.Create(ms, settings);
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();      
 			// An empty prefix makes sNameSpace the default namespace, so elements are written
 			// without a prefix. Supplying this namespace set also stops the serializer adding its
 			// usual xsi and xsd declarations.
 			ns.Add("", sNameSpace);
-			s.Serialize(xmlWriter, this, ns); 
+			s.Serialize(writer, this, ns); 
 			// After writing, the stream sits at its end. Rewinding is what lets ReadToEnd return
 			// the document rather than an empty string.
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			
 			// The writer's default UTF-8 output is decoded by the reader's default UTF-8, which
 			// also consumes a leading byte-order mark, so it does not appear in the returned text.
-			System.IO.StreamReader sr = new System.IO.StreamReader(ms);
+			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			sXml = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return sXml;
 		}
 		

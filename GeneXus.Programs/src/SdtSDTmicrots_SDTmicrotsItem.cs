@@ -70,13 +70,13 @@ namespace GeneXus.Programs
          System.IO.MemoryStream stream = new System.IO.MemoryStream();
          System.Xml.Serialization.XmlSerializerNamespaces ns;
          System.IO.StreamReader sr;
-         using (System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader }))
+         using (System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader }))
          {
             ns = new System.Xml.Serialization.XmlSerializerNamespaces();
             // Maps the empty prefix to the target namespace so the output has no generated
             // prefixes such as "q1".
             ns.Add("", sNameSpace);
-            xs.Serialize(xmlWriter, this, ns);
+            xs.Serialize(writer, this, ns);
          }
          // The writer is disposed first so all buffered output is flushed into the stream before
          // it is rewound and read.

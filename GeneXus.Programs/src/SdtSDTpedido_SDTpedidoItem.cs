@@ -138,10 +138,10 @@ namespace GeneXus.Programs
       {
          string xml;
          XmlSerializer s = new XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          // XmlWriterSettings defaults to UTF-8 with a byte-order mark. The StreamReader below
          // detects that mark and drops it, so the returned string begins with the XML itself.
-         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(memoryStream,
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream,
          new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
 
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
@@ -153,10 +153,10 @@ namespace GeneXus.Programs
          s.Serialize(writer, this, ns);
          // Serialize leaves the stream position at the end. Without rewinding, ReadToEnd would
          // start there and return an empty string.
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          xml = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return xml;
       }
 

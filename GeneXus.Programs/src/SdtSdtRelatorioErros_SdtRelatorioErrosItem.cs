@@ -56,21 +56,21 @@ namespace GeneXus.Programs
 		public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
 			System.Xml.Serialization.XmlSerializer xs = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream ms = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          System.Xml.XmlWriter writer;
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          // The XML header is written only when includeHeader is true.
          settings.OmitXmlDeclaration = !includeHeader;
-         writer = System.Xml.XmlWriter.Create(ms, settings);
+         writer = System.Xml.XmlWriter.Create(stream, settings);
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // Binding the empty prefix to sNameSpace makes it the default namespace, so child
          // elements are written without a prefix.
          ns.Add(string.Empty, sNameSpace);
 			xs.Serialize(writer, this, ns);
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader xml_sr = new System.IO.StreamReader(ms);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader xml_sr = new System.IO.StreamReader(stream);
 			string xml = xml_sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return xml;
 		}
 		public override void FromXml(string s, string name)

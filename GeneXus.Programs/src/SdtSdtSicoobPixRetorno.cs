@@ -83,23 +83,23 @@ namespace GeneXus.Programs
 			// sNameSpace so that elements are written without a prefix. includeHeader only
 			// controls the XML declaration.
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream mStream = new System.IO.MemoryStream();
-			System.Xml.XmlWriter xw;
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriter writer;
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			System.IO.StreamReader sr;
-			System.Xml.XmlWriterSettings xws = new System.Xml.XmlWriterSettings();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 
-			xws.OmitXmlDeclaration = !includeHeader;
-			xw = System.Xml.XmlWriter.Create(mStream, xws);
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
-			ser.Serialize(xw, this, ns);
+			ser.Serialize(writer, this, ns);
 			// The writer fills the memory stream, so the stream is rewound before reading the text
 			// back out.
-			mStream.Seek(0, System.IO.SeekOrigin.Begin);
-			sr = new System.IO.StreamReader(mStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			sr = new System.IO.StreamReader(stream);
 			retString = sr.ReadToEnd();
-			mStream.Close();
+			stream.Close();
 			return retString;
 		}
 

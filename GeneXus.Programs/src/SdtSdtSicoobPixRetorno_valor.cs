@@ -57,15 +57,15 @@ namespace GeneXus.Programs
 		public override String ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
 		{
 			XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream memorystream = new System.IO.MemoryStream();
-			XmlWriter writer = XmlWriter.Create(memorystream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
 			xmlserializer.Serialize(writer, this, ns);
-			memorystream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamreader = new System.IO.StreamReader(memorystream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamreader = new System.IO.StreamReader(stream);
 			string result = streamreader.ReadToEnd();
-			memorystream.Close();
+			stream.Close();
 			return result;
 		}
 

@@ -36,15 +36,15 @@ namespace GeneXus.Programs {
          // The namespace passed in becomes the default namespace, while FromXml reads only
          // GeneXus_Server_Manager.
          System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream mStream = new System.IO.MemoryStream();
-         System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(mStream, new System.Xml.XmlWriterSettings() {OmitXmlDeclaration = !includeHeader});
-         System.Xml.Serialization.XmlSerializerNamespaces xmlSerializerNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces() ;
-         xmlSerializerNamespaces.Add( "", sNameSpace );
-         xmlSerializer.Serialize(xmlWriter, this, xmlSerializerNamespaces);
-         mStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader xmlReader = new System.IO.StreamReader(mStream);
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings() {OmitXmlDeclaration = !includeHeader});
+         System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces() ;
+         ns.Add( "", sNameSpace );
+         xmlSerializer.Serialize(writer, this, ns);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader xmlReader = new System.IO.StreamReader(stream);
          xml = xmlReader.ReadToEnd();
-         mStream.Close();
+         stream.Close();
          return xml ;
       }
 

@@ -42,18 +42,18 @@ namespace GeneXus.Programs
 		{
 			string sXMLResult;
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 
-			XmlWriter writer = XmlWriter.Create(memoryStream, new XmlWriterSettings{OmitXmlDeclaration = !includeHeader});
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings{OmitXmlDeclaration = !includeHeader});
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
 
 			serializer.Serialize(writer, this, ns);
-			memoryStream.Seek(0, SeekOrigin.Begin);
+			stream.Seek(0, SeekOrigin.Begin);
 
-			var streamReader = new StreamReader(memoryStream);
+			var streamReader = new StreamReader(stream);
 			sXMLResult = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXMLResult;
 		}
 

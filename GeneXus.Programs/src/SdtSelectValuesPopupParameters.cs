@@ -38,14 +38,14 @@ namespace GeneXus.Programs
 
          System.IO.MemoryStream stream = ms;
 
-         System.Xml.XmlWriter xmlWriter;
+         System.Xml.XmlWriter writer;
          XmlSerializerNamespaces ns;
          System.IO.StreamReader reader;
 
-         System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          // The XML declaration is written only when the caller asks for a header.
-         xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-         xmlWriter = System.Xml.XmlWriter.Create(stream, xmlWriterSettings);
+         settings.OmitXmlDeclaration = !includeHeader;
+         writer = System.Xml.XmlWriter.Create(stream, settings);
 
          ns = new XmlSerializerNamespaces();
 
@@ -53,7 +53,7 @@ namespace GeneXus.Programs
          // prefixes.
          ns.Add("", sNameSpace);
 
-         serializer.Serialize( xmlWriter, this, ns);
+         serializer.Serialize( writer, this, ns);
 
          // Rewinds the buffer before reading it back; without this, ReadToEnd would return an
          // empty string.

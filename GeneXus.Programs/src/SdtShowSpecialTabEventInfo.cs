@@ -39,11 +39,11 @@ namespace GeneXus.Programs
 			// prefix writes elements without a prefix.
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			System.Xml.XmlWriter w = System.Xml.XmlWriter.Create(stream,new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader});
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream,new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader});
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
 
-			ser.Serialize(w,this,ns); 
+			ser.Serialize(writer,this,ns); 
 			// Rewinds to the start, since the writer leaves the position at the end and ReadToEnd
 			// would otherwise return nothing.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

@@ -51,13 +51,13 @@ namespace GeneXus.Programs {
          // on readxml and writexml.
          XmlSerializer oSerializer = new XmlSerializer(this.GetType(), sNameSpace);
          System.IO.MemoryStream stream = new System.IO.MemoryStream();
-         XmlWriterSettings oSettings = new XmlWriterSettings();
+         XmlWriterSettings settings = new XmlWriterSettings();
          // The XML declaration is written only when a header is requested.
-         oSettings.OmitXmlDeclaration = !includeHeader;
-         XmlWriter writer = XmlWriter.Create(stream, oSettings);
-         XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
-         namespaces.Add(String.Empty, sNameSpace);
-         oSerializer.Serialize(writer, this, namespaces);
+         settings.OmitXmlDeclaration = !includeHeader;
+         XmlWriter writer = XmlWriter.Create(stream, settings);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(String.Empty, sNameSpace);
+         oSerializer.Serialize(writer, this, ns);
          // The writer writes into the memory stream, so the stream is rewound before it is read
          // back as text.
          stream.Seek(0, System.IO.SeekOrigin.Begin);

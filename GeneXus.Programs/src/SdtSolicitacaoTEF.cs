@@ -70,10 +70,10 @@ namespace GeneXus.Programs
          // hand-written writexml is a separate path. Amounts come out through the *_double
          // properties, so they are converted from decimal to double before they are written.
          System.Xml.Serialization.XmlSerializer s = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream ms = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(ms, settings);
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // Maps the empty prefix to sNameSpace so the serializer does not add its default xsi/xsd
          // namespace declarations to the root.
@@ -81,10 +81,10 @@ namespace GeneXus.Programs
          s.Serialize(writer, this, ns);
          // The writer has filled the stream, so it must be rewound before reading or ReadToEnd
          // returns an empty string.
-         ms.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader sr = new System.IO.StreamReader(ms);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader sr = new System.IO.StreamReader(stream);
          sXml = sr.ReadToEnd();
-         ms.Close();
+         stream.Close();
 
          return sXml;
       }

@@ -45,16 +45,16 @@ namespace GeneXus.Programs
          sXMLSerializer = "";
          XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
          MemoryStream stream = new MemoryStream();
-         XmlWriter xmlWriter;
-         XmlSerializerNamespaces serializerNamespaces;
+         XmlWriter writer;
+         XmlSerializerNamespaces ns;
          StreamReader reader;
-         XmlWriterSettings writerSettings = new XmlWriterSettings();
+         XmlWriterSettings settings = new XmlWriterSettings();
          // The XML declaration is written only when includeHeader is true.
-         writerSettings.OmitXmlDeclaration = (includeHeader==false);
-         xmlWriter = XmlWriter.Create(stream, writerSettings );
-         serializerNamespaces = new XmlSerializerNamespaces();
-         serializerNamespaces.Add("", sNameSpace);
-         serializer.Serialize( xmlWriter, this, serializerNamespaces);
+         settings.OmitXmlDeclaration = (includeHeader==false);
+         writer = XmlWriter.Create(stream, settings );
+         ns = new XmlSerializerNamespaces();
+         ns.Add("", sNameSpace);
+         serializer.Serialize( writer, this, ns);
          // The writer is not flushed or closed before the rewind, so the read sees only what the
          // writer has already pushed to the stream.
          stream.Seek(0, SeekOrigin.Begin);

@@ -51,16 +51,16 @@ namespace GeneXus.Programs {
       public override String ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
       {
          XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream memoryStream = new MemoryStream();
-         XmlWriter writer = XmlWriter.Create(memoryStream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
-         XmlSerializerNamespaces xmlserializernamespaces = new XmlSerializerNamespaces();
-         xmlserializernamespaces.Add(String.Empty, sNameSpace);
-         serializer.Serialize(writer, this, xmlserializernamespaces);
+         MemoryStream stream = new MemoryStream();
+         XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(String.Empty, sNameSpace);
+         serializer.Serialize(writer, this, ns);
          // The stream is rewound after writing so that the reader starts at the first byte.
-         memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-         StreamReader streamReader = new StreamReader(memoryStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         StreamReader streamReader = new StreamReader(stream);
          String stringXml = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return stringXml;
       }
 

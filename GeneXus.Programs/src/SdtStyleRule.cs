@@ -37,11 +37,11 @@ namespace GeneXus.Programs
 		{
 			string sXml;
 			XmlSerializer serializer;
-			MemoryStream mStream = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 
-			XmlWriterSettings wSettings = new XmlWriterSettings();
-			wSettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = XmlWriter.Create(mStream, wSettings);
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace); 
@@ -49,11 +49,11 @@ namespace GeneXus.Programs
 
 			serializer.Serialize(writer, this, ns);
 				
-			mStream.Seek(0, SeekOrigin.Begin);
-			StreamReader sr = new StreamReader(mStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader sr = new StreamReader(stream);
 			sXml = sr.ReadToEnd();
 
-			mStream.Close();
+			stream.Close();
 			return  sXml ;
 		}
 

@@ -42,20 +42,20 @@ namespace GeneXus.Programs {
 		{
 			System.String sXMLString;
 			System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-			System.Xml.XmlWriterSettings writerSettings = new System.Xml.XmlWriterSettings();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// The XML declaration is written only when includeHeader is true.
-			writerSettings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, writerSettings);
-			System.Xml.Serialization.XmlSerializerNamespaces xmlNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
+			settings.OmitXmlDeclaration = !includeHeader;
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// The empty prefix makes sNameSpace the default namespace, so elements carry no
 			// prefix.
-			xmlNamespaces.Add(String.Empty, sNameSpace);
-			xmlSerializer.Serialize(xmlWriter, this, xmlNamespaces);
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+			ns.Add(String.Empty, sNameSpace);
+			xmlSerializer.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			sXMLString = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXMLString;
 		}
 		public override void FromXml(string s, string name)

@@ -100,13 +100,13 @@ namespace GeneXus.Programs {
 				ser = new XmlSerializer(this.GetType(), sNameSpace);
 			}
 			MemoryStream stream = new MemoryStream();
-			XmlWriterSettings wSettings = new XmlWriterSettings();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// The XML declaration is written only when a header is requested.
-			wSettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = XmlWriter.Create(stream, wSettings);
-			XmlSerializerNamespaces xNS = new XmlSerializerNamespaces();
-			xNS.Add("", sNameSpace);
-			ser.Serialize(writer, (SdtTCAE001_Rangos_Sucursales) this, xNS );
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			ser.Serialize(writer, (SdtTCAE001_Rangos_Sucursales) this, ns );
 			// The stream is rewound before reading so that the whole serialized text is returned.
 			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader sReader = new StreamReader(stream);

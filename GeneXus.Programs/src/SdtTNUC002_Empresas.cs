@@ -103,12 +103,12 @@ namespace GeneXus.Programs
 			}
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.IO.MemoryStream stream2 = stream;
-			XmlWriterSettings writerSettings = new XmlWriterSettings();
-			writerSettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = XmlWriter.Create( stream2 , writerSettings);
-			XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
-			namespaces.Add("",sNameSpace);
-			xmlSerost.Serialize(writer, this, namespaces);
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create( stream2 , settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add("",sNameSpace);
+			xmlSerost.Serialize(writer, this, ns);
 			
 			// The writer output is read back from the start of the stream.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

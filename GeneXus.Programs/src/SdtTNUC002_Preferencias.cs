@@ -121,24 +121,24 @@ namespace GeneXus.Programs
 			{
 				s = new XmlSerializer( this.GetType() , sNameSpace);
 			}
-			MemoryStream ms = new MemoryStream() ;
-			XmlWriter xmlWriter;
+			MemoryStream stream = new MemoryStream() ;
+			XmlWriter writer;
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// An empty prefix bound to the given namespace keeps prefixes off the elements.
 			ns.Add("", sNameSpace);
-			XmlWriterSettings xmlWriterSetting = new XmlWriterSettings()
+			XmlWriterSettings settings = new XmlWriterSettings()
 			{
 				OmitXmlDeclaration = !includeHeader,
 			};
 			
-			xmlWriter = XmlWriter.Create(ms, xmlWriterSetting);
-			s.Serialize(xmlWriter ,this, ns);
+			writer = XmlWriter.Create(stream, settings);
+			s.Serialize(writer ,this, ns);
 			// The stream is rewound before reading because the serializer leaves the position at
 			// the end.
-			ms.Seek(0, SeekOrigin.Begin);
-			StreamReader sr = new StreamReader( ms ) ;
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader sr = new StreamReader( stream ) ;
 			serialized = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return serialized ;
 		}
 

@@ -765,14 +765,14 @@ namespace GeneXus.Programs
          stream = new System.IO.MemoryStream();
          System.IO.MemoryStream oStream = stream ;
 
-         System.Xml.XmlWriter xmlWriter;
+         System.Xml.XmlWriter writer;
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          // includeHeader only controls the XML declaration line. Everything else about the output
          // is the same either way.
          settings.OmitXmlDeclaration = !includeHeader;
          // The writer uses default settings, so it encodes in UTF-8 with a byte order mark. The
          // StreamReader below detects that mark, so it never appears in the returned string.
-         xmlWriter = System.Xml.XmlWriter.Create( oStream , settings) ;
+         writer = System.Xml.XmlWriter.Create( oStream , settings) ;
 
          System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // Binding the empty prefix to sNameSpace makes it the default namespace. Because this
@@ -781,7 +781,7 @@ namespace GeneXus.Programs
          ns.Add(string.Empty, @sNameSpace);
          // The serializer flushes the writer when it finishes, so the whole document is in the
          // memory stream before it is rewound.
-         oSerializer.Serialize(xmlWriter, this, ns );
+         oSerializer.Serialize(writer, this, ns );
 
          // The stream must be rewound to the start. Otherwise ReadToEnd begins at the write
          // position and returns an empty string.

@@ -97,21 +97,21 @@ namespace GeneXus.Programs {
 			else {
 				serializer = new XmlSerializer(GetType(), sNameSpace);
 			}
-			MemoryStream memoryStream = new MemoryStream();
-			XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
+			MemoryStream stream = new MemoryStream();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// includeHeader only controls the XML declaration; the default namespace is always
 			// bound to sNameSpace below.
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter xmlWriter = XmlWriter.Create(memoryStream, xmlWriterSettings);
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			serializer.Serialize(xmlWriter, this, ns);
+			serializer.Serialize(writer, this, ns);
 			// The stream must be rewound after writing, otherwise ReadToEnd would return an empty
 			// string.
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader streamReader = new StreamReader(memoryStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader streamReader = new StreamReader(stream);
 			sXMLValue = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXMLValue;
 		}
 

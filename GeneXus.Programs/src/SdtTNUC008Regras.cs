@@ -136,15 +136,15 @@ namespace GeneXus.Programs {
          }
          System.IO.MemoryStream stream;
          System.Xml.XmlWriter writer;
-         System.Xml.XmlWriterSettings oSettings;
+         System.Xml.XmlWriterSettings settings;
          System.Xml.Serialization.XmlSerializerNamespaces ns;
          ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
          String sXMLStringValue;
          stream = new System.IO.MemoryStream();
-         oSettings = new System.Xml.XmlWriterSettings();
-         oSettings.OmitXmlDeclaration = !includeHeader;
-         writer = System.Xml.XmlWriter.Create(stream, oSettings);
+         settings = new System.Xml.XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;
+         writer = System.Xml.XmlWriter.Create(stream, settings);
          oSerializer.Serialize(writer, this, ns);
          stream.Seek(0, System.IO.SeekOrigin.Begin);
          System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);

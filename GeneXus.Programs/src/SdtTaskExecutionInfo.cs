@@ -46,7 +46,7 @@ using GeneXus.Data.NTier;namespace GeneXus.Programs {
          // The namespace passed here becomes the default namespace of the root element. It is also
          // registered with an empty prefix below, so no prefix is written.
          System.Xml.Serialization.XmlSerializer s = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream ms = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          System.Xml.XmlWriter writer;
          XmlSerializerNamespaces ns;
  
@@ -55,17 +55,17 @@ using GeneXus.Data.NTier;namespace GeneXus.Programs {
          // declaration.
          settings.OmitXmlDeclaration = !includeHeader;
 
-         writer = XmlWriter.Create(ms, settings);
+         writer = XmlWriter.Create(stream, settings);
          ns = new XmlSerializerNamespaces();
          ns.Add(string.Empty, sNameSpace);
          s.Serialize(writer, this, ns);
 
          // The stream must be rewound after writing, or ReadToEnd would return an empty string.
-         ms.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader = new System.IO.StreamReader(ms);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 
          sXML = streamReader.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return sXML;
       }
 

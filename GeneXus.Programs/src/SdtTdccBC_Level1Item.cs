@@ -126,21 +126,21 @@ namespace GeneXus.Programs {
 				xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
 			}
 
-			MemoryStream memoryStream = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			// With includeHeader false the XML declaration is omitted, so the result can be
 			// embedded in another document.
-			XmlWriter xmlWriter = XmlWriter.Create(memoryStream, new XmlWriterSettings() {OmitXmlDeclaration=!includeHeader});
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() {OmitXmlDeclaration=!includeHeader});
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Binding the empty prefix to sNameSpace makes it the default namespace, so child
 			// elements carry no prefix.
 			ns.Add(String.Empty, sNameSpace);
-			xmlserializer.Serialize(xmlWriter, this, ns );
+			xmlserializer.Serialize(writer, this, ns );
 			// Rewinds the stream, which the writer has just filled, so it can be read back from
 			// the start.
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader streamReader = new StreamReader(memoryStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader streamReader = new StreamReader(stream);
 			s = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return s;
 		}
 

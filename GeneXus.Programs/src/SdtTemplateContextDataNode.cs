@@ -61,20 +61,20 @@ namespace GeneXus.Programs {
          MemoryStream memStream = new MemoryStream();
          MemoryStream mt = memStream;
 
-         System.Xml.XmlWriter xtw;
+         System.Xml.XmlWriter writer;
          System.Xml.Serialization.XmlSerializerNamespaces ns;
          StreamReader sr;
-         System.Xml.XmlWriterSettings xtws = new System.Xml.XmlWriterSettings();
-         xtws.OmitXmlDeclaration = !includeHeader;
+         System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;
          ser = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-         xtw = System.Xml.XmlWriter.Create( mt ,
-                                            xtws
+         writer = System.Xml.XmlWriter.Create( mt ,
+                                            settings
                                            );
          ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          ns.Add( string.Empty ,
                  sNameSpace
                 );
-         ser.Serialize( xtw ,
+         ser.Serialize( writer ,
                         this ,
                         ns
                        );

@@ -39,12 +39,12 @@ namespace GeneXus.Programs
 			MemoryStream stream = new MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter xmlw = XmlWriter.Create(stream, settings);
-			XmlSerializerNamespaces xmlns = new XmlSerializerNamespaces();
+			XmlWriter writer = XmlWriter.Create(stream, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Maps the empty prefix to sNameSpace, so elements carry a default xmlns and not a
 			// generated prefix.
-			xmlns.Add(String.Empty, sNameSpace);
-			xmls.Serialize(xmlw, this, xmlns);
+			ns.Add(String.Empty, sNameSpace);
+			xmls.Serialize(writer, this, ns);
 			// Rewinds the stream so the reader starts at the first byte written.
 			stream.Seek(0L, SeekOrigin.Begin);
 			StreamReader sr = new StreamReader(stream);

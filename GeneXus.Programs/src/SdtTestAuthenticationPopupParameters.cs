@@ -51,9 +51,9 @@ namespace GeneXus.Programs {
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
          XmlWriter writer = XmlWriter.Create (stream, settings);
-         XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
-         namespaces.Add(String.Empty, sNameSpace);
-         xmlSerializer.Serialize(writer, this, namespaces);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(String.Empty, sNameSpace);
+         xmlSerializer.Serialize(writer, this, ns);
          stream.Seek(0, System.IO.SeekOrigin.Begin);
          System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          String stringToReturn = streamReader.ReadToEnd();

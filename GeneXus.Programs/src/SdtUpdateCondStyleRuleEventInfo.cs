@@ -50,9 +50,9 @@ namespace GeneXus.Programs {
 			System.Xml.Serialization.XmlSerializer c = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriter writer;
-			System.Xml.XmlWriterSettings xmlSettings = new System.Xml.XmlWriterSettings();
-			xmlSettings.OmitXmlDeclaration = !includeHeader;
-			writer = System.Xml.XmlWriter.Create(stream, xmlSettings);
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add("" , sNameSpace);
 			c.Serialize(writer, this, ns);

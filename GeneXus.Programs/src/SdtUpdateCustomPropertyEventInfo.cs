@@ -50,12 +50,12 @@ public class SdtUpdateCustomPropertyEventInfo : GxUserType
 			XmlWriterSettings settings = new XmlWriterSettings();
 			// The XML declaration is written only when includeHeader is true.
 			settings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(stream, settings);
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// The empty prefix makes sNameSpace the default namespace, so elements carry no
 			// prefix.
 			ns.Add( "" ,sNameSpace);
-			xmlSerializer.Serialize(xmlWriter, this, ns);
+			xmlSerializer.Serialize(writer, this, ns);
 			// Rewinds the stream so it can be read from the start. Otherwise ReadToEnd would
 			// return an empty string.
 			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);

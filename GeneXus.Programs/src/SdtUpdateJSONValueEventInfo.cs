@@ -49,16 +49,16 @@ namespace GeneXus.Programs {
          string sXML;
          // The caller's namespace becomes the default namespace, with no extra prefixes written.
          XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-         using (MemoryStream memoryStream = new MemoryStream())
+         using (MemoryStream stream = new MemoryStream())
          {
-            XmlWriter writer = XmlWriter.Create(memoryStream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+            XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
             XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
             ns.Add ("", sNameSpace);
             serializer.Serialize(writer, this, ns);
-            memoryStream.Seek(0, SeekOrigin.Begin);
-            StreamReader reader = new StreamReader(memoryStream);
+            stream.Seek(0, SeekOrigin.Begin);
+            StreamReader reader = new StreamReader(stream);
             sXML = reader.ReadToEnd();
-            memoryStream.Close();
+            stream.Close();
          }
          return sXML;
       }

@@ -128,17 +128,17 @@ namespace GeneXus.Programs
 			// The serializer takes the caller's namespace, while FromXml always uses GXquery, so
 			// XML written under another namespace may not read back through FromXml.
 			XmlSerializer xmlserializer =new XmlSerializer(this.GetType(),sNameSpace);  
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			settings.OmitXmlDeclaration =!includeHeader ;
-			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(memoryStream, settings);
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
 			xmlserializer.Serialize(writer, this, ns);
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			string xml = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return xml ;
 		}
 

@@ -35,11 +35,11 @@ namespace GeneXus.Programs
 			string sXml;
 			XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			System.Xml.XmlWriter w = System.Xml.XmlWriter.Create(stream,new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader});
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream,new System.Xml.XmlWriterSettings() { OmitXmlDeclaration = !includeHeader});
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
 
-			ser.Serialize(w,this,ns); 
+			ser.Serialize(writer,this,ns); 
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader sr = new System.IO.StreamReader((System.IO.Stream) stream);
 			sXml = sr.ReadToEnd();

@@ -45,18 +45,18 @@ namespace GeneXus.Programs
 			string outStr;
 			Object sdt = this;
 			XmlSerializer serializer = new XmlSerializer(sdt.GetType(),sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			// The XML declaration is written only when includeHeader is true.
 			XmlWriterSettings settings = new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader };
-			XmlWriter writer = XmlWriter.Create(memoryStream, settings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Maps the namespace to the empty prefix so elements are written without a prefix.
 			ns.Add("", sNameSpace);
 			serializer.Serialize(writer,sdt,ns);
-			memoryStream.Seek(0, SeekOrigin.Begin);
-			StreamReader reader = new StreamReader(memoryStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader reader = new StreamReader(stream);
 			outStr = reader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return outStr;
 		}
 		public override void FromXml(string s, string name)

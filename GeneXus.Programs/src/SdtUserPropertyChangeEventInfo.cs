@@ -40,11 +40,11 @@ namespace GeneXus.Programs {
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			writer = System.Xml.XmlWriter.Create(sw, settings);
-			XmlSerializerNamespaces serNamespaces = new XmlSerializerNamespaces();
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace makes it the default namespace, so elements
 			// carry no prefix.
-			serNamespaces.Add(String.Empty, sNameSpace);
-			ser.Serialize(writer, this, serNamespaces);
+			ns.Add(String.Empty, sNameSpace);
+			ser.Serialize(writer, this, ns);
 			// The stream is rewound to the start before the written text is read back.
 			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader xmlReader = new StreamReader(stream);

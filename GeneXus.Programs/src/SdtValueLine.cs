@@ -58,9 +58,9 @@ namespace GeneXus.Programs {
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			writer = XmlWriter.Create(stream, settings);
-			XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
-			xmlSerializerNamespaces.Add(String.Empty, sNameSpace);
-			xmlSerializer.Serialize(writer, this, xmlSerializerNamespaces);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			xmlSerializer.Serialize(writer, this, ns);
 
 			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader streamReader = new StreamReader(stream);

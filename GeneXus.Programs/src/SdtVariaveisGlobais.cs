@@ -82,14 +82,14 @@ namespace GeneXus.Programs
 			System.String sXml;
 			System.Xml.Serialization.XmlSerializer xmldoc = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			System.Xml.XmlWriterSettings writerSettings = new System.Xml.XmlWriterSettings();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// When includeHeader is false, the output starts directly at the root element with no
 			// <?xml?> declaration.
-			writerSettings.OmitXmlDeclaration = !includeHeader;
-			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, writerSettings);
-			System.Xml.Serialization.XmlSerializerNamespaces xmlNs = new System.Xml.Serialization.XmlSerializerNamespaces();
-			xmlNs.Add("", sNameSpace);
-			xmldoc.Serialize(writer, this, xmlNs);
+			settings.OmitXmlDeclaration = !includeHeader;
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			xmldoc.Serialize(writer, this, ns);
 			// Rewinds to the start so the reader returns everything that was written, not an empty
 			// string.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

@@ -51,20 +51,20 @@ namespace GeneXus.Programs {
 			// Namespace comes from the caller, while FromXml always reads with KB_DorraViaUY, so
 			// the two must match for a round trip.
 			xmlserializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream memoryStream;
-			memoryStream = new System.IO.MemoryStream();
-			System.Xml.XmlWriter xmlWriter;
-			xmlWriter = System.Xml.XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			System.IO.MemoryStream stream;
+			stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriter writer;
+			writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add( string.Empty , sNameSpace ) ;
-			xmlserializer.Serialize(xmlWriter, this, ns);
+			xmlserializer.Serialize(writer, this, ns);
 			// The stream position must go back to 0 before reading the serialized text.
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader reader;
-			reader = new System.IO.StreamReader(memoryStream);
+			reader = new System.IO.StreamReader(stream);
 			serialized = reader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return serialized;
 
 		}

@@ -52,23 +52,23 @@ namespace GeneXus.Programs {
 			// The serializer takes the caller's namespace, so output written with one namespace
 			// may not read back through FromXml, which always uses KB_DorraViaUY.
 			xmlserializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream memoryStream;
-			memoryStream = new System.IO.MemoryStream();
-			System.Xml.XmlWriter xmlWriter;
-			xmlWriter = System.Xml.XmlWriter.Create(memoryStream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			System.IO.MemoryStream stream;
+			stream = new System.IO.MemoryStream();
+			System.Xml.XmlWriter writer;
+			writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// An empty prefix bound to sNameSpace makes it the default namespace, so elements
 			// carry no prefix.
 			ns.Add( string.Empty , sNameSpace ) ;
-			xmlserializer.Serialize(xmlWriter, this, ns);
+			xmlserializer.Serialize(writer, this, ns);
 			// Rewind before reading, or ReadToEnd would start at the end and return an empty
 			// string.
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader reader;
-			reader = new System.IO.StreamReader(memoryStream);
+			reader = new System.IO.StreamReader(stream);
 			serialized = reader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return serialized;
 
 		}

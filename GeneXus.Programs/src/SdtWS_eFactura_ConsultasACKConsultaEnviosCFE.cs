@@ -49,13 +49,13 @@ namespace GeneXus.Programs
          // bound to the empty prefix below, so elements are written without a prefix.
          XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
          MemoryStream stream = new MemoryStream();
-         XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
-         xmlWriterSettings.OmitXmlDeclaration = ! includeHeader;
-         XmlWriter xmlWriter = XmlWriter.Create(stream, xmlWriterSettings);
+         XmlWriterSettings settings = new XmlWriterSettings();
+         settings.OmitXmlDeclaration = ! includeHeader;
+         XmlWriter writer = XmlWriter.Create(stream, settings);
 
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(string.Empty, sNameSpace)  ;
-         xmlserializer.Serialize(xmlWriter, this, ns);
+         xmlserializer.Serialize(writer, this, ns);
          // The stream must be rewound after serializing, otherwise ReadToEnd would return an empty
          // string.
          stream.Seek(0, SeekOrigin.Begin);

@@ -37,20 +37,20 @@ namespace GeneXus.Programs {
 		{
 			string s;
 			XmlSerializer ser = new XmlSerializer( this.GetType(), sNameSpace );
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			// The XML declaration is written only when includeHeader is true.
-			System.Xml.XmlWriter xw = System.Xml.XmlWriter.Create(ms, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader }); 
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader }); 
 			
 			// Binds the given namespace as the default one so elements are written without a
 			// prefix.
-			System.Xml.Serialization.XmlSerializerNamespaces xmlserializernamespaces= new System.Xml.Serialization.XmlSerializerNamespaces(); xmlserializernamespaces.Add(String.Empty, sNameSpace);
-			ser.Serialize(xw, this, xmlserializernamespaces);	
+			System.Xml.Serialization.XmlSerializerNamespaces ns= new System.Xml.Serialization.XmlSerializerNamespaces(); ns.Add(String.Empty, sNameSpace);
+			ser.Serialize(writer, this, ns);	
 
 			// The stream is rewound because the writer leaves its position at the end.
-			ms.Seek(0,System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader sr = new System.IO.StreamReader(ms);
+			stream.Seek(0,System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			s = sr.ReadToEnd();		
-			ms.Close();	
+			stream.Close();	
 			return s;
 		}
 

@@ -45,13 +45,13 @@ namespace GeneXus.Programs
          string   sRetXML       ;
          XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
          MemoryStream stream = new MemoryStream();
-         XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
-         xmlWriterSettings.OmitXmlDeclaration = ! includeHeader;
-         XmlWriter xmlWriter = XmlWriter.Create(stream, xmlWriterSettings);
+         XmlWriterSettings settings = new XmlWriterSettings();
+         settings.OmitXmlDeclaration = ! includeHeader;
+         XmlWriter writer = XmlWriter.Create(stream, settings);
 
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(string.Empty, sNameSpace)  ;
-         xmlserializer.Serialize(xmlWriter, this, ns);
+         xmlserializer.Serialize(writer, this, ns);
          stream.Seek(0, SeekOrigin.Begin);
 
          StreamReader streamReader = new StreamReader(stream);

@@ -38,17 +38,17 @@ namespace GeneXus.Programs {
       {
          string sXMLStringReturn;
          XmlSerializer oXmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream ms = new MemoryStream();
-         XmlWriter xmlWriter = XmlWriter.Create(ms,
+         MemoryStream stream = new MemoryStream();
+         XmlWriter writer = XmlWriter.Create(stream,
             new XmlWriterSettings { OmitXmlDeclaration = !includeHeader }
          );
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("",sNameSpace);
-         oXmlSerializer.Serialize(xmlWriter, this, ns);
-         ms.Seek(0, SeekOrigin.Begin);
-         StreamReader xmlReader = new StreamReader(ms);
+         oXmlSerializer.Serialize(writer, this, ns);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader xmlReader = new StreamReader(stream);
          sXMLStringReturn = xmlReader.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return(sXMLStringReturn);
       }
 

@@ -43,13 +43,13 @@ namespace GeneXus.Programs
 			string outStringXML;
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			XmlWriter xw;
-			System.Xml.XmlWriterSettings xws = new System.Xml.XmlWriterSettings();				
-			xws.OmitXmlDeclaration = !includeHeader;
-			xw = XmlWriter.Create(stream, xws);
+			XmlWriter writer;
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();				
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(string.Empty, sNameSpace);
-			serializer.Serialize(xw, this, ns);
+			serializer.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			outStringXML = streamReader.ReadToEnd();

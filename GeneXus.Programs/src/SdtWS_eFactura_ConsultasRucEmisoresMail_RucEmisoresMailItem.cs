@@ -43,12 +43,12 @@ namespace GeneXus.Programs
 			XmlSerializer ser = new XmlSerializer(GetType(), sNameSpace);
 			MemoryStream sArray = new MemoryStream();
 			System.IO.Stream stream = (System.IO.Stream) (sArray);
-			XmlWriterSettings xws = new XmlWriterSettings();
-			xws.OmitXmlDeclaration = !includeHeader;
-			XmlWriter xwriter = XmlWriter.Create(stream, xws);
-			XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
-			xmlSerializerNamespaces.Add("", sNameSpace);
-			ser.Serialize(xwriter, this, xmlSerializerNamespaces);
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add("", sNameSpace);
+			ser.Serialize(writer, this, ns);
 			// The stream is rewound so that the reader starts at the first written byte.
 			sArray.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader sr = new System.IO.StreamReader(sArray);

@@ -68,20 +68,20 @@ namespace GeneXus.Programs {
       {
          String sXmlString;
          XmlSerializer oSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream ms = new MemoryStream();
-         XmlWriter xmlWriter;
-         XmlWriterSettings ws = new XmlWriterSettings();
-         ws.OmitXmlDeclaration = !includeHeader;	
-         xmlWriter = XmlWriter.Create(ms, ws);
+         MemoryStream stream = new MemoryStream();
+         XmlWriter writer;
+         XmlWriterSettings settings = new XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;	
+         writer = XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
-         oSerializer.Serialize(xmlWriter, this, ns);
+         oSerializer.Serialize(writer, this, ns);
 
          // Rewind the stream before reading; otherwise the result would be empty.
-         ms.Seek(0,SeekOrigin.Begin);
-         StreamReader reader = new StreamReader(ms);
+         stream.Seek(0,SeekOrigin.Begin);
+         StreamReader reader = new StreamReader(stream);
          sXmlString = reader.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return sXmlString ;
       }
 

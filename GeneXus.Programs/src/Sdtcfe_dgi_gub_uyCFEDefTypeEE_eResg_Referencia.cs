@@ -43,11 +43,11 @@ namespace GeneXus.Programs
 
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         XmlWriter datawriter = XmlWriter.Create(stream, settings);
+         XmlWriter writer = XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          // Binds the given namespace as the default so elements are written without a prefix.
          ns.Add("", sNameSpace);
-         serializer.Serialize(datawriter, this, ns);
+         serializer.Serialize(writer, this, ns);
          stream.Seek(0, System.IO.SeekOrigin.Begin);
 
          System.IO.StreamReader sr = new System.IO.StreamReader(stream);

@@ -42,12 +42,12 @@ namespace GeneXus.Programs
 
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         XmlWriter datawriter = XmlWriter.Create(stream, settings);
+         XmlWriter writer = XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
          // Serialization order comes from the attributes: version as an attribute, Caratula as a
          // child element.
-         serializer.Serialize(datawriter, this, ns);
+         serializer.Serialize(writer, this, ns);
          stream.Seek(0, System.IO.SeekOrigin.Begin);
 
          System.IO.StreamReader sr = new System.IO.StreamReader(stream);

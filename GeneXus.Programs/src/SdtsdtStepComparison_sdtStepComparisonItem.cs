@@ -59,7 +59,7 @@ namespace GeneXus.Programs
 			XmlWriter writer;
 			XmlWriterSettings settings;
 			string sXmlOutput;
-			XmlSerializerNamespaces namespaces;
+			XmlSerializerNamespaces ns;
 
 			sXmlOutput = "";
 			// The serializer uses the caller's namespace as the default, so the same object can be
@@ -70,11 +70,11 @@ namespace GeneXus.Programs
 			settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			writer = XmlWriter.Create(stream, settings);
-                        namespaces = new XmlSerializerNamespaces();
+                        ns = new XmlSerializerNamespaces();
                         // Maps the empty prefix to sNameSpace so elements come out unprefixed
                         // instead of with a generated prefix.
-                        namespaces.Add(string.Empty, sNameSpace); 
-			serializer.Serialize(writer, this, namespaces);
+                        ns.Add(string.Empty, sNameSpace); 
+			serializer.Serialize(writer, this, ns);
 			// Rewinds to the start before reading back; without this ReadToEnd would return an
 			// empty string.
 			stream.Seek(0, SeekOrigin.Begin);

@@ -60,19 +60,19 @@ namespace GeneXus.Programs
       public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
       {
          XmlSerializer s = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream memoryStream = new MemoryStream();
+         MemoryStream stream = new MemoryStream();
 
-         XmlWriter writer   = XmlWriter.Create(memoryStream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+         XmlWriter writer   = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add( "", sNameSpace ) ;
          s.Serialize( writer, this, ns);
          // The stream must be rewound to zero after writing so ReadToEnd returns the whole
          // document.
-         memoryStream.Seek(0, SeekOrigin.Begin);
-         StreamReader streamReader = new StreamReader(memoryStream);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader streamReader = new StreamReader(stream);
 
          string xmlString = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return xmlString;
       }
 

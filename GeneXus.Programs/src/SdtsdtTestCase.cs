@@ -71,19 +71,19 @@ namespace GeneXus.Programs
       public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
       {
          XmlSerializer s = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream memoryStream = new MemoryStream();
+         MemoryStream stream = new MemoryStream();
 
-         XmlWriter writer   = XmlWriter.Create(memoryStream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
+         XmlWriter writer   = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add( "", sNameSpace ) ;
          s.Serialize( writer, this, ns);
-         // The writer wrote into memoryStream, so the position must be rewound to zero before
+         // The writer wrote into stream, so the position must be rewound to zero before
          // reading the text back.
-         memoryStream.Seek(0, SeekOrigin.Begin);
-         StreamReader streamReader = new StreamReader(memoryStream);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader streamReader = new StreamReader(stream);
 
          string xmlString = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return xmlString;
       }
 

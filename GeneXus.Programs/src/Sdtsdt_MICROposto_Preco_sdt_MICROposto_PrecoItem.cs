@@ -62,23 +62,23 @@ namespace GeneXus.Programs {
 		{
 			string sXMLMemoryDocument;
 			XmlSerializer oXmlSerializer;
-			System.IO.MemoryStream oMemoryStream;
+			System.IO.MemoryStream stream;
 			StreamReader oStreamReader;
 
 			// The caller's namespace becomes the default namespace of the output, with no prefix.
 			oXmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(),sNameSpace);
 
-			oMemoryStream = new System.IO.MemoryStream();
+			stream = new System.IO.MemoryStream();
 			// The XML declaration is written only when includeHeader is true.
-			System.Xml.XmlWriter oWriter = System.Xml.XmlWriter.Create(oMemoryStream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !(includeHeader)});
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !(includeHeader)});
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
             ns.Add(string.Empty, sNameSpace);
-			oXmlSerializer.Serialize( oWriter, this, ns);
+			oXmlSerializer.Serialize( writer, this, ns);
 			// Rewinds the stream so the reader starts at the first byte written.
-			oMemoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			oStreamReader = new System.IO.StreamReader(oMemoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			oStreamReader = new System.IO.StreamReader(stream);
 			sXMLMemoryDocument = oStreamReader.ReadToEnd();
-			oMemoryStream.Close();
+			stream.Close();
 
 			return sXMLMemoryDocument;
 		}

@@ -58,25 +58,25 @@ namespace GeneXus.Programs {
 		// Serializes through the standard XmlSerializer using the attribute mapping on the
 		// properties, not through writexml.
 		XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
-		System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+		System.IO.MemoryStream stream = new System.IO.MemoryStream();
 
-		XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
-		xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-		XmlWriter writer = XmlWriter.Create(memoryStream, xmlWriterSettings);
+		XmlWriterSettings settings = new XmlWriterSettings();
+		settings.OmitXmlDeclaration = !includeHeader;
+		XmlWriter writer = XmlWriter.Create(stream, settings);
 
-		XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
+		XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 		// Maps the empty prefix to the given namespace so the output has no generated prefixes.
-		xmlSerializerNamespaces.Add(String.Empty, sNameSpace);
+		ns.Add(String.Empty, sNameSpace);
 
 
-		serializer.Serialize(writer, this, xmlSerializerNamespaces);
+		serializer.Serialize(writer, this, ns);
 		// Rewinds the stream written by the XmlWriter so the reader starts at the beginning of the
 		// output.
-		memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-		System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+		stream.Seek(0, System.IO.SeekOrigin.Begin);
+		System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 		value = streamReader.ReadToEnd();
 
-		memoryStream.Close();
+		stream.Close();
 		return value;
 	}
 

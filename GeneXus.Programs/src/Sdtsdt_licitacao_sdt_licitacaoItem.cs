@@ -62,17 +62,17 @@ namespace GeneXus.Programs
 			XmlSerializer oXmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.IO.MemoryStream oStream = stream;
-			System.Xml.XmlWriter oXmlWriter;
+			System.Xml.XmlWriter writer;
 			XmlSerializerNamespaces ns;
 			System.IO.StreamReader oStreamReader;
-			XmlWriterSettings ws = new XmlWriterSettings();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// The XML declaration is written only when a header is requested.
-			ws.OmitXmlDeclaration = !includeHeader;			
-			oXmlWriter = System.Xml.XmlWriter.Create(oStream, ws);
+			settings.OmitXmlDeclaration = !includeHeader;			
+			writer = System.Xml.XmlWriter.Create(oStream, settings);
 			ns = new XmlSerializerNamespaces();
 			// Mapping the empty prefix to the namespace keeps elements unprefixed in the output.
 			ns.Add(String.Empty, sNameSpace);
-			oXmlSerializer.Serialize(oXmlWriter, this, ns);
+			oXmlSerializer.Serialize(writer, this, ns);
 			// The stream is rewound after writing, or the reader would start at the end and return
 			// an empty string.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

@@ -54,24 +54,24 @@ namespace GeneXus.Programs {
       {
          string stringWriter ;
          XmlSerializer s = new XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream memStream;
-         memStream = new System.IO.MemoryStream();
-         XmlWriterSettings wSettings = new XmlWriterSettings();
+         System.IO.MemoryStream stream;
+         stream = new System.IO.MemoryStream();
+         XmlWriterSettings settings = new XmlWriterSettings();
          // When includeHeader is false, the XML declaration is left out so the result can be
          // embedded in a larger document.
-         wSettings.OmitXmlDeclaration = !(includeHeader) ;
-         XmlWriter xmlWriter = XmlWriter.Create(memStream, wSettings);
+         settings.OmitXmlDeclaration = !(includeHeader) ;
+         XmlWriter writer = XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
-         s.Serialize(xmlWriter,this, ns);
+         s.Serialize(writer,this, ns);
 
          // The serializer has just written to the stream, so the stream sits at its end. It must
          // be rewound before the reader can return the text.
-         memStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader sr = new System.IO.StreamReader(memStream);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 
          stringWriter   = sr.ReadToEnd();
-         memStream.Close();
+         stream.Close();
          return stringWriter  ;
       }
 

@@ -38,15 +38,15 @@ namespace GeneXus.Programs
 			// prefix is emitted. The name argument is not used.
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			System.Xml.XmlWriter xmlWriter = null;
+			System.Xml.XmlWriter writer = null;
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			
-			System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 			// The XML declaration is written only when includeHeader is true.
-			xmlWriterSettings.OmitXmlDeclaration=!(includeHeader);
-			xmlWriter = System.Xml.XmlWriter.Create(stream, xmlWriterSettings);
+			settings.OmitXmlDeclaration=!(includeHeader);
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			ns.Add(String.Empty, sNameSpace);
-			serializer.Serialize(xmlWriter, this, ns);
+			serializer.Serialize(writer, this, ns);
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			string xmlString = sr.ReadToEnd();

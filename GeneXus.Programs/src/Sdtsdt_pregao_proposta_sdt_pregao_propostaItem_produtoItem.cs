@@ -55,20 +55,20 @@ namespace GeneXus.Programs
       {
          String sXml ;
          XmlSerializer s = new XmlSerializer(this.GetType(), sNameSpace);
-         MemoryStream ms = new MemoryStream();
+         MemoryStream stream = new MemoryStream();
          // includeHeader controls only whether the XML declaration is written. OmitXmlDeclaration
          // is its inverse.
-         XmlWriter writer = XmlWriter.Create(ms, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+         XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          // The namespace is mapped to the empty prefix, so the elements carry a default xmlns and
          // no generated prefix.
          ns.Add( "", sNameSpace );
          s.Serialize(writer, this, ns);
-         ms.Seek(0, SeekOrigin.Begin);
+         stream.Seek(0, SeekOrigin.Begin);
 
-         StreamReader streamReader = new StreamReader(ms);
+         StreamReader streamReader = new StreamReader(stream);
          sXml = streamReader.ReadToEnd();
-         ms.Close();
+         stream.Close();
          return sXml ;
       }
 

@@ -58,13 +58,13 @@ namespace GeneXus.Programs {
          XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
          MemoryStream stream = new MemoryStream ();
          XmlWriter writer;
-         XmlSerializerNamespaces xmlserializernamespaces;
-         XmlWriterSettings xmlwritersettings = new XmlWriterSettings ();
-         xmlwritersettings.OmitXmlDeclaration = !includeHeader ;
-         writer = XmlWriter.Create(stream , xmlwritersettings);
-         xmlserializernamespaces = new XmlSerializerNamespaces();
-         xmlserializernamespaces.Add(string.Empty, sNameSpace);
-         serializer.Serialize(writer, this, xmlserializernamespaces);
+         XmlSerializerNamespaces ns;
+         XmlWriterSettings settings = new XmlWriterSettings ();
+         settings.OmitXmlDeclaration = !includeHeader ;
+         writer = XmlWriter.Create(stream , settings);
+         ns = new XmlSerializerNamespaces();
+         ns.Add(string.Empty, sNameSpace);
+         serializer.Serialize(writer, this, ns);
          // Rewind before reading, because the writer left the position at the end of the stream.
          stream.Seek ( 0 , SeekOrigin.Begin );
          StreamReader reader = new StreamReader(stream);

@@ -72,20 +72,20 @@ namespace GeneXus.Programs
          // The serializer is built on the runtime type with the caller's namespace, so the element
          // names come from the XmlRoot and XmlElement attributes on this class.
          System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType(),sNameSpace);
-         System.IO.MemoryStream memoryStream = new System.IO.MemoryStream() ;
+         System.IO.MemoryStream stream = new System.IO.MemoryStream() ;
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          // The XML declaration is written only when includeHeader is true.
          settings.OmitXmlDeclaration = !includeHeader;
-         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(memoryStream, settings);
-         System.Xml.Serialization.XmlSerializerNamespaces xmlSerializerNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-         xmlSerializerNamespaces.Add(string.Empty, sNameSpace);
-         serializer.Serialize( writer ,  this, xmlSerializerNamespaces );
+         System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
+         System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+         ns.Add(string.Empty, sNameSpace);
+         serializer.Serialize( writer ,  this, ns );
          // The stream is rewound before reading, because writing leaves the position at the end
          // and ReadToEnd would then return nothing.
-         memoryStream.Seek(0,System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+         stream.Seek(0,System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
          xml = streamReader.ReadToEnd();
-         memoryStream.Close();
+         stream.Close();
          return xml ;
       }
 

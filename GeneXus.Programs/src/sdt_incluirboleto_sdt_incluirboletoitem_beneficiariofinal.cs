@@ -66,11 +66,11 @@ namespace GeneXus.Programs {
 			// XmlSerializer writes the public members marked with XmlElement, which are
 			// numeroCpfCnpj and nome.
 			XmlSerializer xmlSer = new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream mStream = new MemoryStream();
+			MemoryStream stream = new MemoryStream();
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 
-			XmlWriter writer = XmlWriter.Create(mStream, settings);
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(string.Empty, sNameSpace);
@@ -78,10 +78,10 @@ namespace GeneXus.Programs {
 
 
 			// Rewind the stream so the reader starts at the beginning of what the writer produced.
-			mStream.Seek(0, System.IO.SeekOrigin.Begin);
-			StreamReader reader = new StreamReader(mStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			StreamReader reader = new StreamReader(stream);
 			sXml = reader.ReadToEnd();
-			mStream.Close();
+			stream.Close();
 			return sXml;
 		}
 

@@ -68,14 +68,14 @@ namespace GeneXus.Programs
 			MemoryStream stream = new MemoryStream();
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
 
-			XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter xmlWriter = XmlWriter.Create(stream, xmlWriterSettings);
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(string.Empty,sNameSpace);
 
-			serializer.Serialize(xmlWriter, this, ns);
+			serializer.Serialize(writer, this, ns);
 			// Rewind to the start before reading, or ReadToEnd would return an empty string.
 			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader streamReader = new StreamReader(stream);

@@ -59,14 +59,14 @@ namespace GeneXus.Programs
 			MemoryStream stream = new MemoryStream();
 			XmlSerializer serializer = new XmlSerializer(this.GetType(), sNameSpace);
 
-			XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter xmlWriter = XmlWriter.Create(stream, xmlWriterSettings);
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream, settings);
 
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(string.Empty,sNameSpace);
 
-			serializer.Serialize(xmlWriter, this, ns);
+			serializer.Serialize(writer, this, ns);
 			stream.Seek(0, SeekOrigin.Begin);
 			StreamReader streamReader = new StreamReader(stream);
 			String result = streamReader.ReadToEnd();

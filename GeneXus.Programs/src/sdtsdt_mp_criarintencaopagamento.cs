@@ -67,16 +67,16 @@ namespace GeneXus.Programs {
          // Serializes through the XmlSerializer attributes, so only the members marked XmlElement
          // appear. gxTpr_Amount is XmlIgnore and is emitted as the double "amount" instead.
          XmlSerializer oSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream oStream = new System.IO.MemoryStream();
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
          // The XML declaration is written only when includeHeader is true.
-         System.Xml.XmlWriter oWriter = XmlWriter.Create(oStream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+         System.Xml.XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
          var ns = new XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
-         oSerializer.Serialize(oWriter, this, ns);
-         oStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader oStreamReader = new System.IO.StreamReader(oStream);
+         oSerializer.Serialize(writer, this, ns);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader oStreamReader = new System.IO.StreamReader(stream);
          sXml = oStreamReader.ReadToEnd();
-         oStream.Close();
+         stream.Close();
          return sXml;
       }
 
@@ -585,15 +585,15 @@ namespace GeneXus.Programs {
       {
          String sXml;
          XmlSerializer oSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-         System.IO.MemoryStream oStream = new System.IO.MemoryStream();
-         System.Xml.XmlWriter oWriter = XmlWriter.Create(oStream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+         System.IO.MemoryStream stream = new System.IO.MemoryStream();
+         System.Xml.XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
          var ns = new XmlSerializerNamespaces();
          ns.Add("", sNameSpace);
-         oSerializer.Serialize(oWriter, this, ns);
-         oStream.Seek(0, System.IO.SeekOrigin.Begin);
-         System.IO.StreamReader oStreamReader = new System.IO.StreamReader(oStream);
+         oSerializer.Serialize(writer, this, ns);
+         stream.Seek(0, System.IO.SeekOrigin.Begin);
+         System.IO.StreamReader oStreamReader = new System.IO.StreamReader(stream);
          sXml = oStreamReader.ReadToEnd();
-         oStream.Close();
+         stream.Close();
          return sXml;
       }
 

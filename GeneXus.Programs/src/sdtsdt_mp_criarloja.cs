@@ -59,21 +59,21 @@ namespace GeneXus.Programs
 			string strLocal;
 			XmlSerializer s = new XmlSerializer(this.GetType(),sNameSpace);
 
-			MemoryStream ms = new MemoryStream();
-			XmlWriter w;
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer;
 
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			w = XmlWriter.Create(ms, settings);
+			writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
-			s.Serialize(w, this,ns);
+			s.Serialize(writer, this,ns);
 			// The XmlWriter is not flushed before reading back, so buffered output may be missing
 			// from the returned string.
-			ms.Seek(0, SeekOrigin.Begin);
-			StreamReader sr = new StreamReader(ms);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader sr = new StreamReader(stream);
 			strLocal = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 
 			return strLocal;
 		}

@@ -61,21 +61,21 @@ namespace GeneXus.Programs
 			// generated prefix.
 			XmlSerializer s = new XmlSerializer(this.GetType(),sNameSpace);
 
-			MemoryStream ms = new MemoryStream();
-			XmlWriter w;
+			MemoryStream stream = new MemoryStream();
+			XmlWriter writer;
 
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			w = XmlWriter.Create(ms, settings);
+			writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
-			s.Serialize(w, this,ns);
+			s.Serialize(writer, this,ns);
 			// The writer is never flushed before this rewind. Anything it still holds in its
 			// buffer is missing from the text read back.
-			ms.Seek(0, SeekOrigin.Begin);
-			StreamReader sr = new StreamReader(ms);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader sr = new StreamReader(stream);
 			strLocal = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 
 			return strLocal;
 		}

@@ -48,17 +48,17 @@ namespace GeneXus.Programs {
 			// The caller's namespace is applied here, while FromXml always reads with the fixed
 			// namespace, so XML written under another namespace will not round-trip.
 			XmlSerializer xmlSerializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
-			XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
-			xmlWriterSettings.OmitXmlDeclaration=!(includeHeader);
-			XmlWriter xmlWriter = XmlWriter.Create((System.IO.Stream) memoryStream,xmlWriterSettings);
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration=!(includeHeader);
+			XmlWriter writer = XmlWriter.Create((System.IO.Stream) stream,settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
-			xmlSerializer.Serialize(xmlWriter, this, ns);
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream);
+			xmlSerializer.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 			sXML = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXML;
 
 		}

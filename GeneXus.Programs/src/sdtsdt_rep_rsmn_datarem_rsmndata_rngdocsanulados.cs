@@ -42,12 +42,12 @@ namespace GeneXus.Programs
          XmlSerializer xmlserializer = new XmlSerializer(GetType(), sNameSpace);
          System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
          System.IO.MemoryStream xmlWriterStream = memoryStream;
-         XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
-         xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-         XmlWriter xmlWriter = XmlWriter.Create(xmlWriterStream, xmlWriterSettings);
-         XmlSerializerNamespaces xmlserializerNamespaces = new XmlSerializerNamespaces();
-         xmlserializerNamespaces.Add(string.Empty, sNameSpace);
-         xmlserializer.Serialize(xmlWriter, this, xmlserializerNamespaces);
+         XmlWriterSettings settings = new XmlWriterSettings();
+         settings.OmitXmlDeclaration = !includeHeader;
+         XmlWriter writer = XmlWriter.Create(xmlWriterStream, settings);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(string.Empty, sNameSpace);
+         xmlserializer.Serialize(writer, this, ns);
          memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
          System.IO.StreamReader reader = new System.IO.StreamReader(memoryStream);
          sXMLString = reader.ReadToEnd();

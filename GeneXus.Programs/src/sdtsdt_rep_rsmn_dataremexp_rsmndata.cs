@@ -42,22 +42,22 @@ namespace GeneXus.Programs
 		{
 			string sXml;
 			XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.IO.StreamReader streamReader;
 			// When includeHeader is false, the XML declaration is omitted. The name parameter is
 			// not used here; the root name comes from the XmlRoot attribute.
-			XmlWriter xmlWriter = XmlWriter.Create(memoryStream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader});
-			XmlSerializerNamespaces nss = new XmlSerializerNamespaces();
+			XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader});
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Maps the given namespace to the empty prefix, so the serializer writes it as the
 			// default namespace instead of generating a prefix.
-			nss.Add(string.Empty, sNameSpace);
-			xmlserializer.Serialize(xmlWriter, this, nss);
+			ns.Add(string.Empty, sNameSpace);
+			xmlserializer.Serialize(writer, this, ns);
 			// The stream is rewound before reading, because the serializer leaves its position at
 			// the end.
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			streamReader = new System.IO.StreamReader(memoryStream);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			streamReader = new System.IO.StreamReader(stream);
 			sXml = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return sXml;
 		}
 

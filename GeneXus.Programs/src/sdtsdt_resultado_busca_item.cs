@@ -39,10 +39,10 @@ namespace GeneXus.Programs
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
 			XmlWriter writer = XmlWriter.Create(stream, settings);
-			XmlSerializerNamespaces xmlns = new XmlSerializerNamespaces();
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// Binds the given namespace as the default, so elements are written without a prefix.
-			xmlns.Add(String.Empty, sNameSpace);
-			xmls.Serialize(writer, this, xmlns);
+			ns.Add(String.Empty, sNameSpace);
+			xmls.Serialize(writer, this, ns);
 			stream.Seek(0L, SeekOrigin.Begin);
 			StreamReader sReader = new StreamReader(stream);
 			string s = sReader.ReadToEnd();

@@ -37,17 +37,17 @@ namespace GeneXus.Programs
          string s;
          XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
          System.IO.MemoryStream stream = new System.IO.MemoryStream();
-         System.Xml.XmlWriter xw;
+         System.Xml.XmlWriter writer;
 
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
-         xw = System.Xml.XmlWriter.Create(stream, settings);
+         writer = System.Xml.XmlWriter.Create(stream, settings);
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          // Mapping the empty prefix to the target namespace makes it the default namespace, so
          // elements carry no prefix.
          ns.Add(string.Empty, sNameSpace);
 
-         ser.Serialize(xw, this, ns);
+         ser.Serialize(writer, this, ns);
          stream.Seek(0, System.IO.SeekOrigin.Begin);
          System.IO.StreamReader sr = new System.IO.StreamReader(stream);
          s = sr.ReadToEnd();

@@ -62,10 +62,10 @@ namespace GeneXus.Programs
          System.IO.MemoryStream ms = new System.IO.MemoryStream();
 
          System.IO.MemoryStream memStream = ms;
-         XmlWriterSettings ws = new XmlWriterSettings();
+         XmlWriterSettings settings = new XmlWriterSettings();
          // The XML declaration is written only when includeHeader is true.
-         ws.OmitXmlDeclaration = !includeHeader;
-         XmlWriter writer = XmlWriter.Create(memStream, ws  );
+         settings.OmitXmlDeclaration = !includeHeader;
+         XmlWriter writer = XmlWriter.Create(memStream, settings  );
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add(String.Empty, sNameSpace);
          serializer.Serialize(writer, this,ns );

@@ -74,14 +74,14 @@ namespace GeneXus.Programs
 
 		
 			XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
-            using (MemoryStream memoryStream = new MemoryStream())
+            using (MemoryStream stream = new MemoryStream())
             {
-                XmlWriter xmlWriter = null;
-                XmlWriterSettings writerSettings = new XmlWriterSettings();
+                XmlWriter writer = null;
+                XmlWriterSettings settings = new XmlWriterSettings();
                 // includeHeader false leaves out the XML declaration, for callers that embed the
                 // result in a larger document.
-                writerSettings.OmitXmlDeclaration = !includeHeader;
-                xmlWriter = XmlWriter.Create(memoryStream, writerSettings);
+                settings.OmitXmlDeclaration = !includeHeader;
+                writer = XmlWriter.Create(stream, settings);
 
                 XmlSerializerNamespaces ns;
                 ns = new XmlSerializerNamespaces();
@@ -89,14 +89,14 @@ namespace GeneXus.Programs
                 // that namespace.
                 ns.Add(string.Empty,sNameSpace);
 
-                xmlserializer.Serialize(xmlWriter, this, ns);
+                xmlserializer.Serialize(writer, this, ns);
 
                 // The writer wrote into the stream, so the position must go back to the start
                 // before reading it as text.
-                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-                StreamReader streamReader = new StreamReader(memoryStream);
+                stream.Seek(0, System.IO.SeekOrigin.Begin);
+                StreamReader streamReader = new StreamReader(stream);
                 sXml = streamReader.ReadToEnd();
-                memoryStream.Close();
+                stream.Close();
             }
 
 			return sXml;

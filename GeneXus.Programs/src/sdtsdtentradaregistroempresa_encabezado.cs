@@ -62,17 +62,17 @@ namespace GeneXus.Programs
 		{
 			string sXml;
 			XmlSerializer xs = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream stm = new System.IO.MemoryStream();
-			XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
-			xmlWriterSettings.OmitXmlDeclaration = !includeHeader;
-			XmlWriter writer = XmlWriter.Create(stm , xmlWriterSettings);
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream , settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(string.Empty,sNameSpace);
 			xs.Serialize(writer, this,ns);
-			stm.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader stmReader = new System.IO.StreamReader(stm);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader stmReader = new System.IO.StreamReader(stream);
 			sXml = stmReader.ReadToEnd();
-			stm.Close();
+			stream.Close();
 			return sXml;
 		}
 

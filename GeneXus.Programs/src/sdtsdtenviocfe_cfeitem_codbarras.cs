@@ -288,20 +288,20 @@ namespace GeneXus.Programs {
 		{
 			string data;
 			System.Xml.Serialization.XmlSerializer xmlserializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream memoryStream = new MemoryStream();
-			System.Xml.XmlWriter xmlWriter;
+			MemoryStream stream = new MemoryStream();
+			System.Xml.XmlWriter writer;
 			System.Xml.Serialization.XmlSerializerNamespaces ns;
 			System.IO.StreamReader streamReader;
-			System.Xml.XmlWriterSettings xSettings = new System.Xml.XmlWriterSettings();
-			xSettings.OmitXmlDeclaration =!(includeHeader);
-			xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xSettings);
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration =!(includeHeader);
+			writer = System.Xml.XmlWriter.Create(stream, settings);
 			ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			ns.Add(string.Empty, sNameSpace);
-			xmlserializer.Serialize(xmlWriter, this, ns);
-			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
-			streamReader = new System.IO.StreamReader(memoryStream);
+			xmlserializer.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			streamReader = new System.IO.StreamReader(stream);
 			data = streamReader.ReadToEnd();
-			memoryStream.Close();
+			stream.Close();
 			return data;
 		}
 

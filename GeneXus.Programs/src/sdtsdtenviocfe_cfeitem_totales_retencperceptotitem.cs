@@ -59,17 +59,17 @@ namespace GeneXus.Programs
 		{
 			string outputXmlStr;
 			XmlSerializer XMLSerializer_GXSdt =  new XmlSerializer(this.GetType(), sNameSpace);
-			MemoryStream TempMemoryStream = new MemoryStream();
-			XmlWriterSettings XmlWriterSettings_genxus = new XmlWriterSettings();
-			XmlWriterSettings_genxus.OmitXmlDeclaration = !includeHeader;
-			XmlWriter TempWriter = XmlWriter.Create(TempMemoryStream,XmlWriterSettings_genxus );
-			XmlSerializerNamespaces XmlSerNs = new XmlSerializerNamespaces();
-			XmlSerNs.Add(String.Empty, sNameSpace);
-			XMLSerializer_GXSdt.Serialize( TempWriter, this, XmlSerNs);
-			TempMemoryStream.Seek(0,SeekOrigin.Begin);
-			System.IO.StreamReader TempReader = new System.IO.StreamReader(TempMemoryStream);
+			MemoryStream stream = new MemoryStream();
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			XmlWriter writer = XmlWriter.Create(stream,settings );
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			XMLSerializer_GXSdt.Serialize( writer, this, ns);
+			stream.Seek(0,SeekOrigin.Begin);
+			System.IO.StreamReader TempReader = new System.IO.StreamReader(stream);
 			outputXmlStr = TempReader.ReadToEnd();
-			TempMemoryStream.Close();
+			stream.Close();
 			return outputXmlStr;
 		}
 

@@ -68,22 +68,22 @@ namespace GeneXus.Programs
 		{
 		   string oXmlString;
 			XmlSerializer oXmlSerializer = new XmlSerializer (this.GetType(), sNameSpace);
-			System.IO.MemoryStream oStream = new System.IO.MemoryStream();
-			XmlWriter oWriter;
-			XmlSerializerNamespaces oXmlNamespace;
-			XmlWriterSettings oXmlSettings = new XmlWriterSettings();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			XmlWriter writer;
+			XmlSerializerNamespaces ns;
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// The XML declaration is written only when includeHeader is true; includeState and
 			// name are not used here.
-			oXmlSettings.OmitXmlDeclaration = !includeHeader;
-			oWriter = XmlWriter.Create(oStream, oXmlSettings);
-			oXmlNamespace = new XmlSerializerNamespaces();
-			oXmlNamespace.Add(string.Empty, sNameSpace);
-			oXmlSerializer.Serialize (oWriter, this, oXmlNamespace);
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
+			ns = new XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
+			oXmlSerializer.Serialize (writer, this, ns);
 			// The writer must have flushed into the stream before rewinding and reading it back.
-			oStream.Seek(0, SeekOrigin.Begin);
-			StreamReader oXmlString2 = new StreamReader(oStream);
+			stream.Seek(0, SeekOrigin.Begin);
+			StreamReader oXmlString2 = new StreamReader(stream);
 			oXmlString = oXmlString2.ReadToEnd();
-			oStream.Close();
+			stream.Close();
 			return oXmlString;
 		}
 

@@ -51,19 +51,19 @@ namespace GeneXus.Programs
          string sXml;
          XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
          System.IO.MemoryStream stream = new System.IO.MemoryStream();
-         System.Xml.XmlWriter xmlWriter;
+         System.Xml.XmlWriter writer;
          System.Xml.Serialization.XmlSerializerNamespaces ns;
          System.IO.StreamReader streamReader;
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          // An XML declaration is written only when includeHeader is true.
          settings.OmitXmlDeclaration = !includeHeader;
 
-         xmlWriter = System.Xml.XmlWriter.Create(stream, settings);
+         writer = System.Xml.XmlWriter.Create(stream, settings);
          ns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // Binds the empty prefix to sNameSpace so that the serializer does not add its default
          // xsi and xsd namespace declarations.
          ns.Add("", sNameSpace);
-         xmlserializer.Serialize(xmlWriter, this, ns);
+         xmlserializer.Serialize(writer, this, ns);
          // The stream must be rewound before reading, otherwise ReadToEnd starts at the end and
          // returns an empty string.
          stream.Seek(0, System.IO.SeekOrigin.Begin);

@@ -115,9 +115,9 @@ namespace GeneXus.Programs {
          XmlWriterSettings settings = new XmlWriterSettings();
          settings.OmitXmlDeclaration = !includeHeader;
          XmlWriter writer = XmlWriter.Create(stream, settings);
-         XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
-         namespaces.Add(String.Empty, sNameSpace);
-         serializer.Serialize(writer, this, namespaces);
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add(String.Empty, sNameSpace);
+         serializer.Serialize(writer, this, ns);
          // The stream is rewound before reading, because Serialize leaves the position at the end.
          // Without the rewind, ReadToEnd would return "".
          stream.Seek(0, SeekOrigin.Begin);

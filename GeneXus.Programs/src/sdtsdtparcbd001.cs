@@ -66,19 +66,19 @@ namespace GeneXus.Programs
 			// The caller's namespace is set as the default with an empty prefix, so the elements
 			// come out unprefixed.
 			XmlSerializer sr = new XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriter writer;
 			XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !includeHeader;
-			writer = System.Xml.XmlWriter.Create(ms, settings);
-			XmlSerializerNamespaces serializationNamespaces = new XmlSerializerNamespaces();
-			serializationNamespaces.Add(String.Empty, sNameSpace);
-			sr.Serialize(writer, this, serializationNamespaces);
+			writer = System.Xml.XmlWriter.Create(stream, settings);
+			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+			ns.Add(String.Empty, sNameSpace);
+			sr.Serialize(writer, this, ns);
 			// The stream must be rewound before reading, or ReadToEnd returns an empty string.
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader reader = new System.IO.StreamReader(ms);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader reader = new System.IO.StreamReader(stream);
 			xml = reader.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return xml;
 		}
 

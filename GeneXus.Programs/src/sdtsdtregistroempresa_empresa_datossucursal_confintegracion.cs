@@ -106,11 +106,11 @@ namespace GeneXus.Programs {
 			// mapped to the empty prefix below, so no prefixed names appear.
 			xmlserializer = new XmlSerializer( this.GetType(), sNameSpace) ;
 			stream = new MemoryStream();
-			XmlWriterSettings ws = new XmlWriterSettings();
+			XmlWriterSettings settings = new XmlWriterSettings();
 			// includeHeader controls only the XML declaration. The includeState and name arguments
 			// are not used by this method.
-			ws.OmitXmlDeclaration = !includeHeader;
-			writer = XmlWriter.Create(stream, ws);
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
 			ns = new XmlSerializerNamespaces();
 			ns.Add("", sNameSpace);
 			xmlserializer.Serialize(writer, this, ns);

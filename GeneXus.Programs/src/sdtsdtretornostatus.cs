@@ -57,12 +57,12 @@ namespace GeneXus.Programs {
 			System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			System.Xml.XmlWriter writer;
-			System.Xml.XmlWriterSettings writerSettings = new System.Xml.XmlWriterSettings();
-			writerSettings.OmitXmlDeclaration = !includeHeader;
-			writer = System.Xml.XmlWriter.Create(stream, writerSettings);
-			System.Xml.Serialization.XmlSerializerNamespaces xmlSerializerNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-			xmlSerializerNamespaces.Add(string.Empty, sNameSpace);
-			ser.Serialize(writer, this, xmlSerializerNamespaces);
+			System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = System.Xml.XmlWriter.Create(stream, settings);
+			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add(string.Empty, sNameSpace);
+			ser.Serialize(writer, this, ns);
 			// Rewinds the stream so the reader sees the whole serialized document and not the
 			// empty tail after the write position.
 			stream.Seek(0, System.IO.SeekOrigin.Begin);

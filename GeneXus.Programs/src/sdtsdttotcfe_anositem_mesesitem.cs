@@ -54,9 +54,9 @@ public class SdtSDTTotCFE_AnosItem_MesesItem : GxUserType
       System.IO.MemoryStream stream = new System.IO.MemoryStream();
       // The XML declaration is written only when includeHeader is true.
       XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
-      XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
-      xmlSerializerNamespaces.Add("", sNameSpace);
-      ser.Serialize(writer, this, xmlSerializerNamespaces);
+      XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+      ns.Add("", sNameSpace);
+      ser.Serialize(writer, this, ns);
       // The stream must be rewound before reading, or ReadToEnd returns nothing.
       stream.Seek(0, System.IO.SeekOrigin.Begin);
       System.IO.StreamReader sr = new System.IO.StreamReader(stream);
@@ -359,9 +359,9 @@ public class SdtSDTTotCFE_AnosItem_MesesItem_EmpresasItem : GxUserType
       XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
       System.IO.MemoryStream stream = new System.IO.MemoryStream();
       XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings() { OmitXmlDeclaration = !includeHeader });
-      XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
-      xmlSerializerNamespaces.Add("", sNameSpace);
-      ser.Serialize(writer, this, xmlSerializerNamespaces);
+      XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+      ns.Add("", sNameSpace);
+      ser.Serialize(writer, this, ns);
       stream.Seek(0, System.IO.SeekOrigin.Begin);
       System.IO.StreamReader sr = new System.IO.StreamReader(stream);
       string outputStr =sr.ReadToEnd();

@@ -66,9 +66,9 @@ namespace GeneXus.Programs
 			System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 			MemoryStream stream = new MemoryStream();
 			XmlWriter writer;
-			XmlWriterSettings writerSettings = new XmlWriterSettings();
-			writerSettings.OmitXmlDeclaration = !includeHeader;
-			writer = XmlWriter.Create(stream, writerSettings);
+			XmlWriterSettings settings = new XmlWriterSettings();
+			settings.OmitXmlDeclaration = !includeHeader;
+			writer = XmlWriter.Create(stream, settings);
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
 			ser.Serialize(writer, this, ns);

@@ -47,18 +47,18 @@ namespace GeneXus.Programs {
          string sXMLValue;
          XmlSerializer xmlserializer = new XmlSerializer(this.GetType(), sNameSpace);
          System.IO.MemoryStream stream = new System.IO.MemoryStream();
-         System.Xml.XmlWriter xmlWriter;
+         System.Xml.XmlWriter writer;
 
          System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
          // The XML declaration is written only when includeHeader is true.
          settings.OmitXmlDeclaration = !includeHeader;
-         xmlWriter = System.Xml.XmlWriter.Create(stream, settings);
+         writer = System.Xml.XmlWriter.Create(stream, settings);
 
          var xmlns = new System.Xml.Serialization.XmlSerializerNamespaces();
          // Binding the empty prefix to sNameSpace keeps the serializer from adding its default xsi
          // and xsd declarations.
          xmlns.Add(String.Empty, sNameSpace);
-         xmlserializer.Serialize(xmlWriter, (SdtSDTValidacionCFERetorno_Encabezado)this, xmlns);
+         xmlserializer.Serialize(writer, (SdtSDTValidacionCFERetorno_Encabezado)this, xmlns);
          // The stream must be rewound before reading, or ReadToEnd returns nothing.
          stream.Seek(0, System.IO.SeekOrigin.Begin);
          System.IO.StreamReader sReader = new System.IO.StreamReader(stream);

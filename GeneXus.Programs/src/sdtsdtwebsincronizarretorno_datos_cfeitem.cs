@@ -64,16 +64,16 @@ namespace GeneXus.Programs
 		string sXMLValue ;
 		System.Xml.Serialization.XmlSerializer stream = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 		System.IO.MemoryStream ms = new System.IO.MemoryStream();
-		System.Xml.XmlWriter xmlWriter;
-		System.Xml.Serialization.XmlSerializerNamespaces xmlSerializerNamespaces;
-		System.Xml.XmlWriterSettings xmlSettings = new System.Xml.XmlWriterSettings();
+		System.Xml.XmlWriter writer;
+		System.Xml.Serialization.XmlSerializerNamespaces ns;
+		System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
 		// includeHeader false leaves out the <?xml ...?> declaration.
-		xmlSettings.OmitXmlDeclaration = ! includeHeader;
-		xmlWriter = System.Xml.XmlWriter.Create(ms, xmlSettings);
-		xmlSerializerNamespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-		xmlSerializerNamespaces.Add("", sNameSpace);
+		settings.OmitXmlDeclaration = ! includeHeader;
+		writer = System.Xml.XmlWriter.Create(ms, settings);
+		ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+		ns.Add("", sNameSpace);
 
-		stream.Serialize(xmlWriter, this, xmlSerializerNamespaces);
+		stream.Serialize(writer, this, ns);
 		// The stream is rewound before reading, because the writer left its position at the end.
 		ms.Seek(0, System.IO.SeekOrigin.Begin);
 		System.IO.StreamReader reader = new System.IO.StreamReader(ms);

@@ -50,15 +50,15 @@ namespace GeneXus.Programs
       {
          string sXML;
          XmlSerializer xs = new XmlSerializer(this.GetType(), sNameSpace) ;
-         MemoryStream mStream = new MemoryStream();
-         XmlWriter xmlWriter = XmlWriter.Create(mStream, new XmlWriterSettings {OmitXmlDeclaration = !includeHeader});
+         MemoryStream stream = new MemoryStream();
+         XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings {OmitXmlDeclaration = !includeHeader});
          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
          ns.Add( string.Empty, sNameSpace );
-         xs.Serialize( xmlWriter, this , ns);
-         mStream.Seek(0, SeekOrigin.Begin);
-         StreamReader reader = new StreamReader( mStream ) ;
+         xs.Serialize( writer, this , ns);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader reader = new StreamReader( stream ) ;
          sXML = reader.ReadToEnd();
-         mStream.Close();
+         stream.Close();
          return sXML ;
       }
 

@@ -37,17 +37,17 @@ namespace GeneXus.Programs {
 			// XmlSerializer applies the attributes on this class. An empty sNameSpace gives an
 			// unqualified default namespace.
 			XmlSerializer oXmlSerializer = new XmlSerializer(GetType(), sNameSpace);
-			using( MemoryStream oStream = new MemoryStream())
-			{	XmlWriter writer = XmlWriter.Create(oStream, new XmlWriterSettings
+			using( MemoryStream stream = new MemoryStream())
+			{	XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings
 			{ OmitXmlDeclaration = !includeHeader });
-				XmlSerializerNamespaces oXmlNs = new XmlSerializerNamespaces(); oXmlNs.Add(string.Empty,sNameSpace);
-				oXmlSerializer.Serialize(writer,this,oXmlNs);
+				XmlSerializerNamespaces ns = new XmlSerializerNamespaces(); ns.Add(string.Empty,sNameSpace);
+				oXmlSerializer.Serialize(writer,this,ns);
 				// The stream is rewound so the reader starts from the first byte that was
 				// serialized.
-				oStream.Seek(0, System.IO.SeekOrigin.Begin);
-				StreamReader oStreamReader = new StreamReader(oStream);
+				stream.Seek(0, System.IO.SeekOrigin.Begin);
+				StreamReader oStreamReader = new StreamReader(stream);
 				sXMLPath = oStreamReader.ReadToEnd();
-				oStream.Close();
+				stream.Close();
 			}
 			return sXMLPath;
 		}
@@ -460,15 +460,15 @@ namespace GeneXus.Programs {
 		{
 			string sXMLPath;
 			XmlSerializer oXmlSerializer = new XmlSerializer(GetType(), sNameSpace);
-			using( MemoryStream oStream = new MemoryStream())
-			{	XmlWriter writer = XmlWriter.Create(oStream, new XmlWriterSettings
+			using( MemoryStream stream = new MemoryStream())
+			{	XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings
 			{ OmitXmlDeclaration = !includeHeader });
-				XmlSerializerNamespaces oXmlNs = new XmlSerializerNamespaces(); oXmlNs.Add(string.Empty,sNameSpace);
-				oXmlSerializer.Serialize(writer,this,oXmlNs);
-				oStream.Seek(0, System.IO.SeekOrigin.Begin);
-				StreamReader oStreamReader = new StreamReader(oStream);
+				XmlSerializerNamespaces ns = new XmlSerializerNamespaces(); ns.Add(string.Empty,sNameSpace);
+				oXmlSerializer.Serialize(writer,this,ns);
+				stream.Seek(0, System.IO.SeekOrigin.Begin);
+				StreamReader oStreamReader = new StreamReader(stream);
 				sXMLPath = oStreamReader.ReadToEnd();
-				oStream.Close();
+				stream.Close();
 			}
 			return sXMLPath;
 		}

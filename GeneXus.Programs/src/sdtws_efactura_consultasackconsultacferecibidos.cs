@@ -41,18 +41,18 @@ namespace GeneXus.Programs {
 		{
 			string sXML;
 			System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
-			System.IO.MemoryStream ms = new System.IO.MemoryStream();
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
 			// The XML declaration is written only when includeHeader is true.
-			System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(ms, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader });
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new System.Xml.Serialization.XmlSerializerNamespaces();
 			// Mapping the empty prefix to sNameSpace makes it the default namespace, so elements
 			// carry no prefix.
 			ns.Add("", sNameSpace);
-			xmlSerializer.Serialize(xmlWriter, this, ns);
-			ms.Seek(0, System.IO.SeekOrigin.Begin);
-			System.IO.StreamReader sr = new System.IO.StreamReader(ms);
+			xmlSerializer.Serialize(writer, this, ns);
+			stream.Seek(0, System.IO.SeekOrigin.Begin);
+			System.IO.StreamReader sr = new System.IO.StreamReader(stream);
 			sXML = sr.ReadToEnd();
-			ms.Close();
+			stream.Close();
 			return sXML;
 		}
 
