@@ -1,7 +1,8 @@
 // Field declarations of SdtPWS001ATWBMvP: the backing fields that its property pieces
-// (src/SdtPWS001ATWBMvP.ConstructorsAndPaymentProperties.cs to .8.cs, src/SdtPWS001ATWBMvP.OriginalValuesAndInitialize.cs) and its reader (src/SdtPWS001ATWBMvP.ReadXml.cs)
-// use. The first commit holds them only renamed, in src/PaymentMovement.cs; each type here is the
-// type of the property that returns the field.
+// (SdtPWS001ATWBMvP.ConstructorsAndPaymentProperties.cs and the other Properties and OriginalValues
+// pieces, SdtPWS001ATWBMvP.OriginalValuesAndInitialize.cs) and its
+// reader (SdtPWS001ATWBMvP.ReadXml.cs) use. src/PaymentMovement.cs, out of the build, holds them
+// only renamed; each type here is the type of the property that returns the field.
 using System;
 using GeneXus.Utils;
 namespace GeneXus.Programs

@@ -1,6 +1,7 @@
-// Field declarations of SdtTWBMvP: the backing fields that its property pieces (src/SdtTWBMvP.PaymentBoletoProperties.cs,
-// .5.cs, .6.cs) and its reader (src/SdtTWBMvP.cs) use. The first commit holds them only renamed, in src/PaymentMovement2.cs; each type here is the
-// type of the property that returns the field.
+// Field declarations of SdtTWBMvP: the backing fields that its property pieces
+// (SdtTWBMvP.PaymentBoletoProperties.cs, .PaymentLevelProperties.cs, .ValuePropertiesAndInitialize.cs)
+// and its reader (SdtTWBMvP.cs) use. src/PaymentMovement2.cs, out of the build, holds them only
+// renamed; each type here is the type of the property that returns the field.
 using System;
 using GeneXus.Utils;
 namespace GeneXus.Programs
