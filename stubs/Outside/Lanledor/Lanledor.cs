@@ -111,7 +111,7 @@ namespace Lanledor
 				return false;
 			}
 		}
-		/// Fills nome_aux with the names in the directory (without the directory part) and quantidade
+		/// Fills nome with the names in the directory (without the directory part) and quantidade
 		/// with their count.
 		public bool listaArquivos(string diretorio, ref List<string> nome, ref int quantidade)
 		{
