@@ -18,6 +18,10 @@ namespace GeneXus.Tests
 			string json = "{\"Caption\":\"Home\",\"Url\":\"https://example.org/a\"}";
 			string[] output = GeneXus.Host.Program.Run("SdtK2BStack_K2BStackItem", json).Split('\n');
 			Assert.Equal(json, output[0].Trim());
+			// A date goes out as year-month-day and time, zero-padded.
+			GeneXus.Programs.seguridad.SdtModulo modulo = new GeneXus.Programs.seguridad.SdtModulo(new GxContext());
+			modulo.gxTpr_Modulofecha = new DateTime(2024, 3, 5, 9, 5, 0);
+			Assert.Contains("\"ModuloFecha\":\"2024-03-05T09:05:00\"", modulo.ToJSonString(false));
 		}
 
 		[Fact]

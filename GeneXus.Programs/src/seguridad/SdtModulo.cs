@@ -145,12 +145,17 @@ namespace GeneXus.Programs.seguridad
 		{
 			AddObjectProperty("ModuloId", gxTv_SdtModulo_Moduloid, false, includeNonInitialized);
 			AddObjectProperty("ModuloNombre", gxTv_SdtModulo_Modulonombre, false, includeNonInitialized);
-			// Builds the date as day/month/year, then "T" and hours:minutes:seconds. The time
-			// parts are left-padded with "0" to two characters, so 9:05:00 is written as 09:05:00.
+			// Builds the date as year-month-day, then "T" and hours:minutes:seconds. Each part is
+			// left-padded with "0", so 2024-03-05 9:05:00 is written as 2024-03-05T09:05:00.
 			datetime_STZ = gxTv_SdtModulo_Modulofecha ;
 			sDateCnv = "" ;
 			sNumToPad = "" ;
-			sDateCnv = StringUtil.Str( (decimal)(DateTimeUtil.Day( datetime_STZ)), 2, 0)+"/"+StringUtil.Str( (decimal)(DateTimeUtil.Month( datetime_STZ)), 2, 0)+"/"+StringUtil.Str( (decimal)(DateTimeUtil.Year( datetime_STZ)), 4, 0) ;
+			sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( datetime_STZ)), 10, 0)) ;
+			sDateCnv = StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad))+sNumToPad ;
+			sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( datetime_STZ)), 10, 0)) ;
+			sDateCnv = sDateCnv+"-"+StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad))+sNumToPad ;
+			sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( datetime_STZ)), 10, 0)) ;
+			sDateCnv = sDateCnv+"-"+StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad))+sNumToPad ;
 			sTimeCnv = "" ;
 			sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Hour( datetime_STZ)), 2, 0)) ;
 			// Substring takes from "00" only as many zeros as the number is short of two
@@ -175,7 +180,12 @@ namespace GeneXus.Programs.seguridad
 				datetime_STZ = gxTv_SdtModulo_Modulofecha_Z ;
 				sDateCnv = "" ;
 				sNumToPad = "" ;
-				sDateCnv = StringUtil.Str( (decimal)(DateTimeUtil.Day( datetime_STZ)), 2, 0)+"/"+StringUtil.Str( (decimal)(DateTimeUtil.Month( datetime_STZ)), 2, 0)+"/"+StringUtil.Str( (decimal)(DateTimeUtil.Year( datetime_STZ)), 4, 0) ;
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( datetime_STZ)), 10, 0)) ;
+				sDateCnv = StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad))+sNumToPad ;
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( datetime_STZ)), 10, 0)) ;
+				sDateCnv = sDateCnv+"-"+StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad))+sNumToPad ;
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( datetime_STZ)), 10, 0)) ;
+				sDateCnv = sDateCnv+"-"+StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad))+sNumToPad ;
 				sTimeCnv = "" ;
 				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Hour( datetime_STZ)), 2, 0)) ;
 				sTimeCnv = StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad))+sNumToPad ;
