@@ -33,6 +33,13 @@ namespace GeneXus.Tests
 		{
 			JObject result = Call("geopointcollectiontogeoline", "{\"GeoPointCollection\":[\"POINT (-56.1645 -34.9011)\",\"POINT (-56.2 -34.85)\"]}");
 			Assert.Equal("LINESTRING (-56.1645 -34.9011,-56.2 -34.85)", (string)result["GeoLine"]);
+			// The caller's points stay as they were.
+			GeneXus.Utils.GxSimpleCollection<GeneXus.Utils.Geospatial> points = new GeneXus.Utils.GxSimpleCollection<GeneXus.Utils.Geospatial>();
+			points.Add(new GeneXus.Utils.Geospatial("POINT (1 2)"), 0);
+			points.Add(new GeneXus.Utils.Geospatial("POINT (3 4)"), 0);
+			GeneXus.Utils.Geospatial line;
+			new GeneXus.Core.genexus.common.geopointcollectiontogeoline(new GeneXus.Application.GxContext()).execute(points, out line);
+			Assert.Equal(2, points.Count);
 		}
 
 		[Fact]

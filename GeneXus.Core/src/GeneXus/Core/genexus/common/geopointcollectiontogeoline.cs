@@ -82,9 +82,10 @@ namespace GeneXus.Core.genexus.common
 					cleanup();
 					return;
 				}
-				// The first point is removed from the caller's collection, so the input is changed
-				// by this call. The loop then starts at the new index 1, with no comma before the
-				// first remaining point. For example, three points become "x1 y1,x2 y2,x3 y3".
+				// The first point is removed from a copy, so the caller's collection is left as it
+				// was. The loop then starts at the new index 1, with no comma before the first
+				// remaining point. For example, three points become "x1 y1,x2 y2,x3 y3".
+				AV9GeoPointCollection = AV9GeoPointCollection.Clone();
 				AV9GeoPointCollection.RemoveItem(1);
 				AV18GXV1 = 1;
 				// Count is read again on every pass, against the shortened collection.
