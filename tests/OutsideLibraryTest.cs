@@ -93,6 +93,25 @@ namespace GeneXus.Tests
 			Assert.True(second.containskey("Moneda"));
 		}
 
+		// The certificate wrapper gives the certificate of a password-protected file; the Redis
+		// sorted set's null score is a value that a caller can compare.
+		[Fact]
+		public void CertificateAndScoreWrappersReturnTheirValues()
+		{
+			string path = Path.Combine(Path.GetTempPath(), "cert-" + Guid.NewGuid().ToString("N") + ".pfx");
+			try
+			{
+				File.WriteAllBytes(path, Convert.FromBase64String("MIIC1AIBAzCCApoGCSqGSIb3DQEHAaCCAosEggKHMIICgzCCAn8GCSqGSIb3DQEHBqCCAnAwggJsAgEAMIICZQYJKoZIhvcNAQcBMBwGCiqGSIb3DQEMAQMwDgQIl5cnAgWUvfYCAggAgIICOLHWpOpPDpm3ViFnH29G6u5wz1kFa/1LHw/9C98GSm2sru7s1NBbcV5HJhKLmiDtA3CMcMRQq6az9wtYCZsC0XVp0pjDgAuBgEZGW7AZQA+/uqS6mJPzaUC3L1MTRICKUtJv5/+lzNQS91E+/TfhbhzFqJZVbxKTv0hTOV5HyLE33u0XQwSqSmv3381FuI61r8gyNo5BNRetOM6DM7ptoHy1GUaygM7pZJsjCgEsfq78yriZM/0fbVDj2g4AvHYr/H0EjO/j4xZPdGowN/0XyRqoE3hA7y9VGpnNHIf3z1MukavlaXrCDgau4YYK150dH+Kf+nX0A8UVgBoaDIbfELSel6ddEb/yO2pGspfy17bb6eKGyVkLsZdRKarACsEMG0//Xr5qvk1XBEJ2hbh6rcT4V6/Ny/vfSqHrLa1Aviai8Eutz5I4ChQLfKCiqcHCcqoVjyttkfhQd6jVQArBVxaw611yC+8jCi/K6seHlyaW73SBxaCIbVjBGPq1g5Lwzx+JTmZ9zEQNiNyBx68E+MBJtOPm+kAU9+5Q3MyoQLDEj4xcSfko2wiCmP5nibN1nKkcDfbc8HepR4yV8uE2JR6QCru9U+xJT0XijFujsqzR9Dv/jJZD9xfWnI8IWq8/kSyRpKs5bIbNck7LoKaVkqYpfQf0IOnKcaYOuft4Rzb0rpcUoejZW4yHDyT1GAQQTpHuh3WG52novX7I8r+C9y8xbXF0kQYztahnPufp1Z16/9lDAPDkwOswMTAhMAkGBSsOAwIaBQAEFPsNpne1xGDSGDGzuGCpDnwZHEaQBAhlrRhe7Ulj4QICCAA="));
+				object certificate = new SdtCryptoUtils(new GxContext()).getcertificatefromfile1(path, "secret");
+				Assert.Equal("CN=pw-test", ((System.Security.Cryptography.X509Certificates.X509Certificate2)certificate).Subject);
+			}
+			finally
+			{
+				File.Delete(path);
+			}
+			Assert.Equal(decimal.MinValue, new SdtGxRedisSortedSet().gxTpr_Nullscore);
+		}
+
 		// The Migrate cipher wrappers: a text ciphered through SdtMigrateGxCrypt comes back with its key
 		// and not with another; SdtMigrateDorraVia reads "Jefe" from two places in a file and gives
 		// RFC 2202's HMAC-SHA1 of "what do ya want for nothing?"; a position past the end is an error code.

@@ -196,7 +196,8 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// The double result is converted with Convert.ToDecimal. That call rounds to 15
 		/// significant digits and throws OverflowException for NaN, infinity, or values beyond the
-		/// decimal range. The same applies to every member below that returns a decimal.
+		/// decimal range. The same applies to every member below that returns a decimal, except
+		/// score and Nullscore, which give decimal.MinValue for NaN.
 		/// </summary>
 		public  decimal increment(string gxTp_member)
 		{
@@ -555,8 +556,9 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Score is read as a double and converted with Convert.ToDecimal. This throws
-		/// OverflowException if the wrapped call yields NaN or infinity.
+		/// Score is read as a double and converted with Convert.ToDecimal. The NaN of a member that
+		/// is not in the set gives decimal.MinValue, the same as Nullscore; infinity throws
+		/// OverflowException.
 		/// </summary>
 		public  decimal score(string gxTp_value)
 		{
@@ -565,7 +567,7 @@ namespace GeneXus.Programs {
 			}
 			decimal GXt_decimal5 = (decimal)(0);
 			double resultDouble=GxRedisSortedSet_externalReference.Score(gxTp_value);
-			GXt_decimal5 = Convert.ToDecimal(resultDouble);
+			GXt_decimal5 = Double.IsNaN(resultDouble) ? decimal.MinValue : Convert.ToDecimal(resultDouble);
 			return GXt_decimal5 ;
 		}
 
@@ -601,7 +603,7 @@ namespace GeneXus.Programs {
 			get {
 				decimal GXt_decimal5 = (decimal)(0);
 				double resultDouble=Double.NaN;
-				GXt_decimal5 = Convert.ToDecimal(resultDouble);
+				GXt_decimal5 = Double.IsNaN(resultDouble) ? decimal.MinValue : Convert.ToDecimal(resultDouble);
 				return(GXt_decimal5);
 			}
 	

@@ -35,13 +35,12 @@ namespace GeneXus.Programs {
          return returnObj ;
       }
 
-      public void getcertificatefromfile1( string gxTp_fileName ,
-                                           string gxTp_password )
+      public object getcertificatefromfile1( string gxTp_fileName ,
+                                             string gxTp_password )
       {
-         // The returned certificate is discarded, so this overload only has the side effects of
-         // loading the file.
-         Cryptography.CryptoUtils.GetCertificateFromFile(gxTp_fileName, gxTp_password);
-         return  ;
+         object returnObj;
+         returnObj = (object)(Cryptography.CryptoUtils.GetCertificateFromFile(gxTp_fileName, gxTp_password));
+         return returnObj ;
       }
 
       public object findcertificate( string gxTp_subjectName )
