@@ -99,6 +99,10 @@ namespace GeneXus.Tests
 			stream = new MemoryStream();
 			new DataContractJsonSerializer(typeof(SdtTemplateContext_RESTInterface)).WriteObject(stream, new SdtTemplateContext_RESTInterface(new SdtTemplateContext(new GxContext())));
 			Assert.Contains("\"ParentContext\":null", Encoding.UTF8.GetString(stream.ToArray()));
+			// A branch sent to the company register keeps its logo name and its branch codes.
+			SdtSDTRegistroEmpresa_Empresa_DatosSucursal_RESTInterface branch = (SdtSDTRegistroEmpresa_Empresa_DatosSucursal_RESTInterface)new DataContractJsonSerializer(typeof(SdtSDTRegistroEmpresa_Empresa_DatosSucursal_RESTInterface)).ReadObject(new MemoryStream(Encoding.UTF8.GetBytes("{\"SucLogoNombre\":\"logo.png\",\"CodigosSucursal\":[{\"SucCodSucursal\":12}]}")));
+			Assert.Equal("logo.png", branch.sdt.gxTpr_Suclogonombre);
+			Assert.Equal(1, branch.sdt.gxTpr_Codigossucursal.Count);
 		}
 
 		[Fact]
